@@ -24,6 +24,8 @@ namespace SAP.Copernicus
             {
                 DynamicContextMenuManager.InitializeContextMenus(mcs);
             }
+            // From now on the compilers' and checks' messages reach the error list.
+            SAP.Copernicus.Core.ErrorList.CopernicusErrorListProvider.GetInstance(this);
         }
     }
 }

@@ -86,6 +86,7 @@ namespace Microsoft.VisualStudio.Modeling.Design
 			F1Keyword = f1Keyword;
 			Tooltip = tooltip;
 			Prototype = prototype;
+			// The toolbox's own filter list, which the diagram view reads for the selected item.
 			Filter = filter;
 		}
 		public string Id { get; }
@@ -95,7 +96,6 @@ namespace Microsoft.VisualStudio.Modeling.Design
 		public string F1Keyword { get; }
 		public string Tooltip { get; }
 		public ElementGroupPrototype Prototype { get; }
-		public new System.Collections.ICollection Filter { get; }
 	}
 
 }

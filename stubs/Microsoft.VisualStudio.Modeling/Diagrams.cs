@@ -617,6 +617,39 @@ namespace Microsoft.VisualStudio.Modeling.Diagrams
 		protected virtual void Dispose(bool disposing) { }
 	}
 
+	/// <summary>
+	/// The gesture that draws a connector from one shape to another: the first of its connection
+	/// types that accepts the two shapes makes the connection, in one transaction.
+	/// </summary>
+	public abstract class ConnectAction : MouseAction
+	{
+		protected ConnectAction(Diagram diagram, bool standardCursor) : base(diagram) { }
+
+		protected abstract ConnectionType[] GetConnectionTypes(ShapeElement sourceShapeElement, ShapeElement targetShapeElement);
+
+		/// <summary>Stands for the mouse going down on the source shape and up on the target shape; false when no connection type accepts them.</summary>
+		public bool Connect(ShapeElement sourceShape, ShapeElement targetShape)
+		{
+			string warning = null;
+			ConnectionType type = GetConnectionTypes(sourceShape, targetShape)?.FirstOrDefault(t => t.CanCreateConnection(sourceShape, targetShape, ref warning));
+			if (type == null) return false;
+			using (Transaction t = sourceShape.Store.TransactionManager.BeginTransaction("Create connection"))
+			{
+				type.CreateConnection(sourceShape, targetShape);
+				t.Commit();
+			}
+			OnMouseActionDeactivated();
+			return true;
+		}
+	}
+
+	/// <summary>A kind of connection a connect action can make between two shapes.</summary>
+	public abstract class ConnectionType
+	{
+		public virtual bool CanCreateConnection(ShapeElement sourceShape, ShapeElement targetShape, ref string connectionWarning) => sourceShape != null && targetShape != null;
+		public abstract void CreateConnection(ShapeElement sourceShape, ShapeElement targetShape);
+	}
+
 	public class DiagramClientView
 	{
 		public DiagramClientView(DiagramView view) { DiagramView = view; }

@@ -42,7 +42,10 @@ namespace SAP.CopernicusProjectView
         {
             string contentType, xRepPath;
             GetFileSpec(node, out xRepPath, out contentType);
-            new XRepHandler().CleanContent(contentType, xRepPath);
+            if (new XRepHandler().CleanContent(contentType, xRepPath))
+            {
+                FileHandlerRegistry.INSTANCE.RaisePostCleanEvent(node.Url);
+            }
         }
 
         /// <summary>

@@ -20,6 +20,11 @@ namespace SAP.Copernicus.Core.ErrorList
         }
 
         /// <summary>
+        /// Raised after entries were added or cleared (the error list provider then shows Tasks again).
+        /// </summary>
+        public event EventHandler Changed;
+
+        /// <summary>
         /// The entries currently in the error list.
         /// </summary>
         public IList<Task> Tasks
@@ -91,6 +96,7 @@ namespace SAP.Copernicus.Core.ErrorList
             {
                 tasks.AddRange(newTasks);
             }
+            OnChanged();
         }
 
         /// <summary>
@@ -111,6 +117,16 @@ namespace SAP.Copernicus.Core.ErrorList
             {
                 tasks.RemoveAll(task => (string.IsNullOrEmpty(fileName) || string.Equals(task.FileName, fileName, StringComparison.OrdinalIgnoreCase))
                                         && (task.Origin & originMask) != 0);
+            }
+            OnChanged();
+        }
+
+        private void OnChanged()
+        {
+            EventHandler handler = Changed;
+            if (handler != null)
+            {
+                handler(this, EventArgs.Empty);
             }
         }
     }

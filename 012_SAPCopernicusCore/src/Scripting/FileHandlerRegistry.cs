@@ -62,9 +62,13 @@ namespace SAP.Copernicus.Core.Scripting
 
             lock (eventTable)
             {
+                string prefix = handler.GetType().Name + ":";
                 foreach (string key in new List<string>(eventTable.Keys))
                 {
-                    eventTable[key] = Delegate.Remove(eventTable[key], handler);
+                    if (key.StartsWith(prefix, StringComparison.Ordinal))
+                    {
+                        eventTable[key] = Delegate.Remove(eventTable[key], handler);
+                    }
                 }
             }
         }
@@ -119,6 +123,11 @@ namespace SAP.Copernicus.Core.Scripting
             Remove(handler);
         }
 
+        public void RemovePreFileDeletionHandler(EventHandlerOnPreFileDeletion handler)
+        {
+            Remove(handler);
+        }
+
         /// <summary>
         /// True when a save handler is registered for the extension of the file.
         /// </summary>
@@ -162,6 +171,15 @@ namespace SAP.Copernicus.Core.Scripting
             if (handler != null)
             {
                 handler(filePath, activateSuccessful);
+            }
+        }
+
+        public void RaisePostCleanEvent(string filePath)
+        {
+            EventHandlerPostGenricClean handler = Get<EventHandlerPostGenricClean>(filePath);
+            if (handler != null)
+            {
+                handler(filePath);
             }
         }
 

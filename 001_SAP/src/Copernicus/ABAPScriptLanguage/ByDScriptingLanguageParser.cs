@@ -15,7 +15,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage
     /// source formatter walks (statement nodes hold their keyword as child 0; an operator, a dot or
     /// the parentheses of a call are leaves beside their operands; parentheses around expressions
     /// leave no node) and counts syntax errors. While it runs it fills the completion context:
-    /// breakpoint spans for each statement, tooltip spans at the cursor, and, when the cursor is
+    /// the tokens for the colouriser, breakpoint spans for each statement, tooltip spans at the cursor, and, when the cursor is
     /// reached at a place where a name or keyword may be typed, the completion mode, the partial
     /// token and the keywords allowed there, ending the run with CodeCompletionMatchException.
     /// </summary>
@@ -105,11 +105,11 @@ namespace SAP.Copernicus.ABAPScriptLanguage
                 while (input.LA(1) != EOF && input.LA(1) != ByDScriptingLanguageLexer.SEMICOLON
                     && (input.LA(1) != ByDScriptingLanguageLexer.RBRACE || (topLevel && input.Index == start)))
                 {
-                    input.Consume();
+                    Consume();
                 }
                 if (input.LA(1) == ByDScriptingLanguageLexer.SEMICOLON)
                 {
-                    input.Consume();
+                    Consume();
                 }
                 return null;
             }
@@ -506,10 +506,18 @@ namespace SAP.Copernicus.ABAPScriptLanguage
 
         #region Tokens, nodes and the completion context
 
+        /// <summary>
+        /// Takes the next token; for the colouriser (the tagging context) each consumed token is
+        /// kept, the comments off the channel are added by the tagging cache.
+        /// </summary>
         private IToken Consume()
         {
             IToken token = input.LT(1);
             input.Consume();
+            if (completionContext != null && completionContext.ContextMode == CodeCompletionContextMode.Tagging && token.Type != EOF)
+            {
+                completionContext.AddTokenForTagging(token);
+            }
             return token;
         }
 

@@ -47,6 +47,7 @@ namespace SAP.Copernicus.ASLanguage
         ProvideToolWindow(typeof(ABSLCodeGeneratorToolWindow), 
             Style = VsDockStyle.Tabbed, 
             Window = "A6D28C38-3789-4A94-B65C-7D88F69919AC"),
+        ProvideToolWindow(typeof(SAP.Copernicus.ABAPScriptLanguage.DumpAnalysis.DumpAnalysisWindow), Style = VsDockStyle.Tabbed),
         ProvideLoadKey("Standard", "1.0", "SAP.Copernicus.ABAPScriptLanguage", "SAP AG", 113),
         ProvideDebugEngine(
             "ABSL Debugger",
@@ -106,6 +107,20 @@ namespace SAP.Copernicus.ASLanguage
             //////////////////////////////////////////////////////////////////////////
             FileHandlerRegistry.INSTANCE.AddHandler(ScriptLanguageType.ByDScript.FileExtension.Replace(".", ""), new EventHandlerOnFileSave(languageService.OnScriptFileSave));
 
+            // The debugger's commands: start or continue, step over, and the dump analysis window.
+            OleMenuCommandService mcs = GetService(typeof(IMenuCommandService)) as OleMenuCommandService;
+            if (mcs != null)
+            {
+                ASDebuggerCommandHandler debuggerCommands = new ASDebuggerCommandHandler(this);
+                OleMenuCommand startOrContinue = new OleMenuCommand(debuggerCommands.StartOrContinue, new CommandID(GuidList.guidASLanguageCmdSet, PkgCmdIDList.cmdidStartOrContinue));
+                startOrContinue.BeforeQueryStatus += debuggerCommands.StartOrContinue_BeforeQueryStatus;
+                mcs.AddCommand(startOrContinue);
+                OleMenuCommand stepOver = new OleMenuCommand(debuggerCommands.StepOver, new CommandID(GuidList.guidASLanguageCmdSet, PkgCmdIDList.cmdidStepOver));
+                stepOver.BeforeQueryStatus += debuggerCommands.StepOver_BeforeQueryStatus;
+                mcs.AddCommand(stepOver);
+                mcs.AddCommand(new MenuCommand(debuggerCommands.DumpAnalysis, new CommandID(GuidList.guidASLanguageCmdSet, PkgCmdIDList.cmdidDumpAnalysis)));
+            }
+
 			// Query for IOleComponentManager used by OnIdle to determine if language service
 			// can perform background tasks as well by OleComponent Registration.
             IOleComponentManager componentManager = GetService(typeof(SOleComponentManager)) as IOleComponentManager;
@@ -131,7 +146,7 @@ namespace SAP.Copernicus.ASLanguage
             // Handlers are removed through new delegate instances; delegate equality compares the
             // target and method, so these match the ones added in Initialize.
             FileHandlerRegistry.INSTANCE.RemoveHandler(new EventHandlerOnFileSave(languageService.OnScriptFileSave));
-            FileHandlerRegistry.INSTANCE.RemoveHandler(new EventHandlerOnFileDeletion(languageService.OnScriptFileDeletion));
+            FileHandlerRegistry.INSTANCE.RemovePreFileDeletionHandler(new EventHandlerOnPreFileDeletion(languageService.OnScriptFileDeletion));
 
 			// Revoke the OleComponent registration
 			if (m_componentID != 0)

@@ -13,6 +13,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
 	using Microsoft.VisualStudio;
 	using SAP.Copernicus.BOCompiler;
 	using SAP.Copernicus.BOCompiler.Common;
+	using SAP.Copernicus.Core.Scripting;
 
 	/// <summary>
 	/// This is the class that implements the package exposed by this assembly.
@@ -90,6 +91,12 @@ namespace SAP.Copernicus.BusinessObjectLanguage
 		protected override void Initialize()
 		{
 			base.Initialize();
+
+			// The business object files' save, activation and deletion go to the shared handler.
+			BOFileHandler handler = BOFileHandler.Instance;
+			FileHandlerRegistry.INSTANCE.AddHandler("bo", new EventHandlerOnFileSave(handler.OnFileSave));
+			FileHandlerRegistry.INSTANCE.AddPreActivateHandler("bo", new EventHandlerPreGenericActivate(handler.HandleBOPreActivate));
+			FileHandlerRegistry.INSTANCE.AddHandler("bo", new EventHandlerOnFileDeletion(handler.OnFileDeletion));
 		}
 
 		/// <summary>

@@ -61,6 +61,29 @@ namespace SAP.Copernicus.Core.ErrorList
             }
 
             this.serviceProvider = serviceProvider;
+
+            // The business object compiler and editor report through the compiler event registry,
+            // every other check through the error sink; the list follows both from now on.
+            CompilerEventRegistry.INSTANCE.AddHandler(new EventHandlerOnUpdateErrorList(UpdateErrorList));
+            CompilerEventRegistry.INSTANCE.AddHandler(new EventHandlerOnClearErrorList(ClearErrors));
+            ErrorSink.Instance.Changed += ErrorSinkChanged;
+            ErrorSinkChanged(null, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// The origins of the error sink's entries: all but the business object compiler's levels.
+        /// </summary>
+        private const Origin SinkOrigins = Origin.All & ~(Origin.Editor | Origin.Script | Origin.CTC);
+
+        /// <summary>
+        /// Shows the error sink's entries again: the ones shown before are replaced by its current ones.
+        /// </summary>
+        private void ErrorSinkChanged(object sender, EventArgs e)
+        {
+            base.SuspendRefresh();
+            ClearErrorList(null, SinkOrigins);
+            UpdateErrorList(ErrorSink.Instance.Tasks);
+            base.ResumeRefresh();
         }
 
         #region Protected Functions
@@ -164,6 +187,7 @@ namespace SAP.Copernicus.Core.ErrorList
             Origin errorOrigin;
             switch (error.ErrorLevel)
             {
+                case BOErrorLevel.UNKNOWN:
                 case BOErrorLevel.GRAPH:
                     errorOrigin = Origin.Editor;
                     break;
@@ -174,8 +198,8 @@ namespace SAP.Copernicus.Core.ErrorList
                     errorOrigin = Origin.CTC;
                     break;
                 default:
-                    // Only the GRAPH, SCRIPT and CTC levels map to an origin. Any other level
-                    // throws, so callers must not pass ALL here.
+                    // Only the GRAPH, SCRIPT and CTC levels (and UNKNOWN, cleared with the editor's
+                    // errors) map to an origin. Any other level throws, so callers must not pass ALL here.
                     throw new ArgumentException("illegal error level ALL for new BO error task");
             }
 
@@ -243,7 +267,7 @@ namespace SAP.Copernicus.Core.ErrorList
             }
 
             // Build the error message.
-            string localPath = ConvertPath(error.FileName);
+            string localPath = ConvertPath(error.FileName) ?? string.Empty;
             var task = new CopernicusErrorTask(
                 location,
                 localPath,
@@ -592,7 +616,7 @@ namespace SAP.Copernicus.Core.ErrorList
             string localPath;
             foreach (Task error in errors)
             {
-                localPath = ConvertPath(error.FileName);
+                localPath = ConvertPath(error.FileName) ?? string.Empty;
                 // An existing entry is removed and added again with the OR of both origins. For a
                 // file with an Editor error and a Script error, that gives Editor|Script, and one
                 // clear then removes both kinds.

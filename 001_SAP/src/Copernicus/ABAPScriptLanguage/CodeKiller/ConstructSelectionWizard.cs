@@ -36,6 +36,37 @@ namespace SAP.Copernicus.ABAPScriptLanguage.CodeKiller
         private Dictionary<string, string> constructGroups;
         private List<Button> constructButtonList;
 
+        /// <summary>Kept so that the shell's window events stay connected.</summary>
+        private WindowEvents windowEvents;
+
+        /// <summary>
+        /// Builds the panel; each construct's button text is its name, grouped for the filter
+        /// (the group names are our own). The panel follows the active document once the studio's
+        /// automation object is known.
+        /// </summary>
+        public ConstructSelectionWizard()
+        {
+            InitializeComponent();
+            constructGroups = new Dictionary<string, string>();
+            foreach (Button button in new[] { btnIfGeneration, btnIfElseGeneration, btnIfElseIfGeneration, btnElseIfGeneration, btnForeachGeneration, btnContinueGeneration, btnBreakGeneration })
+                constructGroups[button.Text] = "Control Flow";
+            foreach (Button button in new[] { btnCreateGeneration, btnRetrieveGeneration, btnQueryGeneration })
+                constructGroups[button.Text] = "Business Object Access";
+            constructGroups[btnRaiseMessageGeneration.Text] = "Messages";
+            constructGroups[btnSensitivePersonalData.Text] = "Data Privacy";
+            constructButtonList = flowLayoutPanelConstructList.Controls.OfType<Button>().ToList();
+            constructList = constructButtonList.Select(button => button.Text).ToList();
+            constructFilters = new List<string> { "All" };
+            constructFilters.AddRange(constructGroups.Values.Distinct());
+
+            if (SAP.Copernicus.Core.Automation.DTEUtil.IsInitialized)
+            {
+                dte = SAP.Copernicus.Core.Automation.DTEUtil.GetDTE();
+                windowEvents = dte.Events.get_WindowEvents(null);
+                windowEvents.WindowActivated += OnWindowActivated;
+            }
+        }
+
         private void showMySolutionsWindow()
         {
             var shell = (IVsUIShell)Microsoft.VisualStudio.Shell.Package.GetGlobalService(typeof(SVsUIShell));

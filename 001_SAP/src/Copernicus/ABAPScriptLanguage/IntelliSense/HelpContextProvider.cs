@@ -7,6 +7,7 @@ using Microsoft.VisualStudio.Text;
 using SAP.Copernicus.Core.Util;
 using System.ComponentModel.Composition;
 using Microsoft.VisualStudio.Editor;
+using Microsoft.VisualStudio.ComponentModelHost;
 
 namespace SAP.Copernicus.ABAPScriptLanguage.IntelliSense
 {
@@ -61,7 +62,16 @@ namespace SAP.Copernicus.ABAPScriptLanguage.IntelliSense
             HelpContextProvider helpContextProvider = new HelpContextProvider();
             try
             {
-                VSPackageUtil.CompositionContainer.ComposeParts(helpContextProvider);
+                // The editor's services are the host's exports, not this assembly's.
+                IComponentModel componentModel = Microsoft.VisualStudio.Shell.Package.GetGlobalService(typeof(SComponentModel)) as IComponentModel;
+                if (componentModel != null)
+                {
+                    componentModel.DefaultCompositionService.SatisfyImportsOnce(helpContextProvider);
+                }
+                else
+                {
+                    VSPackageUtil.CompositionContainer.ComposeParts(helpContextProvider);
+                }
             }
             catch (System.ComponentModel.Composition.CompositionException)
             {

@@ -13,5 +13,6 @@ namespace SAP.Copernicus.IntegrationScenario
         public static string WebServiceType { get { return SAP.Copernicus.ProcessIntegration.PIResources.WebServiceType; } }
         public static string SAPInboundServices { get { return "SAP Inbound Services"; } }
         public static string CustomInboundServices { get { return "Custom Inbound Services"; } }
+        public static string OutboundServices { get { return "Outbound Services"; } }
     }
 }

@@ -15,14 +15,16 @@ namespace SAP.Copernicus.BOCompiler.Common
         DependentCompile = 1 << 2, //Callback during dependent compile
         Checks = 1 << 3, //Callback for Check extension 
         PostGenerateBO= 1 << 4, // Callback after Generate
-        // The phases the BO compiler and its providers name.
-        BOParsed = 1 << 5,
+        // The phases the BO compiler raises and the providers ask for, under the events above:
+        // the files are synced once parsed, checked once complete, and the usage index and the
+        // model's dependent objects follow its generation.
+        BOParsed = PreCompileBO,
         BOAnalyzed = 1 << 6,
-        BOComplete = 1 << 7,
-        BOElementsGenerated = 1 << 8,
-        CompilerEnd = 1 << 9,
-        UpdateUsageIndex = 1 << 10,
-        BO_MODEL_COMPILE = 1 << 11
+        BOComplete = Checks,
+        BOElementsGenerated = PostGenerateBO,
+        CompilerEnd = Checks,
+        UpdateUsageIndex = PostGenerateBO,
+        BO_MODEL_COMPILE = PostGenerateBO
     }
 
     public interface IBOCompilerServiceProviderMetaData

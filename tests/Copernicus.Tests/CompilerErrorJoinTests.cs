@@ -1,0 +1,166 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.Composition.Hosting;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using SAP.Copernicus.BOCompiler.Common;
+using SAP.Copernicus.BusinessObjectLanguage;
+using SAP.Copernicus.Core.Project;
+using SAP.Copernicus.Core.Scripting;
+using Microsoft.VisualStudio.Modeling;
+using Microsoft.VisualStudio.Modeling.Diagrams;
+using SAP.Copernicus.ABAPScriptLanguage;
+using SAP.Copernicus.ABAPScriptLanguage.Classification;
+using SAP.Copernicus.ABAPScriptLanguage.IntelliSense;
+using SAP.Copernicus.Model;
+using SAP.SamEditor;
+using Xunit;
+
+namespace Copernicus.Tests
+{
+    /// <summary>
+    /// The script languages' and compilers' joins: the compiler registry runs each phase's
+    /// providers; the file handler registry keeps, raises and removes each kind of handler; the
+    /// script parser hands its tokens to the colouriser; a connector drawn on the S&amp;AM diagram
+    /// links its two elements; the code generator panel lists its constructs.
+    /// </summary>
+    public class CompilerErrorJoinTests
+    {
+        private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        private class NoServices : IServiceProvider
+        {
+            public object GetService(Type serviceType)
+            {
+                return null;
+            }
+        }
+
+        [Fact]
+        public void CompilerRegistryRunsTheProvidersOfEachPhase()
+        {
+            // The registry as its constructor leaves it, over the providers' own export metadata
+            // (the assembly's other parts need WPF, which does not load here).
+            Assembly program = typeof(BOFileHandler).Assembly;
+            Type type = program.GetType("SAP.Copernicus.BusinessObjectLanguage.BOCompilerRegistry");
+            object registry = FormatterServices.GetUninitializedObject(type);
+            PropertyInfo plugins = type.GetProperty("NewPlugins", Members);
+            MethodInfo run = type.GetMethod("RunCompilerServiceProvider", Members);
+            var providers = new TypeCatalog(typeof(BOFileSynchronizer), program.GetType("SAP.Copernicus.BusinessObjectLanguage.BOCompilerChecks"),
+                program.GetType("SAP.Copernicus.BusinessObjectLanguage.BOUsageIndexProvider"),
+                program.GetType("SAP.Copernicus.BusinessConfiguration.DependantObjects.DOCompilerServiceProvider"));
+
+            var selected = new Dictionary<CompilerEvent, string[]>();
+            foreach (CompilerEvent phase in new[] { CompilerEvent.BOParsed, CompilerEvent.BOComplete, CompilerEvent.BOElementsGenerated })
+            {
+                // Fresh exports each phase, so the ones created show which providers the phase ran.
+                var exports = new CompositionContainer(providers).GetExports<IBOCompilerServiceProvider, IBOCompilerServiceProviderMetaData>().ToList();
+                plugins.SetValue(registry, exports);
+                var context = new BOCompilerContext(new URLStore(), null, new Dictionary<string, string[]>(), null, null, phase);
+                run.Invoke(registry, new object[] { null, context, new BOCompilerResult("Bonus.bo", null), "" });
+                selected[phase] = exports.Where(e => e.IsValueCreated).Select(e => e.Value.GetType().Name).OrderBy(n => n).ToArray();
+            }
+
+            Assert.Equal(new[] { "BOFileSynchronizer" }, selected[CompilerEvent.BOParsed]);
+            Assert.Equal(new[] { "BOCompilerChecks" }, selected[CompilerEvent.BOComplete]);
+            Assert.Equal(new[] { "BOUsageIndexProvider", "DOCompilerServiceProvider" }, selected[CompilerEvent.BOElementsGenerated]);
+        }
+
+        [Fact]
+        public void FileHandlerRegistryRaisesAndRemovesEachKind()
+        {
+            var calls = new List<string>();
+            EventHandlerOnFileSave save = (path, dependents, content, properties) => calls.Add("save");
+            EventHandlerOnFileDeletion deletion = path => calls.Add("deletion");
+            EventHandlerOnPreFileDeletion preDeletion = path => calls.Add("preDeletion");
+            EventHandlerPreGenericActivate preActivate = (string path, bool overall, out bool mine) => { calls.Add("preActivate"); mine = false; };
+            EventHandlerPostGenricActivate2 postActivate = (path, ok) => calls.Add("postActivate:" + ok);
+            EventHandlerPostGenricClean postClean = path => calls.Add("postClean");
+            FileHandlerRegistry registry = FileHandlerRegistry.INSTANCE;
+            registry.AddHandler("t29", save);
+            registry.AddHandler("t29", deletion);
+            registry.AddPreFileDeletionHandler("t29", preDeletion);
+            registry.AddPreActivateHandler("t29", preActivate);
+            registry.AddPostActivateHandler("t29", postActivate);
+            registry.AddPostCleanHandler("t29", postClean);
+
+            const string file = @"C:\Solution\Some.t29";
+            registry.RaiseFileSaveEvent(file, new string[0], "", new ProjectProperties(new Dictionary<string, string>()));
+            registry.RaisePreFileDeletionEvent(file);
+            registry.RaiseFileDeletionEvent(file);
+            bool activated = registry.RaisePreActivateEvent(file, true);
+            registry.RaisePostActivateEvent(file, activated);
+            registry.RaisePostCleanEvent(file);
+            registry.RaisePostCleanEvent(@"C:\Solution\Other.t30");
+            Assert.Equal(new[] { "save", "preDeletion", "deletion", "preActivate", "postActivate:False", "postClean" }, calls);
+
+            registry.RemoveHandler(save);
+            registry.RemoveHandler(deletion);
+            registry.RemovePreFileDeletionHandler(preDeletion);
+            calls.Clear();
+            Assert.False(registry.CanHandleSave(file));
+            registry.RaisePreFileDeletionEvent(file);
+            registry.RaiseFileDeletionEvent(file);
+            registry.RaisePostCleanEvent(file);
+            Assert.Equal(new[] { "postClean" }, calls);
+        }
+
+        [Fact]
+        public void ScriptTokensReachTheColouriser()
+        {
+            CodeCompletionContext context = TaggingCache.Instance.GetOrCreateContextForFile("T29Tagging.absl", "var x;\r\n// note\r\n");
+            Assert.Equal(new[] { ByDScriptingLanguageLexer.VAR, ByDScriptingLanguageLexer.ID, ByDScriptingLanguageLexer.SEMICOLON },
+                context.TokensToTagForLine(0).Where(t => t.Channel != Antlr.Runtime.TokenChannels.Hidden).Select(t => t.Type).ToArray());
+        }
+
+        [Fact]
+        public void ConnectorDrawnBetweenTwoElementsLinksThem()
+        {
+            using (Store store = new Store(typeof(CoreDesignSurfaceDomainModel), typeof(SamEditorDomainModel)))
+            {
+                SamEditorDiagram diagram;
+                StatusVariable variable;
+                SAP.SamEditor.Action action;
+                ShapeElement from, to;
+                using (Transaction t = store.TransactionManager.BeginTransaction("create"))
+                {
+                    variable = new StatusVariable(store);
+                    action = new SAP.SamEditor.Action(store);
+                    diagram = new SamEditorDiagram(store);
+                    from = new StatusVariableShape(store);
+                    from.Associate(variable);
+                    to = new ActionShape(store);
+                    to.Associate(action);
+                    t.Commit();
+                }
+                DiagramView view = new DiagramView(diagram);
+                diagram.ActiveDiagramView = view;
+                view.Toolbox.SelectedToolboxItem = new SamEditorToolboxHelper(new NoServices()).GetToolboxItem("SAP.SamEditor.ConnectorToolboxItem", store);
+                diagram.OnViewMouseEnter(new DiagramPointEventArgs(diagram, PointD.Empty, view.DiagramClientView));
+
+                ConnectAction connect = Assert.IsAssignableFrom<ConnectAction>(view.DiagramClientView.ActiveMouseAction);
+                Assert.True(connect.Connect(from, to));
+                Assert.NotNull(SamModelingElementReferencesTargetSamModelingElements.GetLink(variable, action));
+                Assert.Null(SamModelingElementReferencesTargetSamModelingElements.GetLink(action, variable));
+                Assert.False(connect.Connect(from, diagram));
+            }
+        }
+
+        [Fact]
+        public void CodeGeneratorPanelListsItsConstructsAndFilters()
+        {
+            using (var panel = new SAP.Copernicus.ABAPScriptLanguage.CodeKiller.ConstructSelectionWizard())
+            {
+                panel.Init();
+                Type type = panel.GetType();
+                var search = (System.Windows.Forms.ToolStripComboBox)type.GetField("toolStripComboBoxConstructSearch", Members).GetValue(panel);
+                var filter = (System.Windows.Forms.ToolStripComboBox)type.GetField("toolStripComboBoxConstructFilter", Members).GetValue(panel);
+                Assert.Equal(12, search.Items.Count);
+                Assert.Contains("Raise Message", search.Items.Cast<string>());
+                Assert.Equal("All", filter.Items[0]);
+                Assert.Equal(5, filter.Items.Count);
+            }
+        }
+    }
+}
