@@ -8,6 +8,7 @@ using System.Xml.Serialization;
 using SAP.Copernicus.BusinessConfiguration.Model;
 using SAP.Copernicus.BusinessConfiguration.Model.BCO;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
+using Microsoft.VisualStudio.Project;
 using SAP.CopernicusProjectView;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 
@@ -22,7 +23,8 @@ namespace SAP.Copernicus.BusinessConfiguration
     {
         /// <summary>
         /// Writes the set as "ID.bcc" into the business configuration folder and the repository; a
-        /// set being edited replaces its file. Returns false after showing why it failed.
+        /// new set is added to the project there, a set being edited replaces its file. Returns
+        /// false after showing why it failed.
         /// </summary>
         public static bool createBCSet(BCSetType content, bool editMode)
         {
@@ -35,7 +37,7 @@ namespace SAP.Copernicus.BusinessConfiguration
                 }
                 else
                 {
-                    XRepMapper.GetInstance().CreateFileonDiskAndXRep(fileName, serializeBCSet(content), Encoding.UTF8);
+                    CopernicusProjectSystemUtil.getSelectedProject().AddBCFileNode(Path.GetFileName(fileName), serializeBCSet(content), null);
                 }
                 return true;
             }
@@ -102,6 +104,15 @@ namespace SAP.Copernicus.BusinessConfiguration
                 content = File.Exists(fileName) ? File.ReadAllText(fileName, Encoding.UTF8) : null;
             }
             return deserializeBCO(content);
+        }
+
+        /// <summary>
+        /// Adds a new business configuration object as "ID.bco" to the project, written into the
+        /// business configuration folder and the repository, as the BC view form adds its view.
+        /// </summary>
+        public static FileNode CreateBCO(BCOType content)
+        {
+            return CopernicusProjectSystemUtil.getSelectedProject().AddBCFileNode(content.Head.ID + CopernicusNodeTypes.BCO_EXTENSION, serialize(typeof(BCOType), content), null);
         }
 
         /// <summary>

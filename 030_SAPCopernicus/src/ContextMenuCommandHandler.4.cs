@@ -602,12 +602,18 @@ namespace SAP.Copernicus
 
         /// <summary>
         /// Deploys the business configuration of the selected project, as the business
-        /// configuration node does.
+        /// configuration node does: the deployment form asks whether all content or only the
+        /// content assigned to the business adaptation catalog is deployed.
         /// </summary>
         public static void DeployBC(Object sender, EventArgs e)
         {
+            SAP.Copernicus.BusinessConfiguration.Wizard.BCDeploymentForm deploymentForm = new SAP.Copernicus.BusinessConfiguration.Wizard.BCDeploymentForm();
+            if (deploymentForm.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             BusinessConfigurationHandler conf = new BusinessConfigurationHandler();
-            conf.deployBusinessConfiguration(CopernicusProjectSystemUtil.getSelectedProject().Projectlabel, Connection.getInstance().GetXRepSessionID(), false);
+            conf.deployBusinessConfiguration(CopernicusProjectSystemUtil.getSelectedProject().Projectlabel, Connection.getInstance().GetXRepSessionID(), deploymentForm.getBacDefined());
         }
 
         /// <summary>
@@ -860,18 +866,29 @@ namespace SAP.Copernicus
 
         /// <summary>
         /// Generates the task execution UI of the selected approval step again from its file, as
-        /// the approval wizard does when it creates the step.
+        /// the approval wizard does when it creates the step: a multi-step approval file (root
+        /// MSApprovalStep) through the multi-step UI, a single-step one (ApprovalStep) through
+        /// the single-step UI.
         /// </summary>
         public static void AddTaskExeUI(Object sender, EventArgs e)
         {
             String taskFile = CopernicusProjectSystemUtil.GetFilepathforSelectedNode();
-            SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI.ApprovalStep approvalStep = SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI.XMLSerializable<SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI.ApprovalStep>.DeserializeFromXML(taskFile);
-            SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI.TaskAttributes taskAttributes = approvalStep.ApprovalTask.TaskType.taskAttributes;
-            BusinessObject bo = SAP.Copernicus.ApprovalStepNS.Wizard.BTMUtil.getBObyName(taskAttributes.attribReferenceBO.ProxyName);
-            String referenceBONode = taskAttributes.attribReferenceBO.Node;
+            bool multiStep = System.Xml.Linq.XDocument.Load(taskFile).Root.Name.LocalName == typeof(SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI.MSApprovalStep).Name;
+            SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI.ApprovalStep approvalStep = multiStep ? null : SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI.XMLSerializable<SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI.ApprovalStep>.DeserializeFromXML(taskFile);
+            SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI.MSApprovalStep msApprovalStep = multiStep ? SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI.MSXMLSerializable<SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI.MSApprovalStep>.DeserializeFromXML(taskFile) : null;
+            String referenceBOProxyName = multiStep ? msApprovalStep.ApprovalTask.TaskType.taskAttributes.attribReferenceBO.ProxyName : approvalStep.ApprovalTask.TaskType.taskAttributes.attribReferenceBO.ProxyName;
+            String referenceBONode = multiStep ? msApprovalStep.ApprovalTask.TaskType.taskAttributes.attribReferenceBO.Node : approvalStep.ApprovalTask.TaskType.taskAttributes.attribReferenceBO.Node;
+            BusinessObject bo = SAP.Copernicus.ApprovalStepNS.Wizard.BTMUtil.getBObyName(referenceBOProxyName);
             // "X" when the reference node is not the business object's root node.
             String isSubNode = bo.RootNode.Name.Equals(SAP.Copernicus.ApprovalStepNS.Wizard.BTMUtil.getBONodebyName(bo, referenceBONode).Name) ? "" : "X";
-            new SAP.Copernicus.ApprovalStepNS.Wizard.BTMTaskExecutionUI(approvalStep, bo).createApprovalTaskUI(isSubNode, referenceBONode);
+            if (multiStep)
+            {
+                new SAP.Copernicus.ApprovalStepNS.Wizard.MSBTMTaskExecutionUI(msApprovalStep, bo).createApprovalTaskUI(isSubNode, referenceBONode);
+            }
+            else
+            {
+                new SAP.Copernicus.ApprovalStepNS.Wizard.BTMTaskExecutionUI(approvalStep, bo).createApprovalTaskUI(isSubNode, referenceBONode);
+            }
         }
 
         /// <summary>

@@ -9,8 +9,9 @@ namespace SAP.Copernicus
         internal enum ContextMenuCommandIds
         {
             BCONode = 0x500,
-            BCO_createBCSetFromPartnerBCO = 0x501,
-            BCO_createBCViewFromPartnerBCO = 0x502,
+            // The IDs the BCO node (016's BCONode) handles in the same command set.
+            BCO_createBCSetFromPartnerBCO = 272,
+            BCO_createBCViewFromPartnerBCO = 273,
             DocumentOverview = 0x503,
             DocumentComplete = 0x504,
             DocumentReOpen = 0x505,

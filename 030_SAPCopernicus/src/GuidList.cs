@@ -10,7 +10,7 @@ namespace SAP.Copernicus
     static class GuidList
     {
         public const string guidDynamicMenuDevelopmentCmdSetXODataNodeString = "c8ce401c-1bc3-4d3d-b342-44ed2274ea04";
-        public const string guidDynamicMenuDevelopmentCmdSetBCONodeString = "a83108c1-729d-42bf-ba62-2f6fddcecd41";
+        public const string guidDynamicMenuDevelopmentCmdSetBCONodeString = "48fe391b-e64c-49e6-adbc-7b3cada872cc";
         public const string guidcmdSetBCImplProjectTemplString = "af64002a-f804-4189-9137-1a6f47556766";
         public const string guidSAPMenuEntryCmdSetString = "023c257e-e28e-4e12-9ecd-424d7bcc4769";
         public const string guidCSaveActivateCmdSetString = "d60286a4-3ce2-4c7f-999a-a815911bc13b";

@@ -7,7 +7,8 @@ namespace SAP.Copernicus
     /// compare against (Solution Explorer item commands, mashup and business configuration nodes).
     /// The IDs stay clear of ContextMenuCommandIds (0x500-0x558) and of the literal IDs that
     /// DynamicContextMenuManager registers (307, 352-354, 1862, 2455); guidCopernicusCmdSet is the
-    /// same command set as GuidList.guidCopernicusCmdSet.
+    /// same command set as GuidList.guidCopernicusCmdSet, and cmdSetBCO the BCO node's command set
+    /// GuidList.guidDynamicMenuDevelopmentCmdSetBCONode (with the BCO commands 272 and 273).
     /// </summary>
     static class PkgCmdIDList
     {
@@ -17,7 +18,7 @@ namespace SAP.Copernicus
         public static readonly Guid cmdSetMashupServiceNode = new Guid("5b0f3c2e-8d41-4a57-9e6a-1c2d3e4f5a63");
         public static readonly Guid cmdSetMashupPortBindingNode = new Guid("5b0f3c2e-8d41-4a57-9e6a-1c2d3e4f5a64");
         public static readonly Guid cmdSetMashupUsage = new Guid("5b0f3c2e-8d41-4a57-9e6a-1c2d3e4f5a65");
-        public static readonly Guid cmdSetBCO = new Guid("5b0f3c2e-8d41-4a57-9e6a-1c2d3e4f5a66");
+        public static readonly Guid cmdSetBCO = GuidList.guidDynamicMenuDevelopmentCmdSetBCONode;
         public static readonly Guid cmdSetBCSetNode = new Guid("5b0f3c2e-8d41-4a57-9e6a-1c2d3e4f5a67");
 
         // Solution Explorer item commands

@@ -586,7 +586,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
                     nodeProperties.Add(new KeyValuePair<string, string>("PROCESSID", approvalStep.ApprovalStepID));
                     string taskXml = MSXMLSerializable<MSApprovalStep>.SerializeToXMLString(approvalStep);
 
-                    approvalStepNode = projectNode.CreateTaskNode(referenceBO, this.approvalStatusAttribName, referenceBONodeName, taskXml, true, nodeProperties);
+                    approvalStepNode = projectNode.CreateTaskNode(referenceBO, this.approvalStatusAttribName, referenceBONodeName, taskXml, false, nodeProperties);
                     if (approvalStepNode == null)
                     {
                         CopernicusMessageBox.Show("Approval Step generation failed.");

@@ -2391,7 +2391,7 @@ namespace SAP.CopernicusProjectView
 
         public FileNode CreateTaskNode(string boName, string taskName, string boNodeNametoAddTaskNode, string taskFileContent, bool isApprovalTask, IDictionary<string, string> fileAttributesToBeSaved = null)
         {
-            return this.CreateNodeBelowChildLevel(boName, boNodeNametoAddTaskNode, taskName + ".approvalprocess", taskFileContent, fileAttributesToBeSaved, (Encoding)null);
+            return this.CreateNodeBelowChildLevel(boName, boNodeNametoAddTaskNode, taskName + (isApprovalTask ? ProjectFileExtension.APAPPROCESS_SOLUTION : ProjectFileExtension.APAPPROCESS), taskFileContent, fileAttributesToBeSaved, (Encoding)null);
         }
 
         public HierarchyNode GetParentNode(HierarchyNode childNode)

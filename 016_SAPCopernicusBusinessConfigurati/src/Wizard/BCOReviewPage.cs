@@ -12,7 +12,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
     /// <summary>
     /// Wizard page 3 of 3 of a new business configuration object: its header and fields, read
     /// only. Finish writes the object as "ID.bco" into the business configuration folder and the
-    /// repository.
+    /// repository and adds it to the project.
     /// </summary>
     public class BCOReviewPage : InternalWizardPage
     {
@@ -68,8 +68,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
 
         public override void OnWizardFinish(CancelEventArgs e)
         {
-            string fileName = Path.Combine(XRepMapper.GetInstance().GetBCFolderPath(), model.Current.Head.ID + CopernicusNodeTypes.BCO_EXTENSION);
-            CopernicusBusinessConfigurationUtil.SaveBCO(model.Current, fileName);
+            CopernicusBusinessConfigurationUtil.CreateBCO(model.Current);
         }
     }
 }

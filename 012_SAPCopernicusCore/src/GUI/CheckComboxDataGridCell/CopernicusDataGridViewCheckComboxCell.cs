@@ -56,6 +56,7 @@ namespace SAP.Copernicus.Core.GUI.CheckComboxDataGridCell
                 control.Checked = this.IsCellChecked;
                 control.MetaData = this.FilterClassMetaDataForCell;
                 control.IsValueSelectable = this.IsFilterValueSelectableForCell;
+                control.CallbackFormHandler = this.strCallbackFormHandler;
             }
         }
 

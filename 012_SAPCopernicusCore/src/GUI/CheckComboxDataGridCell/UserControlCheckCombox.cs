@@ -8,7 +8,9 @@ namespace SAP.Copernicus.Core.GUI.CheckComboxDataGridCell
     /// <summary>
     /// The editor of a check-combo cell: the value's text box, a check box (whether the filter is
     /// used) on its left and a drop-down button on its right that lists the descriptions of the
-    /// column's code list; choosing one puts it into the box.
+    /// column's code list; choosing one puts it into the box. Where the column names a callback
+    /// form (a CopernicusFilterPopupForm), the button opens that form on the code list instead,
+    /// and the description of the code chosen there goes into the box.
     /// </summary>
     public class UserControlCheckCombox : UserControlSelectableText
     {
@@ -42,6 +44,9 @@ namespace SAP.Copernicus.Core.GUI.CheckComboxDataGridCell
         /// <summary>The code list the drop-down shows.</summary>
         public CopernicusPopupClassMetaData MetaData { get; set; }
 
+        /// <summary>Type name of the column's callback form; empty for the drop-down list.</summary>
+        public string CallbackFormHandler { get; set; }
+
         /// <summary>Whether a value may be chosen from the code list.</summary>
         public bool IsValueSelectable
         {
@@ -53,6 +58,19 @@ namespace SAP.Copernicus.Core.GUI.CheckComboxDataGridCell
         {
             if (this.MetaData == null)
             {
+                return;
+            }
+            Type formType = string.IsNullOrEmpty(this.CallbackFormHandler) ? null : Type.GetType(this.CallbackFormHandler);
+            if (formType != null)
+            {
+                using (SAP.Copernicus.Core.GUI.CheckVariableDataGridCell.CopernicusFilterPopupForm form = (SAP.Copernicus.Core.GUI.CheckVariableDataGridCell.CopernicusFilterPopupForm)Activator.CreateInstance(formType))
+                {
+                    form.metaDataForClass = this.MetaData;
+                    if (form.ShowDialog(this) == DialogResult.OK)
+                    {
+                        this.SelectValue(this.MetaData.GetDescription(form.selectedFilterValue));
+                    }
+                }
                 return;
             }
             this.codeMenu.Items.Clear();

@@ -100,6 +100,9 @@ namespace SAP.Copernicus.ProcessIntegration
             System.Diagnostics.Trace.WriteLine(string.Format(System.Globalization.CultureInfo.CurrentCulture, "Entering Initialize() of: {0}", this.ToString()));
             // base.Initialize must run first so the services used below are available.
             base.Initialize();
+            // A web service consumption (.wsid) hears when its file was activated or cleaned.
+            SAP.Copernicus.Core.Scripting.FileHandlerRegistry.INSTANCE.AddPostActivateHandler("wsid", SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Util.PostActivateEventHandler);
+            SAP.Copernicus.Core.Scripting.FileHandlerRegistry.INSTANCE.AddPostCleanHandler("wsid", filePath => SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Util.PostCleanEventHandler(filePath, true));
             // create an editor factory and register it to MPF as EditorPane
             base.RegisterEditorFactory(new ProcessIntegrationEditorFactory());
             // Each factory here must match a ProvideEditorExtension attribute on this class, or

@@ -14,7 +14,8 @@ namespace SAP.Copernicus.QueryDefinition.Controls
     /// namespace, business object and node it is built on. When the wizard was started on a
     /// business object, that object is the only one available and is shown in
     /// singleAvailableBusinessObjectLabel instead of the combo box. For list queries the control
-    /// also offers the enterprise search flag.
+    /// also offers the enterprise search flag, for data sources whether reading sensitive
+    /// personal data is logged (which adds the read access logging step).
     /// </summary>
     public class HeaderControl : QueryDefinitionControl
     {
@@ -29,6 +30,7 @@ namespace SAP.Copernicus.QueryDefinition.Controls
         private TextBox descriptionTextBox;
         private ComboBox nodeValueComboBox;
         private CheckBox enterpriseSearchCheckBox;
+        private CheckBox loggingCheckBox;
 
         public TextBox QueryName;
         public ComboBox namespaceValueComboBox;
@@ -61,6 +63,7 @@ namespace SAP.Copernicus.QueryDefinition.Controls
             this.singleAvailableBusinessObjectLabel = new Label();
             this.nodeValueComboBox = new ComboBox();
             this.enterpriseSearchCheckBox = new CheckBox();
+            this.loggingCheckBox = new CheckBox();
             this.SuspendLayout();
 
             Label[] labels = new Label[] { this.queryNameLabel, this.descriptionLabel, this.namespaceLabel, this.businessObjectLabel, this.nodeLabel };
@@ -96,6 +99,13 @@ namespace SAP.Copernicus.QueryDefinition.Controls
             this.enterpriseSearchCheckBox.Text = "Use for Enterprise Search";
             this.enterpriseSearchCheckBox.Visible = false;
             this.Controls.Add(this.enterpriseSearchCheckBox);
+
+            this.loggingCheckBox.AutoSize = true;
+            this.loggingCheckBox.Location = new System.Drawing.Point(150, 10 + 5 * 32);
+            this.loggingCheckBox.Text = "Log Sensitive Personal Data";
+            this.loggingCheckBox.Visible = false;
+            new ToolTip().SetToolTip(this.loggingCheckBox, Resources.TOOLTIP_ALLOW_RAL);
+            this.Controls.Add(this.loggingCheckBox);
 
             this.Name = "HeaderControl";
             this.Size = new System.Drawing.Size(480, 220);
@@ -137,6 +147,8 @@ namespace SAP.Copernicus.QueryDefinition.Controls
 
             this.enterpriseSearchCheckBox.Visible = this.DataModel.QueryType == QueryDefinitionModel.QueryTypes.ListQuery;
             this.enterpriseSearchCheckBox.Checked = this.DataModel.UseForEnterpriseSearchIndicator;
+            this.loggingCheckBox.Visible = this.DataModel.QueryType == QueryDefinitionModel.QueryTypes.AnalyticalQuery;
+            this.loggingCheckBox.Checked = this.DataModel.isLoggingAllowed;
 
             this.filling = false;
             this.bb = true;
@@ -181,6 +193,10 @@ namespace SAP.Copernicus.QueryDefinition.Controls
             if (this.DataModel.QueryType == QueryDefinitionModel.QueryTypes.ListQuery)
             {
                 this.DataModel.UseForEnterpriseSearchIndicator = this.enterpriseSearchCheckBox.Checked;
+            }
+            else
+            {
+                this.DataModel.isLoggingAllowed = this.loggingCheckBox.Checked;
             }
         }
 

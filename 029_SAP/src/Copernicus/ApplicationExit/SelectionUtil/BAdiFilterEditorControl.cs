@@ -576,6 +576,8 @@ namespace SAP.Copernicus.ApplicationExit.SelectionUtil
 				return new CopernicusDataGridViewCheckComboxColumn()
 				{
 					FilterClassMetaData = new CopernicusPopupClassMetaData(dedicatedCodeList, filter.Name, new GetCodeListbyFilterName(this.GetCodeListbyFilterName)),
+					CallbackFormHandler = typeof(BAdIFilterCodeListSelectionForm).FullName, // a code is chosen in the code list form
+					IsFilterValueSelectableForCell = true,
 					Tag = dedicatedCodeList, // cache code list for following validation
 					Name = filter.Name, // use name not description for consistency between application
 					HeaderText = filter.Description,                    

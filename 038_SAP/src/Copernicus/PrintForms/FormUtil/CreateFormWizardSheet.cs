@@ -56,13 +56,20 @@ namespace SAP.Copernicus.PrintForms.FormUtil
         /// <summary>
         /// Creates the form: the form code comes from the system, the schema covers the
         /// business object's elements, and the header and default variant are added to the
-        /// project under the business object's form template group. Without such a group nothing
-        /// is created.
+        /// project under the business object's form template group, which is created first (with
+        /// a group code from the system) when the business object has none yet.
         /// </summary>
         public new void FinishWizard()
         {
             CopernicusProjectNode project = CopernicusProjectSystemUtil.getSelectedProject();
             FileNode groupNode = findTemplateGroupNode(project);
+            if (groupNode == null)
+            {
+                FormTemplateGroup group = new FormTemplateGroup(boInfo.ESRName + "FormGroup", "PDI", FormTemplateGroup.NEW_GROUP_CODE);
+                group.ReferenceBO = boInfo;
+                group.CreateNewGroupCode();
+                groupNode = project.CreateFormTemplateGroupNode(group.Title, XMLSerializable<FormTemplateGroup>.SerializeToXMLString(group)) as FileNode;
+            }
             if (groupNode == null)
             {
                 CopernicusMessageBox.Show(string.Format("There is no form template group for business object {0} in the solution.", boInfo.ESRName));

@@ -114,7 +114,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.VersionHistoryManagement
         }
 
         // Reverts the file in the repository to the chosen version and writes that version's
-        // content over the local file.
+        // content over the local file through the mapper, which keeps the file's read-only state.
         private void buttonRevert_Click(object sender, EventArgs e)
         {
             if (this.listViewVersions.SelectedItems.Count != 1)
@@ -134,7 +134,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.VersionHistoryManagement
             this.versionManagement.getVersionContentForPath(this.xrepPath, version, null, out content, out unused, out success);
             if (success && content != null && !string.IsNullOrEmpty(this.localFilePath))
             {
-                File.WriteAllText(this.localFilePath, content, Encoding.UTF8);
+                SAP.CopernicusProjectView.XRepSynchronizer.XRepMapper.GetInstance().UpdateFileonDisk(this.localFilePath, content, null);
             }
             LoadVersions();
         }
