@@ -58,15 +58,16 @@ namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
         }
 
         /// <summary>
-        /// One code value with its description.
+        /// One code value with its description; properties, so that 029's code list form can
+        /// show the entries in its grid (code value first, then description).
         /// </summary>
         [DataContract()]
         public class PDI_AE_S_CODE_VALUE_W_DESC
         {
             [DataMember()]
-            public System.String CONTENT;
+            public System.String CONTENT { get; set; }
             [DataMember()]
-            public System.String DESCRIPTION;
+            public System.String DESCRIPTION { get; set; }
         }
     }
 }
