@@ -1,7 +1,13 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using SAP.Copernicus.Core.GUI.CheckComboxDataGridCell;
+using SAP.Copernicus.Core.GUI.CheckVariableDataGridCell;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
+using SAP.Copernicus.Core.Scripting;
 using SAP.Copernicus.Core.Wizard;
+using SAP.Copernicus.CustomReuseLibrary;
 using SAP.Copernicus.DataTypes;
 using SAP.Copernicus.Datatypes.Model;
 using SAP.Copernicus.QueryDefinition.Controls;
@@ -11,8 +17,9 @@ using Xunit;
 namespace Copernicus.Tests
 {
     /// <summary>
-    /// Editors and wizards followed to what they set: the code list data type wizard's pages and
-    /// the data source header's read access logging step.
+    /// Editors and wizards followed to what they set: the code list data type wizard's pages, the
+    /// data source header's read access logging step, the check-combo editor opening its column's
+    /// callback form, and the reuse library package's file handlers.
     /// </summary>
     public class EditorsAndWizardsTests
     {
@@ -39,6 +46,69 @@ namespace Copernicus.Tests
                 header.LeavePage();
             }
             Assert.True(model.isLoggingAllowed);
+        }
+
+        /// <summary>
+        /// A callback form that takes the second code of its list, as a user's choice would, once
+        /// its modal loop runs. (029's code list form binds its grid in Load, which Mono's grid
+        /// does not do before the handle exists, so the test names a form of its own.)
+        /// </summary>
+        public class SecondCodeForm : CopernicusFilterPopupForm
+        {
+            private readonly Timer pick = new Timer { Interval = 200 };
+
+            public SecondCodeForm()
+            {
+                pick.Tick += delegate
+                {
+                    pick.Stop();
+                    selectedFilterValue = metaDataForClass.CodeList[1].CONTENT;
+                    DialogResult = DialogResult.OK;
+                };
+                Shown += delegate { pick.Start(); };
+            }
+        }
+
+        [Fact]
+        public void CheckComboEditorOpensTheColumnsCallbackForm()
+        {
+            PDI_AE_GET_VALUE_HELP.PDI_AE_S_CODE_VALUE_W_DESC[] codes =
+            {
+                new PDI_AE_GET_VALUE_HELP.PDI_AE_S_CODE_VALUE_W_DESC { CONTENT = "01", DESCRIPTION = "Domestic" },
+                new PDI_AE_GET_VALUE_HELP.PDI_AE_S_CODE_VALUE_W_DESC { CONTENT = "02", DESCRIPTION = "Foreign" },
+            };
+            // The editor as the cell sets it up for a column with a code list and a callback form
+            // (Mono's grid edits text box cells in its own text box, so the editor is hosted
+            // directly).
+            using (Form form = new Form())
+            using (DataGridView grid = new DataGridView())
+            using (CopernicusDataGridViewCheckComboxEditingControl editor = new CopernicusDataGridViewCheckComboxEditingControl())
+            {
+                form.Controls.Add(grid);
+                editor.EditingControlDataGridView = grid;
+                editor.MetaData = new CopernicusPopupClassMetaData(codes, "COUNTRY", null);
+                editor.IsValueSelectable = true;
+                editor.CallbackFormHandler = typeof(SecondCodeForm).AssemblyQualifiedName;
+                form.Controls.Add(editor);
+                form.Show();
+                editor.Controls.OfType<Button>().Single().PerformClick();
+                Assert.Equal("Foreign", editor.Value);
+            }
+        }
+
+        [Fact]
+        public void ReuseLibraryPackageRegistersTheLibrarySaveHandler()
+        {
+            Assert.False(FileHandlerRegistry.INSTANCE.CanHandleSave("Lib.library"));
+            try
+            {
+                // Outside the host the editor factory's registration fails after the handlers.
+                typeof(CopernicusCustomReuseLibraryPackage).GetMethod("Initialize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(new CopernicusCustomReuseLibraryPackage(), null);
+            }
+            catch (TargetInvocationException)
+            {
+            }
+            Assert.True(FileHandlerRegistry.INSTANCE.CanHandleSave("Lib.library"));
         }
     }
 }
