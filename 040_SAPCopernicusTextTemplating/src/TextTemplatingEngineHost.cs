@@ -225,7 +225,8 @@ namespace SAP.Copernicus.TextTemplating
 
         /// <summary>
         /// The domain built here is not returned; the template runs in the current domain, which is
-        /// why the call-context values reach it.
+        /// why the call-context values reach it. The served engine runs it there when it is given no
+        /// domain (a domain handed to it fails to create the template in it).
         /// </summary>
         public AppDomain ProvideTemplatingAppDomain(string content)
         {
@@ -235,7 +236,7 @@ namespace SAP.Copernicus.TextTemplating
             appSetup.LoaderOptimization = LoaderOptimization.NotSpecified ;
             AppDomain.CreateDomain(
                 "Generation App Domain", null, currentDomain.SetupInformation);
-            return currentDomain;
+            return null;
         }
 
         private readonly ITemplateProvider templateProvider;

@@ -12,8 +12,7 @@ namespace Copernicus.Tests
 {
     /// <summary>
     /// The embedded content the jobs read (issue 26): toolbox definitions, new-component floorplan
-    /// templates and the forms' resources. (The screen templates run through the T4 engine, which
-    /// needs the framework's csc; Mono here has none.)
+    /// templates and the forms' resources. (The text templates run in TextTemplateJobTests.)
     /// </summary>
     public class EmbeddedContentTests
     {
