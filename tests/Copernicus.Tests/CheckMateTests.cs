@@ -94,6 +94,7 @@ namespace Copernicus.Tests
         public void OnlineCheckOfAComponentGivesCriticalTodos()
         {
             typeof(LoginManager).GetField("m_System", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(LoginManager.Instance, (SystemInfo?)SystemInfo.BYD);
+            UIDesignerRepositoryTests.Backend.LogOn(); // some checks ask the system (CheckMateProxy)
             var runtime = new OnlineCheckmateFacade(HandlerTime.RT); // as the designer checks after each change
 
             runtime.checkComponent(XElement.Parse(Component), FloorplanType.OWL);

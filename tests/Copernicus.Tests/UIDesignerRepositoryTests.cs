@@ -113,10 +113,16 @@ namespace Copernicus.Tests
         }
 
         /// <summary>
-        /// One listener for the test run: the designer's logon is kept for the process.
+        /// One listener for the test run: the designer's logon is kept for the process, so every
+        /// test class whose job reaches the system logs on here first (LogOn).
         /// </summary>
-        private static class Backend
+        internal static class Backend
         {
+            public static HttpListener LogOn()
+            {
+                return Server;
+            }
+
             public static volatile string Content;
             public static readonly List<string> Calls = new List<string>();
             private static readonly HttpListener Server = Start();
