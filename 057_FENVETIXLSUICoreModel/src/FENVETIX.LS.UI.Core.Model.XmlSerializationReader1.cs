@@ -14,266 +14,521 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// any order. Each single-valued member is taken only once.
         /// </summary>
         private NetworkChartPaneType Read366_NetworkChartPaneType(bool isNullable, bool checkType) {
-            // GetXsiType is read while the reader is still on the element, before the attribute
-            // loop moves it.
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null ;
             bool isNull = false;
-            // Every caller shown passes false, so xsi:nil is not consulted and a nil element is
-            // read as an ordinary one.
             if (isNullable) {
                 isNull = this.ReadNull();
             }
-            if ((checkType && (xsiType != null))) {
-                // Names are compared by reference, not by text. This works because the reader
-                // hands back the same name-table instances that the id fields were filled from. A
-                // name with the same text but a different string instance would not match here and
-                // would fall through to UnknownNode.
-                if (((object)(xsiType.Name) != (object)(this.id376_NetworkChartPaneType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id768_Item))) {
+            if (checkType) {
+                if (((xsiType == null) 
+                            || (((object)(xsiType.Name) == (object)(this.id376_NetworkChartPaneType)) 
+                            && ((object)(xsiType.Namespace) == (object)(this.id768_Item))))) {
+                }
+                else {
                     throw this.CreateUnknownTypeException(xsiType);
                 }
             }
-            if (isNull) {
+            if ((isNull == true)) {
                 return null;
             }
-            NetworkChartPaneType o = new NetworkChartPaneType();
-            // One flag per member, attributes and child elements together, so the indexes have
-            // gaps. Here 30 slots cover attributes at 1, 6 to 10 and 20 to 29, and elements at 0,
-            // 2 to 5 and 11 to 19. Adding a member means giving it a free slot and growing the
-            // array to match.
-            bool[] paramsRead = new bool[30];
+            // Past the null and type checks, a new pane is always built, even when it has no
+            // attributes and no children.
+            NetworkChartPaneType pane = new NetworkChartPaneType();
+            // The list is created up front so an element with no StableAnchor children yields an
+            // empty list rather than null.
+            if ((pane.StableAnchor == null)) {
+                pane.StableAnchor = new System.Collections.Generic.List<FlexBaseAnchorType>();
+            }
+            // A local alias to the same list; each StableAnchor element is appended to it in
+            // document order, so the pane's list fills as reading goes on.
+            System.Collections.Generic.List<FlexBaseAnchorType> stableAnchors = pane.StableAnchor;
+            // One flag per member slot, 42 in all. The attribute and element branches share this
+            // array, so each index must stay unique across both loops. Index 5 is never set
+            // because StableAnchor may repeat and takes no flag.
+            bool[] paramsRead = new bool[42];
+            // Attributes are read before any child content. The reader is positioned on the
+            // element's attributes until MoveToElement is called below.
             while (this.Reader.MoveToNextAttribute()) {
-                // The paramsRead check makes the first occurrence win. A repeated attribute is not
-                // read again; it is reported through UnknownNode below.
-                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
+                // The name tests compare references rather than string contents. This only works
+                // while the reader's name table and the idNNN fields hold the same atomized
+                // strings.
+                if (( !paramsRead[1]
+                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)))
                             && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.id = this.Reader.Value;
+                    pane.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[6] && ((object)(this.Reader.LocalName) == (object)(this.id1358_bodyStyle)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.bodyStyle = this.Read273_PaneBodyStyleType(this.Reader.Value);
-                    paramsRead[6] = true;
-                }
-                else if (!paramsRead[7] && ((object)(this.Reader.LocalName) == (object)(this.id1359_fixedHeight)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    // XmlConvert.ToInt32 throws a FormatException for text that is not a valid
-                    // xs:int, such as "12px" or "1.5". Such an error aborts the whole read rather
-                    // than being reported as unknown content.
-                    o.fixedHeight = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
-                    // The Specified flag is what marks the value as present. Without the attribute
-                    // it stays false and fixedHeight keeps its default of 0, which cannot be told
-                    // apart from an explicit "0" any other way.
-                    o.fixedHeightSpecified = true;
-                    paramsRead[7] = true;
-                }
-                else if (!paramsRead[8] && ((object)(this.Reader.LocalName) == (object)(this.id1360_persDisabled)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", after
-                    // trimming whitespace. Any other text throws.
-                    o.persDisabled = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                    o.persDisabledSpecified = true;
-                    paramsRead[8] = true;
-                }
-                else if (!paramsRead[9] && ((object)(this.Reader.LocalName) == (object)(this.id1361_isNewsPaper)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    // Unlike persDisabled, this member has no Specified flag. A missing attribute
-                    // and an explicit "false" give the same result.
-                    o.isNewsPaper = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                    paramsRead[9] = true;
-                }
-                else if (!paramsRead[10] && ((object)(this.Reader.LocalName) == (object)(this.id1362_Item)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                    paramsRead[10] = true;
-                }
-                else if (!paramsRead[20] && ((object)(this.Reader.LocalName) == (object)(this.id1506_graphLayout)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    // The enum text is mapped by its own reader method, and an unlisted value is
-                    // expected to fail there rather than fall back to a default.
-                    o.graphLayout = this.Read365_NetworkChartGraphLayoutType(this.Reader.Value);
-                    paramsRead[20] = true;
-                }
-                else if (!paramsRead[21] && ((object)(this.Reader.LocalName) == (object)(this.id1507_expandAllEvent)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    // Event attributes are stored as raw strings, with no trimming and no check
-                    // that the named event exists.
-                    o.expandAllEvent = this.Reader.Value;
-                    paramsRead[21] = true;
-                }
-                else if (!paramsRead[22] && ((object)(this.Reader.LocalName) == (object)(this.id1508_collapseAllEvent)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.collapseAllEvent = this.Reader.Value;
-                    paramsRead[22] = true;
-                }
-                else if (!paramsRead[23] && ((object)(this.Reader.LocalName) == (object)(this.id1509_startBirdViewEvent)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.startBirdViewEvent = this.Reader.Value;
-                    paramsRead[23] = true;
-                }
-                else if (!paramsRead[24] && ((object)(this.Reader.LocalName) == (object)(this.id1472_centerEvent)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.centerEvent = this.Reader.Value;
-                    paramsRead[24] = true;
-                }
-                else if (!paramsRead[25] && ((object)(this.Reader.LocalName) == (object)(this.id1510_findEvent)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.findEvent = this.Reader.Value;
-                    paramsRead[25] = true;
-                }
-                else if (!paramsRead[26] && ((object)(this.Reader.LocalName) == (object)(this.id1477_printEvent)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.printEvent = this.Reader.Value;
-                    paramsRead[26] = true;
-                }
-                else if (!paramsRead[27] && ((object)(this.Reader.LocalName) == (object)(this.id1470_stepInEvent)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.stepInEvent = this.Reader.Value;
-                    paramsRead[27] = true;
-                }
-                else if (!paramsRead[28] && ((object)(this.Reader.LocalName) == (object)(this.id1471_stepOutEvent)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.stepOutEvent = this.Reader.Value;
-                    paramsRead[28] = true;
-                }
-                else if (!paramsRead[29] && ((object)(this.Reader.LocalName) == (object)(this.id1511_onAddRelationship)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.onAddRelationship = this.Reader.Value;
-                    paramsRead[29] = true;
-                }
                 else {
-                    // Namespace declarations arrive as attributes too. They are skipped silently
-                    // so that they are not reported as unknown.
-                    if (!(this.IsXmlnsAttribute(this.Reader.Name))) {
-                        // Unknown attributes are passed to UnknownNode together with the list of
-                        // expected names, and reading carries on. The list shows the expected
-                        // attributes are unqualified.
-                        this.UnknownNode(((object)(o)), @":id, :bodyStyle, :fixedHeight, :persDisabled, :isNewsPaper, :alwaysShowPrimaryHelpExplanation, :graphLayout, :expandAllEvent, :collapseAllEvent, :startBirdViewEvent, :centerEvent, :findEvent, :printEvent, :stepInEvent, :stepOutEvent, :onAddRelationship");
-                    }
-                }
-            }
-            // MoveToElement is required after walking the attributes. IsEmptyElement and
-            // ReadStartElement give the wrong answer or fail while the reader sits on an
-            // attribute.
-            this.Reader.MoveToElement();
-            // For a self-closing element, Skip moves past it and the object returns with only its
-            // attributes set. Child-element members stay null.
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
-                return o;
-            }
-            // This consumes the start tag so that the loop sees the first child. MoveToContent
-            // then skips whitespace, comments and processing instructions.
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations18 = 0;
-            // The iteration count and reader position are taken as a baseline for
-            // CheckReaderCount. That check stops the loop when a pass fails to move the reader
-            // forward.
-            int readerCount18 = this.ReaderCount;
-            // The loop ends at the closing tag of this element. It also ends at None, reached on
-            // end of input, so a truncated document leaves the loop instead of spinning.
-            while ((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None)) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    // PropertyBag lives in the base namespace, while every other child of this
-                    // type is in the view namespace. A PropertyBag written in the view namespace
-                    // is treated as unknown.
-                    if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
-                        // The child readers are called with isNullable false and checkType true.
-                        // An xsi:type on a child must therefore name exactly the expected type.
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
-                    }
-                    else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id1368_Header)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Header = this.Read66_PaneHeaderType(false, true);
+                    if (( !paramsRead[2]
+                                && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                        // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
+                        // surrounding whitespace trimmed. Any other text throws a FormatException
+                        // that aborts reading this pane.
+                        pane.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        // isOrphan is a value type, so the Specified flag is what records that the
+                        // attribute was present; without it a false value could not be told apart
+                        // from an absent attribute.
+                        pane.isOrphanSpecified = true;
                         paramsRead[2] = true;
                     }
-                    else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id1369_PrimaryHelpExplanation)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        // Several differently named children share the DependentPropertyType
-                        // reader. Only the element name decides which member receives the result.
-                        o.PrimaryHelpExplanation = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[3] = true;
+                    else {
+                        if (( !paramsRead[11]
+                                    && ((object)(this.Reader.LocalName) == (object)(this.id1358_bodyStyle)))
+                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                            // bodyStyle is mapped from its text to an enum value by a separate
+                            // reader method; text outside its known values is handled there, not
+                            // here.
+                            pane.bodyStyle = this.Read273_PaneBodyStyleType(this.Reader.Value);
+                            paramsRead[11] = true;
+                        }
+                        else {
+                            if (( !paramsRead[12]
+                                        && ((object)(this.Reader.LocalName) == (object)(this.id1359_fixedHeight)))
+                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                // XmlConvert.ToInt32 throws on non-integer text or on values
+                                // outside the Int32 range, for example "2147483648".
+                                pane.fixedHeight = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                                // fixedHeightSpecified is set only here, so a pane without the
+                                // attribute keeps it false and fixedHeight keeps its default of 0.
+                                pane.fixedHeightSpecified = true;
+                                paramsRead[12] = true;
+                            }
+                            else {
+                                if (( !paramsRead[13]
+                                            && ((object)(this.Reader.LocalName) == (object)(this.id1135_persHidden)))
+                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                    // Unlike isOrphan and fixedHeight, this boolean has no
+                                    // Specified flag, so an absent attribute and an explicit
+                                    // "false" look the same afterwards.
+                                    pane.persHidden = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                    paramsRead[13] = true;
+                                }
+                                else {
+                                    if (( !paramsRead[14]
+                                                && ((object)(this.Reader.LocalName) == (object)(this.id1360_persDisabled)))
+                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                        pane.persDisabled = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                        paramsRead[14] = true;
+                                    }
+                                    else {
+                                        if (( !paramsRead[15]
+                                                    && ((object)(this.Reader.LocalName) == (object)(this.id2_Item)))
+                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                            pane.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                            paramsRead[15] = true;
+                                        }
+                                        else {
+                                            if (( !paramsRead[16]
+                                                        && ((object)(this.Reader.LocalName) == (object)(this.id3002_isCollapsible)))
+                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                pane.isCollapsible = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                paramsRead[16] = true;
+                                            }
+                                            else {
+                                                if (( !paramsRead[17]
+                                                            && ((object)(this.Reader.LocalName) == (object)(this.id3003_isCollapsedInitially)))
+                                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                    pane.isCollapsedInitially = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                    paramsRead[17] = true;
+                                                }
+                                                else {
+                                                    if (( !paramsRead[18]
+                                                                && ((object)(this.Reader.LocalName) == (object)(this.id3004_autoExpand)))
+                                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                        pane.autoExpand = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                        paramsRead[18] = true;
+                                                    }
+                                                    else {
+                                                        if (( !paramsRead[19]
+                                                                    && ((object)(this.Reader.LocalName) == (object)(this.id3005_customStyle)))
+                                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                            pane.customStyle = this.Reader.Value;
+                                                            paramsRead[19] = true;
+                                                        }
+                                                        else {
+                                                            if (( !paramsRead[20]
+                                                                        && ((object)(this.Reader.LocalName) == (object)(this.id3006_isScopeRelevant)))
+                                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                                pane.isScopeRelevant = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                                paramsRead[20] = true;
+                                                            }
+                                                            else {
+                                                                if (( !paramsRead[21]
+                                                                            && ((object)(this.Reader.LocalName) == (object)(this.id3007_SupportedModes)))
+                                                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                                    // SupportedModes is converted by its own reader
+                                                                    // method from the attribute text.
+                                                                    pane.SupportedModes = this.Read1420_ExecutionModes(this.Reader.Value);
+                                                                    paramsRead[21] = true;
+                                                                }
+                                                                else {
+                                                                    if (( !paramsRead[22]
+                                                                                && ((object)(this.Reader.LocalName) == (object)(this.id3008_isMachineLearningPane)))
+                                                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                                        pane.isMachineLearningPane = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                                        paramsRead[22] = true;
+                                                                    }
+                                                                    else {
+                                                                        // The attribute flags jump from 22 to 32 because
+                                                                        // indices 23 to 31 belong to child elements read
+                                                                        // further down.
+                                                                        if (( !paramsRead[32]
+                                                                                    && ((object)(this.Reader.LocalName) == (object)(this.id1506_graphLayout)))
+                                                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                                            // graphLayout is mapped to its enum by its own
+                                                                            // reader method; the same caveat about unknown text
+                                                                            // applies as for bodyStyle.
+                                                                            pane.graphLayout = this.Read1973_NetworkChartGraphLayoutType(this.Reader.Value);
+                                                                            paramsRead[32] = true;
+                                                                        }
+                                                                        else {
+                                                                            if (( !paramsRead[33]
+                                                                                        && ((object)(this.Reader.LocalName) == (object)(this.id1507_expandAllEvent)))
+                                                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                                                pane.expandAllEvent = this.Reader.Value;
+                                                                                paramsRead[33] = true;
+                                                                            }
+                                                                            else {
+                                                                                if (( !paramsRead[34]
+                                                                                            && ((object)(this.Reader.LocalName) == (object)(this.id1508_collapseAllEvent)))
+                                                                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                                                    pane.collapseAllEvent = this.Reader.Value;
+                                                                                    paramsRead[34] = true;
+                                                                                }
+                                                                                else {
+                                                                                    if (( !paramsRead[35]
+                                                                                                && ((object)(this.Reader.LocalName) == (object)(this.id1509_startBirdViewEvent)))
+                                                                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                                                        pane.startBirdViewEvent = this.Reader.Value;
+                                                                                        paramsRead[35] = true;
+                                                                                    }
+                                                                                    else {
+                                                                                        if (( !paramsRead[36]
+                                                                                                    && ((object)(this.Reader.LocalName) == (object)(this.id1472_centerEvent)))
+                                                                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                                                            pane.centerEvent = this.Reader.Value;
+                                                                                            paramsRead[36] = true;
+                                                                                        }
+                                                                                        else {
+                                                                                            if (( !paramsRead[37]
+                                                                                                        && ((object)(this.Reader.LocalName) == (object)(this.id1510_findEvent)))
+                                                                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                                                                pane.findEvent = this.Reader.Value;
+                                                                                                paramsRead[37] = true;
+                                                                                            }
+                                                                                            else {
+                                                                                                if (( !paramsRead[38]
+                                                                                                            && ((object)(this.Reader.LocalName) == (object)(this.id1477_printEvent)))
+                                                                                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                                                                    pane.printEvent = this.Reader.Value;
+                                                                                                    paramsRead[38] = true;
+                                                                                                }
+                                                                                                else {
+                                                                                                    if (( !paramsRead[39]
+                                                                                                                && ((object)(this.Reader.LocalName) == (object)(this.id1470_stepInEvent)))
+                                                                                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                                                                        pane.stepInEvent = this.Reader.Value;
+                                                                                                        paramsRead[39] = true;
+                                                                                                    }
+                                                                                                    else {
+                                                                                                        if (( !paramsRead[40]
+                                                                                                                    && ((object)(this.Reader.LocalName) == (object)(this.id1471_stepOutEvent)))
+                                                                                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                                                                            pane.stepOutEvent = this.Reader.Value;
+                                                                                                            paramsRead[40] = true;
+                                                                                                        }
+                                                                                                        else {
+                                                                                                            if (( !paramsRead[41]
+                                                                                                                        && ((object)(this.Reader.LocalName) == (object)(this.id1511_onAddRelationship)))
+                                                                                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                                                                                pane.onAddRelationship = this.Reader.Value;
+                                                                                                                paramsRead[41] = true;
+                                                                                                            }
+                                                                                                            else {
+                                                                                                                // Namespace declarations are attributes to the
+                                                                                                                // reader but not data, so they are skipped silently.
+                                                                                                                // Every other unmatched or repeated attribute is
+                                                                                                                // passed to UnknownNode.
+                                                                                                                if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                                                                                                                    // The list of expected names is only passed on for
+                                                                                                                    // reporting unknown attributes; it has no effect on
+                                                                                                                    // matching.
+                                                                                                                    this.UnknownNode(((object)(pane)), ":id, :isOrphan, :bodyStyle, :fixedHeight, :persHidden, :persDisabled, :alwaysSho" +
+                                                                                                                            "wPrimaryHelpExplanation, :isCollapsible, :isCollapsedInitially, :autoExpand, :cu" +
+                                                                                                                            "stomStyle, :isScopeRelevant, :SupportedModes, :isMachineLearningPane, :graphLayou" +
+                                                                                                                            "t, :expandAllEvent, :collapseAllEvent, :startBirdViewEvent, :centerEvent, :findEve" +
+                                                                                                                            "nt, :printEvent, :stepInEvent, :stepOutEvent, :onAddRelationship");
+                                                                                                                }
+                                                                                                            }
+                                                                                                        }
+                                                                                                    }
+                                                                                                }
+                                                                                            }
+                                                                                        }
+                                                                                    }
+                                                                                }
+                                                                            }
+                                                                        }
+                                                                    }
+                                                                }
+                                                            }
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
                     }
-                    else if (!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(this.id1370_ReadOnly)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.ReadOnly = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[4] = true;
-                    }
-                    else if (!paramsRead[5] && ((object)(this.Reader.LocalName) == (object)(this.id1013_Visible)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Visible = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[5] = true;
-                    }
-                    else if (!paramsRead[11] && ((object)(this.Reader.LocalName) == (object)(this.id1512_SelectedListVariant)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.SelectedListVariant = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[11] = true;
-                    }
-                    else if (!paramsRead[12] && ((object)(this.Reader.LocalName) == (object)(this.id1513_ListVariantLabel)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.ListVariantLabel = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[12] = true;
-                    }
-                    else if (!paramsRead[13] && ((object)(this.Reader.LocalName) == (object)(this.id1479_ZoomFactor)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.ZoomFactor = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[13] = true;
-                    }
-                    else if (!paramsRead[14] && ((object)(this.Reader.LocalName) == (object)(this.id1514_Height)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Height = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[14] = true;
-                    }
-                    else if (!paramsRead[15] && ((object)(this.Reader.LocalName) == (object)(this.id1371_Toolbar)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Toolbar = this.Read351_ToolbarType(false, true);
-                        paramsRead[15] = true;
-                    }
-                    else if (!paramsRead[16] && ((object)(this.Reader.LocalName) == (object)(this.id1515_TemplateDefinition)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.TemplateDefinition = this.Read358_NetworkChartTemplateType(false, true);
-                        paramsRead[16] = true;
-                    }
-                    else if (!paramsRead[17] && ((object)(this.Reader.LocalName) == (object)(this.id1516_NodeDefinition)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.NodeDefinition = this.Read364_NetworkChartNodeType(false, true);
-                        paramsRead[17] = true;
-                    }
-                    else if (!paramsRead[18] && ((object)(this.Reader.LocalName) == (object)(this.id1517_SearchText)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.SearchText = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[18] = true;
-                    }
-                    else if (!paramsRead[19] && ((object)(this.Reader.LocalName) == (object)(this.id1518_PrintHeader)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.PrintHeader = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[19] = true;
+                }
+            }
+            // Returns the reader from the last attribute to the element itself. IsEmptyElement and
+            // ReadStartElement need that position.
+            this.Reader.MoveToElement();
+            // A self-closing element has no end tag. Skip moves past it, and returning here avoids
+            // a ReadEndElement call that would not match.
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
+                // An empty element still yields a pane, with its attributes set and an empty
+                // StableAnchor list.
+                return pane;
+            }
+            // This consumes the start tag. MoveToContent then skips whitespace, comments and
+            // processing instructions up to the first child or the end tag.
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            // These two counters feed CheckReaderCount. It uses them to detect an iteration that
+            // did not move the reader forward, which would otherwise loop without end.
+            int whileIterations5 = 0;
+            int readerCount5 = this.ReaderCount;
+            // The loop ends at the pane's own end tag. XmlNodeType.None means the input ran out,
+            // which stops the loop before ReadEndElement reports the truncated document.
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // PropertyBag is matched in a different namespace field (id743_Item) from the
+                    // other children (id768_Item). A PropertyBag in the view namespace would not
+                    // match here.
+                    if (( !paramsRead[0]
+                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
+                        // Child readers are called with isNullable false and checkType true.
+                        // xsi:nil is not honoured on children, but an xsi:type other than the
+                        // expected one throws.
+                        pane.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
                     }
                     else {
-                        // An unrecognised or repeated child element is handed to UnknownNode along
-                        // with the list of expected elements, and reading continues with the next
-                        // sibling.
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ReadOnly, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SelectedListVariant, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ListVariantLabel, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ZoomFactor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Height, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Toolbar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TemplateDefinition, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NodeDefinition, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SearchText, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrintHeader");
+                        if (( !paramsRead[3]
+                                    && ((object)(this.Reader.LocalName) == (object)(this.id1368_Header)))
+                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                            pane.Header = this.Read66_PaneHeaderType(false, true);
+                            paramsRead[3] = true;
+                        }
+                        else {
+                            if (( !paramsRead[4]
+                                        && ((object)(this.Reader.LocalName) == (object)(this.id1369_PrimaryHelpExplanation)))
+                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                                pane.PrimaryHelpExplanation = this.Read67_DependentPropertyType(false, true);
+                                paramsRead[4] = true;
+                            }
+                            else {
+                                // StableAnchor has no flag check, so every occurrence is accepted
+                                // and appended, in document order.
+                                if (((object)(this.Reader.LocalName) == (object)(this.id633_StableAnchor)) 
+                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                                    // stableAnchors was set just above to a non-null list, so this
+                                    // Skip branch can only run if that assignment changes.
+                                    if ((stableAnchors == null)) {
+                                        this.Reader.Skip();
+                                    }
+                                    else {
+                                        stableAnchors.Add(this.Read83_FlexBaseAnchorType(false, true));
+                                    }
+                                }
+                                else {
+                                    if (( !paramsRead[6]
+                                                && ((object)(this.Reader.LocalName) == (object)(this.id1013_Visible)))
+                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                                        pane.Visible = this.Read67_DependentPropertyType(false, true);
+                                        paramsRead[6] = true;
+                                    }
+                                    else {
+                                        if (( !paramsRead[7]
+                                                    && ((object)(this.Reader.LocalName) == (object)(this.id3009_DragDropHandlers)))
+                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                                            pane.DragDropHandlers = this.Read1928_DragDropHandlersType(false, true);
+                                            paramsRead[7] = true;
+                                        }
+                                        else {
+                                            if (( !paramsRead[8]
+                                                        && ((object)(this.Reader.LocalName) == (object)(this.id3010_DropTargetDefinitions)))
+                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                                                // DropTargetDefinitions uses the same index scheme
+                                                // as the other single-occurrence children; a second
+                                                // occurrence goes to UnknownNode.
+                                                pane.DropTargetDefinitions = this.Read1488_UXDropTargetDefinitionsType(false, true);
+                                                paramsRead[8] = true;
+                                            }
+                                            else {
+                                                if (( !paramsRead[9]
+                                                            && ((object)(this.Reader.LocalName) == (object)(this.id3011_Scopes)))
+                                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                                                    pane.Scopes = this.Read1415_ScopesType(false, true);
+                                                    paramsRead[9] = true;
+                                                }
+                                                else {
+                                                    if (( !paramsRead[10]
+                                                                && ((object)(this.Reader.LocalName) == (object)(this.id3012_SupportedDevices)))
+                                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                                                        pane.SupportedDevices = this.Read1417_SupportedDeviceTypes(false, true);
+                                                        paramsRead[10] = true;
+                                                    }
+                                                    else {
+                                                        if (( !paramsRead[23]
+                                                                    && ((object)(this.Reader.LocalName) == (object)(this.id1512_SelectedListVariant)))
+                                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                                                            pane.SelectedListVariant = this.Read67_DependentPropertyType(false, true);
+                                                            paramsRead[23] = true;
+                                                        }
+                                                        else {
+                                                            if (( !paramsRead[24]
+                                                                        && ((object)(this.Reader.LocalName) == (object)(this.id1513_ListVariantLabel)))
+                                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                                                                pane.ListVariantLabel = this.Read67_DependentPropertyType(false, true);
+                                                                paramsRead[24] = true;
+                                                            }
+                                                            else {
+                                                                if (( !paramsRead[25]
+                                                                            && ((object)(this.Reader.LocalName) == (object)(this.id1479_ZoomFactor)))
+                                                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                                                                    pane.ZoomFactor = this.Read67_DependentPropertyType(false, true);
+                                                                    paramsRead[25] = true;
+                                                                }
+                                                                else {
+                                                                    if (( !paramsRead[26]
+                                                                                && ((object)(this.Reader.LocalName) == (object)(this.id1514_Height)))
+                                                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                                                                        pane.Height = this.Read67_DependentPropertyType(false, true);
+                                                                        paramsRead[26] = true;
+                                                                    }
+                                                                    else {
+                                                                        if (( !paramsRead[27]
+                                                                                    && ((object)(this.Reader.LocalName) == (object)(this.id1371_Toolbar)))
+                                                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                                                                            pane.Toolbar = this.Read351_ToolbarType(false, true);
+                                                                            paramsRead[27] = true;
+                                                                        }
+                                                                        else {
+                                                                            if (( !paramsRead[28]
+                                                                                        && ((object)(this.Reader.LocalName) == (object)(this.id1515_TemplateDefinition)))
+                                                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                                                                                // TemplateDefinition and NodeDefinition are each
+                                                                                // read once; a second NodeDefinition is reported,
+                                                                                // not merged.
+                                                                                pane.TemplateDefinition = this.Read358_NetworkChartTemplateType(false, true);
+                                                                                paramsRead[28] = true;
+                                                                            }
+                                                                            else {
+                                                                                if (( !paramsRead[29]
+                                                                                            && ((object)(this.Reader.LocalName) == (object)(this.id1516_NodeDefinition)))
+                                                                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                                                                                    // Only one NodeDefinition is kept per pane, and it
+                                                                                    // holds all node variants as a list.
+                                                                                    pane.NodeDefinition = this.Read364_NetworkChartNodeType(false, true);
+                                                                                    paramsRead[29] = true;
+                                                                                }
+                                                                                else {
+                                                                                    if (( !paramsRead[30]
+                                                                                                && ((object)(this.Reader.LocalName) == (object)(this.id1517_SearchText)))
+                                                                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                                                                                        pane.SearchText = this.Read67_DependentPropertyType(false, true);
+                                                                                        paramsRead[30] = true;
+                                                                                    }
+                                                                                    else {
+                                                                                        if (( !paramsRead[31]
+                                                                                                    && ((object)(this.Reader.LocalName) == (object)(this.id1518_PrintHeader)))
+                                                                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                                                                                            pane.PrintHeader = this.Read67_DependentPropertyType(false, true);
+                                                                                            paramsRead[31] = true;
+                                                                                        }
+                                                                                        else {
+                                                                                            // Reached for an element that is unknown, in the
+                                                                                            // wrong namespace, or a repeat of a
+                                                                                            // single-occurrence child. What UnknownNode then
+                                                                                            // does is set on the reader.
+                                                                                            this.UnknownNode(((object)(pane)), "http://schemas.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, " +
+                                                                                                        "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:Header, " +
+                                                                                                        "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, " +
+                                                                                                        "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:StableAnchor, " +
+                                                                                                        "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:Visible, " +
+                                                                                                        "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:DragDropHandlers, " +
+                                                                                                        "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:DropTargetDefinitions, " +
+                                                                                                        "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:Scopes, " +
+                                                                                                        "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:SupportedDevices, " +
+                                                                                                        "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:SelectedListVariant, " +
+                                                                                                        "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:ListVariantLabel, " +
+                                                                                                        "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:ZoomFactor, " +
+                                                                                                        "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:Height, " +
+                                                                                                        "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:Toolbar, " +
+                                                                                                        "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:TemplateDefinition, " +
+                                                                                                        "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:NodeDefinition, " +
+                                                                                                        "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:SearchText, " +
+                                                                                                        "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:PrintHeader");
+                                                                                        }
+                                                                                    }
+                                                                                }
+                                                                            }
+                                                                        }
+                                                                    }
+                                                                }
+                                                            }
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
                     }
                 }
                 else {
-                    // This branch is reached by non-element content such as text or CDATA. It is
-                    // reported the same way as an unknown element.
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ReadOnly, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SelectedListVariant, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ListVariantLabel, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ZoomFactor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Height, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Toolbar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TemplateDefinition, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NodeDefinition, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SearchText, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrintHeader");
+                    // Non-element content here, such as text between child elements, is passed to
+                    // UnknownNode as well, with the same expected list.
+                    this.UnknownNode(((object)(pane)), "http://schemas.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, " +
+                                "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:Header, " +
+                                "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, " +
+                                "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:StableAnchor, " +
+                                "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:Visible, " +
+                                "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:DragDropHandlers, " +
+                                "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:DropTargetDefinitions, " +
+                                "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:Scopes, " +
+                                "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:SupportedDevices, " +
+                                "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:SelectedListVariant, " +
+                                "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:ListVariantLabel, " +
+                                "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:ZoomFactor, " +
+                                "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:Height, " +
+                                "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:Toolbar, " +
+                                "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:TemplateDefinition, " +
+                                "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:NodeDefinition, " +
+                                "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:SearchText, " +
+                                "http://schemas.vendor.example/a1s/cd/oberon/uxview-1.0:PrintHeader");
                 }
+                // Skips to the next content node. Without this, whitespace between children would
+                // be seen as a non-element and reported.
                 this.Reader.MoveToContent();
-                // CheckReaderCount stops the read if a pass through the loop leaves the reader
-                // where it was. That guards against a branch that consumed nothing.
-                this.CheckReaderCount(ref whileIterations18, ref readerCount18);
+                // Must stay the last step in the loop so that every branch, including the ones
+                // that report unknown nodes, is checked for progress.
+                this.CheckReaderCount(ref whileIterations5, ref readerCount5);
             }
-            // ReadEndElement consumes this element's closing tag so that the caller resumes on the
-            // next sibling.
+            // Consumes the pane's end tag, leaving the reader on the node after it for the caller.
             this.ReadEndElement();
-            return o;
+            return pane;
         }
         
         /// <summary>

@@ -26,5 +26,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ItemTemplate", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
         public LayoutElementType ItemTemplate { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Sort", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+        public System.Collections.Generic.List<IteratorElementSortType> Sort { get; set; }
     }
 }

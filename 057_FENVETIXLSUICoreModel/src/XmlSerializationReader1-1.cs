@@ -9,154 +9,212 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private EmbeddedComponentType Read266_EmbeddedComponentType(bool isNullable, bool checkType)
         {
-            // The xsi:type attribute is read before ReadNull and before the attribute loop. An
-            // element with no xsi:type gives null, which is accepted as the declared type.
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if (checkType)
-            {
-            // The names are compared by reference, not by text. A match needs both strings to be
-            // the same instance, as when both come from the reader's name table. An equal string
-            // built anywhere else would fail here and throw as an unknown type.
-            if (xsiType == null || ((object)((System.Xml.XmlQualifiedName)xsiType).Name == (object)this.id270_EmbeddedComponentType && (object)((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)this.id820_Item))
-            {}
-            else
-                throw this.CreateUnknownTypeException(((System.Xml.XmlQualifiedName)xsiType));
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            // Returns before any object is built. A nil element leaves no partial instance and
-            // reads no attributes or children.
-            if (isNull) return null;
-            EmbeddedComponentType o = new EmbeddedComponentType();
-            // The three lists are created up front, so the result never has a null list. An
-            // element with no Parameter, ConfigurationStructure or ConfigurationCollection
-            // children still gets empty lists.
-            System.Collections.Generic.List<UXParameterType> a_8 = (System.Collections.Generic.List<UXParameterType>)o.@Parameter; if (a_8 == null) { a_8 = new System.Collections.Generic.List<UXParameterType>(); o.@Parameter = a_8; }
-            System.Collections.Generic.List<UXEmbedParameterStructure> a_12 = (System.Collections.Generic.List<UXEmbedParameterStructure>)o.@ConfigurationStructure; if (a_12 == null) { a_12 = new System.Collections.Generic.List<UXEmbedParameterStructure>(); o.@ConfigurationStructure = a_12; }
-            System.Collections.Generic.List<UXConfigCollection> a_13 = (System.Collections.Generic.List<UXConfigCollection>)o.@ConfigurationCollection; if (a_13 == null) { a_13 = new System.Collections.Generic.List<UXConfigCollection>(); o.@ConfigurationCollection = a_13; }
-            // One flag per single-valued member, with index 0 for PropertyBag and 1 to 13 for the
-            // others. Once a flag is set, a second occurrence of the same attribute or element no
-            // longer matches its branch. It falls through to UnknownNode, so the first value wins
-            // and is never overwritten. Indices 4 to 6 are never set in this method.
-            bool[] paramsRead = new bool[14];
-            // Every attribute is visited once, in document order. Unmatched ones are reported, not
-            // skipped silently.
-            while (base.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)base.Reader.LocalName == (object)id681_id && (object)base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = base.Reader.Value;
+            // These names are compared by reference, not by value. That only matches because the
+            // reader's name table and these ids hold the same atomized string instances. A string
+            // built elsewhere with equal text would never match.
+            if (((checkType 
+                        && (xsiType != null)) 
+                        && (((object)(xsiType.Name) != (object)(this.id270_EmbeddedComponentType)) 
+                        || ((object)(xsiType.Namespace) != (object)(this.id820_Item))))) {
+                throw this.CreateUnknownTypeException(xsiType);
+            }
+            // isNull can only be true when the caller passed isNullable, and the callers shown all
+            // pass false.
+            if (isNull) {
+                return null;
+            }
+            FENVETIX.LS.UI.Core.Model.EmbeddedComponentType o = new FENVETIX.LS.UI.Core.Model.EmbeddedComponentType();
+            // The lists are created up front so that an empty or self-closing element still yields
+            // empty lists. Because of this, the later Skip branches for a null list are not taken
+            // here.
+            if ((o.Parameter == null)) {
+                o.Parameter = new System.Collections.Generic.List<UXParameterType>();
+            }
+            System.Collections.Generic.List<UXParameterType> a_0_0 = o.Parameter;
+            if ((o.ConfigurationStructure == null)) {
+                o.ConfigurationStructure = new System.Collections.Generic.List<UXEmbedParameterStructure>();
+            }
+            System.Collections.Generic.List<UXEmbedParameterStructure> a_14_0 = o.ConfigurationStructure;
+            if ((o.ConfigurationCollection == null)) {
+                o.ConfigurationCollection = new System.Collections.Generic.List<UXConfigCollection>();
+            }
+            System.Collections.Generic.List<UXConfigCollection> a_17_0 = o.ConfigurationCollection;
+            // One slot per member. A slot is set the first time that member is read, so a repeated
+            // attribute or single child falls through to UnknownNode instead of overwriting. Slots
+            // 6 to 8 belong to the repeating lists and are never set.
+            bool[] paramsRead = new bool[18];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (((!paramsRead[1] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[7] && ((object)base.Reader.LocalName == (object)id1323_embedName && (object)base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@embedName = base.Reader.Value;
-                    paramsRead[7] = true;
+                else if (((!paramsRead[2] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+                    // surrounding whitespace allowed. Anything else throws a FormatException.
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
                 }
-                else if (!paramsRead[8] && ((object)base.Reader.LocalName == (object)id897_targetComponentID && (object)base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@targetComponentID = base.Reader.Value;
-                    paramsRead[8] = true;
-                }
-                else if (!paramsRead[9] && ((object)base.Reader.LocalName == (object)id1613_embeddingStyle && (object)base.Reader.NamespaceURI == (object)id2_Item)) {
-                    // The text is turned into the enum by Read264_EmbeddingStyleType. Whatever it
-                    // does with an unknown value applies here.
-                    o.@embeddingStyle = this.Read264_EmbeddingStyleType(base.Reader.Value);
+                else if (((!paramsRead[9] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id1323_embedName)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                    o.embedName = this.Reader.Value;
                     paramsRead[9] = true;
                 }
-                else if (!paramsRead[10] && ((object)base.Reader.LocalName == (object)id1614_onCloseEventHandlerName && (object)base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@onCloseEventHandlerName = base.Reader.Value;
+                else if (((!paramsRead[10] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id897_targetComponentID)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                    o.targetComponentID = this.Reader.Value;
                     paramsRead[10] = true;
                 }
-                else if (!paramsRead[11] && ((object)base.Reader.LocalName == (object)id1615_parentDependency && (object)base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@parentDependency = this.Read265_ParentDependencyType(base.Reader.Value);
+                else if (((!paramsRead[11] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id1613_embeddingStyle)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                    // An unrecognized style string throws, and the rest of the element is not
+                    // read.
+                    o.embeddingStyle = this.Read264_EmbeddingStyleType(this.Reader.Value);
                     paramsRead[11] = true;
                 }
-                else if (!paramsRead[12] && ((object)base.Reader.LocalName == (object)id1616_newSession && (object)base.Reader.NamespaceURI == (object)id2_Item)) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
-                    // surrounding whitespace allowed. Any other text throws FormatException and
-                    // aborts the whole read.
-                    o.@newSession = System.Xml.XmlConvert.ToBoolean(base.Reader.Value);
+                else if (((!paramsRead[12] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id898_alignment)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                    o.alignment = this.Read1916_EmbeddingAlignment(this.Reader.Value);
                     paramsRead[12] = true;
                 }
-                else if (!paramsRead[13] && ((object)base.Reader.LocalName == (object)id1135_persHidden && (object)base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@persHidden = System.Xml.XmlConvert.ToBoolean(base.Reader.Value);
-                    // The Specified flag records that the attribute was present. Without it, a
-                    // missing persHidden could not be told apart from an explicit false.
-                    o.@persHiddenSpecified = true;
+                else if (((!paramsRead[13] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id1614_onCloseEventHandlerName)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                    o.onCloseEventHandlerName = this.Reader.Value;
                     paramsRead[13] = true;
                 }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                    // The list names the expected attributes for the unknown-node report. Keep it
-                    // in step with the branches above when adding or removing an attribute.
-                    base.UnknownNode((object)o, ":id, :embedName, :targetComponentID, :embeddingStyle, :onCloseEventHandlerName, :parentDependency" +
-                            ", :newSession, :persHidden");
+                else if (((!paramsRead[14] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id1615_parentDependency)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                    o.parentDependency = this.Read265_ParentDependencyType(this.Reader.Value);
+                    paramsRead[14] = true;
+                }
+                else if (((!paramsRead[15] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id1616_newSession)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                    o.newSession = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[15] = true;
+                }
+                else if (((!paramsRead[16] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id3231_lazyLoad)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                    o.lazyLoad = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[16] = true;
+                }
+                else if (((!paramsRead[17] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id1135_persHidden)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                    o.persHidden = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.persHiddenSpecified = true;
+                    paramsRead[17] = true;
+                }
+                else if ((IsXmlnsAttribute(this.Reader.Name) == false) 
+                            && ((object.ReferenceEquals(o, null) == false))) {
+                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :embedName, :targetComponentID, :embeddingStyle, :alignment, :onCloseEventHandlerName, :parentDependency, :newSession, :lazyLoad, :persHidden");
                 }
             }
-            // The attribute loop leaves the reader on the last attribute. It must return to the
-            // element before IsEmptyElement and ReadStartElement can see the element itself.
-            base.Reader.MoveToElement();
-            // A self-closing element has no content or end tag. Skip moves past it, and the object
-            // is returned with only its attributes and empty lists.
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
+            // The reader must be back on the element before IsEmptyElement and ReadStartElement
+            // can be used after walking its attributes.
+            this.Reader.MoveToElement();
+            // A self-closing element has no end tag. Skip consumes it, and it must return here
+            // because ReadEndElement would otherwise fail.
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            // Skips whitespace, comments and processing instructions, so the loop starts on real
-            // content.
-            base.Reader.MoveToContent();
-            int whileIterations14 = 0;
-            // The iteration count and reader position are tracked so CheckReaderCount can stop the
-            // loop if a pass consumes nothing.
-            int readerCount14 = base.ReaderCount;
-            // Stops at this element's end tag, or at None when the input ends early. In that case
-            // ReadEndElement below fails on the truncated document.
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    // PropertyBag is the one child matched in a different namespace from the other
-                    // children.
-                    if (!paramsRead[0] && ((object)base.Reader.LocalName == (object)id742_PropertyBag && (object)base.Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations13 = 0;
+            // CheckReaderCount compares this snapshot with the reader's progress to stop a loop
+            // that no longer advances through the input.
+            int readerCount13 = this.ReaderCount;
+            // None ends the loop at end of input so that truncated XML does not spin forever.
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // PropertyBag is matched against a different namespace from every other child.
+                    // An element with the right local name in the wrong namespace is reported as
+                    // unknown.
+                    if (((!paramsRead[0] 
+                                && (((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (!paramsRead[2] && ((object)base.Reader.LocalName == (object)id1279_Binding && (object)base.Reader.NamespaceURI == (object)id820_Item)) {
-                        o.@Binding = Read260_ECBindingType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else if (!paramsRead[3] && ((object)base.Reader.LocalName == (object)id1617_NodeReference && (object)base.Reader.NamespaceURI == (object)id820_Item)) {
-                        o.@NodeReference = Read261_UXNodeReferenceType(false, true);
+                    else if (((!paramsRead[3] 
+                                && (((object)(this.Reader.LocalName) == (object)(this.id633_StableAnchor)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item)))))) {
+                        o.StableAnchor = this.Read83_FlexBaseAnchorType(false, true);
                         paramsRead[3] = true;
                     }
-                    else if (((object)base.Reader.LocalName == (object)id996_Parameter && (object)base.Reader.NamespaceURI == (object)id820_Item)) {
-                        if ((object)a_8 == null) base.Reader.Skip();
-                        else a_8.Add(Read90_UXParameterType(false, true));
+                    else if (((!paramsRead[4] 
+                                && (((object)(this.Reader.LocalName) == (object)(this.id1279_Binding)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item)))))) {
+                        o.Binding = this.Read260_ECBindingType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (((object)base.Reader.LocalName == (object)id1618_ConfigurationStructure && (object)base.Reader.NamespaceURI == (object)id820_Item)) {
-                        if ((object)a_12 == null) base.Reader.Skip();
-                        else a_12.Add(Read262_UXEmbedParameterStructure(false, true));
+                    else if (((!paramsRead[5] 
+                                && (((object)(this.Reader.LocalName) == (object)(this.id1617_NodeReference)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item)))))) {
+                        o.NodeReference = this.Read261_UXNodeReferenceType(false, true);
+                        paramsRead[5] = true;
                     }
-                    else if (((object)base.Reader.LocalName == (object)id1619_ConfigurationCollection && (object)base.Reader.NamespaceURI == (object)id820_Item)) {
-                        if ((object)a_13 == null) base.Reader.Skip();
-                        else a_13.Add(Read263_UXConfigCollection(false, true));
+                    else if ((((object)(this.Reader.LocalName) == (object)(this.id996_Parameter)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item)))) {
+                        if (object.ReferenceEquals(a_0_0, null)) {
+                            this.Reader.Skip();
+                        }
+                        else {
+                            a_0_0.Add(this.Read90_UXParameterType(false, true));
+                        }
+                    }
+                    else if ((((object)(this.Reader.LocalName) == (object)(this.id1618_ConfigurationStructure)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item)))) {
+                        if (object.ReferenceEquals(a_14_0, null)) {
+                            this.Reader.Skip();
+                        }
+                        else {
+                            a_14_0.Add(this.Read262_UXEmbedParameterStructure(false, true));
+                        }
+                    }
+                    else if ((((object)(this.Reader.LocalName) == (object)(this.id1619_ConfigurationCollection)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item)))) {
+                        if (object.ReferenceEquals(a_17_0, null)) {
+                            this.Reader.Skip();
+                        }
+                        else {
+                            a_17_0.Add(this.Read263_UXConfigCollection(false, true));
+                        }
                     }
                     else {
-                        base.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-" +
-                                "1.0:Binding, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:NodeReference, http://www.sap.com/a1s/cd/oberon" +
-                                "/uxcontroller-1.0:Parameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ConfigurationStructure, http" +
-                                "://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ConfigurationCollection");
+                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:StableAnchor, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Binding, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:NodeReference, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Parameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ConfigurationStructure, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ConfigurationCollection");
                     }
                 }
                 else {
-                    base.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-" +
-                            "1.0:Binding, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:NodeReference, http://www.sap.com/a1s/cd/oberon" +
-                            "/uxcontroller-1.0:Parameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ConfigurationStructure, http" +
-                            "://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ConfigurationCollection");
+                    // Text or other non-element content between children is reported as unknown
+                    // rather than failing the read.
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:StableAnchor, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Binding, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:NodeReference, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Parameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ConfigurationStructure, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ConfigurationCollection");
                 }
-                // Moves past any ignorable nodes after the child just read, so the next pass sees
-                // the next element or the end tag.
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations14, ref readerCount14);
+                // This skips whitespace and comments so the loop condition sees the next real
+                // node.
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations13, ref readerCount13);
             }
-            // Consumes this element's end tag, leaving the reader on whatever follows, which is
-            // what the caller expects.
-            base.ReadEndElement();
+            // This consumes the closing tag so that the caller resumes on the following sibling.
+            this.ReadEndElement();
             return o;
         }
         /// <summary>
@@ -315,60 +373,82 @@ namespace FENVETIX.LS.UI.Core.Model {
         {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if (checkType)
-            {
-            if (xsiType == null || ((object)((System.Xml.XmlQualifiedName)xsiType).Name == (object)this.id275_UXNodeReferenceType && (object)((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)this.id820_Item))
-            {}
-            else
-                throw this.CreateUnknownTypeException(((System.Xml.XmlQualifiedName)xsiType));
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            if (isNull) return null;
-            UXNodeReferenceType o = new UXNodeReferenceType();
-            // Index 0 is PropertyBag, 1 is id and 2 is fieldBinding. A second occurrence of any of
-            // them is reported as unknown.
-            bool[] paramsRead = new bool[3];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)base.Reader.LocalName == (object)id681_id && (object)base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = base.Reader.Value;
+            if (((checkType 
+                        && (xsiType != null)) 
+                        && (((object)(xsiType.Name) != (object)(this.id275_UXNodeReferenceType)) 
+                        || ((object)(xsiType.Namespace) != (object)(this.id820_Item))))) {
+                throw this.CreateUnknownTypeException(xsiType);
+            }
+            if (isNull) {
+                return null;
+            }
+            FENVETIX.LS.UI.Core.Model.UXNodeReferenceType o = new FENVETIX.LS.UI.Core.Model.UXNodeReferenceType();
+            bool[] paramsRead = new bool[5];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (((!paramsRead[1] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object)base.Reader.LocalName == (object)id1620_fieldBinding && (object)base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@fieldBinding = base.Reader.Value;
+                else if (((!paramsRead[2] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                    base.UnknownNode((object)o, ":id, :fieldBinding");
+                else if (((!paramsRead[4] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id1620_fieldBinding)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                    o.fieldBinding = this.Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if ((IsXmlnsAttribute(this.Reader.Name) == false) 
+                            && ((object.ReferenceEquals(o, null) == false))) {
+                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :fieldBinding");
                 }
             }
-            base.Reader.MoveToElement();
-            // A self-closing reference returns with its attributes only, and PropertyBag stays
-            // unset.
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations17 = 0;
-            int readerCount17 = base.ReaderCount;
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object)base.Reader.LocalName == (object)id742_PropertyBag && (object)base.Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations14 = 0;
+            int readerCount14 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (((!paramsRead[0] 
+                                && (((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
+                    else if (((!paramsRead[3] 
+                                && (((object)(this.Reader.LocalName) == (object)(this.id3232_CoreNodeBinding)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item)))))) {
+                        // A second CoreNodeBinding fails the paramsRead check and is reported as
+                        // unknown. The first one wins.
+                        o.CoreNodeBinding = this.Read1430_BOBindingType(false, true);
+                        paramsRead[3] = true;
+                    }
                     else {
-                        base.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:CoreNodeBinding");
                     }
                 }
                 else {
-                    base.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:CoreNodeBinding");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations17, ref readerCount17);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations14, ref readerCount14);
             }
-            base.ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
         /// <summary>

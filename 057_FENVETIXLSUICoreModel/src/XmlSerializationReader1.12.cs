@@ -302,41 +302,74 @@ namespace FENVETIX.LS.UI.Core.Model {
         private ApplicationIconType Read678_ApplicationIconType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if ((checkType && (xsiType != null))) {
-                if ((((object)(xsiType.Name) != (object)(this.id673_ApplicationIconType)) || ((object)(xsiType.Namespace) != (object)(this.id637_Item)))) {
+            if ((isNullable == true)) {
+                isNull = this.ReadNull();
+            }
+            if (((checkType == true) 
+                        && (xsiType != null))) {
+                if ((((object)(xsiType.Name) != (object)this.id673_ApplicationIconType) 
+                            || ((object)(xsiType.Namespace) != (object)this.id637_Item))) {
                     throw this.CreateUnknownTypeException(xsiType);
                 }
             }
-            if ((isNull == true)) return null;
+            if ((isNull == true)) {
+                return null;
+            }
             ApplicationIconType o = new ApplicationIconType();
-            bool[] paramsRead = new bool[4];
-            while ((this.Reader.MoveToNextAttribute() == true)) {
-                if (((paramsRead[0] == false) && ((object)(this.Reader.LocalName) == (object)(this.id689_symbolicName)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+            bool[] paramsRead = new bool[6];
+            // Reading is_attribute
+            while (this.Reader.MoveToNextAttribute()) {
+                if (((!paramsRead[0] 
+                            && ((object)(this.Reader.LocalName) == (object)this.id689_symbolicName)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
                     o.symbolicName = this.Reader.Value;
                     paramsRead[0] = true;
                 }
                 else {
-                    if (((paramsRead[1] == false) && ((object)(this.Reader.LocalName) == (object)(this.id690_resourceUri)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    if (((!paramsRead[1] 
+                                && ((object)(this.Reader.LocalName) == (object)this.id690_resourceUri)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
                         o.resourceUri = this.Reader.Value;
                         paramsRead[1] = true;
                     }
                     else {
-                        if (((paramsRead[2] == false) && ((object)(this.Reader.LocalName) == (object)(this.id691_width)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                            // XmlConvert rejects values such as "16px" or "1e3" with a
-                            // FormatException, and values outside Int32 range with an
-                            // OverflowException.
-                            o.width = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                        if (((!paramsRead[2] 
+                                    && ((object)(this.Reader.LocalName) == (object)this.id3098_hoverResourceUri)) 
+                                    && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
+                            o.hoverResourceUri = this.Reader.Value;
                             paramsRead[2] = true;
                         }
                         else {
-                            if (((paramsRead[3] == false) && ((object)(this.Reader.LocalName) == (object)(this.id692_height)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                                o.height = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                            if (((!paramsRead[3] 
+                                        && ((object)(this.Reader.LocalName) == (object)this.id691_width)) 
+                                        && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
+                                // Width and height go through XmlConvert.ToInt32. A decimal such
+                                // as "16.5" throws, and negative values are accepted.
+                                o.width = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
                                 paramsRead[3] = true;
                             }
                             else {
-                                if ((base.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                                    this.UnknownNode(((object)(o)), ":symbolicName, :resourceUri, :width, :height");
+                                if (((!paramsRead[4] 
+                                            && ((object)(this.Reader.LocalName) == (object)this.id692_height)) 
+                                            && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
+                                    o.height = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                                    paramsRead[4] = true;
+                                }
+                                else {
+                                    if (((!paramsRead[5] 
+                                                && ((object)(this.Reader.LocalName) == (object)this.id3099_dedicatedForTheme)) 
+                                                && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
+                                        // The attribute is optional. When it is absent, the member
+                                        // keeps the default value the new object was created with.
+                                        o.dedicatedForTheme = this.Read2550_SemanticThemeIdType(this.Reader.Value);
+                                        paramsRead[5] = true;
+                                    }
+                                    else {
+                                        if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
+                                            this.UnknownNode(((object)(o)), ":symbolicName, :resourceUri, :hoverResourceUri, :width, :height, :dedicatedForTheme" +
+                                                    "");
+                                        }
+                                    }
                                 }
                             }
                         }
@@ -350,8 +383,8 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations = 0;
-            int readerCount = base.ReaderCount;
+            int whileIterations0 = 0;
+            int readerCount0 = this.ReaderCount;
             while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
                         && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
                 if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
@@ -361,7 +394,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     this.UnknownNode(((object)(o)), "");
                 }
                 this.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations, ref readerCount);
+                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
             this.ReadEndElement();
             return o;

@@ -125,124 +125,356 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// rules as the navigation bar readers, and no derived types are accepted.
         /// </summary>
         private NavigationItemType Read60_NavigationItemType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName n = checkType ? base.GetXsiType() : null;
-            bool o = false;
-            if (isNullable) o = base.ReadNull();
-            if (checkType) {
-                // Only the NavigationItemType name, or no xsi:type at all, is accepted. Anything
-                // else throws.
-                if (!((n == null) || ((((object)(n.Name)) == ((object)(id291_NavigationItemType))) && (((object)(n.Namespace)) == ((object)(id768_Item)))))) throw base.CreateUnknownTypeException(n);
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            if (o) return null;
-            NavigationItemType o641_o = new NavigationItemType();
-            if (o641_o.ChildNavigationItem == null) o641_o.ChildNavigationItem = new System.Collections.Generic.List<NavigationItemType>();
-            System.Collections.Generic.List<NavigationItemType> o641_o_ChildNavigationItem_a = o641_o.ChildNavigationItem;
-            // Fourteen slots are used: the attribute slots are 1 and 9 to 13, and the element
-            // slots are 0 and 2 to 8. Slot 4 belongs to the repeating child list and is never set.
-            bool[] b34 = new bool[14];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (!b34[1] && (((object)(base.Reader.LocalName)) == ((object)(id681_id))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o641_o.id = base.Reader.Value;
-                    b34[1] = true;
-                }
-                else if (!b34[9] && (((object)(base.Reader.LocalName)) == ((object)(id1003_onClick))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o641_o.onClick = base.Reader.Value;
-                    b34[9] = true;
-                }
-                else if (!b34[10] && (((object)(base.Reader.LocalName)) == ((object)(id1006_navigationItemId))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o641_o.navigationItemId = base.Reader.Value;
-                    b34[10] = true;
-                }
-                else if (!b34[11] && (((object)(base.Reader.LocalName)) == ((object)(id1007_disableAllowed))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    // XmlConvert.ToBoolean accepts "true", "false", "1" and "0", with surrounding
-                    // whitespace allowed. Any other value, such as "True" or "yes", throws
-                    // FormatException and aborts the whole read.
-                    o641_o.disableAllowed = System.Xml.XmlConvert.ToBoolean(base.Reader.Value);
-                    // The Specified flag is set only when the attribute is present. An absent
-                    // attribute leaves disableAllowed at false, and that must not be taken as an
-                    // explicit false.
-                    o641_o.disableAllowedSpecified = true;
-                    b34[11] = true;
-                }
-                else if (!b34[12] && (((object)(base.Reader.LocalName)) == ((object)(id1008_designtimePosition))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    // XmlConvert.ToInt32 throws FormatException for non-numeric text and
-                    // OverflowException outside the Int32 range. For example, "2147483648" fails
-                    // while "-5" is accepted, since no range is checked here.
-                    o641_o.designtimePosition = System.Xml.XmlConvert.ToInt32(base.Reader.Value);
-                    // As with disableAllowed, this flag separates an absent position from an
-                    // explicit 0.
-                    o641_o.designtimePositionSpecified = true;
-                    b34[12] = true;
-                }
-                else if (!b34[13] && (((object)(base.Reader.LocalName)) == ((object)(id691_width))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o641_o.width = base.Reader.Value;
-                    b34[13] = true;
-                }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                    base.UnknownNode((object)o641_o, ":id, :onClick, :navigationItemId, :disableAllowed, :designtimePosition, :width");
+            if ((checkType && (xsiType != null))) {
+                if ((!object.ReferenceEquals(xsiType.Name, this.id291_NavigationItemType) 
+                            || !object.ReferenceEquals(xsiType.Namespace, this.id768_Item))) {
+                    if ((object.ReferenceEquals(xsiType.Name, this.id3785_ActionNavigationItemType) 
+                                && object.ReferenceEquals(xsiType.Namespace, this.id768_Item))) {
+                        return this.Read1421_ActionNavigationItemType(isNullable, false);
+                    }
+                    throw this.CreateUnknownTypeException(xsiType);
                 }
             }
-            base.Reader.MoveToElement();
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
-                return o641_o;
+            if (isNull) {
+                return null;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int b38 = 0;
-            int b39 = base.ReaderCount;
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!b34[0] && (((object)(base.Reader.LocalName)) == ((object)(id742_PropertyBag))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id743_Item)))) {
-                        o641_o.PropertyBag = Read596_PropertyBagType(false, true);
-                        b34[0] = true;
-                    }
-                    else if (!b34[2] && (((object)(base.Reader.LocalName)) == ((object)(id915_Title))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id768_Item)))) {
-                        o641_o.Title = Read67_DependentPropertyType(false, true);
-                        b34[2] = true;
-                    }
-                    else if (!b34[3] && (((object)(base.Reader.LocalName)) == ((object)(id1009_Enabled))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id768_Item)))) {
-                        o641_o.Enabled = Read67_DependentPropertyType(false, true);
-                        b34[3] = true;
-                    }
-                    else if ((((object)(base.Reader.LocalName)) == ((object)(id1010_ChildNavigationItem))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id768_Item)))) {
-                        if (o641_o_ChildNavigationItem_a == null) {
-                            base.Reader.Skip();
-                        }
-                        else o641_o_ChildNavigationItem_a.Add(Read60_NavigationItemType(false, true));
-                    }
-                    else if (!b34[5] && (((object)(base.Reader.LocalName)) == ((object)(id1011_ToolTip))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id768_Item)))) {
-                        o641_o.ToolTip = Read67_DependentPropertyType(false, true);
-                        b34[5] = true;
-                    }
-                    else if (!b34[6] && (((object)(base.Reader.LocalName)) == ((object)(id1012_Explanation))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id768_Item)))) {
-                        o641_o.Explanation = Read67_DependentPropertyType(false, true);
-                        b34[6] = true;
-                    }
-                    else if (!b34[7] && (((object)(base.Reader.LocalName)) == ((object)(id1013_Visible))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id768_Item)))) {
-                        o641_o.Visible = Read67_DependentPropertyType(false, true);
-                        b34[7] = true;
-                    }
-                    else if (!b34[8] && (((object)(base.Reader.LocalName)) == ((object)(id1014_EventArguments))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id768_Item)))) {
-                        // Event arguments are read with their own namespace check. They sit under
-                        // a different namespace id from the item's other elements.
-                        o641_o.EventArguments = Read59_EventArgumentsType(false, true);
-                        b34[8] = true;
+            FENVETIX.LS.UI.Core.Model.NavigationItemType o = new FENVETIX.LS.UI.Core.Model.NavigationItemType();
+            if ((o.ChildNavigationItem == null)) {
+                o.ChildNavigationItem = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NavigationItemType>();
+            }
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NavigationItemType> childNavigationItems = o.ChildNavigationItem;
+            bool[] paramsRead = new bool[38];
+            while (this.Reader.MoveToNextAttribute()) {
+                if ((!paramsRead[1] 
+                            && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
+                    o.id = this.Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else {
+                    if ((!paramsRead[2] 
+                                && (object.ReferenceEquals(this.Reader.LocalName, this.id3001_isOrphan) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
                     }
                     else {
-                        base.UnknownNode((object)o641_o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Title, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Enabled, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ChildNavigationItem, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ToolTip, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Explanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:EventArguments");
+                        if ((!paramsRead[17] 
+                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1135_persHidden) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
+                            o.persHidden = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                            o.persHiddenSpecified = true;
+                            paramsRead[17] = true;
+                        }
+                        else {
+                            if ((!paramsRead[18] 
+                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1360_persDisabled) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
+                                o.persDisabled = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                paramsRead[18] = true;
+                            }
+                            else {
+                                if ((!paramsRead[19] 
+                                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1003_onClick) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
+                                    o.onClick = this.Reader.Value;
+                                    paramsRead[19] = true;
+                                }
+                                else {
+                                    if ((!paramsRead[20] 
+                                                && (object.ReferenceEquals(this.Reader.LocalName, this.id1006_navigationItemId) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
+                                        o.navigationItemId = this.Reader.Value;
+                                        paramsRead[20] = true;
+                                    }
+                                    else {
+                                        if ((!paramsRead[21] 
+                                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1007_disableAllowed) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
+                                            o.disableAllowed = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                            o.disableAllowedSpecified = true;
+                                            paramsRead[21] = true;
+                                        }
+                                        else {
+                                            if ((!paramsRead[22] 
+                                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1008_designtimePosition) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
+                                                o.designtimePosition = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                                                o.designtimePositionSpecified = true;
+                                                paramsRead[22] = true;
+                                            }
+                                            else {
+                                                if ((!paramsRead[23] 
+                                                            && (object.ReferenceEquals(this.Reader.LocalName, this.id691_width) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
+                                                    o.width = this.Reader.Value;
+                                                    paramsRead[23] = true;
+                                                }
+                                                else {
+                                                    if ((!paramsRead[24] 
+                                                                && (object.ReferenceEquals(this.Reader.LocalName, this.id3142_semantic) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
+                                                        o.semantic = this.Read1418_ControlSemantics(this.Reader.Value);
+                                                        o.semanticSpecified = true;
+                                                        paramsRead[24] = true;
+                                                    }
+                                                    else {
+                                                        if ((!paramsRead[25] 
+                                                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id985_listBinding) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
+                                                            o.listBinding = this.Reader.Value;
+                                                            paramsRead[25] = true;
+                                                        }
+                                                        else {
+                                                            if ((!paramsRead[26] 
+                                                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1000_titleField) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
+                                                                o.titleField = this.Reader.Value;
+                                                                paramsRead[26] = true;
+                                                            }
+                                                            else {
+                                                                if ((!paramsRead[27] 
+                                                                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1001_enabledField) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
+                                                                    o.enabledField = this.Reader.Value;
+                                                                    paramsRead[27] = true;
+                                                                }
+                                                                else {
+                                                                    if ((!paramsRead[28] 
+                                                                                && (object.ReferenceEquals(this.Reader.LocalName, this.id3786_visibleField) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
+                                                                        o.visibleField = this.Reader.Value;
+                                                                        paramsRead[28] = true;
+                                                                    }
+                                                                    else {
+                                                                        if ((!paramsRead[29] 
+                                                                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1002_navigationItemIdField) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
+                                                                            o.navigationItemIdField = this.Reader.Value;
+                                                                            paramsRead[29] = true;
+                                                                        }
+                                                                        else {
+                                                                            if ((!paramsRead[30] 
+                                                                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id3787_selectedNavigationItemIdField) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
+                                                                                o.selectedNavigationItemIdField = this.Reader.Value;
+                                                                                paramsRead[30] = true;
+                                                                            }
+                                                                            else {
+                                                                                if ((!paramsRead[31] 
+                                                                                            && (object.ReferenceEquals(this.Reader.LocalName, this.id3788_onBeforeMenuOpen) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
+                                                                                    o.onBeforeMenuOpen = this.Reader.Value;
+                                                                                    paramsRead[31] = true;
+                                                                                }
+                                                                                else {
+                                                                                    if ((!paramsRead[32] 
+                                                                                                && (object.ReferenceEquals(this.Reader.LocalName, this.id3092_appearanceType) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
+                                                                                        o.appearanceType = this.Read1419_TabAppearanceType(this.Reader.Value);
+                                                                                        paramsRead[32] = true;
+                                                                                    }
+                                                                                    else {
+                                                                                        if ((!paramsRead[33] 
+                                                                                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id3006_isScopeRelevant) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
+                                                                                            o.isScopeRelevant = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                                                            paramsRead[33] = true;
+                                                                                        }
+                                                                                        else {
+                                                                                            if ((!paramsRead[34] 
+                                                                                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id3007_SupportedModes) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
+                                                                                                o.SupportedModes = this.Read1420_ExecutionModes(this.Reader.Value);
+                                                                                                paramsRead[34] = true;
+                                                                                            }
+                                                                                            else {
+                                                                                                if ((!paramsRead[35] 
+                                                                                                            && (object.ReferenceEquals(this.Reader.LocalName, this.id3789_isFullCreateEnabled) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
+                                                                                                    o.isFullCreateEnabled = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                                                                    paramsRead[35] = true;
+                                                                                                }
+                                                                                                else {
+                                                                                                    if ((!paramsRead[36] 
+                                                                                                                && (object.ReferenceEquals(this.Reader.LocalName, this.id3790_showInSideCar) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
+                                                                                                        o.showInSideCar = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                                                                        paramsRead[36] = true;
+                                                                                                    }
+                                                                                                    else {
+                                                                                                        if ((!paramsRead[37] 
+                                                                                                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id3791_isMachineLearningFacet) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
+                                                                                                            o.isMachineLearningFacet = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                                                                            paramsRead[37] = true;
+                                                                                                        }
+                                                                                                        else {
+                                                                                                            if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                                                                                                                this.UnknownNode(((object)(o)), ":id, :isOrphan, :persHidden, :persDisabled, :onClick, :navigationItemId, :di" +
+                                                                                                                        "sableAllowed, :designtimePosition, :width, :semantic, :listBinding, :titleField" +
+                                                                                                                        ", :enabledField, :visibleField, :navigationItemIdField, :selectedNavigationItemI" +
+                                                                                                                        "dField, :onBeforeMenuOpen, :appearanceType, :isScopeRelevant, :SupportedModes, :" +
+                                                                                                                        "isFullCreateEnabled, :showInSideCar, :isMachineLearningFacet");
+                                                                                                            }
+                                                                                                        }
+                                                                                                    }
+                                                                                                }
+                                                                                            }
+                                                                                        }
+                                                                                    }
+                                                                                }
+                                                                            }
+                                                                        }
+                                                                    }
+                                                                }
+                                                            }
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
+                return o;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations3 = 0;
+            int readerCount3 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if ((!paramsRead[0] 
+                                && (object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item)))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else {
+                        if ((!paramsRead[3] 
+                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id915_Title) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item)))) {
+                            o.Title = this.Read67_DependentPropertyType(false, true);
+                            paramsRead[3] = true;
+                        }
+                        else {
+                            if ((!paramsRead[4] 
+                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1009_Enabled) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item)))) {
+                                o.Enabled = this.Read67_DependentPropertyType(false, true);
+                                paramsRead[4] = true;
+                            }
+                            else {
+                                if ((object.ReferenceEquals(this.Reader.LocalName, this.id1010_ChildNavigationItem) 
+                                            && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item))) {
+                                    if ((childNavigationItems == null)) {
+                                        this.Reader.Skip();
+                                    }
+                                    else {
+                                        childNavigationItems.Add(this.Read60_NavigationItemType(false, true));
+                                    }
+                                }
+                                else {
+                                    if ((!paramsRead[6] 
+                                                && (object.ReferenceEquals(this.Reader.LocalName, this.id1011_ToolTip) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item)))) {
+                                        o.ToolTip = this.Read67_DependentPropertyType(false, true);
+                                        paramsRead[6] = true;
+                                    }
+                                    else {
+                                        if ((!paramsRead[7] 
+                                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1012_Explanation) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item)))) {
+                                            o.Explanation = this.Read67_DependentPropertyType(false, true);
+                                            paramsRead[7] = true;
+                                        }
+                                        else {
+                                            if ((!paramsRead[8] 
+                                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1013_Visible) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item)))) {
+                                                o.Visible = this.Read67_DependentPropertyType(false, true);
+                                                paramsRead[8] = true;
+                                            }
+                                            else {
+                                                if ((!paramsRead[9] 
+                                                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1014_EventArguments) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item)))) {
+                                                    o.EventArguments = this.Read59_EventArgumentsType(false, true);
+                                                    paramsRead[9] = true;
+                                                }
+                                                else {
+                                                    if ((!paramsRead[10] 
+                                                                && (object.ReferenceEquals(this.Reader.LocalName, this.id3144_ThingType) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item)))) {
+                                                        o.ThingType = this.Read1412_ThingTypeRefFieldType(false, true);
+                                                        paramsRead[10] = true;
+                                                    }
+                                                    else {
+                                                        if ((!paramsRead[11] 
+                                                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id693_Icon) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item)))) {
+                                                            o.Icon = this.Read67_DependentPropertyType(false, true);
+                                                            paramsRead[11] = true;
+                                                        }
+                                                        else {
+                                                            if ((!paramsRead[12] 
+                                                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id3792_IconColor) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item)))) {
+                                                                o.IconColor = this.Read67_DependentPropertyType(false, true);
+                                                                paramsRead[12] = true;
+                                                            }
+                                                            else {
+                                                                if ((!paramsRead[13] 
+                                                                            && (object.ReferenceEquals(this.Reader.LocalName, this.id3793_Badge) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item)))) {
+                                                                    o.Badge = this.Read67_DependentPropertyType(false, true);
+                                                                    paramsRead[13] = true;
+                                                                }
+                                                                else {
+                                                                    if ((!paramsRead[14] 
+                                                                                && (object.ReferenceEquals(this.Reader.LocalName, this.id3794_SupportedApplicationModes) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item)))) {
+                                                                        o.SupportedApplicationModes = this.Read1414_ApplicationModesType(false, true);
+                                                                        paramsRead[14] = true;
+                                                                    }
+                                                                    else {
+                                                                        if ((!paramsRead[15] 
+                                                                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id3011_Scopes) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item)))) {
+                                                                            o.Scopes = this.Read1415_ScopesType(false, true);
+                                                                            paramsRead[15] = true;
+                                                                        }
+                                                                        else {
+                                                                            if ((!paramsRead[16] 
+                                                                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id3012_SupportedDevices) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item)))) {
+                                                                                o.SupportedDevices = this.Read1417_SupportedDeviceTypes(false, true);
+                                                                                paramsRead[16] = true;
+                                                                            }
+                                                                            else {
+                                                                                this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/c" +
+                                                                                        "d/oberon/uxview-1.0:Title, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Enabled," +
+                                                                                        " http://www.sap.com/a1s/cd/oberon/uxview-1.0:ChildNavigationItem, http://www.sap" +
+                                                                                        ".com/a1s/cd/oberon/uxview-1.0:ToolTip, http://www.sap.com/a1s/cd/oberon/uxview" +
+                                                                                        "-1.0:Explanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://ww" +
+                                                                                        "w.sap.com/a1s/cd/oberon/uxview-1.0:EventArguments, http://www.sap.com/a1s/cd/ob" +
+                                                                                        "eron/uxview-1.0:ThingType, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Icon, ht" +
+                                                                                        "tp://www.sap.com/a1s/cd/oberon/uxview-1.0:IconColor, http://www.sap.com/a1s/cd/" +
+                                                                                        "oberon/uxview-1.0:Badge, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SupportedA" +
+                                                                                        "pplicationModes, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes, http://www" +
+                                                                                        ".sap.com/a1s/cd/oberon/uxview-1.0:SupportedDevices");
+                                                                            }
+                                                                        }
+                                                                    }
+                                                                }
+                                                            }
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
                     }
                 }
                 else {
-                    // Text directly inside a navigation item is not a member. It is reported and
-                    // then skipped by the reporting call.
-                    base.UnknownNode((object)o641_o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Title, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Enabled, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ChildNavigationItem, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ToolTip, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Explanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:EventArguments");
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/c" +
+                            "d/oberon/uxview-1.0:Title, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Enabled, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:ChildNavigationItem, http://www.sap" +
+                            ".com/a1s/cd/oberon/uxview-1.0:ToolTip, http://www.sap.com/a1s/cd/oberon/uxview-" +
+                            "1.0:Explanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://ww" +
+                            "w.sap.com/a1s/cd/oberon/uxview-1.0:EventArguments, http://www.sap.com/a1s/cd/ob" +
+                            "eron/uxview-1.0:ThingType, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Icon, ht" +
+                            "tp://www.sap.com/a1s/cd/oberon/uxview-1.0:IconColor, http://www.sap.com/a1s/cd/" +
+                            "oberon/uxview-1.0:Badge, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Supported" +
+                            "ApplicationModes, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes, http://ww" +
+                            "w.sap.com/a1s/cd/oberon/uxview-1.0:SupportedDevices");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref b38, ref b39);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations3, ref readerCount3);
             }
-            base.ReadEndElement();
-            return o641_o;
+            this.ReadEndElement();
+            return o;
         }
         
         /// <summary>

@@ -106,93 +106,252 @@ namespace FENVETIX.LS.UI.Core.Model {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
             if (isNullable) isNull = this.ReadNull();
-        
-            if (checkType)
-            {
-                if (xsiType == null || (((object)xsiType.Name == (object)this.id87_FlexStableAnchorType) && ((object)xsiType.Namespace == (object)this.id634_Item))) {}
-                else
+            if (checkType) {
+            // Names are compared with (object) reference equality instead of string equality. This
+            // works because the id fields and the reader's names come from the same atomized
+            // NameTable. A name built any other way would never match, even if its text is the
+            // same.
+            if (((xsiType != null) 
+                        && (((object)(xsiType.Name) != (object)(this.id87_FlexStableAnchorType)) 
+                        || ((object)(xsiType.Namespace) != (object)(this.id634_Item))))) {
+                    // An xsi:type that names some other type is rejected outright, while unknown
+                    // attributes and elements are only reported. A derived type therefore cannot
+                    // be read through this method.
                     throw this.CreateUnknownTypeException(xsiType);
+                }
             }
-        
-            if (isNull) return null;
-            FENVETIX.LS.UI.Core.Model.FlexStableAnchorType a0 = new FENVETIX.LS.UI.Core.Model.FlexStableAnchorType();
-            // The TargetFile list always exists on the result, even when the element has no
-            // TargetFile children. Callers can therefore enumerate it without a null check.
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexTargetFileType> a1_TargetFile = a0.TargetFile; if ((object)(a1_TargetFile) == null) a0.TargetFile = a1_TargetFile = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexTargetFileType>();
-            // The slots follow member order. Slot 4 is Description, an element and not an
-            // attribute, which is why the attribute loop skips it. Slot 0 is never used here.
-            bool[] paramsRead = new bool[9];
+            // Returns only after the xsi:type check, so an element that is both nil and mistyped
+            // still throws.
+            if ((isNull == true)) return null;
+            FENVETIX.LS.UI.Core.Model.FlexStableAnchorType o = new FENVETIX.LS.UI.Core.Model.FlexStableAnchorType();
+            // The lists are created before any content is read. A FlexStableAnchorType without
+            // TargetFile or Contract children therefore ends up with empty lists, not null ones.
+            if ((o.TargetFile == null)) {
+                o.TargetFile = new System.Collections.Generic.List<FlexTargetFileType>();
+            }
+            System.Collections.Generic.List<FlexTargetFileType> a_2_0 = o.TargetFile;
+            if ((o.Contract == null)) {
+                o.Contract = new System.Collections.Generic.List<FlexContractElementType>();
+            }
+            System.Collections.Generic.List<FlexContractElementType> a_3_0 = o.Contract;
+            // The array has 20 slots but only some indices are used. The numbers follow member
+            // positions, and the list members (1, 8) are never flagged because they accept many
+            // items. Keep an index paired with the same member in every branch.
+            bool[] paramsRead = new bool[20];
             while (this.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)this.Reader.LocalName == (object)this.id686_type) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    // An unknown anchor type throws from Read81 and aborts the whole read. It is
-                    // not reported through UnknownNode.
-                    a0.type = Read81_FlexAnchorEnumType(this.Reader.Value);
-                    paramsRead[1] = true;
-                }
-                else if (!paramsRead[2] && ((object)this.Reader.LocalName == (object)this.id757_xrepPath) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    a0.xrepPath = this.Reader.Value;
-                    paramsRead[2] = true;
-                }
-                else if (!paramsRead[3] && ((object)this.Reader.LocalName == (object)this.id1128_release) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    a0.release = this.Reader.Value;
+                if ((paramsRead[3] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id686_type))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.type = this.Read81_FlexAnchorEnumType(this.Reader.Value);
                     paramsRead[3] = true;
                 }
-                else if (!paramsRead[5] && ((object)this.Reader.LocalName == (object)this.id1129_dataFieldPath) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    a0.dataFieldPath = this.Reader.Value;
+                else if ((paramsRead[4] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id757_xrepPath))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.xrepPath = this.Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if ((paramsRead[5] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1128_release))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.release = this.Reader.Value;
                     paramsRead[5] = true;
                 }
-                else if (!paramsRead[6] && ((object)this.Reader.LocalName == (object)this.id1130_referenceFieldName) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    a0.referenceFieldName = this.Reader.Value;
+                else if ((paramsRead[6] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3834_embeddedContext))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.embeddedContext = this.Reader.Value;
                     paramsRead[6] = true;
                 }
-                else if (!paramsRead[7] && ((object)this.Reader.LocalName == (object)this.id1131_referenceBundleKey) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    a0.referenceBundleKey = this.Reader.Value;
+                else if ((paramsRead[7] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3835_originalAnchorPath))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.originalAnchorPath = this.Reader.Value;
                     paramsRead[7] = true;
                 }
-                else if (!paramsRead[8] && ((object)this.Reader.LocalName == (object)this.id1132_containerId) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    a0.containerId = this.Reader.Value;
-                    paramsRead[8] = true;
+                else if ((paramsRead[10] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3031_boKeyBindingPath))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.boKeyBindingPath = this.Reader.Value;
+                    paramsRead[10] = true;
+                }
+                else if ((paramsRead[11] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1129_dataFieldPath))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.dataFieldPath = this.Reader.Value;
+                    paramsRead[11] = true;
+                }
+                else if ((paramsRead[12] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1130_referenceFieldName))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.referenceFieldName = this.Reader.Value;
+                    paramsRead[12] = true;
+                }
+                else if ((paramsRead[13] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1131_referenceBundleKey))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.referenceBundleKey = this.Reader.Value;
+                    paramsRead[13] = true;
+                }
+                else if ((paramsRead[14] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3836_coreBoName))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.coreBoName = this.Reader.Value;
+                    paramsRead[14] = true;
+                }
+                else if ((paramsRead[15] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3837_coreBoNodeName))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.coreBoNodeName = this.Reader.Value;
+                    paramsRead[15] = true;
+                }
+                else if ((paramsRead[16] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3838_coreBoNameNamespace))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.coreBoNameNamespace = this.Reader.Value;
+                    paramsRead[16] = true;
+                }
+                else if ((paramsRead[17] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3839_coreBoNodeNameNamespace))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.coreBoNodeNameNamespace = this.Reader.Value;
+                    paramsRead[17] = true;
+                }
+                else if ((paramsRead[18] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1132_containerId))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.containerId = this.Reader.Value;
+                    paramsRead[18] = true;
+                }
+                else if ((paramsRead[19] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1669_readOnly))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+                    // surrounding whitespace allowed. Any other text, "True" included, throws a
+                    // FormatException and aborts the whole read.
+                    o.readOnly = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[19] = true;
                 }
                 else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                    UnknownNode((object)a0, ":type, :xrepPath, :release, :dataFieldPath, :referenceFieldName, :referenceBundleKey, :containerId");
+                    // UnknownNode reports the unexpected attribute through the serializer's events
+                    // and carries on; it does not throw. The string lists the expected attributes
+                    // for that report.
+                    UnknownNode(((object)(o)), @":type, :xrepPath, :release, :embeddedContext, :originalAnchorPath, :boKeyBindingPath, :dataFieldPath, :referenceFieldName, :referenceBundleKey, :coreBoName, :coreBoNodeName, :coreBoNameNamespace, :coreBoNodeNameNamespace, :containerId, :readOnly");
                 }
             }
-
+            // MoveToElement must come before IsEmptyElement. While the reader sits on an
+            // attribute, IsEmptyElement is false, so a self-closing element would be misread as
+            // having content.
             this.Reader.MoveToElement();
             if (this.Reader.IsEmptyElement) {
+                // A self-closing element has no end tag. Skip consumes it, and calling
+                // ReadStartElement/ReadEndElement here would fail.
                 this.Reader.Skip();
-                return a0;
+                return o;
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations68 = 0;
-            int readerCount68 = this.ReaderCount;
-            while (this.Reader.NodeType != System.Xml.XmlNodeType.EndElement && this.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (this.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (((object)this.Reader.LocalName == (object)this.id835_TargetFile) && ((object)this.Reader.NamespaceURI == (object)this.id634_Item)) {
-                        // TargetFile has no paramsRead guard, so every occurrence is appended in
-                        // document order. The Skip branch cannot run because the list was created
-                        // above.
-                        if ((object)(a1_TargetFile) == null) this.Reader.Skip(); else a1_TargetFile.Add(Read80_FlexTargetFileType(false, true));
+            int whileIterations0 = 0;
+            int readerCount0 = base.ReaderCount;
+            // The loop stops at the parent's end tag, or at None when the input is truncated.
+            // Text, comments and other non-element nodes go to UnknownNode.
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if ((paramsRead[0] == false)
+                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id634_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
                     }
-                    else if (!paramsRead[4] && ((object)this.Reader.LocalName == (object)this.id998_Description) && ((object)this.Reader.NamespaceURI == (object)this.id634_Item)) {
-                        a0.Description = Read67_DependentPropertyType(false, true);
-                        paramsRead[4] = true;
+                    else if (((object)(this.Reader.LocalName) == (object)(this.id835_TargetFile))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id634_Item))) {
+                        // a_2_0 was set above and is never null here. The Skip branch only
+                        // consumes the element without storing it.
+                        if ((a_2_0 == null)) {
+                            this.Reader.Skip();
+                        }
+                        else a_2_0.Add(this.Read80_FlexTargetFileType(false, true));
                     }
-                    else
-                        UnknownNode((object)a0, "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:TargetFile, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:Description");
+                    else if ((paramsRead[2] == false)
+                                && ((object)(this.Reader.LocalName) == (object)(this.id998_Description))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id634_Item))) {
+                        o.Description = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[2] = true;
+                    }
+                    else if (((object)(this.Reader.LocalName) == (object)(this.id3840_Contract))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id634_Item))) {
+                        // Contract is a wrapper element. With xsi:nil="true" the branch is
+                        // skipped, leaving the list empty, and ReadNull has already consumed the
+                        // element. Otherwise every ContractElement inside is appended. Several
+                        // Contract wrappers add to the same list rather than replacing it.
+                        if ((this.ReadNull() == false)) {
+                            // Re-creates the list only if something cleared it since the start of
+                            // the method. Items from an earlier Contract wrapper are kept.
+                            if ((o.Contract == null)) {
+                                o.Contract = new System.Collections.Generic.List<FlexContractElementType>();
+                            }
+                            System.Collections.Generic.List<FlexContractElementType> a_4_0 = o.Contract;
+                            if ((this.Reader.IsEmptyElement == true)) {
+                                this.Reader.Skip();
+                            }
+                            else {
+                                this.Reader.ReadStartElement();
+                                this.Reader.MoveToContent();
+                                int whileIterations1 = 0;
+                                int readerCount1 = base.ReaderCount;
+                                while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                                            && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                                    if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                                        if (((object)(this.Reader.LocalName) == (object)(this.id3841_ContractElement))
+                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id634_Item))) {
+                                            if ((a_4_0 == null)) {
+                                                this.Reader.Skip();
+                                            }
+                                            else a_4_0.Add(this.Read1427_FlexContractElementType(false, true));
+                                        }
+                                        else {
+                                            // Inside the wrapper only ContractElement is expected.
+                                            // Other content is reported with no owning object,
+                                            // because the wrapper has no object of its own.
+                                            UnknownNode(null, "http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0:ContractElement");
+                                        }
+                                    }
+                                    else {
+                                        UnknownNode(null, "http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0:ContractElement");
+                                    }
+                                    this.Reader.MoveToContent();
+                                    // CheckReaderCount tracks whether the reader moved on since
+                                    // the last pass. A loop that stops advancing, for example on
+                                    // malformed input, ends with an exception instead of spinning
+                                    // forever.
+                                    base.CheckReaderCount(ref whileIterations1, ref readerCount1);
+                                }
+                                // Closes the Contract wrapper. The outer loop's ReadEndElement
+                                // closes the anchor itself.
+                                ReadEndElement();
+                            }
+                        }
+                    }
+                    else if ((paramsRead[9] == false)
+                                && ((object)(this.Reader.LocalName) == (object)(this.id3842_CoreNodeBindingPath))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id634_Item))) {
+                        o.CoreNodeBindingPath = this.Read1430_BOBindingType(false, true);
+                        paramsRead[9] = true;
+                    }
+                    else {
+                        UnknownNode(((object)(o)), @"http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0:PropertyBag, http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0:TargetFile, http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0:Description, http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0:Contract, http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0:CoreNodeBindingPath");
+                    }
                 }
                 else {
-                    UnknownNode((object)a0, "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:TargetFile, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:Description");
+                    UnknownNode(((object)(o)), @"http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0:PropertyBag, http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0:TargetFile, http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0:Description, http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0:Contract, http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0:CoreNodeBindingPath");
                 }
-
                 this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations68, ref readerCount68);
+                // Same no-progress guard as in the Contract loop, for the anchor's own children.
+                base.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-
-            this.ReadEndElement();
-
-            return a0;
+            ReadEndElement();
+            return o;
         }
         
         /// <remarks/>

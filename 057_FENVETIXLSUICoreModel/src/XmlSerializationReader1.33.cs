@@ -9,357 +9,291 @@ namespace FENVETIX.LS.UI.Core.Model {
     public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
         
         private FENVETIX.LS.UI.Core.Model.LinkType Read329_LinkType(bool isNullable, bool checkType) {
-            // The xsi:type check runs before ReadNull's result is used: a mismatched type throws
-            // even on a nil element, while an absent xsi:type is accepted as LinkType.
+            // Reads a link control element. Attributes are read first, then child elements in any
+            // order: dependent properties, at most one typed value configuration, drag and drop,
+            // event arguments, menu and rule sets. Each one is taken at most once.
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = this.ReadNull();
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType) {
+            if (((object)xsiType == null)) {
             }
-            if (checkType){
-            // The names are compared with reference equality, which works because the reader's
-            // name table atomizes strings, so equal names from the same table share one instance.
-            if (((object)(xsiType) != (object)(null))) {
-                if (((object)(xsiType.Name) != (object)(this.id348_LinkType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id768_Item))) {
+            else
+            if ((((object)xsiType.Name == (object)this.id348_LinkType) && ((object)xsiType.Namespace == (object)this.id768_Item))) {
+            }
+            else {
                     throw this.CreateUnknownTypeException(xsiType);
-                }
             }
             }
-            if (isNull) {
-                return null;
-            }
-            FENVETIX.LS.UI.Core.Model.LinkType o = new FENVETIX.LS.UI.Core.Model.LinkType();
-            // Each slot marks one member as already read, so a repeated attribute or single-valued
-            // child is not assigned a second time but goes to UnknownNode. Slots 0 and 3–9 and
-            // 13–17 are for elements, and 1, 2, 10–12 and 18–22 are for attributes.
-            bool[] paramsRead = new bool[23];
+            if (isNull) return null;
+            LinkType o = new LinkType();
+            // One flag per member slot, shared by attributes and child elements. Once a slot is
+            // filled, a repeat of the same attribute or element no longer matches its branch and
+            // goes to UnknownNode, so the first occurrence wins and is never overwritten.
+            bool[] paramsRead = new bool[43];
             while (this.Reader.MoveToNextAttribute()) {
-                if ((!(paramsRead[1]) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.id = this.Reader.Value;
+                if (!paramsRead[1] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id681_id) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LinkType)o).id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if ((!(paramsRead[2]) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id698_name)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        o.name = this.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if ((!(paramsRead[10]) 
-                                    && ((object)(this.Reader.LocalName) == (object)(this.id792_cctsType)) 
-                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                            // cctsType and persHidden also set their *Specified flags, so whoever
-                            // reads the object later can tell "absent" apart from the enum or bool
-                            // default.
-                            o.cctsType = this.Read129_UXCCTSTypes(this.Reader.Value);
-                            o.cctsTypeSpecified = true;
-                            paramsRead[10] = true;
-                        }
-                        else {
-                            if ((!(paramsRead[11]) 
-                                        && ((object)(this.Reader.LocalName) == (object)(this.id1140_fieldWidth)) 
-                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                                o.fieldWidth = this.Reader.Value;
-                                paramsRead[11] = true;
-                            }
-                            else {
-                                if ((!(paramsRead[12]) 
-                                            && ((object)(this.Reader.LocalName) == (object)(this.id1003_onClick)) 
-                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                                    o.onClick = this.Reader.Value;
-                                    paramsRead[12] = true;
-                                }
-                                else {
-                                    if ((!(paramsRead[18]) 
-                                                && ((object)(this.Reader.LocalName) == (object)(this.id1141_LinkStyle)) 
-                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                                        // An unrecognised LinkStyle value throws through
-                                        // Read328_LinkStyleType; it is not reported as unknown
-                                        // content.
-                                        o.LinkStyle = this.Read328_LinkStyleType(this.Reader.Value);
-                                        paramsRead[18] = true;
-                                    }
-                                    else {
-                                        if ((!(paramsRead[19]) 
-                                                    && ((object)(this.Reader.LocalName) == (object)(this.id1060_processProtocol)) 
-                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                                            // XmlConvert.ToBoolean takes only "true", "false", "1"
-                                            // or "0", with surrounding whitespace allowed; any
-                                            // other value throws a FormatException and stops the
-                                            // whole read.
-                                            o.processProtocol = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                            paramsRead[19] = true;
-                                        }
-                                        else {
-                                            if ((!(paramsRead[20]) 
-                                                        && ((object)(this.Reader.LocalName) == (object)(this.id1059_targetFeatures)) 
-                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                                                o.targetFeatures = this.Reader.Value;
-                                                paramsRead[20] = true;
-                                            }
-                                            else {
-                                                if ((!(paramsRead[21]) 
-                                                            && ((object)(this.Reader.LocalName) == (object)(this.id1142_acquireLeadSelection)) 
-                                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                                                    o.acquireLeadSelection = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                                    paramsRead[21] = true;
-                                                }
-                                                else {
-                                                    if ((!(paramsRead[22]) 
-                                                                && ((object)(this.Reader.LocalName) == (object)(this.id1135_persHidden)) 
-                                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                                                        o.persHidden = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                                        o.persHiddenSpecified = true;
-                                                        paramsRead[22] = true;
-                                                    }
-                                                    else {
-                                                        // xmlns declarations show up as attributes too and
-                                                        // are skipped quietly here; every other unexpected
-                                                        // attribute goes to UnknownNode.
-                                                        if (!(this.IsXmlnsAttribute(this.Reader.Name))) {
-                                                            this.UnknownNode(((object)(o))
-                                                                            , ":id, :name, :cctsType, :fieldWidth, :onClick, :LinkStyle, :processProtocol, :targetFeatures, " +
-                                                                ":acquireLeadSelection, :persHidden");
-                                                        }
-                                                    }
-                                                }
-                                            }
-                                        }
-                                    }
-                                }
-                            }
-                        }
-                    }
+                else if (!paramsRead[2] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3001_isOrphan) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LinkType)o).isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    ((LinkType)o).isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id698_name) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LinkType)o).name = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[16] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id792_cctsType) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LinkType)o).cctsType = Read129_UXCCTSTypes(this.Reader.Value);
+                    ((LinkType)o).cctsTypeSpecified = true;
+                    paramsRead[16] = true;
+                }
+                else if (!paramsRead[17] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1140_fieldWidth) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LinkType)o).fieldWidth = Reader.Value;
+                    paramsRead[17] = true;
+                }
+                else if (!paramsRead[18] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3066_editGroupMode) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LinkType)o).editGroupMode = Read1490_EditGroupFieldType(this.Reader.Value);
+                    paramsRead[18] = true;
+                }
+                else if (!paramsRead[19] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1091_groupId) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LinkType)o).groupId = Reader.Value;
+                    paramsRead[19] = true;
+                }
+                else if (!paramsRead[20] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3067_InplaceEdit) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LinkType)o).InplaceEdit = Read1491_InplaceEditTypes(this.Reader.Value);
+                    paramsRead[20] = true;
+                }
+                else if (!paramsRead[21] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3005_customStyle) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LinkType)o).customStyle = Reader.Value;
+                    paramsRead[21] = true;
+                }
+                else if (!paramsRead[22] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3068_headerType) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LinkType)o).headerType = Read1492_HeaderTypes(this.Reader.Value);
+                    paramsRead[22] = true;
+                }
+                else if (!paramsRead[24] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1003_onClick) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LinkType)o).onClick = Reader.Value;
+                    paramsRead[24] = true;
+                }
+                else if (!paramsRead[25] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3142_semantic) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LinkType)o).semantic = Read1418_ControlSemantics(this.Reader.Value);
+                    ((LinkType)o).semanticSpecified = true;
+                    paramsRead[25] = true;
+                }
+                else if (!paramsRead[26] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3143_isMassCreateRelevant) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LinkType)o).isMassCreateRelevant = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[26] = true;
+                }
+                else if (!paramsRead[34] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1141_LinkStyle) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LinkType)o).LinkStyle = Read328_LinkStyleType(this.Reader.Value);
+                    paramsRead[34] = true;
+                }
+                else if (!paramsRead[35] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3692_textStyle) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LinkType)o).textStyle = Read1540_TextStyleType(this.Reader.Value);
+                    paramsRead[35] = true;
+                }
+                else if (!paramsRead[36] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3716_isEmphasized) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LinkType)o).isEmphasized = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[36] = true;
+                }
+                else if (!paramsRead[37] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1060_processProtocol) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LinkType)o).processProtocol = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[37] = true;
+                }
+                else if (!paramsRead[38] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3717_onAfterClick) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LinkType)o).onAfterClick = Reader.Value;
+                    paramsRead[38] = true;
+                }
+                else if (!paramsRead[39] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3718_forcePlainURL) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LinkType)o).forcePlainURL = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[39] = true;
+                }
+                else if (!paramsRead[40] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1059_targetFeatures) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LinkType)o).targetFeatures = Reader.Value;
+                    paramsRead[40] = true;
+                }
+                else if (!paramsRead[41] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1142_acquireLeadSelection) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LinkType)o).acquireLeadSelection = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[41] = true;
+                }
+                else if (!paramsRead[42] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1135_persHidden) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LinkType)o).persHidden = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    ((LinkType)o).persHiddenSpecified = true;
+                    paramsRead[42] = true;
+                }
+                else if (!this.IsXmlnsAttribute(((System.Xml.XmlReader)this.Reader).Name)) {
+                    // Same reporting rule as for the rule types. A second copy of a known
+                    // attribute also lands here, because its slot is already marked.
+                    this.UnknownNode((object)o, ":id, :isOrphan, :name, :cctsType, :fieldWidth, :editGroupMode, :groupId, :InplaceEdit, :customStyle, :headerType, :onClick, :semantic, :isMassCreateRelevant, :LinkStyle, :textStyle, :isEmphasized, :processProtocol, :onAfterClick, :forcePlainURL, :targetFeatures, :acquireLeadSelection, :persHidden");
                 }
             }
-            // The cursor must be moved back from the last attribute to the element before
-            // IsEmptyElement and ReadStartElement give the right answer.
-            this.Reader.MoveToElement();
-            // A self-closing element has no end tag, so Skip is used instead of
-            // ReadStartElement/ReadEndElement, which would otherwise read past the element.
-            if (this.Reader.IsEmptyElement) {
+            ((System.Xml.XmlReader)this.Reader).MoveToElement();
+            if (((System.Xml.XmlReader)this.Reader).IsEmptyElement) {
                 this.Reader.Skip();
                 return o;
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations0 = 0;
-            // CheckReaderCount compares the reader position on each pass against this snapshot,
-            // which guards against a loop that does not move the reader forward.
-            int readerCount0 = base.ReaderCount;
-            // The loop also stops on None, so a truncated document ends the loop instead of
-            // spinning at end of input.
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((!(paramsRead[0]) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+            int whileIterations1 = 0;
+            int readerCount1 = base.ReaderCount;
+            // Children may appear in any order. No sequence defined by the schema is enforced
+            // here.
+            while ((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement)&&(this.Reader.NodeType != System.Xml.XmlNodeType.None)) {
+                if (this.Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id742_PropertyBag) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id743_Item)) {
+                        ((LinkType)o).PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
+                    else if (!paramsRead[4] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1009_Enabled) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).Enabled = Read67_DependentPropertyType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[5] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1013_Visible) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).Visible = Read67_DependentPropertyType(false, true);
+                        paramsRead[5] = true;
+                    }
+                    else if (!paramsRead[6] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1011_ToolTip) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).ToolTip = Read67_DependentPropertyType(false, true);
+                        paramsRead[6] = true;
+                    }
+                    else if (!paramsRead[7] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1012_Explanation) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).Explanation = Read67_DependentPropertyType(false, true);
+                        paramsRead[7] = true;
+                    }
+                    else if (!paramsRead[8] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1143_BackgroundColor) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).BackgroundColor = Read67_DependentPropertyType(false, true);
+                        paramsRead[8] = true;
+                    }
+                    else if (!paramsRead[9] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3070_ForegroundColor) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).ForegroundColor = Read67_DependentPropertyType(false, true);
+                        paramsRead[9] = true;
+                    }
+                    else if (!paramsRead[10] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3071_MachineLearningContext) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).MachineLearningContext = Read67_DependentPropertyType(false, true);
+                        paramsRead[10] = true;
+                    }
+                    else if (!paramsRead[11] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3072_MachineLearningIconColor) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).MachineLearningIconColor = Read67_DependentPropertyType(false, true);
+                        paramsRead[11] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3073_IndicatorCCTSConfig) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).Item = Read1479_IndicatorCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id763_DateTimeCCTSConfig) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).Item = Read285_DateTimeCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3074_MeasureCCTSConfig) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).Item = Read1459_MeasureCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3075_NumericCCTSConfig) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).Item = Read1461_NumericCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3076_QuantityCCTSConfig) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).Item = Read1464_QuantityCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id764_TimeCCTSConfig) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).Item = Read278_TimeCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id765_UnitCCTSConfig) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).Item = Read296_UnitCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3077_PercentageCCTSConfig) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).Item = Read1454_PercentageCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id762_DurationCCTSConfig) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).Item = Read282_DurationCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id761_IdentifierCCTSConfig) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).Item = Read288_IdentifierCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3078_AmountCCTSConfig) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).Item = Read1457_AmountCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3079_ValueCCTSConfig) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).Item = Read1462_ValueCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id766_CodeCCTSConfig) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).Item = Read292_CodeCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id767_DateCCTSConfig) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).Item = Read275_DateCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[13] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3054_Drag) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).Drag = Read1484_UXDragDataContainerType(false, true);
+                        paramsRead[13] = true;
+                    }
+                    else if (!paramsRead[14] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3010_DropTargetDefinitions) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).DropTargetDefinitions = Read1488_UXDropTargetDefinitionsType(false, true);
+                        paramsRead[14] = true;
+                    }
+                    else if (!paramsRead[15] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1014_EventArguments) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).EventArguments = Read59_EventArgumentsType(false, true);
+                        paramsRead[15] = true;
+                    }
+                    else if (!paramsRead[23] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3144_ThingType) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).ThingType = Read1412_ThingTypeRefFieldType(false, true);
+                        paramsRead[23] = true;
+                    }
+                    else if (!paramsRead[27] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1144_Text) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).Text = Read67_DependentPropertyType(false, true);
+                        paramsRead[27] = true;
+                    }
+                    else if (!paramsRead[28] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3719_AllowEdit) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).AllowEdit = Read67_DependentPropertyType(false, true);
+                        paramsRead[28] = true;
+                    }
+                    else if (!paramsRead[29] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1145_RawAddress) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).RawAddress = Read67_DependentPropertyType(false, true);
+                        paramsRead[29] = true;
+                    }
+                    else if (!paramsRead[30] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id999_Menu) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).Menu = Read64_NavigationType(false, true);
+                        paramsRead[30] = true;
+                    }
+                    else if (!paramsRead[31] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1146_ScopeRules) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).ScopeRules = Read186_ScopeRulesType(false, true);
+                        paramsRead[31] = true;
+                    }
+                    else if (!paramsRead[32] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1138_LoadRules) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).LoadRules = Read188_LoadRulesType(false, true);
+                        paramsRead[32] = true;
+                    }
+                    else if (!paramsRead[33] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1238_Mandatory) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id768_Item)) {
+                        ((LinkType)o).Mandatory = Read67_DependentPropertyType(false, true);
+                        paramsRead[33] = true;
+                    }
                     else {
-                        if ((!(paramsRead[3]) 
-                                    && ((object)(this.Reader.LocalName) == (object)(this.id1009_Enabled)) 
-                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                            o.Enabled = this.Read67_DependentPropertyType(false, true);
-                            paramsRead[3] = true;
-                        }
-                        else {
-                            if ((!(paramsRead[4]) 
-                                        && ((object)(this.Reader.LocalName) == (object)(this.id1013_Visible)) 
-                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                o.Visible = this.Read67_DependentPropertyType(false, true);
-                                paramsRead[4] = true;
-                            }
-                            else {
-                                if ((!(paramsRead[5]) 
-                                            && ((object)(this.Reader.LocalName) == (object)(this.id1011_ToolTip)) 
-                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                    o.ToolTip = this.Read67_DependentPropertyType(false, true);
-                                    paramsRead[5] = true;
-                                }
-                                else {
-                                    if ((!(paramsRead[6]) 
-                                                && ((object)(this.Reader.LocalName) == (object)(this.id1012_Explanation)) 
-                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                        o.Explanation = this.Read67_DependentPropertyType(false, true);
-                                        paramsRead[6] = true;
-                                    }
-                                    else {
-                                        if ((!(paramsRead[7]) 
-                                                    && ((object)(this.Reader.LocalName) == (object)(this.id1143_BackgroundColor)) 
-                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                            o.BackgroundColor = this.Read67_DependentPropertyType(false, true);
-                                            paramsRead[7] = true;
-                                        }
-                                        else {
-                                            if ((!(paramsRead[8]) 
-                                                        && ((object)(this.Reader.LocalName) == (object)(this.id765_UnitCCTSConfig)) 
-                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                                // The seven CCTS config choices all write the single
-                                                // o.Item field and all mark slot 8, so they act as
-                                                // one choice group rather than seven separate
-                                                // members.
-                                                o.Item = this.Read296_UnitCCTSType(false, true);
-                                                paramsRead[8] = true;
-                                            }
-                                            else {
-                                                // Every CCTS config element below shares
-                                                // paramsRead[8], so only the first of
-                                                // UnitCCTSConfig, IdentifierCCTSConfig,
-                                                // DurationCCTSConfig, DateCCTSConfig,
-                                                // DateTimeCCTSConfig, TimeCCTSConfig or
-                                                // CodeCCTSConfig fills o.Item; a second one of any
-                                                // of these kinds falls through to UnknownNode.
-                                                if ((!(paramsRead[8]) 
-                                                            && ((object)(this.Reader.LocalName) == (object)(this.id761_IdentifierCCTSConfig)) 
-                                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                                    o.Item = this.Read288_IdentifierCCTSType(false, true);
-                                                    paramsRead[8] = true;
-                                                }
-                                                else {
-                                                    if ((!(paramsRead[8]) 
-                                                                && ((object)(this.Reader.LocalName) == (object)(this.id762_DurationCCTSConfig)) 
-                                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                                        o.Item = this.Read282_DurationCCTSType(false, true);
-                                                        paramsRead[8] = true;
-                                                    }
-                                                    else {
-                                                        if ((!(paramsRead[8]) 
-                                                                    && ((object)(this.Reader.LocalName) == (object)(this.id767_DateCCTSConfig)) 
-                                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                                            o.Item = this.Read275_DateCCTSType(false, true);
-                                                            paramsRead[8] = true;
-                                                        }
-                                                        else {
-                                                            if ((!(paramsRead[8]) 
-                                                                        && ((object)(this.Reader.LocalName) == (object)(this.id763_DateTimeCCTSConfig)) 
-                                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                                                o.Item = this.Read285_DateTimeCCTSType(false, true);
-                                                                paramsRead[8] = true;
-                                                            }
-                                                            else {
-                                                                if ((!(paramsRead[8]) 
-                                                                            && ((object)(this.Reader.LocalName) == (object)(this.id764_TimeCCTSConfig)) 
-                                                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                                                    o.Item = this.Read278_TimeCCTSType(false, true);
-                                                                    paramsRead[8] = true;
-                                                                }
-                                                                else {
-                                                                    if ((!(paramsRead[8]) 
-                                                                                && ((object)(this.Reader.LocalName) == (object)(this.id766_CodeCCTSConfig)) 
-                                                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                                                        o.Item = this.Read292_CodeCCTSType(false, true);
-                                                                        paramsRead[8] = true;
-                                                                    }
-                                                                    else {
-                                                                        if ((!(paramsRead[9]) 
-                                                                                    && ((object)(this.Reader.LocalName) == (object)(this.id1014_EventArguments)) 
-                                                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                                                            o.EventArguments = this.Read59_EventArgumentsType(false, true);
-                                                                            paramsRead[9] = true;
-                                                                        }
-                                                                        else {
-                                                                            if ((!(paramsRead[13]) 
-                                                                                        && ((object)(this.Reader.LocalName) == (object)(this.id1144_Text)) 
-                                                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                                                                o.Text = this.Read67_DependentPropertyType(false, true);
-                                                                                paramsRead[13] = true;
-                                                                            }
-                                                                            else {
-                                                                                if ((!(paramsRead[14]) 
-                                                                                            && ((object)(this.Reader.LocalName) == (object)(this.id1145_RawAddress)) 
-                                                                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                                                                    o.RawAddress = this.Read67_DependentPropertyType(false, true);
-                                                                                    paramsRead[14] = true;
-                                                                                }
-                                                                                else {
-                                                                                    if ((!(paramsRead[15]) 
-                                                                                                && ((object)(this.Reader.LocalName) == (object)(this.id999_Menu)) 
-                                                                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                                                                        o.Menu = this.Read64_NavigationType(false, true);
-                                                                                        paramsRead[15] = true;
-                                                                                    }
-                                                                                    else {
-                                                                                        if ((!(paramsRead[16]) 
-                                                                                                    && ((object)(this.Reader.LocalName) == (object)(this.id1146_ScopeRules)) 
-                                                                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                                                                            o.ScopeRules = this.Read186_ScopeRulesType(false, true);
-                                                                                            paramsRead[16] = true;
-                                                                                        }
-                                                                                        else {
-                                                                                            if ((!(paramsRead[17]) 
-                                                                                                        && ((object)(this.Reader.LocalName) == (object)(this.id1138_LoadRules)) 
-                                                                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                                                                                o.LoadRules = this.Read188_LoadRulesType(false, true);
-                                                                                                paramsRead[17] = true;
-                                                                                            }
-                                                                                            else {
-                                                                                                this.UnknownNode(((object)(o))
-                                                                                                                , "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxvi" +
-                                                                                                    "ew-1.0:Enabled, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap." +
-                                                                                                    "com/a1s/cd/oberon/uxview-1.0:ToolTip, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Ex" +
-                                                                                                    "planation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:BackgroundColor, http://www.sa" +
-                                                                                                    "p.com/a1s/cd/oberon/uxview-1.0:UnitCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview" +
-                                                                                                    "-1.0:IdentifierCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DurationCCTSCo" +
-                                                                                                    "nfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DateCCTSConfig, http://www.sap.com/" +
-                                                                                                    "a1s/cd/oberon/uxview-1.0:DateTimeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-" +
-                                                                                                    "1.0:TimeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CodeCCTSConfig, http:" +
-                                                                                                    "//www.sap.com/a1s/cd/oberon/uxview-1.0:EventArguments, http://www.sap.com/a1s/cd/ober" +
-                                                                                                    "on/uxview-1.0:Text, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RawAddress, http://ww" +
-                                                                                                    "w.sap.com/a1s/cd/oberon/uxview-1.0:Menu, http://www.sap.com/a1s/cd/oberon/uxview-1.0:" +
-                                                                                                    "ScopeRules, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LoadRules");
-                                                                                            }
-                                                                                        }
-                                                                                    }
-                                                                                }
-                                                                            }
-                                                                        }
-                                                                    }
-                                                                }
-                                                            }
-                                                        }
-                                                    }
-                                                }
-                                            }
-                                        }
-                                    }
-                                }
-                            }
-                        }
+                        // A known element name in the wrong namespace, a repeated element, or a
+                        // second typed configuration all end up here, reported but not stored.
+                        this.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Enabled, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ToolTip, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Explanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:BackgroundColor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ForegroundColor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MachineLearningContext, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MachineLearningIconColor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:IndicatorCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DateTimeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MeasureCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NumericCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:QuantityCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TimeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:UnitCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PercentageCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DurationCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:IdentifierCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:AmountCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ValueCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CodeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DateCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Drag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropTargetDefinitions, http://www.sap.com/a1s/cd/oberon/uxview-1.0:EventArguments, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ThingType, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Text, http://www.sap.com/a1s/cd/oberon/uxview-1.0:AllowEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RawAddress, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Menu, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ScopeRules, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LoadRules, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Mandatory");
                     }
                 }
                 else {
-                    // Text, comments and other non-element content inside the link are reported as
-                    // unknown, not stored.
-                    this.UnknownNode(((object)(o))
-                                    , "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0" +
-                        ":Enabled, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a" +
-                        "1s/cd/oberon/uxview-1.0:ToolTip, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Explan" +
-                        "ation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:BackgroundColor, http://www.sap.com/" +
-                        "a1s/cd/oberon/uxview-1.0:UnitCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:" +
-                        "IdentifierCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DurationCCTSConfi" +
-                        "g, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DateCCTSConfig, http://www.sap.com/a1" +
-                        "s/cd/oberon/uxview-1.0:DateTimeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:" +
-                        "TimeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CodeCCTSConfig, http://www.sa" +
-                        "p.com/a1s/cd/oberon/uxview-1.0:EventArguments, http://www.sap.com/a1s/cd/oberon/uxview-1.0:" +
-                        "Text, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RawAddress, http://www.sap.com/a1s/cd/obero" +
-                        "n/uxview-1.0:Menu, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ScopeRules, http://www.sap.com/" +
-                        "a1s/cd/oberon/uxview-1.0:LoadRules");
+                    // Text between child elements of a link is reported and consumed, not stored.
+                    this.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Enabled, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ToolTip, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Explanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:BackgroundColor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ForegroundColor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MachineLearningContext, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MachineLearningIconColor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:IndicatorCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DateTimeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MeasureCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NumericCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:QuantityCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TimeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:UnitCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PercentageCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DurationCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:IdentifierCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:AmountCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ValueCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CodeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DateCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Drag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropTargetDefinitions, http://www.sap.com/a1s/cd/oberon/uxview-1.0:EventArguments, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ThingType, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Text, http://www.sap.com/a1s/cd/oberon/uxview-1.0:AllowEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RawAddress, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Menu, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ScopeRules, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LoadRules, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Mandatory");
                 }
-                // MoveToContent skips whitespace and processing instructions so the next test sees
-                // an element or end tag.
                 this.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations0, ref readerCount0);
+                CheckReaderCount(ref whileIterations1, ref readerCount1);
             }
-            // ReadEndElement consumes the closing tag matched by the earlier ReadStartElement,
-            // which leaves the reader on the next sibling for the caller.
-            this.ReadEndElement();
+            // Consumes the link's end tag after its last child.
+            ReadEndElement();
             return o;
         }
         

@@ -306,279 +306,265 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// It returns null only for a nil element when isNullable is true.
         /// </summary>
         private global::FENVETIX.LS.UI.Core.Model.CheckBoxType Read311_CheckBoxType(bool isNullable, bool checkType) {
-            global::System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            // When checkType is false, xsi:type is not read at all, so a wrong type name cannot
+            // throw.
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if ((isNullable == true)) {
-                isNull = this.ReadNull();
-            }
-            if (((checkType == true) 
-                        && (xsiType != null))) {
-                // This accepts only an xsi:type of exactly CheckBoxType in the shown namespace. A
-                // derived or other xsi:type throws instead of being read as a checkbox.
-                if ((((object)(xsiType.Name) != (object)(this.id321_CheckBoxType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id768_Item)))) {
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
-            }
-            if ((isNull == true)) {
-                return null;
-            }
-            global::FENVETIX.LS.UI.Core.Model.CheckBoxType o = new global::FENVETIX.LS.UI.Core.Model.CheckBoxType();
-            // The 17 slots are laid out as follows. Slot 0 is PropertyBag, 1 is id, 2 is name, and
-            // 3 to 7 are Enabled, Visible, ToolTip, Explanation and BackgroundColor. Slot 8 is
-            // shared by all seven data-type configs, 9 is EventArguments, 10 is cctsType and 11 is
-            // fieldWidth. Slots 12 to 14 are Value, Readonly and Mandatory, 15 is onClick and 16
-            // is disableThreeState.
-            bool[] paramsRead = new bool[17];
+            if (isNullable) isNull = ReadNull();
+            // Name and namespace are compared by reference, not by value. This works only because
+            // both sides are atomized strings from the reader's name table. An xsi:type naming any
+            // other type throws, even when xsi:nil is also set.
+            if ((checkType && !(((object)(xsiType) == null)) && (((object)(xsiType.Name) != (object)(this.id321_CheckBoxType)) || ((object)(xsiType.Namespace) != (object)(this.id768_Item))))) throw this.CreateUnknownTypeException(xsiType);
+            // The null check comes after the type check, so xsi:nil on a mismatched xsi:type still
+            // throws rather than returning null.
+            if (isNull) return null;
+            FENVETIX.LS.UI.Core.Model.CheckBoxType o = new FENVETIX.LS.UI.Core.Model.CheckBoxType();
+            // Each slot marks one member as already read: 1-3 and 16-22 and 27-30 are attributes,
+            // 0, 4-15 and 23-26 are child elements. Slot 12 is shared by all the CCTS config
+            // elements. A repeated element, or a second CCTS config, therefore fails its branch
+            // and goes to UnknownNode instead of overwriting the first value.
+            System.Boolean[] paramsRead = new System.Boolean[31];
             while (Reader.MoveToNextAttribute()) {
-                if (((paramsRead[1] == false) 
-                            && (((object)(Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                // LocalName and NamespaceURI are matched by reference against the atomized ids.
+                // This relies on the reader sharing the name table those ids were added to.
+                if (!paramsRead[1] && ((object)(Reader.LocalName) == (object)(id681_id) && (object)(Reader.NamespaceURI) == (object)(id2_Item))) {
                     o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((paramsRead[2] == false) 
-                                && (((object)(Reader.LocalName) == (object)(this.id698_name)) 
-                                && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                        o.name = Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (((paramsRead[10] == false) 
-                                    && (((object)(Reader.LocalName) == (object)(this.id792_cctsType)) 
-                                    && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                            // cctsType is converted by Read129_UXCCTSTypes. The Specified flag
-                            // records that the attribute was present, so a missing attribute and
-                            // an explicit value that equals the enum default stay distinguishable.
-                            o.cctsType = Read129_UXCCTSTypes(Reader.Value);
-                            o.cctsTypeSpecified = true;
-                            paramsRead[10] = true;
-                        }
-                        else {
-                            if (((paramsRead[11] == false) 
-                                        && (((object)(Reader.LocalName) == (object)(this.id1140_fieldWidth)) 
-                                        && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                                // fieldWidth is kept as the raw attribute string, with no parsing
-                                // or range check at this point.
-                                o.fieldWidth = Reader.Value;
-                                paramsRead[11] = true;
-                            }
-                            else {
-                                if (((paramsRead[15] == false) 
-                                            && (((object)(Reader.LocalName) == (object)(this.id1003_onClick)) 
-                                            && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                                    o.onClick = Reader.Value;
-                                    paramsRead[15] = true;
-                                }
-                                else {
-                                    if (((paramsRead[16] == false) 
-                                                && (((object)(Reader.LocalName) == (object)(this.id1286_disableThreeState)) 
-                                                && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                                        // There is no Specified flag for disableThreeState. An
-                                        // absent attribute cannot be told apart from "false" after
-                                        // reading. Values outside "true", "false", "1" or "0"
-                                        // throw.
-                                        o.disableThreeState = System.Xml.XmlConvert.ToBoolean(Reader.Value);
-                                        paramsRead[16] = true;
-                                    }
-                                    else {
-                                        // Namespace declarations are filtered out here. Any other
-                                        // attribute outside the six listed ones is passed to
-                                        // UnknownNode and not stored.
-                                        if ((IsXmlnsAttribute(Reader.Name) == false)) {
-                                            UnknownNode(((object)(o)), ":id, :name, :cctsType, :fieldWidth, :onClick, :disableThreeState");
-                                        }
-                                    }
-                                }
-                            }
-                        }
-                    }
+                else if (!paramsRead[2] && ((object)(Reader.LocalName) == (object)(id3001_isOrphan) && (object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    // XmlConvert.ToBoolean accepts "true", "false", "1" and "0", with surrounding
+                    // whitespace trimmed. Any other text throws FormatException and aborts the
+                    // whole read.
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    // The Specified flag tells the serializer the value-type member was present.
+                    // Only isOrphan, cctsType and format set such a flag in this method.
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)(Reader.LocalName) == (object)(id698_name) && (object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.name = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[16] && ((object)(Reader.LocalName) == (object)(id792_cctsType) && (object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    // The enum readers turn the attribute text into an enum value. They are fed
+                    // the raw value, so the text must match a defined enumerator.
+                    o.cctsType = Read129_UXCCTSTypes(Reader.Value);
+                    o.cctsTypeSpecified = true;
+                    paramsRead[16] = true;
+                }
+                else if (!paramsRead[17] && ((object)(Reader.LocalName) == (object)(id1140_fieldWidth) && (object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.fieldWidth = Reader.Value;
+                    paramsRead[17] = true;
+                }
+                else if (!paramsRead[18] && ((object)(Reader.LocalName) == (object)(id3066_editGroupMode) && (object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.editGroupMode = Read1490_EditGroupFieldType(Reader.Value);
+                    paramsRead[18] = true;
+                }
+                else if (!paramsRead[19] && ((object)(Reader.LocalName) == (object)(id1091_groupId) && (object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.groupId = Reader.Value;
+                    paramsRead[19] = true;
+                }
+                else if (!paramsRead[20] && ((object)(Reader.LocalName) == (object)(id3067_InplaceEdit) && (object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.InplaceEdit = Read1491_InplaceEditTypes(Reader.Value);
+                    paramsRead[20] = true;
+                }
+                else if (!paramsRead[21] && ((object)(Reader.LocalName) == (object)(id3005_customStyle) && (object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.customStyle = Reader.Value;
+                    paramsRead[21] = true;
+                }
+                else if (!paramsRead[22] && ((object)(Reader.LocalName) == (object)(id3068_headerType) && (object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.headerType = Read1492_HeaderTypes(Reader.Value);
+                    paramsRead[22] = true;
+                }
+                else if (!paramsRead[27] && ((object)(Reader.LocalName) == (object)(id1003_onClick) && (object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.onClick = Reader.Value;
+                    paramsRead[27] = true;
+                }
+                else if (!paramsRead[28] && ((object)(Reader.LocalName) == (object)(id3069_disableOnValueValidationError) && (object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.disableOnValueValidationError = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[28] = true;
+                }
+                else if (!paramsRead[29] && ((object)(Reader.LocalName) == (object)(id1246_format) && (object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.format = Read321_FormatType(Reader.Value);
+                    o.formatSpecified = true;
+                    paramsRead[29] = true;
+                }
+                else if (!paramsRead[30] && ((object)(Reader.LocalName) == (object)(id1286_disableThreeState) && (object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.disableThreeState = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[30] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, ":id, :isOrphan, :name, :cctsType, :fieldWidth, :editGroupMode, :groupId, :InplaceEdit, :customStyle, :headerType, :onClick, :disableOnValueValidationError, :format, :disableThreeState");
                 }
             }
+            // Attribute iteration leaves the reader on the last attribute. It must return to the
+            // element before IsEmptyElement and Skip mean anything.
             Reader.MoveToElement();
-            // A self-closing checkbox keeps only its attributes. All dependent properties and Item
-            // stay at their constructor defaults.
-            if ((Reader.IsEmptyElement == true)) {
+            // A self-closing element has no children. The object comes back with only its
+            // attributes set, and every child-element member stays null.
+            if (Reader.IsEmptyElement) {
                 Reader.Skip();
                 return o;
             }
+            // ReadStartElement consumes the opening tag. MoveToContent then skips whitespace,
+            // comments and processing instructions up to the first child or the end tag.
             Reader.ReadStartElement();
             Reader.MoveToContent();
-            int whileIterations7 = 0;
-            // Guards the child loop. If a child reader fails to advance the reader,
-            // CheckReaderCount throws instead of looping forever.
-            int readerCount7 = base.ReaderCount;
-            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead[0] == false) 
-                                && ((object)(Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(Reader.NamespaceURI) == (object)(this.id743_Item)))) {
+            int whileIterations69 = 0;
+            // whileIterations69 and readerCount69 feed CheckReaderCount. It detects a pass through
+            // the loop that did not move the reader, which would otherwise spin forever.
+            int readerCount69 = ReaderCount;
+            // None ends the loop on truncated input as well as on the closing tag. ReadEndElement
+            // then reports the missing end.
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    // PropertyBag lives in a different namespace from all the other children. A
+                    // PropertyBag element in the view namespace is reported as unknown.
+                    if (!paramsRead[0] && ((object)(Reader.LocalName) == (object)(id742_PropertyBag) && (object)(Reader.NamespaceURI) == (object)(id743_Item))) {
+                        // Child readers are called with isNullable false and checkType true.
+                        // xsi:nil on a child is not honoured, but its xsi:type is still validated.
                         o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(id1009_Enabled) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.Enabled = Read67_DependentPropertyType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[5] && ((object)(Reader.LocalName) == (object)(id1013_Visible) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.Visible = Read67_DependentPropertyType(false, true);
+                        paramsRead[5] = true;
+                    }
+                    else if (!paramsRead[6] && ((object)(Reader.LocalName) == (object)(id1011_ToolTip) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.ToolTip = Read67_DependentPropertyType(false, true);
+                        paramsRead[6] = true;
+                    }
+                    else if (!paramsRead[7] && ((object)(Reader.LocalName) == (object)(id1012_Explanation) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.Explanation = Read67_DependentPropertyType(false, true);
+                        paramsRead[7] = true;
+                    }
+                    else if (!paramsRead[8] && ((object)(Reader.LocalName) == (object)(id1143_BackgroundColor) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.BackgroundColor = Read67_DependentPropertyType(false, true);
+                        paramsRead[8] = true;
+                    }
+                    else if (!paramsRead[9] && ((object)(Reader.LocalName) == (object)(id3070_ForegroundColor) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.ForegroundColor = Read67_DependentPropertyType(false, true);
+                        paramsRead[9] = true;
+                    }
+                    else if (!paramsRead[10] && ((object)(Reader.LocalName) == (object)(id3071_MachineLearningContext) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.MachineLearningContext = Read67_DependentPropertyType(false, true);
+                        paramsRead[10] = true;
+                    }
+                    else if (!paramsRead[11] && ((object)(Reader.LocalName) == (object)(id3072_MachineLearningIconColor) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.MachineLearningIconColor = Read67_DependentPropertyType(false, true);
+                        paramsRead[11] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(Reader.LocalName) == (object)(id3073_IndicatorCCTSConfig) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        // Item holds at most one data-type configuration. The first of the
+                        // fourteen CCTS config elements met in the document wins, because they all
+                        // test and set slot 12.
+                        o.Item = Read1479_IndicatorCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(Reader.LocalName) == (object)(id763_DateTimeCCTSConfig) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.Item = Read285_DateTimeCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(Reader.LocalName) == (object)(id3074_MeasureCCTSConfig) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.Item = Read1459_MeasureCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(Reader.LocalName) == (object)(id3075_NumericCCTSConfig) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.Item = Read1461_NumericCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(Reader.LocalName) == (object)(id3076_QuantityCCTSConfig) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.Item = Read1464_QuantityCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(Reader.LocalName) == (object)(id764_TimeCCTSConfig) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.Item = Read278_TimeCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(Reader.LocalName) == (object)(id765_UnitCCTSConfig) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.Item = Read296_UnitCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(Reader.LocalName) == (object)(id3077_PercentageCCTSConfig) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.Item = Read1454_PercentageCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(Reader.LocalName) == (object)(id762_DurationCCTSConfig) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.Item = Read282_DurationCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(Reader.LocalName) == (object)(id761_IdentifierCCTSConfig) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.Item = Read288_IdentifierCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(Reader.LocalName) == (object)(id3078_AmountCCTSConfig) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.Item = Read1457_AmountCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(Reader.LocalName) == (object)(id3079_ValueCCTSConfig) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.Item = Read1462_ValueCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(Reader.LocalName) == (object)(id766_CodeCCTSConfig) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.Item = Read292_CodeCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(Reader.LocalName) == (object)(id767_DateCCTSConfig) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.Item = Read275_DateCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[13] && ((object)(Reader.LocalName) == (object)(id3054_Drag) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.Drag = Read1484_UXDragDataContainerType(false, true);
+                        paramsRead[13] = true;
+                    }
+                    else if (!paramsRead[14] && ((object)(Reader.LocalName) == (object)(id3010_DropTargetDefinitions) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.DropTargetDefinitions = Read1488_UXDropTargetDefinitionsType(false, true);
+                        paramsRead[14] = true;
+                    }
+                    else if (!paramsRead[15] && ((object)(Reader.LocalName) == (object)(id1014_EventArguments) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.EventArguments = Read59_EventArgumentsType(false, true);
+                        paramsRead[15] = true;
+                    }
+                    else if (!paramsRead[23] && ((object)(Reader.LocalName) == (object)(id1236_Value) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.Value = Read67_DependentPropertyType(false, true);
+                        paramsRead[23] = true;
+                    }
+                    else if (!paramsRead[24] && ((object)(Reader.LocalName) == (object)(id1237_Readonly) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.Readonly = Read67_DependentPropertyType(false, true);
+                        paramsRead[24] = true;
+                    }
+                    else if (!paramsRead[25] && ((object)(Reader.LocalName) == (object)(id1238_Mandatory) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.Mandatory = Read67_DependentPropertyType(false, true);
+                        paramsRead[25] = true;
+                    }
+                    else if (!paramsRead[26] && ((object)(Reader.LocalName) == (object)(id3080_ShadeText) && (object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.ShadeText = Read67_DependentPropertyType(false, true);
+                        paramsRead[26] = true;
+                    }
                     else {
-                        // Enabled, Visible, ToolTip, Explanation, BackgroundColor, Value, Readonly
-                        // and Mandatory are all parsed by the same DependentPropertyType reader.
-                        // Only the element name decides which field receives the result.
-                        if (((paramsRead[3] == false) 
-                                    && ((object)(Reader.LocalName) == (object)(this.id1009_Enabled)) 
-                                    && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                            o.Enabled = Read67_DependentPropertyType(false, true);
-                            paramsRead[3] = true;
-                        }
-                        else {
-                            if (((paramsRead[4] == false) 
-                                        && ((object)(Reader.LocalName) == (object)(this.id1013_Visible)) 
-                                        && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                o.Visible = Read67_DependentPropertyType(false, true);
-                                paramsRead[4] = true;
-                            }
-                            else {
-                                if (((paramsRead[5] == false) 
-                                            && ((object)(Reader.LocalName) == (object)(this.id1011_ToolTip)) 
-                                            && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                    o.ToolTip = Read67_DependentPropertyType(false, true);
-                                    paramsRead[5] = true;
-                                }
-                                else {
-                                    if (((paramsRead[6] == false) 
-                                                && ((object)(Reader.LocalName) == (object)(this.id1012_Explanation)) 
-                                                && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                        o.Explanation = Read67_DependentPropertyType(false, true);
-                                        paramsRead[6] = true;
-                                    }
-                                    else {
-                                        if (((paramsRead[7] == false) 
-                                                    && ((object)(Reader.LocalName) == (object)(this.id1143_BackgroundColor)) 
-                                                    && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                            o.BackgroundColor = Read67_DependentPropertyType(false, true);
-                                            paramsRead[7] = true;
-                                        }
-                                        else {
-                                            if (((paramsRead[8] == false) 
-                                                        && ((object)(Reader.LocalName) == (object)(this.id765_UnitCCTSConfig)) 
-                                                        && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                                // All seven data-type config branches share slot 8
-                                                // and write to Item. Only the first config element
-                                                // in document order is kept. For example, a
-                                                // UnitCCTSConfig followed by a DateCCTSConfig keeps
-                                                // the unit config and reports the date config as
-                                                // unknown.
-                                                o.Item = Read296_UnitCCTSType(false, true);
-                                                paramsRead[8] = true;
-                                            }
-                                            else {
-                                                if (((paramsRead[8] == false) 
-                                                            && ((object)(Reader.LocalName) == (object)(this.id761_IdentifierCCTSConfig)) 
-                                                            && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                                    o.Item = Read288_IdentifierCCTSType(false, true);
-                                                    paramsRead[8] = true;
-                                                }
-                                                else {
-                                                    if (((paramsRead[8] == false) 
-                                                                && ((object)(Reader.LocalName) == (object)(this.id762_DurationCCTSConfig)) 
-                                                                && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                                        o.Item = Read282_DurationCCTSType(false, true);
-                                                        paramsRead[8] = true;
-                                                    }
-                                                    else {
-                                                        if (((paramsRead[8] == false) 
-                                                                    && ((object)(Reader.LocalName) == (object)(this.id767_DateCCTSConfig)) 
-                                                                    && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                                            o.Item = Read275_DateCCTSType(false, true);
-                                                            paramsRead[8] = true;
-                                                        }
-                                                        else {
-                                                            if (((paramsRead[8] == false) 
-                                                                        && ((object)(Reader.LocalName) == (object)(this.id763_DateTimeCCTSConfig)) 
-                                                                        && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                                                o.Item = Read285_DateTimeCCTSType(false, true);
-                                                                paramsRead[8] = true;
-                                                            }
-                                                            else {
-                                                                if (((paramsRead[8] == false) 
-                                                                            && ((object)(Reader.LocalName) == (object)(this.id764_TimeCCTSConfig)) 
-                                                                            && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                                                    o.Item = Read278_TimeCCTSType(false, true);
-                                                                    paramsRead[8] = true;
-                                                                }
-                                                                else {
-                                                                    if (((paramsRead[8] == false) 
-                                                                                && ((object)(Reader.LocalName) == (object)(this.id766_CodeCCTSConfig)) 
-                                                                                && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                                                        o.Item = Read292_CodeCCTSType(false, true);
-                                                                        paramsRead[8] = true;
-                                                                    }
-                                                                    else {
-                                                                        // EventArguments is checked only after every config
-                                                                        // branch has failed, but it has its own slot. It is
-                                                                        // stored whether it comes before or after the
-                                                                        // config.
-                                                                        if (((paramsRead[9] == false) 
-                                                                                    && ((object)(Reader.LocalName) == (object)(this.id1014_EventArguments)) 
-                                                                                    && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                                                            o.EventArguments = Read59_EventArgumentsType(false, true);
-                                                                            paramsRead[9] = true;
-                                                                        }
-                                                                        else {
-                                                                            if (((paramsRead[12] == false) 
-                                                                                        && ((object)(Reader.LocalName) == (object)(this.id1236_Value)) 
-                                                                                        && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                                                                o.Value = Read67_DependentPropertyType(false, true);
-                                                                                paramsRead[12] = true;
-                                                                            }
-                                                                            else {
-                                                                                if (((paramsRead[13] == false) 
-                                                                                            && ((object)(Reader.LocalName) == (object)(this.id1237_Readonly)) 
-                                                                                            && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                                                                    o.Readonly = Read67_DependentPropertyType(false, true);
-                                                                                    paramsRead[13] = true;
-                                                                                }
-                                                                                else {
-                                                                                    if (((paramsRead[14] == false) 
-                                                                                                && ((object)(Reader.LocalName) == (object)(this.id1238_Mandatory)) 
-                                                                                                && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                                                                                        o.Mandatory = Read67_DependentPropertyType(false, true);
-                                                                                        paramsRead[14] = true;
-                                                                                    }
-                                                                                    else {
-                                                                                        // Reached for an unmatched name, for a repeated
-                                                                                        // element, or for a second data-type config. The
-                                                                                        // list serves only as the expected-elements text of
-                                                                                        // the report.
-                                                                                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Enabled, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ToolTip, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Explanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:BackgroundColor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:UnitCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:IdentifierCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DurationCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DateCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DateTimeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TimeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CodeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:EventArguments, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Value, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Readonly, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Mandatory");
-                                                                                    }
-                                                                                }
-                                                                            }
-                                                                        }
-                                                                    }
-                                                                }
-                                                            }
-                                                        }
-                                                    }
-                                                }
-                                            }
-                                        }
-                                    }
-                                }
-                            }
-                        }
+                        // An element whose name, namespace or already-used slot matched no branch
+                        // is passed to UnknownNode, which also moves the reader past it.
+                        UnknownNode((object)o, "http://www.sap.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.example/a1s/cd/oberon/uxview-1.0:Enabled, http://www.sap.example/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.example/a1s/cd/oberon/uxview-1.0:ToolTip, http://www.sap.example/a1s/cd/oberon/uxview-1.0:Explanation, http://www.sap.example/a1s/cd/oberon/uxview-1.0:BackgroundColor, http://www.sap.example/a1s/cd/oberon/uxview-1.0:ForegroundColor, http://www.sap.example/a1s/cd/oberon/uxview-1.0:MachineLearningContext, http://www.sap.example/a1s/cd/oberon/uxview-1.0:MachineLearningIconColor, http://www.sap.example/a1s/cd/oberon/uxview-1.0:IndicatorCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:DateTimeCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:MeasureCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:NumericCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:QuantityCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:TimeCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:UnitCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:PercentageCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:DurationCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:IdentifierCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:AmountCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:ValueCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:CodeCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:DateCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:Drag, http://www.sap.example/a1s/cd/oberon/uxview-1.0:DropTargetDefinitions, http://www.sap.example/a1s/cd/oberon/uxview-1.0:EventArguments, http://www.sap.example/a1s/cd/oberon/uxview-1.0:Value, http://www.sap.example/a1s/cd/oberon/uxview-1.0:Readonly, http://www.sap.example/a1s/cd/oberon/uxview-1.0:Mandatory, http://www.sap.example/a1s/cd/oberon/uxview-1.0:ShadeText");
                     }
                 }
                 else {
-                    // Non-element content other than whitespace, such as loose text inside the
-                    // checkbox, is reported here and dropped.
-                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Enabled, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ToolTip, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Explanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:BackgroundColor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:UnitCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:IdentifierCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DurationCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DateCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DateTimeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TimeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CodeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:EventArguments, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Value, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Readonly, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Mandatory");
+                    // Text, CDATA and other non-element content inside the checkbox is reported in
+                    // the same way as an unknown element.
+                    UnknownNode((object)o, "http://www.sap.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.example/a1s/cd/oberon/uxview-1.0:Enabled, http://www.sap.example/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.example/a1s/cd/oberon/uxview-1.0:ToolTip, http://www.sap.example/a1s/cd/oberon/uxview-1.0:Explanation, http://www.sap.example/a1s/cd/oberon/uxview-1.0:BackgroundColor, http://www.sap.example/a1s/cd/oberon/uxview-1.0:ForegroundColor, http://www.sap.example/a1s/cd/oberon/uxview-1.0:MachineLearningContext, http://www.sap.example/a1s/cd/oberon/uxview-1.0:MachineLearningIconColor, http://www.sap.example/a1s/cd/oberon/uxview-1.0:IndicatorCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:DateTimeCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:MeasureCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:NumericCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:QuantityCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:TimeCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:UnitCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:PercentageCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:DurationCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:IdentifierCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:AmountCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:ValueCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:CodeCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:DateCCTSConfig, http://www.sap.example/a1s/cd/oberon/uxview-1.0:Drag, http://www.sap.example/a1s/cd/oberon/uxview-1.0:DropTargetDefinitions, http://www.sap.example/a1s/cd/oberon/uxview-1.0:EventArguments, http://www.sap.example/a1s/cd/oberon/uxview-1.0:Value, http://www.sap.example/a1s/cd/oberon/uxview-1.0:Readonly, http://www.sap.example/a1s/cd/oberon/uxview-1.0:Mandatory, http://www.sap.example/a1s/cd/oberon/uxview-1.0:ShadeText");
                 }
-                // Positions the reader on the next child or the end tag. This keeps the progress
-                // check and the loop test consistent.
+                // This step moves past whitespace and comments between children, so the loop test
+                // sees the next element or the end tag.
                 Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations7, ref readerCount7);
+                // This call must come after the reader has advanced for this pass. If nothing
+                // moved, it fails instead of looping.
+                CheckReaderCount(ref whileIterations69, ref readerCount69);
             }
-            // This consumes the checkbox's end tag. It must be skipped for empty elements, which
-            // return earlier.
+            // ReadEndElement consumes the closing tag, leaving the reader on the node after this
+            // element for the caller.
             ReadEndElement();
             return o;
         }

@@ -89,104 +89,262 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// LoadRules children in any order.
         /// </summary>
         private FENVETIX.LS.UI.Core.Model.DefaultSetType Read189_DefaultSetType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType =checkType ? base.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = base.ReadNull();
+            if (isNullable) isNull = this.ReadNull();
             if (checkType) {
-                if (((xsiType == null) || ((((object)xsiType.Name == (object)this.id191_DefaultSetType)) && (((object)xsiType.Namespace == (object)this.id820_Item))))) {
+                if (((object)(xsiType) != null)) {
+                    if ((((object)(xsiType.Name) != (object)(this.id191_DefaultSetType))
+                                || ((object)(xsiType.Namespace) != (object)(this.id820_Item)))) {
+                        throw this.CreateUnknownTypeException(xsiType);
+                    }
                 }
-                else
-                    throw base.CreateUnknownTypeException(xsiType);
             }
             if (isNull) return null;
-            FENVETIX.LS.UI.Core.Model.DefaultSetType o = new FENVETIX.LS.UI.Core.Model.DefaultSetType();
-            // The list is created up front, so a default set with no Parameter elements ends up
-            // with an empty list, never null.
-            if ((object)(o.@Parameter) == null) o.@Parameter = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.DefaultSetParameterType>();
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.DefaultSetParameterType> parameterList = o.@Parameter;
-            // There are eleven slots. Slot 0 is PropertyBag; 1, 2 and 8 to 10 are attributes; 4 to
-            // 7 are single child elements. Slot 3 is never set because Parameter may repeat, and
-            // slots that are never set cost nothing.
-            System.Boolean[] paramsRead = new System.Boolean[11];
+            DefaultSetType o = new DefaultSetType();
+            if (((o.Parameter == null))) {
+                o.Parameter = new System.Collections.Generic.List<DefaultSetParameterType>();
+            }
+            System.Collections.Generic.List<DefaultSetParameterType> a_0_up_parameter = o.Parameter;
+            // Slot layout: 0 is PropertyBag, 1 to 3 are id, isOrphan and name, 5 to 10 are the
+            // single child elements, and 11 to 21 are the remaining attributes. Attributes and
+            // elements share one numbering, so a new member needs its own unused index and a
+            // larger array.
+            bool[] paramsRead = new bool[22];
             while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id && (object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = Reader.Value;
+                if (((!paramsRead[1]
+                            && (((object)(this.Reader.LocalName) == (object)(this.id681_id))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id698_name && (object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@name = Reader.Value;
-                    paramsRead[2] = true;
-                }
-                else if (!paramsRead[8] && ((object)Reader.LocalName == (object)id994_queryName && (object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@queryName = Reader.Value;
-                    paramsRead[8] = true;
-                }
-                else if (!paramsRead[9] && ((object)Reader.LocalName == (object)id1311_onSelect && (object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@onSelect = Reader.Value;
-                    paramsRead[9] = true;
-                }
-                else if (!paramsRead[10] && ((object)Reader.LocalName == (object)id1264_preventQueryExecution && (object)Reader.NamespaceURI == (object)id2_Item)) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
-                    // surrounding whitespace allowed, and throws FormatException on anything else.
-                    // There is no Specified flag here, so an absent attribute and "false" look the
-                    // same afterwards.
-                    o.@preventQueryExecution = System.Xml.XmlConvert.ToBoolean(Reader.Value);
-                    paramsRead[10] = true;
-                }
-                else if (!(IsXmlnsAttribute(Reader.Name))) {
-                    UnknownNode(o, ":id, :name, :queryName, :onSelect, :preventQueryExecution");
+                else {
+                    if (((!paramsRead[2]
+                                && (((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
+                    }
+                    else {
+                        if (((!paramsRead[3]
+                                    && (((object)(this.Reader.LocalName) == (object)(this.id698_name))
+                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                            o.name = this.Reader.Value;
+                            paramsRead[3] = true;
+                        }
+                        else {
+                            if (((!paramsRead[11]
+                                        && (((object)(this.Reader.LocalName) == (object)(this.id994_queryName))
+                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                                // queryName, onSelect and complexConditionPath are stored as plain
+                                // text, and nothing here checks what they refer to.
+                                o.queryName = this.Reader.Value;
+                                paramsRead[11] = true;
+                            }
+                            else {
+                                if (((!paramsRead[12]
+                                            && (((object)(this.Reader.LocalName) == (object)(this.id3352_allDefaultSet))
+                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                                    // Unlike isOrphan, this boolean has no Specified companion.
+                                    // Nothing records whether the attribute was present, so an
+                                    // absent attribute cannot be told from one that repeats the
+                                    // constructor's value.
+                                    o.allDefaultSet = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                    paramsRead[12] = true;
+                                }
+                                else {
+                                    if (((!paramsRead[13]
+                                                && (((object)(this.Reader.LocalName) == (object)(this.id1311_onSelect))
+                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                                        o.onSelect = this.Reader.Value;
+                                        paramsRead[13] = true;
+                                    }
+                                    else {
+                                        if (((!paramsRead[14]
+                                                    && (((object)(this.Reader.LocalName) == (object)(this.id1264_preventQueryExecution))
+                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                                            o.preventQueryExecution = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                            paramsRead[14] = true;
+                                        }
+                                        else {
+                                            if (((!paramsRead[15]
+                                                        && (((object)(this.Reader.LocalName) == (object)(this.id3353_displayResultCount))
+                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                                                o.displayResultCount = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                paramsRead[15] = true;
+                                            }
+                                            else {
+                                                if (((!paramsRead[16]
+                                                            && (((object)(this.Reader.LocalName) == (object)(this.id3354_directSearchSupport))
+                                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                                                    // Conversion of this value, and any rejection of it,
+                                                    // happens in Read1732_DirectSearchSupportType.
+                                                    o.directSearchSupport = this.Read1732_DirectSearchSupportType(this.Reader.Value);
+                                                    paramsRead[16] = true;
+                                                }
+                                                else {
+                                                    if (((!paramsRead[17]
+                                                                && (((object)(this.Reader.LocalName) == (object)(this.id3355_useForOfflineSync))
+                                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                                                        o.useForOfflineSync = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                        paramsRead[17] = true;
+                                                    }
+                                                    else {
+                                                        if (((!paramsRead[18]
+                                                                    && (((object)(this.Reader.LocalName) == (object)(this.id3356_showInOffline))
+                                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                                                            o.showInOffline = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                            paramsRead[18] = true;
+                                                        }
+                                                        else {
+                                                            if (((!paramsRead[19]
+                                                                        && (((object)(this.Reader.LocalName) == (object)(this.id3006_isScopeRelevant))
+                                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                                                                o.isScopeRelevant = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                                paramsRead[19] = true;
+                                                            }
+                                                            else {
+                                                                if (((!paramsRead[20]
+                                                                            && (((object)(this.Reader.LocalName) == (object)(this.id3357_complexConditionPath))
+                                                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                                                                    o.complexConditionPath = this.Reader.Value;
+                                                                    paramsRead[20] = true;
+                                                                }
+                                                                else {
+                                                                    if (((!paramsRead[21]
+                                                                                && (((object)(this.Reader.LocalName) == (object)(this.id3358_isDataArchivingDefaultSet))
+                                                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                                                                        o.isDataArchivingDefaultSet = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                                        paramsRead[21] = true;
+                                                                    }
+                                                                    else {
+                                                                        if ((!this.IsXmlnsAttribute(Reader.Name))) {
+                                                                            this.UnknownNode(o, ":id, :isOrphan, :name, :queryName, :allDefaultSet, :onSelect, :preventQueryExec" +
+                                                                                    "ution, :displayResultCount, :directSearchSupport, :useForOfflineSync, :showInO" +
+                                                                                    "ffline, :isScopeRelevant, :complexConditionPath, :isDataArchivingDefaultSet");
+                                                                        }
+                                                                    }
+                                                                }
+                                                            }
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
                 }
             }
             Reader.MoveToElement();
             if (Reader.IsEmptyElement) {
-                Reader.Skip();
+                this.Reader.Skip();
                 return o;
             }
-            Reader.ReadStartElement();
+            this.Reader.ReadStartElement();
             Reader.MoveToContent();
-            int whileIterations = 0;
-            int readerCount = base.ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    // PropertyBag is matched in its own namespace, separate from the other
-                    // children of this element.
-                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag && (object)Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+            int whileIterations0 = 0;
+            int readerCount0 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement)
+                        && ((System.Xml.XmlNodeType.None != this.Reader.NodeType)))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (((!paramsRead[0]
+                                && (((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (((object)Reader.LocalName == (object)id996_Parameter) && ((object)Reader.NamespaceURI == (object)id820_Item)) {
-                        // parameterList was set above and is never null on this path, so Skip is a
-                        // fallback that this method does not reach.
-                        if ((object)parameterList == null) Reader.Skip();
-                        else parameterList.Add(Read184_DefaultSetParameterType(false, true));
-                    }
-                    else if (!paramsRead[4] && ((object)Reader.LocalName == (object)id915_Title && (object)Reader.NamespaceURI == (object)id820_Item)) {
-                        // Title and Visible are both read as DependentPropertyType, but each keeps
-                        // its own slot, so a repeated Title does not block Visible.
-                        o.@Title = Read67_DependentPropertyType(false, true);
-                        paramsRead[4] = true;
-                    }
-                    else if (!paramsRead[5] && ((object)Reader.LocalName == (object)id1013_Visible && (object)Reader.NamespaceURI == (object)id820_Item)) {
-                        o.@Visible = Read67_DependentPropertyType(false, true);
-                        paramsRead[5] = true;
-                    }
-                    else if (!paramsRead[6] && ((object)Reader.LocalName == (object)id1146_ScopeRules && (object)Reader.NamespaceURI == (object)id820_Item)) {
-                        o.@ScopeRules = Read186_ScopeRulesType(false, true);
-                        paramsRead[6] = true;
-                    }
-                    else if (!paramsRead[7] && ((object)Reader.LocalName == (object)id1138_LoadRules && (object)Reader.NamespaceURI == (object)id820_Item)) {
-                        o.@LoadRules = Read188_LoadRulesType(false, true);
-                        paramsRead[7] = true;
-                    }
                     else {
-                        UnknownNode(o, "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0:Parameter, http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0:Title, http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0:Visible, http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0:ScopeRules, http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0:LoadRules");
+                        // Parameter has no read flag. Every occurrence is appended in document
+                        // order.
+                        if (((((object)(this.Reader.LocalName) == (object)(this.id996_Parameter))
+                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item))))) {
+                            if ((a_0_up_parameter == null)) {
+                                this.Reader.Skip();
+                            }
+                            else {
+                                a_0_up_parameter.Add(this.Read184_DefaultSetParameterType(false, true));
+                            }
+                        }
+                        else {
+                            if (((!paramsRead[5]
+                                        && (((object)(this.Reader.LocalName) == (object)(this.id915_Title))
+                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item)))))) {
+                                // Title and Visible use the same reader. Only the element name
+                                // decides which member receives the result.
+                                o.Title = this.Read67_DependentPropertyType(false, true);
+                                paramsRead[5] = true;
+                            }
+                            else {
+                                if (((!paramsRead[6]
+                                            && (((object)(this.Reader.LocalName) == (object)(this.id1013_Visible))
+                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item)))))) {
+                                    o.Visible = this.Read67_DependentPropertyType(false, true);
+                                    paramsRead[6] = true;
+                                }
+                                else {
+                                    if (((!paramsRead[7]
+                                                && (((object)(this.Reader.LocalName) == (object)(this.id3011_Scopes))
+                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item)))))) {
+                                        o.Scopes = this.Read1415_ScopesType(false, true);
+                                        paramsRead[7] = true;
+                                    }
+                                    else {
+                                        if (((!paramsRead[8]
+                                                    && (((object)(this.Reader.LocalName) == (object)(this.id1146_ScopeRules))
+                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item)))))) {
+                                            o.ScopeRules = this.Read186_ScopeRulesType(false, true);
+                                            paramsRead[8] = true;
+                                        }
+                                        else {
+                                            if (((!paramsRead[9]
+                                                        && (((object)(this.Reader.LocalName) == (object)(this.id1138_LoadRules))
+                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item)))))) {
+                                                o.LoadRules = this.Read188_LoadRulesType(false, true);
+                                                paramsRead[9] = true;
+                                            }
+                                            else {
+                                                if (((!paramsRead[10]
+                                                            && (((object)(this.Reader.LocalName) == (object)(this.id3359_ComplexCondition))
+                                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item)))))) {
+                                                    // The first ComplexCondition element supplies the
+                                                    // row table, and a later one is reported as unknown.
+                                                    o.ComplexCondition = this.Read1831_ComplexConditionListType(false, true);
+                                                    paramsRead[10] = true;
+                                                }
+                                                else {
+                                                    // Repeating a single-valued child such as Title also
+                                                    // ends up here, because its flag is already set.
+                                                    this.UnknownNode(o, "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.vendor.example/a1s/cd/" +
+                                                            "oberon/uxcontroller-1.0:Parameter, http://www.vendor.example/a1s/cd/oberon/uxcontroll" +
+                                                            "er-1.0:Title, http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0:Visible, http:" +
+                                                            "//www.vendor.example/a1s/cd/oberon/uxcontroller-1.0:Scopes, http://www.vendor.example/a1s/cd" +
+                                                            "/oberon/uxcontroller-1.0:ScopeRules, http://www.vendor.example/a1s/cd/oberon/uxcontro" +
+                                                            "ller-1.0:LoadRules, http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0:ComplexC" +
+                                                            "ondition");
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
                     }
                 }
                 else {
-                    UnknownNode(o, "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0:Parameter, http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0:Title, http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0:Visible, http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0:ScopeRules, http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0:LoadRules");
+                    this.UnknownNode(o, "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.vendor.example/a1s/cd/" +
+                            "oberon/uxcontroller-1.0:Parameter, http://www.vendor.example/a1s/cd/oberon/uxcontroll" +
+                            "er-1.0:Title, http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0:Visible, http:" +
+                            "//www.vendor.example/a1s/cd/oberon/uxcontroller-1.0:Scopes, http://www.vendor.example/a1s/cd" +
+                            "/oberon/uxcontroller-1.0:ScopeRules, http://www.vendor.example/a1s/cd/oberon/uxcontro" +
+                            "ller-1.0:LoadRules, http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0:ComplexC" +
+                            "ondition");
                 }
                 Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations, ref readerCount);
+                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
             ReadEndElement();
             return o;

@@ -14,217 +14,333 @@ namespace FENVETIX.LS.UI.Core.Model
         /// </summary>
         CustomPaneType Read354_CustomPaneType(bool isNullable, bool checkType)
         {
-            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable)
-                isNull = ReadNull();
-            // The type check runs before the nil check, so a nil element with an unexpected
-            // xsi:type still throws.
-            if (checkType && !(xsiType == null))
-                if ((Object.ReferenceEquals(xsiType.Name, this.id427_CustomPaneType) == false || Object.ReferenceEquals(xsiType.Namespace, this.id768_Item) == false))
-                    throw CreateUnknownTypeException(xsiType);
-            if (isNull)
+            if (isNullable) {
+                isNull = this.ReadNull();
+            }
+            // Only the exact CustomPaneType name in its namespace passes. Any other declared
+            // xsi:type throws, instead of being read as a custom pane.
+            if ((checkType && (xsiType != null))) {
+                if ((((object)(xsiType.Name) != (object)(this.id427_CustomPaneType)) || ((object)(xsiType.Namespace) != (object)(this.id768_Item)))) {
+                    throw this.CreateUnknownTypeException(xsiType);
+                }
+            }
+            if ((isNull == true)) {
                 return null;
-
-            // The list is created up front, so Parameter is an empty list, not null, when the
-            // element has no Parameter children.
+            }
+            // Both repeating lists, StableAnchor and Parameter, exist before reading begins. A
+            // pane without those children has empty lists, not null.
             CustomPaneType o = new CustomPaneType();
-            if (o.Parameter == null)
+            if ((o.StableAnchor == null)) {
+                o.StableAnchor = new System.Collections.Generic.List<FlexBaseAnchorType>();
+            }
+            System.Collections.Generic.List<FlexBaseAnchorType> a0 = o.StableAnchor;
+            if ((o.Parameter == null)) {
                 o.Parameter = new System.Collections.Generic.List<ParameterType>();
-            System.Collections.Generic.List<ParameterType> a_9 = (System.Collections.Generic.List<ParameterType>)o.Parameter;
-            // Each slot in this array marks one member as already read, so that member is accepted
-            // only once. A repeated attribute or single-valued child fails its test and falls
-            // through to UnknownNode, and the first value is kept. The Parameter list has no slot,
-            // so any number of Parameter children are appended.
-            bool[] paramsRead = new bool[20];
-
-            while (Reader.MoveToNextAttribute())
-            {
-                // Names are compared by reference, not by content. This relies on the reader's
-                // name table returning the same string instance for equal names, and on the id
-                // fields coming from that same table. A name string built any other way would
-                // never match.
-                if (!paramsRead[1] && Object.ReferenceEquals(Reader.LocalName, this.id681_id) && Object.ReferenceEquals(Reader.NamespaceURI, this.id2_Item))
-                {
-                    o.id = Reader.Value;
+            }
+            System.Collections.Generic.List<ParameterType> a1 = o.Parameter;
+            // Slots 0 to 37 cover every member. Slots 5 and 28 stay unused because the two list
+            // members repeat and are not flagged. The common members keep the same slot numbers as
+            // in the embedded pane reader. For example, 11 is bodyStyle and 27 is Toolbar here.
+            bool[] paramsRead = new bool[38];
+            // Attributes are visited in document order, and for each one the first branch that
+            // matches is taken.
+            while (this.Reader.MoveToNextAttribute()) {
+                if (((paramsRead[1] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[6] && Object.ReferenceEquals(Reader.LocalName, this.id1358_bodyStyle) && Object.ReferenceEquals(Reader.NamespaceURI, this.id2_Item))
-                {
-                    // Enum text goes through the named conversion method; an unlisted value is
-                    // rejected there, not here.
-                    o.bodyStyle = Read273_PaneBodyStyleType(Reader.Value);
-                    paramsRead[6] = true;
+                else if (((paramsRead[2] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    // As in the embedded pane, only isOrphan and fixedHeight record whether they
+                    // were present.
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
                 }
-                else if (!paramsRead[7] && Object.ReferenceEquals(Reader.LocalName, this.id1359_fixedHeight) && Object.ReferenceEquals(Reader.NamespaceURI, this.id2_Item))
-                {
-                    // XmlConvert.ToInt32 throws on an empty or non-numeric value and on a number
-                    // outside the Int32 range, and that aborts the whole read.
-                    o.fixedHeight = System.Xml.XmlConvert.ToInt32(Reader.Value);
-                    // The Specified flag separates a missing attribute from an explicit value.
-                    // Without it an absent fixedHeight would look the same as fixedHeight="0".
-                    o.fixedHeightSpecified = true;
-                    paramsRead[7] = true;
-                }
-                else if (!paramsRead[8] && Object.ReferenceEquals(Reader.LocalName, this.id1360_persDisabled) && Object.ReferenceEquals(Reader.NamespaceURI, this.id2_Item))
-                {
-                    o.persDisabled = System.Xml.XmlConvert.ToBoolean(Reader.Value);
-                    o.persDisabledSpecified = true;
-                    paramsRead[8] = true;
-                }
-                else if (!paramsRead[9] && Object.ReferenceEquals(Reader.LocalName, this.id1361_isNewsPaper) && Object.ReferenceEquals(Reader.NamespaceURI, this.id2_Item))
-                {
-                    // This attribute has no Specified flag, so when it is missing the property
-                    // keeps the value set by the constructor. XmlConvert accepts "true", "false",
-                    // "1" and "0" and throws FormatException on anything else, such as "yes".
-                    o.isNewsPaper = System.Xml.XmlConvert.ToBoolean(Reader.Value);
-                    paramsRead[9] = true;
-                }
-                else if (!paramsRead[10] && Object.ReferenceEquals(Reader.LocalName, this.id1362_Item) && Object.ReferenceEquals(Reader.NamespaceURI, this.id2_Item))
-                {
-                    o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(Reader.Value);
-                    paramsRead[10] = true;
-                }
-                else if (!paramsRead[11] && Object.ReferenceEquals(Reader.LocalName, this.id1363_collapseIconVisible) && Object.ReferenceEquals(Reader.NamespaceURI, this.id2_Item))
-                {
-                    o.collapseIconVisible = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                else if (((paramsRead[11] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1358_bodyStyle)))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.bodyStyle = this.Read273_PaneBodyStyleType(this.Reader.Value);
                     paramsRead[11] = true;
                 }
-                else if (!paramsRead[12] && Object.ReferenceEquals(Reader.LocalName, this.id1364_isInitiallyCollapsed) && Object.ReferenceEquals(Reader.NamespaceURI, this.id2_Item))
-                {
-                    o.isInitiallyCollapsed = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                else if (((paramsRead[12] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1359_fixedHeight)))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // A non-numeric or out-of-range fixedHeight throws and ends the whole read. It
+                    // is not reported as unknown.
+                    o.fixedHeight = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                    o.fixedHeightSpecified = true;
                     paramsRead[12] = true;
                 }
-                else if (!paramsRead[13] && Object.ReferenceEquals(Reader.LocalName, this.id1365_refreshIconVisible) && Object.ReferenceEquals(Reader.NamespaceURI, this.id2_Item))
-                {
-                    o.refreshIconVisible = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                else if (((paramsRead[13] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1135_persHidden)))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.persHidden = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                     paramsRead[13] = true;
                 }
-                else if (!paramsRead[14] && Object.ReferenceEquals(Reader.LocalName, this.id1366_onRefreshClick) && Object.ReferenceEquals(Reader.NamespaceURI, this.id2_Item))
-                {
-                    o.onRefreshClick = Reader.Value;
+                else if (((paramsRead[14] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1360_persDisabled)))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.persDisabled = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                     paramsRead[14] = true;
                 }
-                else if (!paramsRead[17] && Object.ReferenceEquals(Reader.LocalName, this.id683_assemblyName) && Object.ReferenceEquals(Reader.NamespaceURI, this.id2_Item))
-                {
-                    o.assemblyName = Reader.Value;
+                else if (((paramsRead[15] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id2_Item)))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[15] = true;
+                }
+                else if (((paramsRead[16] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3002_isCollapsible)))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isCollapsible = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[16] = true;
+                }
+                else if (((paramsRead[17] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3003_isCollapsedInitially)))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isCollapsedInitially = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                     paramsRead[17] = true;
                 }
-                else if (!paramsRead[18] && Object.ReferenceEquals(Reader.LocalName, this.id684_typeName) && Object.ReferenceEquals(Reader.NamespaceURI, this.id2_Item))
-                {
-                    o.typeName = Reader.Value;
+                else if (((paramsRead[18] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3004_autoExpand)))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.autoExpand = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                     paramsRead[18] = true;
                 }
-                else if (!paramsRead[19] && Object.ReferenceEquals(Reader.LocalName, this.id1367_xapExtensionMode) && Object.ReferenceEquals(Reader.NamespaceURI, this.id2_Item))
-                {
-                    o.xapExtensionMode = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                else if (((paramsRead[19] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3005_customStyle)))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.customStyle = this.Reader.Value;
                     paramsRead[19] = true;
                 }
-                else if (IsXmlnsAttribute(Reader.Name))
-                {
+                else if (((paramsRead[20] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3006_isScopeRelevant)))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isScopeRelevant = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[20] = true;
                 }
-                else
-                {
-                    // An unrecognised attribute is reported and reading continues. The list gives
-                    // the expected attribute names, with no namespace, for the report.
-                    UnknownNode((object)o, ":id, :bodyStyle, :fixedHeight, :persDisabled, :isNewsPaper, :alwaysShowPrimaryHelpExplanation, :collapseIconVisible, :isInitiallyCollapsed, :refreshIconVisible, :onRefreshClick, :assemblyName, :typeName, :xapExtensionMode");
+                else if (((paramsRead[21] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3007_SupportedModes)))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.SupportedModes = this.Read1420_ExecutionModes(this.Reader.Value);
+                    paramsRead[21] = true;
+                }
+                else if (((paramsRead[22] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3008_isMachineLearningPane)))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isMachineLearningPane = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[22] = true;
+                }
+                else if (((paramsRead[23] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1363_collapseIconVisible)))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.collapseIconVisible = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[23] = true;
+                }
+                else if (((paramsRead[24] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1364_isInitiallyCollapsed)))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isInitiallyCollapsed = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[24] = true;
+                }
+                else if (((paramsRead[25] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1365_refreshIconVisible)))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.refreshIconVisible = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[25] = true;
+                }
+                else if (((paramsRead[26] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1366_onRefreshClick)))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.onRefreshClick = this.Reader.Value;
+                    paramsRead[26] = true;
+                }
+                else if (((paramsRead[31] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id683_assemblyName)))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // assemblyName, typeName and the script attributes are stored as the raw text
+                    // of the attribute. Their content is not checked here, so an empty value stays
+                    // an empty string.
+                    o.assemblyName = this.Reader.Value;
+                    paramsRead[31] = true;
+                }
+                else if (((paramsRead[32] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id684_typeName)))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.typeName = this.Reader.Value;
+                    paramsRead[32] = true;
+                }
+                else if (((paramsRead[33] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1367_xapExtensionMode)))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // xapExtensionMode follows the XmlConvert boolean rules. Only "true", "false",
+                    // "1" or "0" are accepted, and it has no Specified flag.
+                    o.xapExtensionMode = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[33] = true;
+                }
+                else if (((paramsRead[34] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3863_jsTypeName)))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.jsTypeName = this.Reader.Value;
+                    paramsRead[34] = true;
+                }
+                else if (((paramsRead[35] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3864_jsLibraryName)))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.jsLibraryName = this.Reader.Value;
+                    paramsRead[35] = true;
+                }
+                else if (((paramsRead[36] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3865_jsLibraryUrl)))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.jsLibraryUrl = this.Reader.Value;
+                    paramsRead[36] = true;
+                }
+                else if (((paramsRead[37] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3866_jsonParameterConfigPath)))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.jsonParameterConfigPath = this.Reader.Value;
+                    paramsRead[37] = true;
+                }
+                else if (!(this.IsXmlnsAttribute(this.Reader.Name))) {
+                    // The text passed here is only the list of expected names used when reporting.
+                    // It has no effect on which attributes are matched above.
+                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :bodyStyle, :fixedHeight, :persHidden, :persDisabled, :alwaysShowPrimaryHelpExplanation, :isCollapsible, :isCollapsedInitially, :autoExpand, :customStyle, :isScopeRelevant, :SupportedModes, :isMachineLearningPane, :collapseIconVisible, :isInitiallyCollapsed, :refreshIconVisible, :onRefreshClick, :assemblyName, :typeName, :xapExtensionMode, :jsTypeName, :jsLibraryName, :jsLibraryUrl, :jsonParameterConfigPath");
                 }
             }
-
-            // The reader is still positioned on the last attribute. It has to return to the
-            // element before IsEmptyElement can be tested or the start tag consumed.
-            Reader.MoveToElement();
-
-            // A self-closing element has no end tag, so Skip moves past it and the object returns
-            // with only its attributes filled. Calling ReadEndElement here would fail.
-            if (Reader.IsEmptyElement)
-            {
-                Reader.Skip();
+            // The reader goes back from the last attribute to the element before the empty-element
+            // test.
+            this.Reader.MoveToElement();
+            // For a self-closing custom pane, Skip consumes it, and the object keeps its
+            // attributes and two empty lists.
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
                 return o;
             }
-
-            Reader.ReadStartElement();
-            // MoveToContent passes over whitespace, comments and processing instructions, so the
-            // loop sees only elements, text or the end tag.
-            Reader.MoveToContent();
-
-            // Counters for CheckReaderCount. It detects an iteration that did not move the reader
-            // forward, which would otherwise loop forever on a node that UnknownNode leaves in
-            // place.
-            int whileIterations15 = 0;
-            int readerCount15 = ReaderCount;
-
-            // Child elements may come in any order. Stopping on None as well ends the loop at the
-            // end of a truncated document; ReadEndElement then fails instead of the loop spinning.
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
-            {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element)
-                {
-                    // The PropertyBag child is in a different namespace from the other children,
-                    // so each test also checks its own namespace field.
-                    if (!paramsRead[0] && Object.ReferenceEquals(Reader.LocalName, this.id742_PropertyBag) && Object.ReferenceEquals(Reader.NamespaceURI, this.id743_Item))
-                    {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations49 = 0;
+            // These counters guard against a loop that makes no progress. See CheckReaderCount.
+            int readerCount49 = this.ReaderCount;
+            // Children may come in any order. Both an end tag and the end of input stop the loop.
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // PropertyBag again comes from the id743_Item namespace. All other children
+                    // here use id768_Item.
+                    if (((paramsRead[0] == false) 
+                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (!paramsRead[2] && Object.ReferenceEquals(Reader.LocalName, this.id1368_Header) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Header = Read66_PaneHeaderType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id1369_PrimaryHelpExplanation) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.PrimaryHelpExplanation = Read67_DependentPropertyType(false, true);
+                    else if (((paramsRead[3] == false) 
+                                && ((object)(this.Reader.LocalName) == (object)(this.id1368_Header)))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Header = this.Read66_PaneHeaderType(false, true);
                         paramsRead[3] = true;
                     }
-                    else if (!paramsRead[4] && Object.ReferenceEquals(Reader.LocalName, this.id1370_ReadOnly) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.ReadOnly = Read67_DependentPropertyType(false, true);
+                    else if (((paramsRead[4] == false) 
+                                && ((object)(this.Reader.LocalName) == (object)(this.id1369_PrimaryHelpExplanation)))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.PrimaryHelpExplanation = this.Read67_DependentPropertyType(false, true);
                         paramsRead[4] = true;
                     }
-                    else if (!paramsRead[5] && Object.ReferenceEquals(Reader.LocalName, this.id1013_Visible) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Visible = Read67_DependentPropertyType(false, true);
-                        paramsRead[5] = true;
-                    }
-                    else if (!paramsRead[15] && Object.ReferenceEquals(Reader.LocalName, this.id1371_Toolbar) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Toolbar = Read351_ToolbarType(false, true);
-                        paramsRead[15] = true;
-                    }
-                    else
-                    {
-                        // Parameter has no slot in the array, so every occurrence is read and
-                        // appended in document order.
-                        if (Object.ReferenceEquals(Reader.LocalName, this.id996_Parameter) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                        {
-                            if ((object)(a_9) == null)
-                                Reader.Skip();
-                            else
-                                a_9.Add(Read191_ParameterType(false, true));
+                    else if (((object)(this.Reader.LocalName) == (object)(this.id633_StableAnchor)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        if ((a0 == null)) {
+                            this.Reader.Skip();
                         }
-                        else
-                        {
-                            // An unknown child element is reported with the list of expected
-                            // qualified names and then skipped, so the rest of the pane still
-                            // loads.
-                            UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ReadOnly, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Toolbar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Parameter");
+                        else {
+                            a0.Add(this.Read83_FlexBaseAnchorType(false, true));
                         }
                     }
+                    else if (((paramsRead[6] == false) 
+                                && ((object)(this.Reader.LocalName) == (object)(this.id1013_Visible)))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Visible = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[6] = true;
+                    }
+                    else if (((paramsRead[7] == false) 
+                                && ((object)(this.Reader.LocalName) == (object)(this.id3009_DragDropHandlers)))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.DragDropHandlers = this.Read1928_DragDropHandlersType(false, true);
+                        paramsRead[7] = true;
+                    }
+                    else if (((paramsRead[8] == false) 
+                                && ((object)(this.Reader.LocalName) == (object)(this.id3010_DropTargetDefinitions)))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.DropTargetDefinitions = this.Read1488_UXDropTargetDefinitionsType(false, true);
+                        paramsRead[8] = true;
+                    }
+                    else if (((paramsRead[9] == false) 
+                                && ((object)(this.Reader.LocalName) == (object)(this.id3011_Scopes)))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Scopes = this.Read1415_ScopesType(false, true);
+                        paramsRead[9] = true;
+                    }
+                    else if (((paramsRead[10] == false) 
+                                && ((object)(this.Reader.LocalName) == (object)(this.id3012_SupportedDevices)))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.SupportedDevices = this.Read1417_SupportedDeviceTypes(false, true);
+                        paramsRead[10] = true;
+                    }
+                    else if (((paramsRead[27] == false) 
+                                && ((object)(this.Reader.LocalName) == (object)(this.id1371_Toolbar)))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        // Toolbar is read at most once. A second Toolbar element is reported as
+                        // unknown and not read again.
+                        o.Toolbar = this.Read351_ToolbarType(false, true);
+                        paramsRead[27] = true;
+                    }
+                    else if (((object)(this.Reader.LocalName) == (object)(this.id996_Parameter)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        // a1 was created before reading and is not replaced, so this Skip branch
+                        // is not reached with a pane built here.
+                        if ((a1 == null)) {
+                            this.Reader.Skip();
+                        }
+                        else {
+                            a1.Add(this.Read191_ParameterType(false, true));
+                        }
+                    }
+                    else if (((paramsRead[29] == false) 
+                                && ((object)(this.Reader.LocalName) == (object)(this.id3867_ScopeDependentDataElements)))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        // ScopeDependentDataElements is read by the data-field-dependent reader.
+                        // It is still flagged so that only its first occurrence is kept.
+                        o.ScopeDependentDataElements = this.Read123_DataFieldDependentType(false, true);
+                        paramsRead[29] = true;
+                    }
+                    else if (((paramsRead[30] == false) 
+                                && ((object)(this.Reader.LocalName) == (object)(this.id3868_ReferencedEventHandlers)))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.ReferencedEventHandlers = this.Read1502_ReferencedEventHandlersType(false, true);
+                        paramsRead[30] = true;
+                    }
+                    else {
+                        // Any child outside the listed names, or a second copy of a once-only
+                        // child, is consumed by UnknownNode. The read then carries on.
+                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DragDropHandlers, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropTargetDefinitions, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SupportedDevices, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Toolbar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Parameter, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ScopeDependentDataElements, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ReferencedEventHandlers");
+                    }
                 }
-                else
-                {
-                    // Text or CDATA directly inside the element is not part of the content model
-                    // and is reported like an unknown element.
-                    UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ReadOnly, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Toolbar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Parameter");
+                else {
+                    // Text directly inside a custom pane is reported and dropped, never stored on
+                    // the object.
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DragDropHandlers, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropTargetDefinitions, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SupportedDevices, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Toolbar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Parameter, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ScopeDependentDataElements, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ReferencedEventHandlers");
                 }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations15, ref readerCount15);
+                // This moves past whitespace and comments, so the next pass tests a real node.
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations49, ref readerCount49);
             }
-
-            // This consumes the closing tag, which leaves the reader on the node after this
-            // element for the caller.
-            ReadEndElement();
+            // This consumes the custom pane's end tag, so the caller continues after this element.
+            this.ReadEndElement();
             return o;
         }
 

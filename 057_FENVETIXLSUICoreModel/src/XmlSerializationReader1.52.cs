@@ -384,178 +384,308 @@ namespace FENVETIX.LS.UI.Core.Model {
         private CalendarPaneType Read409_CalendarPaneType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
+            if ((isNullable == true))
+            {
                 isNull = this.ReadNull();
             }
-            if (checkType) 
+            if (((checkType == true) 
+                        && (xsiType != null)))
+            {
+                if ((((object)(xsiType.Name) != (object)(this.id405_CalendarPaneType)) 
+                            || ((object)(xsiType.Namespace) != (object)(this.id768_Item))))
                 {
-                    if (((xsiType == null) 
-                                || (((object)(xsiType.Name) == (object)(this.id405_CalendarPaneType)) 
-                                && ((object)(xsiType.Namespace) == (object)(this.id768_Item))))) {
-                    }
-                    else {
-                        throw this.CreateUnknownTypeException(xsiType);
-                    }
+                    throw this.CreateUnknownTypeException(xsiType);
                 }
-            if (isNull) {
+            }
+            if ((isNull == true))
+            {
                 return null;
             }
             CalendarPaneType o = new CalendarPaneType();
-            // Attribute slots are 1 and 6 to 10 plus 14. Element slots are 0, 2 to 5 and 11 to 13.
-            // Each slot allows its member once.
-            bool[] paramsRead = new bool[15];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1]
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id))
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+            // The list is created before any element is read, so repeated StableAnchor children
+            // all append to the same instance. An empty pane ends with an empty list, not null.
+            if ((o.StableAnchor == null))
+            {
+                o.StableAnchor = new System.Collections.Generic.List<FlexBaseAnchorType>();
+            }
+            // A local alias is kept so that each StableAnchor child appends without touching the
+            // property again.
+            System.Collections.Generic.List<FlexBaseAnchorType> a_20_0 = o.StableAnchor;
+            // The slots run up to 27 (viewSwitchStyle). Slot 5 belongs to StableAnchor but is
+            // never set, because the list takes any number of entries.
+            bool[] paramsRead = new bool[28];
+            while ((this.Reader.MoveToNextAttribute() == true))
+            {
+                if (((paramsRead[1] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))
+                {
                     o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[6]
-                            && ((object)(this.Reader.LocalName) == (object)(this.id1358_bodyStyle))
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    // An unknown bodyStyle value throws from Read273 rather than being reported
-                    // through UnknownNode.
+                else if (((paramsRead[2] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))
+                {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (((paramsRead[11] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1358_bodyStyle) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))
+                {
                     o.bodyStyle = this.Read273_PaneBodyStyleType(this.Reader.Value);
-                    paramsRead[6] = true;
+                    paramsRead[11] = true;
                 }
-                else if (!paramsRead[7]
-                            && ((object)(this.Reader.LocalName) == (object)(this.id1359_fixedHeight))
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                else if (((paramsRead[12] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1359_fixedHeight) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))
+                {
+                    // A fixedHeight attribute sets fixedHeightSpecified, so an absent height is
+                    // not read as 0.
                     o.fixedHeight = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
-                    // fixedHeightSpecified and persDisabledSpecified record presence. isNewsPaper
-                    // and alwaysShowPrimaryHelpExplanation have no presence flag, so an absent
-                    // value reads as false.
                     o.fixedHeightSpecified = true;
-                    paramsRead[7] = true;
+                    paramsRead[12] = true;
                 }
-                else if (!paramsRead[8]
-                            && ((object)(this.Reader.LocalName) == (object)(this.id1360_persDisabled))
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                else if (((paramsRead[13] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1135_persHidden) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))
+                {
+                    o.persHidden = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[13] = true;
+                }
+                else if (((paramsRead[14] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1360_persDisabled) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))
+                {
                     o.persDisabled = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                    o.persDisabledSpecified = true;
-                    paramsRead[8] = true;
-                }
-                else if (!paramsRead[9]
-                            && ((object)(this.Reader.LocalName) == (object)(this.id1361_isNewsPaper))
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.isNewsPaper = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                    paramsRead[9] = true;
-                }
-                else if (!paramsRead[10]
-                            && ((object)(this.Reader.LocalName) == (object)(this.id1362_Item))
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                    paramsRead[10] = true;
-                }
-                else if (!paramsRead[14]
-                            && ((object)(this.Reader.LocalName) == (object)(this.id1373_viewSwitchStyle))
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    // The view switch value goes through its own enum reader. An unrecognized
-                    // value throws there.
-                    o.viewSwitchStyle = this.Read408_CalendarViewSwitchType(this.Reader.Value);
                     paramsRead[14] = true;
                 }
-                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                    this.UnknownNode(((object)(o)), ":id, :bodyStyle, :fixedHeight, :persDisabled, :isNewsPaper, :alwaysShowPrimaryHelpExplan" +
-                            "ation, :viewSwitchStyle");
+                else if (((paramsRead[15] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id2_Item) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))
+                {
+                    // The attribute name is matched through id2_Item, whose field name does not
+                    // reflect alawysShowPrimaryHelpExplanation; the listed expected names show
+                    // that it is that attribute.
+                    o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[15] = true;
+                }
+                else if (((paramsRead[16] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3002_isCollapsible) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))
+                {
+                    o.isCollapsible = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[16] = true;
+                }
+                else if (((paramsRead[17] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3003_isCollapsedInitially) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))
+                {
+                    o.isCollapsedInitially = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[17] = true;
+                }
+                else if (((paramsRead[18] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3004_autoExpand) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))
+                {
+                    o.autoExpand = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[18] = true;
+                }
+                else if (((paramsRead[19] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3005_customStyle) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))
+                {
+                    o.customStyle = this.Reader.Value;
+                    paramsRead[19] = true;
+                }
+                else if (((paramsRead[20] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3006_isScopeRelevant) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))
+                {
+                    o.isScopeRelevant = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[20] = true;
+                }
+                else if (((paramsRead[21] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3007_SupportedModes) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))
+                {
+                    o.SupportedModes = this.Read1420_ExecutionModes(this.Reader.Value);
+                    paramsRead[21] = true;
+                }
+                else if (((paramsRead[22] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3008_isMachineLearningPane) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))
+                {
+                    o.isMachineLearningPane = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[22] = true;
+                }
+                else if (((paramsRead[27] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1373_viewSwitchStyle) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))
+                {
+                    o.viewSwitchStyle = this.Read408_CalendarViewSwitchType(this.Reader.Value);
+                    paramsRead[27] = true;
+                }
+                else
+                {
+                    if ((this.IsXmlnsAttribute(this.Reader.Name) == false))
+                    {
+                        this.UnknownNode(((object)(o)), ":id, :isOrphan, :bodyStyle, :fixedHeight, :persHidden, :persDisabled, :al" +
+                                "waysShowPrimaryHelpExplanation, :isCollapsible, :isCollapsedInitially, :autoExpa" +
+                                "nd, :customStyle, :isScopeRelevant, :SupportedModes, :isMachineLearningPane, :vi" +
+                                "ewSwitchStyle");
+                    }
                 }
             }
             this.Reader.MoveToElement();
-            // A self-closing pane keeps Header, Toolbar, the view container and the legend all
-            // unset.
-            if (this.Reader.IsEmptyElement) {
+            if ((this.Reader.IsEmptyElement == true))
+            {
                 this.Reader.Skip();
                 return o;
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations204 = 0;
-            int readerCount204 = base.ReaderCount;
-            while ((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement)
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None)) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (!paramsRead[0]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
+            int whileIterations2 = 0;
+            int readerCount2 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None)))
+            {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element))
+                {
+                    if (((paramsRead[0] == false) 
+                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))))
+                    {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (!paramsRead[2]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1368_Header))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                    else if (((paramsRead[3] == false) 
+                                && ((object)(this.Reader.LocalName) == (object)(this.id1368_Header) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))))
+                    {
                         o.Header = this.Read66_PaneHeaderType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1369_PrimaryHelpExplanation))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        // PrimaryHelpExplanation, ReadOnly and Visible share one reader type but
-                        // keep separate slots. Each is matched by its own element name, and each
-                        // may appear once.
-                        o.PrimaryHelpExplanation = this.Read67_DependentPropertyType(false, true);
                         paramsRead[3] = true;
                     }
-                    else if (!paramsRead[4]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1370_ReadOnly))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.ReadOnly = this.Read67_DependentPropertyType(false, true);
+                    else if (((paramsRead[4] == false) 
+                                && ((object)(this.Reader.LocalName) == (object)(this.id1369_PrimaryHelpExplanation) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))))
+                    {
+                        // PrimaryHelpExplanation, Visible and ReadOnly share one reader type. Each
+                        // is still tracked in its own slot, so a duplicate of one does not block
+                        // the others.
+                        o.PrimaryHelpExplanation = this.Read67_DependentPropertyType(false, true);
                         paramsRead[4] = true;
                     }
-                    else if (!paramsRead[5]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1013_Visible))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                    else if (((object)(this.Reader.LocalName) == (object)(this.id633_StableAnchor) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))))
+                    {
+                        // With the list created above, the alias is never null here. The Skip
+                        // branch would drop the whole subtree unreported.
+                        if ((a_20_0 == null))
+                        {
+                            this.Reader.Skip();
+                        }
+                        else
+                        {
+                            a_20_0.Add(this.Read83_FlexBaseAnchorType(false, true));
+                        }
+                    }
+                    else if (((paramsRead[6] == false) 
+                                && ((object)(this.Reader.LocalName) == (object)(this.id1013_Visible) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))))
+                    {
                         o.Visible = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[5] = true;
+                        paramsRead[6] = true;
                     }
-                    else if (!paramsRead[11]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1371_Toolbar))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                    else if (((paramsRead[7] == false) 
+                                && ((object)(this.Reader.LocalName) == (object)(this.id3009_DragDropHandlers) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))))
+                    {
+                        o.DragDropHandlers = this.Read1928_DragDropHandlersType(false, true);
+                        paramsRead[7] = true;
+                    }
+                    else if (((paramsRead[8] == false) 
+                                && ((object)(this.Reader.LocalName) == (object)(this.id3010_DropTargetDefinitions) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))))
+                    {
+                        o.DropTargetDefinitions = this.Read1488_UXDropTargetDefinitionsType(false, true);
+                        paramsRead[8] = true;
+                    }
+                    else if (((paramsRead[9] == false) 
+                                && ((object)(this.Reader.LocalName) == (object)(this.id3011_Scopes) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))))
+                    {
+                        o.Scopes = this.Read1415_ScopesType(false, true);
+                        paramsRead[9] = true;
+                    }
+                    else if (((paramsRead[10] == false) 
+                                && ((object)(this.Reader.LocalName) == (object)(this.id3012_SupportedDevices) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))))
+                    {
+                        o.SupportedDevices = this.Read1417_SupportedDeviceTypes(false, true);
+                        paramsRead[10] = true;
+                    }
+                    else if (((paramsRead[23] == false) 
+                                && ((object)(this.Reader.LocalName) == (object)(this.id1371_Toolbar) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))))
+                    {
                         o.Toolbar = this.Read351_ToolbarType(false, true);
-                        paramsRead[11] = true;
+                        paramsRead[23] = true;
                     }
-                    else if (!paramsRead[12]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1374_CalendarViewContainer))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        // The CalendarViewContainer element is read as a calendar view, not as a
-                        // container type.
+                    else if (((paramsRead[24] == false) 
+                                && ((object)(this.Reader.LocalName) == (object)(this.id1374_CalendarViewContainer) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))))
+                    {
                         o.CalendarViewContainer = this.Read404_CalendarViewType(false, true);
-                        paramsRead[12] = true;
+                        paramsRead[24] = true;
                     }
-                    else if (!paramsRead[13]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1375_CalendarLegend))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        // The legend is read with nulls disallowed and type checking on, like
-                        // every child element here.
+                    else if (((paramsRead[25] == false) 
+                                && ((object)(this.Reader.LocalName) == (object)(this.id1375_CalendarLegend) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))))
+                    {
                         o.CalendarLegend = this.Read407_LegendType(false, true);
-                        paramsRead[13] = true;
+                        paramsRead[25] = true;
                     }
-                    else {
-                        // Any element not listed, or any repeat of a listed one, is reported and
-                        // then skipped by UnknownNode.
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http:" +
-                                "//www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon" +
-                                "/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:" +
-                                "ReadOnly, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.co" +
-                                "m/a1s/cd/oberon/uxview-1.0:Toolbar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:" +
-                                "CalendarViewContainer, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CalendarLegen" +
-                                "d");
+                    else if (((paramsRead[26] == false) 
+                                && ((object)(this.Reader.LocalName) == (object)(this.id1370_ReadOnly) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))))
+                    {
+                        o.ReadOnly = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[26] = true;
+                    }
+                    else
+                    {
+                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/c" +
+                                "d/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryH" +
+                                "elpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor, http:" +
+                                "//www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon" +
+                                "/uxview-1.0:DragDropHandlers, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropTa" +
+                                "rgetDefinitions, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes, http://www" +
+                                ".sap.com/a1s/cd/oberon/uxview-1.0:SupportedDevices, http://www.sap.com/a1s/cd/ob" +
+                                "eron/uxview-1.0:Toolbar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CalendarVie" +
+                                "wContainer, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CalendarLegend, http://w" +
+                                "ww.sap.com/a1s/cd/oberon/uxview-1.0:ReadOnly");
                     }
                 }
-                else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http:" +
-                                "//www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon" +
-                                "/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:" +
-                                "ReadOnly, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.co" +
-                                "m/a1s/cd/oberon/uxview-1.0:Toolbar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:" +
-                                "CalendarViewContainer, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CalendarLegen" +
-                                "d");
+                else
+                {
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/c" +
+                            "d/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryH" +
+                            "elpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor, http:/" +
+                            "/www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/" +
+                            "uxview-1.0:DragDropHandlers, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropTar" +
+                            "getDefinitions, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes, http://www.s" +
+                            "ap.com/a1s/cd/oberon/uxview-1.0:SupportedDevices, http://www.sap.com/a1s/cd/obero" +
+                            "n/uxview-1.0:Toolbar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CalendarViewCon" +
+                            "tainer, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CalendarLegend, http://www.sa" +
+                            "p.com/a1s/cd/oberon/uxview-1.0:ReadOnly");
                 }
                 this.Reader.MoveToContent();
-                // This guards against a pass that consumes nothing; see the cell data reader.
-                base.CheckReaderCount(ref whileIterations204, ref readerCount204);
+                this.CheckReaderCount(ref whileIterations2, ref readerCount2);
             }
-            ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
         

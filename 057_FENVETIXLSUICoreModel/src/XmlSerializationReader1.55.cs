@@ -18,173 +18,246 @@ namespace FENVETIX.LS.UI.Core.Model {
         private GridLayoutType Read444_GridLayoutType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if (checkType) {
-                // Names are compared by reference (object ==), not by string value. This works
-                // only because the id fields and the reader's LocalName and NamespaceURI come from
-                // the same name table. A string built elsewhere with equal text would fail to
-                // match.
-                if (xsiType == null || ((object)((System.Xml.XmlQualifiedName)xsiType).Name == (object)this.id402_GridLayoutType && (object)((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)this.id768_Item)) {
-                }
-                else if ((object)((System.Xml.XmlQualifiedName)xsiType).Name == (object)this.id464_MasterVisualizationType && (object)((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)this.id768_Item)
-                    return this.Read445_MasterVisualizationType(isNullable, false);
-                else if ((object)((System.Xml.XmlQualifiedName)xsiType).Name == (object)this.id465_ViewType && (object)((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)this.id768_Item)
-                    return this.Read443_ViewType(isNullable, false);
-                else if ((object)((System.Xml.XmlQualifiedName)xsiType).Name == (object)this.id463_SideCarViewPanelType && (object)((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)this.id768_Item)
-                    return this.Read442_SideCarViewPanelType(isNullable, false);
-                else if ((object)((System.Xml.XmlQualifiedName)xsiType).Name == (object)this.id462_ActionFormType && (object)((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)this.id768_Item)
-                    return this.Read441_ActionFormType(isNullable, false);
-                else if ((object)((System.Xml.XmlQualifiedName)xsiType).Name == (object)this.id461_ModalDialogType && (object)((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)this.id768_Item)
-                    return this.Read440_ModalDialogType(isNullable, false);
-                else if ((object)((System.Xml.XmlQualifiedName)xsiType).Name == (object)this.id403_TabType && (object)((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)this.id768_Item)
-                    return this.Read430_TabType(isNullable, false);
-                else {
-                    // Throws rather than falling back to the base type, so an unlisted xsi:type
-                    // stops the whole read and does not yield a partly filled object.
-                    throw this.CreateUnknownTypeException(((System.Xml.XmlQualifiedName)(xsiType)));
+            if (isNullable) {
+                isNull = this.ReadNull();
+            }
+            if ((checkType && (xsiType != null))) {
+                if ((((object)(xsiType.Name) != (object)(this.id402_GridLayoutType)) 
+                            || ((object)(xsiType.Namespace) != (object)(this.id768_Item)))) {
+                    // Each derived reader is called with checkType false, because the xsi:type has
+                    // already been read and matched here. The nullable flag is passed on, so the
+                    // derived reader handles xsi:nil itself.
+                    if ((((object)(xsiType.Name) == (object)(this.id464_MasterVisualizationType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id768_Item)))) {
+                        return this.Read445_MasterVisualizationType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id462_ActionFormType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id768_Item)))) {
+                        return this.Read441_ActionFormType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id403_TabType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id768_Item)))) {
+                        return this.Read430_TabType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id3818_DockViewRegionType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id768_Item)))) {
+                        return this.Read1957_DockViewRegionType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id463_SideCarViewPanelType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id768_Item)))) {
+                        return this.Read442_SideCarViewPanelType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id768_Item)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id768_Item)))) {
+                        return this.Read1955_ListModificationFormType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id461_ModalDialogType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id768_Item)))) {
+                        return this.Read440_ModalDialogType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id3819_DetailVisualizationType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id768_Item)))) {
+                        return this.Read1951_DetailVisualizationType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id465_ViewType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id768_Item)))) {
+                        return this.Read443_ViewType(isNullable, false);
+                    }
+                    // This is reached only when an xsi:type names neither this type nor one of the
+                    // derived types listed above.
+                    throw this.CreateUnknownTypeException(xsiType);
                 }
             }
-            // Null is returned only after the type check. An element with both xsi:nil and an
-            // unknown xsi:type still throws.
             if (isNull) {
                 return null;
             }
-            // Both lists are created before any attribute or child is read, so a GridLayoutType
-            // returned from an empty element still has non-null, empty lists.
-            GridLayoutType o = new GridLayoutType();
-            if (o.PaneContainer == null) {
+            FENVETIX.LS.UI.Core.Model.GridLayoutType o = new FENVETIX.LS.UI.Core.Model.GridLayoutType();
+            if ((o.PaneContainer == null)) {
                 o.PaneContainer = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PaneContainerType>();
             }
-            // The list is kept in a local so that each child element appends to the same instance.
-            // The null test on it below can never be true here, because the list was assigned just
-            // above.
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PaneContainerType> paneContainers = o.PaneContainer;
-            if (o.NewsPaperLayoutElement == null) {
-                o.NewsPaperLayoutElement = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NewsPaperLayoutElementType>();
-            }
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NewsPaperLayoutElementType> newsPaperLayoutElements = o.NewsPaperLayoutElement;
-            // There is one flag per mapped member. Attribute flags use slots 1 and 6 to 12, and
-            // child element flags use slots 0, 2 and 3. Slots 4 and 5 are never used. Once a flag
-            // is set, a repeat of the same attribute or element no longer matches its branch and
-            // drops through to UnknownNode, so the first occurrence wins.
-            bool[] paramsRead = new bool[13];
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PaneContainerType> a_0 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PaneContainerType>)(o.PaneContainer));
+            // There are 21 slots. Attributes use 1, 2 and 7 to 20, and elements use 0, 3, 4 and 6.
+            // Slot 5 belongs to PaneContainer and is never set, so that element may repeat.
+            bool[] paramsRead = new bool[21];
             while (this.Reader.MoveToNextAttribute()) {
-                // Attributes match only with the namespace held in id2_Item, while child elements
-                // below use id768_Item or id743_Item. Moving a name between these checks changes
-                // which inputs are accepted.
-                if (!paramsRead[1] && ((object)this.Reader.LocalName == (object)this.id681_id && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                if ((!paramsRead[1] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
                     o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[6] && ((object)this.Reader.LocalName == (object)this.id1449_columns && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    // XmlConvert.ToInt32 throws FormatException on non-numeric text and
-                    // OverflowException outside the Int32 range, and either aborts the read.
-                    // columnsSpecified is set only when the attribute is present, so a stored 0
-                    // can be told apart from a missing value.
+                else if ((!paramsRead[2] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if ((!paramsRead[7] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id1449_columns)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                    // Parsing follows XML Schema int rules. "abc" throws FormatException, and
+                    // "2147483648" throws OverflowException, aborting the whole read.
                     o.columns = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
                     o.columnsSpecified = true;
-                    paramsRead[6] = true;
-                }
-                else if (!paramsRead[7] && ((object)this.Reader.LocalName == (object)this.id1244_rows && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    o.rows = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
-                    o.rowsSpecified = true;
                     paramsRead[7] = true;
                 }
-                else if (!paramsRead[8] && ((object)this.Reader.LocalName == (object)this.id1450_transparent && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    // Here there is no Specified flag, so a missing transparent attribute cannot
-                    // be told apart from an explicit false. The same holds for isNewsPaper and
-                    // alwaysShowPrimaryHelpExplanation. XmlConvert accepts only "true", "false",
-                    // "1" and "0".
-                    o.transparent = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                else if ((!paramsRead[8] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id1244_rows)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                    o.rows = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                    o.rowsSpecified = true;
                     paramsRead[8] = true;
                 }
-                else if (!paramsRead[9] && ((object)this.Reader.LocalName == (object)this.id1358_bodyStyle && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    // The attribute text goes through the PaneBodyStyleType converter. How that
-                    // converter handles an unrecognised value is decided inside Read273.
-                    o.bodyStyle = this.Read273_PaneBodyStyleType(this.Reader.Value);
+                else if ((!paramsRead[9] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id3668_PaddingColumnWidth)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                    // The padding sizes are stored as raw strings without any parsing or
+                    // validation. A malformed value only shows up wherever the string is later
+                    // used.
+                    o.PaddingColumnWidth = this.Reader.Value;
                     paramsRead[9] = true;
                 }
-                else if (!paramsRead[10] && ((object)this.Reader.LocalName == (object)this.id1361_isNewsPaper && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    o.isNewsPaper = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                else if ((!paramsRead[10] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id3669_PaddingRowHeight)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                    o.PaddingRowHeight = this.Reader.Value;
                     paramsRead[10] = true;
                 }
-                else if (!paramsRead[11] && ((object)this.Reader.LocalName == (object)this.id1362_Item && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                else if ((!paramsRead[11] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id3670_PaddingLeftColumnWidth)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                    o.PaddingLeftColumnWidth = this.Reader.Value;
                     paramsRead[11] = true;
                 }
-                else if (!paramsRead[12] && ((object)this.Reader.LocalName == (object)this.id1451_snippetReference && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    o.snippetReference = this.Reader.Value;
+                else if ((!paramsRead[12] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id3671_PaddingRightColumnWidth)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                    o.PaddingRightColumnWidth = this.Reader.Value;
                     paramsRead[12] = true;
                 }
+                else if ((!paramsRead[13] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id3672_PaddingFirstRowHeight)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                    o.PaddingFirstRowHeight = this.Reader.Value;
+                    paramsRead[13] = true;
+                }
+                else if ((!paramsRead[14] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id1450_transparent)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                    // Unlike isOrphan, columns and rows, this flag has no Specified companion, so
+                    // a missing attribute and "false" both end as false. XML booleans accept
+                    // "true", "false", "1" and "0".
+                    o.transparent = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[14] = true;
+                }
+                else if ((!paramsRead[15] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id1358_bodyStyle)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                    // Enum attributes are converted through the literal readers. An unrecognised
+                    // value throws instead of leaving the default.
+                    o.bodyStyle = this.Read273_PaneBodyStyleType(this.Reader.Value);
+                    paramsRead[15] = true;
+                }
+                else if ((!paramsRead[16] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id2_Item)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                    // The name field for this attribute carries a generic suffix, but the
+                    // expected-names list below confirms it is alwaysShowPrimaryHelpExplanation.
+                    o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[16] = true;
+                }
+                else if ((!paramsRead[17] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id1468_layout)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                    o.layout = this.Read1949_CustomLayoutType(this.Reader.Value);
+                    paramsRead[17] = true;
+                }
+                else if ((!paramsRead[18] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id3673_supportResponsiveLayout)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                    o.supportResponsiveLayout = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[18] = true;
+                }
+                else if ((!paramsRead[19] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id1451_snippetReference)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                    o.snippetReference = this.Reader.Value;
+                    paramsRead[19] = true;
+                }
+                else if ((!paramsRead[20] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id3006_isScopeRelevant)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                    o.isScopeRelevant = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[20] = true;
+                }
                 else if (!IsXmlnsAttribute(this.Reader.Name)) {
-                    UnknownNode((object)o, ":id, :columns, :rows, :transparent, :bodyStyle, :isNewsPaper, :alwaysShowPrimaryHelpExplanation, :snippetReference");
+                    // This list and the branches above must be kept in step when an attribute is
+                    // added, because it is the text reported for unexpected attributes.
+                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :columns, :rows, :PaddingColumnWidth, :PaddingRowHeight, :PaddingLeftColumnWidth, :PaddingRightColumnWidth, :PaddingFirstRowHeight, :transparent, :bodyStyle, :alwaysShowPrimaryHelpExplanation, :layout, :supportResponsiveLayout, :snippetReference, :isScopeRelevant");
                 }
             }
-            // The reader must return from the attribute nodes to the element before IsEmptyElement
-            // and ReadStartElement give correct results.
             this.Reader.MoveToElement();
-            // For a self-closing element, Skip consumes it and the object returns with attributes
-            // only. ReadStartElement and ReadEndElement are never called, so there is no end tag
-            // to look for.
             if (this.Reader.IsEmptyElement) {
                 this.Reader.Skip();
                 return o;
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            // The iteration counter and the reader position snapshot let CheckReaderCount detect a
-            // pass that consumed no input. Without this, an unhandled node would make the loop
-            // spin forever.
-            int whileIterations9 = 0;
-            int readerCount9 = this.ReaderCount;
-            // The loop stops at this element's end tag, or at None when the input ends early. In
-            // the second case, ReadEndElement below raises the error.
-            while (this.Reader.NodeType != System.Xml.XmlNodeType.EndElement && this.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (this.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    // PropertyBag is the only child matched in the namespace held in id743_Item.
-                    // All other children use id768_Item.
-                    if (!paramsRead[0] && ((object)this.Reader.LocalName == (object)this.id742_PropertyBag && (object)this.Reader.NamespaceURI == (object)this.id743_Item)) {
+            int whileIterations8 = 0;
+            int readerCount8 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // Child elements are matched by name only, not by position, so they may appear
+                    // in any order. Each single-valued child is still taken only once.
+                    if ((!paramsRead[0] 
+                                && (((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (!paramsRead[2] && ((object)this.Reader.LocalName == (object)this.id1368_Header && (object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
+                    else if ((!paramsRead[3] 
+                                && (((object)(this.Reader.LocalName) == (object)(this.id1368_Header)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))))) {
                         o.Header = this.Read66_PaneHeaderType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else if (!paramsRead[3] && ((object)this.Reader.LocalName == (object)this.id1369_PrimaryHelpExplanation && (object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                        o.PrimaryHelpExplanation = this.Read67_DependentPropertyType(false, true);
                         paramsRead[3] = true;
                     }
-                    else if ((object)this.Reader.LocalName == (object)this.id1336_PaneContainer && (object)this.Reader.NamespaceURI == (object)this.id768_Item) {
-                        if ((object)paneContainers == null) {
+                    else if ((!paramsRead[4] 
+                                && (((object)(this.Reader.LocalName) == (object)(this.id1369_PrimaryHelpExplanation)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))))) {
+                        o.PrimaryHelpExplanation = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (((object)(this.Reader.LocalName) == (object)(this.id1336_PaneContainer)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        if ((a_0 == null)) {
                             this.Reader.Skip();
                         }
                         else {
-                            paneContainers.Add(this.Read457_PaneContainerType(false, true));
+                            a_0.Add(this.Read457_PaneContainerType(false, true));
                         }
                     }
-                    else if ((object)this.Reader.LocalName == (object)this.id1452_NewsPaperLayoutElement && (object)this.Reader.NamespaceURI == (object)this.id768_Item) {
-                        if ((object)newsPaperLayoutElements == null) {
-                            this.Reader.Skip();
-                        }
-                        else {
-                            newsPaperLayoutElements.Add(this.Read439_NewsPaperLayoutElementType(false, true));
-                        }
+                    else if ((!paramsRead[6] 
+                                && (((object)(this.Reader.LocalName) == (object)(this.id3011_Scopes)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))))) {
+                        // Scopes is read from the uxview namespace, whereas PropertyBag is read
+                        // from the base namespace, so the namespace of each child must match its
+                        // branch exactly.
+                        o.Scopes = this.Read1415_ScopesType(false, true);
+                        paramsRead[6] = true;
                     }
                     else {
-                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PaneContainer, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NewsPaperLayoutElement");
+                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PaneContainer, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes");
                     }
                 }
                 else {
-                    UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PaneContainer, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NewsPaperLayoutElement");
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PaneContainer, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes");
                 }
-                // MoveToContent skips whitespace and comments so the loop test sees the next real
-                // node. It must run before CheckReaderCount samples the position.
                 this.Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations9, ref readerCount9);
+                this.CheckReaderCount(ref whileIterations8, ref readerCount8);
             }
-            // Consumes the matching end tag, so the caller's reader sits just after this element.
-            ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
         
@@ -410,119 +483,238 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// document order. Any xsi:type other than its own throws.
         /// </summary>
         private TabStripPaneType Read431_TabStripPaneType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
-            bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if (checkType) {
-                if (xsiType == null || ((object)((System.Xml.XmlQualifiedName)xsiType).Name == (object)this.id401_TabStripPaneType && (object)((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)this.id768_Item)) {
+            System.Xml.XmlQualifiedName t = checkType ? GetXsiType() : null;
+            bool b = false;
+            if (isNullable) b = ReadNull();
+
+            if (checkType && t != null)
+            {
+                // Same rule as for the card: a foreign xsi:type throws before the nil check or any
+                // attribute is read.
+                if (((object)t.Name != (object)this.id401_TabStripPaneType || (object)t.Namespace != (object)this.id768_Item))
+                {
+                        throw CreateUnknownTypeException(t);
                 }
-                else {
-                    throw this.CreateUnknownTypeException(((System.Xml.XmlQualifiedName)(xsiType)));
-                }
             }
-            if (isNull) {
-                return null;
-            }
-            // The Tab list is always non-null on return, including when the element is empty.
-            TabStripPaneType o = new TabStripPaneType();
-            if (o.Tab == null) {
-                o.Tab = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.TabType>();
-            }
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.TabType> tabs = o.Tab;
-            // Slots 1 and 6 to 10 are for attributes, and slots 0, 2 to 5, 11 and 12 are for child
-            // elements. Slot 13 is unused.
-            bool[] paramsRead = new bool[14];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)this.Reader.LocalName == (object)this.id681_id && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    o.id = this.Reader.Value;
+
+            if (b) return null;
+
+            TabStripPaneType o;
+            o = new TabStripPaneType();
+            // The anchors here are of the base anchor type, unlike the card, which reads the
+            // stable anchor type.
+            if (o.StableAnchor == null) o.StableAnchor = new System.Collections.Generic.List<FlexBaseAnchorType>();
+            System.Collections.Generic.List<FlexBaseAnchorType> a_0 = o.StableAnchor;
+            if (o.Tab == null) o.Tab = new System.Collections.Generic.List<TabType>();
+            System.Collections.Generic.List<TabType> a_1 = o.Tab;
+
+            // The slot numbers follow the members in order. Attributes use 1, 2, 11 to 22 and 26,
+            // while elements use 0, 3 to 10, 23 and 24. Slots 5 and 25 are never set because
+            // StableAnchor and Tab are lists.
+            bool[] paramsRead = new bool[27];
+
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[6] && ((object)this.Reader.LocalName == (object)this.id1358_bodyStyle && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    o.bodyStyle = this.Read273_PaneBodyStyleType(this.Reader.Value);
-                    paramsRead[6] = true;
+                else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
                 }
-                else if (!paramsRead[7] && ((object)this.Reader.LocalName == (object)this.id1359_fixedHeight && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    // fixedHeightSpecified and persDisabledSpecified are set only when the
-                    // attribute appears, so absence stays distinguishable from 0 or false.
-                    o.fixedHeight = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                else if (!paramsRead[11] && ((object)Reader.LocalName == (object)id1358_bodyStyle && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    // The body style text is mapped by the enum reader. Text it does not recognise
+                    // makes that reader throw.
+                    o.bodyStyle = Read273_PaneBodyStyleType(Reader.Value);
+                    paramsRead[11] = true;
+                }
+                else if (!paramsRead[12] && ((object)Reader.LocalName == (object)id1359_fixedHeight && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    // ToInt32 throws on text that is not an integer or that lies outside the Int32
+                    // range. fixedHeightSpecified then marks that an explicit height was given,
+                    // including zero.
+                    o.fixedHeight = System.Xml.XmlConvert.ToInt32(Reader.Value);
                     o.fixedHeightSpecified = true;
-                    paramsRead[7] = true;
+                    paramsRead[12] = true;
                 }
-                else if (!paramsRead[8] && ((object)this.Reader.LocalName == (object)this.id1360_persDisabled && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    o.persDisabled = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                    o.persDisabledSpecified = true;
-                    paramsRead[8] = true;
+                else if (!paramsRead[13] && ((object)Reader.LocalName == (object)id1135_persHidden && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    // persHidden, persDisabled and the other booleans below have no Specified
+                    // flag. When the attribute is absent the property keeps whatever the
+                    // constructor set.
+                    o.persHidden = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[13] = true;
                 }
-                else if (!paramsRead[9] && ((object)this.Reader.LocalName == (object)this.id1361_isNewsPaper && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    o.isNewsPaper = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                    paramsRead[9] = true;
+                else if (!paramsRead[14] && ((object)Reader.LocalName == (object)id1360_persDisabled && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.persDisabled = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[14] = true;
                 }
-                else if (!paramsRead[10] && ((object)this.Reader.LocalName == (object)this.id1362_Item && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                    paramsRead[10] = true;
+                else if (!paramsRead[15] && ((object)Reader.LocalName == (object)id2_Item && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    // This attribute's name field is id2_Item. The listed name in UnknownNode
+                    // shows it is alwaysShowPrimaryHelpExplanation.
+                    o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[15] = true;
                 }
-                else if (!IsXmlnsAttribute(this.Reader.Name)) {
-                    UnknownNode((object)o, ":id, :bodyStyle, :fixedHeight, :persDisabled, :isNewsPaper, :alwaysShowPrimaryHelpExplanation");
+                else if (!paramsRead[16] && ((object)Reader.LocalName == (object)id3002_isCollapsible && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.isCollapsible = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[16] = true;
                 }
+                else if (!paramsRead[17] && ((object)Reader.LocalName == (object)id3003_isCollapsedInitially && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.isCollapsedInitially = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[17] = true;
+                }
+                else if (!paramsRead[18] && ((object)Reader.LocalName == (object)id3004_autoExpand && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.autoExpand = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[18] = true;
+                }
+                else if (!paramsRead[19] && ((object)Reader.LocalName == (object)id3005_customStyle && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.customStyle = Reader.Value;
+                    paramsRead[19] = true;
+                }
+                else if (!paramsRead[20] && ((object)Reader.LocalName == (object)id3006_isScopeRelevant && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.isScopeRelevant = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[20] = true;
+                }
+                else if (!paramsRead[21] && ((object)Reader.LocalName == (object)id3007_SupportedModes && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    // SupportedModes is read from a single attribute value by the ExecutionModes
+                    // reader, so the value must be text that reader accepts.
+                    o.SupportedModes = Read1420_ExecutionModes(Reader.Value);
+                    paramsRead[21] = true;
+                }
+                else if (!paramsRead[22] && ((object)Reader.LocalName == (object)id3008_isMachineLearningPane && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.isMachineLearningPane = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[22] = true;
+                }
+                else if (!paramsRead[26] && ((object)Reader.LocalName == (object)id3120_isTabContainer && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    // isTabContainer is the only attribute the tab strip pane reads that the
+                    // workspace pane does not.
+                    o.isTabContainer = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[26] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name))
+                {
+                    // The expected-names list must stay in step with the branches above, because
+                    // it is what the unknown-node report shows.
+                    UnknownNode(o, ":id, :isOrphan, :bodyStyle, :fixedHeight, :persHidden, :persDisabled, :alwaysShowPrimaryHelpExplanation, :isCollapsible, :isCollapsedInitially, :autoExpand, :customStyle, :isScopeRelevant, :SupportedModes, :isMachineLearningPane, :isTabContainer");
+                }
+                
             }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
+
+            // Returns to the element before testing for empty content. The attribute loop leaves
+            // the cursor on the last attribute.
+            Reader.MoveToElement();
+
+            // An empty tab strip pane still comes back with empty StableAnchor and Tab lists.
+            if (Reader.IsEmptyElement)
+            {
+                Reader.Skip();
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations11 = 0;
-            int readerCount11 = this.ReaderCount;
-            while (this.Reader.NodeType != System.Xml.XmlNodeType.EndElement && this.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (this.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object)this.Reader.LocalName == (object)this.id742_PropertyBag && (object)this.Reader.NamespaceURI == (object)this.id743_Item)) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations0 = 0;
+            int readerCount0 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item))
+                    {
+                        o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (!paramsRead[2] && ((object)this.Reader.LocalName == (object)this.id1368_Header && (object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                        o.Header = this.Read66_PaneHeaderType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else if (!paramsRead[3] && ((object)this.Reader.LocalName == (object)this.id1369_PrimaryHelpExplanation && (object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                        o.PrimaryHelpExplanation = this.Read67_DependentPropertyType(false, true);
+                    else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1368_Header && (object) Reader.NamespaceURI == (object)id768_Item))
+                    {
+                        o.Header = Read66_PaneHeaderType(false, true);
                         paramsRead[3] = true;
                     }
-                    else if (!paramsRead[4] && ((object)this.Reader.LocalName == (object)this.id1370_ReadOnly && (object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                        o.ReadOnly = this.Read67_DependentPropertyType(false, true);
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1369_PrimaryHelpExplanation && (object) Reader.NamespaceURI == (object)id768_Item))
+                    {
+                        // PrimaryHelpExplanation, Visible and OpenElement all use the
+                        // dependent-property reader. Each is stored separately and guarded by its
+                        // own slot.
+                        o.PrimaryHelpExplanation = Read67_DependentPropertyType(false, true);
                         paramsRead[4] = true;
                     }
-                    else if (!paramsRead[5] && ((object)this.Reader.LocalName == (object)this.id1013_Visible && (object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                        o.Visible = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[5] = true;
+                    else if (((object) Reader.LocalName == (object)id633_StableAnchor && (object) Reader.NamespaceURI == (object)id768_Item))
+                    {
+                        // StableAnchor may interleave with the other children, and each occurrence
+                        // is appended in document order.
+                        if (a_0 == null) Reader.Skip(); else a_0.Add(Read83_FlexBaseAnchorType(false, true));
                     }
-                    else if (!paramsRead[11] && ((object)this.Reader.LocalName == (object)this.id1371_Toolbar && (object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                        o.Toolbar = this.Read351_ToolbarType(false, true);
-                        paramsRead[11] = true;
+                    else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id1013_Visible && (object) Reader.NamespaceURI == (object)id768_Item))
+                    {
+                        o.Visible = Read67_DependentPropertyType(false, true);
+                        paramsRead[6] = true;
                     }
-                    else if (!paramsRead[12] && ((object)this.Reader.LocalName == (object)this.id1453_TabStripNavigation && (object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                        o.TabStripNavigation = this.Read63_TabNavigationType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[7] && ((object) Reader.LocalName == (object)id3009_DragDropHandlers && (object) Reader.NamespaceURI == (object)id768_Item))
+                    {
+                        o.DragDropHandlers = Read1928_DragDropHandlersType(false, true);
+                        paramsRead[7] = true;
                     }
-                    else if ((object)this.Reader.LocalName == (object)this.id1454_Tab && (object)this.Reader.NamespaceURI == (object)this.id768_Item) {
-                        if ((object)tabs == null) {
-                            this.Reader.Skip();
-                        }
-                        else {
-                            tabs.Add(this.Read430_TabType(false, true));
-                        }
+                    else if (!paramsRead[8] && ((object) Reader.LocalName == (object)id3010_DropTargetDefinitions && (object) Reader.NamespaceURI == (object)id768_Item))
+                    {
+                        o.DropTargetDefinitions = Read1488_UXDropTargetDefinitionsType(false, true);
+                        paramsRead[8] = true;
+                    }
+                    else if (!paramsRead[9] && ((object) Reader.LocalName == (object)id3011_Scopes && (object) Reader.NamespaceURI == (object)id768_Item))
+                    {
+                        o.Scopes = Read1415_ScopesType(false, true);
+                        paramsRead[9] = true;
+                    }
+                    else if (!paramsRead[10] && ((object) Reader.LocalName == (object)id3012_SupportedDevices && (object) Reader.NamespaceURI == (object)id768_Item))
+                    {
+                        o.SupportedDevices = Read1417_SupportedDeviceTypes(false, true);
+                        paramsRead[10] = true;
+                    }
+                    else if (!paramsRead[23] && ((object) Reader.LocalName == (object)id1371_Toolbar && (object) Reader.NamespaceURI == (object)id768_Item))
+                    {
+                        o.Toolbar = Read351_ToolbarType(false, true);
+                        paramsRead[23] = true;
+                    }
+                    else if (!paramsRead[24] && ((object) Reader.LocalName == (object)id1453_TabStripNavigation && (object) Reader.NamespaceURI == (object)id768_Item))
+                    {
+                        o.TabStripNavigation = Read63_TabNavigationType(false, true);
+                        paramsRead[24] = true;
+                    }
+                    else if (((object) Reader.LocalName == (object)id1454_Tab && (object) Reader.NamespaceURI == (object)id768_Item))
+                    {
+                        // Tabs keep document order in the list, and any number may appear,
+                        // including none.
+                        if (a_1 == null) Reader.Skip(); else a_1.Add(Read430_TabType(false, true));
                     }
                     else {
-                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ReadOnly, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Toolbar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TabStripNavigation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Tab");
+                        UnknownNode(o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DragDropHandlers, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropTargetDefinitions, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SupportedDevices, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Toolbar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TabStripNavigation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Tab");
                     }
                 }
                 else {
-                    UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ReadOnly, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Toolbar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TabStripNavigation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Tab");
+                    UnknownNode(o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DragDropHandlers, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropTargetDefinitions, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SupportedDevices, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Toolbar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TabStripNavigation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Tab");
                 }
-                this.Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations11, ref readerCount11);
+                
+                Reader.MoveToContent();
+                // Must stay the last statement of the loop body, so every pass is counted after
+                // the reader has moved.
+                CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
+
+            // Consumes the pane's end tag. If the loop stopped on None, this call fails on the
+            // truncated input.
             ReadEndElement();
+
             return o;
         }
     }

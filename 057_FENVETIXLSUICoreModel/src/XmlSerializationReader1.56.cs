@@ -13,274 +13,153 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// the tag itself if the element is empty.
         /// </summary>
         private global::FENVETIX.LS.UI.Core.Model.TabType Read430_TabType(bool isNullable, bool checkType) {
-            // The xsi:type is fetched before ReadNull or any attribute is consumed, because both
-            // of those move the reader. With checkType false it is never read, so a mismatched
-            // xsi:type passes unnoticed.
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
             bool isNull = false;
-            // ReadNull is only consulted when the caller allows null. Otherwise an xsi:nil element
-            // still gets an object built from its attributes and children.
-            if ((isNullable ==  true)) {
-                isNull = this.ReadNull();
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName) xsiType).Name == (object)id403_TabType && (object) ((System.Xml.XmlQualifiedName) xsiType).Namespace == (object)id768_Item))
+                    ;
+                else
+                    throw CreateUnknownTypeException(((System.Xml.XmlQualifiedName) xsiType));
             }
-            if ((checkType ==  true)) {
-                // A missing xsi:type is accepted as TabType. Only an explicit one naming a
-                // different type or namespace throws.
-                if (((xsiType == null) 
-                            == false)) {
-                    // The name and namespace are compared by reference, not by string content.
-                    // This works only because the id fields and the reader's names come from the
-                    // same atomized name table. A string built elsewhere with equal text would
-                    // fail the test.
-                    if (((object.ReferenceEquals(xsiType.Name, this.id403_TabType) ==  false) 
-                                || (object.ReferenceEquals(xsiType.Namespace, this.id768_Item) ==  false))) {
-                        throw this.CreateUnknownTypeException(xsiType);
-                    }
-                }
-            }
-            // The null check comes after the type check, so an xsi:nil element that declares a
-            // foreign xsi:type still throws rather than returning null.
-            if ((isNull ==  true)) {
-                return null;
-            }
-            // Both lists are created before any child is read, so a tab with no PaneContainer or
-            // NewsPaperLayoutElement children returns empty lists, not null.
-            global::FENVETIX.LS.UI.Core.Model.TabType o = new global::FENVETIX.LS.UI.Core.Model.TabType();
-            if ((o.PaneContainer == null)) {
-                o.PaneContainer = new System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PaneContainerType>();
-            }
-            // The local alias is the same list instance as the property, so items added through it
-            // land directly on the object.
-            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PaneContainerType> a_2_0 = o.PaneContainer;
-            if ((o.NewsPaperLayoutElement == null)) {
-                o.NewsPaperLayoutElement = new System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NewsPaperLayoutElementType>();
-            }
-            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NewsPaperLayoutElementType> a_17_0 = o.NewsPaperLayoutElement;
-            // One flag per member, indexed by the member's fixed slot. Attributes use slots 1 and
-            // 6–12 and 14; child elements use 0, 2, 3 and 13. Slots 4 and 5 are never set here. A
-            // set flag makes a second occurrence of the same name fall through to UnknownNode
-            // instead of overwriting the first value.
-            bool[] paramsRead = new bool[15];
-            // Attributes may appear in any order. Each iteration leaves the reader on an
-            // attribute, so the element must be re-selected before its content is read.
-            while (this.Reader.MoveToNextAttribute()) {
-                // Every attribute is expected in the namespace held by id2_Item. The same local
-                // name in another namespace is treated as unknown.
-                if ((((paramsRead[1] ==  false) 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) ==  true)) 
-                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                    o.id = this.Reader.Value;
+            if (isNull) return null;
+            TabType o;
+            o = new TabType();
+            // The list is created up front, so a tab without PaneContainer children still has an
+            // empty list and never a null one.
+            if (((TabType)o).PaneContainer == null) ((TabType)o).PaneContainer = new System.Collections.Generic.List<PaneContainerType>();
+            System.Collections.Generic.List<PaneContainerType> a_core_1_0_PaneContainer = ((TabType)o).PaneContainer;
+            // The array has the same 23 slots as the region reader. Slot 22 is reused here for the
+            // navigationItemId attribute and slot 21 for the Visible element.
+            bool[] paramsRead = new bool[23];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((TabType)o).id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if ((((paramsRead[6] ==  false) 
-                                && (object.ReferenceEquals(this.Reader.LocalName, this.id1449_columns) ==  true)) 
-                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                        // XmlConvert.ToInt32 throws on text that is not an xs:int or lies outside
-                        // Int32, such as "2147483648". The failure surfaces to the caller and
-                        // nothing after this attribute is read. The Specified flag is set only on
-                        // success, so it distinguishes an explicit value from the type's default.
-                        o.columns = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
-                        o.columnsSpecified = true;
-                        paramsRead[6] = true;
-                    }
-                    else {
-                        if ((((paramsRead[7] ==  false) 
-                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1244_rows) ==  true)) 
-                                    && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                            o.rows = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
-                            o.rowsSpecified = true;
-                            paramsRead[7] = true;
-                        }
-                        else {
-                            if ((((paramsRead[8] ==  false) 
-                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1450_transparent) ==  true)) 
-                                        && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                                // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0",
-                                // allowing surrounding whitespace. Anything else throws. There is
-                                // no Specified flag for this member, so an explicit false cannot
-                                // be told apart from an absent attribute.
-                                o.transparent = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                paramsRead[8] = true;
-                            }
-                            else {
-                                if ((((paramsRead[9] ==  false) 
-                                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1358_bodyStyle) ==  true)) 
-                                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                                    // bodyStyle text is mapped to the enum by
-                                    // Read273_PaneBodyStyleType. Its handling of unmatched text is
-                                    // decided there.
-                                    o.bodyStyle = this.Read273_PaneBodyStyleType(this.Reader.Value);
-                                    paramsRead[9] = true;
-                                }
-                                else {
-                                    if ((((paramsRead[10] ==  false) 
-                                                && (object.ReferenceEquals(this.Reader.LocalName, this.id1361_isNewsPaper) ==  true)) 
-                                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                                        o.isNewsPaper = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                        paramsRead[10] = true;
-                                    }
-                                    else {
-                                        // This local name is held in id1362_Item and stored as
-                                        // alwaysShowPrimaryHelpExplanation.
-                                        if ((((paramsRead[11] ==  false) 
-                                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1362_Item) ==  true)) 
-                                                    && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                                            o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                            paramsRead[11] = true;
-                                        }
-                                        else {
-                                            if ((((paramsRead[12] ==  false) 
-                                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1451_snippetReference) ==  true)) 
-                                                        && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                                                o.snippetReference = this.Reader.Value;
-                                                paramsRead[12] = true;
-                                            }
-                                            else {
-                                                if ((((paramsRead[14] ==  false) 
-                                                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1006_navigationItemId) ==  true)) 
-                                                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                                                    o.navigationItemId = this.Reader.Value;
-                                                    paramsRead[14] = true;
-                                                }
-                                                else {
-                                                    // Namespace declarations are attributes to XmlReader
-                                                    // but carry no data, so they are skipped silently
-                                                    // rather than reported.
-                                                    if ((this.IsXmlnsAttribute(this.Reader.Name) ==  false)) {
-                                                        // The string lists the accepted attribute names for
-                                                        // the UnknownNode report. It must be kept in step
-                                                        // with the branches above when an attribute is added
-                                                        // or removed.
-                                                        this.UnknownNode(((object)(o)), ":id, :columns, :rows, :transparent, :bodyStyle, :isNewsPaper, :alwaysShowPrimaryHelpExplanation" +
-                                                                ", :snippetReference, :navigationItemId");
-                                                    }
-                                                }
-                                            }
-                                        }
-                                    }
-                                }
-                            }
-                        }
-                    }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id3001_isOrphan && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((TabType)o).isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    ((TabType)o).isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[7] && ((object) Reader.LocalName == (object)id1449_columns && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((TabType)o).columns = System.Xml.XmlConvert.ToInt32(Reader.Value);
+                    ((TabType)o).columnsSpecified = true;
+                    paramsRead[7] = true;
+                }
+                else if (!paramsRead[8] && ((object) Reader.LocalName == (object)id1244_rows && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((TabType)o).rows = System.Xml.XmlConvert.ToInt32(Reader.Value);
+                    ((TabType)o).rowsSpecified = true;
+                    paramsRead[8] = true;
+                }
+                else if (!paramsRead[9] && ((object) Reader.LocalName == (object)id3668_PaddingColumnWidth && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((TabType)o).PaddingColumnWidth = Reader.Value;
+                    paramsRead[9] = true;
+                }
+                else if (!paramsRead[10] && ((object) Reader.LocalName == (object)id3669_PaddingRowHeight && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((TabType)o).PaddingRowHeight = Reader.Value;
+                    paramsRead[10] = true;
+                }
+                else if (!paramsRead[11] && ((object) Reader.LocalName == (object)id3670_PaddingLeftColumnWidth && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((TabType)o).PaddingLeftColumnWidth = Reader.Value;
+                    paramsRead[11] = true;
+                }
+                else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id3671_PaddingRightColumnWidth && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((TabType)o).PaddingRightColumnWidth = Reader.Value;
+                    paramsRead[12] = true;
+                }
+                else if (!paramsRead[13] && ((object) Reader.LocalName == (object)id3672_PaddingFirstRowHeight && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((TabType)o).PaddingFirstRowHeight = Reader.Value;
+                    paramsRead[13] = true;
+                }
+                else if (!paramsRead[14] && ((object) Reader.LocalName == (object)id1450_transparent && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((TabType)o).transparent = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[14] = true;
+                }
+                else if (!paramsRead[15] && ((object) Reader.LocalName == (object)id1358_bodyStyle && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((TabType)o).bodyStyle = Read273_PaneBodyStyleType(Reader.Value);
+                    paramsRead[15] = true;
+                }
+                else if (!paramsRead[16] && ((object) Reader.LocalName == (object)id2_Item && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((TabType)o).alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[16] = true;
+                }
+                else if (!paramsRead[17] && ((object) Reader.LocalName == (object)id1468_layout && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((TabType)o).layout = Read1949_CustomLayoutType(Reader.Value);
+                    paramsRead[17] = true;
+                }
+                else if (!paramsRead[18] && ((object) Reader.LocalName == (object)id3673_supportResponsiveLayout && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((TabType)o).supportResponsiveLayout = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[18] = true;
+                }
+                else if (!paramsRead[19] && ((object) Reader.LocalName == (object)id1451_snippetReference && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((TabType)o).snippetReference = Reader.Value;
+                    paramsRead[19] = true;
+                }
+                else if (!paramsRead[20] && ((object) Reader.LocalName == (object)id3006_isScopeRelevant && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((TabType)o).isScopeRelevant = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[20] = true;
+                }
+                else if (!paramsRead[22] && ((object) Reader.LocalName == (object)id1006_navigationItemId && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((TabType)o).navigationItemId = Reader.Value;
+                    paramsRead[22] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, ":id, :isOrphan, :columns, :rows, :PaddingColumnWidth, :PaddingRowHeight, :PaddingLeftColumnWidth, :PaddingRightColumnWidth, :PaddingFirstRowHeight, :transparent, :bodyStyle, :alwaysShowPrimaryHelpExplanation, :layout, :supportResponsiveLayout, :snippetReference, :isScopeRelevant, :navigationItemId");
                 }
             }
-            // The reader is still on the last attribute after the loop. Without returning to the
-            // element, IsEmptyElement and ReadStartElement would act on the wrong node.
-            this.Reader.MoveToElement();
-            // A self-closing element has no end tag, so ReadStartElement/ReadEndElement cannot be
-            // used. Skip moves past it and the object is returned with only its attributes
-            // applied.
-            if ((this.Reader.IsEmptyElement ==  true)) {
-                this.Reader.Skip();
-                return o;
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return ((TabType)o);
             }
-            // This consumes the start tag. MoveToContent then steps over whitespace, comments and
-            // processing instructions to the first child or to the end tag.
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations11 = 0;
-            // The iteration count and reader position feed CheckReaderCount below. It detects a
-            // pass that consumed no input and stops the loop instead of spinning forever.
-            int readerCount11 = this.ReaderCount;
-            // NodeType None means the input ended before the end tag. The loop stops there, and
-            // the following ReadEndElement reports the truncated document.
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    // Child elements may come in any order. PropertyBag alone is expected in
-                    // id743_Item; all other children use id768_Item.
-                    if ((((paramsRead[0] ==  false) 
-                                && (object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag) ==  true)) 
-                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item) ==  true))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+            // When the element is not empty, this moves past the start tag and into the tab's
+            // children.
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5 = 0;
+            int readerCount5 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        ((TabType)o).PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
+                    else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1368_Header && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        ((TabType)o).Header = Read66_PaneHeaderType(false, true);
+                        paramsRead[3] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1369_PrimaryHelpExplanation && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        ((TabType)o).PrimaryHelpExplanation = Read67_DependentPropertyType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if ((object)Reader.LocalName == (object)id1336_PaneContainer && (object) Reader.NamespaceURI == (object)id768_Item) {
+                        // The list is never null here, and PaneContainer has no paramsRead guard,
+                        // so every PaneContainer child is appended in document order.
+                        if ((object)(a_core_1_0_PaneContainer) == null) Reader.Skip();
+                        else a_core_1_0_PaneContainer.Add(Read457_PaneContainerType(false, true));
+                    }
+                    else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id3011_Scopes && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        ((TabType)o).Scopes = Read1415_ScopesType(false, true);
+                        paramsRead[6] = true;
+                    }
+                    else if (!paramsRead[21] && ((object) Reader.LocalName == (object)id1013_Visible && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        ((TabType)o).Visible = Read67_DependentPropertyType(false, true);
+                        paramsRead[21] = true;
+                    }
                     else {
-                        if ((((paramsRead[2] ==  false) 
-                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1368_Header) ==  true)) 
-                                    && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item) ==  true))) {
-                            o.Header = this.Read66_PaneHeaderType(false, true);
-                            paramsRead[2] = true;
-                        }
-                        else {
-                            if ((((paramsRead[3] ==  false) 
-                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1369_PrimaryHelpExplanation) ==  true)) 
-                                        && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item) ==  true))) {
-                                o.PrimaryHelpExplanation = this.Read67_DependentPropertyType(false, true);
-                                paramsRead[3] = true;
-                            }
-                            else {
-                                // Repeating children have no paramsRead guard, so every occurrence
-                                // is appended in document order.
-                                if (((object.ReferenceEquals(this.Reader.LocalName, this.id1336_PaneContainer) ==  true) 
-                                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item) ==  true))) {
-                                    if ((a_2_0 == null)) {
-                                        this.Reader.Skip();
-                                    }
-                                    else {
-                                        a_2_0.Add(this.Read457_PaneContainerType(false, true));
-                                    }
-                                }
-                                else {
-                                    // NewsPaperLayoutElement is repeating like PaneContainer; each
-                                    // occurrence is appended in document order.
-                                    if (((object.ReferenceEquals(this.Reader.LocalName, this.id1452_NewsPaperLayoutElement) ==  true) 
-                                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item) ==  true))) {
-                                        if ((a_17_0 == null)) {
-                                            this.Reader.Skip();
-                                        }
-                                        else {
-                                            a_17_0.Add(this.Read439_NewsPaperLayoutElementType(false, true));
-                                        }
-                                    }
-                                    else {
-                                        // Visible is read with the same reader as
-                                        // PrimaryHelpExplanation, so both are
-                                        // DependentPropertyType values. A second Visible element
-                                        // is reported as unknown.
-                                        if ((((paramsRead[13] ==  false) 
-                                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1013_Visible) ==  true)) 
-                                                    && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item) ==  true))) {
-                                            o.Visible = this.Read67_DependentPropertyType(false, true);
-                                            paramsRead[13] = true;
-                                        }
-                                        else {
-                                            // An element that matches no branch, including a
-                                            // repeat of a single-valued child, goes to UnknownNode
-                                            // with this list of expected names. The list must
-                                            // match the branches above.
-                                            this.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, " +
-                                                        "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:Header, " +
-                                                        "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, " +
-                                                        "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:PaneContainer, " +
-                                                        "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:NewsPaperLayoutElement, " +
-                                                        "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:Visible");
-                                        }
-                                    }
-                                }
-                            }
-                        }
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PaneContainer, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible");
                     }
                 }
                 else {
-                    // Text or CDATA directly inside the element is not part of the model and is
-                    // reported the same way as an unknown element.
-                    this.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, " +
-                                "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:Header, " +
-                                "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, " +
-                                "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:PaneContainer, " +
-                                "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:NewsPaperLayoutElement, " +
-                                "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:Visible");
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PaneContainer, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible");
                 }
-                // After each child, whitespace and comments are skipped so the loop test sees the
-                // next element or the end tag.
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations11, ref readerCount11);
+                Reader.MoveToContent();
+                // This guards against a loop pass that consumed nothing from the reader.
+                CheckReaderCount(ref whileIterations5, ref readerCount5);
             }
-            // This consumes the closing tag, so the caller resumes at the following sibling.
-            this.ReadEndElement();
-            return o;
+            ReadEndElement();
+            return (TabType)o;
         }
 
         /// <summary>
@@ -288,256 +167,249 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// and xsi:nil rules as the other Read methods in this class.
         /// </summary>
         private global::FENVETIX.LS.UI.Core.Model.RowRepeaterType Read411_RowRepeaterType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            // Only read when checkType is set. A missing xsi:type is accepted as this type. Any
+            // other xsi:type throws below, so derived types are not accepted here.
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
             bool isNull = false;
-            if ((isNullable ==  true)) {
-                isNull = this.ReadNull();
+            if (isNullable) {
+                isNull = ReadNull();
             }
-            if ((checkType ==  true)) {
-                if (((xsiType == null) 
-                            == false)) {
-                    // The reference comparison depends on the shared name table, as in the other
-                    // readers. An xsi:type naming a derived or unrelated type throws here.
-                    if (((object.ReferenceEquals(xsiType.Name, this.id460_RowRepeaterType) ==  false) 
-                                || (object.ReferenceEquals(xsiType.Namespace, this.id768_Item) ==  false))) {
-                        throw this.CreateUnknownTypeException(xsiType);
+            if (checkType) {
+                // Names are compared by reference, not by value. This matches only when both
+                // strings come from the reader's name table, so a name built some other way never
+                // matches even if the text is equal.
+                if (((object)(xsiType) != (object)(null))) {
+                    if ((((object)(xsiType.Name) != (object)(id460_RowRepeaterType)) 
+                                || ((object)(xsiType.Namespace) != (object)(id768_Item)))) {
+                        throw CreateUnknownTypeException(xsiType);
                     }
                 }
             }
-            if ((isNull ==  true)) {
+            // A nil element yields null with no attributes or children read, so the caller gets no
+            // empty object.
+            if (isNull) {
                 return null;
             }
-            // PaneContainer is created up front, so a repeater with no PaneContainer children
-            // returns an empty list.
-            global::FENVETIX.LS.UI.Core.Model.RowRepeaterType o = new global::FENVETIX.LS.UI.Core.Model.RowRepeaterType();
-            if ((o.PaneContainer == null)) {
-                o.PaneContainer = new System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PaneContainerType>();
+            // The two lists are created before parsing, so an element with no anchors or
+            // containers still gives empty lists, never null.
+            RowRepeaterType o = new RowRepeaterType();
+            if (o.StableAnchor == null) {
+                o.StableAnchor = new System.Collections.Generic.List<FlexBaseAnchorType>();
             }
-            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PaneContainerType> a_11_0 = o.PaneContainer;
-            // Attribute slots are 1, 6–10 and 13–17; element slots are 0, 2–5 and 11. Slot 12 is
-            // never set. Each name is honoured once; later duplicates are reported as unknown.
-            bool[] paramsRead = new bool[18];
-            while (this.Reader.MoveToNextAttribute()) {
-                if ((((paramsRead[1] ==  false) 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) ==  true)) 
-                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                    o.id = this.Reader.Value;
+            System.Collections.Generic.List<FlexBaseAnchorType> member = o.StableAnchor;
+            
+            if (o.PaneContainer == null) {
+                o.PaneContainer = new System.Collections.Generic.List<PaneContainerType>();
+            }
+            System.Collections.Generic.List<PaneContainerType> member0 = o.PaneContainer;
+            
+            // One flag per slot keeps single-valued attributes and children to one read each. A
+            // repeated one fails its flag check and falls through to UnknownNode instead of
+            // overwriting. Some slots, such as 5 and 24, are never set here, so the size follows
+            // slot numbering, not the count of names.
+            bool[] paramsRead = new bool[30];
+            while (Reader.MoveToNextAttribute()) {
+                // Attributes are matched in the empty namespace set by id2_Item. The same local
+                // name with a prefix goes to UnknownNode.
+                if (!paramsRead[1] && ((object)(Reader.LocalName) == (object)(id681_id)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
+                else if (!paramsRead[2] && ((object)(Reader.LocalName) == (object)(id3001_isOrphan)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+                    // surrounding whitespace allowed. Anything else throws FormatException and
+                    // aborts the whole read.
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    // The Specified flag records that the attribute was present, so absence stays
+                    // distinguishable from false. The booleans with no such flag keep their
+                    // default when absent.
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[11] && ((object)(Reader.LocalName) == (object)(id1358_bodyStyle)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    // The text goes through the enum reader; a value it does not know fails there,
+                    // not here.
+                    o.bodyStyle = Read273_PaneBodyStyleType(Reader.Value);
+                    paramsRead[11] = true;
+                }
+                else if (!paramsRead[12] && ((object)(Reader.LocalName) == (object)(id1359_fixedHeight)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    // XmlConvert.ToInt32 throws on non-numeric text and on values outside Int32,
+                    // for example 2147483648. Negative values pass unchanged.
+                    o.fixedHeight = System.Xml.XmlConvert.ToInt32(Reader.Value);
+                    // Marks fixedHeight as given, so 0 from the file is distinct from "not set".
+                    o.fixedHeightSpecified = true;
+                    paramsRead[12] = true;
+                }
+                else if (!paramsRead[13] && ((object)(Reader.LocalName) == (object)(id1135_persHidden)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.persHidden = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[13] = true;
+                }
+                else if (!paramsRead[14] && ((object)(Reader.LocalName) == (object)(id1360_persDisabled)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.persDisabled = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[14] = true;
+                }
+                else if (!paramsRead[15] && ((object)(Reader.LocalName) == (object)(id2_Item)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[15] = true;
+                }
+                else if (!paramsRead[16] && ((object)(Reader.LocalName) == (object)(id3002_isCollapsible)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.isCollapsible = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[16] = true;
+                }
+                else if (!paramsRead[17] && ((object)(Reader.LocalName) == (object)(id3003_isCollapsedInitially)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.isCollapsedInitially = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[17] = true;
+                }
+                else if (!paramsRead[18] && ((object)(Reader.LocalName) == (object)(id3004_autoExpand)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.autoExpand = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[18] = true;
+                }
+                else if (!paramsRead[19] && ((object)(Reader.LocalName) == (object)(id3005_customStyle)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.customStyle = Reader.Value;
+                    paramsRead[19] = true;
+                }
+                else if (!paramsRead[20] && ((object)(Reader.LocalName) == (object)(id3006_isScopeRelevant)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.isScopeRelevant = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[20] = true;
+                }
+                else if (!paramsRead[21] && ((object)(Reader.LocalName) == (object)(id3007_SupportedModes)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.SupportedModes = Read1420_ExecutionModes(Reader.Value);
+                    paramsRead[21] = true;
+                }
+                else if (!paramsRead[22] && ((object)(Reader.LocalName) == (object)(id3008_isMachineLearningPane)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.isMachineLearningPane = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[22] = true;
+                }
+                else if (!paramsRead[25] && ((object)(Reader.LocalName) == (object)(id1449_columns)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    // columns and rows have no Specified flag, so an explicit 0 and an absent
+                    // attribute look the same afterwards.
+                    o.columns = System.Xml.XmlConvert.ToInt32(Reader.Value);
+                    paramsRead[25] = true;
+                }
+                else if (!paramsRead[26] && ((object)(Reader.LocalName) == (object)(id1244_rows)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.rows = System.Xml.XmlConvert.ToInt32(Reader.Value);
+                    paramsRead[26] = true;
+                }
+                else if (!paramsRead[27] && ((object)(Reader.LocalName) == (object)(id720_orientation)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.orientation = Read312_OrientationType(Reader.Value);
+                    paramsRead[27] = true;
+                }
+                else if (!paramsRead[28] && ((object)(Reader.LocalName) == (object)(id1356_separator)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.separator = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[28] = true;
+                }
+                else if (!paramsRead[29] && ((object)(Reader.LocalName) == (object)(id985_listBinding)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.listBinding = Reader.Value;
+                    paramsRead[29] = true;
+                }
                 else {
-                    if ((((paramsRead[6] ==  false) 
-                                && (object.ReferenceEquals(this.Reader.LocalName, this.id1358_bodyStyle) ==  true)) 
-                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                        o.bodyStyle = this.Read273_PaneBodyStyleType(this.Reader.Value);
-                        paramsRead[6] = true;
-                    }
-                    else {
-                        if ((((paramsRead[7] ==  false) 
-                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1359_fixedHeight) ==  true)) 
-                                    && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                            // fixedHeight and persDisabled record a Specified flag after
-                            // conversion. columns and rows here do not, unlike in TabType, so
-                            // their zero default cannot be told from an explicit 0.
-                            o.fixedHeight = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
-                            o.fixedHeightSpecified = true;
-                            paramsRead[7] = true;
-                        }
-                        else {
-                            if ((((paramsRead[8] ==  false) 
-                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1360_persDisabled) ==  true)) 
-                                        && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                                o.persDisabled = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                o.persDisabledSpecified = true;
-                                paramsRead[8] = true;
-                            }
-                            else {
-                                if ((((paramsRead[9] ==  false) 
-                                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1361_isNewsPaper) ==  true)) 
-                                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                                    o.isNewsPaper = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                    paramsRead[9] = true;
-                                }
-                                else {
-                                    if ((((paramsRead[10] ==  false) 
-                                                && (object.ReferenceEquals(this.Reader.LocalName, this.id1362_Item) ==  true)) 
-                                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                                        o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                        paramsRead[10] = true;
-                                    }
-                                    else {
-                                        if ((((paramsRead[13] ==  false) 
-                                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1449_columns) ==  true)) 
-                                                    && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                                            // An out-of-range value such as "99999999999" makes
-                                            // ToInt32 throw, ending the read of the whole
-                                            // document.
-                                            o.columns = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
-                                            paramsRead[13] = true;
-                                        }
-                                        else {
-                                            if ((((paramsRead[14] ==  false) 
-                                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1244_rows) ==  true)) 
-                                                        && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                                                o.rows = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
-                                                paramsRead[14] = true;
-                                            }
-                                            else {
-                                                if ((((paramsRead[15] ==  false) 
-                                                            && (object.ReferenceEquals(this.Reader.LocalName, this.id720_orientation) ==  true)) 
-                                                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                                                    // orientation text is converted by
-                                                    // Read312_OrientationType. Acceptance of unknown
-                                                    // values is decided there.
-                                                    o.orientation = this.Read312_OrientationType(this.Reader.Value);
-                                                    paramsRead[15] = true;
-                                                }
-                                                else {
-                                                    if ((((paramsRead[16] ==  false) 
-                                                                && (object.ReferenceEquals(this.Reader.LocalName, this.id1356_separator) ==  true)) 
-                                                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                                                        o.separator = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                                        paramsRead[16] = true;
-                                                    }
-                                                    else {
-                                                        if ((((paramsRead[17] ==  false) 
-                                                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id985_listBinding) ==  true)) 
-                                                                    && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                                                            // listBinding is stored as raw text; no check is
-                                                            // made on its content.
-                                                            o.listBinding = this.Reader.Value;
-                                                            paramsRead[17] = true;
-                                                        }
-                                                        else {
-                                                            // xmlns declarations are ignored. Any other stray
-                                                            // attribute goes to UnknownNode with the list of
-                                                            // accepted names.
-                                                            if ((this.IsXmlnsAttribute(this.Reader.Name) ==  false)) {
-                                                                this.UnknownNode(((object)(o)), ":id, :bodyStyle, :fixedHeight, :persDisabled, :isNewsPaper, :alwaysShowPrimaryHelpExplanation" +
-                                                                        ", :columns, :rows, :orientation, :separator, :listBinding");
-                                                            }
-                                                        }
-                                                    }
-                                                }
-                                            }
-                                        }
-                                    }
-                                }
-                            }
-                        }
+                    // Namespace declarations are attributes to the reader too. They are skipped so
+                    // an xmlns never counts as unknown content.
+                    if (!IsXmlnsAttribute(Reader.Name)) {
+                        // UnknownNode reports through the serializer's unknown-node handling. The
+                        // text lists the expected attribute names for that report, and the read
+                        // goes on.
+                        UnknownNode(((object)(o)), @":id, :isOrphan, :bodyStyle, :fixedHeight, :persHidden, :persDisabled, :alwaysShowPrimaryHelpExplanation, :isCollapsible, :isCollapsedInitially, :autoExpand, :customStyle, :isScopeRelevant, :SupportedModes, :isMachineLearningPane, :columns, :rows, :orientation, :separator, :listBinding");
                     }
                 }
             }
-            // The reader must return from the last attribute to the element before the emptiness
-            // test and content read.
-            this.Reader.MoveToElement();
-            // An empty repeater is skipped whole and returned with attributes only and an empty
-            // PaneContainer list.
-            if ((this.Reader.IsEmptyElement ==  true)) {
-                this.Reader.Skip();
+            // Moves back from the last attribute to the element itself. IsEmptyElement and Skip
+            // must see the element node, not an attribute.
+            Reader.MoveToElement();
+            // A self-closing element has no end tag for ReadEndElement to consume, so it is
+            // skipped and the object is returned with attribute values only.
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations12 = 0;
-            // The loop-progress guard state is taken once, before the first child.
-            int readerCount12 = this.ReaderCount;
-            // The loop ends at the repeater's end tag, or at end of input, in which case
-            // ReadEndElement reports the error.
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((((paramsRead[0] ==  false) 
-                                && (object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag) ==  true)) 
-                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item) ==  true))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+            Reader.ReadStartElement();
+            // Skips whitespace, comments and processing instructions so the loop starts on an
+            // element or the end tag.
+            Reader.MoveToContent();
+            int whileIterations0 = 0;
+            // CheckReaderCount compares this count on each pass and stops a loop in which the
+            // reader no longer moves forward. The baseline must be taken before the loop starts.
+            int readerCount0 = ReaderCount;
+            // None ends the loop too, so truncated input stops here and the missing end tag fails
+            // in ReadEndElement.
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // PropertyBag is matched in id743_Item, the other children in id768_Item. A
+                    // PropertyBag in the wrong namespace counts as unknown.
+                    if (!paramsRead[0] && ((object)(Reader.LocalName) == (object)(id742_PropertyBag)) && ((object)(Reader.NamespaceURI) == (object)(id743_Item))) {
+                        o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else {
-                        if ((((paramsRead[2] ==  false) 
-                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1368_Header) ==  true)) 
-                                    && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item) ==  true))) {
-                            o.Header = this.Read66_PaneHeaderType(false, true);
-                            paramsRead[2] = true;
+                    else if (!paramsRead[3] && ((object)(Reader.LocalName) == (object)(id1368_Header)) && ((object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.Header = Read66_PaneHeaderType(false, true);
+                        paramsRead[3] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(id1369_PrimaryHelpExplanation)) && ((object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.PrimaryHelpExplanation = Read67_DependentPropertyType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (((object)(Reader.LocalName) == (object)(id633_StableAnchor)) && ((object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        // The list was just assigned, so the skip path is not taken here. It would
+                        // consume the whole subtree without reading it.
+                        if ((member == null)) {
+                            Reader.Skip();
                         }
                         else {
-                            if ((((paramsRead[3] ==  false) 
-                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1369_PrimaryHelpExplanation) ==  true)) 
-                                        && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item) ==  true))) {
-                                o.PrimaryHelpExplanation = this.Read67_DependentPropertyType(false, true);
-                                paramsRead[3] = true;
-                            }
-                            else {
-                                // ReadOnly, Visible and RowVisible are each single
-                                // DependentPropertyType children, read at most once apiece.
-                                if ((((paramsRead[4] ==  false) 
-                                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1370_ReadOnly) ==  true)) 
-                                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item) ==  true))) {
-                                    o.ReadOnly = this.Read67_DependentPropertyType(false, true);
-                                    paramsRead[4] = true;
-                                }
-                                else {
-                                    if ((((paramsRead[5] ==  false) 
-                                                && (object.ReferenceEquals(this.Reader.LocalName, this.id1013_Visible) ==  true)) 
-                                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item) ==  true))) {
-                                        o.Visible = this.Read67_DependentPropertyType(false, true);
-                                        paramsRead[5] = true;
-                                    }
-                                    else {
-                                        if ((((paramsRead[11] ==  false) 
-                                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1455_RowVisible) ==  true)) 
-                                                    && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item) ==  true))) {
-                                            o.RowVisible = this.Read67_DependentPropertyType(false, true);
-                                            paramsRead[11] = true;
-                                        }
-                                        else {
-                                            // PaneContainer children repeat without limit and keep
-                                            // document order.
-                                            if (((object.ReferenceEquals(this.Reader.LocalName, this.id1336_PaneContainer) ==  true) 
-                                                        && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item) ==  true))) {
-                                                if ((a_11_0 == null)) {
-                                                    this.Reader.Skip();
-                                                }
-                                                else {
-                                                    a_11_0.Add(this.Read457_PaneContainerType(false, true));
-                                                }
-                                            }
-                                            else {
-                                                // This list of expected children must track the
-                                                // branches above. It includes RowVisible and
-                                                // ReadOnly, which TabType does not accept.
-                                                this.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, " +
-                                                            "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:Header, " +
-                                                            "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, " +
-                                                            "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:ReadOnly, " +
-                                                            "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:Visible, " +
-                                                            "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:RowVisible, " +
-                                                            "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:PaneContainer");
-                                            }
-                                        }
-                                    }
-                                }
-                            }
+                            member.Add(Read83_FlexBaseAnchorType(false, true));
                         }
+                    }
+                    else if (!paramsRead[6] && ((object)(Reader.LocalName) == (object)(id1013_Visible)) && ((object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.Visible = Read67_DependentPropertyType(false, true);
+                        paramsRead[6] = true;
+                    }
+                    else if (!paramsRead[7] && ((object)(Reader.LocalName) == (object)(id3009_DragDropHandlers)) && ((object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.DragDropHandlers = Read1928_DragDropHandlersType(false, true);
+                        paramsRead[7] = true;
+                    }
+                    else if (!paramsRead[8] && ((object)(Reader.LocalName) == (object)(id3010_DropTargetDefinitions)) && ((object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.DropTargetDefinitions = Read1488_UXDropTargetDefinitionsType(false, true);
+                        paramsRead[8] = true;
+                    }
+                    else if (!paramsRead[9] && ((object)(Reader.LocalName) == (object)(id3011_Scopes)) && ((object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.Scopes = Read1415_ScopesType(false, true);
+                        paramsRead[9] = true;
+                    }
+                    else if (!paramsRead[10] && ((object)(Reader.LocalName) == (object)(id3012_SupportedDevices)) && ((object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.SupportedDevices = Read1417_SupportedDeviceTypes(false, true);
+                        paramsRead[10] = true;
+                    }
+                    else if (!paramsRead[23] && ((object)(Reader.LocalName) == (object)(id1455_RowVisible)) && ((object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        o.RowVisible = Read67_DependentPropertyType(false, true);
+                        paramsRead[23] = true;
+                    }
+                    else if (((object)(Reader.LocalName) == (object)(id1336_PaneContainer)) && ((object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        if ((member0 == null)) {
+                            Reader.Skip();
+                        }
+                        else {
+                            member0.Add(Read457_PaneContainerType(false, true));
+                        }
+                    }
+                    else {
+                        // Reached for child elements with an unexpected name or namespace, and for
+                        // repeats of single-valued children already read.
+                        UnknownNode(((object)(o)), @"http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.vendor.example/a1s/cd/oberon/uxview-1.0:Header, http://www.vendor.example/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.vendor.example/a1s/cd/oberon/uxview-1.0:StableAnchor, http://www.vendor.example/a1s/cd/oberon/uxview-1.0:Visible, http://www.vendor.example/a1s/cd/oberon/uxview-1.0:DragDropHandlers, http://www.vendor.example/a1s/cd/oberon/uxview-1.0:DropTargetDefinitions, http://www.vendor.example/a1s/cd/oberon/uxview-1.0:Scopes, http://www.vendor.example/a1s/cd/oberon/uxview-1.0:SupportedDevices, http://www.vendor.example/a1s/cd/oberon/uxview-1.0:RowVisible, http://www.vendor.example/a1s/cd/oberon/uxview-1.0:PaneContainer");
                     }
                 }
                 else {
-                    // Non-element content such as text inside the repeater is reported rather than
-                    // stored.
-                    this.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, " +
-                                "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:Header, " +
-                                "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, " +
-                                "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:ReadOnly, " +
-                                "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:Visible, " +
-                                "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:RowVisible, " +
-                                "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:PaneContainer");
+                    // Non-element content such as text or CDATA between children is reported too,
+                    // not kept.
+                    UnknownNode(((object)(o)), @"http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.vendor.example/a1s/cd/oberon/uxview-1.0:Header, http://www.vendor.example/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.vendor.example/a1s/cd/oberon/uxview-1.0:StableAnchor, http://www.vendor.example/a1s/cd/oberon/uxview-1.0:Visible, http://www.vendor.example/a1s/cd/oberon/uxview-1.0:DragDropHandlers, http://www.vendor.example/a1s/cd/oberon/uxview-1.0:DropTargetDefinitions, http://www.vendor.example/a1s/cd/oberon/uxview-1.0:Scopes, http://www.vendor.example/a1s/cd/oberon/uxview-1.0:SupportedDevices, http://www.vendor.example/a1s/cd/oberon/uxview-1.0:RowVisible, http://www.vendor.example/a1s/cd/oberon/uxview-1.0:PaneContainer");
                 }
-                this.Reader.MoveToContent();
-                // Throws or stops if an iteration failed to advance the reader, guarding against
-                // an endless loop on malformed input.
-                this.CheckReaderCount(ref whileIterations12, ref readerCount12);
+                // Moves past ignorable nodes after each child so the loop test sees the next
+                // element or the end tag.
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            // This consumes the repeater's end tag.
-            this.ReadEndElement();
+            // Consumes the closing tag; the reader must be positioned on it, otherwise this
+            // throws.
+            ReadEndElement();
             return o;
         }
 
@@ -548,138 +420,222 @@ namespace FENVETIX.LS.UI.Core.Model {
         private global::FENVETIX.LS.UI.Core.Model.ServiceMapType Read454_ServiceMapType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if ((isNullable ==  true)) {
+            if (isNullable) {
                 isNull = this.ReadNull();
             }
-            if ((checkType ==  true)) {
-                if (((xsiType == null) 
-                            == false)) {
-                    // Only an absent xsi:type or exactly ServiceMapType in the id768_Item
-                    // namespace is accepted.
-                    if (((object.ReferenceEquals(xsiType.Name, this.id430_ServiceMapType) ==  false) 
-                                || (object.ReferenceEquals(xsiType.Namespace, this.id768_Item) ==  false))) {
-                        throw this.CreateUnknownTypeException(xsiType);
-                    }
+            // The rules here match the pane reader: an absent xsi:type is accepted, and any other
+            // type than this one, derived types included, throws.
+            if ((checkType && (!(xsiType == null)))) {
+                if ((((object)(xsiType.Name) != (object)(this.id430_ServiceMapType)) 
+                            || ((object)(xsiType.Namespace) != (object)(this.id768_Item)))) {
+                    throw this.CreateUnknownTypeException(xsiType);
                 }
             }
-            if ((isNull ==  true)) {
+            if (isNull) {
                 return null;
             }
-            // ServiceMapGroup is initialised before reading, so a map without groups yields an
-            // empty list, not null.
             global::FENVETIX.LS.UI.Core.Model.ServiceMapType o = new global::FENVETIX.LS.UI.Core.Model.ServiceMapType();
-            if ((o.ServiceMapGroup == null)) {
+            // Both lists are created before any content is read, so an empty map yields two empty
+            // lists rather than nulls.
+            if ((((object)(o.StableAnchor)) == null)) {
+                o.StableAnchor = new System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>();
+            }
+            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> stableAnchorList = o.StableAnchor;
+            if ((((object)(o.ServiceMapGroup)) == null)) {
                 o.ServiceMapGroup = new System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ServiceMapGroupType>();
             }
-            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ServiceMapGroupType> a_11_0 = o.ServiceMapGroup;
-            // Attribute slots are 1, 6–14, 16 and 17; element slots are 0 and 2–5. Slot 15 is
-            // never set. The repeating ServiceMapGroup has no slot.
-            bool[] paramsRead = new bool[18];
+            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ServiceMapGroupType> serviceMapGroupList = o.ServiceMapGroup;
+            // There are 30 slots. Slot 5 is the anchor list and slot 27 the group list; both take
+            // repeats and are never marked.
+            bool[] paramsRead = new bool[30];
             while (this.Reader.MoveToNextAttribute()) {
-                if ((((paramsRead[1] ==  false) 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) ==  true)) 
-                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
+                if (((!(paramsRead[1]) 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
+                            && ((bool)(true)))) {
                     o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
                 else {
-                    if ((((paramsRead[6] ==  false) 
-                                && (object.ReferenceEquals(this.Reader.LocalName, this.id1358_bodyStyle) ==  true)) 
-                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                        o.bodyStyle = this.Read273_PaneBodyStyleType(this.Reader.Value);
-                        paramsRead[6] = true;
+                    if (((!(paramsRead[2]) 
+                                && (((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
+                                && ((bool)(true)))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
                     }
                     else {
-                        if ((((paramsRead[7] ==  false) 
-                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1359_fixedHeight) ==  true)) 
-                                    && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                            // fixedHeight and persDisabled get Specified flags. The remaining
-                            // booleans and columns do not, so their defaults are indistinguishable
-                            // from explicit false or 0.
-                            o.fixedHeight = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
-                            o.fixedHeightSpecified = true;
-                            paramsRead[7] = true;
+                        if (((!(paramsRead[11]) 
+                                    && (((object)(this.Reader.LocalName) == (object)(this.id1358_bodyStyle)) 
+                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
+                                    && ((bool)(true)))) {
+                            o.bodyStyle = this.Read273_PaneBodyStyleType(this.Reader.Value);
+                            paramsRead[11] = true;
                         }
                         else {
-                            if ((((paramsRead[8] ==  false) 
-                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1360_persDisabled) ==  true)) 
-                                        && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                                o.persDisabled = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                o.persDisabledSpecified = true;
-                                paramsRead[8] = true;
+                            if (((!(paramsRead[12]) 
+                                        && (((object)(this.Reader.LocalName) == (object)(this.id1359_fixedHeight)) 
+                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
+                                        && ((bool)(true)))) {
+                                // An out-of-range or non-numeric height throws, just as in the
+                                // pane reader, and ends the read.
+                                o.fixedHeight = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                                o.fixedHeightSpecified = true;
+                                paramsRead[12] = true;
                             }
                             else {
-                                if ((((paramsRead[9] ==  false) 
-                                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1361_isNewsPaper) ==  true)) 
-                                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                                    o.isNewsPaper = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                    paramsRead[9] = true;
+                                if (((!(paramsRead[13]) 
+                                            && (((object)(this.Reader.LocalName) == (object)(this.id1135_persHidden)) 
+                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
+                                            && ((bool)(true)))) {
+                                    o.persHidden = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                    paramsRead[13] = true;
                                 }
                                 else {
-                                    if ((((paramsRead[10] ==  false) 
-                                                && (object.ReferenceEquals(this.Reader.LocalName, this.id1362_Item) ==  true)) 
-                                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                                        o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                        paramsRead[10] = true;
+                                    if (((!(paramsRead[14]) 
+                                                && (((object)(this.Reader.LocalName) == (object)(this.id1360_persDisabled)) 
+                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
+                                                && ((bool)(true)))) {
+                                        o.persDisabled = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                        paramsRead[14] = true;
                                     }
                                     else {
-                                        if ((((paramsRead[11] ==  false) 
-                                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1363_collapseIconVisible) ==  true)) 
-                                                    && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                                            // The collapse and refresh flags accept only the XML
-                                            // boolean forms; other text throws and aborts the
-                                            // read.
-                                            o.collapseIconVisible = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                            paramsRead[11] = true;
+                                        if (((!(paramsRead[15]) 
+                                                    && (((object)(this.Reader.LocalName) == (object)(this.id2_Item)) 
+                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
+                                                    && ((bool)(true)))) {
+                                            o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                            paramsRead[15] = true;
                                         }
                                         else {
-                                            if ((((paramsRead[12] ==  false) 
-                                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1364_isInitiallyCollapsed) ==  true)) 
-                                                        && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                                                o.isInitiallyCollapsed = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                                paramsRead[12] = true;
+                                            if (((!(paramsRead[16]) 
+                                                        && (((object)(this.Reader.LocalName) == (object)(this.id3002_isCollapsible)) 
+                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
+                                                        && ((bool)(true)))) {
+                                                o.isCollapsible = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                paramsRead[16] = true;
                                             }
                                             else {
-                                                if ((((paramsRead[13] ==  false) 
-                                                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1365_refreshIconVisible) ==  true)) 
-                                                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                                                    o.refreshIconVisible = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                                    paramsRead[13] = true;
+                                                if (((!(paramsRead[17]) 
+                                                            && (((object)(this.Reader.LocalName) == (object)(this.id3003_isCollapsedInitially)) 
+                                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
+                                                            && ((bool)(true)))) {
+                                                    o.isCollapsedInitially = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                    paramsRead[17] = true;
                                                 }
                                                 else {
-                                                    if ((((paramsRead[14] ==  false) 
-                                                                && (object.ReferenceEquals(this.Reader.LocalName, this.id1366_onRefreshClick) ==  true)) 
-                                                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                                                        // onRefreshClick is kept as the raw attribute text,
-                                                        // with no lookup or validation here.
-                                                        o.onRefreshClick = this.Reader.Value;
-                                                        paramsRead[14] = true;
+                                                    if (((!(paramsRead[18]) 
+                                                                && (((object)(this.Reader.LocalName) == (object)(this.id3004_autoExpand)) 
+                                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
+                                                                && ((bool)(true)))) {
+                                                        o.autoExpand = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                        paramsRead[18] = true;
                                                     }
                                                     else {
-                                                        if ((((paramsRead[16] ==  false) 
-                                                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1449_columns) ==  true)) 
-                                                                    && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                                                            o.columns = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
-                                                            paramsRead[16] = true;
+                                                        if (((!(paramsRead[19]) 
+                                                                    && (((object)(this.Reader.LocalName) == (object)(this.id3005_customStyle)) 
+                                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
+                                                                    && ((bool)(true)))) {
+                                                            o.customStyle = this.Reader.Value;
+                                                            paramsRead[19] = true;
                                                         }
                                                         else {
-                                                            if ((((paramsRead[17] ==  false) 
-                                                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1456_showtooltip) ==  true)) 
-                                                                        && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                                                                // The attribute local name is the all-lowercase
-                                                                // "showtooltip". A differently cased spelling does
-                                                                // not match and is reported as unknown.
-                                                                o.showtooltip = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                                                paramsRead[17] = true;
+                                                            if (((!(paramsRead[20]) 
+                                                                        && (((object)(this.Reader.LocalName) == (object)(this.id3006_isScopeRelevant)) 
+                                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
+                                                                        && ((bool)(true)))) {
+                                                                o.isScopeRelevant = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                                paramsRead[20] = true;
                                                             }
                                                             else {
-                                                                // Namespace declarations pass silently; every other
-                                                                // unmatched attribute is reported with the accepted
-                                                                // list.
-                                                                if ((this.IsXmlnsAttribute(this.Reader.Name) ==  false)) {
-                                                                    this.UnknownNode(((object)(o)), ":id, :bodyStyle, :fixedHeight, :persDisabled, :isNewsPaper, :alwaysShowPrimaryHelpExplanation" +
-                                                                            ", :collapseIconVisible, :isInitiallyCollapsed, :refreshIconVisible, :onRefreshClick" +
-                                                                            ", :columns, :showtooltip");
+                                                                if (((!(paramsRead[21]) 
+                                                                            && (((object)(this.Reader.LocalName) == (object)(this.id3007_SupportedModes)) 
+                                                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
+                                                                            && ((bool)(true)))) {
+                                                                    o.SupportedModes = this.Read1420_ExecutionModes(this.Reader.Value);
+                                                                    paramsRead[21] = true;
+                                                                }
+                                                                else {
+                                                                    if (((!(paramsRead[22]) 
+                                                                                && (((object)(this.Reader.LocalName) == (object)(this.id3008_isMachineLearningPane)) 
+                                                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
+                                                                                && ((bool)(true)))) {
+                                                                        o.isMachineLearningPane = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                                        paramsRead[22] = true;
+                                                                    }
+                                                                    else {
+                                                                        if (((!(paramsRead[23]) 
+                                                                                    && (((object)(this.Reader.LocalName) == (object)(this.id1363_collapseIconVisible)) 
+                                                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
+                                                                                    && ((bool)(true)))) {
+                                                                            o.collapseIconVisible = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                                            paramsRead[23] = true;
+                                                                        }
+                                                                        else {
+                                                                            if (((!(paramsRead[24]) 
+                                                                                        && (((object)(this.Reader.LocalName) == (object)(this.id1364_isInitiallyCollapsed)) 
+                                                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
+                                                                                        && ((bool)(true)))) {
+                                                                                o.isInitiallyCollapsed = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                                                paramsRead[24] = true;
+                                                                            }
+                                                                            else {
+                                                                                if (((!(paramsRead[25]) 
+                                                                                            && (((object)(this.Reader.LocalName) == (object)(this.id1365_refreshIconVisible)) 
+                                                                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
+                                                                                            && ((bool)(true)))) {
+                                                                                    o.refreshIconVisible = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                                                    paramsRead[25] = true;
+                                                                                }
+                                                                                else {
+                                                                                    if (((!(paramsRead[26]) 
+                                                                                                && (((object)(this.Reader.LocalName) == (object)(this.id1366_onRefreshClick)) 
+                                                                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
+                                                                                                && ((bool)(true)))) {
+                                                                                        // The handler text is stored verbatim. An empty
+                                                                                        // attribute gives an empty string.
+                                                                                        o.onRefreshClick = this.Reader.Value;
+                                                                                        paramsRead[26] = true;
+                                                                                    }
+                                                                                    else {
+                                                                                        if (((!(paramsRead[28]) 
+                                                                                                    && (((object)(this.Reader.LocalName) == (object)(this.id1449_columns)) 
+                                                                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
+                                                                                                    && ((bool)(true)))) {
+                                                                                            // columns has no Specified flag, so columns="0" and
+                                                                                            // an absent attribute both leave 0. Text outside the
+                                                                                            // Int32 range throws an OverflowException.
+                                                                                            o.columns = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                                                                                            paramsRead[28] = true;
+                                                                                        }
+                                                                                        else {
+                                                                                            if (((!(paramsRead[29]) 
+                                                                                                        && (((object)(this.Reader.LocalName) == (object)(this.id1456_showtooltip)) 
+                                                                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
+                                                                                                        && ((bool)(true)))) {
+                                                                                                // The attribute name is lower case as written.
+                                                                                                // showToolTip, for example, would not match and
+                                                                                                // would be reported as unknown.
+                                                                                                o.showtooltip = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                                                                paramsRead[29] = true;
+                                                                                            }
+                                                                                            else {
+                                                                                                // Namespace declarations are ignored rather than
+                                                                                                // reported.
+                                                                                                if (((bool)(!(this.IsXmlnsAttribute(this.Reader.Name))))) {
+                                                                                                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :bodyStyle, :fixedHeight, :persHidden, :persDisabled, :alwaysShowPrimaryHelpExplanation" +
+                                                                                                            ", :isCollapsible, :isCollapsedInitially, :autoExpand, :customStyle, :isScopeRelevant" +
+                                                                                                            ", :SupportedModes, :isMachineLearningPane, :collapseIconVisible, :isInitiallyCollapsed" +
+                                                                                                            ", :refreshIconVisible, :onRefreshClick, :columns, :showtooltip");
+                                                                                                }
+                                                                                            }
+                                                                                        }
+                                                                                    }
+                                                                                }
+                                                                            }
+                                                                        }
+                                                                    }
                                                                 }
                                                             }
                                                         }
@@ -694,78 +650,127 @@ namespace FENVETIX.LS.UI.Core.Model {
                     }
                 }
             }
-            // The reader returns to the element before the emptiness test.
+            // The reader returns from the attributes to the element before checking for emptiness.
             this.Reader.MoveToElement();
-            // A self-closing map is skipped and returned with no groups.
-            if ((this.Reader.IsEmptyElement ==  true)) {
+            // A self-closing map returns with its attributes only and two empty lists.
+            if (this.Reader.IsEmptyElement) {
                 this.Reader.Skip();
                 return o;
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations13 = 0;
-            // This records the starting position for the loop-progress check below.
-            int readerCount13 = this.ReaderCount;
+            int whileIterations6 = 0;
+            int readerCount6 = this.ReaderCount;
+            // The loop ends at this element's end tag, or at the end of the input, which
+            // ReadEndElement then rejects.
             while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((((paramsRead[0] ==  false) 
-                                && (object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag) ==  true)) 
-                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item) ==  true))) {
+                        && ((bool)(this.Reader.NodeType != System.Xml.XmlNodeType.None)))) {
+                if (((bool)(this.Reader.NodeType == System.Xml.XmlNodeType.Element))) {
+                    if (((!(paramsRead[0]) 
+                                && (((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) 
+                                && ((bool)(true)))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        if ((((paramsRead[2] ==  false) 
-                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1368_Header) ==  true)) 
-                                    && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item) ==  true))) {
+                        if (((!(paramsRead[3]) 
+                                    && (((object)(this.Reader.LocalName) == (object)(this.id1368_Header)) 
+                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) 
+                                    && ((bool)(true)))) {
                             o.Header = this.Read66_PaneHeaderType(false, true);
-                            paramsRead[2] = true;
+                            paramsRead[3] = true;
                         }
                         else {
-                            if ((((paramsRead[3] ==  false) 
-                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1369_PrimaryHelpExplanation) ==  true)) 
-                                        && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item) ==  true))) {
+                            if (((!(paramsRead[4]) 
+                                        && (((object)(this.Reader.LocalName) == (object)(this.id1369_PrimaryHelpExplanation)) 
+                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) 
+                                        && ((bool)(true)))) {
                                 o.PrimaryHelpExplanation = this.Read67_DependentPropertyType(false, true);
-                                paramsRead[3] = true;
+                                paramsRead[4] = true;
                             }
                             else {
-                                if ((((paramsRead[4] ==  false) 
-                                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1370_ReadOnly) ==  true)) 
-                                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item) ==  true))) {
-                                    o.ReadOnly = this.Read67_DependentPropertyType(false, true);
-                                    paramsRead[4] = true;
-                                }
-                                else {
-                                    if ((((paramsRead[5] ==  false) 
-                                                && (object.ReferenceEquals(this.Reader.LocalName, this.id1013_Visible) ==  true)) 
-                                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item) ==  true))) {
-                                        o.Visible = this.Read67_DependentPropertyType(false, true);
-                                        paramsRead[5] = true;
+                                // Anchors repeat freely and are appended in document order.
+                                if ((((object)(this.Reader.LocalName) == (object)(this.id633_StableAnchor)) 
+                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
+                                    if ((stableAnchorList == null)) {
+                                        this.Reader.Skip();
                                     }
                                     else {
-                                        // Each ServiceMapGroup element is read in full by
-                                        // Read453_ServiceMapGroupType and appended in document
-                                        // order. Duplicates are all kept.
-                                        if (((object.ReferenceEquals(this.Reader.LocalName, this.id1457_ServiceMapGroup) ==  true) 
-                                                    && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item) ==  true))) {
-                                            if ((a_11_0 == null)) {
-                                                this.Reader.Skip();
-                                            }
-                                            else {
-                                                a_11_0.Add(this.Read453_ServiceMapGroupType(false, true));
-                                            }
+                                        stableAnchorList.Add(this.Read83_FlexBaseAnchorType(false, true));
+                                    }
+                                }
+                                else {
+                                    if (((!(paramsRead[6]) 
+                                                && (((object)(this.Reader.LocalName) == (object)(this.id1013_Visible)) 
+                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) 
+                                                && ((bool)(true)))) {
+                                        o.Visible = this.Read67_DependentPropertyType(false, true);
+                                        paramsRead[6] = true;
+                                    }
+                                    else {
+                                        if (((!(paramsRead[7]) 
+                                                    && (((object)(this.Reader.LocalName) == (object)(this.id3009_DragDropHandlers)) 
+                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) 
+                                                    && ((bool)(true)))) {
+                                            o.DragDropHandlers = this.Read1928_DragDropHandlersType(false, true);
+                                            paramsRead[7] = true;
                                         }
                                         else {
-                                            // An unexpected or repeated single-valued child is
-                                            // reported here with the expected names, which must
-                                            // match the branches above.
-                                            this.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, " +
-                                                        "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:Header, " +
-                                                        "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, " +
-                                                        "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:ReadOnly, " +
-                                                        "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:Visible, " +
-                                                        "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:ServiceMapGroup");
+                                            if (((!(paramsRead[8]) 
+                                                        && (((object)(this.Reader.LocalName) == (object)(this.id3010_DropTargetDefinitions)) 
+                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) 
+                                                        && ((bool)(true)))) {
+                                                o.DropTargetDefinitions = this.Read1488_UXDropTargetDefinitionsType(false, true);
+                                                paramsRead[8] = true;
+                                            }
+                                            else {
+                                                if (((!(paramsRead[9]) 
+                                                            && (((object)(this.Reader.LocalName) == (object)(this.id3011_Scopes)) 
+                                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) 
+                                                            && ((bool)(true)))) {
+                                                    o.Scopes = this.Read1415_ScopesType(false, true);
+                                                    paramsRead[9] = true;
+                                                }
+                                                else {
+                                                    if (((!(paramsRead[10]) 
+                                                                && (((object)(this.Reader.LocalName) == (object)(this.id3012_SupportedDevices)) 
+                                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) 
+                                                                && ((bool)(true)))) {
+                                                        o.SupportedDevices = this.Read1417_SupportedDeviceTypes(false, true);
+                                                        paramsRead[10] = true;
+                                                    }
+                                                    else {
+                                                        // Groups are unguarded too. Each ServiceMapGroup
+                                                        // child adds one entry, in the order it appears, and
+                                                        // duplicates are kept.
+                                                        if ((((object)(this.Reader.LocalName) == (object)(this.id1457_ServiceMapGroup)) 
+                                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
+                                                            if ((serviceMapGroupList == null)) {
+                                                                this.Reader.Skip();
+                                                            }
+                                                            else {
+                                                                // Each group is read with type checking, so a group
+                                                                // carrying a foreign xsi:type aborts the whole map.
+                                                                serviceMapGroupList.Add(this.Read453_ServiceMapGroupType(false, true));
+                                                            }
+                                                        }
+                                                        else {
+                                                            // Toolbar, Value and ContentType are not expected on
+                                                            // a service map, so they end up here along with any
+                                                            // other unknown element.
+                                                            this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/o" +
+                                                                    "beron/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpE" +
+                                                                    "xplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor, http://www.s" +
+                                                                    "ap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0" +
+                                                                    ":DragDropHandlers, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropTargetDefinitio" +
+                                                                    "ns, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes, http://www.sap.com/a1s/cd/" +
+                                                                    "oberon/uxview-1.0:SupportedDevices, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Ser" +
+                                                                    "viceMapGroup");
+                                                        }
+                                                    }
+                                                }
+                                            }
                                         }
                                     }
                                 }
@@ -774,18 +779,19 @@ namespace FENVETIX.LS.UI.Core.Model {
                     }
                 }
                 else {
-                    // Text inside the map is reported like an unknown element.
-                    this.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, " +
-                                "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:Header, " +
-                                "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, " +
-                                "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:ReadOnly, " +
-                                "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:Visible, " +
-                                "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:ServiceMapGroup");
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/o" +
+                            "beron/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpE" +
+                            "xplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor, http://www.s" +
+                            "ap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1" +
+                            ".0:DragDropHandlers, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropTargetDefinit" +
+                            "ions, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes, http://www.sap.com/a1s/c" +
+                            "d/oberon/uxview-1.0:SupportedDevices, http://www.sap.com/a1s/cd/oberon/uxview-1.0:" +
+                            "ServiceMapGroup");
                 }
                 this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations13, ref readerCount13);
+                // This stops a pass that consumed no input from repeating without end.
+                this.CheckReaderCount(ref whileIterations6, ref readerCount6);
             }
-            // This consumes the map's closing tag.
             this.ReadEndElement();
             return o;
         }

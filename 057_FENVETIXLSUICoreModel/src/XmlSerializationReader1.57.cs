@@ -10,177 +10,217 @@ namespace FENVETIX.LS.UI.Core.Model
         /// </summary>
         HierarchicalGraphPaneType Read419_HierarchicalGraphPaneType(bool isNullable, bool checkType)
         {
-            // The xsi:type check runs before the null check. A typed element with a foreign type
-            // is therefore rejected even when it is also marked nil.
-            System.Xml.XmlQualifiedName xsiType = checkType ? base.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable)
-            {
-                // ReadNull checks xsi:nil. Every caller here passes false, so an element can never
-                // come back as null through this path.
-                isNull = base.ReadNull();
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType) {
+            if (((object)xsiType == null) || ((((object)xsiType.Name == (object)this.id440_HierarchicalGraphPaneType) 
+                        && ((object)xsiType.Namespace == (object)this.id768_Item)))) {
             }
-            if (checkType && !(xsiType == null))
-            {
-                // Only the exact declared type is accepted in xsi:type. A derived or other type
-                // name throws rather than being read as this type.
-                if ((object)xsiType.Name != (object)id440_HierarchicalGraphPaneType || (object)xsiType.Namespace != (object)id768_Item)
-                {
-                    throw base.CreateUnknownTypeException(xsiType);
-                }
+            else throw this.CreateUnknownTypeException(xsiType);
             }
-            if (isNull)
-            {
-                return null;
+            if (isNull) return null;
+            FENVETIX.LS.UI.Core.Model.HierarchicalGraphPaneType o = new FENVETIX.LS.UI.Core.Model.HierarchicalGraphPaneType();
+            // StableAnchor is always non-null after this point, even for a self-closing pane.
+            if ((o.StableAnchor == null)) {
+                o.StableAnchor = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>();
             }
-            // Each paramsRead slot stands for one member. Once a slot is set, a second occurrence
-            // of the same attribute or child no longer matches its branch and falls through to
-            // UnknownNode, so the first value wins. Slot 0 is PropertyBag, 1 is id, and the rest
-            // follow the member order.
-            HierarchicalGraphPaneType o = new HierarchicalGraphPaneType();
-            bool[] paramsRead = new bool[14];
-            // Read attributes
-            while (base.Reader.MoveToNextAttribute())
-            {
-                // Names are compared by reference, not by string content. This works only because
-                // the reader hands back names atomized in its name table and the id fields hold
-                // the same atomized instances. A name string built any other way would never
-                // match, even if its text were equal.
-                if (!paramsRead[1] && (object)base.Reader.LocalName == (object)id681_id && (object)base.Reader.NamespaceURI == (object)id2_Item)
-                {
-                    o.id = base.Reader.Value;
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a_8 = o.StableAnchor;
+            bool[] paramsRead = new bool[26];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)Reader.LocalName == (object)this.id681_id) 
+                            && ((object)Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[6] && (object)base.Reader.LocalName == (object)id1358_bodyStyle && (object)base.Reader.NamespaceURI == (object)id2_Item)
-                {
-                    o.bodyStyle = Read273_PaneBodyStyleType(base.Reader.Value);
-                    paramsRead[6] = true;
+                else if (!paramsRead[2] && ((object)Reader.LocalName == (object)this.id3001_isOrphan) 
+                            && ((object)Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
                 }
-                else if (!paramsRead[7] && (object)base.Reader.LocalName == (object)id1359_fixedHeight && (object)base.Reader.NamespaceURI == (object)id2_Item)
-                {
-                    // XmlConvert.ToInt32 throws FormatException on non-numeric text and
-                    // OverflowException outside Int32 range, and either aborts the whole read.
-                    // fixedHeightSpecified is set only here, so a missing attribute leaves it
-                    // false and the default height is not treated as a written value.
-                    o.fixedHeight = System.Xml.XmlConvert.ToInt32(base.Reader.Value);
+                else if (!paramsRead[11] && ((object)Reader.LocalName == (object)this.id1358_bodyStyle) 
+                            && ((object)Reader.NamespaceURI == (object)this.id2_Item)) {
+                    // The enum text is converted by a helper, and unrecognised values are handled
+                    // there rather than in this method.
+                    o.bodyStyle = this.Read273_PaneBodyStyleType(Reader.Value);
+                    paramsRead[11] = true;
+                }
+                else if (!paramsRead[12] && ((object)Reader.LocalName == (object)this.id1359_fixedHeight) 
+                            && ((object)Reader.NamespaceURI == (object)this.id2_Item)) {
+                    // XmlConvert.ToInt32 throws on non-integer text or on values outside the Int32
+                    // range, for example "2147483648". Only a successful parse raises
+                    // fixedHeightSpecified.
+                    o.fixedHeight = System.Xml.XmlConvert.ToInt32(Reader.Value);
                     o.fixedHeightSpecified = true;
-                    paramsRead[7] = true;
+                    paramsRead[12] = true;
                 }
-                else if (!paramsRead[8] && (object)base.Reader.LocalName == (object)id1360_persDisabled && (object)base.Reader.NamespaceURI == (object)id2_Item)
-                {
-                    // persDisabledSpecified marks that the attribute was present.
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0" and throws on
-                    // anything else.
-                    o.persDisabled = System.Xml.XmlConvert.ToBoolean(base.Reader.Value);
-                    o.persDisabledSpecified = true;
-                    paramsRead[8] = true;
+                else if (!paramsRead[13] && ((object)Reader.LocalName == (object)this.id1135_persHidden) 
+                            && ((object)Reader.NamespaceURI == (object)this.id2_Item)) {
+                    // These boolean attributes have no Specified companion. When an attribute is
+                    // absent the member keeps its default value, which cannot be distinguished
+                    // from an explicit "false".
+                    o.persHidden = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[13] = true;
                 }
-                else if (!paramsRead[9] && (object)base.Reader.LocalName == (object)id1361_isNewsPaper && (object)base.Reader.NamespaceURI == (object)id2_Item)
-                {
-                    // isNewsPaper has no Specified flag, so a missing attribute cannot be told
-                    // apart from one written as false.
-                    o.isNewsPaper = System.Xml.XmlConvert.ToBoolean(base.Reader.Value);
-                    paramsRead[9] = true;
+                else if (!paramsRead[14] && ((object)Reader.LocalName == (object)this.id1360_persDisabled) 
+                            && ((object)Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.persDisabled = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[14] = true;
                 }
-                else if (!paramsRead[10] && (object)base.Reader.LocalName == (object)id1362_Item && (object)base.Reader.NamespaceURI == (object)id2_Item)
-                {
-                    // Like the other boolean attributes, a malformed value here throws instead of
-                    // falling back to a default.
-                    o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(base.Reader.Value);
-                    paramsRead[10] = true;
+                else if (!paramsRead[15] && ((object)Reader.LocalName == (object)this.id2_Item) 
+                            && ((object)Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[15] = true;
                 }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name))
-                {
-                    // Attributes not listed here go to UnknownNode, except namespace declarations.
-                    // The text gives the expected attribute names for the unknown-attribute
-                    // report.
-                    base.UnknownNode((object)o, ":id, :bodyStyle, :fixedHeight, :persDisabled, :isNewsPaper, :alwaysShowPrimaryHelpExplanation");
+                else if (!paramsRead[16] && ((object)Reader.LocalName == (object)this.id3002_isCollapsible) 
+                            && ((object)Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.isCollapsible = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[16] = true;
+                }
+                else if (!paramsRead[17] && ((object)Reader.LocalName == (object)this.id3003_isCollapsedInitially) 
+                            && ((object)Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.isCollapsedInitially = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[17] = true;
+                }
+                else if (!paramsRead[18] && ((object)Reader.LocalName == (object)this.id3004_autoExpand) 
+                            && ((object)Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.autoExpand = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[18] = true;
+                }
+                else if (!paramsRead[19] && ((object)Reader.LocalName == (object)this.id3005_customStyle) 
+                            && ((object)Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.customStyle = Reader.Value;
+                    paramsRead[19] = true;
+                }
+                else if (!paramsRead[20] && ((object)Reader.LocalName == (object)this.id3006_isScopeRelevant) 
+                            && ((object)Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.isScopeRelevant = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[20] = true;
+                }
+                else if (!paramsRead[21] && ((object)Reader.LocalName == (object)this.id3007_SupportedModes) 
+                            && ((object)Reader.NamespaceURI == (object)this.id2_Item)) {
+                    // SupportedModes is taken from the attribute text through a helper. What a
+                    // value containing several tokens means is decided in that helper.
+                    o.SupportedModes = this.Read1420_ExecutionModes(Reader.Value);
+                    paramsRead[21] = true;
+                }
+                else if (!paramsRead[22] && ((object)Reader.LocalName == (object)this.id3008_isMachineLearningPane) 
+                            && ((object)Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.isMachineLearningPane = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[22] = true;
+                }
+                else if (!this.IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode(((object)(o)), ":id, :isOrphan, :bodyStyle, :fixedHeight, :persHidden, :persDisabled" +
+                            ", :alwaysShowPrimaryHelpExplanation, :isCollapsible, :isCollapsedInitially, :autoE" +
+                            "xpand, :customStyle, :isScopeRelevant, :SupportedModes, :isMachineLearningPane");
                 }
             }
-            // The attribute loop leaves the reader on the last attribute. The reader must be moved
-            // back to the element before IsEmptyElement and ReadStartElement can be used.
-            base.Reader.MoveToElement();
-            // A self-closing element has no content to walk. Skip moves past it, and the object
-            // keeps only its attribute values, with all children null.
-            if (base.Reader.IsEmptyElement)
-            {
-                base.Reader.Skip();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations0 = 0;
-            int readerCount0 = base.ReaderCount;
-            // The loop reads children until the parent's end tag, or until the input runs out
-            // (None). Unknown elements are consumed by UnknownNode, so the loop still moves
-            // forward.
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None)
-            {
-                // Text, comments and other non-element nodes between children also go to
-                // UnknownNode.
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element)
-                {
-                    if (!paramsRead[0] && (object)base.Reader.LocalName == (object)id742_PropertyBag && (object)base.Reader.NamespaceURI == (object)id743_Item)
-                    {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations3 = 0;
+            int readerCount3 = ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && ((int)(Reader.NodeType) != (int)(System.Xml.XmlNodeType.None)))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // Child elements are accepted in any order. The numbering of paramsRead only
+                    // tracks duplicates and does not impose any sequence.
+                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)this.id742_PropertyBag) 
+                                && ((object)Reader.NamespaceURI == (object)this.id743_Item)) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (!paramsRead[2] && (object)base.Reader.LocalName == (object)id1368_Header && (object)base.Reader.NamespaceURI == (object)id768_Item)
-                    {
-                        o.Header = Read66_PaneHeaderType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else if (!paramsRead[3] && (object)base.Reader.LocalName == (object)id1369_PrimaryHelpExplanation && (object)base.Reader.NamespaceURI == (object)id768_Item)
-                    {
-                        o.PrimaryHelpExplanation = Read67_DependentPropertyType(false, true);
+                    else if (!paramsRead[3] && ((object)Reader.LocalName == (object)this.id1368_Header) 
+                                && ((object)Reader.NamespaceURI == (object)this.id768_Item)) {
+                        o.Header = this.Read66_PaneHeaderType(false, true);
                         paramsRead[3] = true;
                     }
-                    else if (!paramsRead[4] && (object)base.Reader.LocalName == (object)id1370_ReadOnly && (object)base.Reader.NamespaceURI == (object)id768_Item)
-                    {
-                        o.ReadOnly = Read67_DependentPropertyType(false, true);
+                    else if (!paramsRead[4] && ((object)Reader.LocalName == (object)this.id1369_PrimaryHelpExplanation) 
+                                && ((object)Reader.NamespaceURI == (object)this.id768_Item)) {
+                        // PrimaryHelpExplanation, Visible, Binding, GroupTitle, TemplateID and
+                        // ToolTip are all read as the same DependentPropertyType shape, so their
+                        // contents follow a single grammar.
+                        o.PrimaryHelpExplanation = this.Read67_DependentPropertyType(false, true);
                         paramsRead[4] = true;
                     }
-                    else if (!paramsRead[5] && (object)base.Reader.LocalName == (object)id1013_Visible && (object)base.Reader.NamespaceURI == (object)id768_Item)
-                    {
-                        o.Visible = Read67_DependentPropertyType(false, true);
-                        paramsRead[5] = true;
+                    else if (((object)Reader.LocalName == (object)this.id633_StableAnchor) 
+                                && ((object)Reader.NamespaceURI == (object)this.id768_Item)) {
+                        if ((a_8 == null)) Reader.Skip();
+                        else a_8.Add(this.Read83_FlexBaseAnchorType(false, true));
                     }
-                    else if (!paramsRead[11] && (object)base.Reader.LocalName == (object)id1371_Toolbar && (object)base.Reader.NamespaceURI == (object)id768_Item)
-                    {
-                        o.Toolbar = Read351_ToolbarType(false, true);
-                        paramsRead[11] = true;
+                    else if (!paramsRead[6] && ((object)Reader.LocalName == (object)this.id1013_Visible) 
+                                && ((object)Reader.NamespaceURI == (object)this.id768_Item)) {
+                        o.Visible = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[6] = true;
                     }
-                    else if (!paramsRead[12] && (object)base.Reader.LocalName == (object)id1458_HierarchicalGraph && (object)base.Reader.NamespaceURI == (object)id768_Item)
-                    {
-                        o.HierarchicalGraph = Read415_HierarchicalGraphType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[7] && ((object)Reader.LocalName == (object)this.id3009_DragDropHandlers) 
+                                && ((object)Reader.NamespaceURI == (object)this.id768_Item)) {
+                        o.DragDropHandlers = this.Read1928_DragDropHandlersType(false, true);
+                        paramsRead[7] = true;
                     }
-                    else if (!paramsRead[13] && (object)base.Reader.LocalName == (object)id1459_TemplateArea && (object)base.Reader.NamespaceURI == (object)id768_Item)
-                    {
-                        o.TemplateArea = Read418_TemplateAreaType(false, true);
-                        paramsRead[13] = true;
+                    else if (!paramsRead[8] && ((object)Reader.LocalName == (object)this.id3010_DropTargetDefinitions) 
+                                && ((object)Reader.NamespaceURI == (object)this.id768_Item)) {
+                        o.DropTargetDefinitions = this.Read1488_UXDropTargetDefinitionsType(false, true);
+                        paramsRead[8] = true;
                     }
-                    else
-                    {
-                        base.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ReadOnly, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Toolbar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:HierarchicalGraph, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TemplateArea");
+                    else if (!paramsRead[9] && ((object)Reader.LocalName == (object)this.id3011_Scopes) 
+                                && ((object)Reader.NamespaceURI == (object)this.id768_Item)) {
+                        o.Scopes = this.Read1415_ScopesType(false, true);
+                        paramsRead[9] = true;
+                    }
+                    else if (!paramsRead[10] && ((object)Reader.LocalName == (object)this.id3012_SupportedDevices) 
+                                && ((object)Reader.NamespaceURI == (object)this.id768_Item)) {
+                        o.SupportedDevices = this.Read1417_SupportedDeviceTypes(false, true);
+                        paramsRead[10] = true;
+                    }
+                    else if (!paramsRead[23] && ((object)Reader.LocalName == (object)this.id1371_Toolbar) 
+                                && ((object)Reader.NamespaceURI == (object)this.id768_Item)) {
+                        o.Toolbar = this.Read351_ToolbarType(false, true);
+                        paramsRead[23] = true;
+                    }
+                    else if (!paramsRead[24] && ((object)Reader.LocalName == (object)this.id1458_HierarchicalGraph) 
+                                && ((object)Reader.NamespaceURI == (object)this.id768_Item)) {
+                        o.HierarchicalGraph = this.Read415_HierarchicalGraphType(false, true);
+                        paramsRead[24] = true;
+                    }
+                    else if (!paramsRead[25] && ((object)Reader.LocalName == (object)this.id1459_TemplateArea) 
+                                && ((object)Reader.NamespaceURI == (object)this.id768_Item)) {
+                        o.TemplateArea = this.Read418_TemplateAreaType(false, true);
+                        paramsRead[25] = true;
+                    }
+                    else {
+                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview" +
+                                "-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation," +
+                                " http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor, http://www.sap.com/a1" +
+                                "s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Drag" +
+                                "DropHandlers, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropTargetDefinitions, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes, http://www.sap.com/a1s/cd/obe" +
+                                "ron/uxview-1.0:SupportedDevices, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Toolb" +
+                                "ar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:HierarchicalGraph, http://www.sap" +
+                                ".com/a1s/cd/oberon/uxview-1.0:TemplateArea");
                     }
                 }
-                else
-                {
-                    // Non-element content such as stray text is reported as unknown, with the same
-                    // list of expected elements.
-                    base.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ReadOnly, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Toolbar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:HierarchicalGraph, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TemplateArea");
+                else {
+                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview" +
+                            "-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation," +
+                            " http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor, http://www.sap.com/a1" +
+                            "s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Drag" +
+                            "DropHandlers, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropTargetDefinitions, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes, http://www.sap.com/a1s/cd/obe" +
+                            "ron/uxview-1.0:SupportedDevices, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Toolb" +
+                            "ar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:HierarchicalGraph, http://www.sap" +
+                            ".com/a1s/cd/oberon/uxview-1.0:TemplateArea");
                 }
-                // MoveToContent skips whitespace and processing instructions so that the next test
-                // sees a real node.
-                base.Reader.MoveToContent();
-                // CheckReaderCount throws if the reader has not advanced since the last pass.
-                // Without it, a branch that failed to consume its node would loop forever.
-                base.CheckReaderCount(ref whileIterations0, ref readerCount0);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations3, ref readerCount3);
             }
-            // This consumes the closing tag of the pane, leaving the reader on the node that
-            // follows it.
-            base.ReadEndElement();
+            ReadEndElement();
             return o;
         }
 

@@ -149,67 +149,72 @@ namespace FENVETIX.LS.UI.Core.Model {
         private FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeMappingType Read361_Item(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable)
-            {
-                isNull = this.ReadNull();
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType) {
+            if (((object)(xsiType) == null) || (((((object)xsiType.Name == (object)this.id387_Item) && ((object)xsiType.Namespace == (object)this.id768_Item)))))
+            	{
             }
-            if (checkType)
-            {
-                if (xsiType == null || ((object)((object)xsiType.Name) == (object)(this.id387_Item) && (object)((object)xsiType.Namespace) == (object)(this.id768_Item)))
-                {
-                } // end if
-                else
-                    throw base.CreateUnknownTypeException(xsiType);
+            else
+            	{
+            	throw this.CreateUnknownTypeException(xsiType);
+            	}
             }
-            if (isNull)
-                return null;
-            FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeMappingType o = new FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeMappingType();
-            bool[] paramsRead = new bool[4];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)((object)base.Reader.LocalName) == (object)(id681_id) && (object)((object)base.Reader.NamespaceURI) == (object)(id2_Item))) {
-                    o.id = base.Reader.Value;
+            // A nil mapping comes back as null and is still added to the relationship's list by
+            // the caller.
+            if (isNull) return null;
+            NetworkRelationshipSuccessionTypeMappingType o = new NetworkRelationshipSuccessionTypeMappingType();
+            // Slot 0 is PropertyBag and slots 1 to 4 are the attributes in the order below.
+            bool[] paramsRead = new bool[5];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object) Reader.LocalName == (object)id681_id) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object)((object)base.Reader.LocalName) == (object)(id722_value) && (object)((object)base.Reader.NamespaceURI) == (object)(id2_Item))) {
-                    o.value = base.Reader.Value;
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id3001_isOrphan) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (!paramsRead[3] && ((object)((object)base.Reader.LocalName) == (object)(id1540_successionType) && (object)((object)base.Reader.NamespaceURI) == (object)(id2_Item))) {
-                    // The attribute is converted at once. An unrecognized succession type throws
-                    // here and aborts the load, unlike an unknown element, which is only reported.
-                    o.successionType = Read360_Item(base.Reader.Value);
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id722_value) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.value = Reader.Value;
                     paramsRead[3] = true;
                 }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                    base.UnknownNode((object)o, @":id, :value, :successionType");
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1540_successionType) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    // The enum text is converted as it is, with no whitespace collapsing, so
+                    // "finishToStart " with a trailing space throws.
+                    o.successionType = Read1968_Item(Reader.Value);
+                    paramsRead[4] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode(((object) o), @":id, :isOrphan, :value, :successionType");
                 }
             }
-            base.Reader.MoveToElement();
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations43 = 0;
-            int readerCount43 = base.ReaderCount;
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object)((object)base.Reader.LocalName) == (object)(id742_PropertyBag) && (object)((object)base.Reader.NamespaceURI) == (object)(id743_Item))) {
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations252 = 0;
+            int readerCount252 = ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)id742_PropertyBag) && ((object) Reader.NamespaceURI == (object)id743_Item)) {
                         o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        base.UnknownNode((object)o, @"http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode(((object) o), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    base.UnknownNode((object)o, @"http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode(((object) o), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations43, ref readerCount43);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations252, ref readerCount252);
             }
-            base.ReadEndElement();
+            ReadEndElement();
             return o;
         }
 
@@ -234,67 +239,69 @@ namespace FENVETIX.LS.UI.Core.Model {
         private FENVETIX.LS.UI.Core.Model.NetworkChartNodeTypeMappingType Read359_Item(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable)
-            {
-                isNull = this.ReadNull();
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType) {
+            if (((object)(xsiType) == null) || (((((object)xsiType.Name == (object)this.id385_Item) && ((object)xsiType.Namespace == (object)this.id768_Item)))))
+            	{
             }
-            if (checkType)
-            {
-                if (xsiType == null || ((object)((object)xsiType.Name) == (object)(this.id385_Item) && (object)((object)xsiType.Namespace) == (object)(this.id768_Item)))
-                {
-                } // end if
-                else
-                    throw base.CreateUnknownTypeException(xsiType);
+            else
+            	{
+            	throw this.CreateUnknownTypeException(xsiType);
+            	}
             }
-            if (isNull)
-                return null;
-            FENVETIX.LS.UI.Core.Model.NetworkChartNodeTypeMappingType o = new FENVETIX.LS.UI.Core.Model.NetworkChartNodeTypeMappingType();
-            bool[] paramsRead = new bool[4];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)((object)base.Reader.LocalName) == (object)(id681_id) && (object)((object)base.Reader.NamespaceURI) == (object)(id2_Item))) {
-                    o.id = base.Reader.Value;
+            if (isNull) return null;
+            NetworkChartNodeTypeMappingType o = new NetworkChartNodeTypeMappingType();
+            bool[] paramsRead = new bool[5];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object) Reader.LocalName == (object)id681_id) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object)((object)base.Reader.LocalName) == (object)(id722_value) && (object)((object)base.Reader.NamespaceURI) == (object)(id2_Item))) {
-                    o.value = base.Reader.Value;
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id3001_isOrphan) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (!paramsRead[3] && ((object)((object)base.Reader.LocalName) == (object)(id1541_nodeType) && (object)((object)base.Reader.NamespaceURI) == (object)(id2_Item))) {
-                    // An unrecognized nodeType value throws instead of being reported, which ends
-                    // the whole read.
-                    o.nodeType = Read356_NetworkChartPaneNodeType(base.Reader.Value);
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id722_value) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.value = Reader.Value;
                     paramsRead[3] = true;
                 }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                    base.UnknownNode((object)o, @":id, :value, :nodeType");
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1541_nodeType) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    // An unrecognized nodeType throws. It is not reported as an unknown node, so
+                    // one bad value fails the whole read.
+                    o.nodeType = Read1964_NetworkChartPaneNodeType(Reader.Value);
+                    paramsRead[4] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode(((object) o), @":id, :isOrphan, :value, :nodeType");
                 }
             }
-            base.Reader.MoveToElement();
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations45 = 0;
-            int readerCount45 = base.ReaderCount;
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object)((object)base.Reader.LocalName) == (object)(id742_PropertyBag) && (object)((object)base.Reader.NamespaceURI) == (object)(id743_Item))) {
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations253 = 0;
+            int readerCount253 = ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)id742_PropertyBag) && ((object) Reader.NamespaceURI == (object)id743_Item)) {
                         o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        base.UnknownNode((object)o, @"http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode(((object) o), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    base.UnknownNode((object)o, @"http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode(((object) o), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations45, ref readerCount45);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations253, ref readerCount253);
             }
-            base.ReadEndElement();
+            ReadEndElement();
             return o;
         }
 
@@ -405,86 +412,90 @@ namespace FENVETIX.LS.UI.Core.Model {
         private FENVETIX.LS.UI.Core.Model.NetworkChartTemplateNodeType Read357_NetworkChartTemplateNodeType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable)
-            {
-                isNull = this.ReadNull();
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType) {
+            if (((object)(xsiType) == null) || (((((object)xsiType.Name == (object)this.id381_NetworkChartTemplateNodeType) && ((object)xsiType.Namespace == (object)this.id768_Item)))))
+            	{
             }
-            if (checkType)
-            {
-                if (xsiType == null || ((object)((object)xsiType.Name) == (object)(this.id381_NetworkChartTemplateNodeType) && (object)((object)xsiType.Namespace) == (object)(this.id768_Item)))
-                {
-                } // end if
-                else
-                    throw base.CreateUnknownTypeException(xsiType);
+            else
+            	{
+            	throw this.CreateUnknownTypeException(xsiType);
+            	}
             }
-            if (isNull)
-                return null;
-            FENVETIX.LS.UI.Core.Model.NetworkChartTemplateNodeType o = new FENVETIX.LS.UI.Core.Model.NetworkChartTemplateNodeType();
-            if ((object)o.CellDefinition == null)
-                o.CellDefinition = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NetworkChartCellType>();
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NetworkChartCellType> a_CellDefinition_0 = o.CellDefinition;
-            bool[] paramsRead = new bool[7];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)((object)base.Reader.LocalName) == (object)(id681_id) && (object)((object)base.Reader.NamespaceURI) == (object)(id2_Item))) {
-                    o.id = base.Reader.Value;
+            if (isNull) return null;
+            NetworkChartTemplateNodeType o = new NetworkChartTemplateNodeType();
+            if ((o.CellDefinition == null)) {
+                o.CellDefinition = new System.Collections.Generic.List<NetworkChartCellType>();
+            }
+            System.Collections.Generic.List<NetworkChartCellType> cellDefinitions = (System.Collections.Generic.List<NetworkChartCellType>)o.CellDefinition;
+            // Slot 4 is left unused for the repeating CellDefinition child. Slots 5 to 7 are type,
+            // templateDroppedEvent and rowIndex.
+            bool[] paramsRead = new bool[8];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object) Reader.LocalName == (object)id681_id) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object)((object)base.Reader.LocalName) == (object)(id698_name) && (object)((object)base.Reader.NamespaceURI) == (object)(id2_Item))) {
-                    o.name = base.Reader.Value;
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id3001_isOrphan) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (!paramsRead[4] && ((object)((object)base.Reader.LocalName) == (object)(id686_type) && (object)((object)base.Reader.NamespaceURI) == (object)(id2_Item))) {
-                    // The type attribute goes through the same strict enum conversion and throws
-                    // on an unknown value.
-                    o.type = Read356_NetworkChartPaneNodeType(base.Reader.Value);
-                    paramsRead[4] = true;
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id698_name) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.name = Reader.Value;
+                    paramsRead[3] = true;
                 }
-                else if (!paramsRead[5] && ((object)((object)base.Reader.LocalName) == (object)(id1543_templateDroppedEvent) && (object)((object)base.Reader.NamespaceURI) == (object)(id2_Item))) {
-                    o.templateDroppedEvent = base.Reader.Value;
+                else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id686_type) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    // The type is converted immediately, so an unknown node type throws before the
+                    // remaining attributes are read.
+                    o.type = Read1964_NetworkChartPaneNodeType(Reader.Value);
                     paramsRead[5] = true;
                 }
-                else if (!paramsRead[6] && ((object)((object)base.Reader.LocalName) == (object)(id1533_rowIndex) && (object)((object)base.Reader.NamespaceURI) == (object)(id2_Item))) {
-                    // Like width, rowIndex stays text after collapsing whitespace. For example, "
-                    // 2 " becomes "2", and a non-numeric value is not rejected at this point.
-                    o.rowIndex = base.CollapseWhitespace(base.Reader.Value);
+                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id1543_templateDroppedEvent) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    // The event name is stored as raw text, with whitespace kept.
+                    o.templateDroppedEvent = Reader.Value;
                     paramsRead[6] = true;
                 }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                    base.UnknownNode((object)o, @":id, :name, :type, :templateDroppedEvent, :rowIndex");
+                else if (!paramsRead[7] && ((object) Reader.LocalName == (object)id1533_rowIndex) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    // rowIndex is kept as collapsed text. For example " 3 " becomes "3", and an
+                    // empty value stays empty.
+                    o.rowIndex = CollapseWhitespace(Reader.Value);
+                    paramsRead[7] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode(((object) o), @":id, :isOrphan, :name, :type, :templateDroppedEvent, :rowIndex");
                 }
             }
-            base.Reader.MoveToElement();
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations47 = 0;
-            int readerCount47 = base.ReaderCount;
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object)((object)base.Reader.LocalName) == (object)(id742_PropertyBag) && (object)((object)base.Reader.NamespaceURI) == (object)(id743_Item))) {
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations255 = 0;
+            int readerCount255 = ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)id742_PropertyBag) && ((object) Reader.NamespaceURI == (object)id743_Item)) {
                         o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if ((object)((object)base.Reader.LocalName) == (object)(id1531_CellDefinition) && (object)((object)base.Reader.NamespaceURI) == (object)(id768_Item)) {
-                        if (a_CellDefinition_0 == null)
-                            base.Reader.Skip();
-                        else
-                            a_CellDefinition_0.Add(Read355_NetworkChartCellType(false, true));
+                    else if (((object) Reader.LocalName == (object)id1531_CellDefinition) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        if ((cellDefinitions == null)) Reader.Skip();
+                        else cellDefinitions.Add(Read355_NetworkChartCellType(false, true));
                     }
                     else {
-                        base.UnknownNode((object)o, @"http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag, http://schemas.example/a1s/cd/oberon/uxview-1.0:CellDefinition");
+                        UnknownNode(((object) o), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CellDefinition");
                     }
                 }
                 else {
-                    base.UnknownNode((object)o, @"http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag, http://schemas.example/a1s/cd/oberon/uxview-1.0:CellDefinition");
+                    UnknownNode(((object) o), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CellDefinition");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations47, ref readerCount47);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations255, ref readerCount255);
             }
-            base.ReadEndElement();
+            ReadEndElement();
             return o;
         }
 

@@ -402,180 +402,177 @@ namespace FENVETIX.LS.UI.Core.Model {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
             if (isNullable) isNull = this.ReadNull();
-            if ((checkType && (!(xsiType == null)))) {
-                if (((xsiType.Name != this.id433_FormPaneType) 
-                            || (xsiType.Namespace != this.id768_Item))) {
+            if (checkType) {
+                // Only a missing xsi:type or an exact FormPaneType match is accepted. Anything
+                // else throws.
+                if (xsiType == null || (((object)xsiType.Name == (object)this.id433_FormPaneType) && ((object)xsiType.Namespace == (object)this.id768_Item))) {
+                }
+                else
                     throw this.CreateUnknownTypeException(xsiType);
-                }
             }
-            if ((isNull == true)) {
-                return null;
-            }
-            FormPaneType o = new FormPaneType();
-            // Created up front, so a pane without SectionGroup children still has an empty,
-            // non-null list.
-            if ((o.SectionGroup == null)) {
-                o.SectionGroup = new System.Collections.Generic.List<SectionGroupType>();
-            }
-            System.Collections.Generic.List<SectionGroupType> a_1_0 = ((System.Collections.Generic.List<SectionGroupType>)(o.SectionGroup));
-            bool[] paramsRead = new bool[13];
+            if (isNull) return null;
+            FENVETIX.LS.UI.Core.Model.FormPaneType o = new FENVETIX.LS.UI.Core.Model.FormPaneType();
+            // Both lists are created up front, so an empty element returns empty lists rather than
+            // null.
+            if (o.StableAnchor == null) o.StableAnchor = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>();
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a_0_0 = o.StableAnchor;
+            if (o.SectionGroup == null) o.SectionGroup = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.SectionGroupType>();
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.SectionGroupType> a_2_0 = o.SectionGroup;
+            // The flag array is sized for this type's members. Slot 23 marks Toolbar here, whereas
+            // in the layout pane it marks LayoutContainerRoot. Slots 5 and 24 belong to the list
+            // members and are never set.
+            bool[] paramsRead = new bool[27];
             while (this.Reader.MoveToNextAttribute()) {
-                if ((((((!paramsRead[1] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))
-                            || (!paramsRead[6] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1358_bodyStyle) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))))
-                            || (!paramsRead[7] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1359_fixedHeight) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))))
-                            || (!paramsRead[8] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1360_persDisabled) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))))
-                            || (!paramsRead[9] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1361_isNewsPaper) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))))
-                            || (!paramsRead[10] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1362_Item) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                    if ((!paramsRead[1] 
-                                && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                        o.id = this.Reader.Value;
-                        paramsRead[1] = true;
-                    }
-                    else {
-                        if ((!paramsRead[6] 
-                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1358_bodyStyle) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                            // bodyStyle goes through the shared pane enum parser, so a value
-                            // outside its constants throws.
-                            o.bodyStyle = this.Read273_PaneBodyStyleType(this.Reader.Value);
-                            paramsRead[6] = true;
-                        }
-                        else {
-                            if ((!paramsRead[7] 
-                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1359_fixedHeight) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                                // XmlConvert.ToInt32 accepts only an XML integer within Int32
-                                // range. Text such as "12px", "1.5" or "3000000000" throws a
-                                // FormatException or an OverflowException and stops the whole
-                                // read.
-                                o.fixedHeight = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
-                                // The Specified flag tells the serializer that the attribute was
-                                // present, which separates an explicit 0 from an absent value.
-                                o.fixedHeightSpecified = true;
-                                paramsRead[7] = true;
-                            }
-                            else {
-                                if ((!paramsRead[8] 
-                                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1360_persDisabled) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                                    // XmlConvert.ToBoolean accepts "true", "false", "1" and "0",
-                                    // with surrounding whitespace allowed. "True" or "yes" throws.
-                                    o.persDisabled = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                    o.persDisabledSpecified = true;
-                                    paramsRead[8] = true;
-                                }
-                                else {
-                                    if ((!paramsRead[9] 
-                                                && (object.ReferenceEquals(this.Reader.LocalName, this.id1361_isNewsPaper) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                                        // isNewsPaper has no Specified companion here, so an
-                                        // explicit false cannot be told apart from an absent
-                                        // attribute by this flag.
-                                        o.isNewsPaper = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                        paramsRead[9] = true;
-                                    }
-                                    else {
-                                        if ((!paramsRead[10] 
-                                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1362_Item) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                                            // Reads the attribute named by id1362_Item, which the
-                                            // unknown-node list shows as
-                                            // alwaysShowPrimaryHelpExplanation. Like isNewsPaper,
-                                            // it sets no Specified flag.
-                                            o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                            paramsRead[10] = true;
-                                        }
-                                    }
-                                }
-                            }
-                        }
-                    }
+                // The name comparisons rely on the same reference equality against
+                // NameTable-atomized strings as in the layout pane reader.
+                if (!paramsRead[1] && ((object)this.Reader.LocalName == (object)this.id681_id) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.id = this.Reader.Value;
+                    paramsRead[1] = true;
                 }
-                else {
-                    if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                        this.UnknownNode(((object)(o)), ":id, :bodyStyle, :fixedHeight, :persDisabled, :isNewsPaper, :alwaysShowPrimaryHelpExplanation");
-                    }
+                else if (!paramsRead[2] && ((object)this.Reader.LocalName == (object)this.id3001_isOrphan) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[11] && ((object)this.Reader.LocalName == (object)this.id1358_bodyStyle) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.bodyStyle = this.Read273_PaneBodyStyleType(this.Reader.Value);
+                    paramsRead[11] = true;
+                }
+                else if (!paramsRead[12] && ((object)this.Reader.LocalName == (object)this.id1359_fixedHeight) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    // A non-integer or out-of-range fixedHeight throws, and that aborts the read
+                    // of the whole form pane.
+                    o.fixedHeight = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                    o.fixedHeightSpecified = true;
+                    paramsRead[12] = true;
+                }
+                else if (!paramsRead[13] && ((object)this.Reader.LocalName == (object)this.id1135_persHidden) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.persHidden = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[13] = true;
+                }
+                else if (!paramsRead[14] && ((object)this.Reader.LocalName == (object)this.id1360_persDisabled) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.persDisabled = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[14] = true;
+                }
+                else if (!paramsRead[15] && ((object)this.Reader.LocalName == (object)this.id2_Item) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[15] = true;
+                }
+                else if (!paramsRead[16] && ((object)this.Reader.LocalName == (object)this.id3002_isCollapsible) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.isCollapsible = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[16] = true;
+                }
+                else if (!paramsRead[17] && ((object)this.Reader.LocalName == (object)this.id3003_isCollapsedInitially) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.isCollapsedInitially = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[17] = true;
+                }
+                else if (!paramsRead[18] && ((object)this.Reader.LocalName == (object)this.id3004_autoExpand) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.autoExpand = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[18] = true;
+                }
+                else if (!paramsRead[19] && ((object)this.Reader.LocalName == (object)this.id3005_customStyle) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.customStyle = this.Reader.Value;
+                    paramsRead[19] = true;
+                }
+                else if (!paramsRead[20] && ((object)this.Reader.LocalName == (object)this.id3006_isScopeRelevant) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.isScopeRelevant = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[20] = true;
+                }
+                else if (!paramsRead[21] && ((object)this.Reader.LocalName == (object)this.id3007_SupportedModes) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.SupportedModes = this.Read1420_ExecutionModes(this.Reader.Value);
+                    paramsRead[21] = true;
+                }
+                else if (!paramsRead[22] && ((object)this.Reader.LocalName == (object)this.id3008_isMachineLearningPane) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.isMachineLearningPane = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[22] = true;
+                }
+                else if (!paramsRead[25] && ((object)this.Reader.LocalName == (object)this.id3803_rightAlignLabels) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.rightAlignLabels = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[25] = true;
+                }
+                else if (!paramsRead[26] && ((object)this.Reader.LocalName == (object)this.id3804_placeToolbarOnHeader) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.placeToolbarOnHeader = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[26] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    this.UnknownNode((object)o, ":id, :isOrphan, :bodyStyle, :fixedHeight, :persHidden, :persDisabled, :alwaysShowPrimaryHelpExplanation, :isCollapsible, :isCollapsedInitially, :autoExpand, :customStyle, :isScopeRelevant, :SupportedModes, :isMachineLearningPane, :rightAlignLabels, :placeToolbarOnHeader");
                 }
             }
             this.Reader.MoveToElement();
+            // The emptiness test is valid only after MoveToElement, because the reader was left on
+            // an attribute.
             if (this.Reader.IsEmptyElement) {
                 this.Reader.Skip();
                 return o;
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations3 = 0;
-            int readerCount3 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((!paramsRead[0] 
-                                && (object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item)))) {
+            int whileIterations1 = 0;
+            int readerCount1 = this.ReaderCount;
+            // The loop stops at the end tag or at end of input. A truncated document makes
+            // ReadEndElement throw.
+            while (this.Reader.NodeType != System.Xml.XmlNodeType.EndElement && this.Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (this.Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object)this.Reader.LocalName == (object)this.id742_PropertyBag) && ((object)this.Reader.NamespaceURI == (object)this.id743_Item)) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
+                    else if (!paramsRead[3] && ((object)this.Reader.LocalName == (object)this.id1368_Header) && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
+                        o.Header = this.Read66_PaneHeaderType(false, true);
+                        paramsRead[3] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)this.Reader.LocalName == (object)this.id1369_PrimaryHelpExplanation) && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
+                        o.PrimaryHelpExplanation = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (((object)this.Reader.LocalName == (object)this.id633_StableAnchor) && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
+                        if (a_0_0 == null)
+                            this.Reader.Skip();
+                        else
+                            a_0_0.Add(this.Read83_FlexBaseAnchorType(false, true));
+                    }
+                    else if (!paramsRead[6] && ((object)this.Reader.LocalName == (object)this.id1013_Visible) && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
+                        o.Visible = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[6] = true;
+                    }
+                    else if (!paramsRead[7] && ((object)this.Reader.LocalName == (object)this.id3009_DragDropHandlers) && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
+                        o.DragDropHandlers = this.Read1928_DragDropHandlersType(false, true);
+                        paramsRead[7] = true;
+                    }
+                    else if (!paramsRead[8] && ((object)this.Reader.LocalName == (object)this.id3010_DropTargetDefinitions) && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
+                        o.DropTargetDefinitions = this.Read1488_UXDropTargetDefinitionsType(false, true);
+                        paramsRead[8] = true;
+                    }
+                    else if (!paramsRead[9] && ((object)this.Reader.LocalName == (object)this.id3011_Scopes) && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
+                        o.Scopes = this.Read1415_ScopesType(false, true);
+                        paramsRead[9] = true;
+                    }
+                    else if (!paramsRead[10] && ((object)this.Reader.LocalName == (object)this.id3012_SupportedDevices) && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
+                        o.SupportedDevices = this.Read1417_SupportedDeviceTypes(false, true);
+                        paramsRead[10] = true;
+                    }
+                    else if (!paramsRead[23] && ((object)this.Reader.LocalName == (object)this.id1371_Toolbar) && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
+                        o.Toolbar = this.Read351_ToolbarType(false, true);
+                        paramsRead[23] = true;
+                    }
+                    else if (((object)this.Reader.LocalName == (object)this.id1495_SectionGroup) && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
+                        if (a_2_0 == null)
+                            this.Reader.Skip();
+                        else
+                            a_2_0.Add(this.Read352_SectionGroupType(false, true));
+                    }
                     else {
-                        // Header, PrimaryHelpExplanation, ReadOnly, Visible and Toolbar each read
-                        // at most once. A second occurrence is reported, and the first value is
-                        // kept.
-                        if ((!paramsRead[2] 
-                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1368_Header) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item)))) {
-                            o.Header = this.Read66_PaneHeaderType(false, true);
-                            paramsRead[2] = true;
-                        }
-                        else {
-                            if ((!paramsRead[3] 
-                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1369_PrimaryHelpExplanation) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item)))) {
-                                o.PrimaryHelpExplanation = this.Read67_DependentPropertyType(false, true);
-                                paramsRead[3] = true;
-                            }
-                            else {
-                                if ((!paramsRead[4] 
-                                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1370_ReadOnly) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item)))) {
-                                    o.ReadOnly = this.Read67_DependentPropertyType(false, true);
-                                    paramsRead[4] = true;
-                                }
-                                else {
-                                    if ((!paramsRead[5] 
-                                                && (object.ReferenceEquals(this.Reader.LocalName, this.id1013_Visible) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item)))) {
-                                        o.Visible = this.Read67_DependentPropertyType(false, true);
-                                        paramsRead[5] = true;
-                                    }
-                                    else {
-                                        if ((!paramsRead[11] 
-                                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1371_Toolbar) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item)))) {
-                                            o.Toolbar = this.Read351_ToolbarType(false, true);
-                                            paramsRead[11] = true;
-                                        }
-                                        else {
-                                            // Every SectionGroup element is appended in document
-                                            // order. Toolbar and SectionGroup may appear in any
-                                            // order relative to each other, because the loop
-                                            // matches by name, not position.
-                                            if ((object.ReferenceEquals(this.Reader.LocalName, this.id1495_SectionGroup) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item))) {
-                                                if ((a_1_0 == null)) {
-                                                    this.Reader.Skip();
-                                                }
-                                                else {
-                                                    a_1_0.Add(this.Read352_SectionGroupType(false, true));
-                                                }
-                                            }
-                                            else {
-                                                this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ReadOnly, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Toolbar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SectionGroup");
-                                            }
-                                        }
-                                    }
-                                }
-                            }
-                        }
+                        this.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DragDropHandlers, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropTargetDefinitions, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SupportedDevices, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Toolbar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SectionGroup");
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ReadOnly, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Toolbar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SectionGroup");
+                    // Non-element content between children is passed to UnknownNode and otherwise
+                    // ignored.
+                    this.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DragDropHandlers, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropTargetDefinitions, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SupportedDevices, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Toolbar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SectionGroup");
                 }
                 this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations3, ref readerCount3);
+                // This throws if the reader made no progress during the iteration, which prevents
+                // an endless loop.
+                this.CheckReaderCount(ref whileIterations1, ref readerCount1);
             }
             this.ReadEndElement();
             return o;
@@ -587,174 +584,250 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// child, where the form pane keeps Toolbar.
         /// </summary>
         private HtmlPaneType Read388_HtmlPaneType(bool isNullable, bool checkType) {
+            // The xsi:type is read before ReadNull so it still comes from the element's own
+            // attributes.
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if ((checkType && (!(xsiType == null)))) {
-                if (((xsiType.Name != this.id448_HtmlPaneType) 
-                            || (xsiType.Namespace != this.id768_Item))) {
+            if (isNullable) {
+                isNull = this.ReadNull();
+            }
+            // Only the exact type name in the view namespace is accepted, so a derived or foreign
+            // xsi:type throws. A mismatched type throws even when the element is nil, because this
+            // check runs before the null return.
+            if ((checkType && (!(((System.Xml.XmlQualifiedName)(xsiType)) == null)))) {
+                // These are reference comparisons, not string-value comparisons. They match only
+                // when both strings are the same instance, as with names atomized through the
+                // reader's name table.
+                if (((object)(xsiType.Name) != (object)(this.id448_HtmlPaneType)) 
+                            || ((object)(xsiType.Namespace) != (object)(this.id768_Item))) {
                     throw this.CreateUnknownTypeException(xsiType);
                 }
             }
-            if ((isNull == true)) {
+            if (isNull) {
                 return null;
             }
+            // The list is created up front so a pane with no StableAnchor children still has an
+            // empty list rather than null.
             HtmlPaneType o = new HtmlPaneType();
-            bool[] paramsRead = new bool[14];
+            if ((o.StableAnchor == null)) {
+                o.StableAnchor = new System.Collections.Generic.List<FlexBaseAnchorType>();
+            }
+            System.Collections.Generic.List<FlexBaseAnchorType> stableAnchorList = o.StableAnchor;
+            // One flag per member, with attributes and elements sharing one numbering. A flag set
+            // once makes a second occurrence of the same name fall through to UnknownNode, so the
+            // first value is kept. Slot 5 belongs to StableAnchor, which repeats and is never
+            // flagged.
+            bool[] paramsRead = new bool[26];
+            // Attributes are read before any child content. The reader stays positioned on an
+            // attribute until MoveToElement below.
             while (this.Reader.MoveToNextAttribute()) {
-                // The eight once-only attribute tests must stay in step with the dispatch chain
-                // below. A name accepted here but missing below would be dropped silently, without
-                // any unknown-node report.
-                if ((((((((!paramsRead[1] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))
-                            || (!paramsRead[6] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1358_bodyStyle) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))))
-                            || (!paramsRead[7] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1359_fixedHeight) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))))
-                            || (!paramsRead[8] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1360_persDisabled) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))))
-                            || (!paramsRead[9] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1361_isNewsPaper) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))))
-                            || (!paramsRead[10] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1362_Item) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))))
-                            || (!paramsRead[12] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1569_onContentUpdated) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))))
-                            || (!paramsRead[13] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1570_onScrollToEnd) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                    if ((!paramsRead[1] 
-                                && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                        o.id = this.Reader.Value;
-                        paramsRead[1] = true;
-                    }
-                    else {
-                        if ((!paramsRead[6] 
-                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1358_bodyStyle) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                            o.bodyStyle = this.Read273_PaneBodyStyleType(this.Reader.Value);
-                            paramsRead[6] = true;
-                        }
-                        else {
-                            if ((!paramsRead[7] 
-                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1359_fixedHeight) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                                o.fixedHeight = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
-                                o.fixedHeightSpecified = true;
-                                paramsRead[7] = true;
-                            }
-                            else {
-                                if ((!paramsRead[8] 
-                                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1360_persDisabled) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                                    o.persDisabled = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                    o.persDisabledSpecified = true;
-                                    paramsRead[8] = true;
-                                }
-                                else {
-                                    if ((!paramsRead[9] 
-                                                && (object.ReferenceEquals(this.Reader.LocalName, this.id1361_isNewsPaper) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                                        o.isNewsPaper = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                        paramsRead[9] = true;
-                                    }
-                                    else {
-                                        if ((!paramsRead[10] 
-                                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1362_Item) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                                            o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                            paramsRead[10] = true;
-                                        }
-                                        else {
-                                            if ((!paramsRead[12] 
-                                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1569_onContentUpdated) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                                                // The handler attributes are stored as raw strings
-                                                // with no conversion, so an empty attribute yields
-                                                // an empty string, not null.
-                                                o.onContentUpdated = this.Reader.Value;
-                                                paramsRead[12] = true;
-                                            }
-                                            else {
-                                                if ((!paramsRead[13] 
-                                                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1570_onScrollToEnd) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                                                    o.onScrollToEnd = this.Reader.Value;
-                                                    paramsRead[13] = true;
-                                                }
-                                            }
-                                        }
-                                    }
-                                }
-                            }
-                        }
-                    }
+                if (((!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id))) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.id = this.Reader.Value;
+                    paramsRead[1] = true;
                 }
-                else {
-                    if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                        this.UnknownNode(((object)(o)), ":id, :bodyStyle, :fixedHeight, :persDisabled, :isNewsPaper, :alwaysShowPrimaryHelpExplanation, :onContentUpdated, :onScrollToEnd");
-                    }
+                else if (((!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan))) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+                    // surrounding whitespace trimmed. Any other text, such as "True" or "yes",
+                    // throws a FormatException and aborts the whole read.
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    // Only isOrphan and fixedHeight carry a Specified flag. For the other booleans
+                    // an absent attribute and an explicit "false" look the same afterwards.
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (((!paramsRead[11] && ((object)(this.Reader.LocalName) == (object)(this.id1358_bodyStyle))) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    // The enum text is mapped by the shared value reader for this type.
+                    // Unrecognised text is handled there, not here.
+                    o.bodyStyle = this.Read273_PaneBodyStyleType(this.Reader.Value);
+                    paramsRead[11] = true;
+                }
+                else if (((!paramsRead[12] && ((object)(this.Reader.LocalName) == (object)(this.id1359_fixedHeight))) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    // XmlConvert.ToInt32 throws on non-numeric text or a value outside the Int32
+                    // range, for example "2147483648".
+                    o.fixedHeight = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                    o.fixedHeightSpecified = true;
+                    paramsRead[12] = true;
+                }
+                else if (((!paramsRead[13] && ((object)(this.Reader.LocalName) == (object)(this.id1135_persHidden))) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.persHidden = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[13] = true;
+                }
+                else if (((!paramsRead[14] && ((object)(this.Reader.LocalName) == (object)(this.id1360_persDisabled))) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.persDisabled = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[14] = true;
+                }
+                else if (((!paramsRead[15] && ((object)(this.Reader.LocalName) == (object)(this.id2_Item))) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[15] = true;
+                }
+                else if (((!paramsRead[16] && ((object)(this.Reader.LocalName) == (object)(this.id3002_isCollapsible))) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.isCollapsible = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[16] = true;
+                }
+                else if (((!paramsRead[17] && ((object)(this.Reader.LocalName) == (object)(this.id3003_isCollapsedInitially))) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.isCollapsedInitially = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[17] = true;
+                }
+                else if (((!paramsRead[18] && ((object)(this.Reader.LocalName) == (object)(this.id3004_autoExpand))) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.autoExpand = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[18] = true;
+                }
+                else if (((!paramsRead[19] && ((object)(this.Reader.LocalName) == (object)(this.id3005_customStyle))) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.customStyle = this.Reader.Value;
+                    paramsRead[19] = true;
+                }
+                else if (((!paramsRead[20] && ((object)(this.Reader.LocalName) == (object)(this.id3006_isScopeRelevant))) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.isScopeRelevant = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[20] = true;
+                }
+                else if (((!paramsRead[21] && ((object)(this.Reader.LocalName) == (object)(this.id3007_SupportedModes))) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    // SupportedModes is parsed from the raw attribute text by the shared
+                    // ExecutionModes reader.
+                    o.SupportedModes = this.Read1420_ExecutionModes(this.Reader.Value);
+                    paramsRead[21] = true;
+                }
+                else if (((!paramsRead[22] && ((object)(this.Reader.LocalName) == (object)(this.id3008_isMachineLearningPane))) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.isMachineLearningPane = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[22] = true;
+                }
+                else if (((!paramsRead[24] && ((object)(this.Reader.LocalName) == (object)(this.id1569_onContentUpdated))) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.onContentUpdated = this.Reader.Value;
+                    paramsRead[24] = true;
+                }
+                else if (((!paramsRead[25] && ((object)(this.Reader.LocalName) == (object)(this.id1570_onScrollToEnd))) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.onScrollToEnd = this.Reader.Value;
+                    paramsRead[25] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    this.UnknownNode(((object)(o)), @":id, :isOrphan, :bodyStyle, :fixedHeight, :persHidden, :persDisabled, :alwaysShowPrimaryHelpExplanation, :isCollapsible, :isCollapsedInitially, :autoExpand, :customStyle, :isScopeRelevant, :SupportedModes, :isMachineLearningPane, :onContentUpdated, :onScrollToEnd");
                 }
             }
+            // The reader must return from the last attribute to the element itself, or
+            // IsEmptyElement and ReadStartElement would act on an attribute.
             this.Reader.MoveToElement();
-            // As with the other readers, an HTML pane written as a self-closing element keeps only
-            // its attributes. All child-derived members stay unset.
+            // For a self-closing element there is no end tag to consume. Skip moves past it, and
+            // the object is returned with only its attributes set.
             if (this.Reader.IsEmptyElement) {
                 this.Reader.Skip();
                 return o;
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations4 = 0;
-            int readerCount4 = this.ReaderCount;
+            // This counter and the reader count let CheckReaderCount detect a pass that does not
+            // advance the reader, so malformed input cannot spin this loop forever.
+            int whileIterations0 = 0;
+            int readerCount0 = this.ReaderCount;
+            // The loop also stops on None so input that ends early leaves the loop, and
+            // ReadEndElement then reports the missing end tag.
             while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
                         && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
                 if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((!paramsRead[0] 
-                                && (object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item)))) {
+                    // PropertyBag lives in the base namespace, while every other child element is
+                    // in the view namespace.
+                    if (((!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag))) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else {
-                        if ((!paramsRead[2] 
-                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1368_Header) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item)))) {
-                            o.Header = this.Read66_PaneHeaderType(false, true);
-                            paramsRead[2] = true;
+                    else if (((!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id1368_Header))) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
+                        o.Header = this.Read66_PaneHeaderType(false, true);
+                        paramsRead[3] = true;
+                    }
+                    else if (((!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(this.id1369_PrimaryHelpExplanation))) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
+                        o.PrimaryHelpExplanation = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if ((((object)(this.Reader.LocalName) == (object)(this.id633_StableAnchor)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
+                        // The list was assigned just above, so the Add branch is the one taken.
+                        if ((stableAnchorList == null)) {
+                            this.Reader.Skip();
                         }
                         else {
-                            if ((!paramsRead[3] 
-                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1369_PrimaryHelpExplanation) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item)))) {
-                                o.PrimaryHelpExplanation = this.Read67_DependentPropertyType(false, true);
-                                paramsRead[3] = true;
-                            }
-                            else {
-                                if ((!paramsRead[4] 
-                                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1370_ReadOnly) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item)))) {
-                                    o.ReadOnly = this.Read67_DependentPropertyType(false, true);
-                                    paramsRead[4] = true;
-                                }
-                                else {
-                                    if ((!paramsRead[5] 
-                                                && (object.ReferenceEquals(this.Reader.LocalName, this.id1013_Visible) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item)))) {
-                                        o.Visible = this.Read67_DependentPropertyType(false, true);
-                                        paramsRead[5] = true;
-                                    }
-                                    else {
-                                        // Data is read as a dependent property, in the same way as
-                                        // Visible and ReadOnly. The HTML pane has no repeating
-                                        // child list, so every element other than these six is
-                                        // reported.
-                                        if ((!paramsRead[11] 
-                                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1571_Data) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item)))) {
-                                            o.Data = this.Read67_DependentPropertyType(false, true);
-                                            paramsRead[11] = true;
-                                        }
-                                        else {
-                                            this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ReadOnly, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Data");
-                                        }
-                                    }
-                                }
-                            }
+                            stableAnchorList.Add(this.Read83_FlexBaseAnchorType(false, true));
                         }
+                    }
+                    else if (((!paramsRead[6] && ((object)(this.Reader.LocalName) == (object)(this.id1013_Visible))) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
+                        o.Visible = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[6] = true;
+                    }
+                    else if (((!paramsRead[7] && ((object)(this.Reader.LocalName) == (object)(this.id3009_DragDropHandlers))) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
+                        o.DragDropHandlers = this.Read1928_DragDropHandlersType(false, true);
+                        paramsRead[7] = true;
+                    }
+                    else if (((!paramsRead[8] && ((object)(this.Reader.LocalName) == (object)(this.id3010_DropTargetDefinitions))) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
+                        o.DropTargetDefinitions = this.Read1488_UXDropTargetDefinitionsType(false, true);
+                        paramsRead[8] = true;
+                    }
+                    else if (((!paramsRead[9] && ((object)(this.Reader.LocalName) == (object)(this.id3011_Scopes))) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
+                        o.Scopes = this.Read1415_ScopesType(false, true);
+                        paramsRead[9] = true;
+                    }
+                    else if (((!paramsRead[10] && ((object)(this.Reader.LocalName) == (object)(this.id3012_SupportedDevices))) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
+                        o.SupportedDevices = this.Read1417_SupportedDeviceTypes(false, true);
+                        paramsRead[10] = true;
+                    }
+                    else if (((!paramsRead[23] && ((object)(this.Reader.LocalName) == (object)(this.id1571_Data))) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
+                        o.Data = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[23] = true;
+                    }
+                    else {
+                        this.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/" +
+                                "base-1.0:PropertyBag, http://www.vendor.example/a1s/cd/oberon/ux" +
+                                "view-1.0:Header, http://www.vendor.example/a1s/cd/oberon/uxview-" +
+                                "1.0:PrimaryHelpExplanation, http://www.vendor.example/a1s/cd/obero" +
+                                "n/uxview-1.0:StableAnchor, http://www.vendor.example/a1s/cd/oberon" +
+                                "/uxview-1.0:Visible, http://www.vendor.example/a1s/cd/oberon/uxvie" +
+                                "w-1.0:DragDropHandlers, http://www.vendor.example/a1s/cd/oberon/ux" +
+                                "view-1.0:DropTargetDefinitions, http://www.vendor.example/a1s/cd/o" +
+                                "beron/uxview-1.0:Scopes, http://www.vendor.example/a1s/cd/oberon/u" +
+                                "xview-1.0:SupportedDevices, http://www.vendor.example/a1s/cd/oberon" +
+                                "/uxview-1.0:Data");
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ReadOnly, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Data");
+                    this.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/" +
+                            "base-1.0:PropertyBag, http://www.vendor.example/a1s/cd/oberon/ux" +
+                            "view-1.0:Header, http://www.vendor.example/a1s/cd/oberon/uxview-" +
+                            "1.0:PrimaryHelpExplanation, http://www.vendor.example/a1s/cd/obero" +
+                            "n/uxview-1.0:StableAnchor, http://www.vendor.example/a1s/cd/oberon" +
+                            "/uxview-1.0:Visible, http://www.vendor.example/a1s/cd/oberon/uxvie" +
+                            "w-1.0:DragDropHandlers, http://www.vendor.example/a1s/cd/oberon/ux" +
+                            "view-1.0:DropTargetDefinitions, http://www.vendor.example/a1s/cd/o" +
+                            "beron/uxview-1.0:Scopes, http://www.vendor.example/a1s/cd/oberon/u" +
+                            "xview-1.0:SupportedDevices, http://www.vendor.example/a1s/cd/oberon" +
+                            "/uxview-1.0:Data");
                 }
+                // This skips whitespace and comments so the next pass sees an element or the end
+                // tag.
                 this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations4, ref readerCount4);
+                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
+            // This consumes the pane's end tag so the caller resumes on the following sibling.
             this.ReadEndElement();
             return o;
         }

@@ -474,135 +474,247 @@ namespace FENVETIX.LS.UI.Core.Model {
         ListControlType Read297_ListControlType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if (checkType) {
-                // ListControlType is concrete, so a missing xsi:type builds it here. Only the
-                // tree-view subtype is handed off.
-                if (xsiType == null || ((object)((System.Xml.XmlQualifiedName)(xsiType)).Name == (object)id353_ListControlType) && ((object)((System.Xml.XmlQualifiedName)(xsiType)).Namespace == (object)id768_Item)) { }
-                else if (((object)((System.Xml.XmlQualifiedName)(xsiType)).Name == (object)id354_TreeViewControlType) && ((object)((System.Xml.XmlQualifiedName)(xsiType)).Namespace == (object)id768_Item))
-                    return Read298_TreeViewControlType(isNullable, false);
-                else
-                    throw this.CreateUnknownTypeException(((System.Xml.XmlQualifiedName)(xsiType)));
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            if ((isNull)) return null;
-            // The base type is concrete, so a missing xsi:type or one naming this type builds a
-            // ListControlType here. Only the tree-view subtype is handed off, above.
+            if ((checkType && (xsiType != null))) {
+                // Names are compared by reference, not by value. This relies on the reader's name
+                // table returning the same string instance for equal names, and on the id fields
+                // having been added to that table. A string built elsewhere with the same text
+                // would not match.
+                if (((object)(xsiType.Name) != (object)(this.id353_ListControlType) 
+                            || (object)(xsiType.Namespace) != (object)(this.id768_Item))) {
+                    // A tree view is accepted where a list control is expected by handing over to
+                    // its own reader. Passing false for checkType stops that reader from checking
+                    // the same xsi:type a second time. Any other explicit type is rejected with an
+                    // exception.
+                    if (((object)(xsiType.Name) == (object)(this.id354_TreeViewControlType) 
+                                && (object)(xsiType.Namespace) == (object)(this.id768_Item))) {
+                        return this.Read298_TreeViewControlType(isNullable, false);
+                    }
+                    throw this.CreateUnknownTypeException(xsiType);
+                }
+            }
+            // The nil check runs after the type dispatch. Because of that, a nil element typed as
+            // a tree view is handed to the tree view reader rather than returning null here.
+            if (isNull) {
+                return null;
+            }
             ListControlType o = new ListControlType();
-            // Flags are indexed by member: 0 PropertyBag, 1 id, 2 name, 3 to 7 the dependent
-            // properties, 8 the one CCTS config choice, 9 EventArguments, 10 cctsType, 11
-            // fieldWidth, 12 List. Each index may be read once.
-            bool[] paramsRead = new bool[13];
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+            // There is one flag per member, indexed 0 to 23. A flag is set once its member is
+            // read, so a repeated attribute or element is not read again and falls through to the
+            // unknown-node handling. Attributes use slots 1–3 and 16–22, and child elements use 0,
+            // 4–15 and 23, so the two loops never collide.
+            bool[] paramsRead = new bool[24];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
                     o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id698_name) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.name = Reader.Value;
+                else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    // The Specified flag is set only here, so it stays false when the attribute is
+                    // absent. This keeps the default false value distinct from an explicit
+                    // isOrphan="false".
+                    o.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (!paramsRead[10] && ((object)Reader.LocalName == (object)id792_cctsType) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    // The text is converted to the UXCCTSTypes enum. The Specified flag is set
-                    // next so a later write can tell an explicit value from the enum's default.
-                    o.cctsType = Read129_UXCCTSTypes(Reader.Value);
+                else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id698_name) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.name = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[16] && ((object)(this.Reader.LocalName) == (object)(this.id792_cctsType) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // Enumeration attributes are converted by their own reader methods. A value
+                    // those methods do not recognise is handled there, and no partial value is
+                    // stored by this code.
+                    o.cctsType = this.Read129_UXCCTSTypes(Reader.Value);
                     o.cctsTypeSpecified = true;
-                    paramsRead[10] = true;
+                    paramsRead[16] = true;
                 }
-                else if (!paramsRead[11] && ((object)Reader.LocalName == (object)id1140_fieldWidth) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                else if (!paramsRead[17] && ((object)(this.Reader.LocalName) == (object)(this.id1140_fieldWidth) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
                     o.fieldWidth = Reader.Value;
-                    paramsRead[11] = true;
+                    paramsRead[17] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, ":id, :name, :cctsType, :fieldWidth");
+                else if (!paramsRead[18] && ((object)(this.Reader.LocalName) == (object)(this.id3066_editGroupMode) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.editGroupMode = this.Read1490_EditGroupFieldType(Reader.Value);
+                    paramsRead[18] = true;
+                }
+                else if (!paramsRead[19] && ((object)(this.Reader.LocalName) == (object)(this.id1091_groupId) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.groupId = Reader.Value;
+                    paramsRead[19] = true;
+                }
+                else if (!paramsRead[20] && ((object)(this.Reader.LocalName) == (object)(this.id3067_InplaceEdit) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.InplaceEdit = this.Read1491_InplaceEditTypes(Reader.Value);
+                    paramsRead[20] = true;
+                }
+                else if (!paramsRead[21] && ((object)(this.Reader.LocalName) == (object)(this.id3005_customStyle) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.customStyle = Reader.Value;
+                    paramsRead[21] = true;
+                }
+                else if (!paramsRead[22] && ((object)(this.Reader.LocalName) == (object)(this.id3068_headerType) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.headerType = this.Read1492_HeaderTypes(Reader.Value);
+                    paramsRead[22] = true;
+                }
+                else if (!(this.IsXmlnsAttribute(this.Reader.Name))) {
+                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :name, :cctsType, :fieldWidth, :editGroupMode, :groupId, :InplaceEdit, :customStyle, :headerType");
                 }
             }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
+            // The attribute loop leaves the reader on the last attribute. It has to go back to the
+            // element before IsEmptyElement or ReadStartElement can be used.
+            this.Reader.MoveToElement();
+            // A self-closing element has no end tag. Skip consumes it, so only the attributes are
+            // kept and the child loop and ReadEndElement are not reached.
+            if (this.Reader.IsEmptyElement) {
                 Reader.Skip();
                 return o;
             }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
             int whileIterations0 = 0;
-            int readerCount0 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    // Dependent properties such as Enabled and Visible all come from the same
-                    // reader, but each has its own flag, so each may occur only once.
-                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag) && ((object)Reader.NamespaceURI == (object)id743_Item)) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
+            int readerCount0 = this.ReaderCount;
+            // The loop stops at the closing tag of this element, or at the end of input when the
+            // document is truncated. In either case each pass has to move the reader forward.
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // PropertyBag is matched in a different namespace from every other child
+                    // element. An element with the same local name in the view namespace does not
+                    // match here.
+                    if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag) && (object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id1009_Enabled) && ((object)Reader.NamespaceURI == (object)id768_Item)) {
-                        o.Enabled = Read67_DependentPropertyType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[4] && ((object)Reader.LocalName == (object)id1013_Visible) && ((object)Reader.NamespaceURI == (object)id768_Item)) {
-                        o.Visible = Read67_DependentPropertyType(false, true);
+                    else if (!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(this.id1009_Enabled) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        // Several display rules share the same dependent-property reader. Each one
+                        // is kept apart only by its element name and its own flag slot.
+                        o.Enabled = this.Read67_DependentPropertyType(false, true);
                         paramsRead[4] = true;
                     }
-                    else if (!paramsRead[5] && ((object)Reader.LocalName == (object)id1011_ToolTip) && ((object)Reader.NamespaceURI == (object)id768_Item)) {
-                        o.ToolTip = Read67_DependentPropertyType(false, true);
+                    else if (!paramsRead[5] && ((object)(this.Reader.LocalName) == (object)(this.id1013_Visible) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Visible = this.Read67_DependentPropertyType(false, true);
                         paramsRead[5] = true;
                     }
-                    else if (!paramsRead[6] && ((object)Reader.LocalName == (object)id1012_Explanation) && ((object)Reader.NamespaceURI == (object)id768_Item)) {
-                        o.Explanation = Read67_DependentPropertyType(false, true);
+                    else if (!paramsRead[6] && ((object)(this.Reader.LocalName) == (object)(this.id1011_ToolTip) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.ToolTip = this.Read67_DependentPropertyType(false, true);
                         paramsRead[6] = true;
                     }
-                    else if (!paramsRead[7] && ((object)Reader.LocalName == (object)id1143_BackgroundColor) && ((object)Reader.NamespaceURI == (object)id768_Item)) {
-                        o.BackgroundColor = Read67_DependentPropertyType(false, true);
+                    else if (!paramsRead[7] && ((object)(this.Reader.LocalName) == (object)(this.id1012_Explanation) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Explanation = this.Read67_DependentPropertyType(false, true);
                         paramsRead[7] = true;
                     }
-                    else if (!paramsRead[8] && ((object)Reader.LocalName == (object)id765_UnitCCTSConfig) && ((object)Reader.NamespaceURI == (object)id768_Item)) {
-                        // All seven CCTS config elements share flag 8 and write to the same Item
-                        // member. Whichever appears first wins, and any later one falls through to
-                        // UnknownNode instead of overwriting it.
-                        o.Item = Read296_UnitCCTSType(false, true);
+                    else if (!paramsRead[8] && ((object)(this.Reader.LocalName) == (object)(this.id1143_BackgroundColor) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.BackgroundColor = this.Read67_DependentPropertyType(false, true);
                         paramsRead[8] = true;
                     }
-                    else if (!paramsRead[8] && ((object)Reader.LocalName == (object)id761_IdentifierCCTSConfig) && ((object)Reader.NamespaceURI == (object)id768_Item)) {
-                        o.Item = Read288_IdentifierCCTSType(false, true);
-                        paramsRead[8] = true;
-                    }
-                    else if (!paramsRead[8] && ((object)Reader.LocalName == (object)id762_DurationCCTSConfig) && ((object)Reader.NamespaceURI == (object)id768_Item)) {
-                        o.Item = Read282_DurationCCTSType(false, true);
-                        paramsRead[8] = true;
-                    }
-                    else if (!paramsRead[8] && ((object)Reader.LocalName == (object)id767_DateCCTSConfig) && ((object)Reader.NamespaceURI == (object)id768_Item)) {
-                        o.Item = Read275_DateCCTSType(false, true);
-                        paramsRead[8] = true;
-                    }
-                    else if (!paramsRead[8] && ((object)Reader.LocalName == (object)id763_DateTimeCCTSConfig) && ((object)Reader.NamespaceURI == (object)id768_Item)) {
-                        o.Item = Read285_DateTimeCCTSType(false, true);
-                        paramsRead[8] = true;
-                    }
-                    else if (!paramsRead[8] && ((object)Reader.LocalName == (object)id764_TimeCCTSConfig) && ((object)Reader.NamespaceURI == (object)id768_Item)) {
-                        o.Item = Read278_TimeCCTSType(false, true);
-                        paramsRead[8] = true;
-                    }
-                    else if (!paramsRead[8] && ((object)Reader.LocalName == (object)id766_CodeCCTSConfig) && ((object)Reader.NamespaceURI == (object)id768_Item)) {
-                        o.Item = Read292_CodeCCTSType(false, true);
-                        paramsRead[8] = true;
-                    }
-                    else if (!paramsRead[9] && ((object)Reader.LocalName == (object)id1014_EventArguments) && ((object)Reader.NamespaceURI == (object)id768_Item)) {
-                        o.EventArguments = Read59_EventArgumentsType(false, true);
+                    else if (!paramsRead[9] && ((object)(this.Reader.LocalName) == (object)(this.id3070_ForegroundColor) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.ForegroundColor = this.Read67_DependentPropertyType(false, true);
                         paramsRead[9] = true;
                     }
-                    else if (!paramsRead[12] && ((object)Reader.LocalName == (object)id940_List) && ((object)Reader.NamespaceURI == (object)id768_Item)) {
-                        o.List = Read67_DependentPropertyType(false, true);
+                    else if (!paramsRead[10] && ((object)(this.Reader.LocalName) == (object)(this.id3071_MachineLearningContext) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.MachineLearningContext = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[10] = true;
+                    }
+                    else if (!paramsRead[11] && ((object)(this.Reader.LocalName) == (object)(this.id3072_MachineLearningIconColor) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.MachineLearningIconColor = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[11] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(this.Reader.LocalName) == (object)(this.id3073_IndicatorCCTSConfig) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        // Slot 12 is shared by every value-type configuration element below, so
+                        // they act as a single choice that fills Item. The first one found wins.
+                        // Any later configuration element, even of a different kind, fails its
+                        // flag check and reaches UnknownNode instead of overwriting Item.
+                        o.Item = this.Read1479_IndicatorCCTSType(false, true);
                         paramsRead[12] = true;
                     }
+                    else if (!paramsRead[12] && ((object)(this.Reader.LocalName) == (object)(this.id763_DateTimeCCTSConfig) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read285_DateTimeCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(this.Reader.LocalName) == (object)(this.id3074_MeasureCCTSConfig) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1459_MeasureCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(this.Reader.LocalName) == (object)(this.id3075_NumericCCTSConfig) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1461_NumericCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(this.Reader.LocalName) == (object)(this.id3076_QuantityCCTSConfig) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1464_QuantityCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(this.Reader.LocalName) == (object)(this.id764_TimeCCTSConfig) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read278_TimeCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(this.Reader.LocalName) == (object)(this.id765_UnitCCTSConfig) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read296_UnitCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(this.Reader.LocalName) == (object)(this.id3077_PercentageCCTSConfig) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1454_PercentageCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(this.Reader.LocalName) == (object)(this.id762_DurationCCTSConfig) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read282_DurationCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(this.Reader.LocalName) == (object)(this.id761_IdentifierCCTSConfig) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read288_IdentifierCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(this.Reader.LocalName) == (object)(this.id3078_AmountCCTSConfig) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1457_AmountCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(this.Reader.LocalName) == (object)(this.id3079_ValueCCTSConfig) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1462_ValueCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(this.Reader.LocalName) == (object)(this.id766_CodeCCTSConfig) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read292_CodeCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object)(this.Reader.LocalName) == (object)(this.id767_DateCCTSConfig) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read275_DateCCTSType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[13] && ((object)(this.Reader.LocalName) == (object)(this.id3054_Drag) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Drag = this.Read1484_UXDragDataContainerType(false, true);
+                        paramsRead[13] = true;
+                    }
+                    else if (!paramsRead[14] && ((object)(this.Reader.LocalName) == (object)(this.id3010_DropTargetDefinitions) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.DropTargetDefinitions = this.Read1488_UXDropTargetDefinitionsType(false, true);
+                        paramsRead[14] = true;
+                    }
+                    else if (!paramsRead[15] && ((object)(this.Reader.LocalName) == (object)(this.id1014_EventArguments) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.EventArguments = this.Read59_EventArgumentsType(false, true);
+                        paramsRead[15] = true;
+                    }
+                    else if (!paramsRead[23] && ((object)(this.Reader.LocalName) == (object)(this.id940_List) && (object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.List = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[23] = true;
+                    }
                     else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Enabled, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ToolTip, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Explanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:BackgroundColor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:UnitCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:IdentifierCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DurationCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DateCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DateTimeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TimeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CodeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:EventArguments, http://www.sap.com/a1s/cd/oberon/uxview-1.0:List");
+                        // Any child element with no match, or a repeat of one already read, is
+                        // passed with this list of expected names. The standard handling can then
+                        // report it or store it.
+                        this.UnknownNode(((object)(o)), "http://www.uivendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:Enabled, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:Visible, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:ToolTip, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:Explanation, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:BackgroundColor, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:ForegroundColor, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:MachineLearningContext, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:MachineLearningIconColor, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:IndicatorCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:DateTimeCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:MeasureCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:NumericCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:QuantityCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:TimeCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:UnitCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:PercentageCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:DurationCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:IdentifierCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:AmountCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:ValueCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:CodeCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:DateCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:Drag, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:DropTargetDefinitions, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:EventArguments, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:List");
                     }
                 }
                 else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Enabled, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ToolTip, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Explanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:BackgroundColor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:UnitCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:IdentifierCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DurationCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DateCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DateTimeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TimeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CodeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:EventArguments, http://www.sap.com/a1s/cd/oberon/uxview-1.0:List");
+                    // Text, comments and other non-element nodes inside the control are also given
+                    // to the unknown-node handling. That handling is what moves the reader past
+                    // them.
+                    this.UnknownNode(((object)(o)), "http://www.uivendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:Enabled, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:Visible, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:ToolTip, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:Explanation, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:BackgroundColor, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:ForegroundColor, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:MachineLearningContext, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:MachineLearningIconColor, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:IndicatorCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:DateTimeCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:MeasureCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:NumericCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:QuantityCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:TimeCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:UnitCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:PercentageCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:DurationCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:IdentifierCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:AmountCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:ValueCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:CodeCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:DateCCTSConfig, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:Drag, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:DropTargetDefinitions, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:EventArguments, http://www.uivendor.example/a1s/cd/oberon/uxview-1.0:List");
                 }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations0, ref readerCount0);
+                this.Reader.MoveToContent();
+                // Compares the reader position with the position at the last pass. An exception is
+                // raised if the reader has not moved, which would otherwise loop forever on input
+                // that the branches above do not consume.
+                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            ReadEndElement();
+            // This consumes the closing tag so the caller continues at the next sibling.
+            this.ReadEndElement();
             return o;
         }
     }

@@ -508,180 +508,174 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// DisplayName, Description, repeated Metadata and Keys children.
         /// </summary>
         private MashupCustomPipeType Read203_MashupCustomPipeType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType; 
-            if (checkType) xsiType = base.GetXsiType(); 
-            else xsiType = null; 
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if ((isNullable == true)) {
-                isNull = base.ReadNull();
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            if ((checkType == true)) {
-                if (((xsiType != null) 
-                            && ((((object)(xsiType.Name) != ((object)(this.id243_MashupCustomPipeType))) 
-                            || ((object)(xsiType.Namespace) != ((object)(this.id1697_Item))))))) {
-                    throw base.CreateUnknownTypeException(xsiType);
-                }
+            if (((checkType && (xsiType != null))
+                        && (((object)(xsiType.Name) != (object)(this.id243_MashupCustomPipeType)) || ((object)(xsiType.Namespace) != (object)(this.id1697_Item))))) {
+                throw this.CreateUnknownTypeException(xsiType);
             }
-            if ((isNull == true)) {
+            if (isNull) {
                 return null;
             }
-            MashupCustomPipeType o = new MashupCustomPipeType();
-            // Created up front so the pipe always has a Metadata list, empty when no entries are
-            // present.
-            if (o.Metadata == null) {
+            FENVETIX.LS.UI.Core.Model.MashupCustomPipeType o = new FENVETIX.LS.UI.Core.Model.MashupCustomPipeType();
+            if ((o.Metadata == null)) {
                 o.Metadata = new System.Collections.Generic.List<PropertyType>();
             }
-            System.Collections.Generic.List<PropertyType> a_29_0 = o.Metadata;
-            // Attribute and element flags share one array by member position: for example 0
-            // PropertyBag, 2 DisplayName, 3 Description and 15 Keys are elements, while 1 and 5 to
-            // 22 are attributes.
-            bool[] paramsRead = new bool[23];
-            while ((base.Reader.MoveToNextAttribute() == true)) {
-                if (((paramsRead[1] == false) 
-                            && (((object)(base.Reader.LocalName) == ((object)(this.id681_id))) 
-                            && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
-                    o.id = base.Reader.Value;
+            System.Collections.Generic.List<PropertyType> metadata = o.Metadata;
+            // Slots 0, 3, 4, 16 and 17 belong to child elements and the rest to attributes.
+            // Metadata has no slot because it repeats.
+            bool[] paramsRead = new bool[26];
+            while (Reader.MoveToNextAttribute()) {
+                if ((!paramsRead[1] && ((object)(Reader.LocalName) == (object)(this.id681_id)))
+                            && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
                 else {
-                    if (((paramsRead[5] == false) 
-                                && (((object)(base.Reader.LocalName) == ((object)(this.id1322_isActive))) 
-                                && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
-                        // XmlConvert.ToBoolean accepts "true", "false", "1" and "0", trimmed of
-                        // whitespace, and throws FormatException on anything else. isActive,
-                        // isModifiable and isRemovable have no Specified flag, so an absent
-                        // attribute reads the same as false.
-                        o.isActive = System.Xml.XmlConvert.ToBoolean(base.Reader.Value);
-                        paramsRead[5] = true;
+                    if ((!paramsRead[2] && ((object)(Reader.LocalName) == (object)(this.id3001_isOrphan)))
+                                && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
                     }
                     else {
-                        if (((paramsRead[6] == false) 
-                                    && (((object)(base.Reader.LocalName) == ((object)(this.id1750_isModifiable))) 
-                                    && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
-                            o.isModifiable = System.Xml.XmlConvert.ToBoolean(base.Reader.Value);
+                        // isActive, isModifiable and isRemovable set no Specified flag. When one
+                        // is absent the property keeps whatever value the constructor gives it.
+                        if ((!paramsRead[6] && ((object)(Reader.LocalName) == (object)(this.id1322_isActive)))
+                                    && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                            o.isActive = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                             paramsRead[6] = true;
                         }
                         else {
-                            if (((paramsRead[7] == false) 
-                                        && (((object)(base.Reader.LocalName) == ((object)(this.id1751_isRemovable))) 
-                                        && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
-                                o.isRemovable = System.Xml.XmlConvert.ToBoolean(base.Reader.Value);
+                            if ((!paramsRead[7] && ((object)(Reader.LocalName) == (object)(this.id1750_isModifiable)))
+                                        && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                o.isModifiable = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                                 paramsRead[7] = true;
-                            } else {
-                                if (((paramsRead[8] == false) 
-                                            && (((object)(base.Reader.LocalName) == ((object)(this.id1752_isManageable))) 
-                                            && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
-                                    o.isManageable = System.Xml.XmlConvert.ToBoolean(base.Reader.Value);
-                                    // isManageable has a Specified companion. Setting it records
-                                    // that the attribute was present, which lets an explicit false
-                                    // be told apart from an absent value.
-                                    o.isManageableSpecified = true;
+                            }
+                            else {
+                                if ((!paramsRead[8] && ((object)(Reader.LocalName) == (object)(this.id1751_isRemovable)))
+                                            && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                    o.isRemovable = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                                     paramsRead[8] = true;
                                 }
                                 else {
-                                    if (((paramsRead[9] == false) 
-                                                && (((object)(base.Reader.LocalName) == ((object)(this.id1753_createdOn))) 
-                                                && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
-                                        // Parsed as an XML Schema dateTime, and a malformed value
-                                        // throws. createdOnSpecified is set only here, so it stays
-                                        // false when the attribute is missing.
-                                        o.createdOn = System.Xml.Serialization.XmlSerializationReader.ToDateTime(base.Reader.Value);
-                                        o.createdOnSpecified = true;
+                                    if ((!paramsRead[9] && ((object)(Reader.LocalName) == (object)(this.id1752_isManageable)))
+                                                && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                        o.isManageable = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                                        o.isManageableSpecified = true;
                                         paramsRead[9] = true;
                                     }
                                     else {
-                                        if (((paramsRead[10] == false) 
-                                                    && (((object)(base.Reader.LocalName) == ((object)(this.id1754_createdBy))) 
-                                                    && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
-                                            o.createdBy = base.Reader.Value;
+                                        if ((!paramsRead[10] && ((object)(Reader.LocalName) == (object)(this.id1753_createdOn)))
+                                                    && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                            // ToDateTime parses the xsd:dateTime lexical form. A
+                                            // malformed value throws and aborts the whole read.
+                                            o.createdOn = System.Xml.Serialization.XmlSerializationReader.ToDateTime(Reader.Value);
+                                            o.createdOnSpecified = true;
                                             paramsRead[10] = true;
-                                        } 
+                                        }
                                         else {
-                                            if (((paramsRead[11] == false) 
-                                                        && (((object)(base.Reader.LocalName) == ((object)(this.id1755_createdByName))) 
-                                                        && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
-                                                o.createdByName = base.Reader.Value;
+                                            if ((!paramsRead[11] && ((object)(Reader.LocalName) == (object)(this.id1754_createdBy)))
+                                                        && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                o.createdBy = Reader.Value;
                                                 paramsRead[11] = true;
-                                            } else {
-                                                if (((paramsRead[12] == false)
-                                                            && (((object)(base.Reader.LocalName) == ((object)(this.id1756_lastChangedOn)))
-                                                            && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
-                                                    // Same rule as createdOn: lastChangedOnSpecified
-                                                    // marks presence, and a bad date aborts the read.
-                                                    o.lastChangedOn = System.Xml.Serialization.XmlSerializationReader.ToDateTime(base.Reader.Value);
-                                                    o.lastChangedOnSpecified = true;
+                                            }
+                                            else {
+                                                if ((!paramsRead[12] && ((object)(Reader.LocalName) == (object)(this.id1755_createdByName)))
+                                                            && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                    o.createdByName = Reader.Value;
                                                     paramsRead[12] = true;
-                                                } else {
-                                                    if (((paramsRead[13] == false) 
-                                                                && (((object)(base.Reader.LocalName) == ((object)(this.id1757_lastChangedBy))) 
-                                                                && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
-                                                        o.lastChangedBy = base.Reader.Value;
+                                                }
+                                                else {
+                                                    if ((!paramsRead[13] && ((object)(Reader.LocalName) == (object)(this.id1756_lastChangedOn)))
+                                                                && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                        o.lastChangedOn = System.Xml.Serialization.XmlSerializationReader.ToDateTime(Reader.Value);
+                                                        o.lastChangedOnSpecified = true;
                                                         paramsRead[13] = true;
-                                                    } 
-                                                    else{
-                                                        if (((paramsRead[14] == false) 
-                                                                    && (((object)(base.Reader.LocalName) == ((object)(this.id1758_lastChangedByName))) 
-                                                                    && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
-                                                            o.lastChangedByName = base.Reader.Value;
+                                                    }
+                                                    else {
+                                                        if ((!paramsRead[14] && ((object)(Reader.LocalName) == (object)(this.id1757_lastChangedBy)))
+                                                                    && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                            o.lastChangedBy = Reader.Value;
                                                             paramsRead[14] = true;
-                                                        } else {
-                                                            if (((paramsRead[16] == false) 
-                                                                        && (((object)(base.Reader.LocalName) == ((object)(this.id698_name))) 
-                                                                        && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
-                                                                o.name = base.Reader.Value;
-                                                                paramsRead[16] = true;
+                                                        }
+                                                        else {
+                                                            if ((!paramsRead[15] && ((object)(Reader.LocalName) == (object)(this.id1758_lastChangedByName)))
+                                                                        && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                                o.lastChangedByName = Reader.Value;
+                                                                paramsRead[15] = true;
                                                             }
                                                             else {
-                                                                if (((paramsRead[17] == false) 
-                                                                            && (((object)(base.Reader.LocalName) == ((object)(this.id1759_mashupCategory))) 
-                                                                            && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
-                                                                    o.mashupCategory = base.Reader.Value;
-                                                                    paramsRead[17] = true;
+                                                                if ((!paramsRead[18] && ((object)(Reader.LocalName) == (object)(this.id698_name)))
+                                                                            && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                                    o.name = Reader.Value;
+                                                                    paramsRead[18] = true;
                                                                 }
                                                                 else {
-                                                                    if (((paramsRead[18] == false) 
-                                                                                && (((object)(base.Reader.LocalName) == ((object)(this.id1760_serviceProvider))) 
-                                                                                && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
-                                                                        o.serviceProvider = base.Reader.Value;
-                                                                        paramsRead[18] = true;
-                                                                    } else {
-                                                                        if (((paramsRead[19] == false) 
-                                                                                    && (((object)(base.Reader.LocalName) == ((object)(this.id1761_tags))) 
-                                                                                    && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
-                                                                            o.tags = base.Reader.Value;
-                                                                            paramsRead[19] = true;
+                                                                    if ((!paramsRead[19] && ((object)(Reader.LocalName) == (object)(this.id3348_semanticCategory)))
+                                                                                && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                                        o.semanticCategory = Reader.Value;
+                                                                        paramsRead[19] = true;
+                                                                    }
+                                                                    else {
+                                                                        if ((!paramsRead[20] && ((object)(Reader.LocalName) == (object)(this.id1759_mashupCategory)))
+                                                                                    && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                                            o.mashupCategory = Reader.Value;
+                                                                            paramsRead[20] = true;
                                                                         }
                                                                         else {
-                                                                            if (((paramsRead[20] == false) 
-                                                                                        && (((object)(base.Reader.LocalName) == ((object)(this.id1762_mashupType))) 
-                                                                                        && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
-                                                                                // Read201_MashupTypeCategories converts the text to
-                                                                                // the enum, and the Specified flag records that the
-                                                                                // attribute was given.
-                                                                                o.mashupType = this.Read201_MashupTypeCategories(base.Reader.Value);
-                                                                                o.mashupTypeSpecified = true;
-                                                                                paramsRead[20] = true;
+                                                                            if ((!paramsRead[21] && ((object)(Reader.LocalName) == (object)(this.id1760_serviceProvider)))
+                                                                                        && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                                                o.serviceProvider = Reader.Value;
+                                                                                paramsRead[21] = true;
                                                                             }
                                                                             else {
-                                                                                if (((paramsRead[21] == false) 
-                                                                                            && (((object)(base.Reader.LocalName) == ((object)(this.id1763_sourcePlug))) 
-                                                                                            && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
-                                                                                    o.sourcePlug = base.Reader.Value;
-                                                                                    paramsRead[21] = true;
+                                                                                if ((!paramsRead[22] && ((object)(Reader.LocalName) == (object)(this.id1761_tags)))
+                                                                                            && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                                                    o.tags = Reader.Value;
+                                                                                    paramsRead[22] = true;
                                                                                 }
                                                                                 else {
-                                                                                    if (((paramsRead[22] == false) 
-                                                                                                && (((object)(base.Reader.LocalName) == ((object)(this.id1764_targetPlug))) 
-                                                                                                && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
-                                                                                        o.targetPlug = base.Reader.Value;
-                                                                                        paramsRead[22] = true;
+                                                                                    if ((!paramsRead[23] && ((object)(Reader.LocalName) == (object)(this.id1762_mashupType)))
+                                                                                                && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                                                        // The enum text is mapped by
+                                                                                        // Read201_MashupTypeCategories. A value it does not
+                                                                                        // recognise surfaces as an exception there rather
+                                                                                        // than as an unknown node.
+                                                                                        o.mashupType = this.Read201_MashupTypeCategories(Reader.Value);
+                                                                                        // mashupTypeSpecified is set alongside the value so
+                                                                                        // a writer can tell an explicit category from a
+                                                                                        // default one.
+                                                                                        o.mashupTypeSpecified = true;
+                                                                                        paramsRead[23] = true;
                                                                                     }
                                                                                     else {
-                                                                                        // Namespace declarations are skipped; any other
-                                                                                        // unlisted attribute is reported with the full list
-                                                                                        // of expected attribute names.
-                                                                                        if ((base.IsXmlnsAttribute(base.Reader.Name) == false)) {
-                                                                                            base.UnknownNode(((object)(o)), ":id, :isActive, :isModifiable, :isRemovable, :isManageable, :createdOn, :createdBy, :createdByName, :lastChangedOn, :lastChangedBy, :lastChangedByName, :name, :mashupCategory, :serviceProvider, :tags, :mashupType, :sourcePlug, :targetPlug");
+                                                                                        if ((!paramsRead[24] && ((object)(Reader.LocalName) == (object)(this.id1763_sourcePlug)))
+                                                                                                    && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                                                            o.sourcePlug = Reader.Value;
+                                                                                            paramsRead[24] = true;
+                                                                                        }
+                                                                                        else {
+                                                                                            if ((!paramsRead[25] && ((object)(Reader.LocalName) == (object)(this.id1764_targetPlug)))
+                                                                                                        && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                                                                o.targetPlug = Reader.Value;
+                                                                                                paramsRead[25] = true;
+                                                                                            }
+                                                                                            else {
+                                                                                                // The expected-name list passed to UnknownNode is
+                                                                                                // only for reporting. Adding a new attribute needs
+                                                                                                // both a branch above and an entry in this list.
+                                                                                                if (!IsXmlnsAttribute(Reader.Name)) {
+                                                                                                    UnknownNode(((object)(o))
+                                                                                                            , ":id, :isOrphan, :isActive, :isModifiable, :isRemovable, :isManageable, :creat" +
+                                                                                                            "edOn, :createdBy, :createdByName, :lastChangedOn, :lastChangedBy, :lastChanged" +
+                                                                                                            "ByName, :name, :semanticCategory, :mashupCategory, :serviceProvider, :tags, :ma" +
+                                                                                                            "shupType, :sourcePlug, :targetPlug");
+                                                                                                }
+                                                                                            }
                                                                                         }
                                                                                     }
                                                                                 }
@@ -702,64 +696,75 @@ namespace FENVETIX.LS.UI.Core.Model {
                     }
                 }
             }
-            // Leaves the attribute list before testing for an empty element.
-            base.Reader.MoveToElement();
-            // A self-closing custom pipe keeps every attribute read above but has no display name,
-            // description, keys or PropertyBag, and an empty Metadata list.
-            if ((base.Reader.IsEmptyElement == true)) {
-                base.Reader.Skip();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations33 = 0;
-            int readerCount33 = base.ReaderCount;
-            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead[0] == false) 
-                                && (((object)(base.Reader.LocalName) == ((object)(this.id742_PropertyBag))) 
-                                && ((object)(base.Reader.NamespaceURI) == ((object)(this.id743_Item)))))) {
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations1 = 0;
+            int readerCount1 = ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // Child elements may arrive in any order. Each singular one is accepted only
+                    // once through its flag.
+                    if (((!paramsRead[0] && ((object)(Reader.LocalName) == (object)(this.id742_PropertyBag)))
+                                && ((object)(Reader.NamespaceURI) == (object)(this.id743_Item)))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        if (((paramsRead[2] == false) 
-                                    && (((object)(base.Reader.LocalName) == ((object)(this.id1703_DisplayName))) 
-                                    && ((object)(base.Reader.NamespaceURI) == ((object)(this.id1697_Item)))))) {
+                        // DisplayName and Description share one reader type, so both hold
+                        // dependent, translatable text objects rather than plain strings.
+                        if ((!paramsRead[3] && ((object)(Reader.LocalName) == (object)(this.id1703_DisplayName)))
+                                    && ((object)(Reader.NamespaceURI) == (object)(this.id1697_Item))) {
                             o.DisplayName = this.Read67_DependentPropertyType(false, true);
-                            paramsRead[2] = true;
+                            paramsRead[3] = true;
                         }
                         else {
-                            if (((paramsRead[3] == false) 
-                                        && (((object)(base.Reader.LocalName) == ((object)(this.id998_Description))) 
-                                        && ((object)(base.Reader.NamespaceURI) == ((object)(this.id1697_Item)))))) {
+                            if ((!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id998_Description)))
+                                        && ((object)(Reader.NamespaceURI) == (object)(this.id1697_Item))) {
                                 o.Description = this.Read67_DependentPropertyType(false, true);
-                                paramsRead[3] = true;
+                                paramsRead[4] = true;
                             }
                             else {
-                                // Metadata entries append without limit, so several are allowed
-                                // and all are kept.
-                                if (((object)(base.Reader.LocalName) == ((object)(this.id1704_Metadata)) 
-                                            && ((object)(base.Reader.NamespaceURI) == ((object)(this.id1697_Item))))) {
-                                    if ((a_29_0 == null)) {
-                                        base.Reader.Skip();
+                                if (((object)(Reader.LocalName) == (object)(this.id1704_Metadata)) 
+                                            && ((object)(Reader.NamespaceURI) == (object)(this.id1697_Item))) {
+                                    // Metadata entries accumulate in document order. A pipe with
+                                    // none keeps an empty list, not null.
+                                    if ((metadata == null)) {
+                                        Reader.Skip();
                                     }
                                     else {
-                                        a_29_0.Add(this.Read595_PropertyType(false, true));
+                                        metadata.Add(this.Read595_PropertyType(false, true));
                                     }
                                 }
                                 else {
-                                    // Keys is taken once. A second Keys element is reported and
-                                    // does not replace the first.
-                                    if (((paramsRead[15] == false) 
-                                                && (((object)(base.Reader.LocalName) == ((object)(this.id1320_Keys))) 
-                                                && ((object)(base.Reader.NamespaceURI) == ((object)(this.id1697_Item)))))) {
+                                    if ((!paramsRead[16] && ((object)(Reader.LocalName) == (object)(this.id1320_Keys)))
+                                                && ((object)(Reader.NamespaceURI) == (object)(this.id1697_Item))) {
                                         o.Keys = this.Read199_MashupKeysType(false, true);
-                                        paramsRead[15] = true;
+                                        paramsRead[16] = true;
                                     }
                                     else {
-                                        base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Keys");
+                                        if ((!paramsRead[17] && ((object)(Reader.LocalName) == (object)(this.id3349_Code)))
+                                                    && ((object)(Reader.NamespaceURI) == (object)(this.id1697_Item))) {
+                                            // Code is the custom pipe's counterpart to Actions on
+                                            // a standard pipe. A custom pipe with Actions is
+                                            // reported as unknown.
+                                            o.Code = this.Read1875_MashupHtmlScriptCodeType(false, true);
+                                            paramsRead[17] = true;
+                                        }
+                                        else {
+                                            UnknownNode(((object)(o))
+                                                    , "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, " +
+                                                    "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, " +
+                                                    "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, " +
+                                                    "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, " +
+                                                    "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Keys, " +
+                                                    "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Code");
+                                        }
                                     }
                                 }
                             }
@@ -767,15 +772,17 @@ namespace FENVETIX.LS.UI.Core.Model {
                     }
                 }
                 else {
-                    base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Keys");
+                    UnknownNode(((object)(o))
+                            , "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a" +
+                            "1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmas" +
+                            "hup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Keys, http://www.sap.com/a1s/cd/" +
+                            "oberon/uxmashup-1.0:Code");
                 }
-                // Stops the loop with an exception if a child handler leaves the reader where it
-                // was.
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations33, ref readerCount33);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations1, ref readerCount1);
             }
-            // Consumes the custom pipe's end tag. A truncated document throws here.
-            base.ReadEndElement();
+            ReadEndElement();
             return o;
         }
     }

@@ -9,259 +9,210 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// return it sits just past the element's end tag.
         /// </summary>
         private MashupDescribedType Read243_MashupDescribedType(bool isNullable, bool checkType) {
-            // The xsi:type attribute is read only when the caller asks for a type check. Child
-            // reads always ask, so an element can switch to a derived type.
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
-            bool flag = false;
-            // With isNullable set, an element carrying xsi:nil yields null. The type dispatch
-            // below still runs first, so a derived type given with xsi:nil is passed on with its
-            // own nullability.
+            bool isNull = false;
             if (isNullable) {
-                flag = this.ReadNull();
+                isNull = this.ReadNull();
             }
-            if ((checkType && (xsiType != null))) {
-                // Any xsi:type other than this type itself is matched against the known derived
-                // types. A name is accepted only when both its local name and its namespace match.
-                if (((xsiType.Name != this.id203_MashupDescribedType) 
-                            || (xsiType.Namespace != this.id1697_Item))) {
-                    if (((xsiType.Name == this.id204_MashupModelType) 
-                                && (xsiType.Namespace == this.id1697_Item))) {
-                        // Each derived reader is called with checkType false because the type has
-                        // already been resolved here. Checking again would read xsi:type a second
-                        // time.
+            // Every subtype is listed directly, including subtypes of intermediate bases such as
+            // the admin, view and input types. Each one resolves in a single step without chained
+            // dispatch.
+            if ((checkType && (!(xsiType == null)))) {
+                if ((((object)(xsiType.Name) != (object)(this.id203_MashupDescribedType)) 
+                            || ((object)(xsiType.Namespace) != (object)(this.id1697_Item)))) {
+                    // The order of these checks does not affect the result, because each test
+                    // needs an exact name and namespace match.
+                    if ((((object)(xsiType.Name) == (object)(this.id204_MashupModelType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
                         return this.Read254_MashupModelType(isNullable, false);
                     }
-                    if (((xsiType.Name == this.id213_MashupBaseViewType) 
-                                && (xsiType.Namespace == this.id1697_Item))) {
-                        return this.Read242_MashupBaseViewType(isNullable, false);
-                    }
-                    if (((xsiType.Name == this.id235_MashupMediaRssViewType) 
-                                && (xsiType.Namespace == this.id1697_Item))) {
-                        return this.Read241_MashupMediaRssViewType(isNullable, false);
-                    }
-                    if (((xsiType.Name == this.id214_MashupMapViewType) 
-                                && (xsiType.Namespace == this.id1697_Item))) {
-                        return this.Read240_MashupMapViewType(isNullable, false);
-                    }
-                    if (((xsiType.Name == this.id230_MashupTextViewType) 
-                                && (xsiType.Namespace == this.id1697_Item))) {
-                        return this.Read236_MashupTextViewType(isNullable, false);
-                    }
-                    if (((xsiType.Name == this.id229_MashupTreeViewType) 
-                                && (xsiType.Namespace == this.id1697_Item))) {
-                        return this.Read235_MashupTreeViewType(isNullable, false);
-                    }
-                    if (((xsiType.Name == this.id228_MashupTableViewType) 
-                                && (xsiType.Namespace == this.id1697_Item))) {
-                        return this.Read234_MashupTableViewType(isNullable, false);
-                    }
-                    if (((xsiType.Name == this.id226_MashupFormViewType) 
-                                && (xsiType.Namespace == this.id1697_Item))) {
-                        return this.Read233_MashupFormViewType(isNullable, false);
-                    }
-                    if (((xsiType.Name == this.id222_MashupChartViewType) 
-                                && (xsiType.Namespace == this.id1697_Item))) {
-                        return this.Read229_MashupChartViewType(isNullable, false);
-                    }
-                    if (((xsiType.Name == this.id232_MashupRssViewType) 
-                                && (xsiType.Namespace == this.id1697_Item))) {
-                        return this.Read225_MashupRssViewType(isNullable, false);
-                    }
-                    if (((xsiType.Name == this.id231_MashupRealTimeRssViewType) 
-                                && (xsiType.Namespace == this.id1697_Item))) {
-                        return this.Read222_MashupRealTimeRssViewType(isNullable, false);
-                    }
-                    if (((xsiType.Name == this.id212_MashupServiceProviderType) 
-                                && (xsiType.Namespace == this.id1697_Item))) {
-                        return this.Read221_MashupServiceProviderType(isNullable, false);
-                    }
-                    if (((xsiType.Name == this.id210_MashupTypeType) 
-                                && (xsiType.Namespace == this.id1697_Item))) {
-                        return this.Read220_MashupTypeType(isNullable, false);
-                    }
-                    if (((xsiType.Name == this.id209_MashupCategoryType) 
-                                && (xsiType.Namespace == this.id1697_Item))) {
-                        return this.Read219_MashupCategoryType(isNullable, false);
-                    }
-                    if (((xsiType.Name == this.id236_MashupResponseType) 
-                                && (xsiType.Namespace == this.id1697_Item))) {
-                        return this.Read216_MashupResponseType(isNullable, false);
-                    }
-                    if (((xsiType.Name == this.id237_MashupRequestListParameterType) 
-                                && (xsiType.Namespace == this.id1697_Item))) {
-                        return this.Read210_MashupRequestListParameterType(isNullable, false);
-                    }
-                    if (((xsiType.Name == this.id238_MashupRequestParameterType) 
-                                && (xsiType.Namespace == this.id1697_Item))) {
-                        return this.Read209_MashupRequestParameterType(isNullable, false);
-                    }
-                    if (((xsiType.Name == this.id216_MashupKeyType) 
-                                && (xsiType.Namespace == this.id1697_Item))) {
-                        return this.Read198_MashupKeyType(isNullable, false);
-                    }
-                    if (((xsiType.Name == this.id242_MashupAdminType) 
-                                && (xsiType.Namespace == this.id1697_Item))) {
-                        return this.Read204_MashupAdminType(isNullable, false);
-                    }
-                    if (((xsiType.Name == this.id246_MashupServiceType) 
-                                && (xsiType.Namespace == this.id1697_Item))) {
-                        return this.Read218_MashupServiceType(isNullable, false);
-                    }
-                    if (((xsiType.Name == this.id243_MashupCustomPipeType) 
-                                && (xsiType.Namespace == this.id1697_Item))) {
-                        return this.Read203_MashupCustomPipeType(isNullable, false);
-                    }
-                    if (((xsiType.Name == this.id244_MashupPipeType) 
-                                && (xsiType.Namespace == this.id1697_Item))) {
-                        return this.Read202_MashupPipeType(isNullable, false);
-                    }
-                    if (((xsiType.Name == this.id206_MashupBaseInputType) 
-                                && (xsiType.Namespace == this.id1697_Item))) {
+                    if ((((object)(xsiType.Name) == (object)(this.id206_MashupBaseInputType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
                         return this.Read196_MashupBaseInputType(isNullable, false);
                     }
-                    if (((xsiType.Name == this.id207_MashupPreferenceType) 
-                                && (xsiType.Namespace == this.id1697_Item))) {
+                    if ((((object)(xsiType.Name) == (object)(this.id207_MashupPreferenceType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
                         return this.Read197_MashupPreferenceType(isNullable, false);
                     }
-                    if (((xsiType.Name == this.id254_MashupInputType) 
-                                && (xsiType.Namespace == this.id1697_Item))) {
+                    if ((((object)(xsiType.Name) == (object)(this.id254_MashupInputType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
                         return this.Read195_MashupInputType(isNullable, false);
                     }
-                    // An xsi:type that matches neither this type nor any listed derived type stops
-                    // the read with an exception rather than falling back to the base type.
+                    if ((((object)(xsiType.Name) == (object)(this.id3351_MashupOutputType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read1888_MashupOutputType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id242_MashupAdminType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read204_MashupAdminType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id246_MashupServiceType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read218_MashupServiceType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id244_MashupPipeType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read202_MashupPipeType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id243_MashupCustomPipeType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read203_MashupCustomPipeType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id216_MashupKeyType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read198_MashupKeyType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id213_MashupBaseViewType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read242_MashupBaseViewType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id235_MashupMediaRssViewType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read241_MashupMediaRssViewType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id232_MashupRssViewType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read225_MashupRssViewType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id231_MashupRealTimeRssViewType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read222_MashupRealTimeRssViewType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id214_MashupMapViewType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read240_MashupMapViewType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id229_MashupTreeViewType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read235_MashupTreeViewType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id228_MashupTableViewType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read234_MashupTableViewType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id226_MashupFormViewType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read233_MashupFormViewType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id222_MashupChartViewType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read229_MashupChartViewType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id230_MashupTextViewType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read236_MashupTextViewType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id212_MashupServiceProviderType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read221_MashupServiceProviderType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id210_MashupTypeType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read220_MashupTypeType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id209_MashupCategoryType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read219_MashupCategoryType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id3330_DownloadCenterSoftwareType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read1846_DownloadCenterSoftwareType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id238_MashupRequestParameterType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read209_MashupRequestParameterType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id237_MashupRequestListParameterType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read210_MashupRequestListParameterType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id236_MashupResponseType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read216_MashupResponseType(isNullable, false);
+                    }
+                    // An xsi:type naming a type outside this list throws, so a new subtype has to
+                    // be added here and in its intermediate base reader to be readable where this
+                    // base is expected.
                     throw this.CreateUnknownTypeException(xsiType);
                 }
             }
-            // The nil check comes after the type dispatch, so the xsi:type rules apply even to an
-            // empty nil element.
-            if (flag) {
+            // A nil element gives null only when the caller passed isNullable true. Otherwise
+            // xsi:nil is not examined.
+            if (isNull) {
                 return null;
             }
-            MashupDescribedType o = new MashupDescribedType();
-            // The Metadata list is created before anything is read. An element with no Metadata
-            // children therefore yields an empty list, never null.
+            FENVETIX.LS.UI.Core.Model.MashupDescribedType o = new FENVETIX.LS.UI.Core.Model.MashupDescribedType();
             if ((o.Metadata == null)) {
-                o.Metadata = new System.Collections.Generic.List<PropertyType>();
+                o.Metadata = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType>();
             }
-            System.Collections.Generic.List<PropertyType> a = o.Metadata;
-            // The is_loc flags record which single-valued members have already been read. Index 0
-            // is PropertyBag and 1 is id; 2 and 3 are DisplayName and Description.
-            bool[] is_loc = new bool[5];
-            for (
-            ; this.Reader.MoveToNextAttribute(); ) {
-                // Names are compared by reference, not by string value. This works because the
-                // reader's name table holds the same string instance for each id. A string built
-                // some other way would never match here.
-                if ((((is_loc[1] == false) 
-                            && ((object)(this.Reader.LocalName) == ((object)(this.id681_id)))) 
-                            && ((object)(this.Reader.NamespaceURI) == ((object)(this.id2_Item))))) {
-                    o.id = this.Reader.Value;
-                    // Only the first id attribute is taken. Once the flag is set, a later match
-                    // falls through to the unknown-node report.
-                    is_loc[1] = true;
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType> a_6_0 = o.Metadata;
+            // Only id and isOrphan are read as attributes at this level. Indices 0, 3 and 4 cover
+            // the PropertyBag, DisplayName and Description elements.
+            bool[] paramsRead = new bool[6];
+            while (Reader.MoveToNextAttribute()) {
+                if ((!paramsRead[1] 
+                            && ((object)(Reader.LocalName) == (object)(this.id681_id) && (object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.id = Reader.Value;
+                    paramsRead[1] = true;
                 }
-                else {
-                    // Namespace declarations are skipped silently. Any other attribute is
-                    // reported, together with the list of attributes this element expects; a
-                    // leading ":" marks a name with no namespace.
-                    if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                        this.UnknownNode(((object)(o)), ":id");
-                    }
+                else if ((!paramsRead[2] 
+                            && ((object)(Reader.LocalName) == (object)(this.id3001_isOrphan) && (object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    // The expected-names list covers only the two attributes this base type knows.
+                    UnknownNode(((object)(o)), @":id, :isOrphan");
                 }
             }
-            // The attribute loop leaves the reader on the last attribute. It must return to the
-            // element itself before IsEmptyElement and ReadStartElement can be used.
-            this.Reader.MoveToElement();
-            // A self-closing element has no content or end tag to read. Skip moves past it, and
-            // the object is returned with only its attributes set.
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
+            Reader.MoveToElement();
+            // An empty base element still gets a non-null, empty Metadata list.
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            // This counter and the saved reader count are passed to CheckReaderCount each time
-            // round. That lets the reader detect a pass that consumed no input, so the loop cannot
-            // spin forever on content it cannot advance past.
-            int whileIterations8 = 0;
-            int readerCount8 = this.ReaderCount;
-            // The loop ends at this element's end tag or when the input runs out (None).
-            // Whitespace is passed over by MoveToContent, so only elements, text and similar nodes
-            // reach the body.
-            for (
-            ; ((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None)); ) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    // PropertyBag is matched in its own namespace, which differs from the one used
-                    // by the other children here. A PropertyBag in the mashup namespace is
-                    // reported as unknown.
-                    if ((((is_loc[0] == false) 
-                                && ((object)(this.Reader.LocalName) == ((object)(this.id742_PropertyBag)))) 
-                                && ((object)(this.Reader.NamespaceURI) == ((object)(this.id743_Item))))) {
-                        // Single-valued children are read with isNullable false and checkType
-                        // true, so xsi:nil is not honoured here but an xsi:type can still select a
-                        // derived type.
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations6 = 0;
+            int readerCount6 = ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if ((!paramsRead[0] 
+                                && ((object)(Reader.LocalName) == (object)(this.id742_PropertyBag) && (object)(Reader.NamespaceURI) == (object)(this.id743_Item)))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
-                        // The PropertyBag flag is set, so a second PropertyBag in the same element
-                        // is reported rather than overwriting the first.
-                        is_loc[0] = true;
+                        paramsRead[0] = true;
                     }
-                    else {
-                        if ((((is_loc[2] == false) 
-                                    && ((object)(this.Reader.LocalName) == ((object)(this.id1703_DisplayName)))) 
-                                    && ((object)(this.Reader.NamespaceURI) == ((object)(this.id1697_Item))))) {
-                            // DisplayName and Description are read by the same reader. Each keeps
-                            // only its first occurrence.
-                            o.DisplayName = this.Read67_DependentPropertyType(false, true);
-                            is_loc[2] = true;
+                    else if ((!paramsRead[3] 
+                                && ((object)(Reader.LocalName) == (object)(this.id1703_DisplayName) && (object)(Reader.NamespaceURI) == (object)(this.id1697_Item)))) {
+                        o.DisplayName = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[3] = true;
+                    }
+                    else if ((!paramsRead[4] 
+                                && ((object)(Reader.LocalName) == (object)(this.id998_Description) && (object)(Reader.NamespaceURI) == (object)(this.id1697_Item)))) {
+                        o.Description = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (((object)(Reader.LocalName) == (object)(this.id1704_Metadata) && (object)(Reader.NamespaceURI) == (object)(this.id1697_Item))) {
+                        if ((a_6_0 == null)) {
+                            Reader.Skip();
                         }
                         else {
-                            if ((((is_loc[3] == false) 
-                                        && ((object)(this.Reader.LocalName) == ((object)(this.id998_Description)))) 
-                                        && ((object)(this.Reader.NamespaceURI) == ((object)(this.id1697_Item))))) {
-                                o.Description = this.Read67_DependentPropertyType(false, true);
-                                is_loc[3] = true;
-                            }
-                            else {
-                                // Metadata has no is_loc flag because it is a list. Every Metadata
-                                // element is appended in document order, and duplicates are kept.
-                                if ((((object)(this.Reader.LocalName) == ((object)(this.id1704_Metadata))) 
-                                            && ((object)(this.Reader.NamespaceURI) == ((object)(this.id1697_Item))))) {
-                                    if (((object)(a) == null)) {
-                                        this.Reader.Skip();
-                                    }
-                                    else {
-                                        a.Add(this.Read595_PropertyType(false, true));
-                                    }
-                                }
-                                else {
-                                    // Unexpected child elements are reported along with the names
-                                    // this element accepts. Reading then continues with the next
-                                    // node.
-                                    this.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.vendor.example/a1s/cd/obe" +
-                                            "ron/uxmashup-1.0:DisplayName, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Descrip" +
-                                            "tion, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Metadata");
-                                }
-                            }
+                            a_6_0.Add(this.Read595_PropertyType(false, true));
                         }
+                    }
+                    else {
+                        UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
                     }
                 }
                 else {
-                    // Non-element content, such as text directly inside this element, is reported
-                    // the same way as an unexpected child.
-                    this.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.vendor.example/a1s/cd/obe" +
-                            "ron/uxmashup-1.0:DisplayName, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Descrip" +
-                            "tion, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Metadata");
+                    UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
                 }
-                // Each reporting or reading step leaves the reader on a new node. MoveToContent
-                // skips the whitespace and comments that follow, so the loop test sees the next
-                // significant node.
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations8, ref readerCount8);
+                Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations6, ref readerCount6);
             }
-            // This consumes the end tag, leaving the reader positioned after the element for the
-            // caller.
-            this.ReadEndElement();
+            ReadEndElement();
             return o;
         }
         
@@ -659,96 +610,180 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private UXQueryType Read179_UXQueryType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
-            bool flag = false;
+            bool isNull = false;
             if (isNullable) {
-                flag = this.ReadNull();
+                isNull = this.ReadNull();
             }
-            if ((checkType && (xsiType != null))) {
-                if (((xsiType.Name != this.id188_UXQueryType) 
-                            || (xsiType.Namespace != this.id820_Item))) {
-                    throw this.CreateUnknownTypeException(xsiType);
+            if (checkType) {
+                if (((xsiType == null)
+                            == false)) {
+                    if (((object.ReferenceEquals(xsiType.Name, this.id188_UXQueryType)
+                                != true)
+                                || (object.ReferenceEquals(xsiType.Namespace, this.id820_Item) != true))) {
+                        throw this.CreateUnknownTypeException(xsiType);
+                    }
                 }
             }
-            if (flag) {
+            if (isNull) {
                 return null;
             }
             UXQueryType o = new UXQueryType();
-            // All three lists are created before reading. A query with no children, or a
-            // self-closing one, gets three empty lists, never null.
+            // All three child lists are created before reading. Callers can enumerate
+            // StableAnchor, BoQueryParameter and SADLQueryBasicSearchField without null checks,
+            // even for an empty element.
             if ((o.StableAnchor == null)) {
                 o.StableAnchor = new System.Collections.Generic.List<FlexBaseAnchorType>();
             }
-            System.Collections.Generic.List<FlexBaseAnchorType> a = o.StableAnchor;
+            System.Collections.Generic.List<FlexBaseAnchorType> a_1_0 = ((System.Collections.Generic.List<FlexBaseAnchorType>)(o.StableAnchor));
             if ((o.BoQueryParameter == null)) {
                 o.BoQueryParameter = new System.Collections.Generic.List<UXSearchParameterType>();
             }
-            System.Collections.Generic.List<UXSearchParameterType> a1 = o.BoQueryParameter;
-            if ((o.BoQueryResultField == null)) {
-                o.BoQueryResultField = new System.Collections.Generic.List<UXQueryResultField>();
+            System.Collections.Generic.List<UXSearchParameterType> a_2_0 = ((System.Collections.Generic.List<UXSearchParameterType>)(o.BoQueryParameter));
+            if ((o.SADLQueryBasicSearchField == null)) {
+                o.SADLQueryBasicSearchField = new System.Collections.Generic.List<UXSearchParameterType>();
             }
-            System.Collections.Generic.List<UXQueryResultField> a2 = o.BoQueryResultField;
-            // Flag slots used: 0 PropertyBag, 1 id, 2 name, 6 proxyName, 7 esrNamespace, 8
-            // boNodeName, 9 queryPath, 10 resultListBinding. Slots 3 to 5 are never set.
-            bool[] is_loc = new bool[11];
-            for (
-            ; this.Reader.MoveToNextAttribute(); ) {
-                // Attributes may appear in any order. The chain tries each name that has not yet
-                // been seen, and the first match wins.
-                if ((((is_loc[1] == false) 
-                            && ((object)(this.Reader.LocalName) == ((object)(this.id681_id)))) 
-                            && ((object)(this.Reader.NamespaceURI) == ((object)(this.id2_Item))))) {
+            System.Collections.Generic.List<UXSearchParameterType> a_3_0 = ((System.Collections.Generic.List<UXSearchParameterType>)(o.SADLQueryBasicSearchField));
+            // The slot numbers follow the fields of UXQueryType rather than the order of the
+            // tests, so the numbering has gaps. Each attribute is taken only on its first
+            // occurrence. A repeat is reported through UnknownNode and does not overwrite the
+            // first value.
+            bool[] paramsRead = new bool[19];
+            while ((this.Reader.MoveToNextAttribute() == true)) {
+                if (((paramsRead[1] == false) 
+                            && ((object.ReferenceEquals(this.Reader.LocalName, this.id681_id) == true) 
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))) {
                     o.id = this.Reader.Value;
-                    is_loc[1] = true;
+                    paramsRead[1] = true;
                 }
                 else {
-                    if ((((is_loc[2] == false) 
-                                && ((object)(this.Reader.LocalName) == ((object)(this.id698_name)))) 
-                                && ((object)(this.Reader.NamespaceURI) == ((object)(this.id2_Item))))) {
-                        o.name = this.Reader.Value;
-                        is_loc[2] = true;
+                    if (((paramsRead[2] == false) 
+                                && ((object.ReferenceEquals(this.Reader.LocalName, this.id3001_isOrphan) == true) 
+                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
                     }
                     else {
-                        if ((((is_loc[6] == false) 
-                                    && ((object)(this.Reader.LocalName) == ((object)(this.id955_proxyName)))) 
-                                    && ((object)(this.Reader.NamespaceURI) == ((object)(this.id2_Item))))) {
-                            o.proxyName = this.Reader.Value;
-                            is_loc[6] = true;
+                        if (((paramsRead[3] == false) 
+                                    && ((object.ReferenceEquals(this.Reader.LocalName, this.id698_name) == true) 
+                                    && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))) {
+                            o.name = this.Reader.Value;
+                            paramsRead[3] = true;
                         }
                         else {
-                            if ((((is_loc[7] == false) 
-                                        && ((object)(this.Reader.LocalName) == ((object)(this.id958_esrNamespace)))) 
-                                        && ((object)(this.Reader.NamespaceURI) == ((object)(this.id2_Item))))) {
-                                o.esrNamespace = this.Reader.Value;
-                                is_loc[7] = true;
+                            if (((paramsRead[7] == false) 
+                                        && ((object.ReferenceEquals(this.Reader.LocalName, this.id3365_isSADLQuery) == true) 
+                                        && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))) {
+                                // As with isOrphan, the Specified flag is set only when the
+                                // attribute is present, so a missing attribute is kept apart from
+                                // an explicit false.
+                                o.isSADLQuery = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                o.isSADLQuerySpecified = true;
+                                paramsRead[7] = true;
                             }
                             else {
-                                if ((((is_loc[8] == false) 
-                                            && ((object)(this.Reader.LocalName) == ((object)(this.id1844_boNodeName)))) 
-                                            && ((object)(this.Reader.NamespaceURI) == ((object)(this.id2_Item))))) {
-                                    o.boNodeName = this.Reader.Value;
-                                    is_loc[8] = true;
+                                if (((paramsRead[8] == false) 
+                                            && ((object.ReferenceEquals(this.Reader.LocalName, this.id3366_sadlQueryVersion) == true) 
+                                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))) {
+                                    // sadlQueryVersion, like the other string attributes here, is
+                                    // stored as raw text with no parsing or trimming. An empty
+                                    // attribute value gives an empty string, not null.
+                                    o.sadlQueryVersion = this.Reader.Value;
+                                    paramsRead[8] = true;
                                 }
                                 else {
-                                    if ((((is_loc[9] == false) 
-                                                && ((object)(this.Reader.LocalName) == ((object)(this.id1845_queryPath)))) 
-                                                && ((object)(this.Reader.NamespaceURI) == ((object)(this.id2_Item))))) {
-                                        o.queryPath = this.Reader.Value;
-                                        is_loc[9] = true;
+                                    if (((paramsRead[9] == false) 
+                                                && ((object.ReferenceEquals(this.Reader.LocalName, this.id955_proxyName) == true) 
+                                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))) {
+                                        o.proxyName = this.Reader.Value;
+                                        paramsRead[9] = true;
                                     }
                                     else {
-                                        if ((((is_loc[10] == false) 
-                                                    && ((object)(this.Reader.LocalName) == ((object)(this.id1846_resultListBinding)))) 
-                                                    && ((object)(this.Reader.NamespaceURI) == ((object)(this.id2_Item))))) {
-                                            o.resultListBinding = this.Reader.Value;
-                                            is_loc[10] = true;
+                                        if (((paramsRead[10] == false) 
+                                                    && ((object.ReferenceEquals(this.Reader.LocalName, this.id958_esrNamespace) == true) 
+                                                    && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))) {
+                                            o.esrNamespace = this.Reader.Value;
+                                            paramsRead[10] = true;
                                         }
                                         else {
-                                            // An attribute outside the expected set is reported
-                                            // with the full list of accepted names. That list's
-                                            // text must stay in step with the names tested above.
-                                            if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                                                this.UnknownNode(((object)(o)), ":id, :name, :proxyName, :esrNamespace, :boNodeName, :queryPath, :resultListB" +
-                                                        "inding");
+                                            if (((paramsRead[11] == false) 
+                                                        && ((object.ReferenceEquals(this.Reader.LocalName, this.id957_fieldEsrNameSpace) == true) 
+                                                        && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))) {
+                                                o.fieldEsrNameSpace = this.Reader.Value;
+                                                paramsRead[11] = true;
+                                            }
+                                            else {
+                                                if (((paramsRead[12] == false) 
+                                                            && ((object.ReferenceEquals(this.Reader.LocalName, this.id1844_boNodeName) == true) 
+                                                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))) {
+                                                    o.boNodeName = this.Reader.Value;
+                                                    paramsRead[12] = true;
+                                                }
+                                                else {
+                                                    if (((paramsRead[13] == false) 
+                                                                && ((object.ReferenceEquals(this.Reader.LocalName, this.id1845_queryPath) == true) 
+                                                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))) {
+                                                        o.queryPath = this.Reader.Value;
+                                                        paramsRead[13] = true;
+                                                    }
+                                                    else {
+                                                        if (((paramsRead[14] == false) 
+                                                                    && ((object.ReferenceEquals(this.Reader.LocalName, this.id3177_ocm) == true) 
+                                                                    && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))) {
+                                                            o.ocm = this.Reader.Value;
+                                                            paramsRead[14] = true;
+                                                        }
+                                                        else {
+                                                            if (((paramsRead[15] == false) 
+                                                                        && ((object.ReferenceEquals(this.Reader.LocalName, this.id3367_removeQueryOnLeanification) == true) 
+                                                                        && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))) {
+                                                                // Unlike isOrphan and isSADLQuery, this boolean has
+                                                                // no Specified flag. An absent attribute cannot be
+                                                                // told apart from false afterwards.
+                                                                o.removeQueryOnLeanification = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                                paramsRead[15] = true;
+                                                            }
+                                                            else {
+                                                                if (((paramsRead[16] == false) 
+                                                                            && ((object.ReferenceEquals(this.Reader.LocalName, this.id1846_resultListBinding) == true) 
+                                                                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))) {
+                                                                    o.resultListBinding = this.Reader.Value;
+                                                                    paramsRead[16] = true;
+                                                                }
+                                                                else {
+                                                                    if (((paramsRead[17] == false) 
+                                                                                && ((object.ReferenceEquals(this.Reader.LocalName, this.id3368_directSearchDefault) == true) 
+                                                                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))) {
+                                                                        // The value must be exactly one of the enumeration's
+                                                                        // spellings. An unknown value throws instead of
+                                                                        // falling back to a default.
+                                                                        o.directSearchDefault = this.Read1822_DirectSearchDefaultType(this.Reader.Value);
+                                                                        paramsRead[17] = true;
+                                                                    }
+                                                                    else {
+                                                                        if (((paramsRead[18] == false) 
+                                                                                    && ((object.ReferenceEquals(this.Reader.LocalName, this.id3369_authorityCheckUIComponent) == true) 
+                                                                                    && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))) {
+                                                                            o.authorityCheckUIComponent = this.Reader.Value;
+                                                                            paramsRead[18] = true;
+                                                                        }
+                                                                        else {
+                                                                            // The list of expected names in the report below
+                                                                            // must stay in step with the branches above, or
+                                                                            // diagnostics will name the wrong attributes.
+                                                                            if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
+                                                                                this.UnknownNode(((object)(o)), ":id, :isOrphan, :name, :isSADLQuery, :sadlQueryVersion, :proxyN" +
+                                                                                        "ame, :esrNamespace, :fieldEsrNameSpace, :boNodeName, :queryPath, :ocm, :remo" +
+                                                                                        "veQueryOnLeanification, :resultListBinding, :directSearchDefault, :authorityC" +
+                                                                                        "heckUIComponent");
+                                                                            }
+                                                                        }
+                                                                    }
+                                                                }
+                                                            }
+                                                        }
+                                                    }
+                                                }
                                             }
                                         }
                                     }
@@ -759,77 +794,87 @@ namespace FENVETIX.LS.UI.Core.Model {
                 }
             }
             this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
+            // A self-closing query keeps the attributes already read and returns with its three
+            // lists empty.
+            if ((this.Reader.IsEmptyElement == true)) {
                 this.Reader.Skip();
                 return o;
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations13 = 0;
-            int readerCount13 = this.ReaderCount;
-            for (
-            ; ((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None)); ) {
+            int whileIterations22 = 0;
+            int readerCount22 = this.ReaderCount;
+            for (;;) {
+                if (((this.Reader.NodeType == System.Xml.XmlNodeType.EndElement) 
+                            || (this.Reader.NodeType == System.Xml.XmlNodeType.None))) {
+                    break;
+                }
                 if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((((is_loc[0] == false) 
-                                && ((object)(this.Reader.LocalName) == ((object)(this.id742_PropertyBag)))) 
-                                && ((object)(this.Reader.NamespaceURI) == ((object)(this.id743_Item))))) {
+                    if (((paramsRead[0] == false) 
+                                && ((object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag) == true) 
+                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item) == true)))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
-                        is_loc[0] = true;
+                        paramsRead[0] = true;
                     }
                     else {
-                        // The child lists can be interleaved in any order in the document. Each
-                        // element is appended to the list its name selects, so the order within
-                        // each list follows the document.
-                        if ((((object)(this.Reader.LocalName) == ((object)(this.id633_StableAnchor))) 
-                                    && ((object)(this.Reader.NamespaceURI) == ((object)(this.id820_Item))))) {
-                            if (((object)(a) == null)) {
+                        // StableAnchor, BoQueryParameter and SADLQueryBasicSearchField may each
+                        // repeat and may be mixed in any order. Each occurrence is appended to its
+                        // own list, keeping document order within that list.
+                        if (((object.ReferenceEquals(this.Reader.LocalName, this.id633_StableAnchor) == true) 
+                                    && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id820_Item) == true))) {
+                            if ((a_1_0 == null)) {
                                 this.Reader.Skip();
                             }
                             else {
-                                a.Add(this.Read83_FlexBaseAnchorType(false, true));
+                                a_1_0.Add(this.Read83_FlexBaseAnchorType(false, true));
                             }
                         }
                         else {
-                            if ((((object)(this.Reader.LocalName) == ((object)(this.id1847_BoQueryParameter))) 
-                                        && ((object)(this.Reader.NamespaceURI) == ((object)(this.id820_Item))))) {
-                                if (((object)(a1) == null)) {
+                            if (((object.ReferenceEquals(this.Reader.LocalName, this.id1847_BoQueryParameter) == true) 
+                                        && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id820_Item) == true))) {
+                                if ((a_2_0 == null)) {
                                     this.Reader.Skip();
                                 }
                                 else {
-                                    a1.Add(this.Read90_UXSearchParameterType(false, true));
+                                    // BoQueryParameter entries use the same search-parameter
+                                    // reader as SADLQueryBasicSearchField. Which list an entry
+                                    // lands in depends only on the element name.
+                                    a_2_0.Add(this.Read90_UXSearchParameterType(false, true));
                                 }
                             }
                             else {
-                                if ((((object)(this.Reader.LocalName) == ((object)(this.id1848_BoQueryResultField))) 
-                                            && ((object)(this.Reader.NamespaceURI) == ((object)(this.id820_Item))))) {
-                                    if (((object)(a2) == null)) {
+                                if (((object.ReferenceEquals(this.Reader.LocalName, this.id3370_SADLQueryBasicSearchField) == true) 
+                                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id820_Item) == true))) {
+                                    if ((a_3_0 == null)) {
                                         this.Reader.Skip();
                                     }
                                     else {
-                                        // Result fields are read with the same reader as a
-                                        // standalone UXQueryResultField, including its type check.
-                                        a2.Add(this.Read178_UXQueryResultField(false, true));
+                                        // An entry here never also appears in BoQueryParameter.
+                                        // The two lists stay separate even though their items
+                                        // share one type.
+                                        a_3_0.Add(this.Read90_UXSearchParameterType(false, true));
                                     }
                                 }
                                 else {
-                                    this.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.vendor.example/a1s/cd/obe" +
-                                            "ron/uxcontroller-1.0:StableAnchor, http://www.vendor.example/a1s/cd/oberon/uxcontroller" +
-                                            "-1.0:BoQueryParameter, http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0:BoQueryR" +
-                                            "esultField");
+                                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/" +
+                                            "a1s/cd/oberon/uxcontroller-1.0:StableAnchor, http://www.sap.com/a1s/cd/oberon/" +
+                                            "uxcontroller-1.0:BoQueryParameter, http://www.sap.com/a1s/cd/oberon/uxcontrol" +
+                                            "ler-1.0:SADLQueryBasicSearchField");
                                 }
                             }
                         }
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.vendor.example/a1s/cd/obe" +
-                            "ron/uxcontroller-1.0:StableAnchor, http://www.vendor.example/a1s/cd/oberon/uxcontroller-" +
-                            "1.0:BoQueryParameter, http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0:BoQueryRes" +
-                            "ultField");
+                    // Text or other non-element content inside a query is reported, then skipped
+                    // by the next MoveToContent.
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/" +
+                            "a1s/cd/oberon/uxcontroller-1.0:StableAnchor, http://www.sap.com/a1s/cd/oberon/" +
+                            "uxcontroller-1.0:BoQueryParameter, http://www.sap.com/a1s/cd/oberon/uxcontrol" +
+                            "ler-1.0:SADLQueryBasicSearchField");
                 }
                 this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations13, ref readerCount13);
+                this.CheckReaderCount(ref whileIterations22, ref readerCount22);
             }
             this.ReadEndElement();
             return o;

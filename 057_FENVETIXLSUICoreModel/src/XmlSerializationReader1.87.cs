@@ -557,150 +557,236 @@ namespace FENVETIX.LS.UI.Core.Model
         /// </summary>
         private UXViewType Read615_UXViewType(bool isNullable, bool checkType)
         {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            // The xsi:type is read only when checkType is set. Callers in this file always pass
+            // true, so an explicit xsi:type naming any other type, a derived one included, throws
+            // below instead of being read as a view.
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if (checkType)
-            {
-                if (!(xsiType == null))
-                {
-                    if ((object)(xsiType.Name) != (object)(id7_UXViewType) || (object)(xsiType.Namespace) != (object)(id768_Item))
-                    {
-                        throw this.CreateUnknownTypeException(xsiType);
-                    }
-                }
+            // Callers in this file pass isNullable false, so xsi:nil is not honoured on nested
+            // elements and such an element is read as an ordinary empty one.
+            if (isNullable) isNull = ReadNull();
+            if (checkType && !(xsiType == null)) {
+                // Names are compared by reference, not by value. This matches only when both
+                // strings are the same atomized instance from the reader's name table, so a string
+                // built any other way with equal text would never match here.
+                if (((object) xsiType.Name != (object) id7_UXViewType) || ((object) xsiType.Namespace != (object) id768_Item))
+                    throw CreateUnknownTypeException(xsiType);
             }
             if (isNull) return null;
-            UXViewType o = new UXViewType();
-            // Slot 0 and slots 2 to 9 are the child elements, while slot 1 and slots 10 to 15 are
-            // the attributes. The index order does not follow the order in the document.
-            Boolean[] paramsRead = new Boolean[16];
-            while (Reader.MoveToNextAttribute())
-            {
-                if (!paramsRead[1] && (object)(Reader.LocalName) == (object)(id681_id) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
-                {
-                    o.id = Reader.Value;
-                    paramsRead[1] = true;
-                }
-                else if (!paramsRead[10] && (object)(Reader.LocalName) == (object)(id1892_patternType) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
-                {
-                    // patternType, checkClassification and checkMode are mapped from text to enums
-                    // by their own readers. A value they do not know makes the read fail there.
-                    o.patternType = Read612_PatternType(Reader.Value);
-                    paramsRead[10] = true;
-                }
-                else if (!paramsRead[11] && (object)(Reader.LocalName) == (object)(id1580_preferredWidth) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
-                {
-                    // preferredWidth and preferredHeight stay strings, so no unit or number check
-                    // happens here.
-                    o.preferredWidth = Reader.Value;
-                    paramsRead[11] = true;
-                }
-                else if (!paramsRead[12] && (object)(Reader.LocalName) == (object)(id1581_preferredHeight) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
-                {
-                    o.preferredHeight = Reader.Value;
-                    paramsRead[12] = true;
-                }
-                else if (!paramsRead[13] && (object)(Reader.LocalName) == (object)(id1601_checkClassification) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
-                {
-                    o.checkClassification = Read613_CheckClassificationType(Reader.Value);
-                    paramsRead[13] = true;
-                }
-                else if (!paramsRead[14] && (object)(Reader.LocalName) == (object)(id1893_checkMode) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
-                {
-                    o.checkMode = Read614_CheckModeType(Reader.Value);
-                    paramsRead[14] = true;
-                }
-                else if (!paramsRead[15] && (object)(Reader.LocalName) == (object)(id1582_hasMessageArea) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
-                {
-                    // XmlConvert accepts only "true", "false", "1" or "0" here. Any other value
-                    // throws and aborts the whole read.
-                    o.hasMessageArea = System.Xml.XmlConvert.ToBoolean(Reader.Value);
-                    paramsRead[15] = true;
-                }
-                else if (!(IsXmlnsAttribute(Reader.Name)))
-                {
-                    UnknownNode((object)o, ":id, :patternType, :preferredWidth, :preferredHeight, :checkClassification, :checkMode, :hasMessageArea");
-                }
+            // Every member left unread keeps its default. A missing boolean attribute reads as
+            // false, and a missing child region stays null.
+            UXViewType uXViewType = new UXViewType();
+            // The list is created before reading so that a view with no PrintStyles still holds an
+            // empty list rather than null.
+            if ((uXViewType.PrintStyles == null)) {
+                uXViewType.PrintStyles = new System.Collections.Generic.List<PrintStyleType>();
             }
 
+            System.Collections.Generic.List<PrintStyleType> UXViewTypePrintStyles = uXViewType.PrintStyles;
+            // Each slot marks a member already read, so that a second occurrence fails its guard
+            // and falls through to UnknownNode instead of overwriting the first. Slot 0 is
+            // PropertyBag, 1 is id, 2 is isOrphan, 3 to 20 are the child regions, and 22 to 30 are
+            // the remaining attributes. Slot 21 is never set, so the array needs 31 slots for the
+            // highest index, 30.
+            bool[] paramsRead = new bool[31];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object) Reader.LocalName == (object) id681_id) && ((object) Reader.NamespaceURI == (object) id2_Item)) {
+                    uXViewType.id = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object) id3001_isOrphan) && ((object) Reader.NamespaceURI == (object) id2_Item)) {
+                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+                    // surrounding whitespace allowed. Any other text throws a FormatException and
+                    // stops the whole read.
+                    uXViewType.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    // Setting the Specified flag lets a stored false be told apart from an absent
+                    // attribute. isOrphan is the only attribute here that has such a flag.
+                    uXViewType.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[22] && ((object) Reader.LocalName == (object) id1892_patternType) && ((object) Reader.NamespaceURI == (object) id2_Item)) {
+                    // Enum-valued attributes go through their own converters, so an unknown token
+                    // is handled there and not by UnknownNode.
+                    uXViewType.patternType = Read612_PatternType(Reader.Value);
+                    paramsRead[22] = true;
+                }
+                else if (!paramsRead[23] && ((object) Reader.LocalName == (object) id1580_preferredWidth) && ((object) Reader.NamespaceURI == (object) id2_Item)) {
+                    uXViewType.preferredWidth = Reader.Value;
+                    paramsRead[23] = true;
+                }
+                else if (!paramsRead[24] && ((object) Reader.LocalName == (object) id1581_preferredHeight) && ((object) Reader.NamespaceURI == (object) id2_Item)) {
+                    uXViewType.preferredHeight = Reader.Value;
+                    paramsRead[24] = true;
+                }
+                else if (!paramsRead[25] && ((object) Reader.LocalName == (object) id1601_checkClassification) && ((object) Reader.NamespaceURI == (object) id2_Item)) {
+                    uXViewType.checkClassification = Read613_CheckClassificationType(Reader.Value);
+                    paramsRead[25] = true;
+                }
+                else if (!paramsRead[26] && ((object) Reader.LocalName == (object) id1893_checkMode) && ((object) Reader.NamespaceURI == (object) id2_Item)) {
+                    uXViewType.checkMode = Read614_CheckModeType(Reader.Value);
+                    paramsRead[26] = true;
+                }
+                else if (!paramsRead[27] && ((object) Reader.LocalName == (object) id1582_hasMessageArea) && ((object) Reader.NamespaceURI == (object) id2_Item)) {
+                    uXViewType.hasMessageArea = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[27] = true;
+                }
+                else if (!paramsRead[28] && ((object) Reader.LocalName == (object) id3393_editMode) && ((object) Reader.NamespaceURI == (object) id2_Item)) {
+                    uXViewType.editMode = Read2421_EditModeType(Reader.Value);
+                    paramsRead[28] = true;
+                }
+                else if (!paramsRead[29] && ((object) Reader.LocalName == (object) id3005_customStyle) && ((object) Reader.NamespaceURI == (object) id2_Item)) {
+                    uXViewType.customStyle = Reader.Value;
+                    paramsRead[29] = true;
+                }
+                else if (!paramsRead[30] && ((object) Reader.LocalName == (object) id3394_isFlexibleGuidedActivity) && ((object) Reader.NamespaceURI == (object) id2_Item)) {
+                    uXViewType.isFlexibleGuidedActivity = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[30] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                        // Unknown attributes and repeated known ones are reported against the view
+                        // and otherwise ignored. The string lists the accepted attribute names for
+                        // that report.
+                        UnknownNode((object)uXViewType, ":id, :isOrphan, :patternType, :preferredWidth, :preferredHeight, :checkClassification, :checkMode, :hasMessageArea, :editMode, :customStyle, :isFlexibleGuidedActivity");
+                    }
+            }
+
+            // Returns from the last attribute to the element node itself. Without this,
+            // IsEmptyElement and ReadStartElement would act on an attribute.
             Reader.MoveToElement();
-            if (Reader.IsEmptyElement)
-            {
+            // A self-closing element has no end tag, so it is skipped and returned at once. Going
+            // on to ReadStartElement and ReadEndElement would expect an end tag that does not
+            // exist.
+            if (Reader.IsEmptyElement) {
                 Reader.Skip();
-                return o;
+                return uXViewType;
             }
 
             Reader.ReadStartElement();
+            // Skips whitespace, comments and processing instructions so the loop starts on a real
+            // element, text node or end tag.
             Reader.MoveToContent();
-            int whileIterations5 = 0;
-            int readerCount5 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
-            {
-
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element)
-                {
-                    if (!paramsRead[0] && (object)(Reader.LocalName) == (object)(id742_PropertyBag) && (object)(Reader.NamespaceURI) == (object)(id743_Item))
-                    {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
+            int whileIterations1 = 0;
+            // whileIterations1 and readerCount1 feed CheckReaderCount at the bottom of the loop,
+            // which detects a pass that did not move the reader and so stops an endless loop.
+            int readerCount1 = ReaderCount;
+            // None means the end of input. Stopping on it as well as on EndElement keeps a
+            // truncated document from looping here, and ReadEndElement then raises the error.
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    // PropertyBag is matched in its own namespace, while every other child is
+                    // matched in the view namespace. An element with a known local name in the
+                    // wrong namespace therefore goes to UnknownNode.
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object) id742_PropertyBag) && ((object) Reader.NamespaceURI == (object) id743_Item)) {
+                        uXViewType.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (!paramsRead[2] && (object)(Reader.LocalName) == (object)(id1894_IdentificationRegion) && (object)(Reader.NamespaceURI) == (object)(id768_Item))
-                    {
-                        // A second IdentificationRegion is not merged; it goes to UnknownNode and
-                        // the first one is kept.
-                        o.IdentificationRegion = Read609_IdentificationRegionType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else if (!paramsRead[3] && (object)(Reader.LocalName) == (object)(id1895_ContextualNavigationRegion) && (object)(Reader.NamespaceURI) == (object)(id768_Item))
-                    {
-                        o.ContextualNavigationRegion = Read610_ContextualNavigationRegionType(false, true);
+                    else if (!paramsRead[3] && ((object) Reader.LocalName == (object) id1894_IdentificationRegion) && ((object) Reader.NamespaceURI == (object) id768_Item)) {
+                        uXViewType.IdentificationRegion = Read609_IdentificationRegionType(false, true);
                         paramsRead[3] = true;
                     }
-                    else if (!paramsRead[4] && (object)(Reader.LocalName) == (object)(id1896_ViewContainerRegion) && (object)(Reader.NamespaceURI) == (object)(id768_Item))
-                    {
-                        o.ViewContainerRegion = Read611_ViewContainerRegionType(false, true);
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object) id1895_ContextualNavigationRegion) && ((object) Reader.NamespaceURI == (object) id768_Item)) {
+                        uXViewType.ContextualNavigationRegion = Read610_ContextualNavigationRegionType(false, true);
                         paramsRead[4] = true;
                     }
-                    else if (!paramsRead[5] && (object)(Reader.LocalName) == (object)(id1897_ActionForms) && (object)(Reader.NamespaceURI) == (object)(id768_Item))
-                    {
-                        o.ActionForms = Read606_ActionFormsType(false, true);
+                    else if (!paramsRead[5] && ((object) Reader.LocalName == (object) id1896_ViewContainerRegion) && ((object) Reader.NamespaceURI == (object) id768_Item)) {
+                        uXViewType.ViewContainerRegion = Read611_ViewContainerRegionType(false, true);
                         paramsRead[5] = true;
                     }
-                    else if (!paramsRead[6] && (object)(Reader.LocalName) == (object)(id1898_ModalDialogs) && (object)(Reader.NamespaceURI) == (object)(id768_Item))
-                    {
-                        o.ModalDialogs = Read605_ModalDialogsType(false, true);
+                    else if (!paramsRead[6] && ((object) Reader.LocalName == (object) id1897_ActionForms) && ((object) Reader.NamespaceURI == (object) id768_Item)) {
+                        uXViewType.ActionForms = Read606_ActionFormsType(false, true);
                         paramsRead[6] = true;
                     }
-                    else if (!paramsRead[7] && (object)(Reader.LocalName) == (object)(id1899_SideCarViewPanels) && (object)(Reader.NamespaceURI) == (object)(id768_Item))
-                    {
-                        o.SideCarViewPanels = Read604_SideCarViewPanelsType(false, true);
+                    else if (!paramsRead[7] && ((object) Reader.LocalName == (object) id1898_ModalDialogs) && ((object) Reader.NamespaceURI == (object) id768_Item)) {
+                        uXViewType.ModalDialogs = Read605_ModalDialogsType(false, true);
                         paramsRead[7] = true;
                     }
-                    else if (!paramsRead[8] && (object)(Reader.LocalName) == (object)(id610_GridLayoutSnippets) && (object)(Reader.NamespaceURI) == (object)(id768_Item))
-                    {
-                        o.GridLayoutSnippets = Read603_GridLayoutSnippets(false, true);
+                    else if (!paramsRead[8] && ((object) Reader.LocalName == (object) id1899_SideCarViewPanels) && ((object) Reader.NamespaceURI == (object) id768_Item)) {
+                        uXViewType.SideCarViewPanels = Read604_SideCarViewPanelsType(false, true);
                         paramsRead[8] = true;
                     }
-                    else if (!paramsRead[9] && (object)(Reader.LocalName) == (object)(id1900_PlaceableFields) && (object)(Reader.NamespaceURI) == (object)(id768_Item))
-                    {
-                        o.PlaceableFields = Read602_PlaceableFieldsType(false, true);
+                    else if (!paramsRead[9] && ((object) Reader.LocalName == (object) id610_GridLayoutSnippets) && ((object) Reader.NamespaceURI == (object) id768_Item)) {
+                        uXViewType.GridLayoutSnippets = Read603_GridLayoutSnippets(false, true);
                         paramsRead[9] = true;
                     }
-                    else
-                    {
-                        UnknownNode((object)o, @"http://www.schemas.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:IdentificationRegion, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:ContextualNavigationRegion, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:ViewContainerRegion, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:ActionForms, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:ModalDialogs, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:SideCarViewPanels, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:GridLayoutSnippets, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:PlaceableFields");
+                    else if (!paramsRead[10] && ((object) Reader.LocalName == (object) id3395_ListModificationForms) && ((object) Reader.NamespaceURI == (object) id768_Item)) {
+                        uXViewType.ListModificationForms = Read2405_ListModificationForms(false, true);
+                        paramsRead[10] = true;
+                    }
+                    else if (!paramsRead[11] && ((object) Reader.LocalName == (object) id1900_PlaceableFields) && ((object) Reader.NamespaceURI == (object) id768_Item)) {
+                        uXViewType.PlaceableFields = Read602_PlaceableFieldsType(false, true);
+                        paramsRead[11] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object) id3396_ThingHeaderRegion) && ((object) Reader.NamespaceURI == (object) id768_Item)) {
+                        uXViewType.ThingHeaderRegion = Read2417_ThingHeaderRegionType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[13] && ((object) Reader.LocalName == (object) id3397_DockViewRegion) && ((object) Reader.NamespaceURI == (object) id768_Item)) {
+                        uXViewType.DockViewRegion = Read1957_DockViewRegionType(false, true);
+                        paramsRead[13] = true;
+                    }
+                    else if (!paramsRead[14] && ((object) Reader.LocalName == (object) id3398_FollowFeedsEnabled) && ((object) Reader.NamespaceURI == (object) id768_Item)) {
+                        // These four feed flags share one reader, so each takes the same structure
+                        // and only the slot index keeps them apart.
+                        uXViewType.FollowFeedsEnabled = Read67_DependentPropertyType(false, true);
+                        paramsRead[14] = true;
+                    }
+                    else if (!paramsRead[15] && ((object) Reader.LocalName == (object) id3399_FeedsUpdateEnabled) && ((object) Reader.NamespaceURI == (object) id768_Item)) {
+                        uXViewType.FeedsUpdateEnabled = Read67_DependentPropertyType(false, true);
+                        paramsRead[15] = true;
+                    }
+                    else if (!paramsRead[16] && ((object) Reader.LocalName == (object) id3400_FeederEnabled) && ((object) Reader.NamespaceURI == (object) id768_Item)) {
+                        uXViewType.FeederEnabled = Read67_DependentPropertyType(false, true);
+                        paramsRead[16] = true;
+                    }
+                    else if (!paramsRead[17] && ((object) Reader.LocalName == (object) id3401_FeedsListEnabled) && ((object) Reader.NamespaceURI == (object) id768_Item)) {
+                        uXViewType.FeedsListEnabled = Read67_DependentPropertyType(false, true);
+                        paramsRead[17] = true;
+                    }
+                    else if (!paramsRead[18] && ((object) Reader.LocalName == (object) id3402_TileDataRegion) && ((object) Reader.NamespaceURI == (object) id768_Item)) {
+                        uXViewType.TileDataRegion = Read2403_TileDataRegionType(false, true);
+                        paramsRead[18] = true;
+                    }
+                    else if (!paramsRead[19] && ((object) Reader.LocalName == (object) id3403_PrintHeaderRegion) && ((object) Reader.NamespaceURI == (object) id768_Item)) {
+                        uXViewType.PrintHeaderRegion = Read2402_PrintHeaderRegionType(false, true);
+                        paramsRead[19] = true;
+                    }
+                    else if (!paramsRead[20] && ((object) Reader.LocalName == (object) id3404_PrintFooterRegion) && ((object) Reader.NamespaceURI == (object) id768_Item)) {
+                        uXViewType.PrintFooterRegion = Read2401_PrintFooterRegionType(false, true);
+                        paramsRead[20] = true;
+                    }
+                    else if (((object) Reader.LocalName == (object) id3405_PrintStyles) && ((object) Reader.NamespaceURI == (object) id768_Item)) {
+                        // The field was captured after the list was created above. If it is null
+                        // anyway, the element is skipped whole so that the reader still moves past
+                        // it.
+                        if ((UXViewTypePrintStyles == null)) {
+                                Reader.Skip();
+                            }
+                        else {
+                                UXViewTypePrintStyles.Add(Read2272_PrintStyleType(false, true));
+                            }
+                    }
+                    else {
+                        // Unknown or repeated child elements are reported and then passed over.
+                        // The list names what is accepted, for the report.
+                        UnknownNode((object)uXViewType, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:IdentificationRegion, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ContextualNavigationRegion, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ViewContainerRegion, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ActionForms, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ModalDialogs, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SideCarViewPanels, http://www.sap.com/a1s/cd/oberon/uxview-1.0:GridLayoutSnippets, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ListModificationForms, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PlaceableFields, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ThingHeaderRegion, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DockViewRegion, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FollowFeedsEnabled, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FeedsUpdateEnabled, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FeederEnabled, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FeedsListEnabled, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TileDataRegion, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrintHeaderRegion, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrintFooterRegion, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrintStyles");
                     }
                 }
-                else
-                {
-                    UnknownNode((object)o, @"http://www.schemas.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:IdentificationRegion, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:ContextualNavigationRegion, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:ViewContainerRegion, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:ActionForms, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:ModalDialogs, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:SideCarViewPanels, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:GridLayoutSnippets, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:PlaceableFields");
+                else {
+                    // Text or CDATA directly inside the view has no member to hold it, so it is
+                    // reported like an unknown element.
+                    UnknownNode((object)uXViewType, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:IdentificationRegion, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ContextualNavigationRegion, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ViewContainerRegion, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ActionForms, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ModalDialogs, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SideCarViewPanels, http://www.sap.com/a1s/cd/oberon/uxview-1.0:GridLayoutSnippets, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ListModificationForms, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PlaceableFields, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ThingHeaderRegion, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DockViewRegion, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FollowFeedsEnabled, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FeedsUpdateEnabled, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FeederEnabled, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FeedsListEnabled, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TileDataRegion, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrintHeaderRegion, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrintFooterRegion, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrintStyles");
                 }
+
+                // This must run on every pass. Each branch leaves the reader just after the node
+                // it consumed, and without it a following whitespace node would be reported as
+                // unknown.
                 Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations5, ref readerCount5);
+                CheckReaderCount(ref whileIterations1, ref readerCount1);
             }
+
+            // Consumes the closing tag so the caller resumes on the next sibling.
             ReadEndElement();
-            return o;
+            return uXViewType;
         }
     }
 }

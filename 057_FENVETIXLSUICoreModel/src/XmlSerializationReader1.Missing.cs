@@ -2,47 +2,13 @@
 // and that stand in no piece: the entry points follow the pattern of the other Read<n>_<Type>()
 // methods (with XmlSerializerContract's ReadMethods names), and the enum and complex type readers
 // mirror the matching Write<n> methods of XmlSerializationWriter1 (same attribute and element names
-// and namespaces, same member order, derived types by xsi:type). LayoutStackPanelType, which no
-// Write<n> method writes, is read through the framework's serializer for the model type.
+// and namespaces, same member order, derived types by xsi:type).
 namespace FENVETIX.LS.UI.Core.Model {
     using System.Xml.Serialization;
     
     public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
         
         private string id3000_LayoutStackPanelType;
-        
-        private static readonly System.Collections.Generic.Dictionary<string, XmlSerializer> elementSerializers = new System.Collections.Generic.Dictionary<string, XmlSerializer>();
-        
-        /// <summary>
-        /// The framework's serializer for type with an element named name in namespace ns as its
-        /// root, made once and shared by this reader and XmlSerializationWriter1.
-        /// </summary>
-        internal static XmlSerializer ElementSerializer(System.Type type, string name, string ns) {
-            string key = type.FullName + "|" + ns + "|" + name;
-            XmlSerializer serializer;
-            lock (elementSerializers) {
-                if (!elementSerializers.TryGetValue(key, out serializer)) {
-                    XmlRootAttribute root = new XmlRootAttribute(name);
-                    root.Namespace = ns;
-                    serializer = new XmlSerializer(type, root);
-                    elementSerializers.Add(key, serializer);
-                }
-            }
-            return serializer;
-        }
-        
-        /// <summary>
-        /// Reads the element at the reader's position, with its own name and namespace as the root,
-        /// into a new T and leaves the reader after its end tag. An xsi:nil element gives null when
-        /// isNullable is set.
-        /// </summary>
-        private T ReadElementOfType<T>(bool isNullable) where T : class {
-            if (isNullable && ReadNull()) {
-                return null;
-            }
-            XmlSerializer serializer = ElementSerializer(typeof(T), Reader.LocalName, Reader.NamespaceURI);
-            return (T)serializer.Deserialize(Reader);
-        }
         
         /// <summary>Reads one MashupActionConcatenateTextCriteriaType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType Read18_Item(bool isNullable, bool checkType) {
@@ -1670,92 +1636,157 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>Reads one OnNavigateType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.OnNavigateType Read271_OnNavigateType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = ReadNull();
-            if (checkType) {
-                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id280_OnNavigateType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
-                }
-                else
-                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.OnNavigateType o;
-            o = new global::FENVETIX.LS.UI.Core.Model.OnNavigateType();
-            if ((object)(o.@PassParameter) == null) o.@PassParameter = new global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassParameterType>();
-            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassParameterType> a_0 = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassParameterType>)o.@PassParameter;
-            if ((object)(o.@PassListParameter) == null) o.@PassListParameter = new global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassListParameterType>();
-            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassListParameterType> a_1 = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassListParameterType>)o.@PassListParameter;
-            bool[] paramsRead = new bool[9];
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = Reader.Value;
-                    paramsRead[0] = true;
+            if (checkType)  {
+                if (((object)xsiType == null)
+                           || ((((object)xsiType.Name == (object)this.id280_OnNavigateType)
+                           && ((object)xsiType.Namespace == (object)this.id820_Item)))) {
                 }
-                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1027_sourceComponentID && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@sourceComponentID = Reader.Value;
+                else {
+                    throw this.CreateUnknownTypeException(xsiType);
+                }
+            }
+            if (isNull) {
+                return null;
+            }
+            // The check order is the same as for the error target: type, then nil, then the
+            // object. Nil returns before the lists are created.
+            OnNavigateType o = new OnNavigateType();
+            // The lists are created before any child is read. A navigation element with no
+            // PassParameter or PassListParameter children therefore yields empty lists, never
+            // null.
+            if ((o.PassParameter == null)) {
+                o.PassParameter = new System.Collections.Generic.List<PassParameterType>();
+            }
+            System.Collections.Generic.List<PassParameterType> PassParameter_list = o.PassParameter;
+            if ((o.PassListParameter == null)) {
+                o.PassListParameter = new System.Collections.Generic.List<PassListParameterType>();
+            }
+            System.Collections.Generic.List<PassListParameterType> PassListParameter_list = o.PassListParameter;
+            // There are 14 slots: 0 is PropertyBag, 1 and 2 are id and isOrphan, and 5 is
+            // NavContext. Slots 6 to 13 are the attributes tested in order, and slots 3 and 4 are
+            // never set here. The list members take no slot because they may repeat.
+            bool[] paramsRead = new bool[14];
+
+            while (this.Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)((object)this.Reader.LocalName) == (object)this.id681_id) && ((object)((object)this.Reader.NamespaceURI) == (object)this.id2_Item)) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id897_targetComponentID && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@targetComponentID = Reader.Value;
+                else if (!paramsRead[2] && ((object)((object)this.Reader.LocalName) == (object)this.id3001_isOrphan) && ((object)((object)this.Reader.NamespaceURI) == (object)this.id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1028_outPlug && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@outPlug = Reader.Value;
-                    paramsRead[3] = true;
-                }
-                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1029_inPlug && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@inPlug = Reader.Value;
-                    paramsRead[4] = true;
-                }
-                else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id702_style && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@style = Read270_NavigateStyle(Reader.Value);
-                    paramsRead[5] = true;
-                }
-                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id1030_dynamic && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@dynamic = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                else if (!paramsRead[6] && ((object)((object)this.Reader.LocalName) == (object)this.id1027_sourceComponentID) && ((object)((object)this.Reader.NamespaceURI) == (object)this.id2_Item)) {
+                    o.sourceComponentID = this.Reader.Value;
                     paramsRead[6] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, @":id, :sourceComponentID, :targetComponentID, :outPlug, :inPlug, :style, :dynamic");
+                else if (!paramsRead[7] && ((object)((object)this.Reader.LocalName) == (object)this.id897_targetComponentID) && ((object)((object)this.Reader.NamespaceURI) == (object)this.id2_Item)) {
+                    o.targetComponentID = this.Reader.Value;
+                    paramsRead[7] = true;
+                }
+                else if (!paramsRead[8] && ((object)((object)this.Reader.LocalName) == (object)this.id1028_outPlug) && ((object)((object)this.Reader.NamespaceURI) == (object)this.id2_Item)) {
+                    o.outPlug = this.Reader.Value;
+                    paramsRead[8] = true;
+                }
+                else if (!paramsRead[9] && ((object)((object)this.Reader.LocalName) == (object)this.id1029_inPlug) && ((object)((object)this.Reader.NamespaceURI) == (object)this.id2_Item)) {
+                    o.inPlug = this.Reader.Value;
+                    paramsRead[9] = true;
+                }
+                else if (!paramsRead[10] && ((object)((object)this.Reader.LocalName) == (object)this.id702_style) && ((object)((object)this.Reader.NamespaceURI) == (object)this.id2_Item)) {
+                    // The style value goes through the strict enum mapping above. An unrecognised
+                    // literal throws from inside the attribute loop.
+                    o.style = this.Read270_NavigateStyle(this.Reader.Value);
+                    paramsRead[10] = true;
+                }
+                else if (!paramsRead[11] && ((object)((object)this.Reader.LocalName) == (object)this.id1030_dynamic) && ((object)((object)this.Reader.NamespaceURI) == (object)this.id2_Item)) {
+                    // The @ prefix only lets the member be named "dynamic". It has no effect on
+                    // how the value is parsed.
+                    o.@dynamic = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[11] = true;
+                }
+                else if (!paramsRead[12] && ((object)((object)this.Reader.LocalName) == (object)this.id3081_cardinality) && ((object)((object)this.Reader.NamespaceURI) == (object)this.id2_Item)) {
+                    // Cardinality accepts only "toOne" and "toMany". Anything else throws.
+                    o.cardinality = this.Read1923_CardinalityType(this.Reader.Value);
+                    paramsRead[12] = true;
+                }
+                else if (!paramsRead[13] && ((object)((object)this.Reader.LocalName) == (object)this.id3082_preferActivateExistingWindow) && ((object)((object)this.Reader.NamespaceURI) == (object)this.id2_Item)) {
+                    o.preferActivateExistingWindow = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[13] = true;
+                }
+                else {
+                    if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                        // Unlike isOrphan, dynamic and preferActivateExistingWindow have no
+                        // Specified flag set here, so an absent attribute keeps the type's
+                        // default.
+                        this.UnknownNode(((object)(o)), ":id, :isOrphan, :sourceComponentID, :targetComponentID, :outPlug, :inPlug, :styl" +
+                                "e, :dynamic, :cardinality, :preferActivateExistingWindow");
+                    }
                 }
             }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
                 return o;
             }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations5021 = 0;
-            int readerCount5021 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[7] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[7] = true;
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations = 0;
+            int readerCount = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (!paramsRead[0] && ((object)((object)this.Reader.LocalName) == (object)this.id742_PropertyBag) && ((object)((object)this.Reader.NamespaceURI) == (object)this.id743_Item)) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
                     }
-                    else if (((object) Reader.LocalName == (object)id907_PassParameter && (object) Reader.NamespaceURI == (object)id820_Item)) {
-                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read268_PassParameterType(false, true));
+                    else if ((((object)this.Reader.LocalName == (object)this.id907_PassParameter)) && ((object)this.Reader.NamespaceURI == (object)this.id820_Item)) {
+                        // The list was just created, so Skip is only reached if the property
+                        // getter returned null after assignment. In that case the element is
+                        // consumed and dropped rather than read.
+                        if (((PassParameter_list) == (null))) {
+                            this.Reader.Skip();
+                        }
+                        else {
+                            PassParameter_list.Add(this.Read268_PassParameterType(false, true));
+                        }
                     }
-                    else if (((object) Reader.LocalName == (object)id1031_PassListParameter && (object) Reader.NamespaceURI == (object)id820_Item)) {
-                        if ((object)(a_1) == null) Reader.Skip(); else a_1.Add(Read269_PassListParameterType(false, true));
+                    else if ((((object)this.Reader.LocalName == (object)this.id1031_PassListParameter)) && ((object)this.Reader.NamespaceURI == (object)this.id820_Item)) {
+                        if (((PassListParameter_list) == (null))) {
+                            this.Reader.Skip();
+                        }
+                        else {
+                            PassListParameter_list.Add(this.Read269_PassListParameterType(false, true));
+                        }
                     }
-                    else if (!paramsRead[8] && ((object) Reader.LocalName == (object)id1032_NavContext && (object) Reader.NamespaceURI == (object)id820_Item)) {
-                        o.@NavContext = Read90_UXParameterType(false, true);
-                        paramsRead[8] = true;
+                    else if (!paramsRead[5] && ((object)((object)this.Reader.LocalName) == (object)this.id1032_NavContext) && ((object)((object)this.Reader.NamespaceURI) == (object)this.id820_Item)) {
+                        // NavContext appears at most once. A second NavContext element is reported
+                        // as unknown and dropped.
+                        o.NavContext = this.Read90_UXParameterType(false, true);
+                        paramsRead[5] = true;
                     }
                     else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:PassParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:PassListParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:NavContext");
+                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/" +
+                                "oberon/uxcontroller-1.0:PassParameter, http://www.sap.com/a1s/cd/oberon/uxcontro" +
+                                "ller-1.0:PassListParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Na" +
+                                "vContext");
                     }
                 }
                 else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:PassParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:PassListParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:NavContext");
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/" +
+                            "oberon/uxcontroller-1.0:PassParameter, http://www.sap.com/a1s/cd/oberon/uxcontro" +
+                            "ller-1.0:PassListParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Na" +
+                            "vContext");
                 }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations5021, ref readerCount5021);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations, ref readerCount);
             }
-            ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
         
@@ -2079,26 +2110,37 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>Reads one FlexAddMashupType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.FlexAddMashupType Read466_FlexAddMashupType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = ReadNull();
-            if (checkType) {
-                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id268_FlexAddMashupType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+            if (isNullable) {
+                isNull = this.ReadNull();
+            }
+            if (checkType) 
+            {
+                if (((object)(xsiType) != null) && !(((object)xsiType.Name == (object)this.id268_FlexAddMashupType) 
+                            && ((object)xsiType.Namespace == (object)this.id634_Item)))
+                {
+                throw this.CreateUnknownTypeException(xsiType);
                 }
-                else
-                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
             }
             if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.FlexAddMashupType o;
-            o = new global::FENVETIX.LS.UI.Core.Model.FlexAddMashupType();
-            bool[] paramsRead = new bool[4];
+            FENVETIX.LS.UI.Core.Model.FlexAddMashupType o;
+            o = new FENVETIX.LS.UI.Core.Model.FlexAddMashupType();
+            if ((object)(o.@AddNavigation) == null) o.@AddNavigation = new System.Collections.Generic.List<OnNavigateType>();
+            System.Collections.Generic.List<OnNavigateType> a_6_0 = ((System.Collections.Generic.List<OnNavigateType>)(o.@AddNavigation));
+            if ((object)(o.@AddTextPoolEntry) == null) o.@AddTextPoolEntry = new System.Collections.Generic.List<TextPoolEntryType>();
+            System.Collections.Generic.List<TextPoolEntryType> a_10_0 = ((System.Collections.Generic.List<TextPoolEntryType>)(o.@AddTextPoolEntry));
+            bool[] paramsReadFound = new bool[6];
             while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id1324_mashupPipeID && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                // Only slot 5 is used for attributes. Slots 0, 2 and 3 track single child
+                // elements. AddNavigation and AddTextPoolEntry are lists and take no flag, so they
+                // may repeat.
+                if (!paramsReadFound[5] && ((object)(Reader.LocalName) == (object)(this.id1324_mashupPipeID) && (object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
                     o.@mashupPipeID = Reader.Value;
-                    paramsRead[0] = true;
+                    paramsReadFound[5] = true;
                 }
                 else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, @":mashupPipeID");
+                    UnknownNode((object)o, ":mashupPipeID");
                 }
             }
             Reader.MoveToElement();
@@ -2108,105 +2150,120 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             Reader.ReadStartElement();
             Reader.MoveToContent();
-            int whileIterations5025 = 0;
-            int readerCount5025 = ReaderCount;
+            int whileIterations53 = 0;
+            int readerCount53 = ReaderCount;
             while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
                 if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[1] && ((object) Reader.LocalName == (object)id893_AddEmbeddedComponent && (object) Reader.NamespaceURI == (object)id634_Item)) {
-                        o.@AddEmbeddedComponent = Read267_FlexAddEmbeddedComponentType(false, true);
-                        paramsRead[1] = true;
+                    if (!paramsReadFound[0] && ((object)(Reader.LocalName) == (object)(this.id893_AddEmbeddedComponent) && (object)(Reader.NamespaceURI) == (object)(this.id634_Item))) {
+                        o.@AddEmbeddedComponent = this.Read267_FlexAddEmbeddedComponentType(false, true);
+                        paramsReadFound[0] = true;
                     }
-                    else if (((object) Reader.LocalName == (object)id1325_AddNavigation && (object) Reader.NamespaceURI == (object)id634_Item)) {
+                    else if (((object)(Reader.LocalName) == (object)(this.id1325_AddNavigation) && (object)(Reader.NamespaceURI) == (object)(this.id634_Item))) {
                         if (!ReadNull()) {
-                            if ((object)(o.@AddNavigation) == null) o.@AddNavigation = new global::System.Collections.Generic.List<OnNavigateType>();
-                            global::System.Collections.Generic.List<OnNavigateType> a_w5026 = (global::System.Collections.Generic.List<OnNavigateType>)o.@AddNavigation;
+                            if ((object)(o.@AddNavigation) == null) o.@AddNavigation = new System.Collections.Generic.List<OnNavigateType>();
+                            System.Collections.Generic.List<OnNavigateType> a_6_0_0 = ((System.Collections.Generic.List<OnNavigateType>)(o.@AddNavigation));
                             if ((Reader.IsEmptyElement)) {
                                 Reader.Skip();
                             }
                             else {
                                 Reader.ReadStartElement();
                                 Reader.MoveToContent();
-                                int whileIterations5026 = 0;
-                                int readerCount5026 = ReaderCount;
+                                // These counter names repeat ones used elsewhere, but they are
+                                // locals of this nested loop and are separate from the outer
+                                // loop's counters.
+                                int whileIterations52 = 0;
+                                int readerCount52 = ReaderCount;
                                 while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
                                     if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                                        if (((object) Reader.LocalName == (object)id927_OnNavigate && (object) Reader.NamespaceURI == (object)id634_Item)) {
-                                            if ((object)(a_w5026) == null) Reader.Skip(); else a_w5026.Add(Read271_OnNavigateType(false, true));
+                                        if (((object)(Reader.LocalName) == (object)(this.id927_OnNavigate) && (object)(Reader.NamespaceURI) == (object)(this.id634_Item))) {
+                                            if (a_6_0_0 == null) Reader.Skip();
+                                            else a_6_0_0.Add(this.Read271_OnNavigateType(false, true));
                                         }
                                         else {
-                                            UnknownNode(null, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:OnNavigate");
+                                            UnknownNode(null, "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:OnNavigate");
                                         }
                                     }
                                     else {
-                                        UnknownNode(null, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:OnNavigate");
+                                        UnknownNode(null, "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:OnNavigate");
                                     }
                                     Reader.MoveToContent();
-                                    CheckReaderCount(ref whileIterations5026, ref readerCount5026);
+                                    CheckReaderCount(ref whileIterations52, ref readerCount52);
                                 }
                                 ReadEndElement();
                             }
                         }
                     }
-                    else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1326_AddEventHandler && (object) Reader.NamespaceURI == (object)id634_Item)) {
-                        o.@AddEventHandler = Read272_FlexAddEventHandlerType(false, true);
-                        paramsRead[2] = true;
+                    else if (!paramsReadFound[2] && ((object)(Reader.LocalName) == (object)(this.id1326_AddEventHandler) && (object)(Reader.NamespaceURI) == (object)(this.id634_Item))) {
+                        o.@AddEventHandler = this.Read272_FlexAddEventHandlerType(false, true);
+                        paramsReadFound[2] = true;
                     }
-                    else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1329_AddButtonToListToolbar && (object) Reader.NamespaceURI == (object)id634_Item)) {
-                        o.@Item = Read460_FlexAddButtonToListToolbarType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsReadFound[3] && ((object)(Reader.LocalName) == (object)(this.id1327_AddPaneContainer) && (object)(Reader.NamespaceURI) == (object)(this.id634_Item))) {
+                        // Slots 3 for AddPaneContainer, AddButtonToListToolbar,
+                        // AddLinkToSectionGroup, AddViewSwitch and AddButtonToFunctionBar share
+                        // one flag because they are alternatives stored in the single Item member.
+                        // Only the first of them in document order is kept. Any later one, of the
+                        // same or a different kind, goes to UnknownNode instead of overwriting
+                        // Item.
+                        o.@Item = this.Read458_FlexAddPaneContainerType(false, true);
+                        paramsReadFound[3] = true;
                     }
-                    else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1330_AddLinkToSectionGroup && (object) Reader.NamespaceURI == (object)id634_Item)) {
-                        o.@Item = Read461_FlexAddLinkToSectionGroupType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsReadFound[3] && ((object)(Reader.LocalName) == (object)(this.id1329_AddButtonToListToolbar) && (object)(Reader.NamespaceURI) == (object)(this.id634_Item))) {
+                        o.@Item = this.Read460_FlexAddButtonToListToolbarType(false, true);
+                        paramsReadFound[3] = true;
                     }
-                    else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1327_AddPaneContainer && (object) Reader.NamespaceURI == (object)id634_Item)) {
-                        o.@Item = Read458_FlexAddPaneContainerType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsReadFound[3] && ((object)(Reader.LocalName) == (object)(this.id1330_AddLinkToSectionGroup) && (object)(Reader.NamespaceURI) == (object)(this.id634_Item))) {
+                        o.@Item = this.Read461_FlexAddLinkToSectionGroupType(false, true);
+                        paramsReadFound[3] = true;
                     }
-                    else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1328_AddButtonToFunctionBar && (object) Reader.NamespaceURI == (object)id634_Item)) {
-                        o.@Item = Read459_FlexAddButtonToFunctionBarType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsReadFound[3] && ((object)(Reader.LocalName) == (object)(this.id3387_AddViewSwitch) && (object)(Reader.NamespaceURI) == (object)(this.id634_Item))) {
+                        o.@Item = this.Read2075_FlexAddViewSwitchType(false, true);
+                        paramsReadFound[3] = true;
                     }
-                    else if (((object) Reader.LocalName == (object)id1291_AddTextPoolEntry && (object) Reader.NamespaceURI == (object)id634_Item)) {
+                    else if (!paramsReadFound[3] && ((object)(Reader.LocalName) == (object)(this.id1328_AddButtonToFunctionBar) && (object)(Reader.NamespaceURI) == (object)(this.id634_Item))) {
+                        o.@Item = this.Read459_FlexAddButtonToFunctionBarType(false, true);
+                        paramsReadFound[3] = true;
+                    }
+                    else if (((object)(Reader.LocalName) == (object)(this.id1291_AddTextPoolEntry) && (object)(Reader.NamespaceURI) == (object)(this.id634_Item))) {
                         if (!ReadNull()) {
-                            if ((object)(o.@AddTextPoolEntry) == null) o.@AddTextPoolEntry = new global::System.Collections.Generic.List<TextPoolEntryType>();
-                            global::System.Collections.Generic.List<TextPoolEntryType> a_w5027 = (global::System.Collections.Generic.List<TextPoolEntryType>)o.@AddTextPoolEntry;
+                            if ((object)(o.@AddTextPoolEntry) == null) o.@AddTextPoolEntry = new System.Collections.Generic.List<TextPoolEntryType>();
+                            System.Collections.Generic.List<TextPoolEntryType> a_10_0_0 = ((System.Collections.Generic.List<TextPoolEntryType>)(o.@AddTextPoolEntry));
                             if ((Reader.IsEmptyElement)) {
                                 Reader.Skip();
                             }
                             else {
                                 Reader.ReadStartElement();
                                 Reader.MoveToContent();
-                                int whileIterations5027 = 0;
-                                int readerCount5027 = ReaderCount;
+                                int whileIterations54 = 0;
+                                int readerCount54 = ReaderCount;
                                 while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
                                     if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                                        if (((object) Reader.LocalName == (object)id751_TextPoolEntry && (object) Reader.NamespaceURI == (object)id634_Item)) {
-                                            if ((object)(a_w5027) == null) Reader.Skip(); else a_w5027.Add(Read465_TextPoolEntryType(false, true));
+                                        if (((object)(Reader.LocalName) == (object)(this.id751_TextPoolEntry) && (object)(Reader.NamespaceURI) == (object)(this.id634_Item))) {
+                                            if (a_10_0_0 == null) Reader.Skip();
+                                            else a_10_0_0.Add(this.Read465_TextPoolEntryType(false, true));
                                         }
                                         else {
-                                            UnknownNode(null, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:TextPoolEntry");
+                                            UnknownNode(null, "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:TextPoolEntry");
                                         }
                                     }
                                     else {
-                                        UnknownNode(null, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:TextPoolEntry");
+                                        UnknownNode(null, "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:TextPoolEntry");
                                     }
                                     Reader.MoveToContent();
-                                    CheckReaderCount(ref whileIterations5027, ref readerCount5027);
+                                    CheckReaderCount(ref whileIterations54, ref readerCount54);
                                 }
                                 ReadEndElement();
                             }
                         }
                     }
                     else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddEmbeddedComponent, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddNavigation, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddEventHandler, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddButtonToListToolbar, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddLinkToSectionGroup, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddPaneContainer, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddButtonToFunctionBar, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddTextPoolEntry");
+                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddEmbeddedComponent, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddNavigation, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddEventHandler, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddPaneContainer, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddButtonToListToolbar, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddLinkToSectionGroup, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddViewSwitch, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddButtonToFunctionBar, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddTextPoolEntry");
                     }
                 }
                 else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddEmbeddedComponent, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddNavigation, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddEventHandler, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddButtonToListToolbar, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddLinkToSectionGroup, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddPaneContainer, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddButtonToFunctionBar, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddTextPoolEntry");
+                    UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddEmbeddedComponent, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddNavigation, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddEventHandler, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddPaneContainer, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddButtonToListToolbar, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddLinkToSectionGroup, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddViewSwitch, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddButtonToFunctionBar, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddTextPoolEntry");
                 }
                 Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations5025, ref readerCount5025);
+                CheckReaderCount(ref whileIterations53, ref readerCount53);
             }
             ReadEndElement();
             return o;
@@ -4135,83 +4192,303 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>Reads one StableAnchor element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.StableAnchor Read640_StableAnchor(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = ReadNull();
-            if (checkType) {
-                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id633_StableAnchor && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
-                }
-                else
-                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.StableAnchor o;
-            o = new global::FENVETIX.LS.UI.Core.Model.StableAnchor();
-            if ((object)(o.@TargetFile) == null) o.@TargetFile = new global::System.Collections.Generic.List<FlexTargetFileType>();
-            global::System.Collections.Generic.List<FlexTargetFileType> a_0 = (global::System.Collections.Generic.List<FlexTargetFileType>)o.@TargetFile;
-            bool[] paramsRead = new bool[8];
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id686_type && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@type = Read81_FlexAnchorEnumType(Reader.Value);
-                    paramsRead[0] = true;
+            if ((checkType && (!(xsiType == null)))) {
+                if (((object)(xsiType.Name) != (object)(this.id2_Item)) 
+                            || ((object)(xsiType.Namespace) != (object)(this.id634_Item))) {
+                    throw this.CreateUnknownTypeException(xsiType);
                 }
-                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id757_xrepPath && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@xrepPath = Reader.Value;
-                    paramsRead[1] = true;
-                }
-                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1128_release && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@release = Reader.Value;
-                    paramsRead[2] = true;
-                }
-                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1129_dataFieldPath && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@dataFieldPath = Reader.Value;
+            }
+            if (isNull) {
+                return null;
+            }
+            ;
+            StableAnchor o = new StableAnchor();
+            // The lists are created before any content is read. An anchor with no TargetFile or
+            // Contract therefore comes back with empty lists, never null ones, even when the
+            // element is empty.
+            if ((o.TargetFile == null)) {
+                o.TargetFile = new System.Collections.Generic.List<FlexTargetFileType>();
+            }
+            System.Collections.Generic.List<FlexTargetFileType> a_1_0 = o.TargetFile;
+            if ((o.Contract == null)) {
+                o.Contract = new System.Collections.Generic.List<FlexContractElementType>();
+            }
+            System.Collections.Generic.List<FlexContractElementType> a_2_0 = o.Contract;
+            // Slot use: 0 PropertyBag, 2 Description, 3 to 7 and 10 to 19 the attributes, 9
+            // CoreNodeBindingPath. Slots 1 and 8 belong to the two lists and are never set,
+            // because lists accept any number of items.
+            System.Boolean[] paramsRead = new System.Boolean[20];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (((paramsRead[3] == false) 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id686_type)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                    // The type text is turned into an enum by its own reader. That reader throws
+                    // on any value it does not list, so a bad value stops the whole read.
+                    o.type = this.Read81_FlexAnchorEnumType(this.Reader.Value);
                     paramsRead[3] = true;
                 }
-                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1130_referenceFieldName && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@referenceFieldName = Reader.Value;
-                    paramsRead[4] = true;
-                }
-                else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id1131_referenceBundleKey && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@referenceBundleKey = Reader.Value;
-                    paramsRead[5] = true;
-                }
-                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id1132_containerId && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@containerId = Reader.Value;
-                    paramsRead[6] = true;
-                }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, @":type, :xrepPath, :release, :dataFieldPath, :referenceFieldName, :referenceBundleKey, :containerId");
-                }
-            }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
-                return o;
-            }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations5056 = 0;
-            int readerCount5056 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (((object) Reader.LocalName == (object)id835_TargetFile && (object) Reader.NamespaceURI == (object)id634_Item)) {
-                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read80_FlexTargetFileType(false, true));
-                    }
-                    else if (!paramsRead[7] && ((object) Reader.LocalName == (object)id998_Description && (object) Reader.NamespaceURI == (object)id634_Item)) {
-                        o.@Description = Read67_DependentPropertyType(false, true);
-                        paramsRead[7] = true;
+                else {
+                    if (((paramsRead[4] == false) 
+                                && (((object)(this.Reader.LocalName) == (object)(this.id757_xrepPath)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                        o.xrepPath = this.Reader.Value;
+                        paramsRead[4] = true;
                     }
                     else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:TargetFile, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:Description");
+                        if (((paramsRead[5] == false) 
+                                    && (((object)(this.Reader.LocalName) == (object)(this.id1128_release)) 
+                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                            o.release = this.Reader.Value;
+                            paramsRead[5] = true;
+                        }
+                        else {
+                            if (((paramsRead[6] == false) 
+                                        && (((object)(this.Reader.LocalName) == (object)(this.id3834_embeddedContext)) 
+                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                                o.embeddedContext = this.Reader.Value;
+                                paramsRead[6] = true;
+                            }
+                            else {
+                                if (((paramsRead[7] == false) 
+                                            && (((object)(this.Reader.LocalName) == (object)(this.id3835_originalAnchorPath)) 
+                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                                    o.originalAnchorPath = this.Reader.Value;
+                                    paramsRead[7] = true;
+                                }
+                                else {
+                                    if (((paramsRead[10] == false) 
+                                                && (((object)(this.Reader.LocalName) == (object)(this.id3031_boKeyBindingPath)) 
+                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                                        o.boKeyBindingPath = this.Reader.Value;
+                                        paramsRead[10] = true;
+                                    }
+                                    else {
+                                        if (((paramsRead[11] == false) 
+                                                    && (((object)(this.Reader.LocalName) == (object)(this.id1129_dataFieldPath)) 
+                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                                            o.dataFieldPath = this.Reader.Value;
+                                            paramsRead[11] = true;
+                                        }
+                                        else {
+                                            if (((paramsRead[12] == false) 
+                                                        && (((object)(this.Reader.LocalName) == (object)(this.id1130_referenceFieldName)) 
+                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                                                o.referenceFieldName = this.Reader.Value;
+                                                paramsRead[12] = true;
+                                            }
+                                            else {
+                                                if (((paramsRead[13] == false) 
+                                                            && (((object)(this.Reader.LocalName) == (object)(this.id1131_referenceBundleKey)) 
+                                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                                                    o.referenceBundleKey = this.Reader.Value;
+                                                    paramsRead[13] = true;
+                                                }
+                                                else {
+                                                    if (((paramsRead[14] == false) 
+                                                                && (((object)(this.Reader.LocalName) == (object)(this.id3836_coreBoName)) 
+                                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                                                        o.coreBoName = this.Reader.Value;
+                                                        paramsRead[14] = true;
+                                                    }
+                                                    else {
+                                                        if (((paramsRead[15] == false) 
+                                                                    && (((object)(this.Reader.LocalName) == (object)(this.id3837_coreBoNodeName)) 
+                                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                                                            o.coreBoNodeName = this.Reader.Value;
+                                                            paramsRead[15] = true;
+                                                        }
+                                                        else {
+                                                            if (((paramsRead[16] == false) 
+                                                                        && (((object)(this.Reader.LocalName) == (object)(this.id3838_coreBoNameNamespace)) 
+                                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                                                                o.coreBoNameNamespace = this.Reader.Value;
+                                                                paramsRead[16] = true;
+                                                            }
+                                                            else {
+                                                                if (((paramsRead[17] == false) 
+                                                                            && (((object)(this.Reader.LocalName) == (object)(this.id3839_coreBoNodeNameNamespace)) 
+                                                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                                                                    o.coreBoNodeNameNamespace = this.Reader.Value;
+                                                                    paramsRead[17] = true;
+                                                                }
+                                                                else {
+                                                                    if (((paramsRead[18] == false) 
+                                                                                && (((object)(this.Reader.LocalName) == (object)(this.id1132_containerId)) 
+                                                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                                                                        o.containerId = this.Reader.Value;
+                                                                        paramsRead[18] = true;
+                                                                    }
+                                                                    else {
+                                                                        if (((paramsRead[19] == false) 
+                                                                                    && (((object)(this.Reader.LocalName) == (object)(this.id1669_readOnly)) 
+                                                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                                                                            // XmlConvert.ToBoolean accepts "true", "false", "1"
+                                                                            // and "0", with surrounding whitespace allowed. Any
+                                                                            // other text, including "True", throws a
+                                                                            // FormatException. A missing attribute leaves the
+                                                                            // field at its default.
+                                                                            o.readOnly = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                                            paramsRead[19] = true;
+                                                                        }
+                                                                        else {
+                                                                            // The chain of else-if tests tries the attributes in
+                                                                            // a fixed order. A repeated attribute fails its slot
+                                                                            // test and ends up here as unknown.
+                                                                            if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                                                                                this.UnknownNode(((object)(o)), ":type, :xrepPath, :release, :embeddedContext, :originalAnchorPath, :boKeyBindi" +
+                                                                                        "ngPath, :dataFieldPath, :referenceFieldName, :referenceBundleKey, :coreBoName, " +
+                                                                                        ":coreBoNodeName, :coreBoNameNamespace, :coreBoNodeNameNamespace, :containerId, " +
+                                                                                        ":readOnly");
+                                                                            }
+                                                                        }
+                                                                    }
+                                                                }
+                                                            }
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            this.Reader.MoveToElement();
+            if ((this.Reader.IsEmptyElement == true)) {
+                this.Reader.Skip();
+                return o;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations3 = 0;
+            int readerCount3 = base.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (((paramsRead[0] == false) 
+                                && (((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id634_Item))))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else {
+                        // TargetFile is not guarded by a slot, so every occurrence is appended to
+                        // the list in document order, and duplicates are kept.
+                        if (((object)(this.Reader.LocalName) == (object)(this.id835_TargetFile)) 
+                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id634_Item))) {
+                            // a_1_0 was assigned from a list created above, so within this method
+                            // the Skip branch is not reached.
+                            if ((a_1_0 == null)) {
+                                this.Reader.Skip();
+                            }
+                            else {
+                                a_1_0.Add(this.Read80_FlexTargetFileType(false, true));
+                            }
+                        }
+                        else {
+                            if (((paramsRead[2] == false) 
+                                        && (((object)(this.Reader.LocalName) == (object)(this.id998_Description)) 
+                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id634_Item))))) {
+                                o.Description = this.Read67_DependentPropertyType(false, true);
+                                paramsRead[2] = true;
+                            }
+                            else {
+                                // Contract is a wrapper element. Its ContractElement children are
+                                // appended to the list, and several Contract wrappers add to the
+                                // same list.
+                                if (((object)(this.Reader.LocalName) == (object)(this.id3840_Contract)) 
+                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id634_Item))) {
+                                    // For a Contract with xsi:nil, ReadNull consumes the element
+                                    // and the list stays as it was, empty if nothing came before.
+                                    // The contract list is never set to null.
+                                    if ((base.ReadNull() == false)) {
+                                        if ((o.Contract == null)) {
+                                            o.Contract = new System.Collections.Generic.List<FlexContractElementType>();
+                                        }
+                                        System.Collections.Generic.List<FlexContractElementType> a_2_0_b = o.Contract;
+                                        // An empty Contract wrapper adds nothing but must still be
+                                        // skipped, because it has no end tag to read.
+                                        if ((this.Reader.IsEmptyElement == true)) {
+                                            this.Reader.Skip();
+                                        }
+                                        else {
+                                            this.Reader.ReadStartElement();
+                                            this.Reader.MoveToContent();
+                                            int whileIterations4 = 0;
+                                            int readerCount4 = base.ReaderCount;
+                                            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                                                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                                                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                                                    // Inside the wrapper only ContractElement in this
+                                                    // namespace is taken. Any other child is reported
+                                                    // with a null object, since it belongs to the
+                                                    // wrapper and not to the anchor.
+                                                    if (((object)(this.Reader.LocalName) == (object)(this.id3841_ContractElement)) 
+                                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id634_Item))) {
+                                                        if ((a_2_0_b == null)) {
+                                                            this.Reader.Skip();
+                                                        }
+                                                        else {
+                                                            a_2_0_b.Add(this.Read1427_FlexContractElementType(false, true));
+                                                        }
+                                                    }
+                                                    else {
+                                                        this.UnknownNode(null, "http://schemas.example/a1s/cd/oberon/uimodelchange-1.0:ContractElement");
+                                                    }
+                                                }
+                                                else {
+                                                    this.UnknownNode(null, "http://schemas.example/a1s/cd/oberon/uimodelchange-1.0:ContractElement");
+                                                }
+                                                this.Reader.MoveToContent();
+                                                base.CheckReaderCount(ref whileIterations4, ref readerCount4);
+                                            }
+                                            // This closes the Contract wrapper. The outer loop
+                                            // then continues with the anchor's next child.
+                                            this.ReadEndElement();
+                                        }
+                                    }
+                                }
+                                else {
+                                    if (((paramsRead[9] == false) 
+                                                && (((object)(this.Reader.LocalName) == (object)(this.id3842_CoreNodeBindingPath)) 
+                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id634_Item))))) {
+                                        o.CoreNodeBindingPath = this.Read1430_BOBindingType(false, true);
+                                        paramsRead[9] = true;
+                                    }
+                                    else {
+                                        // An element with a known name but the wrong namespace
+                                        // also lands here, because every test checks both name and
+                                        // namespace.
+                                        this.UnknownNode(((object)(o)), "http://schemas.example/a1s/cd/oberon/uimodelchange-1.0:PropertyBag, http://schemas.exa" +
+                                                "mple/a1s/cd/oberon/uimodelchange-1.0:TargetFile, http://schemas.example/a1s/cd/oberon/" +
+                                                "uimodelchange-1.0:Description, http://schemas.example/a1s/cd/oberon/uimodelchange-1" +
+                                                ".0:Contract, http://schemas.example/a1s/cd/oberon/uimodelchange-1.0:CoreNodeBinding" +
+                                                "Path");
+                                    }
+                                }
+                            }
+                        }
                     }
                 }
                 else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:TargetFile, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:Description");
+                    this.UnknownNode(((object)(o)), "http://schemas.example/a1s/cd/oberon/uimodelchange-1.0:PropertyBag, http://schemas.exa" +
+                            "mple/a1s/cd/oberon/uimodelchange-1.0:TargetFile, http://schemas.example/a1s/cd/oberon/" +
+                            "uimodelchange-1.0:Description, http://schemas.example/a1s/cd/oberon/uimodelchange-1" +
+                            ".0:Contract, http://schemas.example/a1s/cd/oberon/uimodelchange-1.0:CoreNodeBinding" +
+                            "Path");
                 }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations5056, ref readerCount5056);
+                this.Reader.MoveToContent();
+                base.CheckReaderCount(ref whileIterations3, ref readerCount3);
             }
-            ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
         
@@ -6158,7 +6435,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             Reader.MoveToContent();
             if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
                 if (((object) Reader.LocalName == (object)id3000_LayoutStackPanelType && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o = ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.LayoutStackPanelType>(true);
+                    o = Read1560_LayoutStackPanelType(true, true);
                 }
                 else {
                     throw CreateUnknownNodeException();

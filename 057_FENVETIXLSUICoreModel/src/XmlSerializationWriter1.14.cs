@@ -541,39 +541,52 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private void Write90_UXParameterType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.UXParameterType o, bool isNullable, bool needType) {
             if ((object)o == null) {
-                if (isNullable) base.WriteNullTagLiteral(n, ns);
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
+            // UXParameterType is a base type. When no xsi:type was requested, the three known
+            // subclasses are routed to their own writers with needType forced to true, so the
+            // output carries xsi:type and can be read back as the right subclass. Any other
+            // subclass throws. A new subclass needs its own branch here, or serialization fails at
+            // run time.
             if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UXParameterType)) {
-                    if (t == typeof(global::FENVETIX.LS.UI.Core.Model.UXOperationParameter)) {
-                        Write89_UXOperationParameter(n, ns, ((global::FENVETIX.LS.UI.Core.Model.UXOperationParameter)o), isNullable, true);
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.UXParameterType)) {
+                    if (t == typeof(FENVETIX.LS.UI.Core.Model.UXOperationParameter)) {
+                        Write89_UXOperationParameter(n, ns, (FENVETIX.LS.UI.Core.Model.UXOperationParameter)o, isNullable, true);
                         return;
                     }
-                    if (t == typeof(global::FENVETIX.LS.UI.Core.Model.UXConfigParameter)) {
-                        Write87_UXConfigParameter(n, ns, ((global::FENVETIX.LS.UI.Core.Model.UXConfigParameter)o), isNullable, true);
+                    if (t == typeof(FENVETIX.LS.UI.Core.Model.UXConfigParameter)) {
+                        Write87_UXConfigParameter(n, ns, (FENVETIX.LS.UI.Core.Model.UXConfigParameter)o, isNullable, true);
                         return;
                     }
-                    throw base.CreateUnknownTypeException(o);
+                    if (t == typeof(FENVETIX.LS.UI.Core.Model.UXSearchParameterType)) {
+                        Write1703_UXSearchParameterType(n, ns, (FENVETIX.LS.UI.Core.Model.UXSearchParameterType)o, isNullable, true);
+                        return;
+                    }
+                    throw CreateUnknownTypeException(o);
                 }
             }
-            base.WriteStartElement(n, ns, o, false, null);
+            
+            WriteStartElement(n, ns, o, false, null);
             if (needType) WriteXsiType(@"UXParameterType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            base.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.UXParameterType)o).id);
-            base.WriteAttribute(@"name", @"", ((global::FENVETIX.LS.UI.Core.Model.UXParameterType)o).name);
-            base.WriteAttribute(@"constant", @"", ((global::FENVETIX.LS.UI.Core.Model.UXParameterType)o).constant);
-            base.WriteAttribute(@"bind", @"", ((global::FENVETIX.LS.UI.Core.Model.UXParameterType)o).bind);
-            // key is written only when true, so its absence means false.
-            if (((global::FENVETIX.LS.UI.Core.Model.UXParameterType)o).key) {
-                base.WriteAttribute(@"key", @"", System.Xml.XmlConvert.ToString(((global::FENVETIX.LS.UI.Core.Model.UXParameterType)o).key));
+            WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((global::System.Boolean)o.isOrphanSpecified) != default(global::System.Boolean)) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.isOrphan));
             }
-            base.WriteAttribute(@"textPoolId", @"", ((global::FENVETIX.LS.UI.Core.Model.UXParameterType)o).textPoolId);
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXParameterType)o).PropertyBag, false, false);
-            // Description may hold a DependentPropertyType or one of its subclasses.
-            // Write67_DependentPropertyType picks the concrete writer.
-            Write67_DependentPropertyType(@"Description", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXParameterType)o).Description, false, false);
-            base.WriteEndElement(o);
+            WriteAttribute(@"name", @"", ((global::System.String)o.name));
+            WriteAttribute(@"constant", @"", ((global::System.String)o.constant));
+            WriteAttribute(@"bind", @"", ((global::System.String)o.bind));
+            // key appears only when true, since false is the default and is left out.
+            if (((global::System.Boolean)o.key) != default(global::System.Boolean)) {
+                WriteAttribute(@"key", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.key));
+            }
+            WriteAttribute(@"textPoolId", @"", ((global::System.String)o.textPoolId));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            // Description is routed through the DependentPropertyType writer. A Description that
+            // holds a subclass instance is written with an xsi:type.
+            Write67_DependentPropertyType(@"Description", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Description), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>

@@ -96,55 +96,131 @@ public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSeria
         /// never end.
         /// </summary>
         void Write60_NavigationItemType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.NavigationItemType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            if (!needType) {
+            // This is an exact type check, not an "is" test. A plain NavigationItemType falls
+            // through and is written here. An ActionNavigationItemType is handed to its own
+            // writer. Any other subclass throws, so a new derived type needs its own branch added
+            // here.
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                // Subclasses of NavigationItemType are not accepted here, because no forwarding
-                // table exists for this type.
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.NavigationItemType))
-                    throw CreateUnknownTypeException(o);
-            }            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"NavigationItemType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
-            WriteAttribute(@"onClick", @"", ((global::System.String)o.@onClick));
-            WriteAttribute(@"navigationItemId", @"", ((global::System.String)o.@navigationItemId));
-            // disableAllowed appears only when its Specified flag is set. This keeps an unset
-            // false apart from an explicit false.
-            if (((global::System.Boolean)o.@disableAllowedSpecified)) {
-                // XmlConvert gives the lowercase XML Schema forms "true" and "false" instead of
-                // Boolean.ToString's "True" and "False".
-                WriteAttribute(@"disableAllowed", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@disableAllowed)));
-            }
-            // designtimePosition is omitted unless it is flagged as specified, so a stored 0 is
-            // written only when the flag is true. For example, position 0 with the flag set gives
-            // designtimePosition="0".
-            if (((global::System.Boolean)o.@designtimePositionSpecified)) {
-                WriteAttribute(@"designtimePosition", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@designtimePosition)));
-            }
-            WriteAttribute(@"width", @"", ((global::System.String)o.@width));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            Write67_DependentPropertyType(@"Title", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Title), false, false);
-            Write67_DependentPropertyType(@"Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Enabled), false, false);
-            {
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType>)o.@ChildNavigationItem);
-                if (a != null) {
-                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
-                        // Nested items use the element name ChildNavigationItem, while the top
-                        // level uses NavigationItem. Both are written by the same method.
-                        Write60_NavigationItemType(@"ChildNavigationItem", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NavigationItemType)a[ia]), false, false);
-                    }
+                // The empty branch is intentional. The exact base type continues to the common
+                // writing path below.
+                if ((t == typeof(global::FENVETIX.LS.UI.Core.Model.NavigationItemType))) {
+                }
+                else if ((t == typeof(global::FENVETIX.LS.UI.Core.Model.ActionNavigationItemType))) {
+                    // The call passes needType true so the subtype writer emits xsi:type. A reader
+                    // needs that to rebuild an ActionNavigationItemType from an element whose name
+                    // only implies the base type.
+                    this.Write1421_ActionNavigationItemType(n, ns, ((global::FENVETIX.LS.UI.Core.Model.ActionNavigationItemType)(o)), isNullable, true);
+                    return;
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-            Write67_DependentPropertyType(@"ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ToolTip), false, false);
-            Write67_DependentPropertyType(@"Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Explanation), false, false);
-            Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
-            // EventArguments is the last child, after the dependent properties. A null value
-            // writes nothing.
-            Write59_EventArgumentsType(@"EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.@EventArguments), false, false);
-            WriteEndElement(o);
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                // The xsi:type name and namespace must match the schema type, or a reader
+                // resolving the type by name will not find it.
+                this.WriteXsiType("NavigationItemType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            }
+            // An unguarded string attribute with a null value is not written. An empty string is
+            // written as an empty attribute.
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            // Attributes guarded by a Specified flag are written only when the flag is set.
+            // Setting the value alone leaves the attribute out.
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            if ((o.persHiddenSpecified == true)) {
+                this.WriteAttribute("persHidden", "", System.Xml.XmlConvert.ToString(((bool)(o.persHidden))));
+            }
+            // persDisabled has no Specified flag. It is written only when true, so false and
+            // absent mean the same thing to a reader.
+            if ((true == o.persDisabled)) {
+                this.WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString(((bool)(o.persDisabled))));
+            }
+            this.WriteAttribute("onClick", "", ((string)(o.onClick)));
+            this.WriteAttribute("navigationItemId", "", ((string)(o.navigationItemId)));
+            if ((o.disableAllowedSpecified == true)) {
+                this.WriteAttribute("disableAllowed", "", System.Xml.XmlConvert.ToString(((bool)(o.disableAllowed))));
+            }
+            if ((o.designtimePositionSpecified == true)) {
+                // XmlConvert writes the decimal with the invariant culture, so 1.5 is always
+                // written as "1.5" and never "1,5".
+                this.WriteAttribute("designtimePosition", "", System.Xml.XmlConvert.ToString(((decimal)(o.designtimePosition))));
+            }
+            this.WriteAttribute("width", "", ((string)(o.width)));
+            if ((o.semanticSpecified == true)) {
+                this.WriteAttribute("semantic", "", this.Write1418_ControlSemantics(((global::FENVETIX.LS.UI.Core.Model.ControlSemantics)(o.semantic))));
+            }
+            this.WriteAttribute("listBinding", "", ((string)(o.listBinding)));
+            this.WriteAttribute("titleField", "", ((string)(o.titleField)));
+            this.WriteAttribute("enabledField", "", ((string)(o.enabledField)));
+            this.WriteAttribute("visibleField", "", ((string)(o.visibleField)));
+            this.WriteAttribute("navigationItemIdField", "", ((string)(o.navigationItemIdField)));
+            this.WriteAttribute("selectedNavigationItemIdField", "", ((string)(o.selectedNavigationItemIdField)));
+            this.WriteAttribute("onBeforeMenuOpen", "", ((string)(o.onBeforeMenuOpen)));
+            // appearanceType is omitted when it is none, so none is the implied value when the
+            // attribute is missing. Any other value must be named in Write1419_TabAppearanceType, or
+            // writing throws.
+            if ((global::FENVETIX.LS.UI.Core.Model.TabAppearanceType.none != o.appearanceType)) {
+                this.WriteAttribute("appearanceType", "", this.Write1419_TabAppearanceType(((global::FENVETIX.LS.UI.Core.Model.TabAppearanceType)(o.appearanceType))));
+            }
+            // isScopeRelevant, isFullCreateEnabled, showInSideCar and isMachineLearningFacet are
+            // written only when true. False is never emitted.
+            if ((o.isScopeRelevant == true)) {
+                this.WriteAttribute("isScopeRelevant", "", System.Xml.XmlConvert.ToString(((bool)(o.isScopeRelevant))));
+            }
+            // SupportedModes is omitted when it is All. Only Online and Offline are ever written,
+            // and a value that is not a named member throws in Write1420_ExecutionModes.
+            if ((global::FENVETIX.LS.UI.Core.Model.ExecutionModes.All != o.SupportedModes)) {
+                this.WriteAttribute("SupportedModes", "", this.Write1420_ExecutionModes(((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)(o.SupportedModes))));
+            }
+            if ((o.isFullCreateEnabled == true)) {
+                this.WriteAttribute("isFullCreateEnabled", "", System.Xml.XmlConvert.ToString(((bool)(o.isFullCreateEnabled))));
+            }
+            if ((o.showInSideCar == true)) {
+                this.WriteAttribute("showInSideCar", "", System.Xml.XmlConvert.ToString(((bool)(o.showInSideCar))));
+            }
+            if ((o.isMachineLearningFacet == true)) {
+                this.WriteAttribute("isMachineLearningFacet", "", System.Xml.XmlConvert.ToString(((bool)(o.isMachineLearningFacet))));
+            }
+            // Each nested writer is called with isNullable false, so a null member produces no
+            // element rather than an xsi:nil element.
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write67_DependentPropertyType("Title", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Title)), false, false);
+            this.Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Enabled)), false, false);
+            // A null child list writes nothing. An empty list also writes nothing, so the two
+            // cannot be told apart in the output.
+            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType> items = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType>)(o.ChildNavigationItem));
+            if ((items != null)) {
+                for (int i = 0; (i < items.Count); i = (i + 1)) {
+                    // Children are written with needType false, so each child runs the type check
+                    // above again. An action child is therefore written through the subtype writer
+                    // with its xsi:type. Each child recurses into its own children, so the output
+                    // nesting matches the child tree. A null entry in the list writes nothing,
+                    // because isNullable is false.
+                    this.Write60_NavigationItemType("ChildNavigationItem", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", items[i], false, false);
+                }
+            }
+            this.Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ToolTip)), false, false);
+            this.Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Explanation)), false, false);
+            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
+            this.Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)(o.EventArguments)), false, false);
+            this.Write1412_ThingTypeRefFieldType("ThingType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ThingTypeRefFieldType)(o.ThingType)), false, false);
+            this.Write67_DependentPropertyType("Icon", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Icon)), false, false);
+            this.Write67_DependentPropertyType("IconColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.IconColor)), false, false);
+            this.Write67_DependentPropertyType("Badge", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Badge)), false, false);
+            this.Write1414_ApplicationModesType("SupportedApplicationModes", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ApplicationModesType)(o.SupportedApplicationModes)), false, false);
+            this.Write1415_ScopesType("Scopes", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ScopesType)(o.Scopes)), false, false);
+            this.Write1417_SupportedDeviceTypes("SupportedDevices", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.SupportedDeviceTypes)(o.SupportedDevices)), false, false);
+            this.WriteEndElement(o);
         }
         
         /// <summary>
@@ -529,48 +605,86 @@ public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSeria
         /// parameters and navigation context.
         /// </summary>
         void Write271_OnNavigateType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.OnNavigateType o, bool isNullable, bool needType) {
+            // A null navigation writes nothing unless isNullable is set. In that case it writes an
+            // element marked as nil, so the reader gets an explicit null instead of a missing
+            // element.
             if ((object)o == null) {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
+            System.Type s = o.GetType();
+            // When no xsi:type is written, only the exact declared type is accepted. A subclass
+            // instance would lose its extra data without a type marker, so it throws instead of
+            // writing a misleading element.
             if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.OnNavigateType))
-                    throw CreateUnknownTypeException(o);
-            }            WriteStartElement(n, ns, o, false, null);
+                if (s != typeof(global::FENVETIX.LS.UI.Core.Model.OnNavigateType)) throw CreateUnknownTypeException(o);
+            }
+
+            WriteStartElement(n, ns, o, false, null);
+            // The xsi:type name and namespace must match the schema type exactly. A reader uses
+            // them to choose the class to create.
             if (needType) WriteXsiType(@"OnNavigateType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            // WriteAttribute writes nothing for a null string, so a null id produces an element
+            // with no id attribute.
             WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            // isOrphan is written only when isOrphanSpecified is set. This lets the output tell
+            // apart an explicit false and a value that was never set.
+            if (o.@isOrphanSpecified) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@isOrphan));
+            }
             WriteAttribute(@"sourceComponentID", @"", ((global::System.String)o.@sourceComponentID));
             WriteAttribute(@"targetComponentID", @"", ((global::System.String)o.@targetComponentID));
             WriteAttribute(@"outPlug", @"", ((global::System.String)o.@outPlug));
             WriteAttribute(@"inPlug", @"", ((global::System.String)o.@inPlug));
-            // style is always written because it has no default check. A value outside
-            // NavigateStyle makes the whole write throw.
+            // style is always written. Its text comes from Write270_NavigateStyle, so an enum
+            // value that method does not map stops serialization.
             WriteAttribute(@"style", @"", Write270_NavigateStyle(((global::FENVETIX.LS.UI.Core.Model.NavigateStyle)o.@style)));
-            // dynamic is written only when true.
-            if (((global::System.Boolean)o.@dynamic)) {
-                WriteAttribute(@"dynamic", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@dynamic)));
+            // dynamic is written only when true. A reader has to treat a missing attribute as
+            // false, or a round trip changes the value.
+            if (((global::System.Boolean)o.@dynamic) != false) {
+                WriteAttribute(@"dynamic", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@dynamic));
             }
+            // toOne is the omitted default. Only toMany appears in the XML, so a reader must treat
+            // a missing cardinality as toOne.
+            if (((global::FENVETIX.LS.UI.Core.Model.CardinalityType)o.@cardinality) != FENVETIX.LS.UI.Core.Model.CardinalityType.toOne) {
+                WriteAttribute(@"cardinality", @"", Write1923_CardinalityType(((global::FENVETIX.LS.UI.Core.Model.CardinalityType)o.@cardinality)));
+            }
+            // Like dynamic, preferActivateExistingWindow appears only when true, and a missing
+            // attribute means false.
+            if (((global::System.Boolean)o.@preferActivateExistingWindow) != false) {
+                WriteAttribute(@"preferActivateExistingWindow", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@preferActivateExistingWindow));
+            }
+            // The PropertyBag child always comes right after the attributes, in the base-1.0
+            // namespace rather than the controller namespace.
             Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (o.@isOrphanSpecified) {
+            }
             {
+                // Pass parameters are written as repeated sibling elements without a wrapper. A
+                // null list and an empty list therefore give the same XML, and a reader gets back
+                // an empty or null list, not the original distinction.
                 global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassParameterType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassParameterType>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassParameterType>)o.@PassParameter);
                 if (a != null) {
-                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
-                        // Single-value parameters come before list parameters, and NavContext
-                        // comes last.
-                        Write268_PassParameterType(@"PassParameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.PassParameterType)a[ia]), false, false);
+                    // Items keep their list order. Each item is passed with isNullable false, so a
+                    // null entry in the list is skipped silently rather than written as nil.
+                    for (int ib = 0; ib < ((global::System.Collections.ICollection)a).Count; ib++) {
+                        Write268_PassParameterType("PassParameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.PassParameterType)a[ib]), false, false);
                     }
                 }
             }
             {
+                // List parameters follow all single pass parameters. Interleaving them would break
+                // the schema sequence.
                 global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassListParameterType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassListParameterType>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassListParameterType>)o.@PassListParameter);
                 if (a != null) {
-                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
-                        Write269_PassListParameterType(@"PassListParameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.PassListParameterType)a[ia]), false, false);
+                    for (int ic = 0; ic < ((global::System.Collections.ICollection)a).Count; ic++) {
+                        Write269_PassListParameterType("PassListParameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.PassListParameterType)a[ic]), false, false);
                     }
                 }
             }
-            Write90_UXParameterType(@"NavContext", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXParameterType)o.@NavContext), false, false);
+            // NavContext is the last child of a navigation and is written with the controller
+            // namespace.
+            Write90_UXParameterType("NavContext", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXParameterType)o.@NavContext), false, false);
             WriteEndElement(o);
         }
 

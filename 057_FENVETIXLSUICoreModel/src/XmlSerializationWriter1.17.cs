@@ -10,85 +10,84 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// parameter list as children.
         /// </summary>
         private void Write156_Item(string n, string ns, UXEventHandlerOperationTypeBoAction o, bool isNullable, bool needType) {
-            // A null object yields a nil element only when the caller allows nulls; otherwise
-            // nothing is written and the element is simply absent.
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            // Without an xsi:type the reader can only rebuild the declared type, so an instance of
-            // a derived class would lose its extra data; it is rejected here with an exception
-            // instead.
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(UXEventHandlerOperationTypeBoAction))) {
-                    throw this.CreateUnknownTypeException(o);
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeBoAction)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"UXEventHandlerOperationTypeBoAction", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            if (((global::System.Boolean)o.@isOrphanSpecified))
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+            WriteAttribute(@"name", @"", ((global::System.String)o.@name));
+            if (!((global::System.Boolean)o.@relevantForWorkProtect))
+                WriteAttribute(@"relevantForWorkProtect", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@relevantForWorkProtect)));
+            if (o.@associatedBusinessAction != null) {
+                if (((global::System.String)o.@associatedBusinessAction).Length != 0) WriteAttribute(@"associatedBusinessAction", @"", ((global::System.String)o.@associatedBusinessAction));
+            }
+            if (((global::System.Boolean)o.@performClientSideKUTChecks))
+                WriteAttribute(@"performClientSideKUTChecks", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@performClientSideKUTChecks)));
+            // The path, namespace, binding and form-reference strings have no default test and are
+            // copied as they stand.
+            WriteAttribute(@"proxyName", @"", ((global::System.String)o.@proxyName));
+            WriteAttribute(@"esrNamespace", @"", ((global::System.String)o.@esrNamespace));
+            WriteAttribute(@"actionPath", @"", ((global::System.String)o.@actionPath));
+            WriteAttribute(@"ocmActionPath", @"", ((global::System.String)o.@ocmActionPath));
+            WriteAttribute(@"actionNamespace", @"", ((global::System.String)o.@actionNamespace));
+            WriteAttribute(@"instanceBinding", @"", ((global::System.String)o.@instanceBinding));
+            // single is the default action type and is left out. multiple, static,
+            // staticWithoutCreateWithRef and exacttwo are written out.
+            if (((global::FENVETIX.LS.UI.Core.Model.UXBoActionType)o.@type) != global::FENVETIX.LS.UI.Core.Model.UXBoActionType.single) WriteAttribute(@"type", @"", Write155_UXBoActionType(((global::FENVETIX.LS.UI.Core.Model.UXBoActionType)o.@type)));
+            // For an action, synchronous defaults to true and appears only when false. The
+            // sync-data-container writer below uses the opposite rule for an attribute with the
+            // same name.
+            if (!((global::System.Boolean)o.@synchronous))
+                WriteAttribute(@"synchronous", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@synchronous)));
+            // requiresSave, requiresSaveBefore and enableOnlineActionInOfflineMode each default to
+            // false and appear only when true.
+            if (((global::System.Boolean)o.@requiresSave))
+                WriteAttribute(@"requiresSave", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@requiresSave)));
+            if (((global::System.Boolean)o.@requiresSaveBefore))
+                WriteAttribute(@"requiresSaveBefore", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@requiresSaveBefore)));
+            if (((global::System.Boolean)o.@enableOnlineActionInOfflineMode))
+                WriteAttribute(@"enableOnlineActionInOfflineMode", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@enableOnlineActionInOfflineMode)));
+            WriteAttribute(@"actionFormRef", @"", ((global::System.String)o.@actionFormRef));
+            // specialReferenceAction, continueOnReject and continueOnConcurrency default to false
+            // and appear only when true.
+            if (((global::System.Boolean)o.@specialReferenceAction))
+                WriteAttribute(@"specialReferenceAction", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@specialReferenceAction)));
+            if (((global::System.Boolean)o.@continueOnReject))
+                WriteAttribute(@"continueOnReject", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@continueOnReject)));
+            if (((global::System.Boolean)o.@continueOnConcurrency))
+                WriteAttribute(@"continueOnConcurrency", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@continueOnConcurrency)));
+            // syncRequired defaults to true and appears only when false.
+            if (!((global::System.Boolean)o.@syncRequired))
+                WriteAttribute(@"syncRequired", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@syncRequired)));
+            // Both null and empty leave authorityCheckUIComponent out, matching the rule for
+            // associatedBusinessAction.
+            if (o.@authorityCheckUIComponent != null) {
+                if (((global::System.String)o.@authorityCheckUIComponent).Length != 0) WriteAttribute(@"authorityCheckUIComponent", @"", ((global::System.String)o.@authorityCheckUIComponent));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            global::System.Boolean has_anyAttribute = ((global::System.Boolean)o.@isOrphanSpecified);
+            {
+                // A null or empty list writes no BoActionParameter elements. Entries are written
+                // in list order.
+                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXActionParameter> a = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXActionParameter>)o.@BoActionParameter);
+                if (a != null) {
+                    for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++) {
+                        Write154_UXActionParameter(@"BoActionParameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXActionParameter)a[ia]), false, false);
+                    }
                 }
             }
-            // All attributes must be written after the start tag and before the first child
-            // element, because an XML writer cannot add attributes once content has started; keep
-            // new attributes above the PropertyBag call.
-            this.WriteStartElement(n, ns, o, false, null);
-            // When the caller asks for the type, xsi:type names this exact class in the controller
-            // namespace so a reader can pick it over the declared base type.
-            if (needType) {
-                this.WriteXsiType("UXEventHandlerOperationTypeBoAction", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            }
-            // Plain string attributes are passed on as they are; the base writer emits no
-            // attribute for a null value, so absent and null read back the same way.
-            this.WriteAttribute("id", "", o.id);
-            this.WriteAttribute("name", "", o.name);
-            this.WriteAttribute("proxyName", "", o.proxyName);
-            this.WriteAttribute("esrNamespace", "", o.esrNamespace);
-            this.WriteAttribute("actionPath", "", o.actionPath);
-            this.WriteAttribute("instanceBinding", "", o.instanceBinding);
-            // The attribute is left out when the value is single, so a reader that finds no "type"
-            // attribute has to assume single; changing this default condition changes the output
-            // of every existing single action.
-            if ((o.type != UXBoActionType.single)) {
-                this.WriteAttribute("type", "", this.Write155_UXBoActionType(o.type));
-            }
-            // This attribute defaults to true here, unlike most boolean attributes in this class:
-            // only false is written, and a missing attribute means synchronous.
-            if ((o.synchronous != true)) {
-                this.WriteAttribute("synchronous", "", System.Xml.XmlConvert.ToString(o.synchronous));
-            }
-            // Each boolean below is written only when true; a missing attribute stands for false,
-            // so the document stays short for the common case.
-            if ((o.requiresSave != false)) {
-                this.WriteAttribute("requiresSave", "", System.Xml.XmlConvert.ToString(o.requiresSave));
-            }
-            if ((o.requiresSaveBefore != false)) {
-                this.WriteAttribute("requiresSaveBefore", "", System.Xml.XmlConvert.ToString(o.requiresSaveBefore));
-            }
-            this.WriteAttribute("actionFormRef", "", o.actionFormRef);
-            if ((o.specialReferenceAction != false)) {
-                this.WriteAttribute("specialReferenceAction", "", System.Xml.XmlConvert.ToString(o.specialReferenceAction));
-            }
-            if ((o.continueOnReject != false)) {
-                this.WriteAttribute("continueOnReject", "", System.Xml.XmlConvert.ToString(o.continueOnReject));
-            }
-            // PropertyBag is written as a child element in the base namespace, not the controller
-            // namespace; isNullable is false, so a null bag produces no element at all.
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            // The cast to List fixes the collection type; a property holding any other collection
-            // type fails here with an invalid cast.
-            System.Collections.Generic.List<UXActionParameter> a5 = ((System.Collections.Generic.List<UXActionParameter>)(o.BoActionParameter));
-            // A null list and an empty list both produce no BoActionParameter elements, so a
-            // reader cannot tell them apart.
-            if ((a5 != null)) {
-                for (int ia5 = 0; (ia5 < a5.Count); ia5 = (ia5 + 1)) {
-                    // Each item is its own repeated element with no wrapper; a null item is
-                    // skipped because isNullable is false, so the written count can be smaller
-                    // than a5.Count.
-                    this.Write154_UXActionParameter("BoActionParameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", a5[ia5], false, false);
-                }
-            }
-            // The end element closes the tag opened above; every path that writes a start element
-            // reaches this call.
-            this.WriteEndElement(o);
+            // Properties is written after the parameter list, so it comes last among the children.
+            // A null Properties object writes nothing.
+            Write1800_BoActionPropertiesType(@"Properties", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.BoActionPropertiesType)o.@Properties), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>

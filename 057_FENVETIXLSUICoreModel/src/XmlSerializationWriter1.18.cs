@@ -302,41 +302,72 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// these, so both must be kept in step when the base changes.
         /// </summary>
         private void Write82_FlexStableAnchorType(string n, string ns, FlexStableAnchorType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+            if ((object)(o) == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
+            // Without a requested xsi:type, only this exact class is accepted; a derived object
+            // would lose its extra data, so it throws here instead of being written as the base
+            // type.
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((object)t != (object)typeof(FlexStableAnchorType)) {
-                    throw base.CreateUnknownTypeException(o);
-                }
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.FlexStableAnchorType)) throw CreateUnknownTypeException(o);
             }
-            base.WriteStartElement(n, ns, ((object)(o)), false, null);
-            if (needType) WriteXsiType("FlexStableAnchorType", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
-            base.WriteAttribute("type", "", Write81_FlexAnchorEnumType(((FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType)o.type)));
-            base.WriteAttribute("xrepPath", "", ((System.String)o.xrepPath));
-            // Same release default as in the base anchor writer. Keep the two literals identical.
-            if (((string)o.release) != ("FP2.5")) {
-                base.WriteAttribute("release", "", ((System.String)o.release));
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"FlexStableAnchorType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            // type is always written, since an enum field has no null; an undefined value throws
+            // in Write81_FlexAnchorEnumType before any further attributes are written.
+            WriteAttribute(@"type", @"", Write81_FlexAnchorEnumType(((FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType)(o.type))));
+            WriteAttribute(@"xrepPath", @"", ((string)(o.xrepPath)));
+            // release is left out when it equals "FP2.5", so a reader that applies a default of
+            // "FP2.5" gets the same value back; a null release differs from "FP2.5" and reaches
+            // WriteAttribute, which writes nothing for a null value in XmlSerializationWriter.
+            if ((o.release != @"FP2.5")) {
+                WriteAttribute(@"release", @"", ((string)(o.release)));
             }
-            base.WriteAttribute("dataFieldPath", "", ((System.String)o.dataFieldPath));
-            base.WriteAttribute("referenceFieldName", "", ((System.String)o.referenceFieldName));
-            base.WriteAttribute("referenceBundleKey", "", ((System.String)o.referenceBundleKey));
-            base.WriteAttribute("containerId", "", ((System.String)o.containerId));
+            WriteAttribute(@"embeddedContext", @"", ((string)(o.embeddedContext)));
+            WriteAttribute(@"originalAnchorPath", @"", ((string)(o.originalAnchorPath)));
+            WriteAttribute(@"boKeyBindingPath", @"", ((string)(o.boKeyBindingPath)));
+            WriteAttribute(@"dataFieldPath", @"", ((string)(o.dataFieldPath)));
+            WriteAttribute(@"referenceFieldName", @"", ((string)(o.referenceFieldName)));
+            WriteAttribute(@"referenceBundleKey", @"", ((string)(o.referenceBundleKey)));
+            WriteAttribute(@"coreBoName", @"", ((string)(o.coreBoName)));
+            WriteAttribute(@"coreBoNodeName", @"", ((string)(o.coreBoNodeName)));
+            WriteAttribute(@"coreBoNameNamespace", @"", ((string)(o.coreBoNameNamespace)));
+            WriteAttribute(@"coreBoNodeNameNamespace", @"", ((string)(o.coreBoNodeNameNamespace)));
+            WriteAttribute(@"containerId", @"", ((string)(o.containerId)));
+            // readOnly is written only when true, so false and absent read back the same; changing
+            // this to always write would alter every stored anchor without changing its meaning.
+            if (o.readOnly) {
+                WriteAttribute(@"readOnly", @"", System.Xml.XmlConvert.ToString((bool)(o.readOnly)));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
             {
-                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexTargetFileType> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexTargetFileType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexTargetFileType>)o.TargetFile);
-                if ((object)(a) != null) {
-                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
-                        Write80_FlexTargetFileType("TargetFile", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FENVETIX.LS.UI.Core.Model.FlexTargetFileType)a[ia]), false, false);
+                // Each TargetFile is a direct child with no wrapper element; a null list and an
+                // empty list both produce no TargetFile elements.
+                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexTargetFileType> a = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexTargetFileType>)(o.TargetFile));
+                if (((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexTargetFileType>)(a)) != null) {
+                    for (int ia = 0; ia < ((System.Collections.ICollection)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexTargetFileType>)(a))).Count; ia++) {
+                        Write80_FlexTargetFileType(@"TargetFile", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FENVETIX.LS.UI.Core.Model.FlexTargetFileType)(a[ia])), false, false);
                     }
                 }
             }
+            Write67_DependentPropertyType(@"Description", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Description)), false, false);
             {
-                // In this type, Description belongs to the uimodelchange namespace, unlike the
-                // uxcontroller Description written for an outgoing port.
-                Write67_DependentPropertyType("Description", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Description), false, false);
+                // Contract items sit inside one Contract wrapper. A null list writes no wrapper,
+                // but an empty list still writes an empty Contract element, so null and empty stay
+                // distinguishable in the output.
+                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexContractElementType> a = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexContractElementType>)(o.Contract));
+                if (((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexContractElementType>)(a)) != null) {
+                    WriteStartElement(@"Contract", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", null, false);
+                    for (int ib = 0; ib < ((System.Collections.ICollection)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexContractElementType>)(a))).Count; ib++) {
+                        Write1427_FlexContractElementType(@"ContractElement", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FENVETIX.LS.UI.Core.Model.FlexContractElementType)(a[ib])), false, false);
+                    }
+                    WriteEndElement();
+                }
             }
+            Write1430_BOBindingType(@"CoreNodeBindingPath", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FENVETIX.LS.UI.Core.Model.BOBindingType)(o.CoreNodeBindingPath)), false, false);
             WriteEndElement(o);
         }
         

@@ -137,43 +137,59 @@ namespace FENVETIX.LS.UI.Core.Model {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
+            System.Type t;
             if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.DefaultSetType)) throw CreateUnknownTypeException(o);
+                t = o.GetType();
+                if (t != typeof(DefaultSetType)) throw CreateUnknownTypeException(o);
             }
             WriteStartElement(n, ns, o, false, null);
-            // The type name is tied to the uxcontroller namespace, while the DefaultSet element
-            // inside a change record is named in the uimodelchange namespace. Both namespaces must
-            // stay as they are for readers to match.
-            if (needType) WriteXsiType(@"DefaultSetType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String) o.@id));
-            WriteAttribute(@"name", @"", ((global::System.String) o.@name));
-            WriteAttribute(@"queryName", @"", ((global::System.String) o.@queryName));
-            WriteAttribute(@"onSelect", @"", ((global::System.String) o.@onSelect));
-            // preventQueryExecution is written only when true. A reader has to treat a missing
-            // attribute as false, and false and absent cannot be told apart in the output.
-            if (o.@preventQueryExecution != false) {
-                WriteAttribute(@"preventQueryExecution", @"", System.Xml.XmlConvert.ToString((global::System.Boolean) ((global::System.Boolean) o.@preventQueryExecution)));
+            if (needType) WriteXsiType("DefaultSetType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified) {
+                WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.isOrphan)));
             }
-            // Child elements are written in a fixed order: PropertyBag, Parameter, Title, Visible,
-            // ScopeRules, LoadRules. A reader that follows this sequence depends on that order.
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType) o.@PropertyBag), false, false);
-            {
-                global::System.Collections.Generic.List<DefaultSetParameterType> a = (global::System.Collections.Generic.List<DefaultSetParameterType>)((global::System.Collections.Generic.List<DefaultSetParameterType>)o.@Parameter);
-                // Parameters are written as repeated sibling elements with no wrapper. A null list
-                // and an empty list both produce nothing, so the difference between them is not
-                // kept.
-                if (a != null) {
-                    for (int ia = 0; ia < ((global::System.Collections.ICollection) (a)).Count; ia++) {
-                        Write184_DefaultSetParameterType(@"Parameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.DefaultSetParameterType) ((global::FENVETIX.LS.UI.Core.Model.DefaultSetParameterType)a[ia])), false, false);
-                    }
+            WriteAttribute("name", "", ((System.String)o.name));
+            WriteAttribute("queryName", "", ((System.String)o.queryName));
+            if (o.allDefaultSet) {
+                WriteAttribute("allDefaultSet", "", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.allDefaultSet)));
+            }
+            WriteAttribute("onSelect", "", ((System.String)o.onSelect));
+            if (o.preventQueryExecution) {
+                WriteAttribute("preventQueryExecution", "", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.preventQueryExecution)));
+            }
+            if (o.displayResultCount) {
+                WriteAttribute("displayResultCount", "", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.displayResultCount)));
+            }
+            if (((FENVETIX.LS.UI.Core.Model.DirectSearchSupportType)o.directSearchSupport) != default(FENVETIX.LS.UI.Core.Model.DirectSearchSupportType)) {
+                WriteAttribute("directSearchSupport", "", Write1732_DirectSearchSupportType(((FENVETIX.LS.UI.Core.Model.DirectSearchSupportType)o.directSearchSupport)));
+            }
+            if (o.useForOfflineSync) {
+                WriteAttribute("useForOfflineSync", "", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.useForOfflineSync)));
+            }
+            if (o.showInOffline) {
+                WriteAttribute("showInOffline", "", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.showInOffline)));
+            }
+            if (o.isScopeRelevant) {
+                WriteAttribute("isScopeRelevant", "", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.isScopeRelevant)));
+            }
+            WriteAttribute("complexConditionPath", "", ((System.String)o.complexConditionPath));
+            if (o.isDataArchivingDefaultSet) {
+                WriteAttribute("isDataArchivingDefaultSet", "", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.isDataArchivingDefaultSet)));
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.DefaultSetParameterType> a529 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.DefaultSetParameterType>)o.Parameter);
+            if (a529 != null) {
+                int ca529 = ((System.Collections.ICollection)a529).Count;
+                for (int ia529 = 0; ia529 < ca529; ia529++) {
+                    Write184_DefaultSetParameterType("Parameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.DefaultSetParameterType)a529[ia529]), false, false);
                 }
             }
-            // Title and Visible use the same writer and differ only by element name.
-            Write67_DependentPropertyType(@"Title", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType) o.@Title), false, false);
-            Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType) o.@Visible), false, false);
-            Write186_ScopeRulesType(@"ScopeRules", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.ScopeRulesType) o.@ScopeRules), false, false);
-            Write188_LoadRulesType(@"LoadRules", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.LoadRulesType) o.@LoadRules), false, false);
+            Write67_DependentPropertyType("Title", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Title), false, false);
+            Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Visible), false, false);
+            Write1415_ScopesType("Scopes", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.ScopesType)o.Scopes), false, false);
+            Write186_ScopeRulesType("ScopeRules", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.ScopeRulesType)o.ScopeRules), false, false);
+            Write188_LoadRulesType("LoadRules", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.LoadRulesType)o.LoadRules), false, false);
+            Write1831_ComplexConditionListType("ComplexCondition", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.ComplexConditionListType)o.ComplexCondition), false, false);
             WriteEndElement(o);
         }
         
@@ -449,67 +465,66 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private void Write466_FlexAddMashupType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FlexAddMashupType o, bool isNullable, bool needType) {
             if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.FlexAddMashupType)) throw CreateUnknownTypeException(o);
+                if ((t != typeof(FlexAddMashupType))) throw this.CreateUnknownTypeException(o);
             }
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"FlexAddMashupType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
-            WriteAttribute(@"mashupPipeID", @"", ((global::System.String) o.@mashupPipeID));
-            // The order of children is embedded component, navigation, event handler, the item
-            // choice, then text pool entries.
-            Write267_FlexAddEmbeddedComponentType(@"AddEmbeddedComponent", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddEmbeddedComponentType) o.@AddEmbeddedComponent), false, false);
-            {
-                global::System.Collections.Generic.List<OnNavigateType> a = (global::System.Collections.Generic.List<OnNavigateType>)((global::System.Collections.Generic.List<OnNavigateType>)o.@AddNavigation);
-                if (a != null) {
-                    // AddNavigation wraps its OnNavigate entries. A non-null empty list still
-                    // writes an empty AddNavigation element.
-                    WriteStartElement(@"AddNavigation", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", null, false);
-                    for (int ia = 0; ia < ((global::System.Collections.ICollection) (a)).Count; ia++) {
-                        Write271_OnNavigateType(@"OnNavigate", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.OnNavigateType) ((global::FENVETIX.LS.UI.Core.Model.OnNavigateType)a[ia])), false, false);
-                    }
-                    WriteEndElement();
+            
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("FlexAddMashupType", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            this.WriteAttribute("mashupPipeID", "", ((FlexAddMashupType)(o)).mashupPipeID);
+            this.Write267_FlexAddEmbeddedComponentType("AddEmbeddedComponent", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexAddMashupType)(o)).AddEmbeddedComponent, false, false);
+            System.Collections.Generic.List<OnNavigateType> a1 = ((System.Collections.Generic.List<OnNavigateType>)(((FlexAddMashupType)(o)).AddNavigation));
+            if ((a1 != null)) {
+                this.WriteStartElement("AddNavigation", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", null, false);
+                for (int ia = 0; ia < ((System.Collections.ICollection)(a1)).Count; ia++) {
+                    this.Write271_OnNavigateType("OnNavigate", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((OnNavigateType)(((System.Collections.Generic.List<OnNavigateType>)(a1))[ia])), false, false);
                 }
+                this.WriteEndElement();
             }
-            Write272_FlexAddEventHandlerType(@"AddEventHandler", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddEventHandlerType) o.@AddEventHandler), false, false);
-            // Item becomes exactly one of four child elements, and the element name follows the
-            // runtime type. If one of these types ever derives from another, the derived type must
-            // be tested before its base.
-            if (((object) (o.@Item) != null)) {
-                if ((((object) (o.@Item)) is global::FENVETIX.LS.UI.Core.Model.FlexAddButtonToListToolbarType)) {
-                    Write460_FlexAddButtonToListToolbarType(@"AddButtonToListToolbar", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddButtonToListToolbarType) (((object) (o.@Item)))), false, false);
+            this.Write272_FlexAddEventHandlerType("AddEventHandler", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexAddMashupType)(o)).AddEventHandler, false, false);
+            // Item holds one of several choice types. Its runtime type picks the element name. A
+            // null Item writes no choice element.
+            if (((FlexAddMashupType)(o)).Item != null) {
+                // The type tests are checked in order, and the first match wins. A class that
+                // derives from one of these types would be written under that branch's element
+                // name, and its child writer would then throw because needType is false.
+                if ((((FlexAddMashupType)(o)).Item is FlexAddViewSwitchType)) {
+                    this.Write2075_FlexAddViewSwitchType("AddViewSwitch", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexAddViewSwitchType)(((FlexAddMashupType)(o)).Item)), false, false);
                 }
-                else if ((((object) (o.@Item)) is global::FENVETIX.LS.UI.Core.Model.FlexAddLinkToSectionGroupType)) {
-                    Write461_FlexAddLinkToSectionGroupType(@"AddLinkToSectionGroup", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddLinkToSectionGroupType) (((object) (o.@Item)))), false, false);
+                else if ((((FlexAddMashupType)(o)).Item is FlexAddButtonToFunctionBarType)) {
+                    this.Write459_FlexAddButtonToFunctionBarType("AddButtonToFunctionBar", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexAddButtonToFunctionBarType)(((FlexAddMashupType)(o)).Item)), false, false);
                 }
-                else if ((((object) (o.@Item)) is global::FENVETIX.LS.UI.Core.Model.FlexAddPaneContainerType)) {
-                    Write458_FlexAddPaneContainerType(@"AddPaneContainer", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddPaneContainerType) (((object) (o.@Item)))), false, false);
+                else if ((((FlexAddMashupType)(o)).Item is FlexAddLinkToSectionGroupType)) {
+                    this.Write461_FlexAddLinkToSectionGroupType("AddLinkToSectionGroup", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexAddLinkToSectionGroupType)(((FlexAddMashupType)(o)).Item)), false, false);
                 }
-                else if ((((object) (o.@Item)) is global::FENVETIX.LS.UI.Core.Model.FlexAddButtonToFunctionBarType)) {
-                    Write459_FlexAddButtonToFunctionBarType(@"AddButtonToFunctionBar", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddButtonToFunctionBarType) (((object) (o.@Item)))), false, false);
+                else if ((((FlexAddMashupType)(o)).Item is FlexAddPaneContainerType)) {
+                    this.Write458_FlexAddPaneContainerType("AddPaneContainer", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexAddPaneContainerType)(((FlexAddMashupType)(o)).Item)), false, false);
                 }
-                else {
-                    if (((object) (o.@Item) != null)) {
-                        throw CreateUnknownTypeException(((object) (o.@Item)));
-                    }
+                else if ((((FlexAddMashupType)(o)).Item is FlexAddButtonToListToolbarType)) {
+                    this.Write460_FlexAddButtonToListToolbarType("AddButtonToListToolbar", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexAddButtonToListToolbarType)(((FlexAddMashupType)(o)).Item)), false, false);
+                }
+                else if (((FlexAddMashupType)(o)).Item != null) {
+                    throw this.CreateUnknownTypeException(((object)(((FlexAddMashupType)(o)).Item)));
                 }
             }
-            {
-                global::System.Collections.Generic.List<TextPoolEntryType> a = (global::System.Collections.Generic.List<TextPoolEntryType>)((global::System.Collections.Generic.List<TextPoolEntryType>)o.@AddTextPoolEntry);
-                if (a != null) {
-                    // AddTextPoolEntry is also a wrapper. It is written for any non-null list,
-                    // including an empty one.
-                    WriteStartElement(@"AddTextPoolEntry", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", null, false);
-                    for (int ia = 0; ia < ((global::System.Collections.ICollection) (a)).Count; ia++) {
-                        Write465_TextPoolEntryType(@"TextPoolEntry", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.TextPoolEntryType) ((global::FENVETIX.LS.UI.Core.Model.TextPoolEntryType)a[ia])), false, false);
-                    }
-                    WriteEndElement();
+            // AddTextPoolEntry comes after the choice element. The sequence is mashupPipeID,
+            // AddEmbeddedComponent, AddNavigation, AddEventHandler, the choice, then
+            // AddTextPoolEntry.
+            System.Collections.Generic.List<TextPoolEntryType> a2 = ((System.Collections.Generic.List<TextPoolEntryType>)(((FlexAddMashupType)(o)).AddTextPoolEntry));
+            // A null list leaves out the wrapper. An empty list writes an empty AddTextPoolEntry
+            // element.
+            if ((a2 != null)) {
+                this.WriteStartElement("AddTextPoolEntry", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", null, false);
+                for (int ia = 0; ia < ((System.Collections.ICollection)(a2)).Count; ia++) {
+                    this.Write465_TextPoolEntryType("TextPoolEntry", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((TextPoolEntryType)(((System.Collections.Generic.List<TextPoolEntryType>)(a2))[ia])), false, false);
                 }
+                this.WriteEndElement();
             }
-            WriteEndElement(o);
+            this.WriteEndElement(o);
         }
         
         private void Write459_FlexAddButtonToFunctionBarType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FlexAddButtonToFunctionBarType o, bool isNullable, bool needType) {

@@ -239,99 +239,130 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// Writes a grid layout, or passes the object to the writer for its exact subclass.
         /// </summary>
         private void Write444_GridLayoutType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.GridLayoutType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.GridLayoutType)) {
-                    if (t == typeof(global::FENVETIX.LS.UI.Core.Model.MasterVisualizationType)) {
-                        // The runtime type is a subclass of GridLayoutType, so writing is handed
-                        // to that subclass's writer under the same element name. needType is
-                        // forced to true there so that an xsi:type attribute records the real
-                        // type. Without it, a reader would see only a GridLayout element and could
-                        // not rebuild the subclass.
-                        this.Write445_MasterVisualizationType(n, ns, ((global::FENVETIX.LS.UI.Core.Model.MasterVisualizationType)(o)), isNullable, true);
-                        return;
-                    }
-                    if (t == typeof(global::FENVETIX.LS.UI.Core.Model.ViewType)) {
-                        this.Write443_ViewType(n, ns, ((global::FENVETIX.LS.UI.Core.Model.ViewType)(o)), isNullable, true);
-                        return;
-                    }
-                    if (t == typeof(global::FENVETIX.LS.UI.Core.Model.SideCarViewPanelType)) {
-                        this.Write442_SideCarViewPanelType(n, ns, ((global::FENVETIX.LS.UI.Core.Model.SideCarViewPanelType)(o)), isNullable, true);
-                        return;
-                    }
-                    if (t == typeof(global::FENVETIX.LS.UI.Core.Model.ActionFormType)) {
-                        this.Write441_ActionFormType(n, ns, ((global::FENVETIX.LS.UI.Core.Model.ActionFormType)(o)), isNullable, true);
-                        return;
-                    }
-                    if (t == typeof(global::FENVETIX.LS.UI.Core.Model.ModalDialogType)) {
-                        this.Write440_ModalDialogType(n, ns, ((global::FENVETIX.LS.UI.Core.Model.ModalDialogType)(o)), isNullable, true);
-                        return;
-                    }
-                    if (t == typeof(global::FENVETIX.LS.UI.Core.Model.TabType)) {
-                        this.Write430_TabType(n, ns, ((global::FENVETIX.LS.UI.Core.Model.TabType)(o)), isNullable, true);
-                        return;
-                    }
-                    // Any other subclass of GridLayoutType has no writer here and fails rather
-                    // than losing its extra members by being written as a plain GridLayout. A new
-                    // subclass needs its own branch above this line.
+            global::System.Type t;
+            if ((needType == false)) {
+                t = o.GetType();
+                // The checks compare exact types rather than using "is", so their order does not
+                // matter. A class deriving from one of these subtypes matches no branch and
+                // reaches the throw below.
+                if ((t == typeof(GridLayoutType))) {
+                }
+                else if ((t == typeof(MasterVisualizationType))) {
+                    this.Write445_MasterVisualizationType(n, ns, ((MasterVisualizationType)(o)), isNullable, true);
+                    return;
+                }
+                else if ((t == typeof(ActionFormType))) {
+                    this.Write441_ActionFormType(n, ns, ((ActionFormType)(o)), isNullable, true);
+                    return;
+                }
+                else if ((t == typeof(TabType))) {
+                    this.Write430_TabType(n, ns, ((TabType)(o)), isNullable, true);
+                    return;
+                }
+                else if ((t == typeof(DockViewRegionType))) {
+                    this.Write1957_DockViewRegionType(n, ns, ((DockViewRegionType)(o)), isNullable, true);
+                    return;
+                }
+                else if ((t == typeof(SideCarViewPanelType))) {
+                    this.Write442_SideCarViewPanelType(n, ns, ((SideCarViewPanelType)(o)), isNullable, true);
+                    return;
+                }
+                else if ((t == typeof(ListModificationFormType))) {
+                    this.Write1955_ListModificationFormType(n, ns, ((ListModificationFormType)(o)), isNullable, true);
+                    return;
+                }
+                else if ((t == typeof(ModalDialogType))) {
+                    this.Write440_ModalDialogType(n, ns, ((ModalDialogType)(o)), isNullable, true);
+                    return;
+                }
+                else if ((t == typeof(DetailVisualizationType))) {
+                    this.Write1951_DetailVisualizationType(n, ns, ((DetailVisualizationType)(o)), isNullable, true);
+                    return;
+                }
+                else if ((t == typeof(ViewType))) {
+                    this.Write443_ViewType(n, ns, ((ViewType)(o)), isNullable, true);
+                    return;
+                }
+                else {
+                    // Any subclass not listed here fails the whole write instead of being silently
+                    // written as a GridLayoutType. A new subtype needs its own branch here.
                     throw this.CreateUnknownTypeException(o);
                 }
             }
-            
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"GridLayoutType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute("id", @"", ((string)o.id));
-            // columns and rows follow the "Specified" pattern. Values are written only when their
-            // flag is set, so a count of 0 with the flag cleared never reaches the output.
-            if (o.columnsSpecified) {
-                this.WriteAttribute("columns", @"", System.Xml.XmlConvert.ToString(((int)o.columns)));
+            if ((needType == true)) {
+                // The xsi:type is written only when a caller asked for it. The plain type written
+                // under its own element name carries none.
+                this.WriteXsiType("GridLayoutType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             }
-            if (o.rowsSpecified) {
-                this.WriteAttribute("rows", @"", System.Xml.XmlConvert.ToString(((int)o.rows)));
+            // Every attribute must be written before the first child element, because the writer
+            // cannot add attributes once element content has started. Keep all WriteAttribute
+            // calls above the child writes.
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            // Attributes with a paired Specified flag are written only when the flag is true,
+            // whatever their value. With columnsSpecified true and columns 0, the output is
+            // columns="0".
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
             }
-            // transparent is written only when it is true. False is the assumed default and is
-            // never written, so a reader must treat a missing attribute as false. The same applies
-            // to isNewsPaper and alwaysShowPrimaryHelpExplanation below.
-            if ((bool)o.transparent == true) {
-                this.WriteAttribute("transparent", @"", System.Xml.XmlConvert.ToString(((bool)o.transparent)));
+            if ((o.columnsSpecified == true)) {
+                this.WriteAttribute("columns", "", System.Xml.XmlConvert.ToString(((int)(o.columns))));
             }
-            // bodyStyle is left out when it equals Standard. A reader must therefore treat a
-            // missing attribute as Standard, and the enum text comes from
-            // Write273_PaneBodyStyleType.
-            if (((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.bodyStyle) != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent) {
-                this.WriteAttribute("bodyStyle", @"", Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.bodyStyle)));
+            if ((o.rowsSpecified == true)) {
+                this.WriteAttribute("rows", "", System.Xml.XmlConvert.ToString(((int)(o.rows))));
             }
-            if ((bool)o.isNewsPaper == true) {
-                this.WriteAttribute("isNewsPaper", @"", System.Xml.XmlConvert.ToString(((bool)o.isNewsPaper)));
+            // A null string skips the attribute, so an unset padding value leaves no attribute at
+            // all rather than an empty one.
+            this.WriteAttribute("PaddingColumnWidth", "", ((string)(o.PaddingColumnWidth)));
+            this.WriteAttribute("PaddingRowHeight", "", ((string)(o.PaddingRowHeight)));
+            this.WriteAttribute("PaddingLeftColumnWidth", "", ((string)(o.PaddingLeftColumnWidth)));
+            this.WriteAttribute("PaddingRightColumnWidth", "", ((string)(o.PaddingRightColumnWidth)));
+            this.WriteAttribute("PaddingFirstRowHeight", "", ((string)(o.PaddingFirstRowHeight)));
+            // Booleans that default to false are written only when true, as "true". Leaving one
+            // out on read restores false.
+            if ((o.transparent != false)) {
+                this.WriteAttribute("transparent", "", System.Xml.XmlConvert.ToString(((bool)(o.transparent))));
             }
-            if ((bool)o.alwaysShowPrimaryHelpExplanation == true) {
-                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString(((bool)o.alwaysShowPrimaryHelpExplanation)));
+            // The enum member with underlying value 0 is treated as the default and never written.
+            // A reader must map a missing bodyStyle back to that member.
+            if ((((int)(o.bodyStyle)) != 0)) {
+                this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(((PaneBodyStyleType)(o.bodyStyle))));
             }
-            this.WriteAttribute("snippetReference", @"", ((string)o.snippetReference));
-            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            this.Write66_PaneHeaderType("Header", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o.Header), false, false);
-            this.Write67_DependentPropertyType("PrimaryHelpExplanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.PrimaryHelpExplanation), false, false);
-            // PaneContainer entries are written in list order before all NewsPaperLayoutElement
-            // entries. A null entry in the list is skipped by the null check in
-            // Write457_PaneContainerType.
-            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PaneContainerType> a_80 = ((global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PaneContainerType>)o.PaneContainer);
-            if (((object)a_80) != null) {
-                for (int ia = 0; ia < ((global::System.Collections.ICollection)a_80).Count; ia++) {
-                    this.Write457_PaneContainerType("PaneContainer", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneContainerType)a_80[ia]), false, false);
+            if ((o.alwaysShowPrimaryHelpExplanation != false)) {
+                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", "", System.Xml.XmlConvert.ToString(((bool)(o.alwaysShowPrimaryHelpExplanation))));
+            }
+            if ((((int)(o.layout)) != 0)) {
+                this.WriteAttribute("layout", "", this.Write1949_CustomLayoutType(((CustomLayoutType)(o.layout))));
+            }
+            // This flag defaults to true, so it appears only as supportResponsiveLayout="false".
+            if ((o.supportResponsiveLayout != true)) {
+                this.WriteAttribute("supportResponsiveLayout", "", System.Xml.XmlConvert.ToString(((bool)(o.supportResponsiveLayout))));
+            }
+            this.WriteAttribute("snippetReference", "", ((string)(o.snippetReference)));
+            if ((o.isScopeRelevant != false)) {
+                this.WriteAttribute("isScopeRelevant", "", System.Xml.XmlConvert.ToString(((bool)(o.isScopeRelevant))));
+            }
+            // Child elements are written in this fixed order, which sets their order in the
+            // document. PropertyBag belongs to the base namespace, while the others use the uxview
+            // namespace. A null child writes nothing, because isNullable is false.
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Header, false, false);
+            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.PrimaryHelpExplanation, false, false);
+            // Each entry becomes its own PaneContainer element, with no wrapping element and in
+            // list order. A null list and an empty list both write nothing.
+            global::System.Collections.Generic.List<PaneContainerType> a1 = o.PaneContainer;
+            if ((a1 != null)) {
+                for (int ia = 0; (ia < a1.Count); ia++) {
+                    this.Write457_PaneContainerType("PaneContainer", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", a1[ia], false, false);
                 }
             }
-            // This runs after the PaneContainer loop, so all newspaper elements follow all pane
-            // containers, whatever order they were built in.
-            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NewsPaperLayoutElementType> a_81 = ((global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NewsPaperLayoutElementType>)o.NewsPaperLayoutElement);
-            if (((object)a_81) != null) {
-                for (int ib = 0; ib < ((global::System.Collections.ICollection)a_81).Count; ib++) {
-                    this.Write439_NewsPaperLayoutElementType("NewsPaperLayoutElement", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NewsPaperLayoutElementType)a_81[ib]), false, false);
-                }
-            }
+            this.Write1415_ScopesType("Scopes", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Scopes, false, false);
             this.WriteEndElement(o);
         }
         

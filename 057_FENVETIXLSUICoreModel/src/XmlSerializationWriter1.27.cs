@@ -413,36 +413,57 @@ namespace FENVETIX.LS.UI.Core.Model
 		/// mixed groups is not kept in the XML.
 		/// </summary>
 		private void Write351_ToolbarType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.ToolbarType o, bool isNullable, bool needType) {
-			if ((object)o == null) {
-				if (isNullable) this.WriteNullTagLiteral(n, ns);
-				return;
-			}
-			if (!needType) {
-				System.Type t = o.GetType();
-				if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.ToolbarType)) throw this.CreateUnknownTypeException(o);
-			}
-			this.WriteStartElement(n, ns, o, false, null);
-			if (needType) this.WriteXsiType("ToolbarType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-			this.WriteAttribute("id", "", ((global::System.String)o.id));
-			this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.ToolbarType)o).PropertyBag, false, false);
-			{
-				global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ButtonGroupType> a = ((global::FENVETIX.LS.UI.Core.Model.ToolbarType)o).ButtonGroup;
-				if (a != null) {
-					for (int i = 0; i < ((global::System.Collections.ICollection)a).Count; i++) {
-						this.Write341_ButtonGroupType("ButtonGroup", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ButtonGroupType)a[i]), false, false);
-					}
-				}
-			}
-			{
-				global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ItemGroupType> a = ((global::FENVETIX.LS.UI.Core.Model.ToolbarType)o).ItemGroup;
-				if (a != null) {
-					for (int i = 0; i < ((global::System.Collections.ICollection)a).Count; i++) {
-						this.Write350_ItemGroupType("ItemGroup", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ItemGroupType)a[i]), false, false);
-					}
-				}
-			}
-			this.WriteEndElement(o);
-		}
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            global::System.Type t;
+            if ((needType == false)) {
+                t = o.GetType();
+                if ((t == typeof(ToolbarType))) {
+                }
+                else if ((t == typeof(HeaderActionBarType))) {
+                    this.Write1601_HeaderActionBarType(n, ns, ((HeaderActionBarType)(o)), isNullable, true);
+                    return;
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("ToolbarType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            }
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            // StableAnchor follows PropertyBag and goes before the groups. A null anchor is left
+            // out.
+            this.Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.StableAnchor, false, false);
+            // All ButtonGroup elements are written before any ItemGroup element, so groups of the
+            // two kinds are never interleaved in the output, whatever order they were built in.
+            global::System.Collections.Generic.List<ButtonGroupType> a1 = o.ButtonGroup;
+            if ((a1 != null)) {
+                for (int ia = 0; (ia < a1.Count); ia++) {
+                    this.Write341_ButtonGroupType("ButtonGroup", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", a1[ia], false, false);
+                }
+            }
+            global::System.Collections.Generic.List<ItemGroupType> a2 = o.ItemGroup;
+            if ((a2 != null)) {
+                for (int ia0 = 0; (ia0 < a2.Count); ia0++) {
+                    this.Write350_ItemGroupType("ItemGroup", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", a2[ia0], false, false);
+                }
+            }
+            // Both menus use the same button writer and differ only in element name. A null menu
+            // is omitted.
+            this.Write340_ButtonType("ActionButtonMenu", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ActionButtonMenu, false, false);
+            this.Write340_ButtonType("QCButtonMenu", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.QCButtonMenu, false, false);
+            this.WriteEndElement(o);
+        }
 		
 		private void Write350_ItemGroupType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.ItemGroupType o, bool isNullable, bool needType) {
 			if ((object)o == null) {

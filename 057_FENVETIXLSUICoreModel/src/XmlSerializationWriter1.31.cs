@@ -342,56 +342,111 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private void Write431_TabStripPaneType(string n, string ns, FENVETIX.LS.UI.Core.Model.TabStripPaneType o, bool isNullable, bool needType) {
             if ((object)o == null) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if (((object)(t) == (object)(typeof(FENVETIX.LS.UI.Core.Model.TabStripPaneType)))) {
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.TabStripPaneType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            // The tab strip's xsi:type follows the same rule as the other writers: it is written
+            // only when needType is true, and just after the start tag.
+            if (needType) WriteXsiType("TabStripPaneType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((string)o.id));
+            if (o.isOrphanSpecified) {
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
+            }
+            if (o.bodyStyle != ((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)0)) {
+                WriteAttribute("bodyStyle", @"", Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.bodyStyle)));
+            }
+            // fixedHeight is written only when its Specified flag is set. A height of 0 with the
+            // flag set is still written as "0".
+            if (o.fixedHeightSpecified) {
+                WriteAttribute("fixedHeight", @"", System.Xml.XmlConvert.ToString((int)o.fixedHeight));
+            }
+            // The personalization and collapse flags all default to false and are written only
+            // when true.
+            if (o.persHidden != ((bool)(false))) {
+                WriteAttribute("persHidden", @"", System.Xml.XmlConvert.ToString((bool)o.persHidden));
+            }
+            if (o.persDisabled != ((bool)(false))) {
+                WriteAttribute("persDisabled", @"", System.Xml.XmlConvert.ToString((bool)o.persDisabled));
+            }
+            if (o.alwaysShowPrimaryHelpExplanation != ((bool)(false))) {
+                WriteAttribute("alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString((bool)o.alwaysShowPrimaryHelpExplanation));
+            }
+            if (o.isCollapsible != ((bool)(false))) {
+                WriteAttribute("isCollapsible", @"", System.Xml.XmlConvert.ToString((bool)o.isCollapsible));
+            }
+            if (o.isCollapsedInitially != ((bool)(false))) {
+                WriteAttribute("isCollapsedInitially", @"", System.Xml.XmlConvert.ToString((bool)o.isCollapsedInitially));
+            }
+            if (o.autoExpand != ((bool)(false))) {
+                WriteAttribute("autoExpand", @"", System.Xml.XmlConvert.ToString((bool)o.autoExpand));
+            }
+            // A null or empty customStyle both leave the attribute out, so the two cannot be told
+            // apart in the output.
+            if (o.customStyle != null && o.customStyle.Length > 0) {
+                WriteAttribute("customStyle", @"", ((string)o.customStyle));
+            }
+            if (o.isScopeRelevant != ((bool)(false))) {
+                WriteAttribute("isScopeRelevant", @"", System.Xml.XmlConvert.ToString((bool)o.isScopeRelevant));
+            }
+            // An ExecutionModes value of 0 is treated as the default and leaves the attribute out.
+            // Any other value is turned into text by Write1420_ExecutionModes.
+            if (o.SupportedModes != ((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)0)) {
+                WriteAttribute("SupportedModes", @"", Write1420_ExecutionModes(((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)(global::FENVETIX.LS.UI.Core.Model.ExecutionModes)o.SupportedModes)));
+            }
+            // isMachineLearningPane and isTabContainer are written only when true.
+            if (o.isMachineLearningPane != (false)) {
+                WriteAttribute("isMachineLearningPane", @"", System.Xml.XmlConvert.ToString((bool)o.isMachineLearningPane));
+            }
+            if (o.isTabContainer != (false)) {
+                WriteAttribute("isTabContainer", @"", System.Xml.XmlConvert.ToString((bool)o.isTabContainer));
+            }
+            // Child order for the tab strip is: PropertyBag, Header, PrimaryHelpExplanation, the
+            // StableAnchor list, Visible, DragDropHandlers, DropTargetDefinitions, Scopes,
+            // SupportedDevices, Toolbar, TabStripNavigation and then the tabs.
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o.Header), false, false);
+            Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.PrimaryHelpExplanation), false, false);
+            {
+                // Anchors are written one StableAnchor element per list entry, in list order. A
+                // null list writes nothing, and so does an empty one.
+                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)((global::FENVETIX.LS.UI.Core.Model.TabStripPaneType)o).StableAnchor;
+                if (a != null) {
+                    for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia ++) {
+                        Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)a[ia]), false, false);
+                    }
                 }
-                else {
-                    throw this.CreateUnknownTypeException(o);
+            }
+            Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Visible), false, false);
+            Write1928_DragDropHandlersType("DragDropHandlers", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DragDropHandlersType)o.DragDropHandlers), false, false);
+            Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.DropTargetDefinitions), false, false);
+            // Scopes comes later here than in the other pane writers, after the drag-and-drop
+            // elements. Each type keeps its own order.
+            Write1415_ScopesType("Scopes", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ScopesType)o.Scopes), false, false);
+            Write1417_SupportedDeviceTypes("SupportedDevices", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.SupportedDeviceTypes)o.SupportedDevices), false, false);
+            Write351_ToolbarType("Toolbar", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ToolbarType)o.Toolbar), false, false);
+            // TabStripNavigation is written before the Tab elements, so readers meet the
+            // navigation before the tabs it refers to.
+            Write63_TabNavigationType("TabStripNavigation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TabNavigationType)o.TabStripNavigation), false, false);
+            {
+                // Each tab goes through Write430_TabType with needType false. A tab whose runtime
+                // type is a subclass of TabType therefore throws there instead of being written.
+                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.TabType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.TabType>)((global::FENVETIX.LS.UI.Core.Model.TabStripPaneType)o).Tab;
+                if (a != null) {
+                    for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia ++) {
+                        // Tabs are written in list order, and that order is the order they have in
+                        // the XML.
+                        Write430_TabType("Tab", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TabType)a[ia]), false, false);
+                    }
                 }
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("TabStripPaneType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute("id", "", ((string)(o.id)));
-            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
-                this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
-            }
-            if (((bool)(o.fixedHeightSpecified))) {
-                this.WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(((System.Int32)(o.fixedHeight))));
-            }
-            if (((bool)(o.persDisabledSpecified))) {
-                this.WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString(((bool)(o.persDisabled))));
-            }
-            if ((o.isNewsPaper != false)) {
-                this.WriteAttribute("isNewsPaper", "", System.Xml.XmlConvert.ToString(((bool)(o.isNewsPaper))));
-            }
-            if ((o.alwaysShowPrimaryHelpExplanation != false)) {
-                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", "", System.Xml.XmlConvert.ToString(((bool)(o.alwaysShowPrimaryHelpExplanation))));
-            }
-            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            this.Write66_PaneHeaderType("Header", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.Header)), false, false);
-            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrimaryHelpExplanation)), false, false);
-            this.Write67_DependentPropertyType("ReadOnly", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
-            this.Write67_DependentPropertyType("Visible", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
-            if (((bool)(o.fixedHeightSpecified))) {
-            }
-            if (((bool)(o.persDisabledSpecified))) {
-            }
-            this.Write351_ToolbarType("Toolbar", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ToolbarType)(o.Toolbar)), false, false);
-            this.Write63_TabNavigationType("TabStripNavigation", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.TabNavigationType)(o.TabStripNavigation)), false, false);
-            // Tabs are written in list order; their order in the list is their order in the XML.
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.TabType> a11 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.TabType>)(o.Tab));
-            if ((a11 != null)) {
-                for (int ab12 = 0; (ab12 < ((int)(a11.Count))); ab12 = (ab12 + 1)) {
-                    this.Write430_TabType("Tab", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.TabType)(a11[ab12])), false, false);
-                }
-            }
-            this.WriteEndElement(o);
+            // One end element closes the strip after all the tabs are written.
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -400,73 +455,68 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private void Write430_TabType(string n, string ns, FENVETIX.LS.UI.Core.Model.TabType o, bool isNullable, bool needType) {
             if ((object)o == null) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if (((object)(t) == (object)(typeof(FENVETIX.LS.UI.Core.Model.TabType)))) {
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.TabType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("TabType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((string)o.id));
+            if (o.isOrphanSpecified) {
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
+            }
+            if (o.columnsSpecified) {
+                WriteAttribute("columns", @"", System.Xml.XmlConvert.ToString((int)o.columns));
+            }
+            if (o.rowsSpecified) {
+                WriteAttribute("rows", @"", System.Xml.XmlConvert.ToString((int)o.rows));
+            }
+            WriteAttribute("PaddingColumnWidth", @"", ((string)o.PaddingColumnWidth));
+            WriteAttribute("PaddingRowHeight", @"", ((string)o.PaddingRowHeight));
+            WriteAttribute("PaddingLeftColumnWidth", @"", ((string)o.PaddingLeftColumnWidth));
+            WriteAttribute("PaddingRightColumnWidth", @"", ((string)o.PaddingRightColumnWidth));
+            WriteAttribute("PaddingFirstRowHeight", @"", ((string)o.PaddingFirstRowHeight));
+            if (o.transparent != ((bool)(false))) {
+                WriteAttribute("transparent", @"", System.Xml.XmlConvert.ToString((bool)o.transparent));
+            }
+            if (o.bodyStyle != ((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)0)) {
+                WriteAttribute("bodyStyle", @"", Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.bodyStyle)));
+            }
+            if (o.alwaysShowPrimaryHelpExplanation != (false)) {
+                WriteAttribute("alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString((bool)o.alwaysShowPrimaryHelpExplanation));
+            }
+            if (o.layout != ((global::FENVETIX.LS.UI.Core.Model.CustomLayoutType)0)) {
+                WriteAttribute("layout", @"", Write1949_CustomLayoutType(((global::FENVETIX.LS.UI.Core.Model.CustomLayoutType)(global::FENVETIX.LS.UI.Core.Model.CustomLayoutType)o.layout)));
+            }
+            if (o.supportResponsiveLayout != ((bool)(true))) {
+                WriteAttribute("supportResponsiveLayout", @"", System.Xml.XmlConvert.ToString((bool)o.supportResponsiveLayout));
+            }
+            WriteAttribute("snippetReference", @"", ((string)o.snippetReference));
+            if (o.isScopeRelevant != ((bool)(false))) {
+                WriteAttribute("isScopeRelevant", @"", System.Xml.XmlConvert.ToString((bool)o.isScopeRelevant));
+            }
+            // navigationItemId comes after the shared attributes, because attributes are written
+            // in the order of these calls.
+            WriteAttribute("navigationItemId", @"", ((string)o.navigationItemId));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o.Header), false, false);
+            Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.PrimaryHelpExplanation), false, false);
+            {
+                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PaneContainerType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PaneContainerType>)((global::FENVETIX.LS.UI.Core.Model.TabType)o).PaneContainer;
+                if (a != null) {
+                    for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia ++) {
+                        Write457_PaneContainerType("PaneContainer", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneContainerType)a[ia]), false, false);
+                    }
                 }
-                else {
-                    throw this.CreateUnknownTypeException(o);
-                }
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("TabType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute("id", "", ((string)(o.id)));
-            // On a tab, columns and rows are optional. They are written only when their Specified
-            // flags are set, so a tab can inherit sizing, whereas the row repeater always fixes
-            // both.
-            if (((bool)(o.columnsSpecified))) {
-                this.WriteAttribute("columns", "", System.Xml.XmlConvert.ToString(((int)(o.columns))));
-            }
-            if (((bool)(o.rowsSpecified))) {
-                this.WriteAttribute("rows", "", System.Xml.XmlConvert.ToString(((int)(o.rows))));
-            }
-            // transparent is written only when true; false is the default and is omitted.
-            if ((o.transparent != false)) {
-                this.WriteAttribute("transparent", "", System.Xml.XmlConvert.ToString(((bool)(o.transparent))));
-            }
-            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
-                this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
-            }
-            if ((o.isNewsPaper != false)) {
-                this.WriteAttribute("isNewsPaper", "", System.Xml.XmlConvert.ToString(((bool)(o.isNewsPaper))));
-            }
-            if ((o.alwaysShowPrimaryHelpExplanation != false)) {
-                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", "", System.Xml.XmlConvert.ToString(((bool)(o.alwaysShowPrimaryHelpExplanation))));
-            }
-            // snippetReference and navigationItemId are omitted when null, like the other string
-            // attributes.
-            this.WriteAttribute("snippetReference", "", ((string)(o.snippetReference)));
-            this.WriteAttribute("navigationItemId", "", ((string)(o.navigationItemId)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            this.Write66_PaneHeaderType("Header", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.Header)), false, false);
-            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrimaryHelpExplanation)), false, false);
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PaneContainerType> a12 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PaneContainerType>)(o.PaneContainer));
-            if ((a12 != null)) {
-                for (int ab13 = 0; (ab13 < ((int)(a12.Count))); ab13 = (ab13 + 1)) {
-                    this.Write457_PaneContainerType("PaneContainer", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneContainerType)(a12[ab13])), false, false);
-                }
-            }
-            // Newspaper layout elements follow all pane containers; the two lists are not
-            // interleaved.
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NewsPaperLayoutElementType> a13 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NewsPaperLayoutElementType>)(o.NewsPaperLayoutElement));
-            if ((a13 != null)) {
-                for (int ab14 = 0; (ab14 < ((int)(a13.Count))); ab14 = (ab14 + 1)) {
-                    this.Write439_NewsPaperLayoutElementType("NewsPaperLayoutElement", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.NewsPaperLayoutElementType)(a13[ab14])), false, false);
-                }
-            }
-            if (((bool)(o.columnsSpecified))) {
-            }
-            if (((bool)(o.rowsSpecified))) {
-            }
-            // Visible is the last child of a tab, unlike the pane types where it precedes the
-            // lists; this position follows the tab's schema sequence.
-            this.Write67_DependentPropertyType("Visible", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
-            this.WriteEndElement(o);
+            Write1415_ScopesType("Scopes", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ScopesType)o.Scopes), false, false);
+            // Visible is written after Scopes and is the only element special to tabs.
+            Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Visible), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>

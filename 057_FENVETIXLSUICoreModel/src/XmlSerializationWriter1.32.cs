@@ -400,131 +400,186 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// collapse and refresh options and a column count.
         /// </summary>
         private void Write387_QuickLinkType(string n, string ns, FENVETIX.LS.UI.Core.Model.QuickLinkType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
-                return;
-            }
-            if ((needType == false)) {
-                System.Type t = o.GetType();
-                if ((t != typeof(FENVETIX.LS.UI.Core.Model.QuickLinkType))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
-            }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType("QuickLinkType", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0");
-            }
-            this.WriteAttribute("id", @"", ((string)(o.id)));
-            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
-                this.WriteAttribute("bodyStyle", @"", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
-            }
-            if ((o.fixedHeightSpecified == true)) {
-                this.WriteAttribute("fixedHeight", @"", System.Xml.XmlConvert.ToString(((int)(o.fixedHeight))));
-            }
-            if ((o.persDisabledSpecified == true)) {
-                this.WriteAttribute("persDisabled", @"", System.Xml.XmlConvert.ToString(((bool)(o.persDisabled))));
-            }
-            if ((o.isNewsPaper == true)) {
-                this.WriteAttribute("isNewsPaper", @"", System.Xml.XmlConvert.ToString(((bool)(o.isNewsPaper))));
-            }
-            if ((o.alwaysShowPrimaryHelpExplanation == true)) {
-                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString(((bool)(o.alwaysShowPrimaryHelpExplanation))));
-            }
-            // The collapse and refresh flags appear only when true, so false is never written.
-            if ((o.collapseIconVisible == true)) {
-                this.WriteAttribute("collapseIconVisible", @"", System.Xml.XmlConvert.ToString(((bool)(o.collapseIconVisible))));
-            }
-            if ((o.isInitiallyCollapsed == true)) {
-                this.WriteAttribute("isInitiallyCollapsed", @"", System.Xml.XmlConvert.ToString(((bool)(o.isInitiallyCollapsed))));
-            }
-            if ((o.refreshIconVisible == true)) {
-                this.WriteAttribute("refreshIconVisible", @"", System.Xml.XmlConvert.ToString(((bool)(o.refreshIconVisible))));
-            }
-            this.WriteAttribute("onRefreshClick", @"", ((string)(o.onRefreshClick)));
-            // 4 is the default column count and is left out. For example, columns = 3 writes
-            // columns="3", while columns = 4 writes no attribute. A value of 0 or a negative
-            // number is written unchanged.
-            if ((o.columns != 4)) {
-                this.WriteAttribute("columns", @"", System.Xml.XmlConvert.ToString(((int)(o.columns))));
-            }
-            this.Write596_PropertyBagType("PropertyBag", "http://www.uimodel.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            this.Write66_PaneHeaderType("Header", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.Header)), false, false);
-            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrimaryHelpExplanation)), false, false);
-            this.Write67_DependentPropertyType("ReadOnly", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
-            this.Write67_DependentPropertyType("Visible", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
-            // Quick link groups are repeated QuickLinkGroup elements after Visible. A null or
-            // empty list writes none.
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.QuickLinkGroupType> quickLinkGroups = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.QuickLinkGroupType>)(o.QuickLinkGroup));
-            if ((quickLinkGroups != null)) {
-                for (int index = 0; (index < quickLinkGroups.Count); index = (index + 1)) {
-                    this.Write386_QuickLinkGroupType("QuickLinkGroup", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.QuickLinkGroupType)(quickLinkGroups[index])), false, false);
-                }
-            }
-            this.WriteEndElement(o);
+        if ((object)o == null) {
+            if (isNullable) this.WriteNullTagLiteral(n, ns);
+            return;
         }
+        if (!needType) {
+            System.Type t = o.GetType();
+            if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.QuickLinkType))) {
+                throw this.CreateUnknownTypeException(((object)(o)));
+            }
+        }
+        
+        this.WriteStartElement(n, ns, ((object)(o)), false, null);
+        if (needType) WriteXsiType(@"QuickLinkType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+        this.WriteAttribute("id", "", ((string)(o.@id)));
+        if (((bool)(o.@isOrphanSpecified))) {
+            this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.@isOrphan))));
+        }
+        if (((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.@bodyStyle) != default(global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType))) {
+            this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.@bodyStyle))));
+        }
+        if (((bool)(o.@fixedHeightSpecified))) {
+            this.WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(((int)(o.@fixedHeight))));
+        }
+        if (((bool)(o.@persHidden))) {
+            this.WriteAttribute("persHidden", "", System.Xml.XmlConvert.ToString(((bool)(o.@persHidden))));
+        }
+        if (((bool)(o.@persDisabled))) {
+            this.WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString(((bool)(o.@persDisabled))));
+        }
+        if (((bool)(o.@alwaysShowPrimaryHelpExplanation))) {
+            this.WriteAttribute("alwaysShowPrimaryHelpExplanation", "", System.Xml.XmlConvert.ToString(((bool)(o.@alwaysShowPrimaryHelpExplanation))));
+        }
+        if (((bool)(o.@isCollapsible))) {
+            this.WriteAttribute("isCollapsible", "", System.Xml.XmlConvert.ToString(((bool)(o.@isCollapsible))));
+        }
+        if (((bool)(o.@isCollapsedInitially))) {
+            this.WriteAttribute("isCollapsedInitially", "", System.Xml.XmlConvert.ToString(((bool)(o.@isCollapsedInitially))));
+        }
+        if (((bool)(o.@autoExpand))) {
+            this.WriteAttribute("autoExpand", "", System.Xml.XmlConvert.ToString(((bool)(o.@autoExpand))));
+        }
+        if (((o.@customStyle != null) 
+                    && (o.@customStyle.Length != 0))) {
+            this.WriteAttribute("customStyle", "", ((string)(o.@customStyle)));
+        }
+        if (((bool)(o.@isScopeRelevant))) {
+            this.WriteAttribute("isScopeRelevant", "", System.Xml.XmlConvert.ToString(((bool)(o.@isScopeRelevant))));
+        }
+        if (((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)(o.@SupportedModes) != default(global::FENVETIX.LS.UI.Core.Model.ExecutionModes))) {
+            this.WriteAttribute("SupportedModes", "", this.Write1420_ExecutionModes(((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)(o.@SupportedModes))));
+        }
+        if (((bool)(o.@isMachineLearningPane))) {
+            this.WriteAttribute("isMachineLearningPane", "", System.Xml.XmlConvert.ToString(((bool)(o.@isMachineLearningPane))));
+        }
+        if (((bool)(o.@collapseIconVisible))) {
+            this.WriteAttribute("collapseIconVisible", "", System.Xml.XmlConvert.ToString(((bool)(o.@collapseIconVisible))));
+        }
+        if (((bool)(o.@isInitiallyCollapsed))) {
+            this.WriteAttribute("isInitiallyCollapsed", "", System.Xml.XmlConvert.ToString(((bool)(o.@isInitiallyCollapsed))));
+        }
+        if (((bool)(o.@refreshIconVisible))) {
+            this.WriteAttribute("refreshIconVisible", "", System.Xml.XmlConvert.ToString(((bool)(o.@refreshIconVisible))));
+        }
+        this.WriteAttribute("onRefreshClick", "", ((string)(o.@onRefreshClick)));
+        // QuickLinkType leaves columns out when it equals 4, while ServiceMapType does this at 2.
+        // The reader fills in a missing attribute with each type's own default, so the two
+        // literals must not be swapped or unified. For example, a quick link with 2 columns is
+        // written as columns="2", but a service map with 2 columns gets no attribute.
+        if (((int)(o.@columns) != 4)) {
+            this.WriteAttribute("columns", "", System.Xml.XmlConvert.ToString(((int)(o.@columns))));
+        }
+        this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.@PropertyBag)), false, false);
+        this.Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.@Header)), false, false);
+        this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.@PrimaryHelpExplanation)), false, false);
+        System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)(o.@StableAnchor));
+        if ((a != null)) {
+            for (int ia = 0; (ia < a.Count); ia = (ia + 1)) {
+                this.Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)(a[ia])), false, false);
+            }
+        }
+        this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.@Visible)), false, false);
+        this.Write1928_DragDropHandlersType("DragDropHandlers", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DragDropHandlersType)(o.@DragDropHandlers)), false, false);
+        this.Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)(o.@DropTargetDefinitions)), false, false);
+        this.Write1415_ScopesType("Scopes", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ScopesType)(o.@Scopes)), false, false);
+        this.Write1417_SupportedDeviceTypes("SupportedDevices", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.SupportedDeviceTypes)(o.@SupportedDevices)), false, false);
+        System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.QuickLinkGroupType> a0 = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.QuickLinkGroupType>)(o.@QuickLinkGroup));
+        if ((a0 != null)) {
+            for (int ia0 = 0; (ia0 < a0.Count); ia0 = (ia0 + 1)) {
+                this.Write386_QuickLinkGroupType("QuickLinkGroup", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.QuickLinkGroupType)(a0[ia0])), false, false);
+            }
+        }
+        this.WriteEndElement(o);
+    }
         
         /// <summary>
         /// Writes a pane that embeds another component by embedName, which is written only when it
         /// is not null.
         /// </summary>
         private void Write410_EmbedComponentPaneType(string n, string ns, FENVETIX.LS.UI.Core.Model.EmbedComponentPaneType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
-                return;
-            }
-            if ((needType == false)) {
-                System.Type t = o.GetType();
-                if ((t != typeof(FENVETIX.LS.UI.Core.Model.EmbedComponentPaneType))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
-            }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType("EmbedComponentPaneType", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0");
-            }
-            this.WriteAttribute("id", @"", ((string)(o.id)));
-            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
-                this.WriteAttribute("bodyStyle", @"", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
-            }
-            if ((o.fixedHeightSpecified == true)) {
-                this.WriteAttribute("fixedHeight", @"", System.Xml.XmlConvert.ToString(((int)(o.fixedHeight))));
-            }
-            if ((o.persDisabledSpecified == true)) {
-                this.WriteAttribute("persDisabled", @"", System.Xml.XmlConvert.ToString(((bool)(o.persDisabled))));
-            }
-            if ((o.isNewsPaper == true)) {
-                this.WriteAttribute("isNewsPaper", @"", System.Xml.XmlConvert.ToString(((bool)(o.isNewsPaper))));
-            }
-            if ((o.alwaysShowPrimaryHelpExplanation == true)) {
-                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString(((bool)(o.alwaysShowPrimaryHelpExplanation))));
-            }
-            if ((o.collapseIconVisible == true)) {
-                this.WriteAttribute("collapseIconVisible", @"", System.Xml.XmlConvert.ToString(((bool)(o.collapseIconVisible))));
-            }
-            if ((o.isInitiallyCollapsed == true)) {
-                this.WriteAttribute("isInitiallyCollapsed", @"", System.Xml.XmlConvert.ToString(((bool)(o.isInitiallyCollapsed))));
-            }
-            if ((o.refreshIconVisible == true)) {
-                this.WriteAttribute("refreshIconVisible", @"", System.Xml.XmlConvert.ToString(((bool)(o.refreshIconVisible))));
-            }
-            this.WriteAttribute("onRefreshClick", @"", ((string)(o.onRefreshClick)));
-            this.WriteAttribute("embedName", @"", ((string)(o.embedName)));
-            // persHidden is written only when true. This comparison against false has the same
-            // effect as the == true checks elsewhere.
-            if ((o.persHidden != false)) {
-                this.WriteAttribute("persHidden", @"", System.Xml.XmlConvert.ToString(((bool)(o.persHidden))));
-            }
-            this.Write596_PropertyBagType("PropertyBag", "http://www.uimodel.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            this.Write66_PaneHeaderType("Header", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.Header)), false, false);
-            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrimaryHelpExplanation)), false, false);
-            this.Write67_DependentPropertyType("ReadOnly", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
-            this.Write67_DependentPropertyType("Visible", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
-            this.WriteEndElement(o);
+        if ((object)o == null) {
+            if (isNullable) this.WriteNullTagLiteral(n, ns);
+            return;
         }
+        if (!needType) {
+            System.Type t = o.GetType();
+            if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.EmbedComponentPaneType))) {
+                throw this.CreateUnknownTypeException(((object)(o)));
+            }
+        }
+        
+        this.WriteStartElement(n, ns, ((object)(o)), false, null);
+        if (needType) WriteXsiType(@"EmbedComponentPaneType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+        this.WriteAttribute("id", "", ((string)(o.@id)));
+        if (((bool)(o.@isOrphanSpecified))) {
+            this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.@isOrphan))));
+        }
+        if (((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.@bodyStyle) != default(global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType))) {
+            this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.@bodyStyle))));
+        }
+        if (((bool)(o.@fixedHeightSpecified))) {
+            this.WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(((int)(o.@fixedHeight))));
+        }
+        if (((bool)(o.@persHidden))) {
+            this.WriteAttribute("persHidden", "", System.Xml.XmlConvert.ToString(((bool)(o.@persHidden))));
+        }
+        if (((bool)(o.@persDisabled))) {
+            this.WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString(((bool)(o.@persDisabled))));
+        }
+        if (((bool)(o.@alwaysShowPrimaryHelpExplanation))) {
+            this.WriteAttribute("alwaysShowPrimaryHelpExplanation", "", System.Xml.XmlConvert.ToString(((bool)(o.@alwaysShowPrimaryHelpExplanation))));
+        }
+        if (((bool)(o.@isCollapsible))) {
+            this.WriteAttribute("isCollapsible", "", System.Xml.XmlConvert.ToString(((bool)(o.@isCollapsible))));
+        }
+        if (((bool)(o.@isCollapsedInitially))) {
+            this.WriteAttribute("isCollapsedInitially", "", System.Xml.XmlConvert.ToString(((bool)(o.@isCollapsedInitially))));
+        }
+        if (((bool)(o.@autoExpand))) {
+            this.WriteAttribute("autoExpand", "", System.Xml.XmlConvert.ToString(((bool)(o.@autoExpand))));
+        }
+        if (((o.@customStyle != null) 
+                    && (o.@customStyle.Length != 0))) {
+            this.WriteAttribute("customStyle", "", ((string)(o.@customStyle)));
+        }
+        if (((bool)(o.@isScopeRelevant))) {
+            this.WriteAttribute("isScopeRelevant", "", System.Xml.XmlConvert.ToString(((bool)(o.@isScopeRelevant))));
+        }
+        if (((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)(o.@SupportedModes) != default(global::FENVETIX.LS.UI.Core.Model.ExecutionModes))) {
+            this.WriteAttribute("SupportedModes", "", this.Write1420_ExecutionModes(((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)(o.@SupportedModes))));
+        }
+        if (((bool)(o.@isMachineLearningPane))) {
+            this.WriteAttribute("isMachineLearningPane", "", System.Xml.XmlConvert.ToString(((bool)(o.@isMachineLearningPane))));
+        }
+        if (((bool)(o.@collapseIconVisible))) {
+            this.WriteAttribute("collapseIconVisible", "", System.Xml.XmlConvert.ToString(((bool)(o.@collapseIconVisible))));
+        }
+        if (((bool)(o.@isInitiallyCollapsed))) {
+            this.WriteAttribute("isInitiallyCollapsed", "", System.Xml.XmlConvert.ToString(((bool)(o.@isInitiallyCollapsed))));
+        }
+        if (((bool)(o.@refreshIconVisible))) {
+            this.WriteAttribute("refreshIconVisible", "", System.Xml.XmlConvert.ToString(((bool)(o.@refreshIconVisible))));
+        }
+        this.WriteAttribute("onRefreshClick", "", ((string)(o.@onRefreshClick)));
+        this.WriteAttribute("embedName", "", ((string)(o.@embedName)));
+        this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.@PropertyBag)), false, false);
+        this.Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.@Header)), false, false);
+        this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.@PrimaryHelpExplanation)), false, false);
+        System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)(o.@StableAnchor));
+        if ((a != null)) {
+            for (int ia = 0; (ia < a.Count); ia = (ia + 1)) {
+                this.Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)(a[ia])), false, false);
+            }
+        }
+        this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.@Visible)), false, false);
+        this.Write1928_DragDropHandlersType("DragDropHandlers", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DragDropHandlersType)(o.@DragDropHandlers)), false, false);
+        this.Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)(o.@DropTargetDefinitions)), false, false);
+        this.Write1415_ScopesType("Scopes", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ScopesType)(o.@Scopes)), false, false);
+        this.Write1417_SupportedDeviceTypes("SupportedDevices", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.SupportedDeviceTypes)(o.@SupportedDevices)), false, false);
+        this.WriteEndElement(o);
+    }
         
         /// <summary>
         /// Writes a custom pane identified by assemblyName and typeName. Either one is left out

@@ -11,91 +11,129 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// columns 2, false for the plain flags.
         /// </summary>
         private void Write454_ServiceMapType(string n, string ns, ServiceMapType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
-                }
-                return;
-            }
-            // When needType is false, the element carries no xsi:type, so a subclass would be
-            // written as if it were the base type. Any runtime type other than ServiceMapType is
-            // therefore rejected here rather than written with its extra data lost.
-            if ((needType == false)) {
-                System.Type t = o.GetType();
-                if ((t != typeof(ServiceMapType))) {
-                    throw this.CreateUnknownTypeException(((object)(o)));
-                }
-            }
-            // The start element must be open before any WriteAttribute call, and all attributes
-            // must come before the first child element. Moving an attribute write below the
-            // PropertyBag call would place it on the wrong element or fail.
-            this.WriteStartElement(n, ns, ((object)(o)), false, null);
-            // With needType true, the exact-type check above is skipped and the xsi:type attribute
-            // names this type instead.
-            if (needType) {
-                this.WriteXsiType("ServiceMapType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            }
-            this.WriteAttribute("id", "", o.id);
-            // Panel is the implied bodyStyle, so it is left out. Any other value is turned into
-            // its schema text by Write273_PaneBodyStyleType.
-            if ((o.bodyStyle != PaneBodyStyleType.Transparent)) {
-                this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(o.bodyStyle));
-            }
-            // fixedHeight and persDisabled depend on their Specified flags, not on their values.
-            // If the flag is false, even a non-zero or true value is dropped, and a value equal to
-            // the type default is still written when the flag is true.
-            if (o.fixedHeightSpecified) {
-                this.WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(o.fixedHeight));
-            }
-            if (o.persDisabledSpecified) {
-                this.WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString(o.persDisabled));
-            }
-            // These bool flags are written only when true, so false is the implied default on
-            // read-back.
-            if (o.isNewsPaper) {
-                this.WriteAttribute("isNewsPaper", "", System.Xml.XmlConvert.ToString(o.isNewsPaper));
-            }
-            if (o.alwaysShowPrimaryHelpExplanation) {
-                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", "", System.Xml.XmlConvert.ToString(o.alwaysShowPrimaryHelpExplanation));
-            }
-            if (o.collapseIconVisible) {
-                this.WriteAttribute("collapseIconVisible", "", System.Xml.XmlConvert.ToString(o.collapseIconVisible));
-            }
-            if (o.isInitiallyCollapsed) {
-                this.WriteAttribute("isInitiallyCollapsed", "", System.Xml.XmlConvert.ToString(o.isInitiallyCollapsed));
-            }
-            if (o.refreshIconVisible) {
-                this.WriteAttribute("refreshIconVisible", "", System.Xml.XmlConvert.ToString(o.refreshIconVisible));
-            }
-            // String attributes are passed through without a check here; the base writer is
-            // expected to skip a null string, so unset text attributes do not appear.
-            this.WriteAttribute("onRefreshClick", "", o.onRefreshClick);
-            // columns defaults to 2, so a map with columns 2 has no columns attribute, while 1 or
-            // 3 does.
-            if ((o.columns != 2)) {
-                this.WriteAttribute("columns", "", System.Xml.XmlConvert.ToString(o.columns));
-            }
-            if (o.showtooltip) {
-                this.WriteAttribute("showtooltip", "", System.Xml.XmlConvert.ToString(o.showtooltip));
-            }
-            // Child elements are written in a fixed order: PropertyBag, Header,
-            // PrimaryHelpExplanation, ReadOnly, Visible, then the groups. This order must match
-            // the reader side. Null children are skipped because isNullable is false.
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            this.Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Header, false, false);
-            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.PrimaryHelpExplanation, false, false);
-            this.Write67_DependentPropertyType("ReadOnly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ReadOnly, false, false);
-            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Visible, false, false);
-            // A null group list and an empty one both produce no ServiceMapGroup elements, so the
-            // two cases cannot be told apart after a round trip.
-            System.Collections.Generic.List<ServiceMapGroupType> groups = o.ServiceMapGroup;
-            if ((groups != null)) {
-                for (int i = 0; (i < groups.Count); i = (i + 1)) {
-                    this.Write453_ServiceMapGroupType("ServiceMapGroup", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", groups[i], false, false);
-                }
-            }
-            this.WriteEndElement(o);
+        if ((object)o == null) {
+            if (isNullable) this.WriteNullTagLiteral(n, ns);
+            return;
         }
+        // When no xsi:type is going to be written, the object's runtime type must match exactly. A
+        // subclass would otherwise be written under this element name without any marker saying
+        // what it is, and the reader would rebuild the base type.
+        if (!needType) {
+            System.Type t = o.GetType();
+            if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.ServiceMapType))) {
+                throw this.CreateUnknownTypeException(((object)(o)));
+            }
+        }
+        
+        this.WriteStartElement(n, ns, ((object)(o)), false, null);
+        // The xsi:type marker comes right after the start tag and before the other attributes, so
+        // that the reader knows the concrete type before it reads any other attribute.
+        if (needType) WriteXsiType(@"ServiceMapType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+        // id is written without a check. With the XmlSerializationWriter string overload, a null
+        // value produces no attribute, so a missing id simply does not appear.
+        this.WriteAttribute("id", "", ((string)(o.@id)));
+        // isOrphan is written only when its Specified flag is set, so false can be written
+        // explicitly. If the flag is cleared, the attribute is dropped whatever value isOrphan
+        // holds.
+        if (((bool)(o.@isOrphanSpecified))) {
+            this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.@isOrphan))));
+        }
+        // bodyStyle is left out when it holds the enum's zero value, which the reader then treats
+        // as the default. Every other value goes through the enum-to-text mapping.
+        if (((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.@bodyStyle) != default(global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType))) {
+            this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.@bodyStyle))));
+        }
+        // fixedHeight uses a Specified flag because 0 is a valid height. Without the flag, a
+        // height of 0 could not be told apart from having no height.
+        if (((bool)(o.@fixedHeightSpecified))) {
+            this.WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(((int)(o.@fixedHeight))));
+        }
+        // This flag and the boolean attributes that follow are written only when true. A false
+        // value produces no attribute, and a missing attribute is read back as false.
+        if (((bool)(o.@persHidden))) {
+            this.WriteAttribute("persHidden", "", System.Xml.XmlConvert.ToString(((bool)(o.@persHidden))));
+        }
+        if (((bool)(o.@persDisabled))) {
+            this.WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString(((bool)(o.@persDisabled))));
+        }
+        if (((bool)(o.@alwaysShowPrimaryHelpExplanation))) {
+            this.WriteAttribute("alwaysShowPrimaryHelpExplanation", "", System.Xml.XmlConvert.ToString(((bool)(o.@alwaysShowPrimaryHelpExplanation))));
+        }
+        if (((bool)(o.@isCollapsible))) {
+            this.WriteAttribute("isCollapsible", "", System.Xml.XmlConvert.ToString(((bool)(o.@isCollapsible))));
+        }
+        if (((bool)(o.@isCollapsedInitially))) {
+            this.WriteAttribute("isCollapsedInitially", "", System.Xml.XmlConvert.ToString(((bool)(o.@isCollapsedInitially))));
+        }
+        if (((bool)(o.@autoExpand))) {
+            this.WriteAttribute("autoExpand", "", System.Xml.XmlConvert.ToString(((bool)(o.@autoExpand))));
+        }
+        // customStyle is skipped when it is null or empty, so an empty string does not survive a
+        // round trip and is read back as missing.
+        if (((o.@customStyle != null) 
+                    && (o.@customStyle.Length != 0))) {
+            this.WriteAttribute("customStyle", "", ((string)(o.@customStyle)));
+        }
+        if (((bool)(o.@isScopeRelevant))) {
+            this.WriteAttribute("isScopeRelevant", "", System.Xml.XmlConvert.ToString(((bool)(o.@isScopeRelevant))));
+        }
+        // SupportedModes is left out when it holds the zero value. Any non-zero combination is
+        // converted to text by the enum writer.
+        if (((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)(o.@SupportedModes) != default(global::FENVETIX.LS.UI.Core.Model.ExecutionModes))) {
+            this.WriteAttribute("SupportedModes", "", this.Write1420_ExecutionModes(((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)(o.@SupportedModes))));
+        }
+        if (((bool)(o.@isMachineLearningPane))) {
+            this.WriteAttribute("isMachineLearningPane", "", System.Xml.XmlConvert.ToString(((bool)(o.@isMachineLearningPane))));
+        }
+        if (((bool)(o.@collapseIconVisible))) {
+            this.WriteAttribute("collapseIconVisible", "", System.Xml.XmlConvert.ToString(((bool)(o.@collapseIconVisible))));
+        }
+        if (((bool)(o.@isInitiallyCollapsed))) {
+            this.WriteAttribute("isInitiallyCollapsed", "", System.Xml.XmlConvert.ToString(((bool)(o.@isInitiallyCollapsed))));
+        }
+        if (((bool)(o.@refreshIconVisible))) {
+            this.WriteAttribute("refreshIconVisible", "", System.Xml.XmlConvert.ToString(((bool)(o.@refreshIconVisible))));
+        }
+        this.WriteAttribute("onRefreshClick", "", ((string)(o.@onRefreshClick)));
+        // The columns attribute is left out only when the value equals this type's default of 2.
+        // Any other value, including 0 or a negative one, is written out, so 3 becomes
+        // columns="3".
+        if (((int)(o.@columns) != 2)) {
+            this.WriteAttribute("columns", "", System.Xml.XmlConvert.ToString(((int)(o.@columns))));
+        }
+        if (((bool)(o.@showtooltip))) {
+            this.WriteAttribute("showtooltip", "", System.Xml.XmlConvert.ToString(((bool)(o.@showtooltip))));
+        }
+        // Child elements follow in a fixed order. PropertyBag goes in the base namespace and the
+        // others go in the view namespace. Each helper is passed isNullable as false, so a null
+        // child produces nothing rather than an xsi:nil element.
+        this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.@PropertyBag)), false, false);
+        this.Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.@Header)), false, false);
+        this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.@PrimaryHelpExplanation)), false, false);
+        // A null list and an empty list both produce no StableAnchor elements. Each item becomes
+        // its own repeated element, with no wrapping element around them.
+        System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)(o.@StableAnchor));
+        if ((a != null)) {
+            for (int ia = 0; (ia < a.Count); ia = (ia + 1)) {
+                this.Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)(a[ia])), false, false);
+            }
+        }
+        this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.@Visible)), false, false);
+        this.Write1928_DragDropHandlersType("DragDropHandlers", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DragDropHandlersType)(o.@DragDropHandlers)), false, false);
+        this.Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)(o.@DropTargetDefinitions)), false, false);
+        this.Write1415_ScopesType("Scopes", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ScopesType)(o.@Scopes)), false, false);
+        this.Write1417_SupportedDeviceTypes("SupportedDevices", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.SupportedDeviceTypes)(o.@SupportedDevices)), false, false);
+        // Groups come last, after every other pane child, and are written in list order.
+        System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ServiceMapGroupType> a0 = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ServiceMapGroupType>)(o.@ServiceMapGroup));
+        if ((a0 != null)) {
+            for (int ia0 = 0; (ia0 < a0.Count); ia0 = (ia0 + 1)) {
+                this.Write453_ServiceMapGroupType("ServiceMapGroup", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ServiceMapGroupType)(a0[ia0])), false, false);
+            }
+        }
+        // Closes the element that was opened above. Every return path before this point returns
+        // before the element is started, so the start and end tags always match.
+        this.WriteEndElement(o);
+    }
         
         /// <summary>
         /// Writes one group of a service map, using the same null and exact-type rules as the map.
@@ -145,67 +183,90 @@ namespace FENVETIX.LS.UI.Core.Model {
         private void Write440_ModalDialogType(string n, string ns, ModalDialogType o, bool isNullable, bool needType) {
             if ((o == null)) {
                 if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
+                    this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
+            global::System.Type t;
             if ((needType == false)) {
-                System.Type t = o.GetType();
-                if ((t != typeof(ModalDialogType))) {
-                    throw this.CreateUnknownTypeException(((object)(o)));
+                t = o.GetType();
+                if ((t == typeof(ModalDialogType))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-            this.WriteStartElement(n, ns, ((object)(o)), false, null);
-            if (needType) {
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
                 this.WriteXsiType("ModalDialogType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             }
-            this.WriteAttribute("id", "", o.id);
-            if (o.columnsSpecified) {
-                this.WriteAttribute("columns", "", System.Xml.XmlConvert.ToString(o.columns));
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
             }
-            if (o.rowsSpecified) {
-                this.WriteAttribute("rows", "", System.Xml.XmlConvert.ToString(o.rows));
+            if ((o.columnsSpecified == true)) {
+                this.WriteAttribute("columns", "", System.Xml.XmlConvert.ToString(((int)(o.columns))));
             }
-            if (o.transparent) {
-                this.WriteAttribute("transparent", "", System.Xml.XmlConvert.ToString(o.transparent));
+            if ((o.rowsSpecified == true)) {
+                this.WriteAttribute("rows", "", System.Xml.XmlConvert.ToString(((int)(o.rows))));
             }
-            if ((o.bodyStyle != PaneBodyStyleType.Transparent)) {
-                this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(o.bodyStyle));
+            this.WriteAttribute("PaddingColumnWidth", "", ((string)(o.PaddingColumnWidth)));
+            this.WriteAttribute("PaddingRowHeight", "", ((string)(o.PaddingRowHeight)));
+            this.WriteAttribute("PaddingLeftColumnWidth", "", ((string)(o.PaddingLeftColumnWidth)));
+            this.WriteAttribute("PaddingRightColumnWidth", "", ((string)(o.PaddingRightColumnWidth)));
+            this.WriteAttribute("PaddingFirstRowHeight", "", ((string)(o.PaddingFirstRowHeight)));
+            if ((o.transparent != false)) {
+                this.WriteAttribute("transparent", "", System.Xml.XmlConvert.ToString(((bool)(o.transparent))));
             }
-            if (o.isNewsPaper) {
-                this.WriteAttribute("isNewsPaper", "", System.Xml.XmlConvert.ToString(o.isNewsPaper));
+            if ((((int)(o.bodyStyle)) != 0)) {
+                this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(((PaneBodyStyleType)(o.bodyStyle))));
             }
-            if (o.alwaysShowPrimaryHelpExplanation) {
-                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", "", System.Xml.XmlConvert.ToString(o.alwaysShowPrimaryHelpExplanation));
+            if ((o.alwaysShowPrimaryHelpExplanation != false)) {
+                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", "", System.Xml.XmlConvert.ToString(((bool)(o.alwaysShowPrimaryHelpExplanation))));
             }
-            this.WriteAttribute("snippetReference", "", o.snippetReference);
-            this.WriteAttribute("name", "", o.name);
-            // preferredWidth and preferredHeight are strings, so no number formatting is applied
-            // to them.
-            this.WriteAttribute("preferredWidth", "", o.preferredWidth);
-            this.WriteAttribute("preferredHeight", "", o.preferredHeight);
-            if (o.hasMessageArea) {
-                this.WriteAttribute("hasMessageArea", "", System.Xml.XmlConvert.ToString(o.hasMessageArea));
+            if ((((int)(o.layout)) != 0)) {
+                this.WriteAttribute("layout", "", this.Write1949_CustomLayoutType(((CustomLayoutType)(o.layout))));
+            }
+            if ((o.supportResponsiveLayout != true)) {
+                this.WriteAttribute("supportResponsiveLayout", "", System.Xml.XmlConvert.ToString(((bool)(o.supportResponsiveLayout))));
+            }
+            this.WriteAttribute("snippetReference", "", ((string)(o.snippetReference)));
+            if ((o.isScopeRelevant != false)) {
+                this.WriteAttribute("isScopeRelevant", "", System.Xml.XmlConvert.ToString(((bool)(o.isScopeRelevant))));
+            }
+            // The dialog's own attributes go after the inherited ones, and still before any child
+            // element.
+            this.WriteAttribute("name", "", ((string)(o.name)));
+            this.WriteAttribute("preferredWidth", "", ((string)(o.preferredWidth)));
+            this.WriteAttribute("preferredHeight", "", ((string)(o.preferredHeight)));
+            if ((o.hasMessageArea != false)) {
+                this.WriteAttribute("hasMessageArea", "", System.Xml.XmlConvert.ToString(((bool)(o.hasMessageArea))));
+            }
+            this.WriteAttribute("onManualClose", "", ((string)(o.onManualClose)));
+            // Zero-valued alignment and placement are defaults and are left out. Non-zero values
+            // go through their enum writers, which throw on undefined numbers.
+            if ((((int)(o.alignment)) != 0)) {
+                this.WriteAttribute("alignment", "", this.Write1952_ModalDialogAlignmentType(((ModalDialogAlignmentType)(o.alignment))));
+            }
+            if ((((int)(o.placement)) != 0)) {
+                this.WriteAttribute("placement", "", this.Write1953_ModalDialogPlacementType(((ModalDialogPlacementType)(o.placement))));
+            }
+            // isModal defaults to true, so only a non-modal dialog carries isModal="false".
+            if ((o.isModal != true)) {
+                this.WriteAttribute("isModal", "", System.Xml.XmlConvert.ToString(((bool)(o.isModal))));
             }
             this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
             this.Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Header, false, false);
             this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.PrimaryHelpExplanation, false, false);
-            // PaneContainer elements are written before NewsPaperLayoutElement elements, even if
-            // the model interleaves them. Order within each list is kept.
-            System.Collections.Generic.List<PaneContainerType> paneContainers = o.PaneContainer;
-            if ((paneContainers != null)) {
-                for (int i = 0; (i < paneContainers.Count); i = (i + 1)) {
-                    this.Write457_PaneContainerType("PaneContainer", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", paneContainers[i], false, false);
+            global::System.Collections.Generic.List<PaneContainerType> a1 = o.PaneContainer;
+            if ((a1 != null)) {
+                for (int ia = 0; (ia < a1.Count); ia++) {
+                    this.Write457_PaneContainerType("PaneContainer", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", a1[ia], false, false);
                 }
             }
-            System.Collections.Generic.List<NewsPaperLayoutElementType> layoutElements = o.NewsPaperLayoutElement;
-            if ((layoutElements != null)) {
-                for (int j = 0; (j < layoutElements.Count); j = (j + 1)) {
-                    this.Write439_NewsPaperLayoutElementType("NewsPaperLayoutElement", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", layoutElements[j], false, false);
-                }
-            }
-            // Title and FunctionBar come after the layout lists, which differs from the
-            // header-first order of the other children.
+            this.Write1415_ScopesType("Scopes", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Scopes, false, false);
+            // Title and FunctionBar come after the inherited Scopes element. Moving them ahead
+            // would change the element order in the document.
             this.Write67_DependentPropertyType("Title", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Title, false, false);
             this.Write351_ToolbarType("FunctionBar", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.FunctionBar, false, false);
             this.WriteEndElement(o);
@@ -216,62 +277,73 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// from onCancelActionForm and a trailing PreventDisplay instead of FunctionBar.
         /// </summary>
         private void Write441_ActionFormType(string n, string ns, ActionFormType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(ActionFormType))) {
-                    throw this.CreateUnknownTypeException(((object)(o)));
-                }
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.ActionFormType)) throw CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, ((object)(o)), false, null);
-            if (needType) {
-                this.WriteXsiType("ActionFormType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("ActionFormType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((string)o.id));
+            if (o.isOrphanSpecified) {
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
             }
-            this.WriteAttribute("id", "", o.id);
             if (o.columnsSpecified) {
-                this.WriteAttribute("columns", "", System.Xml.XmlConvert.ToString(o.columns));
+                WriteAttribute("columns", @"", System.Xml.XmlConvert.ToString((int)o.columns));
             }
             if (o.rowsSpecified) {
-                this.WriteAttribute("rows", "", System.Xml.XmlConvert.ToString(o.rows));
+                WriteAttribute("rows", @"", System.Xml.XmlConvert.ToString((int)o.rows));
             }
-            if (o.transparent) {
-                this.WriteAttribute("transparent", "", System.Xml.XmlConvert.ToString(o.transparent));
+            WriteAttribute("PaddingColumnWidth", @"", ((string)o.PaddingColumnWidth));
+            WriteAttribute("PaddingRowHeight", @"", ((string)o.PaddingRowHeight));
+            WriteAttribute("PaddingLeftColumnWidth", @"", ((string)o.PaddingLeftColumnWidth));
+            WriteAttribute("PaddingRightColumnWidth", @"", ((string)o.PaddingRightColumnWidth));
+            WriteAttribute("PaddingFirstRowHeight", @"", ((string)o.PaddingFirstRowHeight));
+            if (o.transparent != ((bool)(false))) {
+                WriteAttribute("transparent", @"", System.Xml.XmlConvert.ToString((bool)o.transparent));
             }
-            if ((o.bodyStyle != PaneBodyStyleType.Transparent)) {
-                this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(o.bodyStyle));
+            if (o.bodyStyle != ((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)0)) {
+                WriteAttribute("bodyStyle", @"", Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.bodyStyle)));
             }
-            if (o.isNewsPaper) {
-                this.WriteAttribute("isNewsPaper", "", System.Xml.XmlConvert.ToString(o.isNewsPaper));
+            if (o.alwaysShowPrimaryHelpExplanation != (false)) {
+                WriteAttribute("alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString((bool)o.alwaysShowPrimaryHelpExplanation));
             }
-            if (o.alwaysShowPrimaryHelpExplanation) {
-                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", "", System.Xml.XmlConvert.ToString(o.alwaysShowPrimaryHelpExplanation));
+            if (o.layout != ((global::FENVETIX.LS.UI.Core.Model.CustomLayoutType)0)) {
+                WriteAttribute("layout", @"", Write1949_CustomLayoutType(((global::FENVETIX.LS.UI.Core.Model.CustomLayoutType)(global::FENVETIX.LS.UI.Core.Model.CustomLayoutType)o.layout)));
             }
-            this.WriteAttribute("snippetReference", "", o.snippetReference);
-            this.WriteAttribute("name", "", o.name);
-            this.WriteAttribute("onCancelActionForm", "", o.onCancelActionForm);
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            this.Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Header, false, false);
-            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.PrimaryHelpExplanation, false, false);
-            System.Collections.Generic.List<PaneContainerType> paneContainers = o.PaneContainer;
-            if ((paneContainers != null)) {
-                for (int i = 0; (i < paneContainers.Count); i = (i + 1)) {
-                    this.Write457_PaneContainerType("PaneContainer", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", paneContainers[i], false, false);
+            if (o.supportResponsiveLayout != ((bool)(true))) {
+                WriteAttribute("supportResponsiveLayout", @"", System.Xml.XmlConvert.ToString((bool)o.supportResponsiveLayout));
+            }
+            WriteAttribute("snippetReference", @"", ((string)o.snippetReference));
+            if (o.isScopeRelevant != ((bool)(false))) {
+                WriteAttribute("isScopeRelevant", @"", System.Xml.XmlConvert.ToString((bool)o.isScopeRelevant));
+            }
+            WriteAttribute("name", @"", ((string)o.name));
+            // onCancelActionForm, preferredWidth and preferredHeight are passed with no
+            // empty-string test, unlike onAddAndEdit in the list modification form.
+            WriteAttribute("onCancelActionForm", @"", ((string)o.onCancelActionForm));
+            WriteAttribute("preferredWidth", @"", ((string)o.preferredWidth));
+            WriteAttribute("preferredHeight", @"", ((string)o.preferredHeight));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o.Header), false, false);
+            Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.PrimaryHelpExplanation), false, false);
+            {
+                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PaneContainerType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PaneContainerType>)((global::FENVETIX.LS.UI.Core.Model.ActionFormType)o).PaneContainer;
+                if (a != null) {
+                    for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia ++) {
+                        Write457_PaneContainerType("PaneContainer", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneContainerType)a[ia]), false, false);
+                    }
                 }
             }
-            System.Collections.Generic.List<NewsPaperLayoutElementType> layoutElements = o.NewsPaperLayoutElement;
-            if ((layoutElements != null)) {
-                for (int j = 0; (j < layoutElements.Count); j = (j + 1)) {
-                    this.Write439_NewsPaperLayoutElementType("NewsPaperLayoutElement", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", layoutElements[j], false, false);
-                }
-            }
-            this.Write67_DependentPropertyType("Title", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Title, false, false);
-            this.Write67_DependentPropertyType("PreventDisplay", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.PreventDisplay, false, false);
-            this.WriteEndElement(o);
+            Write1415_ScopesType("Scopes", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ScopesType)o.Scopes), false, false);
+            Write67_DependentPropertyType("Title", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Title), false, false);
+            // PreventDisplay comes after Title and is the last child.
+            Write67_DependentPropertyType("PreventDisplay", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.PreventDisplay), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -279,60 +351,71 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// function bar.
         /// </summary>
         private void Write442_SideCarViewPanelType(string n, string ns, SideCarViewPanelType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            // A subclass of SideCarViewPanelType is rejected here unless needType is true.
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(SideCarViewPanelType))) {
-                    throw this.CreateUnknownTypeException(((object)(o)));
-                }
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.SideCarViewPanelType)) throw CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, ((object)(o)), false, null);
-            if (needType) {
-                this.WriteXsiType("SideCarViewPanelType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("SideCarViewPanelType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((string)o.id));
+            if (o.isOrphanSpecified) {
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
             }
-            this.WriteAttribute("id", "", o.id);
             if (o.columnsSpecified) {
-                this.WriteAttribute("columns", "", System.Xml.XmlConvert.ToString(o.columns));
+                WriteAttribute("columns", @"", System.Xml.XmlConvert.ToString((int)o.columns));
             }
             if (o.rowsSpecified) {
-                this.WriteAttribute("rows", "", System.Xml.XmlConvert.ToString(o.rows));
+                WriteAttribute("rows", @"", System.Xml.XmlConvert.ToString((int)o.rows));
             }
-            if (o.transparent) {
-                this.WriteAttribute("transparent", "", System.Xml.XmlConvert.ToString(o.transparent));
+            WriteAttribute("PaddingColumnWidth", @"", ((string)o.PaddingColumnWidth));
+            WriteAttribute("PaddingRowHeight", @"", ((string)o.PaddingRowHeight));
+            WriteAttribute("PaddingLeftColumnWidth", @"", ((string)o.PaddingLeftColumnWidth));
+            WriteAttribute("PaddingRightColumnWidth", @"", ((string)o.PaddingRightColumnWidth));
+            WriteAttribute("PaddingFirstRowHeight", @"", ((string)o.PaddingFirstRowHeight));
+            if (o.transparent != ((bool)(false))) {
+                WriteAttribute("transparent", @"", System.Xml.XmlConvert.ToString((bool)o.transparent));
             }
-            if ((o.bodyStyle != PaneBodyStyleType.Transparent)) {
-                this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(o.bodyStyle));
+            if (o.bodyStyle != ((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)0)) {
+                WriteAttribute("bodyStyle", @"", Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.bodyStyle)));
             }
-            if (o.isNewsPaper) {
-                this.WriteAttribute("isNewsPaper", "", System.Xml.XmlConvert.ToString(o.isNewsPaper));
+            if (o.alwaysShowPrimaryHelpExplanation != (false)) {
+                WriteAttribute("alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString((bool)o.alwaysShowPrimaryHelpExplanation));
             }
-            if (o.alwaysShowPrimaryHelpExplanation) {
-                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", "", System.Xml.XmlConvert.ToString(o.alwaysShowPrimaryHelpExplanation));
+            if (o.layout != ((global::FENVETIX.LS.UI.Core.Model.CustomLayoutType)0)) {
+                WriteAttribute("layout", @"", Write1949_CustomLayoutType(((global::FENVETIX.LS.UI.Core.Model.CustomLayoutType)(global::FENVETIX.LS.UI.Core.Model.CustomLayoutType)o.layout)));
             }
-            this.WriteAttribute("snippetReference", "", o.snippetReference);
-            this.WriteAttribute("name", "", o.name);
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            this.Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Header, false, false);
-            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.PrimaryHelpExplanation, false, false);
-            System.Collections.Generic.List<PaneContainerType> paneContainers = o.PaneContainer;
-            if ((paneContainers != null)) {
-                for (int i = 0; (i < paneContainers.Count); i = (i + 1)) {
-                    this.Write457_PaneContainerType("PaneContainer", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", paneContainers[i], false, false);
+            if (o.supportResponsiveLayout != ((bool)(true))) {
+                WriteAttribute("supportResponsiveLayout", @"", System.Xml.XmlConvert.ToString((bool)o.supportResponsiveLayout));
+            }
+            WriteAttribute("snippetReference", @"", ((string)o.snippetReference));
+            if (o.isScopeRelevant != ((bool)(false))) {
+                WriteAttribute("isScopeRelevant", @"", System.Xml.XmlConvert.ToString((bool)o.isScopeRelevant));
+            }
+            WriteAttribute("name", @"", ((string)o.name));
+            // preloadPanel defaults to false and is written only when true.
+            if (o.preloadPanel != ((bool)(false))) {
+                WriteAttribute("preloadPanel", @"", System.Xml.XmlConvert.ToString((bool)o.preloadPanel));
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o.Header), false, false);
+            Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.PrimaryHelpExplanation), false, false);
+            {
+                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PaneContainerType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PaneContainerType>)((global::FENVETIX.LS.UI.Core.Model.SideCarViewPanelType)o).PaneContainer;
+                if (a != null) {
+                    for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia ++) {
+                        Write457_PaneContainerType("PaneContainer", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneContainerType)a[ia]), false, false);
+                    }
                 }
             }
-            System.Collections.Generic.List<NewsPaperLayoutElementType> layoutElements = o.NewsPaperLayoutElement;
-            if ((layoutElements != null)) {
-                for (int j = 0; (j < layoutElements.Count); j = (j + 1)) {
-                    this.Write439_NewsPaperLayoutElementType("NewsPaperLayoutElement", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", layoutElements[j], false, false);
-                }
-            }
-            this.Write67_DependentPropertyType("Title", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Title, false, false);
-            this.WriteEndElement(o);
+            Write1415_ScopesType("Scopes", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ScopesType)o.Scopes), false, false);
+            Write67_DependentPropertyType("Title", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Title), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>

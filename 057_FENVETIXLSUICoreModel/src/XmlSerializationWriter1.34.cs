@@ -291,70 +291,99 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// reader using the same schema expects.
         /// </summary>
         private void Write266_EmbeddedComponentType(string n, string ns, EmbeddedComponentType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType)
-            {
-                System.Type t = o.GetType();
-                if (t != typeof(EmbeddedComponentType)) throw this.CreateUnknownTypeException(o);
-            }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"EmbeddedComponentType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            this.WriteAttribute(@"id", @"", ((string)o.id));
-            this.WriteAttribute(@"embedName", @"", ((string)o.embedName));
-            this.WriteAttribute(@"targetComponentID", @"", ((string)o.targetComponentID));
-            // new EmbeddingStyleType() is the enum's zero value. A style equal to that value
-            // writes no attribute at all, so a reader has to treat a missing embeddingStyle as
-            // that zero member. Changing the enum's member order would change which style is left
-            // out.
-            if (o.embeddingStyle != new FENVETIX.LS.UI.Core.Model.EmbeddingStyleType()) {
-                this.WriteAttribute(@"embeddingStyle", @"", this.Write264_EmbeddingStyleType(((FENVETIX.LS.UI.Core.Model.EmbeddingStyleType)o.embeddingStyle)));
-            }
-            this.WriteAttribute(@"onCloseEventHandlerName", @"", ((string)o.onCloseEventHandlerName));
-            // As with embeddingStyle, the zero value of ParentDependencyType is left out. Only
-            // other values are turned into text by Write265.
-            if (o.parentDependency != new FENVETIX.LS.UI.Core.Model.ParentDependencyType()) {
-                this.WriteAttribute(@"parentDependency", @"", this.Write265_ParentDependencyType(((FENVETIX.LS.UI.Core.Model.ParentDependencyType)o.parentDependency)));
-            }
-            // newSession is written only when it is true. A missing attribute means false.
-            if (((bool)o.newSession) != ((bool)new bool())) {
-                this.WriteAttribute(@"newSession", @"", System.Xml.XmlConvert.ToString(((bool)o.newSession)));
-            }
-            // persHidden is controlled by its Specified flag, not by its value. A false value is
-            // still written once the flag is set, and the attribute is left out whenever the flag
-            // is clear, whatever persHidden holds.
-            if (o.persHiddenSpecified) {
-                this.WriteAttribute(@"persHidden", @"", System.Xml.XmlConvert.ToString(((bool)o.persHidden)));
-            }
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            this.Write260_ECBindingType(@"Binding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((ECBindingType)o.Binding), false, false);
-            this.Write261_UXNodeReferenceType(@"NodeReference", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXNodeReferenceType)o.NodeReference), false, false);
-            // Each list is written flat, straight after the preceding elements, with no wrapper
-            // element. A null list writes nothing.
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType> a_4 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType>)o.Parameter);
-            if ((object)a_4 != null) {
-                for (int id = 0; id < ((System.Collections.ICollection)a_4).Count; id++) {
-                    this.Write90_UXParameterType(@"Parameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXParameterType)a_4[id]), false, false);
-                }
-            }
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXEmbedParameterStructure> a_9 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXEmbedParameterStructure>)o.ConfigurationStructure);
-            if ((object)a_9 != null) {
-                for (int ie = 0; ie < ((System.Collections.ICollection)a_9).Count; ie++) {
-                    this.Write262_UXEmbedParameterStructure(@"ConfigurationStructure", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXEmbedParameterStructure)a_9[ie]), false, false);
-                }
-            }
-            // Each collection again holds structures, and each structure holds parameters, so
-            // configuration is nested two levels deep.
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXConfigCollection> a_11 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXConfigCollection>)o.ConfigurationCollection);
-            if ((object)a_11 != null) {
-                for (int ifff = 0; ifff < ((System.Collections.ICollection)a_11).Count; ifff++) {
-                    this.Write263_UXConfigCollection(@"ConfigurationCollection", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXConfigCollection)a_11[ifff]), false, false);
-                }
-            }
-            this.WriteEndElement(o);
+        if ((object)o == null) {
+            // A null object writes an xsi:nil element only when the caller allows it. Every child
+            // call in this file passes isNullable false, so a null child is omitted entirely
+            // rather than written as nil.
+            if (isNullable) WriteNullTagLiteral(n, ns);
+            return;
         }
+        System.Type t;
+        if (!needType) {
+            t = o.GetType();
+            // When needType is false, only this exact class is accepted. A subclass throws here
+            // because no xsi:type would be emitted to tell a reader what it is. Callers that pass
+            // needType true write the xsi:type and skip this check.
+            if (t != typeof(global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)) {
+                throw CreateUnknownTypeException(o);
+            }
+        }
+        WriteStartElement(n, ns, o, false, null);
+        if (needType) WriteXsiType(@"EmbeddedComponentType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+        // String attributes are passed to WriteAttribute without a null check.
+        // XmlSerializationWriter omits an attribute whose value is null, so a null id or embedName
+        // leaves no trace in the output, whereas an empty string is written as an empty attribute.
+        WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+        // The isOrphan and persHidden attributes are controlled by their companion "Specified"
+        // flags rather than by their values. A false value with its flag set is still written as
+        // isOrphan="false", while a true value with its flag cleared is dropped entirely.
+        if (((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@isOrphanSpecified) {
+            WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@isOrphan));
+        }
+        WriteAttribute(@"embedName", @"", ((global::System.String)o.@embedName));
+        WriteAttribute(@"targetComponentID", @"", ((global::System.String)o.@targetComponentID));
+        // Enum and boolean attributes are written only when they differ from their schema default.
+        // When embeddingStyle is standard, alignment is standard, parentDependency is standard, or
+        // newSession and lazyLoad are false, the attribute is simply absent, and a reader must
+        // fill in those defaults. If the compared constant is changed here, it must stay in step
+        // with the reader's default, or round-tripping will change values.
+        if (((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@embeddingStyle != global::FENVETIX.LS.UI.Core.Model.EmbeddingStyleType.@standard) {
+            WriteAttribute(@"embeddingStyle", @"", Write264_EmbeddingStyleType(((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@embeddingStyle));
+        }
+        if (((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@alignment != global::FENVETIX.LS.UI.Core.Model.EmbeddingAlignment.@standard) {
+            WriteAttribute(@"alignment", @"", Write1916_EmbeddingAlignment(((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@alignment));
+        }
+        WriteAttribute(@"onCloseEventHandlerName", @"", ((global::System.String)o.@onCloseEventHandlerName));
+        if (((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@parentDependency != global::FENVETIX.LS.UI.Core.Model.ParentDependencyType.@standard) {
+            WriteAttribute(@"parentDependency", @"", Write265_ParentDependencyType(((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@parentDependency));
+        }
+        if (((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@newSession != false) {
+            WriteAttribute(@"newSession", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@newSession));
+        }
+        if (((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@lazyLoad != false) {
+            WriteAttribute(@"lazyLoad", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@lazyLoad));
+        }
+        if (((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@persHiddenSpecified) {
+            WriteAttribute(@"persHidden", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@persHidden));
+        }
+        // Child elements are written in a fixed order: PropertyBag, StableAnchor, Binding,
+        // NodeReference, then the Parameter, ConfigurationStructure and ConfigurationCollection
+        // lists. This order follows the schema sequence, so reordering these calls would produce
+        // documents that a sequence-validating reader may reject.
+        Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@PropertyBag, false, false);
+        Write83_FlexBaseAnchorType(@"StableAnchor", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@StableAnchor, false, false);
+        Write260_ECBindingType(@"Binding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@Binding, false, false);
+        Write261_UXNodeReferenceType(@"NodeReference", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@NodeReference, false, false);
+        {
+            // Each list is written as repeated sibling elements with no wrapping element. A null
+            // list and an empty list both produce no output, so a reader cannot tell them apart.
+            // List entries are passed straight to the child writer, and a null entry is skipped
+            // silently because isNullable is false.
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXParameterType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXParameterType>)((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@Parameter;
+            if (a != null) {
+                for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++) {
+                    Write90_UXParameterType(@"Parameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXParameterType)a[ia]), false, false);
+                }
+            }
+        }
+        {
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXEmbedParameterStructure> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXEmbedParameterStructure>)((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@ConfigurationStructure;
+            if (a != null) {
+                for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++) {
+                    Write262_UXEmbedParameterStructure(@"ConfigurationStructure", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXEmbedParameterStructure)a[ia]), false, false);
+                }
+            }
+        }
+        {
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXConfigCollection> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXConfigCollection>)((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@ConfigurationCollection;
+            if (a != null) {
+                for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++) {
+                    Write263_UXConfigCollection(@"ConfigurationCollection", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXConfigCollection)a[ia]), false, false);
+                }
+            }
+        }
+        WriteEndElement(o);
+    }
         
         /// <summary>
         /// Writes a named group of configuration structures in list order, after the id and name
@@ -417,22 +446,29 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// leaves the attribute out.
         /// </summary>
         private void Write261_UXNodeReferenceType(string n, string ns, UXNodeReferenceType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType)
-            {
-                System.Type t = o.GetType();
-                if (t != typeof(UXNodeReferenceType)) throw this.CreateUnknownTypeException(o);
-            }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"UXNodeReferenceType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            this.WriteAttribute(@"id", @"", ((string)o.id));
-            this.WriteAttribute(@"fieldBinding", @"", ((string)o.fieldBinding));
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            this.WriteEndElement(o);
+        if ((object)o == null) {
+            if (isNullable) WriteNullTagLiteral(n, ns);
+            return;
         }
+        if (!needType) {
+            System.Type t = o.GetType();
+            if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UXNodeReferenceType)) {
+                throw CreateUnknownTypeException(o);
+            }
+        }
+        WriteStartElement(n, ns, o, false, null);
+        if (needType) WriteXsiType(@"UXNodeReferenceType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+        WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+        if (((global::FENVETIX.LS.UI.Core.Model.UXNodeReferenceType)o).@isOrphanSpecified) {
+            WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::FENVETIX.LS.UI.Core.Model.UXNodeReferenceType)o).@isOrphan));
+        }
+        WriteAttribute(@"fieldBinding", @"", ((global::System.String)o.@fieldBinding));
+        Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXNodeReferenceType)o).@PropertyBag, false, false);
+        // The binding child is written under the element name CoreNodeBinding and is omitted when
+        // null.
+        Write1430_BOBindingType(@"CoreNodeBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXNodeReferenceType)o).@CoreNodeBinding, false, false);
+        WriteEndElement(o);
+    }
         
         /// <summary>
         /// Writes the component's binding root. Its Items may be list, structure or field bindings,

@@ -77,49 +77,72 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// nil element only when isNullable is set; otherwise it produces nothing at all.
         /// </summary>
         private void Write640_StableAnchor(string n, string ns, StableAnchor o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((object)(o) == null) {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            System.Type t;
-            // When no xsi:type is requested, the object must be exactly StableAnchor. A subclass
-            // instance throws here instead of being written as its base type.
+            global::System.Type t;
             if (!needType) {
                 t = o.GetType();
-                if (t == typeof(StableAnchor)) {
-                }
-                else {
-                    throw CreateUnknownTypeException(((object)o));
-                }
+                // Only the exact StableAnchor type is accepted. A derived instance throws here
+                // unless the caller asked for xsi:type output.
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.StableAnchor)) throw CreateUnknownTypeException(o);
             }
             WriteStartElement(n, ns, o, false, null);
-            // Unlike the other writers in this class, this one passes a null type name with the
-            // namespace. The xsi:type it emits therefore carries no explicit StableAnchor name.
-            if (needType) WriteXsiType(null, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
-            // The anchor type goes through the FlexAnchorEnumType text mapping, so an unmapped
-            // anchor type throws before any later attribute is written.
-            WriteAttribute(@"type", @"", Write81_FlexAnchorEnumType(((StableAnchor)o).type));
-            WriteAttribute(@"xrepPath", @"", ((StableAnchor)o).xrepPath);
-            // "FP2.5" is treated as the default release and is left out of the output. Any other
-            // value is written as given. A reader that gets no release attribute has to assume
-            // "FP2.5" for the round trip to hold.
-            if (((StableAnchor)o).release != @"FP2.5") WriteAttribute(@"release", @"", ((StableAnchor)o).release);
-            WriteAttribute(@"dataFieldPath", @"", ((StableAnchor)o).dataFieldPath);
-            WriteAttribute(@"referenceFieldName", @"", ((StableAnchor)o).referenceFieldName);
-            WriteAttribute(@"referenceBundleKey", @"", ((StableAnchor)o).referenceBundleKey);
-            WriteAttribute(@"containerId", @"", ((StableAnchor)o).containerId);
-            {
-                // TargetFile elements come before Description, and each keeps its list position.
-                // Their order in the output follows the schema sequence, so swapping these blocks
-                // changes the document shape. A null list writes no TargetFile elements.
-                System.Collections.Generic.List<FlexTargetFileType> a = (System.Collections.Generic.List<FlexTargetFileType>)((StableAnchor)o).TargetFile;
-                if (a != null) {
-                    for (int i = 0; i < a.Count; i++) {
-                        Write80_FlexTargetFileType(@"TargetFile", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexTargetFileType)a[i]), false, false);
-                    }
+            if (needType)
+                WriteXsiType(null, @"http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0");
+            WriteAttribute("type", @"", Write81_FlexAnchorEnumType(((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@type));
+            WriteAttribute("xrepPath", @"", ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@xrepPath);
+            // The release attribute is left out only when it equals "FP2.5", which readers must
+            // take as the default. The comparison is by string value, so any other text, including
+            // a different case, is written out.
+            if (((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@release != @"FP2.5")
+                WriteAttribute("release", @"", ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@release);
+            WriteAttribute("embeddedContext", @"", ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@embeddedContext);
+            WriteAttribute("originalAnchorPath", @"", ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@originalAnchorPath);
+            WriteAttribute("boKeyBindingPath", @"", ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@boKeyBindingPath);
+            WriteAttribute("dataFieldPath", @"", ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@dataFieldPath);
+            WriteAttribute("referenceFieldName", @"", ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@referenceFieldName);
+            WriteAttribute("referenceBundleKey", @"", ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@referenceBundleKey);
+            WriteAttribute("coreBoName", @"", ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@coreBoName);
+            WriteAttribute("coreBoNodeName", @"", ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@coreBoNodeName);
+            WriteAttribute("coreBoNameNamespace", @"", ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@coreBoNameNamespace);
+            WriteAttribute("coreBoNodeNameNamespace", @"", ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@coreBoNodeNameNamespace);
+            WriteAttribute("containerId", @"", ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@containerId);
+            // readOnly is written only when true. False is the default and produces no attribute,
+            // so a reader that finds no attribute must treat it as false.
+            if (((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@readOnly)
+                WriteAttribute("readOnly", @"", System.Xml.XmlConvert.ToString(((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@readOnly));
+            // Child elements are written in a fixed order: PropertyBag, TargetFile*, Description,
+            // Contract, CoreNodeBindingPath. Readers that expect a schema sequence depend on this
+            // order, so reordering these calls changes the document shape. Children passed with
+            // isNullable false are simply omitted when null.
+            Write596_PropertyBagType("PropertyBag", @"http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@PropertyBag, false, false);
+            // TargetFile entries are written as repeated sibling elements with no wrapper. A null
+            // list and an empty list both produce nothing.
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexTargetFileType> a10 = ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@TargetFile;
+            if (a10 != null) {
+                // The count is read once before the loop. Removing items from the list while it is
+                // written would make the indexer go out of range.
+                global::System.Int32 e10 = ((global::System.Collections.ICollection)a10).Count;
+                for (int i10 = 0; i10 < e10; i10++) {
+                    Write80_FlexTargetFileType("TargetFile", @"http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0", a10[i10], false, false);
                 }
             }
-            Write67_DependentPropertyType(@"Description", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((StableAnchor)o).Description, false, false);
+            Write67_DependentPropertyType("Description", @"http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@Description, false, false);
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexContractElementType> a11 = ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@Contract;
+            // Contract differs from TargetFile: a non-null list always gets a Contract wrapper
+            // element, even when it is empty, so null and empty stay distinguishable in the
+            // output.
+            if (a11 != null) {
+                WriteStartElement("Contract", @"http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0", null, false);
+                global::System.Int32 e11 = ((global::System.Collections.ICollection)a11).Count;
+                for (int i11 = 0; i11 < e11; i11++) {
+                    Write1427_FlexContractElementType("ContractElement", @"http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0", a11[i11], false, false);
+                }
+                WriteEndElement();
+            }
+            Write1430_BOBindingType("CoreNodeBindingPath", @"http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@CoreNodeBindingPath, false, false);
             WriteEndElement(o);
         }
         

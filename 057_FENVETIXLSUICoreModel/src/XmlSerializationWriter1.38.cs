@@ -218,85 +218,113 @@ public partial class XmlSerializationWriter1 : XmlSerializationWriter {
     /// written here in full, attributes first and then child elements in schema order.
     /// </summary>
     private void Write297_ListControlType(string n, string ns, FENVETIX.LS.UI.Core.Model.ListControlType o, bool isNullable, bool needType) {
-        if ((object)o == null) {
-            if (isNullable) WriteNullTagLiteral(n, ns);
-            return;
-        }
-
-        if (!needType) {
-            System.Type t = o.GetType();
-            // Exactly the list type matches this empty branch and goes on to the element writing
-            // below.
-            if (t == typeof(FENVETIX.LS.UI.Core.Model.ListControlType)) {
-            }
-            else if (t == typeof(FENVETIX.LS.UI.Core.Model.TreeViewControlType)) {
-                Write298_TreeViewControlType(n, ns, (FENVETIX.LS.UI.Core.Model.TreeViewControlType)o, isNullable, true);
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            else
-                throw CreateUnknownTypeException(o);
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (!(t == typeof(ListControlType))) {
+                    if (t == typeof(TreeViewControlType)) {
+                        Write298_TreeViewControlType(n, ns, (TreeViewControlType)o, isNullable, true);
+                        return;
+                    }
+                    throw CreateUnknownTypeException(o);
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            // The xsi:type attribute is added only when a caller needs the concrete type recorded.
+            if (needType) WriteXsiType("ListControlType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", "", ((string)o.id));
+            if (o.isOrphanSpecified) {
+                WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
+            }
+            WriteAttribute("name", "", ((string)o.name));
+            if (o.cctsTypeSpecified) {
+                WriteAttribute("cctsType", "", Write129_UXCCTSTypes(((UXCCTSTypes)o.cctsType)));
+            }
+            // Unlike the edit and display writers, a list control writes no onClick attribute and
+            // no other control-specific attributes after headerType.
+            WriteAttribute("fieldWidth", "", ((string)o.fieldWidth));
+            if (o.editGroupMode != default(EditGroupFieldType)) {
+                WriteAttribute("editGroupMode", "", Write1490_EditGroupFieldType(((EditGroupFieldType)o.editGroupMode)));
+            }
+            WriteAttribute("groupId", "", ((string)o.groupId));
+            if (o.InplaceEdit != InplaceEditTypes.Standard) {
+                WriteAttribute("InplaceEdit", "", Write1491_InplaceEditTypes(((InplaceEditTypes)o.InplaceEdit)));
+            }
+            if (((string)o.customStyle != null) && ((string)o.customStyle).Length > 0) {
+                WriteAttribute("customStyle", "", ((string)o.customStyle));
+            }
+            if (o.headerType != HeaderTypes.Primary) {
+                WriteAttribute("headerType", "", Write1492_HeaderTypes(((HeaderTypes)o.headerType)));
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Enabled), false, false);
+            Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Visible), false, false);
+            Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.ToolTip), false, false);
+            Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Explanation), false, false);
+            Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.BackgroundColor), false, false);
+            Write67_DependentPropertyType("ForegroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.ForegroundColor), false, false);
+            Write67_DependentPropertyType("MachineLearningContext", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.MachineLearningContext), false, false);
+            Write67_DependentPropertyType("MachineLearningIconColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.MachineLearningIconColor), false, false);
+            // This is the same single data-type configuration choice as for edit controls. The
+            // order of the is checks matters in the same way.
+            if (o.Item != null) {
+                if (o.Item is AmountCCTSType) {
+                    Write1457_AmountCCTSType("AmountCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((AmountCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is QuantityCCTSType) {
+                    Write1464_QuantityCCTSType("QuantityCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((QuantityCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is ValueCCTSType) {
+                    Write1462_ValueCCTSType("ValueCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ValueCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is NumericCCTSType) {
+                    Write1461_NumericCCTSType("NumericCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((NumericCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is MeasureCCTSType) {
+                    Write1459_MeasureCCTSType("MeasureCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MeasureCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is IdentifierCCTSType) {
+                    Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IdentifierCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is CodeCCTSType) {
+                    Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CodeCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is DateCCTSType) {
+                    Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is DurationCCTSType) {
+                    Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DurationCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is DateTimeCCTSType) {
+                    Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateTimeCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is IndicatorCCTSType) {
+                    Write1479_IndicatorCCTSType("IndicatorCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IndicatorCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is TimeCCTSType) {
+                    Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TimeCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is PercentageCCTSType) {
+                    Write1454_PercentageCCTSType("PercentageCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((PercentageCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is UnitCCTSType) {
+                    Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UnitCCTSType)o.Item), false, false);
+                }
+                else {
+                    throw CreateUnknownTypeException(o.Item);
+                }
+            }
+            Write1484_UXDragDataContainerType("Drag", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UXDragDataContainerType)o.Drag), false, false);
+            Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UXDropTargetDefinitionsType)o.DropTargetDefinitions), false, false);
+            Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((EventArgumentsType)o.EventArguments), false, false);
+            // The List dependent property is the last child and is the only element specific to
+            // list controls.
+            Write67_DependentPropertyType("List", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.List), false, false);
+            WriteEndElement(o);
         }
-        // All attributes must be written before the first child element. XmlWriter cannot add an
-        // attribute to an element once content has started.
-        WriteStartElement(n, ns, o, false, null);
-        // The xsi:type attribute is added only when a broader dispatcher chose this writer, so the
-        // element can be read back as a list control.
-        if (needType) WriteXsiType("ListControlType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-        WriteAttribute("id", "", ((System.String) o.@id));
-        WriteAttribute("name", "", ((System.String) o.@name));
-        // The cctsType attribute is written only when the Specified flag is set. An enum field
-        // always holds some value, so the flag is what tells an unset value apart from its
-        // default.
-        if (o.@cctsTypeSpecified) {
-            WriteAttribute("cctsType", "", Write129_UXCCTSTypes(o.@cctsType));
-        }
-        WriteAttribute("fieldWidth", "", ((System.String) o.@fieldWidth));
-        // The property bag lives in the base-1.0 namespace. The other children use uxview-1.0, and
-        // changing either namespace breaks reading against the schema.
-        Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType) o.@PropertyBag), false, false);
-        Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType) o.@Enabled), false, false);
-        Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType) o.@Visible), false, false);
-        Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType) o.@ToolTip), false, false);
-        Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType) o.@Explanation), false, false);
-        Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType) o.@BackgroundColor), false, false);
-        // Item is a choice: its runtime type picks both the element name and the writer. A null
-        // Item writes no config element.
-        if (o.@Item != null) {
-            // These are "is" tests checked in order. If one config type derived from another, the
-            // first matching branch would decide the element name, so the order matters.
-            if (o.@Item is FENVETIX.LS.UI.Core.Model.DateTimeCCTSType) {
-                Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DateTimeCCTSType) o.@Item), false, false);
-            }
-            else if (o.@Item is FENVETIX.LS.UI.Core.Model.TimeCCTSType) {
-                Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.TimeCCTSType) o.@Item), false, false);
-            }
-            else if (o.@Item is FENVETIX.LS.UI.Core.Model.CodeCCTSType) {
-                Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CodeCCTSType) o.@Item), false, false);
-            }
-            else if (o.@Item is FENVETIX.LS.UI.Core.Model.DateCCTSType) {
-                Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DateCCTSType) o.@Item), false, false);
-            }
-            else if (o.@Item is FENVETIX.LS.UI.Core.Model.UnitCCTSType) {
-                Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UnitCCTSType) o.@Item), false, false);
-            }
-            else if (o.@Item is FENVETIX.LS.UI.Core.Model.IdentifierCCTSType) {
-                Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.IdentifierCCTSType) o.@Item), false, false);
-            }
-            else if (o.@Item is FENVETIX.LS.UI.Core.Model.DurationCCTSType) {
-                Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DurationCCTSType) o.@Item), false, false);
-            }
-            else if (o.@Item != null) {
-                // Any other Item type throws instead of writing an element that the schema does
-                // not allow.
-                throw CreateUnknownTypeException(((object) o.@Item));
-            }
-        }
-        // Event arguments follow the config choice. The list binding comes last, and the children
-        // must keep this order to match the schema sequence.
-        Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.EventArgumentsType) o.@EventArguments), false, false);
-        Write67_DependentPropertyType("List", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType) o.@List), false, false);
-        WriteEndElement(o);
-    }
     /// <summary>
     /// Writes an edit control. Each of the twelve known editor kinds goes to its own writer.
     /// Exactly the edit control type is written in full below.

@@ -11,79 +11,80 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// Actions child, and mashupType is written only when mashupTypeSpecified is true.
         /// </summary>
         private void Write203_MashupCustomPipeType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupCustomPipeType o, bool isNullable, bool needType) {
-            // A null pipe writes nothing unless isNullable is true. In that case an element marked
-            // xsi:nil is written.
-            if ((object)o == null) {
+            // A null pipe produces no element at all unless the caller asks for a nil-tagged
+            // element through isNullable.
+            if ((object)(o) == null) {
                 if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            // With needType false only the exact MashupCustomPipeType is accepted, and any
-            // subclass throws here. A subclass can only be written with needType true, which adds
-            // xsi:type.
+            System.Type t = o.GetType();
+            // Without an xsi:type the reader can only rebuild the exact declared type, so a
+            // subclass instance is rejected here rather than written as something it would not
+            // read back as.
             if (!needType) {
-                System.Type t = o.GetType();
-                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupCustomPipeType))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
+                if (t != typeof(MashupCustomPipeType)) throw this.CreateUnknownTypeException(o);
             }
-            // All attributes have to be written before the first child element. The XmlWriter
-            // under this serializer cannot add attributes once element content has started, so new
-            // attributes belong above the PropertyBag call.
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("MashupCustomPipeType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            // Attributes use the empty namespace and are therefore unqualified. A null string
-            // value makes the serializer skip the attribute rather than write an empty one.
-            this.WriteAttribute("id", "", ((string)(o.@id)));
-            // Booleans are always written, as "true" or "false", because they have no Specified
-            // flag.
-            this.WriteAttribute("isActive", "", System.Xml.XmlConvert.ToString(((bool)(o.@isActive))));
-            this.WriteAttribute("isModifiable", "", System.Xml.XmlConvert.ToString(((bool)(o.@isModifiable))));
-            this.WriteAttribute("isRemovable", "", System.Xml.XmlConvert.ToString(((bool)(o.@isRemovable))));
-            // isManageable and the two timestamps are optional. When their Specified flag is false
-            // the attribute is left out entirely, whatever value the field holds.
-            if (((bool)(o.@isManageableSpecified))) {
-            this.WriteAttribute("isManageable", "", System.Xml.XmlConvert.ToString(((bool)(o.@isManageable))));
+            if (needType) this.WriteXsiType(@"MashupCustomPipeType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            // isOrphan is a bool, so it has no null to mark "unset". The Specified flag decides
+            // presence, and when the flag is false the value is ignored entirely.
+            if (((bool)o.isOrphanSpecified)) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
             }
-            if (((bool)(o.@createdOnSpecified))) {
-            this.WriteAttribute("createdOn", "", FromDateTime(((global::System.DateTime)(o.@createdOn))));
+            // These three flags have no Specified companion, so they are always emitted. A default
+            // false still appears as "false" in the output.
+            this.WriteAttribute(@"isActive", @"", System.Xml.XmlConvert.ToString((bool)o.isActive));
+            this.WriteAttribute(@"isModifiable", @"", System.Xml.XmlConvert.ToString((bool)o.isModifiable));
+            this.WriteAttribute(@"isRemovable", @"", System.Xml.XmlConvert.ToString((bool)o.isRemovable));
+            if (((bool)o.isManageableSpecified)) {
+                this.WriteAttribute(@"isManageable", @"", System.Xml.XmlConvert.ToString((bool)o.isManageable));
             }
-            this.WriteAttribute("createdBy", "", ((string)(o.@createdBy)));
-            this.WriteAttribute("createdByName", "", ((string)(o.@createdByName)));
-            if (((bool)(o.@lastChangedOnSpecified))) {
-            this.WriteAttribute("lastChangedOn", "", FromDateTime(((global::System.DateTime)(o.@lastChangedOn))));
+            if (((bool)o.createdOnSpecified)) {
+                // FromDateTime writes the date in the standard XML date-time form.
+                this.WriteAttribute(@"createdOn", @"", FromDateTime((System.DateTime)o.createdOn));
             }
-            this.WriteAttribute("lastChangedBy", "", ((string)(o.@lastChangedBy)));
-            this.WriteAttribute("lastChangedByName", "", ((string)(o.@lastChangedByName)));
-            this.WriteAttribute("name", "", ((string)(o.@name)));
-            this.WriteAttribute("mashupCategory", "", ((string)(o.@mashupCategory)));
-            this.WriteAttribute("serviceProvider", "", ((string)(o.@serviceProvider)));
-            this.WriteAttribute("tags", "", ((string)(o.@tags)));
-            // mashupType is optional here but mandatory in Write202. A reader must accept the
-            // attribute being absent for custom pipes.
-            if (((bool)(o.@mashupTypeSpecified))) {
-            this.WriteAttribute("mashupType", "", this.Write201_MashupTypeCategories(((global::FENVETIX.LS.UI.Core.Model.MashupTypeCategories)(o.@mashupType))));
+            this.WriteAttribute(@"createdBy", @"", ((string)o.createdBy));
+            this.WriteAttribute(@"createdByName", @"", ((string)o.createdByName));
+            if (((bool)o.lastChangedOnSpecified)) {
+                this.WriteAttribute(@"lastChangedOn", @"", FromDateTime((System.DateTime)o.lastChangedOn));
             }
-            this.WriteAttribute("sourcePlug", "", ((string)(o.@sourcePlug)));
-            this.WriteAttribute("targetPlug", "", ((string)(o.@targetPlug)));
-            // PropertyBag belongs to the base-1.0 namespace, while its sibling elements use
-            // uxmashup-1.0. With isNullable false, a null bag writes no element.
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.@PropertyBag)), false, false);
-            // Child elements follow a fixed sequence: PropertyBag, DisplayName, Description,
-            // Metadata, Keys. A schema-ordered reader depends on this sequence, so reordering
-            // these calls changes the document.
-            this.Write67_DependentPropertyType("DisplayName", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.@DisplayName)), false, false);
-            this.Write67_DependentPropertyType("Description", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.@Description)), false, false);
-            // A null Metadata list writes nothing. Each entry becomes its own Metadata element,
-            // written in list order.
-            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PropertyType> a3 = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PropertyType>)(o.@Metadata));
-            if ((a3 != null)) {
-                for (int ia3 = 0; (ia3 < a3.Count); ia3 = (ia3 + 1)) {
-                    this.Write595_PropertyType("Metadata", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyType)(a3[ia3])), false, false);
+            this.WriteAttribute(@"lastChangedBy", @"", ((string)o.lastChangedBy));
+            this.WriteAttribute(@"lastChangedByName", @"", ((string)o.lastChangedByName));
+            this.WriteAttribute(@"name", @"", ((string)o.name));
+            this.WriteAttribute(@"semanticCategory", @"", ((string)o.semanticCategory));
+            this.WriteAttribute(@"mashupCategory", @"", ((string)o.mashupCategory));
+            this.WriteAttribute(@"serviceProvider", @"", ((string)o.serviceProvider));
+            this.WriteAttribute(@"tags", @"", ((string)o.tags));
+            // Here mashupType is optional and written after tags. The plain pipe writer always
+            // writes it, and before tags. Attribute order carries no meaning in XML, but the two
+            // writers differ in presence.
+            if (((bool)o.mashupTypeSpecified)) {
+                this.WriteAttribute(@"mashupType", @"", this.Write201_MashupTypeCategories(((MashupTypeCategories)o.mashupType)));
+            }
+            this.WriteAttribute(@"sourcePlug", @"", ((string)o.sourcePlug));
+            this.WriteAttribute(@"targetPlug", @"", ((string)o.targetPlug));
+            // PropertyBag lives in the base namespace, while every other child here uses the
+            // mashup namespace. Moving it would change the element's qualified name.
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            Write67_DependentPropertyType(@"DisplayName", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)o.DisplayName), false, false);
+            Write67_DependentPropertyType(@"Description", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)o.Description), false, false);
+            {
+                // A null Metadata list and an empty one give the same output: no Metadata
+                // elements. A reader cannot tell them apart.
+                System.Collections.Generic.List<PropertyType> a = ((System.Collections.Generic.List<PropertyType>)o.Metadata);
+                if (((System.Collections.Generic.List<PropertyType>)a) != null) {
+                    for (int ia = 0; ia < ((System.Collections.Generic.List<PropertyType>)a).Count; ia++) {
+                        // Each entry becomes its own repeated Metadata element with no wrapper. A
+                        // null entry is skipped silently because isNullable is false.
+                        Write595_PropertyType(@"Metadata", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((PropertyType)a[ia]), false, false);
+                    }
                 }
             }
-            this.Write199_MashupKeysType("Keys", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupKeysType)(o.@Keys)), false, false);
-            // WriteEndElement closes the element opened above and must pair with
-            // WriteStartElement, even when no children were written.
+            Write199_MashupKeysType(@"Keys", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupKeysType)o.Keys), false, false);
+            // Code comes last, after Keys. This is the only child that distinguishes a custom pipe
+            // from a plain pipe.
+            Write1875_MashupHtmlScriptCodeType(@"Code", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupHtmlScriptCodeType)o.Code), false, false);
             this.WriteEndElement(o);
         }
         

@@ -419,156 +419,180 @@ namespace FENVETIX.LS.UI.Core.Model
         {
             if ((object)o == null)
             {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            // check whether the object is of a derived type
-            System.Type t = o.GetType();
-            if (!needType && t != typeof(FENVETIX.LS.UI.Core.Model.MashupDescribedType))
+            System.Type type = o.GetType();
+            if (needType == false)
             {
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupModelType))
+                System.Type actualType = type;
+                if (actualType != typeof(MashupDescribedType))
                 {
-                    Write254_MashupModelType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupModelType)(object)o, isNullable, true);
-                    return;
+                    if (actualType == typeof(MashupModelType))
+                    {
+                        Write254_MashupModelType(n, ns, (MashupModelType)o, isNullable, true);
+                        return;
+                    }
+                    // MashupBaseInputType is matched only as itself here. Its subclasses have
+                    // their own branches further down.
+                    if (actualType == typeof(MashupBaseInputType))
+                    {
+                        Write196_MashupBaseInputType(n, ns, (MashupBaseInputType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupPreferenceType))
+                    {
+                        Write197_MashupPreferenceType(n, ns, (MashupPreferenceType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupInputType))
+                    {
+                        Write195_MashupInputType(n, ns, (MashupInputType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupOutputType))
+                    {
+                        Write1888_MashupOutputType(n, ns, (MashupOutputType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupAdminType))
+                    {
+                        Write204_MashupAdminType(n, ns, (MashupAdminType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupServiceType))
+                    {
+                        Write218_MashupServiceType(n, ns, (MashupServiceType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupPipeType))
+                    {
+                        Write202_MashupPipeType(n, ns, (MashupPipeType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupCustomPipeType))
+                    {
+                        Write203_MashupCustomPipeType(n, ns, (MashupCustomPipeType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupKeyType))
+                    {
+                        Write198_MashupKeyType(n, ns, (MashupKeyType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupBaseViewType))
+                    {
+                        Write242_MashupBaseViewType(n, ns, (MashupBaseViewType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupMediaRssViewType))
+                    {
+                        Write241_MashupMediaRssViewType(n, ns, (MashupMediaRssViewType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupRssViewType))
+                    {
+                        Write225_MashupRssViewType(n, ns, (MashupRssViewType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupRealTimeRssViewType))
+                    {
+                        Write222_MashupRealTimeRssViewType(n, ns, (MashupRealTimeRssViewType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupMapViewType))
+                    {
+                        Write240_MashupMapViewType(n, ns, (MashupMapViewType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupTreeViewType))
+                    {
+                        Write235_MashupTreeViewType(n, ns, (MashupTreeViewType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupTableViewType))
+                    {
+                        Write234_MashupTableViewType(n, ns, (MashupTableViewType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupFormViewType))
+                    {
+                        Write233_MashupFormViewType(n, ns, (MashupFormViewType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupChartViewType))
+                    {
+                        Write229_MashupChartViewType(n, ns, (MashupChartViewType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupTextViewType))
+                    {
+                        Write236_MashupTextViewType(n, ns, (MashupTextViewType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupServiceProviderType))
+                    {
+                        Write221_MashupServiceProviderType(n, ns, (MashupServiceProviderType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupTypeType))
+                    {
+                        Write220_MashupTypeType(n, ns, (MashupTypeType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupCategoryType))
+                    {
+                        Write219_MashupCategoryType(n, ns, (MashupCategoryType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(DownloadCenterSoftwareType))
+                    {
+                        Write1846_DownloadCenterSoftwareType(n, ns, (DownloadCenterSoftwareType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupRequestParameterType))
+                    {
+                        Write209_MashupRequestParameterType(n, ns, (MashupRequestParameterType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupRequestListParameterType))
+                    {
+                        Write210_MashupRequestListParameterType(n, ns, (MashupRequestListParameterType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupResponseType))
+                    {
+                        Write216_MashupResponseType(n, ns, (MashupResponseType)o, isNullable, true);
+                        return;
+                    }
+                    throw CreateUnknownTypeException(o);
                 }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupBaseViewType))
-                {
-                    Write242_MashupBaseViewType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupBaseViewType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupMediaRssViewType))
-                {
-                    Write241_MashupMediaRssViewType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupMediaRssViewType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupMapViewType))
-                {
-                    Write240_MashupMapViewType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupMapViewType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupTextViewType))
-                {
-                    Write236_MashupTextViewType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupTextViewType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupTreeViewType))
-                {
-                    Write235_MashupTreeViewType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupTreeViewType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupTableViewType))
-                {
-                    Write234_MashupTableViewType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupTableViewType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupFormViewType))
-                {
-                    Write233_MashupFormViewType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupFormViewType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupChartViewType))
-                {
-                    Write229_MashupChartViewType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupChartViewType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupRssViewType))
-                {
-                    Write225_MashupRssViewType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupRssViewType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupRealTimeRssViewType))
-                {
-                    Write222_MashupRealTimeRssViewType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupRealTimeRssViewType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupServiceProviderType))
-                {
-                    Write221_MashupServiceProviderType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupServiceProviderType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupTypeType))
-                {
-                    Write220_MashupTypeType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupTypeType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupCategoryType))
-                {
-                    Write219_MashupCategoryType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupCategoryType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupResponseType))
-                {
-                    Write216_MashupResponseType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupResponseType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupRequestListParameterType))
-                {
-                    Write210_MashupRequestListParameterType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupRequestListParameterType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupRequestParameterType))
-                {
-                    Write209_MashupRequestParameterType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupRequestParameterType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupKeyType))
-                {
-                    Write198_MashupKeyType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupKeyType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupAdminType))
-                {
-                    Write204_MashupAdminType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupAdminType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupServiceType))
-                {
-                    Write218_MashupServiceType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupServiceType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupCustomPipeType))
-                {
-                    Write203_MashupCustomPipeType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupCustomPipeType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupPipeType))
-                {
-                    Write202_MashupPipeType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupPipeType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupBaseInputType))
-                {
-                    Write196_MashupBaseInputType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupBaseInputType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupPreferenceType))
-                {
-                    Write197_MashupPreferenceType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupPreferenceType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupInputType))
-                {
-                    Write195_MashupInputType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupInputType)(object)o, isNullable, true);
-                    return;
-                }
-                throw base.CreateUnknownTypeException(o);
             }
 
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"MashupDescribedType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute("id", @"", ((string)o.id));
-            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            Write67_DependentPropertyType("DisplayName", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.DisplayName), false, false);
-            Write67_DependentPropertyType("Description", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Description), false, false);
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType> metadata = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType>)o.Metadata);
-            if (metadata != null)
+            // Reached only for an exact MashupDescribedType or when needType is true. It writes
+            // just the shared id, isOrphan, PropertyBag, DisplayName, Description and Metadata
+            // members.
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("MashupDescribedType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            WriteAttribute("id", @"", ((System.String)o.@id));
+            if (((bool)o.@isOrphanSpecified))
             {
-                for (int i = 0; i < ((int)metadata.Count); i++)
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@isOrphan)));
+            }
+            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            Write67_DependentPropertyType("DisplayName", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)o.@DisplayName), false, false);
+            Write67_DependentPropertyType("Description", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)o.@Description), false, false);
+            {
+                System.Collections.Generic.List<PropertyType> metadata = (System.Collections.Generic.List<PropertyType>)o.@Metadata;
+                if (metadata != null)
                 {
-                    Write595_PropertyType("Metadata", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyType)metadata[i]), false, false);
+                    for (int i = 0; i < ((System.Collections.ICollection)metadata).Count; i++)
+                    {
+                        Write595_PropertyType("Metadata", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((PropertyType)metadata[i]), false, false);
+                    }
                 }
             }
-            this.WriteEndElement(o);
+            WriteEndElement(o);
         }
 
         void Write192_CustomControllerExtensionType(string n, string ns, FENVETIX.LS.UI.Core.Model.CustomControllerExtensionType o, bool isNullable, bool needType)

@@ -14,47 +14,78 @@
         public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSerializationWriter {
             
             private void Write179_UXQueryType(string n, string ns, FENVETIX.LS.UI.Core.Model.UXQueryType o, bool isNullable, bool needType) {
-                if ((object)o == null) {
-                    if (isNullable) this.WriteNullTagLiteral(n, ns);
-                    return;
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
                 }
-                if (!needType){ 
-                    System.Type t = o.GetType();
-                    if (!((t == typeof(FENVETIX.LS.UI.Core.Model.UXQueryType)))) throw this.CreateUnknownTypeException(o);
-                }
-                
-                this.WriteStartElement(n, ns, o, false, null);
-                if (needType) this.WriteXsiType(@"UXQueryType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-                this.WriteAttribute("id", @"", ((string)o.id));
-                this.WriteAttribute("name", @"", ((string)o.name));
-                this.WriteAttribute("proxyName", @"", ((string)o.proxyName));
-                this.WriteAttribute("esrNamespace", @"", ((string)o.esrNamespace));
-                this.WriteAttribute("boNodeName", @"", ((string)o.boNodeName));
-                this.WriteAttribute("queryPath", @"", ((string)o.queryPath));
-                this.WriteAttribute("resultListBinding", @"", ((string)o.resultListBinding));
-                this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a_8 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)o.StableAnchor);
-                if ((object)(a_8) != null) {
-                    int ia_8 = 0;
-                    for (; ia_8 < ((System.Collections.ICollection)a_8).Count; ia_8++) {
-                        this.Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)(a_8[ia_8])), false, false);
-                    }
-                }
-                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXSearchParameterType> a_9 = o.BoQueryParameter;
-                if ((object)(a_9) != null) {
-                    int ia_9 = 0;
-                    for (; ia_9 < ((System.Collections.ICollection)a_9).Count; ia_9++) {
-                        this.Write90_UXParameterType("BoQueryParameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXParameterType)(a_9[ia_9])), false, true);
-                    }
-                }
-                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXQueryResultField> a_10 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXQueryResultField>)o.BoQueryResultField);
-                if ((object)(a_10) != null) {
-                    for (int ia_10 = 0; ia_10 < ((System.Collections.ICollection)a_10).Count; ia_10++) {
-                        this.Write178_UXQueryResultField("BoQueryResultField", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXQueryResultField)(a_10[ia_10])), false, false);
-                    }
-                }
-                this.WriteEndElement(o);
+				return;
+			}
+			System.Type t = null;
+			if ((needType == false)) {
+				t = o.GetType();
+				if ((t != typeof(FENVETIX.LS.UI.Core.Model.UXQueryType))) {
+                    throw this.CreateUnknownTypeException(o);
+			}
+}
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("UXQueryType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
             }
+            this.WriteAttribute("name", "", ((string)(o.name)));
+            // isSADLQuery follows the Specified pattern, so it is written only when
+            // isSADLQuerySpecified is set, even when the value is false.
+            if ((o.isSADLQuerySpecified)) {
+                this.WriteAttribute("isSADLQuery", "", System.Xml.XmlConvert.ToString(((bool)(o.isSADLQuery))));
+            }
+            this.WriteAttribute("sadlQueryVersion", "", ((string)(o.sadlQueryVersion)));
+            this.WriteAttribute("proxyName", "", ((string)(o.proxyName)));
+            this.WriteAttribute("esrNamespace", "", ((string)(o.esrNamespace)));
+            this.WriteAttribute("fieldEsrNameSpace", "", ((string)(o.fieldEsrNameSpace)));
+            this.WriteAttribute("boNodeName", "", ((string)(o.boNodeName)));
+            this.WriteAttribute("queryPath", "", ((string)(o.queryPath)));
+            this.WriteAttribute("ocm", "", ((string)(o.ocm)));
+            // removeQueryOnLeanification is left out when false, its default.
+            if ((o.removeQueryOnLeanification != false)) {
+                this.WriteAttribute("removeQueryOnLeanification", "", System.Xml.XmlConvert.ToString(((bool)(o.removeQueryOnLeanification))));
+            }
+            this.WriteAttribute("resultListBinding", "", ((string)(o.resultListBinding)));
+            // undefined is the default for directSearchDefault, so only explicit true or false
+            // values are written.
+            if ((o.directSearchDefault != DirectSearchDefaultType.undefined)) {
+                this.WriteAttribute("directSearchDefault", "", this.Write1822_DirectSearchDefaultType(((DirectSearchDefaultType)(o.directSearchDefault))));
+            }
+            // authorityCheckUIComponent is skipped for both null and the empty string, so an empty
+            // value is never written as an empty attribute.
+            if (((o.authorityCheckUIComponent != null) 
+                        && (o.authorityCheckUIComponent.Length > 0))) {
+                this.WriteAttribute("authorityCheckUIComponent", "", ((string)(o.authorityCheckUIComponent)));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a1 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)(o.StableAnchor));
+            if ((a1 != null)) {
+                for (int ia = 0; (ia < a1.Count); ia = (ia + 1)) {
+                    this.Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)(a1[ia])), false, false);
+                }
+            }
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXSearchParameterType> a2 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXSearchParameterType>)(o.BoQueryParameter));
+            if ((a2 != null)) {
+                for (int ib = 0; (ib < a2.Count); ib = (ib + 1)) {
+                    // BoQueryParameter and SADLQueryBasicSearchField share one writer and element
+                    // type, and differ only by element name. A reader tells the two lists apart by
+                    // that name, so the names must not be swapped.
+                    this.Write1703_UXSearchParameterType("BoQueryParameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXSearchParameterType)(a2[ib])), false, false);
+                }
+            }
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXSearchParameterType> a3 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXSearchParameterType>)(o.SADLQueryBasicSearchField));
+            if ((a3 != null)) {
+                for (int ic = 0; (ic < a3.Count); ic = (ic + 1)) {
+                    this.Write1703_UXSearchParameterType("SADLQueryBasicSearchField", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXSearchParameterType)(a3[ic])), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
             
             private void Write180_QueriesType(string n, string ns, FENVETIX.LS.UI.Core.Model.QueriesType o, bool isNullable, bool needType) {
                 if ((object)o == null) {

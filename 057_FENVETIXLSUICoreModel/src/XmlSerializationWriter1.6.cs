@@ -413,21 +413,30 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// declared for them.
         /// </summary>
         void Write678_ApplicationIconType(string n, string ns, ApplicationIconType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((object)(o) == null) {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(ApplicationIconType)) throw CreateUnknownTypeException(o);
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.ApplicationIconType)) throw CreateUnknownTypeException(o);
             }
             
             WriteStartElement(n, ns, o, false, null);
             if (needType) WriteXsiType(@"ApplicationIconType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
-            WriteAttribute(@"symbolicName", @"", ((System.String)o.@symbolicName));
-            WriteAttribute(@"resourceUri", @"", ((System.String)o.@resourceUri));
-            WriteAttribute(@"width", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@width)));
-            WriteAttribute(@"height", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@height)));
+            WriteAttribute(@"symbolicName", @"", ((string)(o.symbolicName)));
+            WriteAttribute(@"resourceUri", @"", ((string)(o.resourceUri)));
+            if (((o.hoverResourceUri != null) 
+                        && (o.hoverResourceUri.Length != 0))) {
+                WriteAttribute(@"hoverResourceUri", @"", ((string)(o.hoverResourceUri)));
+            }
+            WriteAttribute(@"width", @"", System.Xml.XmlConvert.ToString((int)(o.width)));
+            WriteAttribute(@"height", @"", System.Xml.XmlConvert.ToString((int)(o.height)));
+            // dedicatedForTheme is left out for baseDefault, so an icon without the attribute
+            // belongs to the default theme; any other theme is written by name.
+            if ((o.dedicatedForTheme != FENVETIX.LS.UI.Core.Model.SemanticThemeIdType.baseDefault)) {
+                WriteAttribute(@"dedicatedForTheme", @"", Write2550_SemanticThemeIdType(((FENVETIX.LS.UI.Core.Model.SemanticThemeIdType)(o.dedicatedForTheme))));
+            }
             WriteEndElement(o);
         }
         
@@ -691,62 +700,67 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// writer can recurse through Write667 and Write665 to any depth the object graph has.
         /// </summary>
         void Write667_StackPanelType(string n, string ns, StackPanelType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((object)(o) == null) {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(StackPanelType)) throw CreateUnknownTypeException(o);
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.StackPanelType)) throw CreateUnknownTypeException(o);
             }
-            
             WriteStartElement(n, ns, o, false, null);
             if (needType) WriteXsiType(@"StackPanelType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
-            if (o.@marginLeft != 0) {
-                WriteAttribute(@"marginLeft", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@marginLeft)));
+            // Margins equal to zero are omitted as schema defaults, so a margin of 0 and a missing
+            // margin read back the same.
+            if (((int)(o.marginLeft)) != ((int)(0))) {
+                WriteAttribute(@"marginLeft", @"", System.Xml.XmlConvert.ToString(((int)(o.marginLeft))));
             }
-            if (o.@marginTop != 0) {
-                WriteAttribute(@"marginTop", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@marginTop)));
+            if (((int)(o.marginTop)) != ((int)(0))) {
+                WriteAttribute(@"marginTop", @"", System.Xml.XmlConvert.ToString(((int)(o.marginTop))));
             }
-            if (o.@marginRight != 0) {
-                WriteAttribute(@"marginRight", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@marginRight)));
+            if (((int)(o.marginRight)) != ((int)(0))) {
+                WriteAttribute(@"marginRight", @"", System.Xml.XmlConvert.ToString(((int)(o.marginRight))));
             }
-            if (o.@marginBottom != 0) {
-                WriteAttribute(@"marginBottom", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@marginBottom)));
+            if (((int)(o.marginBottom)) != ((int)(0))) {
+                WriteAttribute(@"marginBottom", @"", System.Xml.XmlConvert.ToString(((int)(o.marginBottom))));
             }
-            // Vertical is the default orientation and is omitted. Only other orientations get an
-            // attribute.
-            if (o.@orientation != StackPanelOrientationType.@Vertical) {
-                WriteAttribute(@"orientation", @"", Write655_StackPanelOrientationType(((StackPanelOrientationType)o.@orientation)));
+            // isPrintable defaults to true, so only false is written.
+            if (((bool)(o.isPrintable)) != ((bool)(true))) {
+                WriteAttribute(@"isPrintable", @"", System.Xml.XmlConvert.ToString(((bool)(o.isPrintable))));
             }
-            {
-                // Children are written in list order, and null entries are skipped. Each child's
-                // element name comes from its runtime class through the chain of type checks
-                // below.
-                System.Collections.Generic.List<AbstractLayoutableElement> a = (System.Collections.Generic.List<AbstractLayoutableElement>)((System.Collections.Generic.List<AbstractLayoutableElement>)o.@Items);
-                if (a != null) {
-                    {
-                        for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
-                            AbstractLayoutableElement ite = (AbstractLayoutableElement)a[ia];
-                            if (ite == null) continue;
-                            if (ite is StackPanelType) {
-                                Write667_StackPanelType(@"StackPanel", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((StackPanelType)ite), false, false);
-                            }
-                            else if (ite is CustomShellControlType) {
-                                Write670_CustomShellControlType(@"CustomShellControl", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((CustomShellControlType)ite), false, false);
-                            }
-                            else if (ite is GridPanelType) {
-                                Write665_GridPanelType(@"Grid", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((GridPanelType)ite), false, false);
-                            }
-                            else if (ite is BuiltinShellControlType) {
-                                Write663_BuiltinShellControlType(@"BuiltinShellControl", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((BuiltinShellControlType)ite), false, false);
-                            }
-                            else {
-                                // A child class outside the four handled kinds throws, leaving the
-                                // document partly written.
-                                if (ite != null) throw CreateUnknownTypeException(ite);
-                            }
-                        }
+            // Vertical orientation and Standard style are the defaults and are left out; only
+            // other values reach the name converters.
+            if (((FENVETIX.LS.UI.Core.Model.StackPanelOrientationType)(o.orientation)) != FENVETIX.LS.UI.Core.Model.StackPanelOrientationType.Vertical) {
+                WriteAttribute(@"orientation", @"", Write655_StackPanelOrientationType(((FENVETIX.LS.UI.Core.Model.StackPanelOrientationType)(o.orientation))));
+            }
+            if (((FENVETIX.LS.UI.Core.Model.StackPanelStylesType)(o.style)) != FENVETIX.LS.UI.Core.Model.StackPanelStylesType.Standard) {
+                WriteAttribute(@"style", @"", Write2482_StackPanelStylesType(((FENVETIX.LS.UI.Core.Model.StackPanelStylesType)(o.style))));
+            }
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.AbstractLayoutableElement> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.AbstractLayoutableElement>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.AbstractLayoutableElement>)o.Items);
+            if (((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.AbstractLayoutableElement>)a != null)) {
+                for (int ia = 0; ia < ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.AbstractLayoutableElement>)a).Count; ia++) {
+                    FENVETIX.LS.UI.Core.Model.AbstractLayoutableElement ai = (FENVETIX.LS.UI.Core.Model.AbstractLayoutableElement)a[ia];
+                    if ((object)(ai) == null) continue;
+                    // Each child's element name is picked from its runtime type, so the list may
+                    // mix panels and shell controls in any order. A panel may nest other panels to
+                    // any depth through the recursive call. Null entries are skipped without a
+                    // trace, so a list of [panel, null, grid] round-trips as two children.
+                    if (ai is FENVETIX.LS.UI.Core.Model.StackPanelType) {
+                        Write667_StackPanelType(@"StackPanel", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((FENVETIX.LS.UI.Core.Model.StackPanelType)(ai)), false, false);
+                    }
+                     else if (ai is FENVETIX.LS.UI.Core.Model.BuiltinShellControlType) {
+                        Write663_BuiltinShellControlType(@"BuiltinShellControl", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((FENVETIX.LS.UI.Core.Model.BuiltinShellControlType)(ai)), false, false);
+                    }
+                     else if (ai is FENVETIX.LS.UI.Core.Model.CustomShellControlType) {
+                        Write670_CustomShellControlType(@"CustomShellControl", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((FENVETIX.LS.UI.Core.Model.CustomShellControlType)(ai)), false, false);
+                    }
+                     else if (ai is FENVETIX.LS.UI.Core.Model.GridPanelType) {
+                        Write665_GridPanelType(@"Grid", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((FENVETIX.LS.UI.Core.Model.GridPanelType)(ai)), false, false);
+                    }
+                    else {
+                        // A layoutable type not listed above cannot be named in the output, so
+                        // writing fails instead of silently dropping it.
+                        throw CreateUnknownTypeException(ai);
                     }
                 }
             }

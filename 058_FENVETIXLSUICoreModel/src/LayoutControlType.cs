@@ -11,6 +11,10 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string extendedByField;
         
+        private string customStyleField;
+        
+        private string onClickField;
+        
         public ControlUsageType Content {
             get {
                 return this.contentField;
@@ -27,6 +31,26 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             set {
                 this.extendedByField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string customStyle {
+            get {
+                return this.customStyleField;
+            }
+            set {
+                this.customStyleField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string onClick {
+            get {
+                return this.onClickField;
+            }
+            set {
+                this.onClickField = value;
             }
         }
     }
