@@ -62,7 +62,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     if (( !paramsRead[2]
                                 && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)))
                                 && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
                         // surrounding whitespace trimmed. Any other text throws a FormatException
                         // that aborts reading this pane.
                         pane.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -86,7 +86,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                             if (( !paramsRead[12]
                                         && ((object)(this.Reader.LocalName) == (object)(this.id1359_fixedHeight)))
                                         && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                                // XmlConvert.ToInt32 throws on non-integer text or on values
+                                // System.Xml.XmlConvert.ToInt32 throws on non-integer text or on values
                                 // outside the Int32 range, for example "2147483648".
                                 pane.fixedHeight = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
                                 // fixedHeightSpecified is set only here, so a pane without the

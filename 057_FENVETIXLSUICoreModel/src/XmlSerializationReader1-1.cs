@@ -58,7 +58,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 else if (((!paramsRead[2] 
                             && (((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
                             && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                     // surrounding whitespace allowed. Anything else throws a FormatException.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                     o.isOrphanSpecified = true;

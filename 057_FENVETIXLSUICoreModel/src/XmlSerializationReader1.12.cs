@@ -343,7 +343,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                             if (((!paramsRead[3] 
                                         && ((object)(this.Reader.LocalName) == (object)this.id691_width)) 
                                         && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
-                                // Width and height go through XmlConvert.ToInt32. A decimal such
+                                // Width and height go through System.Xml.XmlConvert.ToInt32. A decimal such
                                 // as "16.5" throws, and negative values are accepted.
                                 o.width = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
                                 paramsRead[3] = true;

@@ -226,7 +226,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 else if ((paramsRead[19] == false)
                             && ((object)(this.Reader.LocalName) == (object)(this.id1669_readOnly))
                             && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                     // surrounding whitespace allowed. Any other text, "True" included, throws a
                     // FormatException and aborts the whole read.
                     o.readOnly = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);

@@ -129,7 +129,7 @@ public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSeria
                 else {
                     if (((!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)this.id3001_isOrphan)) 
                                 && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
                         // surrounding whitespace allowed. Any other text, such as "True" or "yes",
                         // throws a FormatException, which stops the whole read.
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -709,7 +709,7 @@ public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSeria
                     paramsRead[1] = true;
                 }
                 else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan && (object)Reader.NamespaceURI == (object)id2_Item)) {
-                    // XmlConvert.ToBoolean accepts only true, false, 1 or 0, with surrounding
+                    // System.Xml.XmlConvert.ToBoolean accepts only true, false, 1 or 0, with surrounding
                     // whitespace allowed; anything else throws a FormatException and aborts the
                     // whole read.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
@@ -769,7 +769,7 @@ public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSeria
                     paramsRead[26] = true;
                 }
                 else if (!paramsRead[27] && ((object)Reader.LocalName == (object)id1244_rows && (object)Reader.NamespaceURI == (object)id2_Item)) {
-                    // XmlConvert.ToInt32 throws on text that is not a valid integer or lies
+                    // System.Xml.XmlConvert.ToInt32 throws on text that is not a valid integer or lies
                     // outside the Int32 range, so a value such as 3000000000 fails rather than
                     // wrapping.
                     o.rows = System.Xml.XmlConvert.ToInt32(Reader.Value);

@@ -143,7 +143,7 @@ namespace FENVETIX.LS.UI.Core.Model
                     o.enableBarcodeScanner = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     paramsRead[35] = true;
                 }
-                else if (!paramsRead[36] && (object)Reader.LocalName == (object)id3896_supportExpanding && (object)Reader.NamespaceURI == (object)id2_Item)
+                else if (!paramsRead[36] && (object)Reader.LocalName == (object)id3897_supportExpanding && (object)Reader.NamespaceURI == (object)id2_Item)
                 {
                     o.supportExpanding = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     paramsRead[36] = true;
@@ -341,7 +341,7 @@ namespace FENVETIX.LS.UI.Core.Model
                         o.RowsCountDynamic = Read67_DependentPropertyType(false, true);
                         paramsRead[30] = true;
                     }
-                    else if (!paramsRead[31] && (object)Reader.LocalName == (object)id3897_IsInlineImgAllowed && (object)Reader.NamespaceURI == (object)id768_Item)
+                    else if (!paramsRead[31] && (object)Reader.LocalName == (object)id3898_IsInlineImgAllowed && (object)Reader.NamespaceURI == (object)id768_Item)
                     {
                         o.IsInlineImgAllowed = Read67_DependentPropertyType(false, true);
                         paramsRead[31] = true;
@@ -418,7 +418,7 @@ namespace FENVETIX.LS.UI.Core.Model
                     paramsRead[1] = true;
                 }
                 else if (!paramsRead[2] && ((object)(Reader.LocalName) == (object)(this.id3001_isOrphan) && (object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
                     // surrounding whitespace allowed. Any other text throws a FormatException that
                     // aborts the whole read. The same holds for the other boolean attributes.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);

@@ -52,7 +52,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 }
                 else if (!paramsRead[2] && ((object) (Reader.LocalName) == (object)(id3001_isOrphan) && (object) (Reader.NamespaceURI) == (object)(id2_Item))) {
                     {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                         // surrounding whitespace allowed. Any other text throws a FormatException
                         // and aborts the whole read.
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
@@ -140,7 +140,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 }
                 else if (!paramsRead[33] && ((object) (Reader.LocalName) == (object)(id1244_rows) && (object) (Reader.NamespaceURI) == (object)(id2_Item))) {
                     {
-                        // XmlConvert.ToInt32 throws on text that is not an integer or that falls
+                        // System.Xml.XmlConvert.ToInt32 throws on text that is not an integer or that falls
                         // outside the Int32 range, for example "2147483648".
                         o.rows = System.Xml.XmlConvert.ToInt32(Reader.Value);
                         o.rowsSpecified = true;
@@ -378,7 +378,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[1] = true;
                 }
                 else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                     // surrounding whitespace allowed. Anything else throws a FormatException, and
                     // no default is applied.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);

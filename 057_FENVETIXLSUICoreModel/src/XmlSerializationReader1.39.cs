@@ -51,7 +51,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 else if (((!paramsRead[2] 
                             && (object.ReferenceEquals(Reader.LocalName, id3001_isOrphan) 
                             && object.ReferenceEquals(Reader.NamespaceURI, id2_Item))))) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
                     // surrounding whitespace allowed. Any other text throws a FormatException and
                     // aborts the whole read.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
@@ -473,7 +473,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 else if (!paramsRead[2] 
                             && ((object)(this.Reader.LocalName) == (object)this.id3001_isOrphan) 
                             && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                     // surrounding whitespace allowed. Any other text throws a FormatException and
                     // ends the whole read. The same holds for isMassCreateRelevant and
                     // valueTextVisible.

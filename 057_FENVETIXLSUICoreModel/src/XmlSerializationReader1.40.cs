@@ -243,7 +243,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 else {
                     if ((((!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)id3001_isOrphan)) 
                                 && ((object)(this.Reader.NamespaceURI) == (object)id2_Item)))) {
-                        // XmlConvert.ToBoolean accepts "true", "false", "1" and "0" and throws a
+                        // System.Xml.XmlConvert.ToBoolean accepts "true", "false", "1" and "0" and throws a
                         // FormatException on anything else, including an empty value.
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                         // The Specified flag lets a serializer tell a false that was present in
@@ -712,7 +712,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 }
                 else if (((!paramsRead[2] && (object)((object)this.Reader.LocalName) == (object)((object)this.id3001_isOrphan)) 
                             && ((object)((object)this.Reader.NamespaceURI) == (object)((object)this.id2_Item)))) {
-                    // XmlConvert.ToBoolean accepts "true", "false", "1" and "0", with surrounding
+                    // System.Xml.XmlConvert.ToBoolean accepts "true", "false", "1" and "0", with surrounding
                     // whitespace allowed. Any other text throws a FormatException, which aborts
                     // the whole read.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);

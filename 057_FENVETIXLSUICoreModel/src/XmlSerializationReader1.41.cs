@@ -90,7 +90,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     flagArray[1] = true;
                 } else if (!flagArray[2] && (object)this.Reader.LocalName == (object)this.id3001_isOrphan && (object)this.Reader.NamespaceURI == (object)
                 this.id2_Item) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0" after
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0" after
                     // trimming whitespace, and throws FormatException on anything else. This stops
                     // the whole read.
                     inputFieldType.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -540,7 +540,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[1] = true;
                 }
                 else if (!paramsRead[2] && (object) ((object) Reader.LocalName) == (object)id3001_isOrphan && (object) ((object) Reader.NamespaceURI) == (object)id2_Item) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0" after trimming
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0" after trimming
                     // whitespace. Any other text throws FormatException and aborts the whole read.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     // The Specified flag tells the serializer that isOrphan was present, since

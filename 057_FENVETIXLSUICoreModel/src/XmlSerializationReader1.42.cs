@@ -433,7 +433,7 @@ namespace FENVETIX.LS.UI.Core.Model
                     if ((((!(paramsRead[2]) 
                                 && (object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
                                 && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", after
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", after
                         // trimming whitespace. Any other text throws FormatException, and that
                         // stops the whole read.
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);

@@ -55,7 +55,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     if (((paramsRead[2] == false) 
                                 && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
                                 && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", after
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", after
                         // trimming whitespace. Any other text throws a FormatException, which
                         // aborts the whole read.
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -156,7 +156,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                                                                     if (((paramsRead[28] == false) 
                                                                                 && ((object)(this.Reader.LocalName) == (object)(this.id1278_numericButtonCount)) 
                                                                                 && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                                                                        // XmlConvert.ToInt32 throws a FormatException for
+                                                                        // System.Xml.XmlConvert.ToInt32 throws a FormatException for
                                                                         // non-numeric text, and an OverflowException for
                                                                         // values outside the Int32 range, such as
                                                                         // "2147483648". Negative numbers and zero are
@@ -520,7 +520,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 }
                 else if (!seen[2] && plainNamespace && (object)localName == (object)id3001_isOrphan)
                 {
-                    // XmlConvert.ToBoolean accepts "true", "false", "1" and "0", with surrounding
+                    // System.Xml.XmlConvert.ToBoolean accepts "true", "false", "1" and "0", with surrounding
                     // whitespace. Any other text throws a FormatException, which stops the whole
                     // read.
                     selector.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);

@@ -36,7 +36,7 @@ namespace FENVETIX.LS.UI.Core.Model {
 					paramsRead[1] = true;
 				}
 				else if (!paramsRead[2] && ((object)this.Reader.LocalName == (object)this.id3001_isOrphan && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-					// XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+					// System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
 					// surrounding whitespace allowed. Any other text throws FormatException and
 					// aborts the whole read.
 					o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);

@@ -332,7 +332,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[1] = true;
                 }
                 else if (!paramsRead[2] && ((object)(Reader.LocalName) == (object)(id3001_isOrphan) && (object)(Reader.NamespaceURI) == (object)(id2_Item))) {
-                    // XmlConvert.ToBoolean accepts "true", "false", "1" and "0", with surrounding
+                    // System.Xml.XmlConvert.ToBoolean accepts "true", "false", "1" and "0", with surrounding
                     // whitespace trimmed. Any other text throws FormatException and aborts the
                     // whole read.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);

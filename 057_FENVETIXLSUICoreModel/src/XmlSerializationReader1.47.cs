@@ -74,7 +74,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     if (((b[2] == false) 
                                 && (((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
                                 && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
                         // surrounding whitespace allowed. Anything else, including an empty value
                         // or "True", throws a FormatException, which aborts the whole read.
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);

@@ -64,7 +64,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     if (((paramsRead[2] == false) 
                                 && (((object)(this.Reader.LocalName) == (object)(id3001_isOrphan)) 
                                 && ((object)(this.Reader.NamespaceURI) == (object)(id2_Item))))) {
-                        // XmlConvert.ToBoolean accepts only the XML Schema forms "true", "false",
+                        // System.Xml.XmlConvert.ToBoolean accepts only the XML Schema forms "true", "false",
                         // "1" and "0", allowing surrounding white space. Any other text throws a
                         // FormatException, and this whole read fails.
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -78,7 +78,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                         if (((paramsRead[7] == false) 
                                     && (((object)(this.Reader.LocalName) == (object)(id716_column)) 
                                     && ((object)(this.Reader.NamespaceURI) == (object)(id2_Item))))) {
-                            // XmlConvert.ToInt32 throws on non-numeric text and on values outside
+                            // System.Xml.XmlConvert.ToInt32 throws on non-numeric text and on values outside
                             // the Int32 range. For example, "2147483648" overflows and fails the
                             // read; it is not clamped.
                             o.column = System.Xml.XmlConvert.ToInt32(this.Reader.Value);

@@ -185,25 +185,25 @@ namespace FENVETIX.LS.UI.Core.Model
                     paramsRead[33] = true;
                 }
                 else if (((paramsRead[34] == false) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id3863_jsTypeName)))
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3864_jsTypeName)))
                             && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
                     o.jsTypeName = this.Reader.Value;
                     paramsRead[34] = true;
                 }
                 else if (((paramsRead[35] == false) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id3864_jsLibraryName)))
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3865_jsLibraryName)))
                             && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
                     o.jsLibraryName = this.Reader.Value;
                     paramsRead[35] = true;
                 }
                 else if (((paramsRead[36] == false) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id3865_jsLibraryUrl)))
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3866_jsLibraryUrl)))
                             && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
                     o.jsLibraryUrl = this.Reader.Value;
                     paramsRead[36] = true;
                 }
                 else if (((paramsRead[37] == false) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id3866_jsonParameterConfigPath)))
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3867_jsonParameterConfigPath)))
                             && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
                     o.jsonParameterConfigPath = this.Reader.Value;
                     paramsRead[37] = true;
@@ -311,7 +311,7 @@ namespace FENVETIX.LS.UI.Core.Model
                         }
                     }
                     else if (((paramsRead[29] == false) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id3867_ScopeDependentDataElements)))
+                                && ((object)(this.Reader.LocalName) == (object)(this.id3868_ScopeDependentDataElements)))
                                 && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
                         // ScopeDependentDataElements is read by the data-field-dependent reader.
                         // It is still flagged so that only its first occurrence is kept.
@@ -319,7 +319,7 @@ namespace FENVETIX.LS.UI.Core.Model
                         paramsRead[29] = true;
                     }
                     else if (((paramsRead[30] == false) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id3868_ReferencedEventHandlers)))
+                                && ((object)(this.Reader.LocalName) == (object)(this.id3869_ReferencedEventHandlers)))
                                 && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
                         o.ReferencedEventHandlers = this.Read1502_ReferencedEventHandlersType(false, true);
                         paramsRead[30] = true;

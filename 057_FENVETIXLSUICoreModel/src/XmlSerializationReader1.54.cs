@@ -256,7 +256,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 } else if (!paramsRead[2] && ((object)this.Reader.LocalName == (object)(id3001_isOrphan) && (object)this.Reader.NamespaceURI == (object)(id2_Item))) {
-                    // XmlConvert.ToBoolean accepts "true", "false", "1" and "0", trimmed of
+                    // System.Xml.XmlConvert.ToBoolean accepts "true", "false", "1" and "0", trimmed of
                     // whitespace. Any other text throws a FormatException, which aborts the whole
                     // read.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);

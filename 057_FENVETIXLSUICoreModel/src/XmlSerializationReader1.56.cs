@@ -216,7 +216,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[1] = true;
                 }
                 else if (!paramsRead[2] && ((object)(Reader.LocalName) == (object)(id3001_isOrphan)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                     // surrounding whitespace allowed. Anything else throws FormatException and
                     // aborts the whole read.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
@@ -233,7 +233,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[11] = true;
                 }
                 else if (!paramsRead[12] && ((object)(Reader.LocalName) == (object)(id1359_fixedHeight)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
-                    // XmlConvert.ToInt32 throws on non-numeric text and on values outside Int32,
+                    // System.Xml.XmlConvert.ToInt32 throws on non-numeric text and on values outside Int32,
                     // for example 2147483648. Negative values pass unchanged.
                     o.fixedHeight = System.Xml.XmlConvert.ToInt32(Reader.Value);
                     // Marks fixedHeight as given, so 0 from the file is distinct from "not set".

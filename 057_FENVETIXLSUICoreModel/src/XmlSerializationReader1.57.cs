@@ -48,7 +48,7 @@ namespace FENVETIX.LS.UI.Core.Model
                 }
                 else if (!paramsRead[12] && ((object)Reader.LocalName == (object)this.id1359_fixedHeight) 
                             && ((object)Reader.NamespaceURI == (object)this.id2_Item)) {
-                    // XmlConvert.ToInt32 throws on non-integer text or on values outside the Int32
+                    // System.Xml.XmlConvert.ToInt32 throws on non-integer text or on values outside the Int32
                     // range, for example "2147483648". Only a successful parse raises
                     // fixedHeightSpecified.
                     o.fixedHeight = System.Xml.XmlConvert.ToInt32(Reader.Value);

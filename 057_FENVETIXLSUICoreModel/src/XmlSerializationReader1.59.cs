@@ -67,7 +67,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     if ((((paramsRead[2] == false) 
                                 && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan))) 
                                 && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", after
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", after
                         // trimming whitespace. Any other text throws a FormatException and stops
                         // the whole read.
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -92,7 +92,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                             if ((((paramsRead[12] == false) 
                                         && ((object)(this.Reader.LocalName) == (object)(this.id1359_fixedHeight))) 
                                         && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                                // XmlConvert.ToInt32 throws a FormatException on non-integer text
+                                // System.Xml.XmlConvert.ToInt32 throws a FormatException on non-integer text
                                 // and an OverflowException on values outside the Int32 range, for
                                 // example "2147483648".
                                 o.fixedHeight = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
@@ -445,7 +445,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[1] = true;
                 }
             else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan && (object)Reader.NamespaceURI == (object)id2_Item)) {
-            // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with surrounding
+            // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with surrounding
             // whitespace allowed. Any other text throws FormatException and stops the whole read.
             o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     o.isOrphanSpecified = true;

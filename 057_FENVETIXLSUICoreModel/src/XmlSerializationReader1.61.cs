@@ -12,287 +12,438 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// are read first, then child elements in whatever order they appear.
         /// </summary>
         private GanttChartPaneType Read375_GanttChartPaneType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = this.ReadNull();
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+            if (((object)(xsiType) != null)) {
+            if (((((object)(xsiType.Name) != (object)(id391_GanttChartPaneType)) 
+                        || ((object)(xsiType.Namespace) != (object)(id768_Item))))) {
+            throw CreateUnknownTypeException(xsiType);
             }
-            if ((checkType 
-                        && (xsiType != null))) {
-                // The names are compared by reference, not by value. This works only because the
-                // reader's name table hands out one shared string instance for each name, and the
-                // idNNN fields come from that same table. A string built any other way would never
-                // match, even with equal text, and the node would be reported as unknown.
-                if (((object)(xsiType.Name) != (object)(this.id391_GanttChartPaneType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id768_Item))) {
-                    // The type check runs before the nil check. An element with a foreign xsi:type
-                    // therefore throws even when it is also marked nil.
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
             }
-            // A null result is possible only when the caller passed isNullable true and the
-            // element carries xsi:nil. Every nested read in this file passes false, so a nil child
-            // still yields an object, not null.
-            if (isNull) {
-                return null;
             }
+            if ((isNull == true)) return null;
             GanttChartPaneType o = new GanttChartPaneType();
-            // Each slot marks one single-valued member as read, so a second occurrence of the same
-            // attribute or element is reported as unknown instead of overwriting the first.
-            // Attributes and elements share one numbering: for example, slot 1 is the id attribute
-            // and slot 2 is the Header element. The array must be at least one longer than the
-            // highest slot used, which is 30 here, so its length is 31.
-            bool[] paramsRead = new bool[31];
-            // Every attribute is visited once. Which one matches depends only on its local name
-            // and namespace, never on its position.
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((!paramsRead[1] 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id))) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.id = this.Reader.Value;
-                    paramsRead[1] = true;
-                } else if (((!paramsRead[6] 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id1358_bodyStyle))) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.bodyStyle = this.Read273_PaneBodyStyleType(this.Reader.Value);
-                    paramsRead[6] = true;
-                } else if (((!paramsRead[7] 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id1359_fixedHeight))) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    // ToInt32 throws on text that is not an integer or does not fit in 32 bits, so
-                    // one bad fixedHeight aborts the whole read. The Specified flag is how later
-                    // code can tell an explicit 0 from an absent attribute.
-                    o.fixedHeight = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
-                    o.fixedHeightSpecified = true;
-                    paramsRead[7] = true;
-                } else if (((!paramsRead[8] 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id1360_persDisabled))) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    // ToBoolean accepts only "true", "false", "1" and "0", with surrounding
-                    // whitespace allowed. Any other text throws.
-                    o.persDisabled = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                    o.persDisabledSpecified = true;
-                    paramsRead[8] = true;
-                } else if (((!paramsRead[9] 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id1361_isNewsPaper))) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    // No Specified flag is set here, so when the attribute is missing the value
-                    // cannot be told apart from an explicit false.
-                    o.isNewsPaper = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                    paramsRead[9] = true;
-                } else if (((!paramsRead[10] 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id1362_Item))) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                    paramsRead[10] = true;
-                } else if (((!paramsRead[21] 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id1544_hasTreeColumn))) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.hasTreeColumn = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                    paramsRead[21] = true;
-                } else if (((!paramsRead[22] 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id1545_hasTodayLine))) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.hasTodayLine = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                    paramsRead[22] = true;
-                } else if (((!paramsRead[23] 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id1507_expandAllEvent))) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.expandAllEvent = this.Reader.Value;
-                    paramsRead[23] = true;
-                } else if (((!paramsRead[24] 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id1508_collapseAllEvent))) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.collapseAllEvent = this.Reader.Value;
-                    paramsRead[24] = true;
-                } else if (((!paramsRead[25] 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id1546_onAddBar))) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.onAddBar = this.Reader.Value;
-                    paramsRead[25] = true;
-                } else if (((!paramsRead[26] 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id1510_findEvent))) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.findEvent = this.Reader.Value;
-                    paramsRead[26] = true;
-                } else if (((!paramsRead[27] 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id1477_printEvent))) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.printEvent = this.Reader.Value;
-                    paramsRead[27] = true;
-                } else if (((!paramsRead[28] 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id1547_graphicalBarCreationMode))) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    // The enum text is converted by Read374_Item. The Specified flag marks that a
-                    // value was present, because the enum's default value would otherwise look
-                    // like an explicit choice.
-                    o.graphicalBarCreationMode = this.Read374_Item(this.Reader.Value);
-                    o.graphicalBarCreationModeSpecified = true;
-                    paramsRead[28] = true;
-                } else if (((!paramsRead[29] 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id1548_onItemMoved))) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.onItemMoved = this.Reader.Value;
-                    paramsRead[29] = true;
-                } else if (((!paramsRead[30] 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id1511_onAddRelationship))) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.onAddRelationship = this.Reader.Value;
-                    paramsRead[30] = true;
-                }
-                else {
-                    // Namespace declarations are attributes too, but they are not data, so they
-                    // are skipped silently. Any other unexpected attribute goes to UnknownNode,
-                    // which by default raises the serializer's UnknownAttribute event and does not
-                    // throw.
-                    if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                        // This list of the accepted attribute names only feeds the unknown-node
-                        // report. It must be kept in step with the branches above by hand.
-                        this.UnknownNode(((object)(o)), ":id, :bodyStyle, :fixedHeight, :persDisabled, :isNewsPaper, :alwaysShowPrim" +
-                                "aryHelpExplanation, :hasTreeColumn, :hasTodayLine, :expandAllEvent, :collapseAll" +
-                                "Event, :onAddBar, :findEvent, :printEvent, :graphicalBarCreationMode, :onItemMov" +
-                                "ed, :onAddRelationship");
-                    }
-                }
+            if ((o.StableAnchor == null)) {
+                o.StableAnchor = new System.Collections.Generic.List<FlexBaseAnchorType>();
             }
-            // This returns from the attributes to the element node. It must happen before
-            // IsEmptyElement is checked, because that property is only meaningful on the element.
-            this.Reader.MoveToElement();
-            // A self-closing element has no content and no end tag. Skip consumes it, so
-            // ReadStartElement and ReadEndElement must not run, or the read would go past the end
-            // of the element.
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
-                return o;
+            System.Collections.Generic.List<FlexBaseAnchorType> stableAnchors = ((System.Collections.Generic.List<FlexBaseAnchorType>)(o.StableAnchor));
+            // There are 44 slots, and the indexes are not contiguous by kind. Attributes use 1, 2,
+            // 11–22 and 34–43, and elements use 0, 3–10 and 23–33. Slot 5 stays unused because
+            // StableAnchor is a list. A new member needs an index outside all of these.
+            bool[] paramsRead = new bool[44];
+            while (Reader.MoveToNextAttribute()) {
+            if (((paramsRead[1] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id681_id)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.id = Reader.Value;
+            paramsRead[1] = true;
             }
-            this.Reader.ReadStartElement();
-            // This skips whitespace, comments and processing instructions, so the loop starts on
-            // the first real child or on the end tag.
-            this.Reader.MoveToContent();
-            int whileIterations2 = 0;
-            // CheckReaderCount compares this count with the reader's progress on each pass. If a
-            // pass consumes nothing, it stops the loop instead of letting it spin forever on the
-            // same node.
-            int readerCount2 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((!paramsRead[0] 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag))) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
-                        // Each nested Read call consumes its whole child element, end tag
-                        // included. The loop relies on this to move forward.
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
-                    } else if (((!paramsRead[2] 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1368_Header))) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                        o.Header = this.Read66_PaneHeaderType(false, true);
-                        paramsRead[2] = true;
-                    } else if (((!paramsRead[3] 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1369_PrimaryHelpExplanation))) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                        o.PrimaryHelpExplanation = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[3] = true;
-                    } else if (((!paramsRead[4] 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1370_ReadOnly))) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                        o.ReadOnly = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[4] = true;
-                    } else if (((!paramsRead[5] 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1013_Visible))) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                        o.Visible = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[5] = true;
-                    } else if (((!paramsRead[11] 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1371_Toolbar))) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                        o.Toolbar = this.Read351_ToolbarType(false, true);
-                        paramsRead[11] = true;
-                    } else if (((!paramsRead[12] 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1549_ItemDefinition))) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                        // ItemDefinition holds the row definition. The bar definition is nested
-                        // inside it, not placed directly under the pane.
-                        o.ItemDefinition = this.Read373_GanttChartItemType(false, true);
-                        paramsRead[12] = true;
-                    } else if (((!paramsRead[13] 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1550_TimeZone))) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                        o.TimeZone = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[13] = true;
-                    } else if (((!paramsRead[14] 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1551_ViewStartDateTime))) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                        o.ViewStartDateTime = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[14] = true;
-                    } else if (((!paramsRead[15] 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1552_TimeScale))) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                        o.TimeScale = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[15] = true;
-                    } else if (((!paramsRead[16] 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1512_SelectedListVariant))) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                        o.SelectedListVariant = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[16] = true;
-                    } else if (((!paramsRead[17] 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1513_ListVariantLabel))) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                        o.ListVariantLabel = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[17] = true;
-                    } else if (((!paramsRead[18] 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1553_VisibleRowCount))) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                        o.VisibleRowCount = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[18] = true;
-                    } else if (((!paramsRead[19] 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1517_SearchText))) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                        o.SearchText = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[19] = true;
-                    } else if (((!paramsRead[20] 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1518_PrintHeader))) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
-                        o.PrintHeader = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[20] = true;
-                    }
-                    else {
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd" +
-                                "/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHel" +
-                                "pExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ReadOnly, http://www." +
-                                "sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview" +
-                                "-1.0:Toolbar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ItemDefinition, http:/" +
-                                "/www.sap.com/a1s/cd/oberon/uxview-1.0:TimeZone, http://www.sap.com/a1s/cd/oberon" +
-                                "/uxview-1.0:ViewStartDateTime, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TimeS" +
-                                "cale, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SelectedListVariant, http://ww" +
-                                "w.sap.com/a1s/cd/oberon/uxview-1.0:ListVariantLabel, http://www.sap.com/a1s/cd/o" +
-                                "beron/uxview-1.0:VisibleRowCount, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Se" +
-                                "archText, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrintHeader");
-                    }
-                }
-                else {
-                    // Non-element content, such as stray text between children, is reported the
-                    // same way as an unknown element.
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd" +
-                            "/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHel" +
-                            "pExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ReadOnly, http://www." +
-                            "sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview" +
-                            "-1.0:Toolbar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ItemDefinition, http:/" +
-                            "/www.sap.com/a1s/cd/oberon/uxview-1.0:TimeZone, http://www.sap.com/a1s/cd/oberon" +
-                            "/uxview-1.0:ViewStartDateTime, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TimeS" +
-                            "cale, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SelectedListVariant, http://ww" +
-                            "w.sap.com/a1s/cd/oberon/uxview-1.0:ListVariantLabel, http://www.sap.com/a1s/cd/o" +
-                            "beron/uxview-1.0:VisibleRowCount, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Se" +
-                            "archText, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrintHeader");
-                }
-                // This skips any whitespace or comment after a child, so the loop condition sees
-                // either the next element or the end tag.
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations2, ref readerCount2);
+            else {
+            if (((paramsRead[2] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id3001_isOrphan)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+            o.isOrphanSpecified = true;
+            paramsRead[2] = true;
             }
-            // This consumes the pane's own end tag. It is reached only for a non-empty element.
-            this.ReadEndElement();
+            else {
+            if (((paramsRead[11] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1358_bodyStyle)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.bodyStyle = Read273_PaneBodyStyleType(Reader.Value);
+            paramsRead[11] = true;
+            }
+            else {
+            if (((paramsRead[12] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1359_fixedHeight)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.fixedHeight = System.Xml.XmlConvert.ToInt32(Reader.Value);
+            o.fixedHeightSpecified = true;
+            paramsRead[12] = true;
+            }
+            else {
+            if (((paramsRead[13] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1135_persHidden)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            // persHidden, persDisabled and the other plain flags have no Specified companion. When
+            // the attribute is absent they keep the constructor's value, which cannot be told
+            // apart from an explicit false.
+            o.persHidden = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+            paramsRead[13] = true;
+            }
+            else {
+            if (((paramsRead[14] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1360_persDisabled)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.persDisabled = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+            paramsRead[14] = true;
+            }
+            else {
+            // The attribute is located through the constant id2_Item, but it is stored into
+            // alwaysShowPrimaryHelpExplanation. The expected-name list below names it the same
+            // way, so keep both in step.
+            if (((paramsRead[15] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id2_Item)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+            paramsRead[15] = true;
+            }
+            else {
+            if (((paramsRead[16] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id3002_isCollapsible)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.isCollapsible = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+            paramsRead[16] = true;
+            }
+            else {
+            if (((paramsRead[17] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id3003_isCollapsedInitially)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.isCollapsedInitially = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+            paramsRead[17] = true;
+            }
+            else {
+            if (((paramsRead[18] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id3004_autoExpand)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.autoExpand = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+            paramsRead[18] = true;
+            }
+            else {
+            if (((paramsRead[19] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id3005_customStyle)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.customStyle = Reader.Value;
+            paramsRead[19] = true;
+            }
+            else {
+            if (((paramsRead[20] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id3006_isScopeRelevant)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.isScopeRelevant = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+            paramsRead[20] = true;
+            }
+            else {
+            if (((paramsRead[21] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id3007_SupportedModes)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            // SupportedModes goes through its own converter. An unknown token in the attribute
+            // throws and aborts the pane.
+            o.SupportedModes = Read1420_ExecutionModes(Reader.Value);
+            paramsRead[21] = true;
+            }
+            else {
+            if (((paramsRead[22] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id3008_isMachineLearningPane)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.isMachineLearningPane = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+            paramsRead[22] = true;
+            }
+            else {
+            if (((paramsRead[34] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1544_hasTreeColumn)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.hasTreeColumn = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+            paramsRead[34] = true;
+            }
+            else {
+            if (((paramsRead[35] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1545_hasTodayLine)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.hasTodayLine = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+            paramsRead[35] = true;
+            }
+            else {
+            if (((paramsRead[36] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1507_expandAllEvent)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            // The event attributes are stored as raw strings without validation. An empty
+            // attribute yields an empty string, not null.
+            o.expandAllEvent = Reader.Value;
+            paramsRead[36] = true;
+            }
+            else {
+            if (((paramsRead[37] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1508_collapseAllEvent)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.collapseAllEvent = Reader.Value;
+            paramsRead[37] = true;
+            }
+            else {
+            if (((paramsRead[38] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1546_onAddBar)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.onAddBar = Reader.Value;
+            paramsRead[38] = true;
+            }
+            else {
+            if (((paramsRead[39] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1510_findEvent)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.findEvent = Reader.Value;
+            paramsRead[39] = true;
+            }
+            else {
+            if (((paramsRead[40] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1477_printEvent)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.printEvent = Reader.Value;
+            paramsRead[40] = true;
+            }
+            else {
+            if (((paramsRead[41] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1547_graphicalBarCreationMode)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            // An unrecognised creation mode throws. graphicalBarCreationModeSpecified is set only
+            // after a successful conversion, so a failed value never leaves the flag set.
+            o.graphicalBarCreationMode = Read374_Item(Reader.Value);
+            o.graphicalBarCreationModeSpecified = true;
+            paramsRead[41] = true;
+            }
+            else {
+            if (((paramsRead[42] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1548_onItemMoved)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.onItemMoved = Reader.Value;
+            paramsRead[42] = true;
+            }
+            else {
+            if (((paramsRead[43] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1511_onAddRelationship)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.onAddRelationship = Reader.Value;
+            paramsRead[43] = true;
+            }
+            else {
+            if (IsXmlnsAttribute(Reader.Name)==false) {
+            // This list is only the text of the message and is not used for matching. Keep it in
+            // step with the branches above so that the reported expected names stay accurate.
+            UnknownNode(((object)(o)), @":id, :isOrphan, :bodyStyle, :fixedHeight, :persHidden, :persDisabled, :alwaysShowPrimaryHelpExplanation, :isCollapsible, :isCollapsedInitially, :autoExpand, :customStyle, :isScopeRelevant, :SupportedModes, :isMachineLearningPane, :hasTreeColumn, :hasTodayLine, :expandAllEvent, :collapseAllEvent, :onAddBar, :findEvent, :printEvent, :graphicalBarCreationMode, :onItemMoved, :onAddRelationship");
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            // This returns the reader from the last attribute to the pane element before the
+            // empty-element test, for the same reason as in the other readers.
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+            Reader.Skip();
+            return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations3 = 0;
+            int readerCount3 = ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+            if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+            if (((paramsRead[0] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id742_PropertyBag)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id743_Item))))) {
+            o.PropertyBag = Read596_PropertyBagType(false, true);
+            paramsRead[0] = true;
+            }
+            else {
+            if (((paramsRead[3] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1368_Header)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id768_Item))))) {
+            o.Header = Read66_PaneHeaderType(false, true);
+            paramsRead[3] = true;
+            }
+            else {
+            if (((paramsRead[4] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1369_PrimaryHelpExplanation)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id768_Item))))) {
+            o.PrimaryHelpExplanation = Read67_DependentPropertyType(false, true);
+            paramsRead[4] = true;
+            }
+            else {
+            // StableAnchor has no paramsRead guard, so repeated anchors are appended in document
+            // order. It sits between Header-style singles and Visible, but branch order does not
+            // constrain element order in the document: children may appear in any order.
+            if ((((object)(Reader.LocalName) == (object)(id633_StableAnchor)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id768_Item)))) {
+            // The list was created just before parsing, so elements are added to it directly.
+            if ((stableAnchors == null)) {
+                Reader.Skip();
+            }
+            else {
+            stableAnchors.Add(Read83_FlexBaseAnchorType(false, true));
+            }
+            }
+            else {
+            if (((paramsRead[6] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1013_Visible)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id768_Item))))) {
+            o.Visible = Read67_DependentPropertyType(false, true);
+            paramsRead[6] = true;
+            }
+            else {
+            if (((paramsRead[7] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id3009_DragDropHandlers)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id768_Item))))) {
+            o.DragDropHandlers = Read1928_DragDropHandlersType(false, true);
+            paramsRead[7] = true;
+            }
+            else {
+            if (((paramsRead[8] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id3010_DropTargetDefinitions)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id768_Item))))) {
+            o.DropTargetDefinitions = Read1488_UXDropTargetDefinitionsType(false, true);
+            paramsRead[8] = true;
+            }
+            else {
+            if (((paramsRead[9] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id3011_Scopes)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id768_Item))))) {
+            o.Scopes = Read1415_ScopesType(false, true);
+            paramsRead[9] = true;
+            }
+            else {
+            if (((paramsRead[10] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id3012_SupportedDevices)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id768_Item))))) {
+            o.SupportedDevices = Read1417_SupportedDeviceTypes(false, true);
+            paramsRead[10] = true;
+            }
+            else {
+            if (((paramsRead[23] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1371_Toolbar)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id768_Item))))) {
+            o.Toolbar = Read351_ToolbarType(false, true);
+            paramsRead[23] = true;
+            }
+            else {
+            if (((paramsRead[24] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1549_ItemDefinition)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id768_Item))))) {
+            o.ItemDefinition = Read373_GanttChartItemType(false, true);
+            paramsRead[24] = true;
+            }
+            else {
+            if (((paramsRead[25] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1550_TimeZone)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id768_Item))))) {
+            // TimeZone, ViewStartDateTime, TimeScale and the properties after them all share one
+            // dependent-property reader. Each is stored as that object without any interpretation
+            // of dates or scales here.
+            o.TimeZone = Read67_DependentPropertyType(false, true);
+            paramsRead[25] = true;
+            }
+            else {
+            if (((paramsRead[26] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1551_ViewStartDateTime)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id768_Item))))) {
+            o.ViewStartDateTime = Read67_DependentPropertyType(false, true);
+            paramsRead[26] = true;
+            }
+            else {
+            if (((paramsRead[27] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1552_TimeScale)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id768_Item))))) {
+            o.TimeScale = Read67_DependentPropertyType(false, true);
+            paramsRead[27] = true;
+            }
+            else {
+            if (((paramsRead[28] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1512_SelectedListVariant)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id768_Item))))) {
+            o.SelectedListVariant = Read67_DependentPropertyType(false, true);
+            paramsRead[28] = true;
+            }
+            else {
+            if (((paramsRead[29] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1513_ListVariantLabel)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id768_Item))))) {
+            o.ListVariantLabel = Read67_DependentPropertyType(false, true);
+            paramsRead[29] = true;
+            }
+            else {
+            if (((paramsRead[30] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1553_VisibleRowCount)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id768_Item))))) {
+            o.VisibleRowCount = Read67_DependentPropertyType(false, true);
+            paramsRead[30] = true;
+            }
+            else {
+            if (((paramsRead[31] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1517_SearchText)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id768_Item))))) {
+            o.SearchText = Read67_DependentPropertyType(false, true);
+            paramsRead[31] = true;
+            }
+            else {
+            if (((paramsRead[32] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1518_PrintHeader)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id768_Item))))) {
+            o.PrintHeader = Read67_DependentPropertyType(false, true);
+            paramsRead[32] = true;
+            }
+            else {
+            if (((paramsRead[33] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id3863_WorkingDayCalendar)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id768_Item))))) {
+            o.WorkingDayCalendar = Read67_DependentPropertyType(false, true);
+            paramsRead[33] = true;
+            }
+            else {
+            // An element in the right namespace but with an unlisted name lands here, as does a
+            // repeated single-valued element such as a second Toolbar.
+            UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DragDropHandlers, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropTargetDefinitions, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SupportedDevices, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Toolbar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ItemDefinition, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TimeZone, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ViewStartDateTime, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TimeScale, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SelectedListVariant, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ListVariantLabel, http://www.sap.com/a1s/cd/oberon/uxview-1.0:VisibleRowCount, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SearchText, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrintHeader, http://www.sap.com/a1s/cd/oberon/uxview-1.0:WorkingDayCalendar");
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            else {
+            // Non-element content inside the pane is reported here, not stored.
+            UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Header, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrimaryHelpExplanation, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DragDropHandlers, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropTargetDefinitions, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SupportedDevices, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Toolbar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ItemDefinition, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TimeZone, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ViewStartDateTime, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TimeScale, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SelectedListVariant, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ListVariantLabel, http://www.sap.com/a1s/cd/oberon/uxview-1.0:VisibleRowCount, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SearchText, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PrintHeader, http://www.sap.com/a1s/cd/oberon/uxview-1.0:WorkingDayCalendar");
+            }
+            Reader.MoveToContent();
+            CheckReaderCount(ref whileIterations3, ref readerCount3);
+            }
+            // Consumes the pane's closing tag. A missing or mismatched end tag throws from here.
+            ReadEndElement();
             return o;
         }
         

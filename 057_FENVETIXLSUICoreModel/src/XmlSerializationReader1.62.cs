@@ -628,7 +628,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 }
                 else if (((!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan))) 
                             && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                     // surrounding whitespace trimmed. Any other text, such as "True" or "yes",
                     // throws a FormatException and aborts the whole read.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -646,7 +646,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 }
                 else if (((!paramsRead[12] && ((object)(this.Reader.LocalName) == (object)(this.id1359_fixedHeight))) 
                             && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    // XmlConvert.ToInt32 throws on non-numeric text or a value outside the Int32
+                    // System.Xml.XmlConvert.ToInt32 throws on non-numeric text or a value outside the Int32
                     // range, for example "2147483648".
                     o.fixedHeight = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
                     o.fixedHeightSpecified = true;

@@ -67,7 +67,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 }
                 else {
                     if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", after
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", after
                         // trimming whitespace. Any other text throws a FormatException and aborts
                         // the whole read.
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -397,7 +397,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     if (((!(paramsRead[2]) 
                                 && ((object)(Reader.LocalName) == (object)(this.id3001_isOrphan))) 
                                 && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", after
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", after
                         // trimming whitespace. Any other text, such as "yes", throws a
                         // FormatException and aborts the whole read.
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
@@ -419,7 +419,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                             if (((!(paramsRead[12]) 
                                         && ((object)(Reader.LocalName) == (object)(this.id1359_fixedHeight))) 
                                         && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                                // XmlConvert.ToInt32 throws on non-numeric text and on values
+                                // System.Xml.XmlConvert.ToInt32 throws on non-numeric text and on values
                                 // outside Int32. For example, "2147483648" overflows and ends the
                                 // read with an exception.
                                 o.fixedHeight = System.Xml.XmlConvert.ToInt32(Reader.Value);

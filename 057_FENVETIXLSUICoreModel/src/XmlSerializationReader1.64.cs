@@ -366,7 +366,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 else if (((paramsRead[2] == false) 
                             && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)))
                             && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                     // surrounding whitespace allowed. Any other value throws a FormatException and
                     // ends the read.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -655,7 +655,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     if (((paramsRead2[2] == false) 
                                 && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
                                 && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                         // surrounding whitespace allowed. Any other text, such as "True" or "yes",
                         // throws a FormatException and aborts the whole read.
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -671,7 +671,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                         if (((paramsRead2[7] == false) 
                                     && ((object)(this.Reader.LocalName) == (object)(this.id1449_columns)) 
                                     && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                            // XmlConvert.ToInt32 throws a FormatException on non-numeric text and
+                            // System.Xml.XmlConvert.ToInt32 throws a FormatException on non-numeric text and
                             // an OverflowException outside the Int32 range. For example,
                             // "2147483648" fails, while "-1" is accepted because there is no range
                             // check.

@@ -512,7 +512,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     if (((paramsRead[2] == false) 
                                 && (((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
                                 && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", after
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", after
                         // trimming whitespace. Any other value throws a FormatException and aborts
                         // the whole read.
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -526,7 +526,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                         if (((paramsRead[7] == false) 
                                     && (((object)(this.Reader.LocalName) == (object)(this.id1449_columns)) 
                                     && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                            // XmlConvert.ToInt32 throws on non-numeric text and throws an
+                            // System.Xml.XmlConvert.ToInt32 throws on non-numeric text and throws an
                             // OverflowException on values outside the Int32 range, for example
                             // 2147483648. The flag below is set only after the conversion
                             // succeeds.

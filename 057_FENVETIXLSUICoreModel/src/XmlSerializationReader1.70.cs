@@ -140,7 +140,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     if (((paramsRead[2] == false) 
                                 && (((object)(this.Reader.LocalName) == (object)(id3001_isOrphan)) 
                                 && ((object)(this.Reader.NamespaceURI) == (object)(id2_Item))))) {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", allowing
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", allowing
                         // surrounding whitespace. Any other text throws a FormatException and ends
                         // the whole read.
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);

@@ -595,7 +595,7 @@ namespace FENVETIX.LS.UI.Core.Model
                     paramsRead[1] = true;
                 }
                 else if (!paramsRead[2] && ((object) Reader.LocalName == (object) id3001_isOrphan) && ((object) Reader.NamespaceURI == (object) id2_Item)) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                     // surrounding whitespace allowed. Any other text throws a FormatException and
                     // stops the whole read.
                     uXViewType.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);

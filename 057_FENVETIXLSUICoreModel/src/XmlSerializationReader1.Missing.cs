@@ -4327,7 +4327,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                                                                         if (((paramsRead[19] == false) 
                                                                                     && (((object)(this.Reader.LocalName) == (object)(this.id1669_readOnly)) 
                                                                                     && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                                                                            // XmlConvert.ToBoolean accepts "true", "false", "1"
+                                                                            // System.Xml.XmlConvert.ToBoolean accepts "true", "false", "1"
                                                                             // and "0", with surrounding whitespace allowed. Any
                                                                             // other text, including "True", throws a
                                                                             // FormatException. A missing attribute leaves the

@@ -872,56 +872,57 @@ namespace FENVETIX.LS.UI.Core.Model {
         private string id3860_GridPaneType;
         private string id3861_GridCellType;
         private string id3862_GridCellThickness;
-        private string id3863_jsTypeName;
-        private string id3864_jsLibraryName;
-        private string id3865_jsLibraryUrl;
-        private string id3866_jsonParameterConfigPath;
-        private string id3867_ScopeDependentDataElements;
-        private string id3868_ReferencedEventHandlers;
-        private string id3869_QLInfosType;
-        private string id3870_contid;
-        private string id3871_qlhash;
-        private string id3872_worklisttitle;
-        private string id3873_ChangeBackgroundCSSType;
-        private string id3874_backgroundColor;
-        private string id3875_ChangeCompanyLogoType;
-        private string id3876_newSrc;
-        private string id3877_ChangeColSpanType;
-        private string id3878_modelId;
-        private string id3879_ChangePropertiesType;
-        private string id3880_subType;
-        private string id3881_viewElementId;
-        private string id3882_viewElementType;
-        private string id3883_ChangePropertiesPropertyType;
-        private string id3884_newValue;
-        private string id3885_oldValue;
-        private string id3886_isChanged;
-        private string id3887_ChangeElementSequenceType;
-        private string id3888_Item;
-        private string id3889_CreateNewSectionGroupType;
-        private string id3890_anchor;
-        private string id3891_pid;
-        private string id3892_AddCustomActionType;
-        private string id3893_AddButton;
-        private string id3894_SupportedDeviceTypes;
-        private string id3895_DeviceType;
-        private string id3896_supportExpanding;
-        private string id3897_IsInlineImgAllowed;
-        private string id3898_OCMDataFieldBindType;
-        private string id3899_FlexAddViewSwitchType;
-        private string id3900_nameTextPoolId;
-        private string id3901_isPageLayout;
-        private string id3902_isDeviceLayout;
-        private string id3903_MeasureCCTSType;
-        private string id3904_NumericCCTSType;
-        private string id3905_QuantityCCTSType;
-        private string id3906_IndicatorCCTSType;
-        private string id3907_ColumnDefinitionType;
-        private string id3908_RowDefinitionType;
-        private string id3909_ItemTemplate;
-        private string id3910_Sort;
-        private string id3911_IteratorElementSortType;
-        private string id3912_sortField;
+        private string id3863_WorkingDayCalendar;
+        private string id3864_jsTypeName;
+        private string id3865_jsLibraryName;
+        private string id3866_jsLibraryUrl;
+        private string id3867_jsonParameterConfigPath;
+        private string id3868_ScopeDependentDataElements;
+        private string id3869_ReferencedEventHandlers;
+        private string id3870_QLInfosType;
+        private string id3871_contid;
+        private string id3872_qlhash;
+        private string id3873_worklisttitle;
+        private string id3874_ChangeBackgroundCSSType;
+        private string id3875_backgroundColor;
+        private string id3876_ChangeCompanyLogoType;
+        private string id3877_newSrc;
+        private string id3878_ChangeColSpanType;
+        private string id3879_modelId;
+        private string id3880_ChangePropertiesType;
+        private string id3881_subType;
+        private string id3882_viewElementId;
+        private string id3883_viewElementType;
+        private string id3884_ChangePropertiesPropertyType;
+        private string id3885_newValue;
+        private string id3886_oldValue;
+        private string id3887_isChanged;
+        private string id3888_ChangeElementSequenceType;
+        private string id3889_Item;
+        private string id3890_CreateNewSectionGroupType;
+        private string id3891_anchor;
+        private string id3892_pid;
+        private string id3893_AddCustomActionType;
+        private string id3894_AddButton;
+        private string id3895_SupportedDeviceTypes;
+        private string id3896_DeviceType;
+        private string id3897_supportExpanding;
+        private string id3898_IsInlineImgAllowed;
+        private string id3899_OCMDataFieldBindType;
+        private string id3900_FlexAddViewSwitchType;
+        private string id3901_nameTextPoolId;
+        private string id3902_isPageLayout;
+        private string id3903_isDeviceLayout;
+        private string id3904_MeasureCCTSType;
+        private string id3905_NumericCCTSType;
+        private string id3906_QuantityCCTSType;
+        private string id3907_IndicatorCCTSType;
+        private string id3908_ColumnDefinitionType;
+        private string id3909_RowDefinitionType;
+        private string id3910_ItemTemplate;
+        private string id3911_Sort;
+        private string id3912_IteratorElementSortType;
+        private string id3913_sortField;
         
         private ConditionOperatorType Read1405_ConditionOperatorType(string s) {
             switch (s) {
@@ -1287,7 +1288,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 else {
                     if (!paN[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
                                 && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
                         // surrounding whitespace allowed. Any other text throws a FormatException
                         // and aborts the whole read.
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -1397,7 +1398,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 isNull = this.ReadNull();
             }
             if ((checkType && (xsiType != null))) {
-                if ((!object.ReferenceEquals(xsiType.Name, this.id3894_SupportedDeviceTypes) 
+                if ((!object.ReferenceEquals(xsiType.Name, this.id3895_SupportedDeviceTypes) 
                             || !object.ReferenceEquals(xsiType.Namespace, this.id768_Item))) {
                     throw this.CreateUnknownTypeException(xsiType);
                 }
@@ -1449,7 +1450,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                         paramsRead[0] = true;
                     }
                     else {
-                        if ((object.ReferenceEquals(this.Reader.LocalName, this.id3895_DeviceType) 
+                        if ((object.ReferenceEquals(this.Reader.LocalName, this.id3896_DeviceType) 
                                     && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item))) {
                             deviceTypes.Add(this.Read1416_DeviceTypes(this.Reader.ReadElementContentAsString()));
                         }
@@ -1572,7 +1573,7 @@ namespace FENVETIX.LS.UI.Core.Model {
 					paramsRead[1] = true; // id
 				}
 				else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id3001_isOrphan && (object) Reader.NamespaceURI == (object)id2_Item)) {
-					// XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+					// System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
 					// surrounding whitespace allowed. Any other text throws a FormatException,
 					// which aborts the whole read.
 					o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
@@ -1604,7 +1605,7 @@ namespace FENVETIX.LS.UI.Core.Model {
 					paramsRead[21] = true; // disableAllowed
 				}
 				else if (!paramsRead[22] && ((object) Reader.LocalName == (object)id1008_designtimePosition && (object) Reader.NamespaceURI == (object)id2_Item)) {
-					// XmlConvert.ToInt32 throws on non-numeric text and on values outside the
+					// System.Xml.XmlConvert.ToInt32 throws on non-numeric text and on values outside the
 					// Int32 range, for example "2147483648".
 					o.designtimePosition = System.Xml.XmlConvert.ToInt32(Reader.Value);
 					o.designtimePositionSpecified = true;
@@ -2284,7 +2285,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             bool isNull = false;
             if (isNullable) isNull = ReadNull();
             if (checkType) {
-            if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id3903_MeasureCCTSType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
+            if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id3904_MeasureCCTSType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
             }
             else
                 throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
@@ -2345,7 +2346,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             bool isNull = false;
             if (isNullable) isNull = ReadNull();
             if (checkType) {
-            if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id3904_NumericCCTSType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
+            if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id3905_NumericCCTSType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
             }
             else
                 throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
@@ -2548,7 +2549,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             bool isNull = false;
             if (isNullable) isNull = ReadNull();
             if (checkType) {
-            if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id3905_QuantityCCTSType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
+            if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id3906_QuantityCCTSType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
             }
             else
                 throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
@@ -2618,7 +2619,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             bool isNull = false;
             if (isNullable) isNull = ReadNull();
             if (checkType) {
-            if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id3906_IndicatorCCTSType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
+            if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id3907_IndicatorCCTSType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
             }
             else
                 throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
@@ -3200,7 +3201,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     if (((paramsRead[2] == false) 
                                 && (((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
                                 && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                         // surrounding whitespace allowed. Any other text throws FormatException
                         // and aborts the read.
                         o.@isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -3320,7 +3321,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     if ((((paramsRead[2] == false) 
                                 && (((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
                                 && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", after
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", after
                         // trimming whitespace. Any other text throws a FormatException, which ends
                         // the whole read.
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -3638,7 +3639,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[1] = true;
                 }
                 else if (!paramsRead[2] && ((object)(Reader.LocalName) == (object)(id3001_isOrphan)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                     // surrounding whitespace allowed. Any other text throws a FormatException and
                     // aborts the whole read.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
@@ -4043,7 +4044,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[1] = true;
                 }
                 else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id3001_isOrphan && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                     // surrounding whitespace allowed. Any other text throws a FormatException and
                     // stops the whole read.
                     p.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
@@ -4599,7 +4600,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     if (((paramsRead[2] == false) 
                                 && (((object)(this.Reader.LocalName)) == ((object)(this.id3001_isOrphan))) 
                                 && (((object)(this.Reader.NamespaceURI)) == ((object)(this.id2_Item))))) {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", after
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", after
                         // trimming whitespace. Any other text throws a FormatException out of this
                         // method, leaving the object partly filled.
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -5171,7 +5172,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 if (((paramsRead[2] == false) 
                             && (((object)(this.Reader.LocalName)) == ((object)(this.id3001_isOrphan))))) {
                     if (((object)(this.Reader.NamespaceURI)) == ((object)(this.id2_Item))) {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                         // surrounding whitespace allowed. Any other text throws a FormatException,
                         // which aborts the whole element read.
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -5663,7 +5664,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[1] = true;
                 }
                 else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0" after
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0" after
                     // trimming whitespace; any other text throws a FormatException, which aborts
                     // the whole read.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -5955,7 +5956,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[1] = true;
                 }
                 else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id3001_isOrphan) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
-                    // XmlConvert.ToBoolean takes only "true", "false", "1" or "0", with
+                    // System.Xml.XmlConvert.ToBoolean takes only "true", "false", "1" or "0", with
                     // surrounding whitespace allowed. Any other text throws a FormatException,
                     // which aborts the whole read.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
@@ -6551,7 +6552,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[1] = true;
                 }
                 else if (!paramsRead[2] && ((object)Reader.LocalName == (object)this.id3001_isOrphan) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", ignoring
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", ignoring
                     // surrounding whitespace. Any other value throws a FormatException and aborts
                     // the whole read.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
@@ -6807,7 +6808,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[1] = true;
                 }
                 else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id3001_isOrphan && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
                     // surrounding white space allowed. Any other text throws a FormatException and
                     // aborts the whole read.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
@@ -7085,7 +7086,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[2] = true;
                 }
                 else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id3762_left) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    // XmlConvert.ToInt32 requires a whole number in the Int32 range, with no
+                    // System.Xml.XmlConvert.ToInt32 requires a whole number in the Int32 range, with no
                     // culture-specific formatting. For example, "12" gives 12, while "12.5" or
                     // "3000000000" throws and stops the read.
                     o.@left = System.Xml.XmlConvert.ToInt32(Reader.Value);
@@ -7793,7 +7794,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             bool isNull = false;
             if (isNullable) isNull = ReadNull();
             if (checkType) {
-            if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id3907_ColumnDefinitionType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
+            if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id3908_ColumnDefinitionType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
             }
             else
                 throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
@@ -7858,7 +7859,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             bool isNull = false;
             if (isNullable) isNull = ReadNull();
             if (checkType) {
-            if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id3908_RowDefinitionType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
+            if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id3909_RowDefinitionType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
             }
             else
                 throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
@@ -8320,7 +8321,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             bool isNull = false;
             if (isNullable) isNull = ReadNull();
             if (checkType) {
-            if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id3911_IteratorElementSortType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
+            if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id3912_IteratorElementSortType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
             }
             else
                 throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
@@ -8339,7 +8340,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     o.@isOrphanSpecified = true;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id3912_sortField && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id3913_sortField && (object) Reader.NamespaceURI == (object)id2_Item)) {
                     o.@sortField = Reader.Value;
                     paramsRead[2] = true;
                 }
@@ -8461,11 +8462,11 @@ namespace FENVETIX.LS.UI.Core.Model {
                         o.@Visible = Read67_DependentPropertyType(false, true);
                         paramsRead[11] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id3909_ItemTemplate && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id3910_ItemTemplate && (object) Reader.NamespaceURI == (object)id768_Item)) {
                         o.@ItemTemplate = Read1605_LayoutElementType(false, true);
                         paramsRead[12] = true;
                     }
-                    else if (((object) Reader.LocalName == (object)id3910_Sort && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                    else if (((object) Reader.LocalName == (object)id3911_Sort && (object) Reader.NamespaceURI == (object)id768_Item)) {
                         if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read1575_IteratorElementSortType(false, true));
                     }
                     else {
@@ -8518,7 +8519,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 else if ((((paramsRead[2] == false) 
                             && ((object)(base.Reader.LocalName) == (object)(this.id3001_isOrphan))) 
                             && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                     // surrounding whitespace allowed. Any other text throws a FormatException,
                     // which aborts the whole read.
                     o.isOrphan = global::System.Xml.XmlConvert.ToBoolean(base.Reader.Value);
@@ -9300,7 +9301,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[1] = true;
                 }
                 else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id3001_isOrphan && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", after
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", after
                     // trimming whitespace. Any other value throws a FormatException and aborts the
                     // whole read.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(((System.String)Reader.Value));
@@ -9593,7 +9594,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[1] = true;
                 }
                 else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id3001_isOrphan && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                     // surrounding whitespace allowed. Any other text throws FormatException and
                     // aborts the whole read.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
@@ -9852,7 +9853,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                         paramsRead[1] = true;
                     }
                     else if (!paramsRead[2] && ((object)(Reader.LocalName) == (object)(id3001_isOrphan) && (object)(Reader.NamespaceURI) == (object)(id2_Item))) {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0" and throws
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0" and throws
                         // FormatException for anything else, so a bad value aborts the whole read.
                         // This applies to every boolean attribute below as well.
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
@@ -10204,7 +10205,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                             && ((((System.Object)(this.Reader.LocalName)) == (System.Object)(this.id3001_isOrphan)) 
                             && (((System.Object)(this.Reader.NamespaceURI)) == (System.Object)(this.id2_Item)))))
                     {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0"
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0"
                         // (surrounding whitespace allowed). Any other text, including "True",
                         // throws a FormatException that ends the whole read.
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -10663,7 +10664,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     if (((!paramsRead[2]) 
                                 && (((object)(Reader.LocalName) == (object)(this.id3001_isOrphan)) 
                                 && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                         // surrounding whitespace allowed. Any other text throws a FormatException
                         // and aborts the whole read.
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
@@ -11111,7 +11112,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     if (((!paramsRead[2] 
                                 && (Reader.LocalName == this.id3001_isOrphan)) 
                                 && (Reader.NamespaceURI == this.id2_Item))) {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
                         // surrounding whitespace allowed, and throws FormatException on anything
                         // else. The Specified flag tells the serializer that the value was present
                         // in the XML rather than left at its default of false.
@@ -11276,7 +11277,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     if (((paramsRead[2] == false) 
                                 && (((object)(this.Reader.LocalName) == (object)this.id3001_isOrphan) 
                                 && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)))) {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
                         // surrounding whitespace allowed; any other text throws a FormatException
                         // and stops the whole read.
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -11725,7 +11726,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[1] = true;
                 }
                 else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
                     // surrounding whitespace allowed. Any other text throws a FormatException,
                     // which ends the whole read.
                     o.@isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
@@ -11983,7 +11984,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 else if ((!paramsRead[2] 
                             && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)))
                             && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0" after
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0" after
                     // trimming whitespace, and throws a FormatException on anything else. The
                     // Specified flag is what tells "false" apart from "absent".
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -12606,7 +12607,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     slider.id = Reader.Value;
                     alreadyRead[1] = true;
                 } else if (!alreadyRead[2] && inDefaultNamespace && object.ReferenceEquals(localName, id3001_isOrphan)) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0" (surrounding
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0" (surrounding
                     // whitespace allowed) and throws FormatException on anything else, which
                     // aborts the whole read.
                     slider.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
@@ -13418,7 +13419,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     if ((!paramsRead[2] 
                                 && (this.Reader.LocalName == this.id3001_isOrphan))
                                 && (this.Reader.NamespaceURI == this.id2_Item)) {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", after
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", after
                         // trimming whitespace. Any other text throws a FormatException and aborts
                         // reading the whole element.
                         ret.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -13556,7 +13557,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     // and hands off to their readers. It passes checkType false so the type is not
                     // checked a second time, and passes isNullable unchanged so the nil check runs
                     // there instead.
-                    if ((((object)xsiType.Name != (object)this.id3898_OCMDataFieldBindType) 
+                    if ((((object)xsiType.Name != (object)this.id3899_OCMDataFieldBindType) 
                                 || ((object)xsiType.Namespace != (object)this.id820_Item))) {
                         if ((((object)xsiType.Name == (object)this.id3180_OcmActionParameterBindType) 
                                     && ((object)xsiType.Namespace == (object)this.id820_Item))) {
@@ -13581,7 +13582,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             // Created before the attributes are read, so a self-closing binding still has an empty
             // AssociationFilter list.
             if (ret.AssociationFilter == null) {
-                ret.AssociationFilter = new List<AssocFilterType>();
+                ret.AssociationFilter = new System.Collections.Generic.List<AssocFilterType>();
             }
             System.Collections.Generic.List<AssocFilterType> a_3_0 = ret.AssociationFilter;
             // Slots 4 and 5 track ocm and field. The AssociationFilter list needs no slot because
@@ -13813,7 +13814,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 else {
                     if ((!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
                                 && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        // XmlConvert.ToBoolean accepts "true", "false", "1" and "0", with
+                        // System.Xml.XmlConvert.ToBoolean accepts "true", "false", "1" and "0", with
                         // surrounding whitespace. Any other text throws a FormatException and
                         // aborts the whole read.
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -14058,7 +14059,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                             && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan) 
                             && (((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)) 
                             == true))) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", allowing
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", allowing
                     // surrounding whitespace; any other text throws a FormatException that aborts
                     // the whole read.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -14718,7 +14719,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     if (((paramsRead[2] == false) 
                                 && (((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
                                 && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                        // XmlConvert.ToBoolean throws on any text other than "true", "false", "1"
+                        // System.Xml.XmlConvert.ToBoolean throws on any text other than "true", "false", "1"
                         // or "0".
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                         // This flag is set only when isOrphan actually appears, so a later writer
@@ -15061,7 +15062,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 if (((paramsRead[10] == false) 
                             && ((object)(Reader.LocalName) == (object)(id1057_pageSize)))) {
                     if (((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
-                        // XmlConvert.ToInt32 allows only an optional sign and digits with trimmed
+                        // System.Xml.XmlConvert.ToInt32 allows only an optional sign and digits with trimmed
                         // whitespace and throws OverflowException outside the Int32 range; for
                         // example "25" gives 25, while "2.5" or "" throws.
                         o.pageSize = System.Xml.XmlConvert.ToInt32(((string)(Reader.Value)));
@@ -16162,7 +16163,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     if (((!paramsRead[2] 
                                 && ((object)(Reader.LocalName) == (object)(this.id3001_isOrphan)))
                                 && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                         // surrounding whitespace allowed. Any other text throws FormatException,
                         // which stops the whole read.
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
@@ -16509,7 +16510,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                                                                                     && ((object)(Reader.LocalName) == (object)(this.id1088_blocking)))
                                                                                     && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
                                                                             // blocking, requiresSave and syncRequired all go
-                                                                            // through XmlConvert.ToBoolean. A value other than
+                                                                            // through System.Xml.XmlConvert.ToBoolean. A value other than
                                                                             // true, false, 1 or 0 throws.
                                                                             o.blocking = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                                                                             paramsRead[16] = true;
@@ -16940,7 +16941,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 }
                 else if (!read[2] && noNamespace && localName == (object)id3001_isOrphan)
                 {
-                    versionInfo.isOrphan = XmlConvert.ToBoolean(Reader.Value);
+                    versionInfo.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     versionInfo.isOrphanSpecified = true;
                     read[2] = true;
                 }
@@ -16954,12 +16955,12 @@ namespace FENVETIX.LS.UI.Core.Model {
                 {
                     // needsVersionCheck and isCriticalVersion have no Specified flag, so when
                     // either is absent it cannot be told apart from false.
-                    versionInfo.needsVersionCheck = XmlConvert.ToBoolean(Reader.Value);
+                    versionInfo.needsVersionCheck = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     read[4] = true;
                 }
                 else if (!read[5] && noNamespace && localName == (object)id3347_isCriticalVersion)
                 {
-                    versionInfo.isCriticalVersion = XmlConvert.ToBoolean(Reader.Value);
+                    versionInfo.isCriticalVersion = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     read[5] = true;
                 }
                 else if (!IsXmlnsAttribute(Reader.Name))
@@ -17041,9 +17042,9 @@ namespace FENVETIX.LS.UI.Core.Model {
                 }
                 else if (!read[2] && noNamespace && localName == (object)id3001_isOrphan)
                 {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0" and throws a
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0" and throws a
                     // FormatException on anything else, which aborts the whole document.
-                    link.isOrphan = XmlConvert.ToBoolean(Reader.Value);
+                    link.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     // The Specified flag records that the attribute was present. Without it, a
                     // serializer writing the object back would leave isOrphan out, even when the
                     // document held isOrphan="false".
@@ -17059,12 +17060,12 @@ namespace FENVETIX.LS.UI.Core.Model {
                 }
                 else if (!read[4] && noNamespace && localName == (object)id3342_needsCount)
                 {
-                    link.needsCount = XmlConvert.ToBoolean(Reader.Value);
+                    link.needsCount = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     read[4] = true;
                 }
                 else if (!read[5] && noNamespace && localName == (object)id3343_is3rdParty)
                 {
-                    link.is3rdParty = XmlConvert.ToBoolean(Reader.Value);
+                    link.is3rdParty = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     read[5] = true;
                 }
                 else if (!IsXmlnsAttribute(Reader.Name))
@@ -17230,7 +17231,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[12] = true;
                 }
                 else if (!paramsRead[13] && ((object) Reader.LocalName == (object)id3333_sizeInMegaBytes) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
-                    // XmlConvert.ToInt32 accepts an optional sign and decimal digits only. A value
+                    // System.Xml.XmlConvert.ToInt32 accepts an optional sign and decimal digits only. A value
                     // such as "12.5" throws a FormatException, and a value outside the Int32 range
                     // throws an OverflowException. A negative size is accepted as written.
                     o.sizeInMegaBytes = System.Xml.XmlConvert.ToInt32(Reader.Value);
@@ -17496,7 +17497,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 }
                 else {
                     if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(id3001_isOrphan) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                        // XmlConvert.ToBoolean accepts "true", "false", "1" and "0", with
+                        // System.Xml.XmlConvert.ToBoolean accepts "true", "false", "1" and "0", with
                         // surrounding whitespace allowed. Any other text throws a FormatException
                         // and stops the whole read. The Specified flag is set only here, so a
                         // missing attribute leaves isOrphan at its default with isOrphanSpecified
@@ -18011,7 +18012,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[1] = true;
                 }
                 else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan && (object)Reader.NamespaceURI == (object)id2_Item)) {
-                    // XmlConvert.ToBoolean accepts "true", "false", "1" and "0"; any other text
+                    // System.Xml.XmlConvert.ToBoolean accepts "true", "false", "1" and "0"; any other text
                     // throws a FormatException and aborts the whole read.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     // isOrphanSpecified is set only when the attribute is present, so an absent
@@ -19406,7 +19407,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[1] = true;
                 }
                 else if (!paramsRead[2] && ((object) this.Reader.LocalName == (object)id3001_isOrphan && (object) this.Reader.NamespaceURI == (object)id2_Item)) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0" (surrounding
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0" (surrounding
                     // whitespace allowed). Anything else throws a FormatException and aborts the
                     // whole read.
                     o.@isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -20798,7 +20799,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[1] = true;
                 }
                 else if (!paramsRead[2] && ((object)this.Reader.LocalName == (object)this.id3001_isOrphan) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", allowing
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", allowing
                     // surrounding whitespace. Anything else throws FormatException and aborts the
                     // whole read.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -20812,7 +20813,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[11] = true;
                 }
                 else if (!paramsRead[12] && ((object)this.Reader.LocalName == (object)this.id1359_fixedHeight) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    // XmlConvert.ToInt32 throws on text that is not an integer or does not fit in
+                    // System.Xml.XmlConvert.ToInt32 throws on text that is not an integer or does not fit in
                     // 32 bits. For example, "2147483648" throws an OverflowException.
                     o.fixedHeight = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
                     o.fixedHeightSpecified = true;
@@ -21005,7 +21006,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                                 && (((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
                                 && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
                                 && ((bool)(true)))) {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
                         // surrounding whitespace allowed. Any other text, including an empty
                         // value, throws a FormatException and aborts the whole read.
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -21030,7 +21031,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                                         && (((object)(this.Reader.LocalName) == (object)(this.id1359_fixedHeight)) 
                                         && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
                                         && ((bool)(true)))) {
-                                // XmlConvert.ToInt32 throws a FormatException for non-numeric text
+                                // System.Xml.XmlConvert.ToInt32 throws a FormatException for non-numeric text
                                 // and an OverflowException for values outside the Int32 range.
                                 // Either one ends the read of the whole document, so a height such
                                 // as "3000000000" cannot be loaded.
@@ -22014,7 +22015,7 @@ namespace FENVETIX.LS.UI.Core.Model {
 					paramsRead[11] = true;
 				}
 				else if (!paramsRead[12] && ((object)Reader.LocalName == (object)(id1359_fixedHeight) && (object)Reader.NamespaceURI == (object)(id2_Item))) {
-					// XmlConvert.ToInt32 throws on non-numeric text or on values outside Int32,
+					// System.Xml.XmlConvert.ToInt32 throws on non-numeric text or on values outside Int32,
 					// for example "2147483648". fixedHeightSpecified marks presence, so a missing
 					// attribute stays distinct from zero.
 					o.fixedHeight = System.Xml.XmlConvert.ToInt32(Reader.Value);
@@ -22289,7 +22290,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             // element may repeat.
             bool[] paramsRead = new bool[25];
             // Attributes are handled first, in any order. Each value is converted as it is met.
-            // XmlConvert.ToBoolean accepts only true, false, 1 or 0 (surrounding whitespace
+            // System.Xml.XmlConvert.ToBoolean accepts only true, false, 1 or 0 (surrounding whitespace
             // allowed) and throws FormatException on anything else.
             while (Reader.MoveToNextAttribute()) {
                 if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
@@ -22460,7 +22461,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 // reader's name table atomizes LocalName and NamespaceURI, and the id fields hold
                 // the atomized copies. A string built elsewhere with the same text would not match
                 // here.
-                if (((object)(xsiType.Name) != (object)(this.id3899_FlexAddViewSwitchType)) 
+                if (((object)(xsiType.Name) != (object)(this.id3900_FlexAddViewSwitchType)) 
                             || ((object)(xsiType.Namespace) != (object)(this.id634_Item))) {
                     throw this.CreateUnknownTypeException(xsiType);
                 }
@@ -22807,7 +22808,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 if (((paramsRead[1] == false) 
                             && ((object.ReferenceEquals(this.Reader.LocalName, this.id1319_isDefaultDefaultSet) == true) 
                             && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))) {
-                    // XmlConvert.ToBoolean accepts "true", "false", "1" and "0", with surrounding
+                    // System.Xml.XmlConvert.ToBoolean accepts "true", "false", "1" and "0", with surrounding
                     // whitespace. Any other text throws FormatException and aborts the read.
                     o.isDefaultDefaultSet = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                     // The Specified flag separates an explicit false from an absent attribute,
@@ -23027,7 +23028,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                             if (((paramsRead[3] == false) 
                                         && (((object)(this.Reader.LocalName) == (object)(id997_key)) 
                                         && ((object)(this.Reader.NamespaceURI) == (object)(id2_Item))))) {
-                                // Parsing follows the same rule as every XmlConvert.ToBoolean
+                                // Parsing follows the same rule as every System.Xml.XmlConvert.ToBoolean
                                 // call: invalid text throws.
                                 o.key = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                                 // keySpecified records that the attribute was present. Without it,
@@ -23094,7 +23095,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[1] = true;
                 }
                 else if (!paramsRead[2] && ((object)this.Reader.LocalName == (object)id3193_isVisible) && ((object)this.Reader.NamespaceURI == (object)id2_Item)) {
-                    // XmlConvert.ToBoolean accepts "true", "false", "1" and "0", with surrounding
+                    // System.Xml.XmlConvert.ToBoolean accepts "true", "false", "1" and "0", with surrounding
                     // whitespace. Any other value, including an empty one, throws a
                     // FormatException.
                     o.@isVisible = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -24759,7 +24760,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 }
                 else if ((!paramsRead[1] && ((object)(base.Reader.LocalName) == (object)(this.id3654_isCollapse)))
                             && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
                     // surrounding whitespace trimmed. Any other value throws a FormatException and
                     // stops the whole read.
                     o.isCollapse = System.Xml.XmlConvert.ToBoolean(base.Reader.Value);
@@ -25139,7 +25140,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (((checkType == true) 
                         && ((xsiType != null) 
-                        && ((((object)(xsiType.Name)) != ((object)(this.id3892_AddCustomActionType))) 
+                        && ((((object)(xsiType.Name)) != ((object)(this.id3893_AddCustomActionType))) 
                         || (((object)(xsiType.Namespace)) != ((object)(this.id634_Item)))))))
             {
                 throw this.CreateUnknownTypeException(xsiType);
@@ -25179,7 +25180,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                         && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
                 if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
                     if (((paramsRead[0] == false) 
-                                && ((((object)(Reader.LocalName)) == ((object)(id3893_AddButton))) 
+                                && ((((object)(Reader.LocalName)) == ((object)(id3894_AddButton))) 
                                 && (((object)(Reader.NamespaceURI)) == ((object)(id634_Item)))))) {
                         // Read2248_FlexAddButtonType is called with isNullable false, so an xsi:nil
                         // on AddButton is not treated as null here.
@@ -25223,7 +25224,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (((checkType == true) 
                         && ((xsiType != null) 
-                        && ((((object)(xsiType.Name)) != ((object)(this.id3889_CreateNewSectionGroupType))) 
+                        && ((((object)(xsiType.Name)) != ((object)(this.id3890_CreateNewSectionGroupType))) 
                         || (((object)(xsiType.Namespace)) != ((object)(this.id634_Item)))))))
             {
                 throw this.CreateUnknownTypeException(xsiType);
@@ -25247,13 +25248,13 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[1] = true;
                 }
                 else if (((paramsRead[2] == false) 
-                            && ((((object)(Reader.LocalName)) == ((object)(id3890_anchor))) 
+                            && ((((object)(Reader.LocalName)) == ((object)(id3891_anchor))) 
                             && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item)))))) {
                     o.anchor = this.Reader.Value;
                     paramsRead[2] = true;
                 }
                 else if (((paramsRead[3] == false) 
-                            && ((((object)(Reader.LocalName)) == ((object)(id3891_pid))) 
+                            && ((((object)(Reader.LocalName)) == ((object)(id3892_pid))) 
                             && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item)))))) {
                     o.pid = this.Reader.Value;
                     paramsRead[3] = true;
@@ -25300,7 +25301,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (((checkType == true) 
                         && ((xsiType != null) 
-                        && ((((object)(xsiType.Name)) != ((object)(this.id3888_Item))) 
+                        && ((((object)(xsiType.Name)) != ((object)(this.id3889_Item))) 
                         || (((object)(xsiType.Namespace)) != ((object)(this.id634_Item)))))))
             {
                 throw this.CreateUnknownTypeException(xsiType);
@@ -25359,7 +25360,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (((checkType == true) 
                         && ((xsiType != null) 
-                        && ((((object)(xsiType.Name)) != ((object)(this.id3887_ChangeElementSequenceType))) 
+                        && ((((object)(xsiType.Name)) != ((object)(this.id3888_ChangeElementSequenceType))) 
                         || (((object)(xsiType.Namespace)) != ((object)(this.id634_Item)))))))
             {
                 throw this.CreateUnknownTypeException(xsiType);
@@ -25438,7 +25439,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (((checkType == true) 
                         && ((xsiType != null) 
-                        && ((((object)(xsiType.Name)) != ((object)(this.id3883_ChangePropertiesPropertyType))) 
+                        && ((((object)(xsiType.Name)) != ((object)(this.id3884_ChangePropertiesPropertyType))) 
                         || (((object)(xsiType.Namespace)) != ((object)(this.id634_Item)))))))
             {
                 throw this.CreateUnknownTypeException(xsiType);
@@ -25456,21 +25457,21 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[0] = true;
                 }
                 else if (((paramsRead[1] == false) 
-                            && ((((object)(Reader.LocalName)) == ((object)(id3884_newValue))) 
+                            && ((((object)(Reader.LocalName)) == ((object)(id3885_newValue))) 
                             && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item)))))) {
                     o.newValue = this.Reader.Value;
                     paramsRead[1] = true;
                 }
                 else if (((paramsRead[2] == false) 
-                            && ((((object)(Reader.LocalName)) == ((object)(id3885_oldValue))) 
+                            && ((((object)(Reader.LocalName)) == ((object)(id3886_oldValue))) 
                             && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item)))))) {
                     o.oldValue = this.Reader.Value;
                     paramsRead[2] = true;
                 }
                 else if (((paramsRead[3] == false) 
-                            && ((((object)(Reader.LocalName)) == ((object)(id3886_isChanged))) 
+                            && ((((object)(Reader.LocalName)) == ((object)(id3887_isChanged))) 
                             && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item)))))) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", trimmed of
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", trimmed of
                     // whitespace. Any other text throws a FormatException, which ends the read of
                     // the whole document.
                     o.isChanged = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -25516,7 +25517,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (((checkType == true) 
                         && ((xsiType != null) 
-                        && ((((object)(xsiType.Name)) != ((object)(this.id3879_ChangePropertiesType))) 
+                        && ((((object)(xsiType.Name)) != ((object)(this.id3880_ChangePropertiesType))) 
                         || (((object)(xsiType.Namespace)) != ((object)(this.id634_Item)))))))
             {
                 throw this.CreateUnknownTypeException(xsiType);
@@ -25545,19 +25546,19 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[1] = true;
                 }
                 else if (((paramsRead[2] == false) 
-                            && ((((object)(Reader.LocalName)) == ((object)(id3880_subType))) 
+                            && ((((object)(Reader.LocalName)) == ((object)(id3881_subType))) 
                             && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item)))))) {
                     o.subType = this.Reader.Value;
                     paramsRead[2] = true;
                 }
                 else if (((paramsRead[3] == false) 
-                            && ((((object)(Reader.LocalName)) == ((object)(id3881_viewElementId))) 
+                            && ((((object)(Reader.LocalName)) == ((object)(id3882_viewElementId))) 
                             && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item)))))) {
                     o.viewElementId = this.Reader.Value;
                     paramsRead[3] = true;
                 }
                 else if (((paramsRead[4] == false) 
-                            && ((((object)(Reader.LocalName)) == ((object)(id3882_viewElementType))) 
+                            && ((((object)(Reader.LocalName)) == ((object)(id3883_viewElementType))) 
                             && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item)))))) {
                     o.viewElementType = this.Reader.Value;
                     paramsRead[4] = true;
@@ -25619,7 +25620,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (((checkType == true) 
                         && ((xsiType != null) 
-                        && ((((object)(xsiType.Name)) != ((object)(this.id3877_ChangeColSpanType))) 
+                        && ((((object)(xsiType.Name)) != ((object)(this.id3878_ChangeColSpanType))) 
                         || (((object)(xsiType.Namespace)) != ((object)(this.id634_Item)))))))
             {
                 throw this.CreateUnknownTypeException(xsiType);
@@ -25631,7 +25632,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             bool[] paramsRead = new bool[2];
             while (this.Reader.MoveToNextAttribute()) {
                 if (((paramsRead[0] == false) 
-                            && ((((object)(Reader.LocalName)) == ((object)(id3878_modelId))) 
+                            && ((((object)(Reader.LocalName)) == ((object)(id3879_modelId))) 
                             && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item)))))) {
                     o.modelId = this.Reader.Value;
                     paramsRead[0] = true;
@@ -25678,7 +25679,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (((checkType == true) 
                         && ((xsiType != null) 
-                        && ((((object)(xsiType.Name)) != ((object)(this.id3875_ChangeCompanyLogoType))) 
+                        && ((((object)(xsiType.Name)) != ((object)(this.id3876_ChangeCompanyLogoType))) 
                         || (((object)(xsiType.Namespace)) != ((object)(this.id634_Item)))))))
             {
                 throw this.CreateUnknownTypeException(xsiType);
@@ -25690,7 +25691,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             bool[] paramsRead = new bool[1];
             while (this.Reader.MoveToNextAttribute()) {
                 if (((paramsRead[0] == false) 
-                            && ((((object)(Reader.LocalName)) == ((object)(id3876_newSrc))) 
+                            && ((((object)(Reader.LocalName)) == ((object)(id3877_newSrc))) 
                             && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item)))))) {
                     o.newSrc = this.Reader.Value;
                     paramsRead[0] = true;
@@ -25731,7 +25732,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (((checkType == true) 
                         && ((xsiType != null) 
-                        && ((((object)(xsiType.Name)) != ((object)(this.id3873_ChangeBackgroundCSSType))) 
+                        && ((((object)(xsiType.Name)) != ((object)(this.id3874_ChangeBackgroundCSSType))) 
                         || (((object)(xsiType.Namespace)) != ((object)(this.id634_Item)))))))
             {
                 throw this.CreateUnknownTypeException(xsiType);
@@ -25743,7 +25744,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             bool[] paramsRead = new bool[1];
             while (this.Reader.MoveToNextAttribute()) {
                 if (((paramsRead[0] == false) 
-                            && ((((object)(Reader.LocalName)) == ((object)(id3874_backgroundColor))) 
+                            && ((((object)(Reader.LocalName)) == ((object)(id3875_backgroundColor))) 
                             && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item)))))) {
                     o.backgroundColor = this.Reader.Value;
                     paramsRead[0] = true;
@@ -25789,7 +25790,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (((checkType == true) 
                         && ((xsiType != null) 
-                        && ((((object)(xsiType.Name)) != ((object)(this.id3869_QLInfosType))) 
+                        && ((((object)(xsiType.Name)) != ((object)(this.id3870_QLInfosType))) 
                         || (((object)(xsiType.Namespace)) != ((object)(this.id634_Item)))))))
             {
                 throw this.CreateUnknownTypeException(xsiType);
@@ -25803,7 +25804,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             bool[] paramsRead = new bool[5];
             while (this.Reader.MoveToNextAttribute()) {
                 if (((paramsRead[0] == false) 
-                            && ((((object)(Reader.LocalName)) == ((object)(id3870_contid))) 
+                            && ((((object)(Reader.LocalName)) == ((object)(id3871_contid))) 
                             && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item)))))) {
                     o.contid = this.Reader.Value;
                     paramsRead[0] = true;
@@ -25815,7 +25816,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[1] = true;
                 }
                 else if (((paramsRead[2] == false) 
-                            && ((((object)(Reader.LocalName)) == ((object)(id3871_qlhash))) 
+                            && ((((object)(Reader.LocalName)) == ((object)(id3872_qlhash))) 
                             && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item)))))) {
                     o.qlhash = this.Reader.Value;
                     paramsRead[2] = true;
@@ -25827,7 +25828,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[3] = true;
                 }
                 else if (((paramsRead[4] == false) 
-                            && ((((object)(Reader.LocalName)) == ((object)(id3872_worklisttitle))) 
+                            && ((((object)(Reader.LocalName)) == ((object)(id3873_worklisttitle))) 
                             && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item)))))) {
                     o.worklisttitle = this.Reader.Value;
                     paramsRead[4] = true;
@@ -27473,7 +27474,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                                         if (((!paramsRead153[7] 
                                                     && ((object)(this.Reader.LocalName) == (object)(this.id3549_mainElement))) 
                                                     && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                                            // XmlConvert.ToBoolean accepts only "true", "false",
+                                            // System.Xml.XmlConvert.ToBoolean accepts only "true", "false",
                                             // "1" and "0", with surrounding whitespace allowed.
                                             // Any other text throws a FormatException and aborts
                                             // the whole read. If the attribute is absent,
@@ -28647,7 +28648,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[1] = true;
                 }
                 else if (!paramsRead[2] && ((object)(Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
                     // surrounding whitespace allowed. Any other text throws a FormatException and
                     // aborts the whole read.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
@@ -28670,7 +28671,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[5] = true;
                 }
                 else if (!paramsRead[6] && ((object)(Reader.LocalName) == (object)(this.id3309_maxLength)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    // XmlConvert.ToInt32 throws on text that is not an integer or that lies
+                    // System.Xml.XmlConvert.ToInt32 throws on text that is not an integer or that lies
                     // outside Int32. For example, "2147483648" throws, while "-1" is accepted,
                     // because no range is checked here.
                     o.maxLength = System.Xml.XmlConvert.ToInt32(Reader.Value);
@@ -29541,7 +29542,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 else if (((paramsRead[2] == false) 
                             && (((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
                             && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", after
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", after
                     // trimming whitespace. Any other text throws a FormatException, which aborts
                     // the whole read.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -30529,7 +30530,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     if (((!paramsRead[2] 
                                 && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan))) 
                                 && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
                         // surrounding whitespace. Any other value throws a FormatException and
                         // aborts the whole read.
                         o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -30805,7 +30806,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[5] = true;
                 }
                 else if (!paramsRead[6] && ((object) (this.Reader.LocalName) == (object) (id1193_priority) && (object) (this.Reader.NamespaceURI) == (object) (id2_Item))) {
-                    // XmlConvert.ToInt32 takes an optionally signed decimal integer. Text such as
+                    // System.Xml.XmlConvert.ToInt32 takes an optionally signed decimal integer. Text such as
                     // "1.5" throws FormatException, and values outside the Int32 range, such as
                     // 2147483648, throw OverflowException. An absent attribute leaves priority at
                     // its default.
@@ -31262,7 +31263,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[1] = true;
                 }
                 else if (!paramsRead[2] && ((object) (this.Reader.LocalName) == (object) (id3001_isOrphan) && (object) (this.Reader.NamespaceURI) == (object) (id2_Item))) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", after
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", after
                     // trimming whitespace. Any other text throws FormatException and aborts the
                     // whole read.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -32088,7 +32089,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)this.id3001_isOrphan) && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)) {
 
-                // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", after trimming
+                // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", after trimming
                 // whitespace. Any other text throws a FormatException and aborts the whole read.
                 o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                 // The Specified flag is set only when the attribute is present. This lets a caller
@@ -32961,10 +32962,10 @@ namespace FENVETIX.LS.UI.Core.Model {
                 else if (((paramsRead[2] == false) 
                             && (object.ReferenceEquals(this.Reader.LocalName, this.id3001_isOrphan) 
                                 && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", ignoring
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", ignoring
                     // surrounding whitespace. Any other text throws a FormatException, which
                     // aborts the whole read.
-                    o.isOrphan = XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                     // The Specified flag separates an explicit false from an absent attribute.
                     // Without it, isOrphan="false" would look the same as no attribute at all.
                     o.isOrphanSpecified = true;
@@ -32979,13 +32980,13 @@ namespace FENVETIX.LS.UI.Core.Model {
                 else if (((paramsRead[10] == false) 
                             && (object.ReferenceEquals(this.Reader.LocalName, this.id3089_isPrimaryEditEnabled) 
                                 && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                    o.isPrimaryEditEnabled = XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isPrimaryEditEnabled = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                     paramsRead[10] = true;
                 }
                 else if (((paramsRead[11] == false) 
                             && (object.ReferenceEquals(this.Reader.LocalName, this.id3090_isSecondaryEditEnabled) 
                                 && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                    o.isSecondaryEditEnabled = XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isSecondaryEditEnabled = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                     paramsRead[11] = true;
                 }
                 else if (((paramsRead[12] == false) 
@@ -34193,7 +34194,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 }
                 else {
                     if (((paramsRead[2] == false) 
-                                && (((object)(this.Reader.LocalName) == (object)(this.id3900_nameTextPoolId)) 
+                                && (((object)(this.Reader.LocalName) == (object)(this.id3901_nameTextPoolId)) 
                                 && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
                         o.nameTextPoolId = this.Reader.Value;
                         paramsRead[2] = true;
@@ -34207,7 +34208,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                         }
                         else {
                             if (((paramsRead[4] == false) 
-                                        && (((object)(this.Reader.LocalName) == (object)(this.id3901_isPageLayout)) 
+                                        && (((object)(this.Reader.LocalName) == (object)(this.id3902_isPageLayout)) 
                                         && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
                                 // isPageLayout and isDeviceLayout use the same ToBoolean rules as
                                 // above, so only "true", "false", "1" or "0" are accepted. There
@@ -34218,7 +34219,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                             }
                             else {
                                 if (((paramsRead[5] == false) 
-                                            && (((object)(this.Reader.LocalName) == (object)(this.id3902_isDeviceLayout)) 
+                                            && (((object)(this.Reader.LocalName) == (object)(this.id3903_isDeviceLayout)) 
                                             && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
                                     o.isDeviceLayout = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                                     paramsRead[5] = true;
@@ -34416,7 +34417,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             bool[] paramsRead = new bool[9];
             while (this.Reader.MoveToNextAttribute()) {
                 if (!paramsRead[7] && ((object)(this.Reader.LocalName) == (object)this.id3362_index) && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)) {
-                    // XmlConvert.ToInt32 throws on text that is not an xs:int, such as "1.5" or
+                    // System.Xml.XmlConvert.ToInt32 throws on text that is not an xs:int, such as "1.5" or
                     // "3000000000". That failure aborts the whole read.
                     o.index = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
                     // The flag records that the attribute was present. Without it, an index of 0
@@ -36094,7 +36095,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 if ((((paramsRead[0] == false) 
                             && ((object)(Reader.LocalName) == (object)(this.id3516_hideStartMenu))) 
                             && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    // The three hide flags use XmlConvert.ToBoolean, so "1" and "0" work and an
+                    // The three hide flags use System.Xml.XmlConvert.ToBoolean, so "1" and "0" work and an
                     // invalid value throws.
                     o.hideStartMenu = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     paramsRead[0] = true;
@@ -36343,7 +36344,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 if ((((paramsRead[1] == false) 
                             && ((object)(Reader.LocalName) == (object)(this.id3184_externalSearchProvider))) 
                             && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    // XmlConvert.ToBoolean accepts "true", "false", "1" and "0" with surrounding
+                    // System.Xml.XmlConvert.ToBoolean accepts "true", "false", "1" and "0" with surrounding
                     // whitespace. Anything else, such as "True" or "yes", throws FormatException.
                     o.externalSearchProvider = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     // Slot 0 of paramsRead is never used; only index 1 is ever set.

@@ -9,138 +9,197 @@ namespace FENVETIX.LS.UI.Core.Model {
     public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSerializationWriter {
         
         private void Write457_PaneContainerType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.PaneContainerType o, bool isNullable, bool needType) {
-            // A null object writes nothing unless isNullable is set. Every call in this file
-            // passes false, so a null child element is simply left out of the output rather than
-            // written as xsi:nil.
+            // A null container writes an xsi:nil element only when the caller allows nulls.
+            // Otherwise nothing at all is written for it.
             if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            // When needType is false, the caller has fixed the element to exactly this type, so a
-            // derived instance is rejected instead of being written without an xsi:type that says
-            // what it really is. When needType is true, no check is made and the type is recorded
-            // through xsi:type below.
+            System.Type t;
+            // When no xsi:type will be written, the object must be exactly PaneContainerType. A
+            // subclass would throw here rather than be written without its type name.
             if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.PaneContainerType)) throw this.CreateUnknownTypeException(o);
+                t = o.GetType();
+                if ((t != typeof(PaneContainerType))) {
+                    throw CreateUnknownTypeException(o);
+                }
             }
-            
-            // All attributes must follow WriteStartElement and come before the first child
-            // element. The underlying XmlWriter cannot add an attribute once element content has
-            // started, so new attributes belong in the block that comes before PropertyBag.
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"PaneContainerType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            // When the string value is null, WriteAttribute writes no attribute at all. An unset
-            // id therefore leaves no trace, while an empty string still produces an attribute.
-            this.WriteAttribute("id", @"", ((string)o.id));
-            // column and row have no "Specified" flag and are always written, even when they are
-            // 0. A reader cannot tell an unset column from column 0.
-            this.WriteAttribute("column", @"", System.Xml.XmlConvert.ToString(((int)o.column)));
-            this.WriteAttribute("row", @"", System.Xml.XmlConvert.ToString(((int)o.row)));
-            // colSpan is written only when colSpanSpecified is true, whatever its value. If
-            // colSpan is 3 but the flag is false, nothing is written, so code that sets colSpan
-            // must also set the flag.
-            if (o.colSpanSpecified) {
-                this.WriteAttribute("colSpan", @"", System.Xml.XmlConvert.ToString(((int)o.colSpan)));
+            WriteStartElement(n, ns, o, false, null);
+            // With needType set, the xsi:type attribute lets a reader rebuild the exact type under
+            // the shared element name.
+            if (needType) WriteXsiType("PaneContainerType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            // The id, column, row and masterContainerId attributes are written without a flag
+            // check. The attributes further down are written only when a condition holds.
+            WriteAttribute("id", "", ((string)o.id));
+            // isOrphan is written only when its Specified flag is set, so a false flag leaves the
+            // attribute out entirely rather than writing "false".
+            if (((bool)o.isOrphanSpecified)) {
+                WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
             }
-            if (o.rowSpanSpecified) {
-                this.WriteAttribute("rowSpan", @"", System.Xml.XmlConvert.ToString(((int)o.rowSpan)));
+            // XmlConvert gives culture-invariant text, so column 3 is written as "3" on every
+            // locale.
+            WriteAttribute("column", "", System.Xml.XmlConvert.ToString(o.column));
+            WriteAttribute("row", "", System.Xml.XmlConvert.ToString(o.row));
+            // colSpan and rowSpan follow the Specified pattern. An unset span leaves the attribute
+            // off, so a reader falls back to its own default.
+            if (((bool)o.colSpanSpecified)) {
+                WriteAttribute("colSpan", "", System.Xml.XmlConvert.ToString(o.colSpan));
             }
-            // PropertyBag lives in the base-1.0 namespace, while the other children use
-            // uxview-1.0. A reader that matches elements by qualified name needs the right
-            // namespace for each one.
-            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            // A null Items list writes no children. Null entries inside the list are skipped
-            // without error, so they disappear on a round trip.
-            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ModelEntity> a_17 = ((global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ModelEntity>)o.Items);
-            if (((object)a_17) != null) {
-                for (int ia = 0; ia < ((global::System.Collections.ICollection)a_17).Count; ia++) {
-                    global::FENVETIX.LS.UI.Core.Model.ModelEntity ai = (global::FENVETIX.LS.UI.Core.Model.ModelEntity)a_17[ia];
-                    if (ai != null) {
-                        // These branches use "is", which also matches derived types, so the first
-                        // matching branch wins. A type that derives from one tested earlier would
-                        // be written under the earlier element name and through the earlier
-                        // writer. When adding a type, place it ahead of any base type already in
-                        // the chain.
-                        if (ai is global::FENVETIX.LS.UI.Core.Model.QuickLinkType) {
-                            this.Write387_QuickLinkType("QuickLink", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.QuickLinkType)ai), false, false);
+            if (((bool)o.rowSpanSpecified)) {
+                WriteAttribute("rowSpan", "", System.Xml.XmlConvert.ToString(o.rowSpan));
+            }
+            // The personalization and delivery flags (persHidden, persDisabled, preDelivered) are
+            // written only when true. A false value leaves the attribute out.
+            if (((bool)o.persHidden)) {
+                WriteAttribute("persHidden", "", System.Xml.XmlConvert.ToString((bool)o.persHidden));
+            }
+            if (((bool)o.persDisabled)) {
+                WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString((bool)o.persDisabled));
+            }
+            if (((bool)o.preDelivered)) {
+                WriteAttribute("preDelivered", "", System.Xml.XmlConvert.ToString((bool)o.preDelivered));
+            }
+            // The test is inverted here: visible is written only when it is false, as
+            // visible="false". A visible container carries no attribute.
+            if (!(bool)o.visible) {
+                WriteAttribute("visible", "", System.Xml.XmlConvert.ToString((bool)o.visible));
+            }
+            // A null customStyle and an empty one are treated alike, and neither writes the
+            // attribute.
+            if (((o.customStyle != null) 
+                        && (0 < ((string)o.customStyle).Length))) {
+                WriteAttribute("customStyle", "", ((string)o.customStyle));
+            }
+            // isMashup, isMaster and isSideCarPane are likewise written only when true.
+            if (((bool)o.isMashup)) {
+                WriteAttribute("isMashup", "", System.Xml.XmlConvert.ToString((bool)o.isMashup));
+            }
+            if (((bool)o.isMaster)) {
+                WriteAttribute("isMaster", "", System.Xml.XmlConvert.ToString((bool)o.isMaster));
+            }
+            WriteAttribute("masterContainerId", "", ((string)o.masterContainerId));
+            if (((bool)o.isSideCarPane)) {
+                WriteAttribute("isSideCarPane", "", System.Xml.XmlConvert.ToString((bool)o.isSideCarPane));
+            }
+            // PropertyBag is written in the base namespace, while the element itself and its other
+            // children use the uxview namespace.
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            // Child panes share one Items list, and each entry's runtime type picks its element
+            // name. A null list or a null entry writes nothing.
+            System.Collections.Generic.List<ModelEntity> items = ((System.Collections.Generic.List<ModelEntity>)o.Items);
+            if ((items != null)) {
+                for (int i = 0; (i < ((System.Collections.ICollection)items).Count); i = (i + 1)) {
+                    ModelEntity item = ((ModelEntity)items[i]);
+                    // The "is" tests also match derived types, so the first matching branch wins.
+                    // If any listed type derives from another one in the list, it must be tested
+                    // before its base.
+                    if ((item != null)) {
+                        if ((item is ServiceMapType)) {
+                            this.Write454_ServiceMapType("ServiceMap", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ServiceMapType)item), false, false);
                         }
-                        else if (ai is global::FENVETIX.LS.UI.Core.Model.CustomPaneType) {
-                            this.Write354_CustomPaneType("CustomPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CustomPaneType)ai), false, false);
+                        else if ((item is EmbedComponentPaneType)) {
+                            this.Write410_EmbedComponentPaneType("EmbedComponentPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((EmbedComponentPaneType)item), false, false);
                         }
-                        else if (ai is global::FENVETIX.LS.UI.Core.Model.EmbedComponentPaneType) {
-                            this.Write410_EmbedComponentPaneType("EmbedComponentPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EmbedComponentPaneType)ai), false, false);
+                        else if ((item is CustomPaneType)) {
+                            this.Write354_CustomPaneType("CustomPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CustomPaneType)item), false, false);
                         }
-                        else if (ai is global::FENVETIX.LS.UI.Core.Model.ServiceMapType) {
-                            this.Write454_ServiceMapType("ServiceMap", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ServiceMapType)ai), false, false);
+                        else if ((item is QuickLinkType)) {
+                            this.Write387_QuickLinkType("QuickLink", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((QuickLinkType)item), false, false);
                         }
-                        else if (ai is global::FENVETIX.LS.UI.Core.Model.MatrixLayoutType) {
-                            this.Write429_MatrixLayoutType("MatrixLayout", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MatrixLayoutType)ai), false, false);
+                        else if ((item is HierarchicalGraphPaneType)) {
+                            this.Write419_HierarchicalGraphPaneType("HierarchicalGraphPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((HierarchicalGraphPaneType)item), false, false);
                         }
-                        else if (ai is global::FENVETIX.LS.UI.Core.Model.FormPaneType) {
-                            this.Write353_FormPaneType("FormPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FormPaneType)ai), false, false);
+                        else if ((item is MatrixLayoutType)) {
+                            this.Write429_MatrixLayoutType("MatrixLayout", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MatrixLayoutType)item), false, false);
                         }
-                        else if (ai is global::FENVETIX.LS.UI.Core.Model.GroupCalendarPaneType) {
-                            this.Write437_GroupCalendarPaneType("GroupCalendarPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.GroupCalendarPaneType)ai), false, false);
+                        else if ((item is ImagePaneType)) {
+                            this.Write2049_ImagePaneType("ImagePane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ImagePaneType)item), false, false);
                         }
-                        else if (ai is global::FENVETIX.LS.UI.Core.Model.HtmlPaneType) {
-                            this.Write388_HtmlPaneType("HtmlPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.HtmlPaneType)ai), false, false);
+                        else if ((item is CalendarPaneType)) {
+                            this.Write409_CalendarPaneType("CalendarPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CalendarPaneType)item), false, false);
                         }
-                        else if (ai is global::FENVETIX.LS.UI.Core.Model.HierarchicalGraphPaneType) {
-                            this.Write419_HierarchicalGraphPaneType("HierarchicalGraphPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.HierarchicalGraphPaneType)ai), false, false);
+                        else if ((item is GridPaneType)) {
+                            this.Write2064_GridPaneType("GridPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((GridPaneType)item), false, false);
                         }
-                        else if (ai is global::FENVETIX.LS.UI.Core.Model.GanttChartPaneType) {
-                            this.Write375_GanttChartPaneType("GanttChartPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.GanttChartPaneType)ai), false, false);
+                        else if ((item is AvailabilityCalendarPaneType)) {
+                            throw CreateUnknownTypeException(item);
                         }
-                        else if (ai is global::FENVETIX.LS.UI.Core.Model.AdvancedListPaneType) {
-                            this.Write449_AdvancedListPaneType("AdvancedListPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.AdvancedListPaneType)ai), false, false);
+                        else if ((item is LayoutContainerPaneType)) {
+                            // This element name differs from the type name:
+                            // LayoutContainerPaneType is written as "LayoutRoot". Readers match on
+                            // the element name, so keep it as is.
+                            this.Write2047_LayoutContainerPaneType("LayoutRoot", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((LayoutContainerPaneType)item), false, false);
                         }
-                        else if (ai is global::FENVETIX.LS.UI.Core.Model.CalendarPaneType) {
-                            this.Write409_CalendarPaneType("CalendarPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarPaneType)ai), false, false);
+                        else if ((item is NetworkChartPaneType)) {
+                            this.Write366_NetworkChartPaneType("NetworkChartPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((NetworkChartPaneType)item), false, false);
                         }
-                        else if (ai is global::FENVETIX.LS.UI.Core.Model.BrowseAndCollectPaneType) {
-                            // The element name here is "BrowseAndCollect", not
-                            // "BrowseAndCollectPane". The reader has to use the same name.
-                            this.Write450_BrowseAndCollectPaneType("BrowseAndCollect", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.BrowseAndCollectPaneType)ai), false, false);
+                        else if ((item is FormPaneType)) {
+                            this.Write353_FormPaneType("FormPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FormPaneType)item), false, false);
                         }
-                        else if (ai is global::FENVETIX.LS.UI.Core.Model.RowRepeaterType) {
-                            this.Write411_RowRepeaterType("RowRepeater", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RowRepeaterType)ai), false, false);
+                        else if ((item is HtmlPaneType)) {
+                            this.Write388_HtmlPaneType("HtmlPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((HtmlPaneType)item), false, false);
                         }
-                        else if (ai is global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneType) {
-                            this.Write366_NetworkChartPaneType("NetworkChartPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneType)ai), false, false);
+                        else if ((item is BrowseAndCollectPaneType)) {
+                            // BrowseAndCollectPaneType is written as "BrowseAndCollect", and
+                            // WorkSpacePaneType as "WorkSpace". Neither element name carries the
+                            // "Pane" suffix.
+                            this.Write450_BrowseAndCollectPaneType("BrowseAndCollect", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((BrowseAndCollectPaneType)item), false, false);
                         }
-                        else if (ai is global::FENVETIX.LS.UI.Core.Model.TabStripPaneType) {
-                            this.Write431_TabStripPaneType("TabStripPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TabStripPaneType)ai), false, false);
+                        else if ((item is GanttChartPaneType)) {
+                            this.Write375_GanttChartPaneType("GanttChartPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((GanttChartPaneType)item), false, false);
                         }
-                        else if (ai is global::FENVETIX.LS.UI.Core.Model.PaneContainerMemberCollectionType) {
-                            // PaneContainerMemberCollectionType is written by Write456_Item under
-                            // the element name "MemberCollection".
-                            this.Write456_Item("MemberCollection", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneContainerMemberCollectionType)ai), false, false);
+                        else if ((item is WorkSpacePaneType)) {
+                            this.Write2046_WorkSpacePaneType("WorkSpace", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((WorkSpacePaneType)item), false, false);
                         }
-                        else if (ai is global::FENVETIX.LS.UI.Core.Model.GridLayoutType) {
-                            // This branch also catches the GridLayoutType subclasses, such as
-                            // ViewType and TabType. Write444_GridLayoutType then re-dispatches on
-                            // the exact runtime type and adds xsi:type, while the element name
-                            // stays "GridLayout".
-                            this.Write444_GridLayoutType("GridLayout", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.GridLayoutType)ai), false, false);
+                        else if ((item is SourceCodeEditorPaneType)) {
+                            this.Write2048_SourceCodeEditorPaneType("SourceCodeEditorPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((SourceCodeEditorPaneType)item), false, false);
                         }
-                        else if (ai is global::FENVETIX.LS.UI.Core.Model.PaneContainerVariantType) {
-                            this.Write438_PaneContainerVariantType("PaneContainerVariant", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneContainerVariantType)ai), false, false);
+                        else if ((item is TabStripPaneType)) {
+                            this.Write431_TabStripPaneType("TabStripPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TabStripPaneType)item), false, false);
+                        }
+                        else if ((item is TimelinePaneType)) {
+                            this.Write2044_TimelinePaneType("TimelinePane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TimelinePaneType)item), false, false);
+                        }
+                        else if ((item is SplitPaneType)) {
+                            this.Write1962_SplitPaneType("SplitPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((SplitPaneType)item), false, false);
+                        }
+                        else if ((item is MapPaneType)) {
+                            this.Write2067_MapPaneType("MapPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MapPaneType)item), false, false);
+                        }
+                        else if ((item is RowRepeaterType)) {
+                            this.Write411_RowRepeaterType("RowRepeater", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((RowRepeaterType)item), false, false);
+                        }
+                        else if ((item is AdvancedDataSetPaneType)) {
+                            throw CreateUnknownTypeException(item);
+                        }
+                        else if ((item is AdvancedListPaneType)) {
+                            this.Write449_AdvancedListPaneType("AdvancedListPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((AdvancedListPaneType)item), false, false);
+                        }
+                        else if ((item is GridLayoutType)) {
+                            this.Write444_GridLayoutType("GridLayout", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((GridLayoutType)item), false, false);
+                        }
+                        else if ((item is PaneContainerVariantType)) {
+                            this.Write438_PaneContainerVariantType("PaneContainerVariant", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((PaneContainerVariantType)item), false, false);
+                        }
+                        else if ((item is PaneContainerMemberCollectionType)) {
+                            // Only a container's Items may hold member collections. Member items
+                            // and variants have no branch for them, so they would throw there.
+                            this.Write456_Item("MemberCollection", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((PaneContainerMemberCollectionType)item), false, false);
                         }
                         else {
-                            // An item whose type matches none of the branches makes the whole
-                            // serialization fail rather than being dropped.
-                            throw this.CreateUnknownTypeException(((global::FENVETIX.LS.UI.Core.Model.ModelEntity)ai));
+                            // An entry of any type not listed above aborts the whole write, and
+                            // the output is left part-written.
+                            throw CreateUnknownTypeException(item);
                         }
                     }
                 }
             }
-            // Child elements are written in a fixed sequence: PropertyBag, then Items, then
-            // StableAnchor, then SelectedVariant. Changing this order changes the document that
-            // readers expect.
-            this.Write83_FlexBaseAnchorType("StableAnchor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)o.StableAnchor), false, false);
-            this.Write67_DependentPropertyType("SelectedVariant", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.SelectedVariant), false, false);
-            this.WriteEndElement(o);
+            // These three children are written after all items. Passing isNullable false means a
+            // null value writes no element.
+            this.Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FlexBaseAnchorType)o.StableAnchor), false, false);
+            this.Write67_DependentPropertyType("SelectedVariant", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.SelectedVariant), false, false);
+            this.Write67_DependentPropertyType("LayoutContainerVisible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.LayoutContainerVisible), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -150,89 +209,123 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private void Write438_PaneContainerVariantType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.PaneContainerVariantType o, bool isNullable, bool needType) {
             if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
+            // Exact type check as above. A subclass is accepted only when its xsi:type is
+            // requested.
             if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.PaneContainerVariantType)) throw this.CreateUnknownTypeException(o);
+                if ((t != typeof(PaneContainerVariantType))) {
+                    throw CreateUnknownTypeException(o);
+                }
             }
-            
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"PaneContainerVariantType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute("id", @"", ((string)o.id));
-            // isDefault and displayOnly are written only when their "Specified" flags are set. A
-            // false value with the flag set is written as "false", while a false value with the
-            // flag cleared is left out.
-            if (o.isDefaultSpecified) {
-                this.WriteAttribute("isDefault", @"", System.Xml.XmlConvert.ToString(((bool)o.isDefault)));
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("PaneContainerVariantType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", "", ((string)o.id));
+            if (((bool)o.isOrphanSpecified)) {
+                WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
             }
-            this.WriteAttribute("navigationItemId", @"", ((string)o.navigationItemId));
-            if (o.displayOnlySpecified) {
-                this.WriteAttribute("displayOnly", @"", System.Xml.XmlConvert.ToString(((bool)o.displayOnly)));
+            // isDefault and displayOnly are written only when their Specified flags are set.
+            // navigationItemId is written with no flag check.
+            if (((bool)o.isDefaultSpecified)) {
+                WriteAttribute("isDefault", "", System.Xml.XmlConvert.ToString((bool)o.isDefault));
             }
-            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            // A null Item is allowed and produces a variant element with no content child.
-            if (((object)(o.Item)) == null) {
+            WriteAttribute("navigationItemId", "", ((string)o.navigationItemId));
+            if (((bool)o.displayOnlySpecified)) {
+                WriteAttribute("displayOnly", "", System.Xml.XmlConvert.ToString((bool)o.displayOnly));
             }
-            else if ((o.Item) is global::FENVETIX.LS.UI.Core.Model.CustomPaneType) {
-                this.Write354_CustomPaneType("CustomPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CustomPaneType)(o.Item)), false, false);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            // The single Item is matched with the same "is" chain as list entries. Here too, the
+            // first matching type decides the element name.
+            if ((o.Item != null)) {
+                if ((o.Item is EmbedComponentPaneType)) {
+                    this.Write410_EmbedComponentPaneType("EmbedComponentPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((EmbedComponentPaneType)o.Item), false, false);
+                }
+                else if ((o.Item is QuickLinkType)) {
+                    this.Write387_QuickLinkType("QuickLink", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((QuickLinkType)o.Item), false, false);
+                }
+                else if ((o.Item is CustomPaneType)) {
+                    this.Write354_CustomPaneType("CustomPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CustomPaneType)o.Item), false, false);
+                }
+                else if ((o.Item is ServiceMapType)) {
+                    this.Write454_ServiceMapType("ServiceMap", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ServiceMapType)o.Item), false, false);
+                }
+                else if ((o.Item is AvailabilityCalendarPaneType)) {
+                    throw CreateUnknownTypeException(o.Item);
+                }
+                else if ((o.Item is GanttChartPaneType)) {
+                    this.Write375_GanttChartPaneType("GanttChartPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((GanttChartPaneType)o.Item), false, false);
+                }
+                else if ((o.Item is MatrixLayoutType)) {
+                    this.Write429_MatrixLayoutType("MatrixLayout", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MatrixLayoutType)o.Item), false, false);
+                }
+                else if ((o.Item is FormPaneType)) {
+                    this.Write353_FormPaneType("FormPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FormPaneType)o.Item), false, false);
+                }
+                else if ((o.Item is TimelinePaneType)) {
+                    this.Write2044_TimelinePaneType("TimelinePane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TimelinePaneType)o.Item), false, false);
+                }
+                else if ((o.Item is ImagePaneType)) {
+                    this.Write2049_ImagePaneType("ImagePane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ImagePaneType)o.Item), false, false);
+                }
+                else if ((o.Item is MapPaneType)) {
+                    this.Write2067_MapPaneType("MapPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MapPaneType)o.Item), false, false);
+                }
+                else if ((o.Item is HtmlPaneType)) {
+                    this.Write388_HtmlPaneType("HtmlPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((HtmlPaneType)o.Item), false, false);
+                }
+                else if ((o.Item is GridPaneType)) {
+                    this.Write2064_GridPaneType("GridPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((GridPaneType)o.Item), false, false);
+                }
+                else if ((o.Item is HierarchicalGraphPaneType)) {
+                    this.Write419_HierarchicalGraphPaneType("HierarchicalGraphPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((HierarchicalGraphPaneType)o.Item), false, false);
+                }
+                else if ((o.Item is SplitPaneType)) {
+                    this.Write1962_SplitPaneType("SplitPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((SplitPaneType)o.Item), false, false);
+                }
+                else if ((o.Item is WorkSpacePaneType)) {
+                    this.Write2046_WorkSpacePaneType("WorkSpace", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((WorkSpacePaneType)o.Item), false, false);
+                }
+                else if ((o.Item is AdvancedDataSetPaneType)) {
+                    throw CreateUnknownTypeException(o.Item);
+                }
+                else if ((o.Item is RowRepeaterType)) {
+                    this.Write411_RowRepeaterType("RowRepeater", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((RowRepeaterType)o.Item), false, false);
+                }
+                else if ((o.Item is SourceCodeEditorPaneType)) {
+                    this.Write2048_SourceCodeEditorPaneType("SourceCodeEditorPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((SourceCodeEditorPaneType)o.Item), false, false);
+                }
+                else if ((o.Item is LayoutContainerPaneType)) {
+                    // This type is written under the element name "LayoutRoot", the same as in the
+                    // list writers.
+                    this.Write2047_LayoutContainerPaneType("LayoutRoot", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((LayoutContainerPaneType)o.Item), false, false);
+                }
+                else if ((o.Item is NetworkChartPaneType)) {
+                    this.Write366_NetworkChartPaneType("NetworkChartPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((NetworkChartPaneType)o.Item), false, false);
+                }
+                else if ((o.Item is BrowseAndCollectPaneType)) {
+                    this.Write450_BrowseAndCollectPaneType("BrowseAndCollect", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((BrowseAndCollectPaneType)o.Item), false, false);
+                }
+                else if ((o.Item is CalendarPaneType)) {
+                    this.Write409_CalendarPaneType("CalendarPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CalendarPaneType)o.Item), false, false);
+                }
+                else if ((o.Item is AdvancedListPaneType)) {
+                    this.Write449_AdvancedListPaneType("AdvancedListPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((AdvancedListPaneType)o.Item), false, false);
+                }
+                else if ((o.Item is TabStripPaneType)) {
+                    this.Write431_TabStripPaneType("TabStripPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TabStripPaneType)o.Item), false, false);
+                }
+                else if ((o.Item is GridLayoutType)) {
+                    this.Write444_GridLayoutType("GridLayout", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((GridLayoutType)o.Item), false, false);
+                }
+                else {
+                    // An Item of any type not listed throws, so a variant can hold only these pane
+                    // types.
+                    throw CreateUnknownTypeException(((object)(o.Item)));
+                }
             }
-            else if ((o.Item) is global::FENVETIX.LS.UI.Core.Model.QuickLinkType) {
-                this.Write387_QuickLinkType("QuickLink", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.QuickLinkType)(o.Item)), false, false);
-            }
-            else if ((o.Item) is global::FENVETIX.LS.UI.Core.Model.EmbedComponentPaneType) {
-                this.Write410_EmbedComponentPaneType("EmbedComponentPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EmbedComponentPaneType)(o.Item)), false, false);
-            }
-            else if ((o.Item) is global::FENVETIX.LS.UI.Core.Model.ServiceMapType) {
-                this.Write454_ServiceMapType("ServiceMap", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ServiceMapType)(o.Item)), false, false);
-            }
-            else if ((o.Item) is global::FENVETIX.LS.UI.Core.Model.FormPaneType) {
-                this.Write353_FormPaneType("FormPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FormPaneType)(o.Item)), false, false);
-            }
-            else if ((o.Item) is global::FENVETIX.LS.UI.Core.Model.GanttChartPaneType) {
-                this.Write375_GanttChartPaneType("GanttChartPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.GanttChartPaneType)(o.Item)), false, false);
-            }
-            else if ((o.Item) is global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneType) {
-                this.Write366_NetworkChartPaneType("NetworkChartPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneType)(o.Item)), false, false);
-            }
-            else if ((o.Item) is global::FENVETIX.LS.UI.Core.Model.BrowseAndCollectPaneType) {
-                this.Write450_BrowseAndCollectPaneType("BrowseAndCollect", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.BrowseAndCollectPaneType)(o.Item)), false, false);
-            }
-            else if ((o.Item) is global::FENVETIX.LS.UI.Core.Model.CalendarPaneType) {
-                this.Write409_CalendarPaneType("CalendarPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarPaneType)(o.Item)), false, false);
-            }
-            else if ((o.Item) is global::FENVETIX.LS.UI.Core.Model.GroupCalendarPaneType) {
-                this.Write437_GroupCalendarPaneType("GroupCalendarPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.GroupCalendarPaneType)(o.Item)), false, false);
-            }
-            else if ((o.Item) is global::FENVETIX.LS.UI.Core.Model.HierarchicalGraphPaneType) {
-                this.Write419_HierarchicalGraphPaneType("HierarchicalGraphPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.HierarchicalGraphPaneType)(o.Item)), false, false);
-            }
-            else if ((o.Item) is global::FENVETIX.LS.UI.Core.Model.RowRepeaterType) {
-                this.Write411_RowRepeaterType("RowRepeater", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RowRepeaterType)(o.Item)), false, false);
-            }
-            else if ((o.Item) is global::FENVETIX.LS.UI.Core.Model.AdvancedListPaneType) {
-                this.Write449_AdvancedListPaneType("AdvancedListPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.AdvancedListPaneType)(o.Item)), false, false);
-            }
-            else if ((o.Item) is global::FENVETIX.LS.UI.Core.Model.MatrixLayoutType) {
-                this.Write429_MatrixLayoutType("MatrixLayout", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MatrixLayoutType)(o.Item)), false, false);
-            }
-            else if ((o.Item) is global::FENVETIX.LS.UI.Core.Model.HtmlPaneType) {
-                this.Write388_HtmlPaneType("HtmlPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.HtmlPaneType)(o.Item)), false, false);
-            }
-            else if ((o.Item) is global::FENVETIX.LS.UI.Core.Model.TabStripPaneType) {
-                this.Write431_TabStripPaneType("TabStripPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TabStripPaneType)(o.Item)), false, false);
-            }
-            else if ((o.Item) is global::FENVETIX.LS.UI.Core.Model.GridLayoutType) {
-                this.Write444_GridLayoutType("GridLayout", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.GridLayoutType)(o.Item)), false, false);
-            }
-            else {
-                // A non-null Item of any unlisted type, including
-                // PaneContainerMemberCollectionType, which PaneContainerType does accept, fails
-                // the write.
-                throw this.CreateUnknownTypeException(((object)(o.Item)));
-            }
-            this.WriteEndElement(o);
+            WriteEndElement(o);
         }
         
         /// <summary>

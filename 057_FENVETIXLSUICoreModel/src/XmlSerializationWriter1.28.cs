@@ -366,56 +366,90 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// methods.
         /// </summary>
         private void Write353_FormPaneType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FormPaneType o, bool isNullable, bool needType) {
-            if ((o == null)) {
+            if ((object)(o) == null) {
                 if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
-                System.Type t = o.GetType();
-                if ((t == typeof(global::FENVETIX.LS.UI.Core.Model.FormPaneType))) {
+            System.Type t;
+            if (!needType) {
+                t = o.GetType();
+                if ((object)(t) != (object)(typeof(FENVETIX.LS.UI.Core.Model.FormPaneType))) throw this.CreateUnknownTypeException(o);
+            }
+            
+            this.WriteStartElement(n, ns, ((object)(o)), false, null);
+            if (needType) WriteXsiType(@"FormPaneType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            // isOrphan follows its Specified flag, exactly as in the timeline pane writer.
+            if (((bool)o.@isOrphanSpecified)) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+            }
+            // The defaults match the other pane writers: Standard body style, fixedHeight only
+            // when specified, booleans only when true, customStyle only when non-empty, and
+            // SupportedModes only when not None.
+            if (((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
+                this.WriteAttribute(@"bodyStyle", @"", this.Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle)));
+            }
+            if (((bool)o.@fixedHeightSpecified)) {
+                this.WriteAttribute(@"fixedHeight", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@fixedHeight)));
+            }
+            if (((bool)o.@persHidden)) {
+                this.WriteAttribute(@"persHidden", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@persHidden)));
+            }
+            if (((bool)o.@persDisabled)) {
+                this.WriteAttribute(@"persDisabled", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@persDisabled)));
+            }
+            if (((bool)o.@alwaysShowPrimaryHelpExplanation)) {
+                this.WriteAttribute(@"alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@alwaysShowPrimaryHelpExplanation)));
+            }
+            if (((bool)o.@isCollapsible)) {
+                this.WriteAttribute(@"isCollapsible", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isCollapsible)));
+            }
+            if (((bool)o.@isCollapsedInitially)) {
+                this.WriteAttribute(@"isCollapsedInitially", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isCollapsedInitially)));
+            }
+            if (((bool)o.@autoExpand)) {
+                this.WriteAttribute(@"autoExpand", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@autoExpand)));
+            }
+            if (((global::System.String)o.@customStyle != null) && !((int)((global::System.String)o.@customStyle).Length == 0)) {
+                this.WriteAttribute(@"customStyle", @"", ((global::System.String)o.@customStyle));
+            }
+            if (((bool)o.@isScopeRelevant)) {
+                this.WriteAttribute(@"isScopeRelevant", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isScopeRelevant)));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)o.@SupportedModes != FENVETIX.LS.UI.Core.Model.ExecutionModes.All)) {
+                this.WriteAttribute(@"SupportedModes", @"", this.Write1420_ExecutionModes(((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)o.@SupportedModes)));
+            }
+            if (((bool)o.@isMachineLearningPane)) {
+                this.WriteAttribute(@"isMachineLearningPane", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isMachineLearningPane)));
+            }
+            // These two flags exist only on form panes and are written only when true.
+            if (((bool)o.@rightAlignLabels)) {
+                this.WriteAttribute(@"rightAlignLabels", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@rightAlignLabels)));
+            }
+            if (((bool)o.@placeToolbarOnHeader)) {
+                this.WriteAttribute(@"placeToolbarOnHeader", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@placeToolbarOnHeader)));
+            }
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            this.Write66_PaneHeaderType(@"Header", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o.@Header), false, false);
+            this.Write67_DependentPropertyType(@"PrimaryHelpExplanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@PrimaryHelpExplanation), false, false);
+            if (o.@StableAnchor != null) {
+                for (int ib = 0; ib < ((global::System.Collections.ICollection)o.@StableAnchor).Count; ib++) {
+                    this.Write83_FlexBaseAnchorType(@"StableAnchor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)o.@StableAnchor[ib]), false, false);
                 }
-                else {
-                    throw this.CreateUnknownTypeException(o);
-                }
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if ((needType == true)) this.WriteXsiType("FormPaneType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute("id", @"", ((string)(o.id)));
-            // Transparent is the default body style and is left out, so a reader must treat a
-            // missing bodyStyle as Transparent. This also means Transparent never reaches the
-            // converter.
-            if ((o.bodyStyle != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
-                this.WriteAttribute("bodyStyle", @"", this.Write273_PaneBodyStyleType(o.bodyStyle));
-            }
-            // fixedHeight is written only when its Specified flag is set. An unset height with a
-            // value of 0 therefore never appears as fixedHeight="0".
-            if ((o.fixedHeightSpecified == true)) {
-                this.WriteAttribute("fixedHeight", @"", System.Xml.XmlConvert.ToString(((int)(o.fixedHeight))));
-            }
-            if ((o.persDisabledSpecified == true)) {
-                this.WriteAttribute("persDisabled", @"", System.Xml.XmlConvert.ToString(((bool)(o.persDisabled))));
-            }
-            if ((o.isNewsPaper != default(bool))) {
-                this.WriteAttribute("isNewsPaper", @"", System.Xml.XmlConvert.ToString(((bool)(o.isNewsPaper))));
-            }
-            if ((o.alwaysShowPrimaryHelpExplanation != default(bool))) {
-                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString(((bool)(o.alwaysShowPrimaryHelpExplanation))));
-            }
-            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            this.Write66_PaneHeaderType("Header", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.Header)), false, false);
-            this.Write67_DependentPropertyType("PrimaryHelpExplanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrimaryHelpExplanation)), false, false);
-            this.Write67_DependentPropertyType("ReadOnly", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
-            this.Write67_DependentPropertyType("Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
-            this.Write351_ToolbarType("Toolbar", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ToolbarType)(o.Toolbar)), false, false);
-            // A null list writes no SectionGroup elements, and an empty list writes none either.
-            // The two cases cannot be told apart in the output.
-            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.SectionGroupType> sectionGroups = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.SectionGroupType>)(o.SectionGroup));
-            if ((sectionGroups != null)) {
-                for (int i = 0; (i < ((global::System.Collections.ICollection)(sectionGroups)).Count); i = (i + 1)) {
-                    // Entries are written with isNullable false, so a null entry in the list is
-                    // skipped without a trace, and the element count can be lower than the list
-                    // count.
-                    this.Write352_SectionGroupType("SectionGroup", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.SectionGroupType)(sectionGroups[i])), false, false);
+            this.Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+            this.Write1928_DragDropHandlersType(@"DragDropHandlers", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DragDropHandlersType)o.@DragDropHandlers), false, false);
+            this.Write1488_UXDropTargetDefinitionsType(@"DropTargetDefinitions", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.@DropTargetDefinitions), false, false);
+            this.Write1415_ScopesType(@"Scopes", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ScopesType)o.@Scopes), false, false);
+            this.Write1417_SupportedDeviceTypes(@"SupportedDevices", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.SupportedDeviceTypes)o.@SupportedDevices), false, false);
+            // Toolbar sits between SupportedDevices and SectionGroup in the schema sequence. A
+            // null Toolbar writes nothing.
+            this.Write351_ToolbarType(@"Toolbar", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ToolbarType)o.@Toolbar), false, false);
+            // A null SectionGroup list writes nothing and so does an empty one. Each group must be
+            // exactly SectionGroupType.
+            if (((global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.SectionGroupType>)o.@SectionGroup) != null) {
+                for (int ic = 0; ic < ((global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.SectionGroupType>)o.@SectionGroup).Count; ic++) {
+                    this.Write352_SectionGroupType(@"SectionGroup", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.SectionGroupType)((global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.SectionGroupType>)o.@SectionGroup)[ic]), false, false);
                 }
             }
             this.WriteEndElement(o);
@@ -508,62 +542,125 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// FormPaneType, followed by its own attributes.
         /// </summary>
         private void Write450_BrowseAndCollectPaneType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.BrowseAndCollectPaneType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            // When no xsi:type is being written, the object must be exactly this class. A subclass
+            // would lose its extra data without a type marker, so it is rejected with an
+            // exception.
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t == typeof(global::FENVETIX.LS.UI.Core.Model.BrowseAndCollectPaneType))) {
-                }
-                else {
-                    throw this.CreateUnknownTypeException(o);
+                if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.BrowseAndCollectPaneType))) {
+                    throw CreateUnknownTypeException(o);
                 }
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if ((needType == true)) this.WriteXsiType("BrowseAndCollectPaneType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute("id", @"", ((string)(o.id)));
-            if ((o.bodyStyle != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
-                this.WriteAttribute("bodyStyle", @"", this.Write273_PaneBodyStyleType(o.bodyStyle));
+    
+            // All attributes must follow this call and come before the first child element.
+            // XmlWriter cannot add attributes once element content has started, so new attributes
+            // belong above the PropertyBag call.
+            WriteStartElement(n, ns, o, false, null);
+            // needType is true when the declared type of the slot differs from this class. The
+            // xsi:type lets a reader pick the right class back.
+            if (needType) WriteXsiType(@"BrowseAndCollectPaneType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            // A null string attribute produces no attribute at all, so a missing id gives an
+            // element without id rather than id="".
+            WriteAttribute(@"id", @"", ((string)o.@id));
+            // isOrphan is written only when its Specified flag is set. This lets "false" be told
+            // apart from "not set" on the way back in.
+            if (o.@isOrphanSpecified) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)o.@isOrphan)));
             }
-            if ((o.fixedHeightSpecified == true)) {
-                this.WriteAttribute("fixedHeight", @"", System.Xml.XmlConvert.ToString(((int)(o.fixedHeight))));
+            // Values equal to their schema defaults are left out: bodyStyle none, booleans false,
+            // and SupportedModes at default. A reader must restore these defaults when the
+            // attribute is absent.
+            if (((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle) != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent) {
+                WriteAttribute(@"bodyStyle", @"", Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle)));
             }
-            if ((o.persDisabledSpecified == true)) {
-                this.WriteAttribute("persDisabled", @"", System.Xml.XmlConvert.ToString(((bool)(o.persDisabled))));
+            if (o.@fixedHeightSpecified) {
+                // XmlConvert writes the int without culture formatting, e.g. 250 becomes "250"
+                // with no group separators.
+                WriteAttribute(@"fixedHeight", @"", System.Xml.XmlConvert.ToString(((int)o.@fixedHeight)));
             }
-            if ((o.isNewsPaper != default(bool))) {
-                this.WriteAttribute("isNewsPaper", @"", System.Xml.XmlConvert.ToString(((bool)(o.isNewsPaper))));
+            if (((bool)o.@persHidden) != false) {
+                WriteAttribute(@"persHidden", @"", System.Xml.XmlConvert.ToString(((bool)o.@persHidden)));
             }
-            if ((o.alwaysShowPrimaryHelpExplanation != default(bool))) {
-                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString(((bool)(o.alwaysShowPrimaryHelpExplanation))));
+            if (((bool)o.@persDisabled) != false) {
+                WriteAttribute(@"persDisabled", @"", System.Xml.XmlConvert.ToString(((bool)o.@persDisabled)));
             }
-            // orientation is written unconditionally, with no default check, so every element
-            // carries it.
-            this.WriteAttribute("orientation", @"", this.Write312_OrientationType(o.orientation));
-            // showAllSelectButtons defaults to true and is written only when it is false.
-            if ((o.showAllSelectButtons != true)) {
-                this.WriteAttribute("showAllSelectButtons", @"", System.Xml.XmlConvert.ToString(((bool)(o.showAllSelectButtons))));
+            if (((bool)o.@alwaysShowPrimaryHelpExplanation) != false) {
+                WriteAttribute(@"alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString(((bool)o.@alwaysShowPrimaryHelpExplanation)));
             }
-            // Each event handler attribute is written only when its string is not null.
-            this.WriteAttribute("onAdd", @"", ((string)(o.onAdd)));
-            this.WriteAttribute("onRemove", @"", ((string)(o.onRemove)));
-            this.WriteAttribute("onAddAll", @"", ((string)(o.onAddAll)));
-            this.WriteAttribute("onRemoveAll", @"", ((string)(o.onRemoveAll)));
-            if ((o.quickAccessMode != default(bool))) {
-                this.WriteAttribute("quickAccessMode", @"", System.Xml.XmlConvert.ToString(((bool)(o.quickAccessMode))));
+            if (((bool)o.@isCollapsible) != false) {
+                WriteAttribute(@"isCollapsible", @"", System.Xml.XmlConvert.ToString(((bool)o.@isCollapsible)));
             }
-            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            this.Write66_PaneHeaderType("Header", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.Header)), false, false);
-            this.Write67_DependentPropertyType("PrimaryHelpExplanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrimaryHelpExplanation)), false, false);
-            this.Write67_DependentPropertyType("ReadOnly", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
-            this.Write67_DependentPropertyType("Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
-            // BrowseList and CollectList use the same writer and differ only in element name. The
-            // browse list must come first to match the schema sequence, and a null list writes no
-            // element.
-            this.Write449_AdvancedListPaneType("BrowseList", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.AdvancedListPaneType)(o.BrowseList)), false, false);
-            this.Write449_AdvancedListPaneType("CollectList", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.AdvancedListPaneType)(o.CollectList)), false, false);
-            this.WriteEndElement(o);
+            if (((bool)o.@isCollapsedInitially) != false) {
+                WriteAttribute(@"isCollapsedInitially", @"", System.Xml.XmlConvert.ToString(((bool)o.@isCollapsedInitially)));
+            }
+            if (((bool)o.@autoExpand) != false) {
+                WriteAttribute(@"autoExpand", @"", System.Xml.XmlConvert.ToString(((bool)o.@autoExpand)));
+            }
+            // Both the empty string and null leave customStyle out, so "" cannot round-trip as a
+            // present but empty attribute.
+            if (((string)o.@customStyle) != @"") {
+                if (((string)o.@customStyle) != null) {
+                    WriteAttribute(@"customStyle", @"", ((string)((string)o.@customStyle)));
+                }
+            }
+            if (((bool)o.@isScopeRelevant) != false) {
+                WriteAttribute(@"isScopeRelevant", @"", System.Xml.XmlConvert.ToString(((bool)o.@isScopeRelevant)));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)o.@SupportedModes) != default(global::FENVETIX.LS.UI.Core.Model.ExecutionModes)) {
+                WriteAttribute(@"SupportedModes", @"", Write1420_ExecutionModes(((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)o.@SupportedModes)));
+            }
+            if (((bool)o.@isMachineLearningPane) != false) {
+                WriteAttribute(@"isMachineLearningPane", @"", System.Xml.XmlConvert.ToString(((bool)o.@isMachineLearningPane)));
+            }
+            // orientation is always written. An out-of-range enum value makes
+            // Write312_OrientationType throw before the element is finished.
+            WriteAttribute(@"orientation", @"", Write312_OrientationType(((global::FENVETIX.LS.UI.Core.Model.OrientationType)o.@orientation)));
+            // The default here is true, unlike the other flags, so only false is written. A reader
+            // seeing no attribute must assume true.
+            if (((bool)o.@showAllSelectButtons) != true) {
+                WriteAttribute(@"showAllSelectButtons", @"", System.Xml.XmlConvert.ToString(((bool)o.@showAllSelectButtons)));
+            }
+            // Event handler names are written as they are. A null handler simply has no attribute.
+            WriteAttribute(@"onAdd", @"", ((string)o.@onAdd));
+            WriteAttribute(@"onRemove", @"", ((string)o.@onRemove));
+            WriteAttribute(@"onAddAll", @"", ((string)o.@onAddAll));
+            WriteAttribute(@"onRemoveAll", @"", ((string)o.@onRemoveAll));
+            if (((bool)o.@quickAccessMode) != false) {
+                WriteAttribute(@"quickAccessMode", @"", System.Xml.XmlConvert.ToString(((bool)o.@quickAccessMode)));
+            }
+            // PropertyBag is the first child element. Child order follows the schema sequence, so
+            // reordering these calls changes the document's validity against the schema.
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (o.@isOrphanSpecified) {
+            }
+            Write66_PaneHeaderType(@"Header", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o.@Header), false, false);
+            Write67_DependentPropertyType(@"PrimaryHelpExplanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@PrimaryHelpExplanation), false, false);
+            // StableAnchor items are written one after another as sibling elements with no wrapper
+            // element. A null list and an empty list both write nothing.
+            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a7 = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)o.@StableAnchor);
+            if (a7!=null) {
+                for (int ia = 0; ia < ((System.Collections.ICollection)a7).Count; ia++) {
+                    Write83_FlexBaseAnchorType(@"StableAnchor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)a7[ia]), false, false);
+                }
+            }
+            Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+            Write1928_DragDropHandlersType(@"DragDropHandlers", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DragDropHandlersType)o.@DragDropHandlers), false, false);
+            Write1488_UXDropTargetDefinitionsType(@"DropTargetDefinitions", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.@DropTargetDefinitions), false, false);
+            Write1415_ScopesType(@"Scopes", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ScopesType)o.@Scopes), false, false);
+            Write1417_SupportedDeviceTypes(@"SupportedDevices", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.SupportedDeviceTypes)o.@SupportedDevices), false, false);
+            if (o.@fixedHeightSpecified) {
+            }
+            // BrowseList and CollectList share the advanced list pane writer and differ only in
+            // element name. Both come last, after the common pane children.
+            Write449_AdvancedListPaneType(@"BrowseList", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.AdvancedListPaneType)o.@BrowseList), false, false);
+            Write449_AdvancedListPaneType(@"CollectList", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.AdvancedListPaneType)o.@CollectList), false, false);
+            // Closes element n. Every path that opened the element reaches this call unless a
+            // nested writer throws.
+            WriteEndElement(o);
         }
     }
 }

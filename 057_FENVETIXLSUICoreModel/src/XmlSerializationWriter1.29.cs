@@ -208,30 +208,40 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// with this name.
         /// </summary>
         private void Write446_Item(string n, string ns, AlternativeListVisualizationType o, bool isNullable, bool needType) {
-            if (o == null) {
+            if ((o == null)) {
                 if (isNullable) {
                     WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            if (!needType && o.GetType() != typeof(AlternativeListVisualizationType)) {
-                throw CreateUnknownTypeException(o);
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(FENVETIX.LS.UI.Core.Model.AlternativeListVisualizationType))) {
+                    throw CreateUnknownTypeException(o);
+                }
             }
             WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                WriteXsiType("AlternativeListVisualizationType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            if (needType) WriteXsiType("AlternativeListVisualizationType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
             }
-            WriteAttribute("id", "", o.id);
-            WriteAttribute("name", "", o.name);
-            // These two booleans have neither a default nor a Specified flag, so they are always
-            // written, and false appears as "false".
-            WriteAttribute("useStandardToolbar", "", System.Xml.XmlConvert.ToString(o.useStandardToolbar));
-            WriteAttribute("useStandardDetailsArea", "", System.Xml.XmlConvert.ToString(o.useStandardDetailsArea));
-            WriteAttribute("iconResource", "", o.iconResource);
-            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            Write67_DependentPropertyType("Title", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Title, false, false);
-            Write445_MasterVisualizationType("MasterVisualization", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.MasterVisualization, false, false);
-            Write444_GridLayoutType("DetailVisualization", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.DetailVisualization, false, false);
+            this.WriteAttribute("name", "", o.name);
+            // useStandardToolbar and useStandardDetailsArea are always written, false included,
+            // because no default is applied to them.
+            this.WriteAttribute("useStandardToolbar", "", System.Xml.XmlConvert.ToString(o.useStandardToolbar));
+            this.WriteAttribute("useStandardDetailsArea", "", System.Xml.XmlConvert.ToString(o.useStandardDetailsArea));
+            // A null iconResource is omitted.
+            this.WriteAttribute("iconResource", "", o.iconResource);
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            Write67_DependentPropertyType("Title", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Title)), false, false);
+            // The master and detail visualizations follow the title in schema order. A null value
+            // for either writes nothing.
+            Write445_MasterVisualizationType("MasterVisualization", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.MasterVisualizationType)(o.MasterVisualization)), false, false);
+            Write1951_DetailVisualizationType("DetailVisualization", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DetailVisualizationType)(o.DetailVisualization)), false, false);
+            Write67_DependentPropertyType("IconTooltip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.IconTooltip)), false, false);
+            Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
+            Write1417_SupportedDeviceTypes("SupportedDevices", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.SupportedDeviceTypes)(o.SupportedDevices)), false, false);
             WriteEndElement(o);
         }
 

@@ -14,71 +14,77 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// Attributes that hold their default value are left out.
         /// </summary>
         private void Write388_HtmlPaneType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.HtmlPaneType o, bool isNullable, bool needType) {
-            // A null pane writes nothing unless isNullable is set, in which case an empty element
-            // marked nil stands in for it. Every caller shown passes false, so a null child simply
-            // disappears from the output.
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
-                return;
-            }
-            // When no xsi:type is written, the runtime type must be exactly HtmlPaneType. A
-            // subclass would lose its extra members silently, so it throws instead of writing a
-            // partial element.
-            if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.HtmlPaneType)) throw CreateUnknownTypeException(o);
-            }
-            
-            WriteStartElement(n, ns, o, false, null);
-            // The xsi:type tells a reader which derived type to build when the declared element
-            // type is a base type.
-            if (needType) WriteXsiType("HtmlPaneType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute("id", @"", ((global::System.String)o.@id));
-            {
-                // The bodyStyle attribute is written only when it differs from outlined. A reader
-                // that gets no attribute falls back to outlined, so the round trip is unchanged.
-                // If the schema default changes, this literal must change with it.
-                global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType v = ((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle);
-                if (v != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent) {
-                    WriteAttribute("bodyStyle", @"", Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle)));
-                }
-            }
-            // The fixedHeightSpecified flag alone decides whether fixedHeight is written. Without
-            // it, a fixedHeight of 0 could not be told apart from an unset value. Both operands
-            // read the same flag.
-            if (((global::System.Boolean)o.@fixedHeightSpecified) || ((global::FENVETIX.LS.UI.Core.Model.HtmlPaneType)o).@fixedHeightSpecified) {
-                // XmlConvert writes the integer in invariant form, for example 250 becomes "250"
-                // whatever the culture.
-                WriteAttribute("fixedHeight", @"", System.Xml.XmlConvert.ToString((global::System.Int32)o.@fixedHeight));
-            }
-            if (((global::System.Boolean)o.@persDisabledSpecified) || ((global::FENVETIX.LS.UI.Core.Model.HtmlPaneType)o).@persDisabledSpecified) {
-                WriteAttribute("persDisabled", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@persDisabled));
-            }
-            // The default for isNewsPaper is false, so the attribute only shows up when it is
-            // true.
-            if (((global::System.Boolean)o.@isNewsPaper) != ((global::System.Boolean)false)) {
-                WriteAttribute("isNewsPaper", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@isNewsPaper));
-            }
-            if (((global::System.Boolean)o.@alwaysShowPrimaryHelpExplanation) != ((global::System.Boolean)false)) {
-                WriteAttribute("alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@alwaysShowPrimaryHelpExplanation));
-            }
-            // A null event name leaves the attribute out, so unset handlers do not appear as empty
-            // attributes.
-            WriteAttribute("onContentUpdated", @"", ((global::System.String)o.@onContentUpdated));
-            WriteAttribute("onScrollToEnd", @"", ((global::System.String)o.@onScrollToEnd));
-            // The PropertyBag lives in the base-1.0 namespace, while the other children live in
-            // uxview-1.0. Mixing up the two namespaces would make the element unreadable to a
-            // schema-bound reader.
-            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o.@Header), false, false);
-            // These DependentPropertyType children share one writer. Only the element name tells
-            // them apart, so the name strings have to match the schema exactly.
-            Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@PrimaryHelpExplanation), false, false);
-            Write67_DependentPropertyType("ReadOnly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ReadOnly), false, false);
-            Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
-            Write67_DependentPropertyType("Data", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Data), false, false);
-            WriteEndElement(o);
+      if ((object)o == null) {
+        if (isNullable) WriteNullTagLiteral(n, ns);
+        return;
+      }
+      if (!needType) {
+        global::System.Type t = o.GetType();
+        if (t != typeof(HtmlPaneType)) throw CreateUnknownTypeException(o);
+      }
+      WriteStartElement(n, ns, o, false, null);
+      if (needType) WriteXsiType("HtmlPaneType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+      WriteAttribute("id", "", ((string)o.id));
+      if (((bool)o.isOrphanSpecified)) {
+      WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)o.isOrphan)));
+      }
+      if (((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.bodyStyle) != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent) {
+      WriteAttribute("bodyStyle", "", Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.bodyStyle)));
+      }
+      if (((bool)o.fixedHeightSpecified)) {
+      WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(((float)o.fixedHeight)));
+      }
+      if (((bool)o.persHidden) != false) {
+      WriteAttribute("persHidden", "", System.Xml.XmlConvert.ToString(((bool)o.persHidden)));
+      }
+      if (((bool)o.persDisabled) != false) {
+      WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString(((bool)o.persDisabled)));
+      }
+      if (((bool)o.alwaysShowPrimaryHelpExplanation) != false) {
+      WriteAttribute("alwaysShowPrimaryHelpExplanation", "", System.Xml.XmlConvert.ToString(((bool)o.alwaysShowPrimaryHelpExplanation)));
+      }
+      if (((bool)o.isCollapsible) != false) {
+      WriteAttribute("isCollapsible", "", System.Xml.XmlConvert.ToString(((bool)o.isCollapsible)));
+      }
+      if (((bool)o.isCollapsedInitially) != false) {
+      WriteAttribute("isCollapsedInitially", "", System.Xml.XmlConvert.ToString(((bool)o.isCollapsedInitially)));
+      }
+      if (((bool)o.autoExpand) != false) {
+      WriteAttribute("autoExpand", "", System.Xml.XmlConvert.ToString(((bool)o.autoExpand)));
+      }
+      if (((string)o.customStyle) != null && ((string)o.customStyle).Length > 0) {
+      WriteAttribute("customStyle", "", ((string)o.customStyle));
+      }
+      if (((bool)o.isScopeRelevant) != false) {
+      WriteAttribute("isScopeRelevant", "", System.Xml.XmlConvert.ToString(((bool)o.isScopeRelevant)));
+      }
+      if (((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)o.SupportedModes) != global::FENVETIX.LS.UI.Core.Model.ExecutionModes.All) {
+      WriteAttribute("SupportedModes", "", Write1420_ExecutionModes(((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)o.SupportedModes)));
+      }
+      if (((bool)o.isMachineLearningPane) != false) {
+      WriteAttribute("isMachineLearningPane", "", System.Xml.XmlConvert.ToString(((bool)o.isMachineLearningPane)));
+      }
+      // These event attributes have no default check. A null value writes no attribute, because
+      // the base class skips null attribute values.
+      WriteAttribute("onContentUpdated", "", ((string)o.onContentUpdated));
+      WriteAttribute("onScrollToEnd", "", ((string)o.onScrollToEnd));
+      Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+      Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o.Header), false, false);
+      Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.PrimaryHelpExplanation), false, false);
+      global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a178_StableAnchor = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)o.StableAnchor);
+      if (a178_StableAnchor != null) {
+        for (int ia178 = 0; ia178 < ((global::System.Collections.ICollection)a178_StableAnchor).Count; ia178++) {
+          Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)a178_StableAnchor[ia178]), false, false);
         }
+      }
+      Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Visible), false, false);
+      Write1928_DragDropHandlersType("DragDropHandlers", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DragDropHandlersType)o.DragDropHandlers), false, false);
+      Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.DropTargetDefinitions), false, false);
+      Write1415_ScopesType("Scopes", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ScopesType)o.Scopes), false, false);
+      Write1417_SupportedDeviceTypes("SupportedDevices", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.SupportedDeviceTypes)o.SupportedDevices), false, false);
+      Write67_DependentPropertyType("Data", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Data), false, false);
+      WriteEndElement(o);
+    }
         
         /// <summary>
         /// Writes a network chart pane. Its common pane attributes follow the same default rules as
@@ -92,59 +98,103 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneType)) throw CreateUnknownTypeException(o);
-            }
-            
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType("NetworkChartPaneType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute("id", @"", ((global::System.String)o.@id));
-            {
-                global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType v = ((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle);
-                if (v != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent) {
-                    WriteAttribute("bodyStyle", @"", Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle)));
+                if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneType))) {
+                    throw CreateUnknownTypeException(o);
                 }
             }
-            if (((global::System.Boolean)o.@fixedHeightSpecified) || ((global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneType)o).@fixedHeightSpecified) {
-                WriteAttribute("fixedHeight", @"", System.Xml.XmlConvert.ToString((global::System.Int32)o.@fixedHeight));
+    
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"NetworkChartPaneType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((string)o.@id));
+            if (o.@isOrphanSpecified) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)o.@isOrphan)));
             }
-            if (((global::System.Boolean)o.@persDisabledSpecified) || ((global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneType)o).@persDisabledSpecified) {
-                WriteAttribute("persDisabled", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@persDisabled));
+            // Same default-omission rules as the other pane writer. Keep the two in step if a
+            // default changes.
+            if (((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle) != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent) {
+                WriteAttribute(@"bodyStyle", @"", Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle)));
             }
-            if (((global::System.Boolean)o.@isNewsPaper) != ((global::System.Boolean)false)) {
-                WriteAttribute("isNewsPaper", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@isNewsPaper));
+            if (o.@fixedHeightSpecified) {
+                WriteAttribute(@"fixedHeight", @"", System.Xml.XmlConvert.ToString(((int)o.@fixedHeight)));
             }
-            if (((global::System.Boolean)o.@alwaysShowPrimaryHelpExplanation) != ((global::System.Boolean)false)) {
-                WriteAttribute("alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@alwaysShowPrimaryHelpExplanation));
+            if (((bool)o.@persHidden) != false) {
+                WriteAttribute(@"persHidden", @"", System.Xml.XmlConvert.ToString(((bool)o.@persHidden)));
             }
-            // The graphLayout attribute has no default check and is always written. A value
-            // outside the declared enum members throws before the element is finished.
-            WriteAttribute("graphLayout", @"", Write365_NetworkChartGraphLayoutType(((global::FENVETIX.LS.UI.Core.Model.NetworkChartGraphLayoutType)o.@graphLayout)));
-            // The chart event attributes are plain strings, and each one is omitted when null.
-            WriteAttribute("expandAllEvent", @"", ((global::System.String)o.@expandAllEvent));
-            WriteAttribute("collapseAllEvent", @"", ((global::System.String)o.@collapseAllEvent));
-            WriteAttribute("startBirdViewEvent", @"", ((global::System.String)o.@startBirdViewEvent));
-            WriteAttribute("centerEvent", @"", ((global::System.String)o.@centerEvent));
-            WriteAttribute("findEvent", @"", ((global::System.String)o.@findEvent));
-            WriteAttribute("printEvent", @"", ((global::System.String)o.@printEvent));
-            WriteAttribute("stepInEvent", @"", ((global::System.String)o.@stepInEvent));
-            WriteAttribute("stepOutEvent", @"", ((global::System.String)o.@stepOutEvent));
-            WriteAttribute("onAddRelationship", @"", ((global::System.String)o.@onAddRelationship));
-            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o.@Header), false, false);
-            Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@PrimaryHelpExplanation), false, false);
-            Write67_DependentPropertyType("ReadOnly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ReadOnly), false, false);
-            Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
-            Write67_DependentPropertyType("SelectedListVariant", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@SelectedListVariant), false, false);
-            Write67_DependentPropertyType("ListVariantLabel", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ListVariantLabel), false, false);
-            Write67_DependentPropertyType("ZoomFactor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ZoomFactor), false, false);
-            Write67_DependentPropertyType("Height", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Height), false, false);
-            Write351_ToolbarType("Toolbar", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ToolbarType)o.@Toolbar), false, false);
-            // The template definition comes before the node definition. Swapping them changes the
-            // child order in the document.
-            Write358_NetworkChartTemplateType("TemplateDefinition", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkChartTemplateType)o.@TemplateDefinition), false, false);
-            Write364_NetworkChartNodeType("NodeDefinition", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeType)o.@NodeDefinition), false, false);
-            Write67_DependentPropertyType("SearchText", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@SearchText), false, false);
-            Write67_DependentPropertyType("PrintHeader", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@PrintHeader), false, false);
+            if (((bool)o.@persDisabled) != false) {
+                WriteAttribute(@"persDisabled", @"", System.Xml.XmlConvert.ToString(((bool)o.@persDisabled)));
+            }
+            if (((bool)o.@alwaysShowPrimaryHelpExplanation) != false) {
+                WriteAttribute(@"alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString(((bool)o.@alwaysShowPrimaryHelpExplanation)));
+            }
+            if (((bool)o.@isCollapsible) != false) {
+                WriteAttribute(@"isCollapsible", @"", System.Xml.XmlConvert.ToString(((bool)o.@isCollapsible)));
+            }
+            if (((bool)o.@isCollapsedInitially) != false) {
+                WriteAttribute(@"isCollapsedInitially", @"", System.Xml.XmlConvert.ToString(((bool)o.@isCollapsedInitially)));
+            }
+            if (((bool)o.@autoExpand) != false) {
+                WriteAttribute(@"autoExpand", @"", System.Xml.XmlConvert.ToString(((bool)o.@autoExpand)));
+            }
+            if (((string)o.@customStyle) != @"") {
+                if (((string)o.@customStyle) != null) {
+                    WriteAttribute(@"customStyle", @"", ((string)((string)o.@customStyle)));
+                }
+            }
+            if (((bool)o.@isScopeRelevant) != false) {
+                WriteAttribute(@"isScopeRelevant", @"", System.Xml.XmlConvert.ToString(((bool)o.@isScopeRelevant)));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)o.@SupportedModes) != default(global::FENVETIX.LS.UI.Core.Model.ExecutionModes)) {
+                WriteAttribute(@"SupportedModes", @"", Write1420_ExecutionModes(((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)o.@SupportedModes)));
+            }
+            if (((bool)o.@isMachineLearningPane) != false) {
+                WriteAttribute(@"isMachineLearningPane", @"", System.Xml.XmlConvert.ToString(((bool)o.@isMachineLearningPane)));
+            }
+            // graphLayout is always written. An enum value outside the five named layouts throws
+            // in Write365_NetworkChartGraphLayoutType.
+            WriteAttribute(@"graphLayout", @"", Write365_NetworkChartGraphLayoutType(((global::FENVETIX.LS.UI.Core.Model.NetworkChartGraphLayoutType)o.@graphLayout)));
+            // Each chart event name is written only when non-null, so every one of them is
+            // optional in the output.
+            WriteAttribute(@"expandAllEvent", @"", ((string)o.@expandAllEvent));
+            WriteAttribute(@"collapseAllEvent", @"", ((string)o.@collapseAllEvent));
+            WriteAttribute(@"startBirdViewEvent", @"", ((string)o.@startBirdViewEvent));
+            WriteAttribute(@"centerEvent", @"", ((string)o.@centerEvent));
+            WriteAttribute(@"findEvent", @"", ((string)o.@findEvent));
+            WriteAttribute(@"printEvent", @"", ((string)o.@printEvent));
+            WriteAttribute(@"stepInEvent", @"", ((string)o.@stepInEvent));
+            WriteAttribute(@"stepOutEvent", @"", ((string)o.@stepOutEvent));
+            WriteAttribute(@"onAddRelationship", @"", ((string)o.@onAddRelationship));
+            // Chart-specific children start after SupportedDevices. The order is the schema
+            // sequence: list variant, zoom and height properties, toolbar, template, node
+            // definition, search and print.
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (o.@isOrphanSpecified) {
+            }
+            Write66_PaneHeaderType(@"Header", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o.@Header), false, false);
+            Write67_DependentPropertyType(@"PrimaryHelpExplanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@PrimaryHelpExplanation), false, false);
+            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a7 = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)o.@StableAnchor);
+            if (a7!=null) {
+                for (int ia = 0; ia < ((System.Collections.ICollection)a7).Count; ia++) {
+                    Write83_FlexBaseAnchorType(@"StableAnchor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)a7[ia]), false, false);
+                }
+            }
+            Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+            Write1928_DragDropHandlersType(@"DragDropHandlers", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DragDropHandlersType)o.@DragDropHandlers), false, false);
+            Write1488_UXDropTargetDefinitionsType(@"DropTargetDefinitions", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.@DropTargetDefinitions), false, false);
+            Write1415_ScopesType(@"Scopes", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ScopesType)o.@Scopes), false, false);
+            Write1417_SupportedDeviceTypes(@"SupportedDevices", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.SupportedDeviceTypes)o.@SupportedDevices), false, false);
+            if (o.@fixedHeightSpecified) {
+            }
+            Write67_DependentPropertyType(@"SelectedListVariant", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@SelectedListVariant), false, false);
+            Write67_DependentPropertyType(@"ListVariantLabel", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ListVariantLabel), false, false);
+            Write67_DependentPropertyType(@"ZoomFactor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ZoomFactor), false, false);
+            Write67_DependentPropertyType(@"Height", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Height), false, false);
+            Write351_ToolbarType(@"Toolbar", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ToolbarType)o.@Toolbar), false, false);
+            // TemplateDefinition and NodeDefinition are single optional children. A null value
+            // omits the element.
+            Write358_NetworkChartTemplateType(@"TemplateDefinition", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkChartTemplateType)o.@TemplateDefinition), false, false);
+            Write364_NetworkChartNodeType(@"NodeDefinition", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeType)o.@NodeDefinition), false, false);
+            Write67_DependentPropertyType(@"SearchText", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@SearchText), false, false);
+            Write67_DependentPropertyType(@"PrintHeader", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@PrintHeader), false, false);
             WriteEndElement(o);
         }
         
@@ -501,44 +551,86 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// rules, then writes the toolbar, the graph and the template area, in that order.
         /// </summary>
         private void Write419_HierarchicalGraphPaneType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.HierarchicalGraphPaneType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((object)(o) == null) {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.HierarchicalGraphPaneType)) throw CreateUnknownTypeException(o);
+                if (t != typeof(HierarchicalGraphPaneType)) throw CreateUnknownTypeException(o);
             }
             
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType("HierarchicalGraphPaneType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute("id", @"", ((global::System.String)o.@id));
-            {
-                global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType v = ((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle);
-                if (v != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent) {
-                    WriteAttribute("bodyStyle", @"", Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle)));
+            if (needType) WriteXsiType(@"HierarchicalGraphPaneType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((string)o.@id));
+            if (((bool)o.@isOrphanSpecified))
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@isOrphan)));
+            // The bodyStyle attribute is written only when it is not Standard, and SupportedModes
+            // only when it is not View. A missing attribute means the default on reload.
+            if (((PaneBodyStyleType)o.@bodyStyle) != PaneBodyStyleType.Transparent) {
+                WriteAttribute(@"bodyStyle", @"", Write273_PaneBodyStyleType(((PaneBodyStyleType)o.@bodyStyle)));
+            }
+            // The fixedHeight attribute depends on its Specified flag, so a height of 0 is still
+            // written when it has been set. XmlConvert formats it in invariant form, for example
+            // 250 becomes "250".
+            if (((bool)o.@fixedHeightSpecified))
+                WriteAttribute(@"fixedHeight", @"", System.Xml.XmlConvert.ToString((int)((int)o.@fixedHeight)));
+            // Boolean switches such as persHidden, isCollapsible and autoExpand are written only
+            // when true. A schema default of true for any of them would therefore load back
+            // wrongly.
+            if (((bool)o.@persHidden)) {
+                WriteAttribute(@"persHidden", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@persHidden)));
+            }
+            if (((bool)o.@persDisabled)) {
+                WriteAttribute(@"persDisabled", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@persDisabled)));
+            }
+            if (((bool)o.@alwaysShowPrimaryHelpExplanation)) {
+                WriteAttribute(@"alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@alwaysShowPrimaryHelpExplanation)));
+            }
+            if (((bool)o.@isCollapsible)) {
+                WriteAttribute(@"isCollapsible", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@isCollapsible)));
+            }
+            if (((bool)o.@isCollapsedInitially)) {
+                WriteAttribute(@"isCollapsedInitially", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@isCollapsedInitially)));
+            }
+            if (((bool)o.@autoExpand)) {
+                WriteAttribute(@"autoExpand", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@autoExpand)));
+            }
+            if (((string)o.@customStyle) != null) {
+                if (((string)o.@customStyle).Length != 0) {
+                    WriteAttribute(@"customStyle", @"", ((string)o.@customStyle));
                 }
             }
-            if (((global::System.Boolean)o.@fixedHeightSpecified) || ((global::FENVETIX.LS.UI.Core.Model.HierarchicalGraphPaneType)o).@fixedHeightSpecified) {
-                WriteAttribute("fixedHeight", @"", System.Xml.XmlConvert.ToString((global::System.Int32)o.@fixedHeight));
+            if (((bool)o.@isScopeRelevant)) {
+                WriteAttribute(@"isScopeRelevant", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@isScopeRelevant)));
             }
-            if (((global::System.Boolean)o.@persDisabledSpecified) || ((global::FENVETIX.LS.UI.Core.Model.HierarchicalGraphPaneType)o).@persDisabledSpecified) {
-                WriteAttribute("persDisabled", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@persDisabled));
+            if (((ExecutionModes)o.@SupportedModes) != ExecutionModes.All) {
+                WriteAttribute(@"SupportedModes", @"", Write1420_ExecutionModes(((ExecutionModes)o.@SupportedModes)));
             }
-            if (((global::System.Boolean)o.@isNewsPaper) != ((global::System.Boolean)false)) {
-                WriteAttribute("isNewsPaper", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@isNewsPaper));
+            if (((bool)o.@isMachineLearningPane)) {
+                WriteAttribute(@"isMachineLearningPane", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@isMachineLearningPane)));
             }
-            if (((global::System.Boolean)o.@alwaysShowPrimaryHelpExplanation) != ((global::System.Boolean)false)) {
-                WriteAttribute("alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@alwaysShowPrimaryHelpExplanation));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            Write66_PaneHeaderType(@"Header", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((PaneHeaderType)o.@Header), false, false);
+            Write67_DependentPropertyType(@"PrimaryHelpExplanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@PrimaryHelpExplanation), false, false);
+            {
+                System.Collections.Generic.List<FlexBaseAnchorType> a = ((System.Collections.Generic.List<FlexBaseAnchorType>)o.@StableAnchor);
+                if (((System.Collections.Generic.List<FlexBaseAnchorType>)a) != null) {
+                    for (int ia = 0; ia < ((System.Collections.Generic.List<FlexBaseAnchorType>)a).Count; ia++) {
+                        Write83_FlexBaseAnchorType(@"StableAnchor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((System.Collections.Generic.List<FlexBaseAnchorType>)o.@StableAnchor)[ia], false, false);
+                    }
+                }
             }
-            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o.@Header), false, false);
-            Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@PrimaryHelpExplanation), false, false);
-            Write67_DependentPropertyType("ReadOnly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ReadOnly), false, false);
-            Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
-            Write351_ToolbarType("Toolbar", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ToolbarType)o.@Toolbar), false, false);
-            Write415_HierarchicalGraphType("HierarchicalGraph", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.HierarchicalGraphType)o.@HierarchicalGraph), false, false);
-            Write418_TemplateAreaType("TemplateArea", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TemplateAreaType)o.@TemplateArea), false, false);
+            Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@Visible), false, false);
+            Write1928_DragDropHandlersType(@"DragDropHandlers", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DragDropHandlersType)o.@DragDropHandlers), false, false);
+            Write1488_UXDropTargetDefinitionsType(@"DropTargetDefinitions", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UXDropTargetDefinitionsType)o.@DropTargetDefinitions), false, false);
+            Write1415_ScopesType(@"Scopes", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ScopesType)o.@Scopes), false, false);
+            Write1417_SupportedDeviceTypes(@"SupportedDevices", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((SupportedDeviceTypes)o.@SupportedDevices), false, false);
+            Write351_ToolbarType(@"Toolbar", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ToolbarType)o.@Toolbar), false, false);
+            // The HierarchicalGraph element is written before TemplateArea. This order must match
+            // the schema sequence.
+            Write415_HierarchicalGraphType(@"HierarchicalGraph", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((HierarchicalGraphType)o.@HierarchicalGraph), false, false);
+            Write418_TemplateAreaType(@"TemplateArea", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TemplateAreaType)o.@TemplateArea), false, false);
             WriteEndElement(o);
         }
         

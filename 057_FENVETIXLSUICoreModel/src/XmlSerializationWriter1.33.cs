@@ -485,45 +485,77 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// definitions are written before sections.
         /// </summary>
         private void Write429_MatrixLayoutType(string n, string ns, MatrixLayoutType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
-                System.Type t = o.GetType();
-                if ((t != typeof(MatrixLayoutType))) {
-                    throw this.CreateUnknownTypeException(((object)(o)));
+            System.Type t;
+            if (!needType) {
+                t = o.GetType();
+                if ((object)(t) != (object)(typeof(FENVETIX.LS.UI.Core.Model.MatrixLayoutType))) throw this.CreateUnknownTypeException(o);
+            }
+            
+            this.WriteStartElement(n, ns, ((object)(o)), false, null);
+            if (needType) WriteXsiType(@"MatrixLayoutType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((bool)o.@isOrphanSpecified)) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+            }
+            // The defaults match the other pane writers, so omitting an attribute here means the
+            // same thing as it does for form and timeline panes.
+            if (((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
+                this.WriteAttribute(@"bodyStyle", @"", this.Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle)));
+            }
+            if (((bool)o.@fixedHeightSpecified)) {
+                this.WriteAttribute(@"fixedHeight", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@fixedHeight)));
+            }
+            if (((bool)o.@persHidden)) {
+                this.WriteAttribute(@"persHidden", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@persHidden)));
+            }
+            if (((bool)o.@persDisabled)) {
+                this.WriteAttribute(@"persDisabled", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@persDisabled)));
+            }
+            if (((bool)o.@alwaysShowPrimaryHelpExplanation)) {
+                this.WriteAttribute(@"alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@alwaysShowPrimaryHelpExplanation)));
+            }
+            if (((bool)o.@isCollapsible)) {
+                this.WriteAttribute(@"isCollapsible", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isCollapsible)));
+            }
+            if (((bool)o.@isCollapsedInitially)) {
+                this.WriteAttribute(@"isCollapsedInitially", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isCollapsedInitially)));
+            }
+            if (((bool)o.@autoExpand)) {
+                this.WriteAttribute(@"autoExpand", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@autoExpand)));
+            }
+            if (((global::System.String)o.@customStyle != null) && !((int)((global::System.String)o.@customStyle).Length == 0)) {
+                this.WriteAttribute(@"customStyle", @"", ((global::System.String)o.@customStyle));
+            }
+            if (((bool)o.@isScopeRelevant)) {
+                this.WriteAttribute(@"isScopeRelevant", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isScopeRelevant)));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)o.@SupportedModes != FENVETIX.LS.UI.Core.Model.ExecutionModes.All)) {
+                this.WriteAttribute(@"SupportedModes", @"", this.Write1420_ExecutionModes(((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)o.@SupportedModes)));
+            }
+            if (((bool)o.@isMachineLearningPane)) {
+                this.WriteAttribute(@"isMachineLearningPane", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isMachineLearningPane)));
+            }
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            this.Write66_PaneHeaderType(@"Header", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o.@Header), false, false);
+            this.Write67_DependentPropertyType(@"PrimaryHelpExplanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@PrimaryHelpExplanation), false, false);
+            if (o.@StableAnchor != null) {
+                for (int ib = 0; ib < ((global::System.Collections.ICollection)o.@StableAnchor).Count; ib++) {
+                    this.Write83_FlexBaseAnchorType(@"StableAnchor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)o.@StableAnchor[ib]), false, false);
                 }
             }
-            this.WriteStartElement(n, ns, ((object)(o)), false, null);
-            if (needType) {
-                this.WriteXsiType("MatrixLayoutType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            }
-            this.WriteAttribute("id", "", o.id);
-            if ((o.bodyStyle != PaneBodyStyleType.Transparent)) {
-                this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(o.bodyStyle));
-            }
-            if (o.fixedHeightSpecified) {
-                this.WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(o.fixedHeight));
-            }
-            if (o.persDisabledSpecified) {
-                this.WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString(o.persDisabled));
-            }
-            if (o.isNewsPaper) {
-                this.WriteAttribute("isNewsPaper", "", System.Xml.XmlConvert.ToString(o.isNewsPaper));
-            }
-            if (o.alwaysShowPrimaryHelpExplanation) {
-                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", "", System.Xml.XmlConvert.ToString(o.alwaysShowPrimaryHelpExplanation));
-            }
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            this.Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Header, false, false);
-            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.PrimaryHelpExplanation, false, false);
-            this.Write67_DependentPropertyType("ReadOnly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ReadOnly, false, false);
-            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Visible, false, false);
-            this.Write421_Item("ColumnDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ColumnDefinitions, false, false);
-            this.Write428_MatrixLayoutSectionsType("Sections", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Sections, false, false);
+            this.Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+            this.Write1928_DragDropHandlersType(@"DragDropHandlers", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DragDropHandlersType)o.@DragDropHandlers), false, false);
+            this.Write1488_UXDropTargetDefinitionsType(@"DropTargetDefinitions", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.@DropTargetDefinitions), false, false);
+            this.Write1415_ScopesType(@"Scopes", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ScopesType)o.@Scopes), false, false);
+            this.Write1417_SupportedDeviceTypes(@"SupportedDevices", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.SupportedDeviceTypes)o.@SupportedDevices), false, false);
+            // ColumnDefinitions must come before Sections. Either one is left out entirely when
+            // null, because both are passed with isNullable set to false.
+            this.Write421_Item(@"ColumnDefinitions", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MatrixLayoutColumnDefinitionsType)o.@ColumnDefinitions), false, false);
+            this.Write428_MatrixLayoutSectionsType(@"Sections", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MatrixLayoutSectionsType)o.@Sections), false, false);
             this.WriteEndElement(o);
         }
         

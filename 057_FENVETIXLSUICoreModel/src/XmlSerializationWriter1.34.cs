@@ -105,98 +105,133 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private void Write455_PaneContainerMemberType(string n, string ns, PaneContainerMemberType o, bool isNullable, bool needType) {
             if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if (!needType)
-            {
-                System.Type t = o.GetType();
-                if (t != typeof(PaneContainerMemberType)) throw this.CreateUnknownTypeException(o);
+            System.Type t;
+            // Exact type check as above. A subclass of PaneContainerMemberType can only be written
+            // when needType is true.
+            if (!needType) {
+                t = o.GetType();
+                if ((t != typeof(PaneContainerMemberType))) {
+                    throw CreateUnknownTypeException(o);
+                }
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"PaneContainerMemberType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute(@"id", @"", ((string)o.id));
-            // hidden is written only when hiddenSpecified is set, so an explicit false survives a
-            // round trip. Unlike separator, its value alone does not decide whether the attribute
-            // appears.
-            if (o.hiddenSpecified) {
-                this.WriteAttribute(@"hidden", @"", System.Xml.XmlConvert.ToString(((bool)o.hidden)));
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("PaneContainerMemberType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", "", ((string)o.id));
+            if (((bool)o.isOrphanSpecified)) {
+                WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
             }
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            System.Collections.Generic.List<ModelEntity> a_4 = ((System.Collections.Generic.List<ModelEntity>)o.Items);
-            if ((object)a_4 != null) {
-                for (int ic = 0; ic < ((System.Collections.ICollection)a_4).Count; ic++) {
-                    ModelEntity ai = (ModelEntity)a_4[ic];
-                    // Null entries in this mixed-type list are skipped and leave no element in the
-                    // output. In the single-type lists elsewhere, a null entry goes to the writer
-                    // with isNullable set to false, which also writes nothing.
-                    if (ai == null) continue;
-                    // The first "is" test that matches decides the element name. A new pane type
-                    // that derives from one already listed has to be placed above its base. A type
-                    // that matches no branch makes the whole write fail through the final throw,
-                    // rather than being skipped.
-                    if (ai is FENVETIX.LS.UI.Core.Model.ServiceMapType) {
-                        this.Write454_ServiceMapType(@"ServiceMap", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ServiceMapType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.CustomPaneType) {
-                        this.Write354_CustomPaneType(@"CustomPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CustomPaneType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.EmbedComponentPaneType) {
-                        this.Write410_EmbedComponentPaneType(@"EmbedComponentPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.EmbedComponentPaneType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.QuickLinkType) {
-                        this.Write387_QuickLinkType(@"QuickLink", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.QuickLinkType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.NetworkChartPaneType) {
-                        this.Write366_NetworkChartPaneType(@"NetworkChartPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.NetworkChartPaneType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.MatrixLayoutType) {
-                        this.Write429_MatrixLayoutType(@"MatrixLayout", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.MatrixLayoutType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.AdvancedListPaneType) {
-                        this.Write449_AdvancedListPaneType(@"AdvancedListPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.AdvancedListPaneType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.GroupCalendarPaneType) {
-                        this.Write437_GroupCalendarPaneType(@"GroupCalendarPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GroupCalendarPaneType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.CalendarPaneType) {
-                        this.Write409_CalendarPaneType(@"CalendarPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CalendarPaneType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.BrowseAndCollectPaneType) {
-                        // The element name here is "BrowseAndCollect", not the type name with
-                        // "Pane". A reader must use this same name to recognise the element.
-                        this.Write450_BrowseAndCollectPaneType(@"BrowseAndCollect", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.BrowseAndCollectPaneType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.HtmlPaneType) {
-                        this.Write388_HtmlPaneType(@"HtmlPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.HtmlPaneType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.FormPaneType) {
-                        this.Write353_FormPaneType(@"FormPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.FormPaneType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.TabStripPaneType) {
-                        this.Write431_TabStripPaneType(@"TabStripPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.TabStripPaneType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.RowRepeaterType) {
-                        this.Write411_RowRepeaterType(@"RowRepeater", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.RowRepeaterType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.GanttChartPaneType) {
-                        this.Write375_GanttChartPaneType(@"GanttChartPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GanttChartPaneType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.HierarchicalGraphPaneType) {
-                        this.Write419_HierarchicalGraphPaneType(@"HierarchicalGraphPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.HierarchicalGraphPaneType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.PaneContainerVariantType) {
-                        this.Write438_PaneContainerVariantType(@"PaneContainerVariant", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneContainerVariantType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.GridLayoutType) {
-                        this.Write444_GridLayoutType(@"GridLayout", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GridLayoutType)ai), false, false);
-                    }
-                    else {
-                        throw this.CreateUnknownTypeException(ai);
+            // hidden uses a Specified flag, unlike persHidden on the container. So hidden="false"
+            // can appear in the output whenever the flag is set.
+            if (((bool)o.hiddenSpecified)) {
+                WriteAttribute("hidden", "", System.Xml.XmlConvert.ToString((bool)o.hidden));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            // A member's Items list accepts the same pane types as a container's, except for
+            // member collections. Null entries are skipped.
+            System.Collections.Generic.List<ModelEntity> items = ((System.Collections.Generic.List<ModelEntity>)o.Items);
+            if ((items != null)) {
+                for (int i = 0; (i < ((System.Collections.ICollection)items).Count); i = (i + 1)) {
+                    ModelEntity item = ((ModelEntity)items[i]);
+                    if ((item != null)) {
+                        // The branch order differs from the container's list. With "is" tests, a
+                        // derived type must still come before its base for the right element to be
+                        // chosen.
+                        if ((item is EmbedComponentPaneType)) {
+                            this.Write410_EmbedComponentPaneType("EmbedComponentPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((EmbedComponentPaneType)item), false, false);
+                        }
+                        else if ((item is ServiceMapType)) {
+                            this.Write454_ServiceMapType("ServiceMap", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ServiceMapType)item), false, false);
+                        }
+                        else if ((item is CustomPaneType)) {
+                            this.Write354_CustomPaneType("CustomPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CustomPaneType)item), false, false);
+                        }
+                        else if ((item is QuickLinkType)) {
+                            this.Write387_QuickLinkType("QuickLink", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((QuickLinkType)item), false, false);
+                        }
+                        else if ((item is AdvancedListPaneType)) {
+                            this.Write449_AdvancedListPaneType("AdvancedListPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((AdvancedListPaneType)item), false, false);
+                        }
+                        else if ((item is TimelinePaneType)) {
+                            this.Write2044_TimelinePaneType("TimelinePane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TimelinePaneType)item), false, false);
+                        }
+                        else if ((item is SplitPaneType)) {
+                            this.Write1962_SplitPaneType("SplitPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((SplitPaneType)item), false, false);
+                        }
+                        else if ((item is MapPaneType)) {
+                            this.Write2067_MapPaneType("MapPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MapPaneType)item), false, false);
+                        }
+                        else if ((item is SourceCodeEditorPaneType)) {
+                            this.Write2048_SourceCodeEditorPaneType("SourceCodeEditorPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((SourceCodeEditorPaneType)item), false, false);
+                        }
+                        else if ((item is WorkSpacePaneType)) {
+                            this.Write2046_WorkSpacePaneType("WorkSpace", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((WorkSpacePaneType)item), false, false);
+                        }
+                        else if ((item is CalendarPaneType)) {
+                            this.Write409_CalendarPaneType("CalendarPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CalendarPaneType)item), false, false);
+                        }
+                        else if ((item is GanttChartPaneType)) {
+                            this.Write375_GanttChartPaneType("GanttChartPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((GanttChartPaneType)item), false, false);
+                        }
+                        else if ((item is AvailabilityCalendarPaneType)) {
+                            throw CreateUnknownTypeException(item);
+                        }
+                        else if ((item is AdvancedDataSetPaneType)) {
+                            throw CreateUnknownTypeException(item);
+                        }
+                        else if ((item is BrowseAndCollectPaneType)) {
+                            this.Write450_BrowseAndCollectPaneType("BrowseAndCollect", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((BrowseAndCollectPaneType)item), false, false);
+                        }
+                        else if ((item is ImagePaneType)) {
+                            this.Write2049_ImagePaneType("ImagePane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ImagePaneType)item), false, false);
+                        }
+                        else if ((item is LayoutContainerPaneType)) {
+                            // LayoutContainerPaneType is again written under the element name
+                            // "LayoutRoot".
+                            this.Write2047_LayoutContainerPaneType("LayoutRoot", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((LayoutContainerPaneType)item), false, false);
+                        }
+                        else if ((item is HtmlPaneType)) {
+                            this.Write388_HtmlPaneType("HtmlPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((HtmlPaneType)item), false, false);
+                        }
+                        else if ((item is FormPaneType)) {
+                            this.Write353_FormPaneType("FormPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FormPaneType)item), false, false);
+                        }
+                        else if ((item is HierarchicalGraphPaneType)) {
+                            this.Write419_HierarchicalGraphPaneType("HierarchicalGraphPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((HierarchicalGraphPaneType)item), false, false);
+                        }
+                        else if ((item is GridPaneType)) {
+                            this.Write2064_GridPaneType("GridPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((GridPaneType)item), false, false);
+                        }
+                        else if ((item is RowRepeaterType)) {
+                            this.Write411_RowRepeaterType("RowRepeater", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((RowRepeaterType)item), false, false);
+                        }
+                        else if ((item is MatrixLayoutType)) {
+                            this.Write429_MatrixLayoutType("MatrixLayout", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MatrixLayoutType)item), false, false);
+                        }
+                        else if ((item is NetworkChartPaneType)) {
+                            this.Write366_NetworkChartPaneType("NetworkChartPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((NetworkChartPaneType)item), false, false);
+                        }
+                        else if ((item is TabStripPaneType)) {
+                            this.Write431_TabStripPaneType("TabStripPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TabStripPaneType)item), false, false);
+                        }
+                        else if ((item is GridLayoutType)) {
+                            this.Write444_GridLayoutType("GridLayout", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((GridLayoutType)item), false, false);
+                        }
+                        else if ((item is PaneContainerVariantType)) {
+                            // A variant may sit among a member's items, so containers, members and
+                            // variants can nest within one another.
+                            this.Write438_PaneContainerVariantType("PaneContainerVariant", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((PaneContainerVariantType)item), false, false);
+                        }
+                        else {
+                            // An unlisted pane type throws and stops the write partway through.
+                            throw CreateUnknownTypeException(item);
+                        }
                     }
                 }
             }
-            this.WriteEndElement(o);
+            WriteEndElement(o);
         }
         
         /// <summary>

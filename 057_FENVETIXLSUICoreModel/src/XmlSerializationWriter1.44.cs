@@ -519,81 +519,187 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         private void Write294_AbstractCCTSType(string n, string ns, AbstractCCTSType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                // Dispatches each concrete typed-value class to its own writer with needType true,
-                // so the element carries an xsi:type naming the derived type and a reader can
-                // rebuild the right class.
-                if (t == typeof(BaseUnitCCTSType)) {
-                    this.Write295_BaseUnitCCTSType(n, ns, ((BaseUnitCCTSType)o), isNullable, true);
-                    return;
-                }
-                if (t == typeof(UnitCCTSType)) {
-                    this.Write296_UnitCCTSType(n, ns, ((UnitCCTSType)o), isNullable, true);
-                    return;
-                }
-                if (t == typeof(BaseCodeCCTSType)) {
-                    this.Write293_BaseCodeCCTSType(n, ns, ((BaseCodeCCTSType)o), isNullable, true);
-                    return;
-                }
-                if (t == typeof(CodeCCTSType)) {
-                    this.Write292_CodeCCTSType(n, ns, ((CodeCCTSType)o), isNullable, true);
-                    return;
-                }
-                if (t == typeof(BaseIdentifierCCTSType)) {
-                    this.Write289_BaseIdentifierCCTSType(n, ns, ((BaseIdentifierCCTSType)o), isNullable, true);
-                    return;
-                }
-                if (t == typeof(IdentifierCCTSType)) {
-                    this.Write288_IdentifierCCTSType(n, ns, ((IdentifierCCTSType)o), isNullable, true);
-                    return;
-                }
-                if (t == typeof(BaseDateTimeCCTSType)) {
-                    this.Write286_BaseDateTimeCCTSType(n, ns, ((BaseDateTimeCCTSType)o), isNullable, true);
-                    return;
-                }
-                if (t == typeof(DateTimeCCTSType)) {
-                    this.Write285_DateTimeCCTSType(n, ns, ((DateTimeCCTSType)o), isNullable, true);
-                    return;
-                }
-                if (t == typeof(BaseDurationCCTSType)) {
-                    this.Write283_BaseDurationCCTSType(n, ns, ((BaseDurationCCTSType)o), isNullable, true);
-                    return;
-                }
-                if (t == typeof(DurationCCTSType)) {
-                    this.Write282_DurationCCTSType(n, ns, ((DurationCCTSType)o), isNullable, true);
-                    return;
-                }
-                if (t == typeof(BaseTimeCCTSType)) {
-                    this.Write279_BaseTimeCCTSType(n, ns, ((BaseTimeCCTSType)o), isNullable, true);
-                    return;
-                }
-                if (t == typeof(TimeCCTSType)) {
-                    this.Write278_TimeCCTSType(n, ns, ((TimeCCTSType)o), isNullable, true);
-                    return;
-                }
-                if (t == typeof(BaseDateCCTSType)) {
-                    this.Write276_BaseDateCCTSType(n, ns, ((BaseDateCCTSType)o), isNullable, true);
-                    return;
-                }
-                if (t == typeof(DateCCTSType)) {
-                    this.Write275_DateCCTSType(n, ns, ((DateCCTSType)o), isNullable, true);
-                    return;
-                }
-                // Any runtime type other than the listed ones and AbstractCCTSType itself is
-                // rejected here.
-                if (t != typeof(AbstractCCTSType)) throw this.CreateUnknownTypeException(o);
-            }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("AbstractCCTSType", "http://www.sap.com/a1s/cd/oberon/base-1.0");
-            this.WriteAttribute("id", "", ((System.String)o.@id));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
-            this.WriteEndElement(o);
-        }
+			// For a null object, an xsi:nil element is written only when the caller says the
+			// element is nullable. Otherwise nothing is written, so the element is simply absent.
+			if ((object)o == null)
+			{
+				if (isNullable) WriteNullTagLiteral(n, ns);
+				return;
+			}
+			if (!needType)
+			{
+				System.Type t = o.GetType();
+				// This is an exact type comparison, not an "is" test, so the order of the branches
+				// does not matter. A new subclass needs its own branch here, or serializing it
+				// throws.
+				if (t == typeof(AbstractCCTSType))
+				{
+				}
+				else if (t == typeof(BaseIndicatorCCTSType))
+				{
+					Write1478_BaseIndicatorCCTSType(n, ns, (BaseIndicatorCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(IndicatorCCTSType))
+				{
+					Write1479_IndicatorCCTSType(n, ns, (IndicatorCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(BaseCodeCCTSType))
+				{
+					Write293_BaseCodeCCTSType(n, ns, (BaseCodeCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(CodeCCTSType))
+				{
+					Write292_CodeCCTSType(n, ns, (CodeCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(BaseIdentifierCCTSType))
+				{
+					Write289_BaseIdentifierCCTSType(n, ns, (BaseIdentifierCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(IdentifierCCTSType))
+				{
+					Write288_IdentifierCCTSType(n, ns, (IdentifierCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(BaseDateTimeCCTSType))
+				{
+					Write286_BaseDateTimeCCTSType(n, ns, (BaseDateTimeCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(DateTimeCCTSType))
+				{
+					Write285_DateTimeCCTSType(n, ns, (DateTimeCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(AbstractNumericCCTSType))
+				{
+					Write1466_AbstractNumericCCTSType(n, ns, (AbstractNumericCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(BaseQuantityCCTSType))
+				{
+					Write1465_BaseQuantityCCTSType(n, ns, (BaseQuantityCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(QuantityCCTSType))
+				{
+					Write1464_QuantityCCTSType(n, ns, (QuantityCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(BaseValueCCTSType))
+				{
+					Write1463_BaseValueCCTSType(n, ns, (BaseValueCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(ValueCCTSType))
+				{
+					Write1462_ValueCCTSType(n, ns, (ValueCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(BaseNumericCCTSType))
+				{
+					Write1460_BaseNumericCCTSType(n, ns, (BaseNumericCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(NumericCCTSType))
+				{
+					Write1461_NumericCCTSType(n, ns, (NumericCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(BaseMeasureCCTSType))
+				{
+					Write1458_BaseMeasureCCTSType(n, ns, (BaseMeasureCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(MeasureCCTSType))
+				{
+					Write1459_MeasureCCTSType(n, ns, (MeasureCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(BaseAmountCCTSType))
+				{
+					Write1456_BaseAmountCCTSType(n, ns, (BaseAmountCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(AmountCCTSType))
+				{
+					Write1457_AmountCCTSType(n, ns, (AmountCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(BasePercentageCCTSType))
+				{
+					Write1455_BasePercentageCCTSType(n, ns, (BasePercentageCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(PercentageCCTSType))
+				{
+					Write1454_PercentageCCTSType(n, ns, (PercentageCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(BaseDurationCCTSType))
+				{
+					Write283_BaseDurationCCTSType(n, ns, (BaseDurationCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(DurationCCTSType))
+				{
+					Write282_DurationCCTSType(n, ns, (DurationCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(BaseTimeCCTSType))
+				{
+					Write279_BaseTimeCCTSType(n, ns, (BaseTimeCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(TimeCCTSType))
+				{
+					Write278_TimeCCTSType(n, ns, (TimeCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(BaseUnitCCTSType))
+				{
+					Write295_BaseUnitCCTSType(n, ns, (BaseUnitCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(UnitCCTSType))
+				{
+					Write296_UnitCCTSType(n, ns, (UnitCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(BaseDateCCTSType))
+				{
+					Write276_BaseDateCCTSType(n, ns, (BaseDateCCTSType)o, isNullable, true);
+					return;
+				}
+				else if (t == typeof(DateCCTSType))
+				{
+					Write275_DateCCTSType(n, ns, (DateCCTSType)o, isNullable, true);
+					return;
+				}
+				else {
+					throw CreateUnknownTypeException(o);
+				}
+			}
+			// Every attribute must be written before the first child element, because XmlWriter
+			// cannot add attributes once element content has started. PropertyBag and all the
+			// lists therefore come after the attribute block.
+			WriteStartElement(n, ns, o, false, null);
+			if (needType) WriteXsiType(@"AbstractCCTSType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
+			WriteAttribute("id", @"", ((AbstractCCTSType)o).id);
+			// isOrphan is written only when its Specified flag is set. A false value with the flag
+			// set still appears as "false". With the flag clear, the attribute is left out
+			// whatever isOrphan holds.
+			if (((AbstractCCTSType)o).isOrphanSpecified) {
+				WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((System.Boolean)((AbstractCCTSType)o).isOrphan));
+			}
+			Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((AbstractCCTSType)o).PropertyBag, false, false);
+			bool isOrphanSpecified1 = ((AbstractCCTSType)o).isOrphanSpecified;
+			WriteEndElement(o);
+		}
         
         /// <summary>
         /// Same text-only form as Write631_Item but in the uxcontroller namespace.

@@ -16,66 +16,72 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// isNullable is set.
         /// </summary>
         private void Write462_TextPlaceholderType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.TextPlaceholderType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((object)(o) == null) {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            // When needType is false, only the exact declared type is accepted and any subclass
-            // throws. This writer has no derived-type branch, so a subclass can never be written
-            // through it.
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.TextPlaceholderType)) {
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.TextPlaceholderType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"TextPlaceholderType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
+            WriteAttribute(@"id", @"", ((string)(o.id)));
+            if (((bool)(o.isOrphanSpecified))) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            WriteAttribute(@"binding", @"", ((string)(o.binding)));
+            WriteAttribute(@"textPoolId", @"", ((string)(o.textPoolId)));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            // Item is a choice between twelve config kinds; the element name written here is what
+            // tells a reader which kind it was. Order matters only if these types inherit from one
+            // another, since the first matching test wins. A null Item writes no child, and an
+            // unlisted type throws.
+            if ((object)(o.Item) != null) {
+                if (o.Item is FENVETIX.LS.UI.Core.Model.BaseNumericCCTSType) {
+                    Write1460_BaseNumericCCTSType(@"NumericCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.BaseNumericCCTSType)(o.Item)), false, false);
+                }
+                 else if (o.Item is FENVETIX.LS.UI.Core.Model.BaseQuantityCCTSType) {
+                    Write1465_BaseQuantityCCTSType(@"QuantityCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.BaseQuantityCCTSType)(o.Item)), false, false);
+                }
+                 else if (o.Item is FENVETIX.LS.UI.Core.Model.BaseAmountCCTSType) {
+                    Write1456_BaseAmountCCTSType(@"AmountCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.BaseAmountCCTSType)(o.Item)), false, false);
+                }
+                 else if (o.Item is FENVETIX.LS.UI.Core.Model.BaseValueCCTSType) {
+                    Write1463_BaseValueCCTSType(@"ValueCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.BaseValueCCTSType)(o.Item)), false, false);
+                }
+                 else if (o.Item is FENVETIX.LS.UI.Core.Model.BaseMeasureCCTSType) {
+                    Write1458_BaseMeasureCCTSType(@"MeasureCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.BaseMeasureCCTSType)(o.Item)), false, false);
+                }
+                 else if (o.Item is FENVETIX.LS.UI.Core.Model.BaseDurationCCTSType) {
+                    Write283_BaseDurationCCTSType(@"DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.BaseDurationCCTSType)(o.Item)), false, false);
+                }
+                 else if (o.Item is FENVETIX.LS.UI.Core.Model.BaseDateCCTSType) {
+                    Write276_BaseDateCCTSType(@"DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.BaseDateCCTSType)(o.Item)), false, false);
+                }
+                 else if (o.Item is FENVETIX.LS.UI.Core.Model.BaseDateTimeCCTSType) {
+                    Write286_BaseDateTimeCCTSType(@"DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.BaseDateTimeCCTSType)(o.Item)), false, false);
+                }
+                 else if (o.Item is FENVETIX.LS.UI.Core.Model.BaseIdentifierCCTSType) {
+                    Write289_BaseIdentifierCCTSType(@"IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.BaseIdentifierCCTSType)(o.Item)), false, false);
+                }
+                 else if (o.Item is FENVETIX.LS.UI.Core.Model.BaseCodeCCTSType) {
+                    Write293_BaseCodeCCTSType(@"CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.BaseCodeCCTSType)(o.Item)), false, false);
+                }
+                 else if (o.Item is FENVETIX.LS.UI.Core.Model.BaseIndicatorCCTSType) {
+                    Write1478_BaseIndicatorCCTSType(@"IndicatorCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.BaseIndicatorCCTSType)(o.Item)), false, false);
+                }
+                 else if (o.Item is FENVETIX.LS.UI.Core.Model.BaseUnitCCTSType) {
+                    Write295_BaseUnitCCTSType(@"UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.BaseUnitCCTSType)(o.Item)), false, false);
+                }
+                 else if (o.Item is FENVETIX.LS.UI.Core.Model.BaseTimeCCTSType) {
+                    Write279_BaseTimeCCTSType(@"TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.BaseTimeCCTSType)(o.Item)), false, false);
                 }
                 else {
-                    throw CreateUnknownTypeException((object)o);
+                    throw CreateUnknownTypeException(o.Item);
                 }
             }
-            // All attributes must be written after the start tag and before any child element, so
-            // the PropertyBag and Item children follow the attribute calls.
-            WriteStartElement(n, ns, (object)o, false, null);
-            if (needType) WriteXsiType(@"TextPlaceholderType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
-            // WriteAttribute leaves out an attribute whose string value is null, so a null id,
-            // binding or textPoolId produces no attribute rather than an empty one.
-            WriteAttribute(@"id", @"", ((global::System.String)o.id));
-            WriteAttribute(@"binding", @"", ((global::System.String)o.binding));
-            WriteAttribute(@"textPoolId", @"", ((global::System.String)o.textPoolId));
-            // The PropertyBag is written with isNullable false, so a null bag produces no element
-            // at all rather than an xsi:nil tag.
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            // Item is written as a choice. The element name (UnitCCTSConfig, CodeCCTSConfig and so
-            // on) is what tells a reader which type it holds, so each name must stay paired with
-            // its type.
-            if (o.Item != null) {
-                // The "is" tests run in order and the first match wins. If one of these types ever
-                // derived from another listed later, the later branch would never be reached, so a
-                // new type must be placed before any of its base types.
-                if (o.Item is global::FENVETIX.LS.UI.Core.Model.BaseUnitCCTSType) {
-                    Write295_BaseUnitCCTSType(@"UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.BaseUnitCCTSType)o.Item), false, false);
-                }
-                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.BaseCodeCCTSType) {
-                    Write293_BaseCodeCCTSType(@"CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.BaseCodeCCTSType)o.Item), false, false);
-                }
-                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.BaseDateCCTSType) {
-                    Write276_BaseDateCCTSType(@"DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.BaseDateCCTSType)o.Item), false, false);
-                }
-                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.BaseTimeCCTSType) {
-                    Write279_BaseTimeCCTSType(@"TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.BaseTimeCCTSType)o.Item), false, false);
-                }
-                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.BaseIdentifierCCTSType) {
-                    Write289_BaseIdentifierCCTSType(@"IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.BaseIdentifierCCTSType)o.Item), false, false);
-                }
-                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.BaseDurationCCTSType) {
-                    Write283_BaseDurationCCTSType(@"DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.BaseDurationCCTSType)o.Item), false, false);
-                }
-                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.BaseDateTimeCCTSType) {
-                    Write286_BaseDateTimeCCTSType(@"DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.BaseDateTimeCCTSType)o.Item), false, false);
-                }
-                else if (o.Item != null) {
-                    throw CreateUnknownTypeException((object)o.Item);
-                }
-            }
-            WriteEndElement((object)o);
+            WriteEndElement(o);
         }
 
         /// <summary>

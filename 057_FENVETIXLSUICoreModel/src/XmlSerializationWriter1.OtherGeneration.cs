@@ -563,6 +563,46 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
         }
         
+        void Write1456_BaseAmountCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.BaseAmountCCTSType o, bool isNullable, bool needType)
+		{
+			if ((object)(o) == null)
+			{
+				if (isNullable) WriteNullTagLiteral(n, ns);
+				return;
+			}
+			if (!needType)
+			{
+				System.Type t = o.GetType();
+				if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.BaseAmountCCTSType)))
+				{
+					// The subclass is written under the same element name and namespace as the
+					// base, with needType true so xsi:type records that it is an amount. The
+					// exact-type comparison means a deeper subclass of the amount type still
+					// throws.
+					if (t == typeof(global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)) {
+						Write1457_AmountCCTSType(n, ns, (global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)o, isNullable, true);
+						return;
+					}
+					throw CreateUnknownTypeException(o);
+				}
+			}
+
+			WriteStartElement(n, ns, o, false, null);
+			// The base type is named in the base-1.0 namespace, while its derived type uses
+			// uxview-1.0. The xsi:type must use the namespace the type was declared in or
+			// deserialization will not resolve it.
+			if (needType) WriteXsiType(@"BaseAmountCCTSType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
+			WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.BaseAmountCCTSType)o).@id);
+			if (((global::FENVETIX.LS.UI.Core.Model.BaseAmountCCTSType)o).@isOrphanSpecified) {
+				WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((global::FENVETIX.LS.UI.Core.Model.BaseAmountCCTSType)o).@isOrphan));
+			}
+			if (((global::FENVETIX.LS.UI.Core.Model.BaseAmountCCTSType)o).@displayBehaviorOnZero != global::FENVETIX.LS.UI.Core.Model.DisplayBehaviorOnZeroType.Default) {
+				WriteAttribute(@"displayBehaviorOnZero", @"", Write1453_DisplayBehaviorOnZeroType(((global::FENVETIX.LS.UI.Core.Model.BaseAmountCCTSType)o).@displayBehaviorOnZero));
+			}
+			Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.BaseAmountCCTSType)o).@PropertyBag, false, false);
+			WriteEndElement(o);
+		}
+        
         void Write1457_AmountCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.AmountCCTSType o, bool isNullable, bool needType)
 		{
 			if ((object)(o) == null)
@@ -648,6 +688,41 @@ namespace FENVETIX.LS.UI.Core.Model {
         System.Boolean has_PropertyBag = ((global::System.Boolean)o.@isOrphanSpecified);
         WriteEndElement(o);
     }
+        
+        void Write1460_BaseNumericCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.BaseNumericCCTSType o, bool isNullable, bool needType)
+		{
+			if ((object)(o) == null)
+			{
+				if (isNullable) WriteNullTagLiteral(n, ns);
+				return;
+			}
+			if (!needType)
+			{
+				System.Type t = o.GetType();
+				if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.BaseNumericCCTSType)))
+				{
+					// Same redirection as for amounts: the numeric subclass keeps the caller's
+					// element name and gains an xsi:type attribute.
+					if (t == typeof(global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)) {
+						Write1461_NumericCCTSType(n, ns, (global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)o, isNullable, true);
+						return;
+					}
+					throw CreateUnknownTypeException(o);
+				}
+			}
+
+			WriteStartElement(n, ns, o, false, null);
+			if (needType) WriteXsiType(@"BaseNumericCCTSType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
+			WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.BaseNumericCCTSType)o).@id);
+			if (((global::FENVETIX.LS.UI.Core.Model.BaseNumericCCTSType)o).@isOrphanSpecified) {
+				WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((global::FENVETIX.LS.UI.Core.Model.BaseNumericCCTSType)o).@isOrphan));
+			}
+			if (((global::FENVETIX.LS.UI.Core.Model.BaseNumericCCTSType)o).@displayBehaviorOnZero != global::FENVETIX.LS.UI.Core.Model.DisplayBehaviorOnZeroType.Default) {
+				WriteAttribute(@"displayBehaviorOnZero", @"", Write1453_DisplayBehaviorOnZeroType(((global::FENVETIX.LS.UI.Core.Model.BaseNumericCCTSType)o).@displayBehaviorOnZero));
+			}
+			Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.BaseNumericCCTSType)o).@PropertyBag, false, false);
+			WriteEndElement(o);
+		}
         
         void Write1461_NumericCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.NumericCCTSType o, bool isNullable, bool needType)
 		{
@@ -775,6 +850,94 @@ namespace FENVETIX.LS.UI.Core.Model {
 			Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)o).@PropertyBag, false, false);
 			WriteEndElement(o);
 		}
+        
+        void Write1465_BaseQuantityCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.BaseQuantityCCTSType o, bool isNullable, bool needType)
+		{
+			if ((object)(o) == null)
+			{
+				if (isNullable) WriteNullTagLiteral(n, ns);
+				return;
+			}
+			if (!needType)
+			{
+				System.Type t = o.GetType();
+				if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.BaseQuantityCCTSType)))
+				{
+					// Same redirection as for amounts: the quantity subclass keeps the caller's
+					// element name and gains an xsi:type attribute.
+					if (t == typeof(global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)) {
+						Write1464_QuantityCCTSType(n, ns, (global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)o, isNullable, true);
+						return;
+					}
+					throw CreateUnknownTypeException(o);
+				}
+			}
+
+			WriteStartElement(n, ns, o, false, null);
+			if (needType) WriteXsiType(@"BaseQuantityCCTSType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
+			WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.BaseQuantityCCTSType)o).@id);
+			if (((global::FENVETIX.LS.UI.Core.Model.BaseQuantityCCTSType)o).@isOrphanSpecified) {
+				WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((global::FENVETIX.LS.UI.Core.Model.BaseQuantityCCTSType)o).@isOrphan));
+			}
+			if (((global::FENVETIX.LS.UI.Core.Model.BaseQuantityCCTSType)o).@displayBehaviorOnZero != global::FENVETIX.LS.UI.Core.Model.DisplayBehaviorOnZeroType.Default) {
+				WriteAttribute(@"displayBehaviorOnZero", @"", Write1453_DisplayBehaviorOnZeroType(((global::FENVETIX.LS.UI.Core.Model.BaseQuantityCCTSType)o).@displayBehaviorOnZero));
+			}
+			Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.BaseQuantityCCTSType)o).@PropertyBag, false, false);
+			WriteEndElement(o);
+		}
+        
+        private void Write1466_AbstractNumericCCTSType(string n, string ns, AbstractNumericCCTSType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t == typeof(AbstractNumericCCTSType)) {
+                }
+                else if (t == typeof(BaseQuantityCCTSType)) {
+                    Write1465_BaseQuantityCCTSType(n, ns, ((BaseQuantityCCTSType)o), isNullable, true);
+                    return;
+                }
+                else if (t == typeof(QuantityCCTSType)) {
+                    Write1464_QuantityCCTSType(n, ns, ((QuantityCCTSType)o), isNullable, true);
+                    return;
+                }
+                else if (t == typeof(BaseValueCCTSType)) {
+                    Write1463_BaseValueCCTSType(n, ns, ((BaseValueCCTSType)o), isNullable, true);
+                    return;
+                }
+                else if (t == typeof(ValueCCTSType)) {
+                    Write1462_ValueCCTSType(n, ns, ((ValueCCTSType)o), isNullable, true);
+                    return;
+                }
+                else if (t == typeof(BaseNumericCCTSType)) {
+                    Write1460_BaseNumericCCTSType(n, ns, ((BaseNumericCCTSType)o), isNullable, true);
+                    return;
+                }
+                else if (t == typeof(NumericCCTSType)) {
+                    Write1461_NumericCCTSType(n, ns, ((NumericCCTSType)o), isNullable, true);
+                    return;
+                }
+                else if (t == typeof(BaseMeasureCCTSType)) {
+                    Write1458_BaseMeasureCCTSType(n, ns, ((BaseMeasureCCTSType)o), isNullable, true);
+                    return;
+                }
+                else if (t == typeof(MeasureCCTSType)) {
+                    Write1459_MeasureCCTSType(n, ns, ((MeasureCCTSType)o), isNullable, true);
+                    return;
+                }
+                else if (t == typeof(BaseAmountCCTSType)) {
+                    Write1456_BaseAmountCCTSType(n, ns, ((BaseAmountCCTSType)o), isNullable, true);
+                    return;
+                }
+                else if (t == typeof(AmountCCTSType)) {
+                    Write1457_AmountCCTSType(n, ns, ((AmountCCTSType)o), isNullable, true);
+                    return;
+                }
+                else throw CreateUnknownTypeException(o);
+            }
+        }
         
         string Write1477_IndicatorDisplayOptionType(FENVETIX.LS.UI.Core.Model.IndicatorDisplayOptionType v) {
         string s = null;
@@ -1171,7 +1334,7 @@ WriteEndElement(o);
             if (needType) WriteXsiType("TagControlType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             WriteAttribute("id", @"", ((string)o.id));
             if (((bool)o.isOrphanSpecified)) {
-                WriteAttribute("isOrphan", @"", XmlConvert.ToString(((bool)o.isOrphan)));
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)o.isOrphan)));
             }
             WriteAttribute("name", @"", ((string)o.name));
             if (((bool)o.cctsTypeSpecified)) {
@@ -1198,7 +1361,7 @@ WriteEndElement(o);
             WriteAttribute("onClick", @"", ((string)o.onClick));
             // Only true is written.
             if (((bool)o.disableOnValueValidationError)) {
-                WriteAttribute("disableOnValueValidationError", @"", XmlConvert.ToString(((bool)o.disableOnValueValidationError)));
+                WriteAttribute("disableOnValueValidationError", @"", System.Xml.XmlConvert.ToString(((bool)o.disableOnValueValidationError)));
             }
             // format depends on formatSpecified.
             if (((bool)o.formatSpecified)) {
@@ -1462,7 +1625,7 @@ WriteEndElement(o);
             // The Specified flag, not the value, decides whether isOrphan appears. If the flag is
             // left false, a set value is lost.
             if (((bool)o.isOrphanSpecified)) {
-                WriteAttribute("isOrphan", @"", XmlConvert.ToString(((bool)o.isOrphan)));
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)o.isOrphan)));
             }
             WriteAttribute("name", @"", ((string)o.name));
             // cctsType is written only when cctsTypeSpecified is set. Changing cctsType without
@@ -1496,7 +1659,7 @@ WriteEndElement(o);
             // Only true is written. False is the implied default, so a false value and a missing
             // attribute read back the same.
             if (((bool)o.disableOnValueValidationError)) {
-                WriteAttribute("disableOnValueValidationError", @"", XmlConvert.ToString(((bool)o.disableOnValueValidationError)));
+                WriteAttribute("disableOnValueValidationError", @"", System.Xml.XmlConvert.ToString(((bool)o.disableOnValueValidationError)));
             }
             // Like the other Specified pairs, format depends on formatSpecified. The enum value
             // alone never causes it to be written.
@@ -2659,7 +2822,7 @@ WriteEndElement(o);
             if (needType) WriteXsiType("FavoriteStatusControlType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             WriteAttribute("id", @"", ((string)o.id));
             if (((bool)o.isOrphanSpecified)) {
-                WriteAttribute("isOrphan", @"", XmlConvert.ToString(((bool)o.isOrphan)));
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)o.isOrphan)));
             }
             WriteAttribute("name", @"", ((string)o.name));
             if (((bool)o.cctsTypeSpecified)) {
@@ -2690,7 +2853,7 @@ WriteEndElement(o);
             }
             // Only true is written. False matches the absent attribute.
             if (((bool)o.isMassCreateRelevant)) {
-                WriteAttribute("isMassCreateRelevant", @"", XmlConvert.ToString(((bool)o.isMassCreateRelevant)));
+                WriteAttribute("isMassCreateRelevant", @"", System.Xml.XmlConvert.ToString(((bool)o.isMassCreateRelevant)));
             }
             // PropertyBag uses the base namespace, while the rest use uxview.
             Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((Model.PropertyBagType)o.PropertyBag), false, false);
@@ -3414,7 +3577,7 @@ WriteEndElement(o);
 			WriteAttribute("id", "", o.id);
 			if (o.isOrphanSpecified)
 			{
-				WriteAttribute("isOrphan", "", XmlConvert.ToString(o.isOrphan));
+				WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
 			}
 			WriteAttribute("actionName", "", o.actionName);
 			WriteAttribute("actionEsrNamespace", "", o.actionEsrNamespace);
@@ -3699,7 +3862,7 @@ WriteEndElement(o);
 			WriteAttribute("id", "", o.id);
 			if (o.isOrphanSpecified)
 			{
-				WriteAttribute("isOrphan", "", XmlConvert.ToString(o.isOrphan));
+				WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
 			}
 			if (o.thingTypeFieldRef != null && o.thingTypeFieldRef.Length != 0)
 			{
@@ -3709,7 +3872,7 @@ WriteEndElement(o);
 			_ = o.isOrphanSpecified;
 			if (o.ThingType != null)
 			{
-				List<NamedModelEntity> thingType = o.ThingType;
+				System.Collections.Generic.List<NamedModelEntity> thingType = o.ThingType;
 				// Each ThingType entry becomes its own ThingType element, in list order. A null
 				// list writes none.
 				foreach (NamedModelEntity o2 in thingType)
@@ -4558,7 +4721,7 @@ WriteEndElement(o);
             WriteAttribute("id", "", o.id);
             if (o.isOrphanSpecified)
             {
-                WriteAttribute("isOrphan", "", XmlConvert.ToString(o.isOrphan));
+                WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
             }
             WriteAttribute("name", "", o.name);
             if (!string.IsNullOrEmpty(o.release))
@@ -4573,11 +4736,11 @@ WriteEndElement(o);
             // flag, so a size of 0 is still written whenever that flag is set.
             if (o.isKeyUserSpecific)
             {
-                WriteAttribute("isKeyUserSpecific", "", XmlConvert.ToString(o.isKeyUserSpecific));
+                WriteAttribute("isKeyUserSpecific", "", System.Xml.XmlConvert.ToString(o.isKeyUserSpecific));
             }
             if (o.sizeInMegaBytesSpecified)
             {
-                WriteAttribute("sizeInMegaBytes", "", XmlConvert.ToString(o.sizeInMegaBytes));
+                WriteAttribute("sizeInMegaBytes", "", System.Xml.XmlConvert.ToString(o.sizeInMegaBytes));
             }
             // WriteAttribute is given a null value directly here, with no check in this method
             // first.
@@ -4586,7 +4749,7 @@ WriteEndElement(o);
             Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
             Write67_DependentPropertyType("DisplayName", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", o.DisplayName, false, false);
             Write67_DependentPropertyType("Description", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", o.Description, false, false);
-            List<PropertyType> metadata = o.Metadata;
+            System.Collections.Generic.List<PropertyType> metadata = o.Metadata;
             if (metadata != null)
             {
                 for (int i = 0; i < metadata.Count; i++)
@@ -4721,12 +4884,12 @@ WriteEndElement(o);
             if (needType) WriteXsiType("FileDragDropHandlerType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             this.WriteAttribute("id", "", o.id);
             if (o.isOrphanSpecified) {
-                this.WriteAttribute("isOrphan", "", XmlConvert.ToString(o.isOrphan));
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
             }
             // Attributes equal to their default are omitted, and a reader must apply the same
             // default when the attribute is absent. useChunkedUpload is written only when true.
             if ((o.useChunkedUpload != false)) {
-                this.WriteAttribute("useChunkedUpload", "", XmlConvert.ToString(o.useChunkedUpload));
+                this.WriteAttribute("useChunkedUpload", "", System.Xml.XmlConvert.ToString(o.useChunkedUpload));
             }
             this.WriteAttribute("onFileUploadComplete", "", o.onFileUploadComplete);
             Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
@@ -4784,7 +4947,7 @@ WriteEndElement(o);
             // isOrphanSpecified follows the XmlSerializer "Specified" convention. When it is
             // false, isOrphan is omitted whatever its value, so false and "not set" stay distinct.
             if (o.isOrphanSpecified) {
-                this.WriteAttribute("isOrphan", "", XmlConvert.ToString(o.isOrphan));
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
             }
             // PropertyBag lives in the base-1.0 namespace, not uxview-1.0. Every writer in this
             // file uses that namespace for it, and a reader matches on namespace as well as name.
@@ -5174,6 +5337,87 @@ WriteEndElement(o);
             WriteEndElement(o);
         }
         
+        private void Write1962_SplitPaneType(string n, string ns, FENVETIX.LS.UI.Core.Model.SplitPaneType o, bool isNullable, bool needType) {
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((t != typeof(FENVETIX.LS.UI.Core.Model.SplitPaneType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("SplitPaneType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            // Like the workspace pane, bodyStyle is written only when it is not Standard.
+            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
+                this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(o.bodyStyle));
+            }
+            if (o.fixedHeightSpecified) {
+                this.WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(((int)(o.fixedHeight))));
+            }
+            if ((o.persHidden == true)) {
+                this.WriteAttribute("persHidden", "", System.Xml.XmlConvert.ToString(((bool)(o.persHidden))));
+            }
+            if ((o.persDisabled == true)) {
+                this.WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString(((bool)(o.persDisabled))));
+            }
+            if ((o.alwaysShowPrimaryHelpExplanation == true)) {
+                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", "", System.Xml.XmlConvert.ToString(((bool)(o.alwaysShowPrimaryHelpExplanation))));
+            }
+            if ((o.isCollapsible == true)) {
+                this.WriteAttribute("isCollapsible", "", System.Xml.XmlConvert.ToString(((bool)(o.isCollapsible))));
+            }
+            if ((o.isCollapsedInitially == true)) {
+                this.WriteAttribute("isCollapsedInitially", "", System.Xml.XmlConvert.ToString(((bool)(o.isCollapsedInitially))));
+            }
+            if ((o.autoExpand == true)) {
+                this.WriteAttribute("autoExpand", "", System.Xml.XmlConvert.ToString(((bool)(o.autoExpand))));
+            }
+            if (((o.customStyle != null) 
+                        && (o.customStyle.Length > 0))) {
+                this.WriteAttribute("customStyle", "", o.customStyle);
+            }
+            if ((o.isScopeRelevant == true)) {
+                this.WriteAttribute("isScopeRelevant", "", System.Xml.XmlConvert.ToString(((bool)(o.isScopeRelevant))));
+            }
+            if ((o.SupportedModes != FENVETIX.LS.UI.Core.Model.ExecutionModes.All)) {
+                this.WriteAttribute("SupportedModes", "", this.Write1420_ExecutionModes(o.SupportedModes));
+            }
+            if ((o.isMachineLearningPane == true)) {
+                this.WriteAttribute("isMachineLearningPane", "", System.Xml.XmlConvert.ToString(((bool)(o.isMachineLearningPane))));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Header, false, false);
+            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.PrimaryHelpExplanation, false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a3 = o.StableAnchor;
+            if ((a3 != null)) {
+                for (int ia3 = 0; (ia3 < ((System.Collections.ICollection)(a3)).Count); ia3++) {
+                    this.Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", a3[ia3], false, false);
+                }
+            }
+            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Visible, false, false);
+            this.Write1928_DragDropHandlersType("DragDropHandlers", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.DragDropHandlers, false, false);
+            this.Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.DropTargetDefinitions, false, false);
+            this.Write1415_ScopesType("Scopes", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Scopes, false, false);
+            this.Write1417_SupportedDeviceTypes("SupportedDevices", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.SupportedDevices, false, false);
+            // Master parts are written before details parts; a reader that follows schema order
+            // expects MasterHeader, MasterItem and MasterToolbar ahead of any Details element.
+            this.Write67_DependentPropertyType("MasterHeader", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.MasterHeader, false, false);
+            this.Write1947_SplitPaneMasterItemType("MasterItem", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.MasterItem, false, false);
+            this.Write351_ToolbarType("MasterToolbar", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.MasterToolbar, false, false);
+            this.Write67_DependentPropertyType("DetailsHeader", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.DetailsHeader, false, false);
+            this.Write1948_SplitPaneDetailsItemType("DetailsItem", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.DetailsItem, false, false);
+            this.Write444_GridLayoutType("DetailsArea", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.DetailsArea, false, false);
+            this.Write351_ToolbarType("DetailsToolbar", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.DetailsToolbar, false, false);
+            this.WriteEndElement(o);
+        }
+        
         string Write1984_FindFormDisplayType(global::FENVETIX.LS.UI.Core.Model.FindFormDisplayType v) {
     string s = null;
     switch (v) {
@@ -5402,6 +5646,117 @@ WriteEndElement(o);
             this.WriteEndElement(o);
         }
         
+        private void Write2044_TimelinePaneType(string n, string ns, FENVETIX.LS.UI.Core.Model.TimelinePaneType o, bool isNullable, bool needType) {
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            System.Type t;
+            // When no xsi:type is requested, the object must be exactly TimelinePaneType. A
+            // subclass instance makes this throw rather than be written as the base type. When
+            // needType is true the exact-type check is skipped and the type name goes into
+            // xsi:type.
+            if (!needType) {
+                t = o.GetType();
+                if ((object)(t) != (object)(typeof(FENVETIX.LS.UI.Core.Model.TimelinePaneType))) throw this.CreateUnknownTypeException(o);
+            }
+            
+            // Attributes have to be written before any child element, because the underlying
+            // XmlWriter cannot add an attribute once element content has started. Every attribute
+            // below is therefore emitted ahead of PropertyBag and the other children.
+            this.WriteStartElement(n, ns, ((object)(o)), false, null);
+            if (needType) WriteXsiType(@"TimelinePaneType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            // isOrphan depends on its Specified flag and not on its value. A specified false is
+            // still written as "false", and an unspecified true is left out.
+            if (((bool)o.@isOrphanSpecified)) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+            }
+            // Standard is the default body style and is never written. Any other value goes
+            // through Write529, which turns the enum into its schema name.
+            if (((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
+                this.WriteAttribute(@"bodyStyle", @"", this.Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle)));
+            }
+            // fixedHeight is written whenever it is marked specified, so a height of 0 still
+            // appears as "0". The value is formatted with XmlConvert, so it is culture-invariant.
+            if (((bool)o.@fixedHeightSpecified)) {
+                this.WriteAttribute(@"fixedHeight", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@fixedHeight)));
+            }
+            // Each plain boolean flag below is written only when true. A false flag leaves no
+            // attribute, so on reading, a missing attribute and "false" mean the same thing.
+            if (((bool)o.@persHidden)) {
+                this.WriteAttribute(@"persHidden", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@persHidden)));
+            }
+            if (((bool)o.@persDisabled)) {
+                this.WriteAttribute(@"persDisabled", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@persDisabled)));
+            }
+            if (((bool)o.@alwaysShowPrimaryHelpExplanation)) {
+                this.WriteAttribute(@"alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@alwaysShowPrimaryHelpExplanation)));
+            }
+            if (((bool)o.@isCollapsible)) {
+                this.WriteAttribute(@"isCollapsible", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isCollapsible)));
+            }
+            if (((bool)o.@isCollapsedInitially)) {
+                this.WriteAttribute(@"isCollapsedInitially", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isCollapsedInitially)));
+            }
+            if (((bool)o.@autoExpand)) {
+                this.WriteAttribute(@"autoExpand", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@autoExpand)));
+            }
+            // A null customStyle and an empty one are both left out, so neither kind can be told
+            // apart in the output.
+            if (((global::System.String)o.@customStyle != null) && !((int)((global::System.String)o.@customStyle).Length == 0)) {
+                this.WriteAttribute(@"customStyle", @"", ((global::System.String)o.@customStyle));
+            }
+            if (((bool)o.@isScopeRelevant)) {
+                this.WriteAttribute(@"isScopeRelevant", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isScopeRelevant)));
+            }
+            // None is the default for SupportedModes and is never written.
+            if (((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)o.@SupportedModes != FENVETIX.LS.UI.Core.Model.ExecutionModes.All)) {
+                this.WriteAttribute(@"SupportedModes", @"", this.Write1420_ExecutionModes(((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)o.@SupportedModes)));
+            }
+            if (((bool)o.@isMachineLearningPane)) {
+                this.WriteAttribute(@"isMachineLearningPane", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isMachineLearningPane)));
+            }
+            // These string attributes have no default check. XmlSerializationWriter.WriteAttribute
+            // skips a null string, so only set values appear, while an empty string is written as
+            // an empty attribute.
+            this.WriteAttribute(@"listBinding", @"", ((global::System.String)o.@listBinding));
+            this.WriteAttribute(@"previousEventHandler", @"", ((global::System.String)o.@previousEventHandler));
+            this.WriteAttribute(@"nextEventHandler", @"", ((global::System.String)o.@nextEventHandler));
+            this.WriteAttribute(@"isFirstPageBinding", @"", ((global::System.String)o.@isFirstPageBinding));
+            this.WriteAttribute(@"isLastPageBinding", @"", ((global::System.String)o.@isLastPageBinding));
+            // The child elements below follow the schema sequence, and reordering them would
+            // produce XML that does not validate against the sequence. PropertyBag belongs to the
+            // base-1.0 namespace, and every other child belongs to uxview-1.0.
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            this.Write66_PaneHeaderType(@"Header", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o.@Header), false, false);
+            this.Write67_DependentPropertyType(@"PrimaryHelpExplanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@PrimaryHelpExplanation), false, false);
+            // A null StableAnchor list writes nothing, and so does an empty one. Each entry
+            // becomes its own StableAnchor element, with no wrapping element around them.
+            if (o.@StableAnchor != null) {
+                for (int ib = 0; ib < ((global::System.Collections.ICollection)o.@StableAnchor).Count; ib++) {
+                    this.Write83_FlexBaseAnchorType(@"StableAnchor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)o.@StableAnchor[ib]), false, false);
+                }
+            }
+            this.Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+            this.Write1928_DragDropHandlersType(@"DragDropHandlers", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DragDropHandlersType)o.@DragDropHandlers), false, false);
+            this.Write1488_UXDropTargetDefinitionsType(@"DropTargetDefinitions", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.@DropTargetDefinitions), false, false);
+            this.Write1415_ScopesType(@"Scopes", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ScopesType)o.@Scopes), false, false);
+            this.Write1417_SupportedDeviceTypes(@"SupportedDevices", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.SupportedDeviceTypes)o.@SupportedDevices), false, false);
+            this.Write67_DependentPropertyType(@"DynamicThingType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@DynamicThingType), false, false);
+            // ThingCard entries are written last, after every shared pane child, with one
+            // ThingCard element per list entry. Each entry must be exactly ThingCardType, because
+            // the nested call runs with needType set to false.
+            if (((global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ThingCardType>)o.@ThingCard) != null) {
+                for (int ic = 0; ic < ((global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ThingCardType>)o.@ThingCard).Count; ic++) {
+                    this.Write2043_ThingCardType(@"ThingCard", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ThingCardType)((global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ThingCardType>)o.@ThingCard)[ic]), false, false);
+                }
+            }
+            // WriteEndElement closes the element opened by WriteStartElement. Every child must
+            // already have been written before this call.
+            this.WriteEndElement(o);
+        }
+        
         private void Write2045_WorkSpaceElementType(string n, string ns, FENVETIX.LS.UI.Core.Model.WorkSpaceElementType o, bool isNullable, bool needType) {
             if ((object)(o) == null) {
                 if (isNullable) this.WriteNullTagLiteral(n, ns);
@@ -5425,6 +5780,356 @@ WriteEndElement(o);
             this.Write444_GridLayoutType("Detail", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Detail, false, false);
             this.WriteEndElement(o);
         }
+        
+        private void Write2046_WorkSpacePaneType(string n, string ns, FENVETIX.LS.UI.Core.Model.WorkSpacePaneType o, bool isNullable, bool needType) {
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((t != typeof(FENVETIX.LS.UI.Core.Model.WorkSpacePaneType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("WorkSpacePaneType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
+                this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(o.bodyStyle));
+            }
+            if (o.fixedHeightSpecified) {
+                this.WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(((int)(o.fixedHeight))));
+            }
+            if ((o.persHidden == true)) {
+                this.WriteAttribute("persHidden", "", System.Xml.XmlConvert.ToString(((bool)(o.persHidden))));
+            }
+            if ((o.persDisabled == true)) {
+                this.WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString(((bool)(o.persDisabled))));
+            }
+            if ((o.alwaysShowPrimaryHelpExplanation == true)) {
+                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", "", System.Xml.XmlConvert.ToString(((bool)(o.alwaysShowPrimaryHelpExplanation))));
+            }
+            if ((o.isCollapsible == true)) {
+                this.WriteAttribute("isCollapsible", "", System.Xml.XmlConvert.ToString(((bool)(o.isCollapsible))));
+            }
+            if ((o.isCollapsedInitially == true)) {
+                this.WriteAttribute("isCollapsedInitially", "", System.Xml.XmlConvert.ToString(((bool)(o.isCollapsedInitially))));
+            }
+            if ((o.autoExpand == true)) {
+                this.WriteAttribute("autoExpand", "", System.Xml.XmlConvert.ToString(((bool)(o.autoExpand))));
+            }
+            // customStyle is left out both when it is null and when it is an empty string, so the
+            // two cannot be told apart after a round trip.
+            if (((o.customStyle != null) 
+                        && (o.customStyle.Length > 0))) {
+                this.WriteAttribute("customStyle", "", o.customStyle);
+            }
+            if ((o.isScopeRelevant == true)) {
+                this.WriteAttribute("isScopeRelevant", "", System.Xml.XmlConvert.ToString(((bool)(o.isScopeRelevant))));
+            }
+            // SupportedModes is written only when it differs from SimpleOrExtended, which a reader
+            // treats as the default.
+            if ((o.SupportedModes != FENVETIX.LS.UI.Core.Model.ExecutionModes.All)) {
+                this.WriteAttribute("SupportedModes", "", this.Write1420_ExecutionModes(o.SupportedModes));
+            }
+            if ((o.isMachineLearningPane == true)) {
+                this.WriteAttribute("isMachineLearningPane", "", System.Xml.XmlConvert.ToString(((bool)(o.isMachineLearningPane))));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Header, false, false);
+            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.PrimaryHelpExplanation, false, false);
+            // StableAnchor entries are written as repeated sibling elements; a null list and an
+            // empty list both produce none.
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a3 = o.StableAnchor;
+            if ((a3 != null)) {
+                for (int ia3 = 0; (ia3 < ((System.Collections.ICollection)(a3)).Count); ia3++) {
+                    this.Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", a3[ia3], false, false);
+                }
+            }
+            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Visible, false, false);
+            this.Write1928_DragDropHandlersType("DragDropHandlers", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.DragDropHandlers, false, false);
+            this.Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.DropTargetDefinitions, false, false);
+            this.Write1415_ScopesType("Scopes", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Scopes, false, false);
+            this.Write1417_SupportedDeviceTypes("SupportedDevices", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.SupportedDevices, false, false);
+            // Workspace elements come after SupportedDevices and before OpenElement; moving this
+            // loop would change the element order in the output.
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.WorkSpaceElementType> a4 = o.Element;
+            if ((a4 != null)) {
+                for (int ia4 = 0; (ia4 < ((System.Collections.ICollection)(a4)).Count); ia4++) {
+                    this.Write2045_WorkSpaceElementType("Element", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", a4[ia4], false, false);
+                }
+            }
+            this.Write67_DependentPropertyType("OpenElement", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.OpenElement, false, false);
+            this.WriteEndElement(o);
+        }
+        
+        private void Write2047_LayoutContainerPaneType(string n, string ns, FENVETIX.LS.UI.Core.Model.LayoutContainerPaneType o, bool isNullable, bool needType) {
+            // A null pane becomes an xsi:nil element only when the caller allows it. Every nested
+            // call in this file passes isNullable false, so a null child simply disappears from
+            // the output.
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            System.Type t;
+            // When no xsi:type is requested, the runtime type must match exactly. A subclass
+            // instance passed here throws rather than being written without its type marker, which
+            // would lose its extra data on reading.
+            if (!needType) {
+                t = o.GetType();
+                if (t == typeof(FENVETIX.LS.UI.Core.Model.LayoutContainerPaneType)) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            // With needType set, the exact-type check above is skipped and the concrete type is
+            // recorded as xsi:type in the uxview-1.0 namespace instead.
+            if (needType) this.WriteXsiType(@"LayoutContainerPaneType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            // id is written with no default test, unlike the settings that follow.
+            this.WriteAttribute("id", @"", ((string)o.id));
+            // isOrphan depends on its Specified flag, not on its value. A Specified false is
+            // therefore written as "false", and an unspecified true is dropped.
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
+            }
+            // bodyStyle None is the default and is omitted. Any other member is written through
+            // its enum-to-text writer.
+            if (((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.bodyStyle) != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent) {
+                this.WriteAttribute("bodyStyle", @"", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.bodyStyle)));
+            }
+            // fixedHeight is a nullable-style pair. An explicit 0 is written when Specified is
+            // set, and nothing is written otherwise.
+            if (o.fixedHeightSpecified) {
+                this.WriteAttribute("fixedHeight", @"", System.Xml.XmlConvert.ToString((int)o.fixedHeight));
+            }
+            // Each boolean below defaults to false, so it appears in the XML only as "true".
+            if (((bool)o.persHidden) != false) {
+                this.WriteAttribute("persHidden", @"", System.Xml.XmlConvert.ToString((bool)o.persHidden));
+            }
+            if (((bool)o.persDisabled) != false) {
+                this.WriteAttribute("persDisabled", @"", System.Xml.XmlConvert.ToString((bool)o.persDisabled));
+            }
+            if (((bool)o.alwaysShowPrimaryHelpExplanation) != false) {
+                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString((bool)o.alwaysShowPrimaryHelpExplanation));
+            }
+            if (((bool)o.isCollapsible) != false) {
+                this.WriteAttribute("isCollapsible", @"", System.Xml.XmlConvert.ToString((bool)o.isCollapsible));
+            }
+            if (((bool)o.isCollapsedInitially) != false) {
+                this.WriteAttribute("isCollapsedInitially", @"", System.Xml.XmlConvert.ToString((bool)o.isCollapsedInitially));
+            }
+            if (((bool)o.autoExpand) != false) {
+                this.WriteAttribute("autoExpand", @"", System.Xml.XmlConvert.ToString((bool)o.autoExpand));
+            }
+            // customStyle is omitted for both null and the empty string, so the two round-trip to
+            // the same absent attribute.
+            if (((string)o.customStyle) != null && ((string)o.customStyle).Length != 0) {
+                this.WriteAttribute("customStyle", @"", ((string)o.customStyle));
+            }
+            if (((bool)o.isScopeRelevant) != false) {
+                this.WriteAttribute("isScopeRelevant", @"", System.Xml.XmlConvert.ToString((bool)o.isScopeRelevant));
+            }
+            // SupportedModes is compared as its underlying int. Zero means no mode is set and is
+            // left out. Any non-zero combination goes to the enum writer as a whole.
+            if ((unchecked((int)o.SupportedModes)) != 0) {
+                this.WriteAttribute("SupportedModes", @"", this.Write1420_ExecutionModes(o.SupportedModes));
+            }
+            if (((bool)o.isMachineLearningPane) != false) {
+                this.WriteAttribute("isMachineLearningPane", @"", System.Xml.XmlConvert.ToString((bool)o.isMachineLearningPane));
+            }
+            // PropertyBag alone uses the base-1.0 namespace. Every other child here is in
+            // uxview-1.0.
+            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            this.Write66_PaneHeaderType("Header", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneHeaderType)o.Header), false, false);
+            this.Write67_DependentPropertyType("PrimaryHelpExplanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.PrimaryHelpExplanation), false, false);
+            // Each anchor is written as a repeated sibling StableAnchor element with no wrapper. A
+            // null list and an empty list both produce no elements.
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a2 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)o.StableAnchor);
+            if (((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)a2) != null) {
+                for (int ia2 = 0; ia2 < ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)a2).Count; ia2++) {
+                    this.Write83_FlexBaseAnchorType("StableAnchor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)((FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)a2[ia2])), false, false);
+                }
+            }
+            this.Write67_DependentPropertyType("Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Visible), false, false);
+            this.Write1928_DragDropHandlersType("DragDropHandlers", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DragDropHandlersType)o.DragDropHandlers), false, false);
+            this.Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.DropTargetDefinitions), false, false);
+            this.Write1415_ScopesType("Scopes", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ScopesType)o.Scopes), false, false);
+            this.Write1417_SupportedDeviceTypes("SupportedDevices", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.SupportedDeviceTypes)o.SupportedDevices), false, false);
+            // LayoutContainerRoot is the only child that sets this pane type apart from the shared
+            // pane children above it.
+            this.Write1605_LayoutElementType("LayoutContainerRoot", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.LayoutElementType)o.LayoutContainerRoot), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        private void Write2048_SourceCodeEditorPaneType(string n, string ns, FENVETIX.LS.UI.Core.Model.SourceCodeEditorPaneType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            System.Type t;
+            // Only the exact type passes without xsi:type. A derived instance throws here.
+            if (!needType) {
+                t = o.GetType();
+                if (t == typeof(FENVETIX.LS.UI.Core.Model.SourceCodeEditorPaneType)) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"SourceCodeEditorPaneType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", @"", ((string)o.id));
+            // Written whenever Specified is set, including a false value.
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
+            }
+            if (((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.bodyStyle) != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent) {
+                this.WriteAttribute("bodyStyle", @"", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.bodyStyle)));
+            }
+            // fixedHeight appears only when its Specified flag is set, whatever its value.
+            if (o.fixedHeightSpecified) {
+                this.WriteAttribute("fixedHeight", @"", System.Xml.XmlConvert.ToString((int)o.fixedHeight));
+            }
+            if (((bool)o.persHidden) != false) {
+                this.WriteAttribute("persHidden", @"", System.Xml.XmlConvert.ToString((bool)o.persHidden));
+            }
+            if (((bool)o.persDisabled) != false) {
+                this.WriteAttribute("persDisabled", @"", System.Xml.XmlConvert.ToString((bool)o.persDisabled));
+            }
+            if (((bool)o.alwaysShowPrimaryHelpExplanation) != false) {
+                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString((bool)o.alwaysShowPrimaryHelpExplanation));
+            }
+            if (((bool)o.isCollapsible) != false) {
+                this.WriteAttribute("isCollapsible", @"", System.Xml.XmlConvert.ToString((bool)o.isCollapsible));
+            }
+            if (((bool)o.isCollapsedInitially) != false) {
+                this.WriteAttribute("isCollapsedInitially", @"", System.Xml.XmlConvert.ToString((bool)o.isCollapsedInitially));
+            }
+            if (((bool)o.autoExpand) != false) {
+                this.WriteAttribute("autoExpand", @"", System.Xml.XmlConvert.ToString((bool)o.autoExpand));
+            }
+            // Null and empty customStyle are both treated as absent.
+            if (((string)o.customStyle) != null && ((string)o.customStyle).Length != 0) {
+                this.WriteAttribute("customStyle", @"", ((string)o.customStyle));
+            }
+            if (((bool)o.isScopeRelevant) != false) {
+                this.WriteAttribute("isScopeRelevant", @"", System.Xml.XmlConvert.ToString((bool)o.isScopeRelevant));
+            }
+            // A zero flag value is the default and is not written.
+            if ((unchecked((int)o.SupportedModes)) != 0) {
+                this.WriteAttribute("SupportedModes", @"", this.Write1420_ExecutionModes(o.SupportedModes));
+            }
+            if (((bool)o.isMachineLearningPane) != false) {
+                this.WriteAttribute("isMachineLearningPane", @"", System.Xml.XmlConvert.ToString((bool)o.isMachineLearningPane));
+            }
+            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            this.Write66_PaneHeaderType("Header", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneHeaderType)o.Header), false, false);
+            this.Write67_DependentPropertyType("PrimaryHelpExplanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.PrimaryHelpExplanation), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a2 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)o.StableAnchor);
+            if (((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)a2) != null) {
+                for (int ia2 = 0; ia2 < ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)a2).Count; ia2++) {
+                    this.Write83_FlexBaseAnchorType("StableAnchor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)((FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)a2[ia2])), false, false);
+                }
+            }
+            this.Write67_DependentPropertyType("Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Visible), false, false);
+            this.Write1928_DragDropHandlersType("DragDropHandlers", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DragDropHandlersType)o.DragDropHandlers), false, false);
+            this.Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.DropTargetDefinitions), false, false);
+            this.Write1415_ScopesType("Scopes", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ScopesType)o.Scopes), false, false);
+            this.Write1417_SupportedDeviceTypes("SupportedDevices", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.SupportedDeviceTypes)o.SupportedDevices), false, false);
+            // Toolbar, Value and ContentType follow the shared pane children, in that order. Each
+            // is dropped when null.
+            this.Write351_ToolbarType("Toolbar", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ToolbarType)o.Toolbar), false, false);
+            this.Write67_DependentPropertyType("Value", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Value), false, false);
+            this.Write67_DependentPropertyType("ContentType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.ContentType), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        private void Write2049_ImagePaneType(string n, string ns, ImagePaneType o, bool isNullable, bool needType) {
+      if ((object)o == null) {
+        if (isNullable) WriteNullTagLiteral(n, ns);
+        return;
+      }
+      if (!needType) {
+        global::System.Type t = o.GetType();
+        if (t != typeof(ImagePaneType)) throw CreateUnknownTypeException(o);
+      }
+      WriteStartElement(n, ns, o, false, null);
+      if (needType) WriteXsiType("ImagePaneType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+      WriteAttribute("id", "", ((string)o.id));
+      if (((bool)o.isOrphanSpecified)) {
+      WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)o.isOrphan)));
+      }
+      if (((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.bodyStyle) != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent) {
+      WriteAttribute("bodyStyle", "", Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.bodyStyle)));
+      }
+      if (((bool)o.fixedHeightSpecified)) {
+      WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(((float)o.fixedHeight)));
+      }
+      if (((bool)o.persHidden) != false) {
+      WriteAttribute("persHidden", "", System.Xml.XmlConvert.ToString(((bool)o.persHidden)));
+      }
+      if (((bool)o.persDisabled) != false) {
+      WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString(((bool)o.persDisabled)));
+      }
+      if (((bool)o.alwaysShowPrimaryHelpExplanation) != false) {
+      WriteAttribute("alwaysShowPrimaryHelpExplanation", "", System.Xml.XmlConvert.ToString(((bool)o.alwaysShowPrimaryHelpExplanation)));
+      }
+      if (((bool)o.isCollapsible) != false) {
+      WriteAttribute("isCollapsible", "", System.Xml.XmlConvert.ToString(((bool)o.isCollapsible)));
+      }
+      if (((bool)o.isCollapsedInitially) != false) {
+      WriteAttribute("isCollapsedInitially", "", System.Xml.XmlConvert.ToString(((bool)o.isCollapsedInitially)));
+      }
+      if (((bool)o.autoExpand) != false) {
+      WriteAttribute("autoExpand", "", System.Xml.XmlConvert.ToString(((bool)o.autoExpand)));
+      }
+      if (((string)o.customStyle) != null && ((string)o.customStyle).Length > 0) {
+      WriteAttribute("customStyle", "", ((string)o.customStyle));
+      }
+      if (((bool)o.isScopeRelevant) != false) {
+      WriteAttribute("isScopeRelevant", "", System.Xml.XmlConvert.ToString(((bool)o.isScopeRelevant)));
+      }
+      if (((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)o.SupportedModes) != global::FENVETIX.LS.UI.Core.Model.ExecutionModes.All) {
+      WriteAttribute("SupportedModes", "", Write1420_ExecutionModes(((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)o.SupportedModes)));
+      }
+      if (((bool)o.isMachineLearningPane) != false) {
+      WriteAttribute("isMachineLearningPane", "", System.Xml.XmlConvert.ToString(((bool)o.isMachineLearningPane)));
+      }
+      // An empty string here is still written as an empty attribute. Only null leaves it out,
+      // unlike customStyle.
+      WriteAttribute("imageResource", "", ((string)o.imageResource));
+      WriteAttribute("shadowColor", "", ((string)o.shadowColor));
+      WriteAttribute("shadowColorOpaquecy", "", ((string)o.shadowColorOpaquecy));
+      Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+      Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o.Header), false, false);
+      Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.PrimaryHelpExplanation), false, false);
+      global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a340_StableAnchor = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)o.StableAnchor);
+      if (a340_StableAnchor != null) {
+        for (int ia340 = 0; ia340 < ((global::System.Collections.ICollection)a340_StableAnchor).Count; ia340++) {
+          Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)a340_StableAnchor[ia340]), false, false);
+        }
+      }
+      Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Visible), false, false);
+      Write1928_DragDropHandlersType("DragDropHandlers", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DragDropHandlersType)o.DragDropHandlers), false, false);
+      Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.DropTargetDefinitions), false, false);
+      Write1415_ScopesType("Scopes", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ScopesType)o.Scopes), false, false);
+      Write1417_SupportedDeviceTypes("SupportedDevices", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.SupportedDeviceTypes)o.SupportedDevices), false, false);
+      // Links are written last and without a wrapper. A null or empty list produces no Link
+      // elements.
+      global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.LinkType> a344_Link = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.LinkType>)o.Link);
+      if (a344_Link != null) {
+        for (int ia344 = 0; ia344 < ((global::System.Collections.ICollection)a344_Link).Count; ia344++) {
+          Write329_LinkType("Link", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.LinkType)a344_Link[ia344]), false, false);
+        }
+      }
+      WriteEndElement(o);
+    }
         
         private void Write2062_GridCellThickness(string n, string ns, GridCellThickness o, bool isNullable, bool needType) {
       if ((object)o == null) {
@@ -5501,6 +6206,116 @@ WriteEndElement(o);
       WriteEndElement(o);
     }
         
+        private void Write2064_GridPaneType(string n, string ns, GridPaneType o, bool isNullable, bool needType) {
+      if ((object)o == null) {
+        if (isNullable) WriteNullTagLiteral(n, ns);
+        return;
+      }
+      // When no xsi:type is requested, the runtime type must be exactly GridPaneType. A subclass
+      // would lose its extra data in this element, so it fails fast with an exception instead.
+      if (!needType) {
+        global::System.Type t = o.GetType();
+        if (t != typeof(GridPaneType)) throw CreateUnknownTypeException(o);
+      }
+      WriteStartElement(n, ns, o, false, null);
+      // The xsi:type attribute must follow the start tag before any other attribute. That lets a
+      // reader pick the concrete pane type when the element is declared with a base type.
+      if (needType) WriteXsiType("GridPaneType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+      WriteAttribute("id", "", ((string)o.id));
+      // isOrphan is written only when its Specified flag is set. A false value that was never
+      // specified is therefore left out rather than written as "false".
+      if (((bool)o.isOrphanSpecified)) {
+      WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)o.isOrphan)));
+      }
+      // scroll is the default body style and is never written. A reader must treat an absent
+      // bodyStyle as scroll, or panes will round-trip with a different style.
+      if (((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.bodyStyle) != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent) {
+      WriteAttribute("bodyStyle", "", Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.bodyStyle)));
+      }
+      // fixedHeight has no default value, so its Specified flag alone decides output. A height of
+      // 0 is still written when it is flagged as specified.
+      if (((bool)o.fixedHeightSpecified)) {
+      WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(((float)o.fixedHeight)));
+      }
+      // The boolean flags below are written only when true. An absent attribute must be read back
+      // as false.
+      if (((bool)o.persHidden) != false) {
+      WriteAttribute("persHidden", "", System.Xml.XmlConvert.ToString(((bool)o.persHidden)));
+      }
+      if (((bool)o.persDisabled) != false) {
+      WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString(((bool)o.persDisabled)));
+      }
+      if (((bool)o.alwaysShowPrimaryHelpExplanation) != false) {
+      WriteAttribute("alwaysShowPrimaryHelpExplanation", "", System.Xml.XmlConvert.ToString(((bool)o.alwaysShowPrimaryHelpExplanation)));
+      }
+      if (((bool)o.isCollapsible) != false) {
+      WriteAttribute("isCollapsible", "", System.Xml.XmlConvert.ToString(((bool)o.isCollapsible)));
+      }
+      if (((bool)o.isCollapsedInitially) != false) {
+      WriteAttribute("isCollapsedInitially", "", System.Xml.XmlConvert.ToString(((bool)o.isCollapsedInitially)));
+      }
+      if (((bool)o.autoExpand) != false) {
+      WriteAttribute("autoExpand", "", System.Xml.XmlConvert.ToString(((bool)o.autoExpand)));
+      }
+      // Null and empty customStyle are both left out. The two cases cannot be told apart after a
+      // round trip.
+      if (((string)o.customStyle) != null && ((string)o.customStyle).Length > 0) {
+      WriteAttribute("customStyle", "", ((string)o.customStyle));
+      }
+      if (((bool)o.isScopeRelevant) != false) {
+      WriteAttribute("isScopeRelevant", "", System.Xml.XmlConvert.ToString(((bool)o.isScopeRelevant)));
+      }
+      // ExecutionModes.none is the default and is omitted. Any other value is turned into text by
+      // Write1420_ExecutionModes.
+      if (((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)o.SupportedModes) != global::FENVETIX.LS.UI.Core.Model.ExecutionModes.All) {
+      WriteAttribute("SupportedModes", "", Write1420_ExecutionModes(((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)o.SupportedModes)));
+      }
+      if (((bool)o.isMachineLearningPane) != false) {
+      WriteAttribute("isMachineLearningPane", "", System.Xml.XmlConvert.ToString(((bool)o.isMachineLearningPane)));
+      }
+      // Child writers get isNullable false, so a null child produces no element at all rather than
+      // an xsi:nil marker.
+      Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+      Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o.Header), false, false);
+      Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.PrimaryHelpExplanation), false, false);
+      // A null list and an empty list both write no StableAnchor elements. Each item becomes a
+      // separate repeated element with no wrapper.
+      global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a198_StableAnchor = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)o.StableAnchor);
+      if (a198_StableAnchor != null) {
+        for (int ia198 = 0; ia198 < ((global::System.Collections.ICollection)a198_StableAnchor).Count; ia198++) {
+          Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)a198_StableAnchor[ia198]), false, false);
+        }
+      }
+      Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Visible), false, false);
+      Write1928_DragDropHandlersType("DragDropHandlers", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DragDropHandlersType)o.DragDropHandlers), false, false);
+      Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.DropTargetDefinitions), false, false);
+      Write1415_ScopesType("Scopes", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ScopesType)o.Scopes), false, false);
+      Write1417_SupportedDeviceTypes("SupportedDevices", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.SupportedDeviceTypes)o.SupportedDevices), false, false);
+      // Rows, then columns, then cells are written, each as repeated elements without a wrapper,
+      // after the common pane children. A null list writes nothing.
+      global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.RowDefinitionType> a665_RowDefinition = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.RowDefinitionType>)o.RowDefinition);
+      if (a665_RowDefinition != null) {
+        for (int ia665 = 0; ia665 < ((global::System.Collections.ICollection)a665_RowDefinition).Count; ia665++) {
+          Write1569_RowDefinitionType("RowDefinition", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RowDefinitionType)a665_RowDefinition[ia665]), false, false);
+        }
+      }
+      global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ColumnDefinitionType> a666_ColumnDefinition = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ColumnDefinitionType>)o.ColumnDefinition);
+      if (a666_ColumnDefinition != null) {
+        for (int ia666 = 0; ia666 < ((global::System.Collections.ICollection)a666_ColumnDefinition).Count; ia666++) {
+          Write1568_ColumnDefinitionType("ColumnDefinition", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ColumnDefinitionType)a666_ColumnDefinition[ia666]), false, false);
+        }
+      }
+      global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.GridCellType> a667_Cell = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.GridCellType>)o.Cell);
+      if (a667_Cell != null) {
+        for (int ia667 = 0; ia667 < ((global::System.Collections.ICollection)a667_Cell).Count; ia667++) {
+          Write2063_GridCellType("Cell", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.GridCellType)a667_Cell[ia667]), false, false);
+        }
+      }
+      // Closes the element opened above and must stay paired with WriteStartElement for the same
+      // object.
+      WriteEndElement(o);
+    }
+        
         private void Write2066_MapBindingType(string n, string ns, MapBindingType o, bool isNullable, bool needType) {
       if ((object)o == null) {
         if (isNullable) WriteNullTagLiteral(n, ns);
@@ -5527,6 +6342,79 @@ WriteEndElement(o);
       Write67_DependentPropertyType("SearchEndLatitude", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.SearchEndLatitude), false, false);
       Write67_DependentPropertyType("SearchEndLongitude", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.SearchEndLongitude), false, false);
       Write67_DependentPropertyType("ThingTypeID", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.ThingTypeID), false, false);
+      WriteEndElement(o);
+    }
+        
+        private void Write2067_MapPaneType(string n, string ns, MapPaneType o, bool isNullable, bool needType) {
+      if ((object)o == null) {
+        if (isNullable) WriteNullTagLiteral(n, ns);
+        return;
+      }
+      if (!needType) {
+        global::System.Type t = o.GetType();
+        if (t != typeof(MapPaneType)) throw CreateUnknownTypeException(o);
+      }
+      WriteStartElement(n, ns, o, false, null);
+      if (needType) WriteXsiType("MapPaneType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+      WriteAttribute("id", "", ((string)o.id));
+      if (((bool)o.isOrphanSpecified)) {
+      WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)o.isOrphan)));
+      }
+      if (((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.bodyStyle) != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent) {
+      WriteAttribute("bodyStyle", "", Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.bodyStyle)));
+      }
+      if (((bool)o.fixedHeightSpecified)) {
+      WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(((float)o.fixedHeight)));
+      }
+      if (((bool)o.persHidden) != false) {
+      WriteAttribute("persHidden", "", System.Xml.XmlConvert.ToString(((bool)o.persHidden)));
+      }
+      if (((bool)o.persDisabled) != false) {
+      WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString(((bool)o.persDisabled)));
+      }
+      if (((bool)o.alwaysShowPrimaryHelpExplanation) != false) {
+      WriteAttribute("alwaysShowPrimaryHelpExplanation", "", System.Xml.XmlConvert.ToString(((bool)o.alwaysShowPrimaryHelpExplanation)));
+      }
+      if (((bool)o.isCollapsible) != false) {
+      WriteAttribute("isCollapsible", "", System.Xml.XmlConvert.ToString(((bool)o.isCollapsible)));
+      }
+      if (((bool)o.isCollapsedInitially) != false) {
+      WriteAttribute("isCollapsedInitially", "", System.Xml.XmlConvert.ToString(((bool)o.isCollapsedInitially)));
+      }
+      if (((bool)o.autoExpand) != false) {
+      WriteAttribute("autoExpand", "", System.Xml.XmlConvert.ToString(((bool)o.autoExpand)));
+      }
+      if (((string)o.customStyle) != null && ((string)o.customStyle).Length > 0) {
+      WriteAttribute("customStyle", "", ((string)o.customStyle));
+      }
+      if (((bool)o.isScopeRelevant) != false) {
+      WriteAttribute("isScopeRelevant", "", System.Xml.XmlConvert.ToString(((bool)o.isScopeRelevant)));
+      }
+      if (((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)o.SupportedModes) != global::FENVETIX.LS.UI.Core.Model.ExecutionModes.All) {
+      WriteAttribute("SupportedModes", "", Write1420_ExecutionModes(((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)o.SupportedModes)));
+      }
+      if (((bool)o.isMachineLearningPane) != false) {
+      WriteAttribute("isMachineLearningPane", "", System.Xml.XmlConvert.ToString(((bool)o.isMachineLearningPane)));
+      }
+      // showRouting is written only when true. An absent attribute means false.
+      if (((bool)o.showRouting) != false) {
+      WriteAttribute("showRouting", "", System.Xml.XmlConvert.ToString(((bool)o.showRouting)));
+      }
+      Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+      Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o.Header), false, false);
+      Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.PrimaryHelpExplanation), false, false);
+      global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a253_StableAnchor = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)o.StableAnchor);
+      if (a253_StableAnchor != null) {
+        for (int ia253 = 0; ia253 < ((global::System.Collections.ICollection)a253_StableAnchor).Count; ia253++) {
+          Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)a253_StableAnchor[ia253]), false, false);
+        }
+      }
+      Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Visible), false, false);
+      Write1928_DragDropHandlersType("DragDropHandlers", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DragDropHandlersType)o.DragDropHandlers), false, false);
+      Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.DropTargetDefinitions), false, false);
+      Write1415_ScopesType("Scopes", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ScopesType)o.Scopes), false, false);
+      Write1417_SupportedDeviceTypes("SupportedDevices", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.SupportedDeviceTypes)o.SupportedDevices), false, false);
+      Write2066_MapBindingType("Binding", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MapBindingType)o.Binding), false, false);
       WriteEndElement(o);
     }
         
@@ -5895,7 +6783,7 @@ WriteEndElement(o);
             if (needType) WriteXsiType(@"FlexOVSInfoType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
             WriteAttribute(@"ovsComponentPath", @"", ((global::System.String)o.@ovsComponentPath));
             // Each optional boolean below is emitted only when its Specified flag is true. The
-            // value itself is then written as "true" or "false" via XmlConvert.
+            // value itself is then written as "true" or "false" via System.Xml.XmlConvert.
             if (((global::System.Boolean)o.@uuidSupportSpecified)) {
                 WriteAttribute(@"uuidSupport", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@uuidSupport)));
             }
@@ -9134,6 +10022,29 @@ WriteEndElement(o);
             this.Write2424_TagType("TagType", "", ((TagType)(o)), true, false);
         }
         
+        public void Write2611_AbstractNumericCCTSType(object o) {
+            this.WriteStartDocument();
+            if ((o == null)) {
+                this.WriteNullTagLiteral("AbstractNumericCCTSType", "");
+                return;
+            }
+            this.TopLevelElement();
+            this.Write1466_AbstractNumericCCTSType("AbstractNumericCCTSType", "", ((AbstractNumericCCTSType)(o)), true, false);
+        }
+        
+        public void Write2612_BaseAmountCCTSType(object o) {
+            this.WriteStartDocument();
+            if ((o == null)) {
+                this.WriteNullTagLiteral("BaseAmountCCTSType", "");
+                return;
+            }
+            this.TopLevelElement();
+            // BaseAmountCCTSType and AmountCCTSType have separate entry points and element names.
+            // Choose the one whose tag the reader expects, not only the one the object's type
+            // fits.
+            this.Write1456_BaseAmountCCTSType("BaseAmountCCTSType", "", ((BaseAmountCCTSType)(o)), true, false);
+        }
+        
         public void Write2613_DisplayBehaviorOnZeroType(object o) {
             this.WriteStartDocument();
             if ((o == null)) {
@@ -9198,6 +10109,16 @@ WriteEndElement(o);
             this.Write1454_PercentageCCTSType("PercentageCCTSType", "", ((PercentageCCTSType)(o)), true, false);
         }
         
+        public void Write2641_BaseNumericCCTSType(object o) {
+            this.WriteStartDocument();
+            if ((o == null)) {
+                this.WriteNullTagLiteral("BaseNumericCCTSType", "");
+                return;
+            }
+            this.TopLevelElement();
+            this.Write1460_BaseNumericCCTSType("BaseNumericCCTSType", "", ((BaseNumericCCTSType)(o)), true, false);
+        }
+        
         public void Write2642_NumericCCTSType(object o) {
             this.WriteStartDocument();
             if ((o == null)) {
@@ -9226,6 +10147,16 @@ WriteEndElement(o);
             }
             this.TopLevelElement();
             this.Write1462_ValueCCTSType("ValueCCTSType", "", ((ValueCCTSType)(o)), true, false);
+        }
+        
+        public void Write2645_BaseQuantityCCTSType(object o) {
+            this.WriteStartDocument();
+            if ((o == null)) {
+                this.WriteNullTagLiteral("BaseQuantityCCTSType", "");
+                return;
+            }
+            this.TopLevelElement();
+            this.Write1465_BaseQuantityCCTSType("BaseQuantityCCTSType", "", ((BaseQuantityCCTSType)(o)), true, false);
         }
         
         public void Write2646_QuantityCCTSType(object o) {
@@ -10658,6 +11589,16 @@ WriteEndElement(o);
             Write1926_FileDragDropHandlerType(@"FileDragDropHandlerType", @"", ((FileDragDropHandlerType)o), true, false);
         }
         
+        public void Write2977_SplitPaneType(object o) {
+            WriteStartDocument();
+            if ((o == null)) {
+                WriteNullTagLiteral(@"SplitPaneType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1962_SplitPaneType(@"SplitPaneType", @"", ((SplitPaneType)o), true, false);
+        }
+        
         public void Write2978_SplitPaneMasterItemType(object o) {
             // WriteStartDocument comes first on every path so that the null branch also produces a
             // well-formed document with an XML declaration. Skipping it on the early return would
@@ -10690,6 +11631,31 @@ WriteEndElement(o);
             }
             TopLevelElement();
             Write1948_SplitPaneDetailsItemType(@"SplitPaneDetailsItemType", @"", ((SplitPaneDetailsItemType)o), true, false);
+        }
+        
+        public void Write2980_LayoutContainerPaneType(object o) {
+            // The element name is passed as a string literal here and in the null branch. Both
+            // must be kept in step, or a null and a non-null value would serialize under different
+            // names.
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"LayoutContainerPaneType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2047_LayoutContainerPaneType(@"LayoutContainerPaneType", @"", ((LayoutContainerPaneType)o), true, false);
+        }
+        
+        public void Write3002_SourceCodeEditorPaneType(object o) {
+            // The number in the called writer's name does not follow the order of the entry points
+            // (here 648). Each pairing is fixed only by the call shown.
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"SourceCodeEditorPaneType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2048_SourceCodeEditorPaneType(@"SourceCodeEditorPaneType", @"", ((SourceCodeEditorPaneType)o), true, false);
         }
         
         public void Write3010_ButtonIdCollectionType(object o) {
@@ -10757,6 +11723,16 @@ WriteEndElement(o);
             WriteElementString(@"PreviewAreaOrientationType", @"", Write2005_PreviewAreaOrientationType(((PreviewAreaOrientationType)o)));
         }
         
+        public void Write3053_TimelinePaneType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"TimelinePaneType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2044_TimelinePaneType(@"TimelinePaneType", @"", ((TimelinePaneType)o), true, false);
+        }
+        
         public void Write3054_ThingCardType(object o) {
             WriteStartDocument();
             if (o == null) {
@@ -10767,6 +11743,16 @@ WriteEndElement(o);
             Write2043_ThingCardType(@"ThingCardType", @"", ((ThingCardType)o), true, false);
         }
         
+        public void Write3056_WorkSpacePaneType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"WorkSpacePaneType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2046_WorkSpacePaneType(@"WorkSpacePaneType", @"", ((WorkSpacePaneType)o), true, false);
+        }
+        
         public void Write3057_WorkSpaceElementType(object o) {
             WriteStartDocument();
             if (o == null) {
@@ -10775,6 +11761,38 @@ WriteEndElement(o);
             }
             TopLevelElement();
             Write2045_WorkSpaceElementType(@"WorkSpaceElementType", @"", ((WorkSpaceElementType)o), true, false);
+        }
+        
+        public void Write3073_ImagePaneType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"ImagePaneType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2049_ImagePaneType(@"ImagePaneType", @"", ((ImagePaneType)o), true, false);
+        }
+        
+        public void Write3074_MapPaneType(object o) {
+            // The last class-typed entry point in this part. It writes MapPaneType as the root
+            // element, or a nil MapPaneType element when o is null.
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"MapPaneType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2067_MapPaneType(@"MapPaneType", @"", ((MapPaneType)o), true, false);
+        }
+        
+        public void Write3088_GridPaneType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"GridPaneType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2064_GridPaneType(@"GridPaneType", @"", ((GridPaneType)o), true, false);
         }
         
         public void Write3090_GridCellThickness(object o) {

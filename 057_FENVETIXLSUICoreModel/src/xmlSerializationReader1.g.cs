@@ -164,7 +164,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 }
                 else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan) && ((object)Reader.NamespaceURI == (object)id2_Item))
                 {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", ignoring
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", ignoring
                     // surrounding whitespace. Any other text throws a FormatException and aborts
                     // the whole read.
                     o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
@@ -175,7 +175,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 }
                 else if (!paramsRead[21] && ((object)Reader.LocalName == (object)id1179_visibleRows) && ((object)Reader.NamespaceURI == (object)id2_Item))
                 {
-                    // XmlConvert.ToInt32 throws on text that is not an integer, or that falls
+                    // System.Xml.XmlConvert.ToInt32 throws on text that is not an integer, or that falls
                     // outside -2147483648 to 2147483647.
                     o.visibleRows = System.Xml.XmlConvert.ToInt32(Reader.Value);
                     o.visibleRowsSpecified = true;
