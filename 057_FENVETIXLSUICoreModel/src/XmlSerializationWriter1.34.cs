@@ -105,98 +105,133 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private void Write455_PaneContainerMemberType(string n, string ns, PaneContainerMemberType o, bool isNullable, bool needType) {
             if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if (!needType)
-            {
-                System.Type t = o.GetType();
-                if (t != typeof(PaneContainerMemberType)) throw this.CreateUnknownTypeException(o);
+            System.Type t;
+            // Exact type check as above. A subclass of PaneContainerMemberType can only be written
+            // when needType is true.
+            if (!needType) {
+                t = o.GetType();
+                if ((t != typeof(PaneContainerMemberType))) {
+                    throw CreateUnknownTypeException(o);
+                }
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"PaneContainerMemberType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute(@"id", @"", ((string)o.id));
-            // hidden is written only when hiddenSpecified is set, so an explicit false survives a
-            // round trip. Unlike separator, its value alone does not decide whether the attribute
-            // appears.
-            if (o.hiddenSpecified) {
-                this.WriteAttribute(@"hidden", @"", System.Xml.XmlConvert.ToString(((bool)o.hidden)));
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("PaneContainerMemberType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", "", ((string)o.id));
+            if (((bool)o.isOrphanSpecified)) {
+                WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
             }
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            System.Collections.Generic.List<ModelEntity> a_4 = ((System.Collections.Generic.List<ModelEntity>)o.Items);
-            if ((object)a_4 != null) {
-                for (int ic = 0; ic < ((System.Collections.ICollection)a_4).Count; ic++) {
-                    ModelEntity ai = (ModelEntity)a_4[ic];
-                    // Null entries in this mixed-type list are skipped and leave no element in the
-                    // output. In the single-type lists elsewhere, a null entry goes to the writer
-                    // with isNullable set to false, which also writes nothing.
-                    if (ai == null) continue;
-                    // The first "is" test that matches decides the element name. A new pane type
-                    // that derives from one already listed has to be placed above its base. A type
-                    // that matches no branch makes the whole write fail through the final throw,
-                    // rather than being skipped.
-                    if (ai is FENVETIX.LS.UI.Core.Model.ServiceMapType) {
-                        this.Write454_ServiceMapType(@"ServiceMap", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ServiceMapType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.CustomPaneType) {
-                        this.Write354_CustomPaneType(@"CustomPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CustomPaneType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.EmbedComponentPaneType) {
-                        this.Write410_EmbedComponentPaneType(@"EmbedComponentPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.EmbedComponentPaneType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.QuickLinkType) {
-                        this.Write387_QuickLinkType(@"QuickLink", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.QuickLinkType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.NetworkChartPaneType) {
-                        this.Write366_NetworkChartPaneType(@"NetworkChartPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.NetworkChartPaneType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.MatrixLayoutType) {
-                        this.Write429_MatrixLayoutType(@"MatrixLayout", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.MatrixLayoutType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.AdvancedListPaneType) {
-                        this.Write449_AdvancedListPaneType(@"AdvancedListPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.AdvancedListPaneType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.GroupCalendarPaneType) {
-                        this.Write437_GroupCalendarPaneType(@"GroupCalendarPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GroupCalendarPaneType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.CalendarPaneType) {
-                        this.Write409_CalendarPaneType(@"CalendarPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CalendarPaneType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.BrowseAndCollectPaneType) {
-                        // The element name here is "BrowseAndCollect", not the type name with
-                        // "Pane". A reader must use this same name to recognise the element.
-                        this.Write450_BrowseAndCollectPaneType(@"BrowseAndCollect", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.BrowseAndCollectPaneType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.HtmlPaneType) {
-                        this.Write388_HtmlPaneType(@"HtmlPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.HtmlPaneType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.FormPaneType) {
-                        this.Write353_FormPaneType(@"FormPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.FormPaneType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.TabStripPaneType) {
-                        this.Write431_TabStripPaneType(@"TabStripPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.TabStripPaneType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.RowRepeaterType) {
-                        this.Write411_RowRepeaterType(@"RowRepeater", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.RowRepeaterType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.GanttChartPaneType) {
-                        this.Write375_GanttChartPaneType(@"GanttChartPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GanttChartPaneType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.HierarchicalGraphPaneType) {
-                        this.Write419_HierarchicalGraphPaneType(@"HierarchicalGraphPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.HierarchicalGraphPaneType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.PaneContainerVariantType) {
-                        this.Write438_PaneContainerVariantType(@"PaneContainerVariant", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneContainerVariantType)ai), false, false);
-                    }
-                    else if (ai is FENVETIX.LS.UI.Core.Model.GridLayoutType) {
-                        this.Write444_GridLayoutType(@"GridLayout", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GridLayoutType)ai), false, false);
-                    }
-                    else {
-                        throw this.CreateUnknownTypeException(ai);
+            // hidden uses a Specified flag, unlike persHidden on the container. So hidden="false"
+            // can appear in the output whenever the flag is set.
+            if (((bool)o.hiddenSpecified)) {
+                WriteAttribute("hidden", "", System.Xml.XmlConvert.ToString((bool)o.hidden));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            // A member's Items list accepts the same pane types as a container's, except for
+            // member collections. Null entries are skipped.
+            System.Collections.Generic.List<ModelEntity> items = ((System.Collections.Generic.List<ModelEntity>)o.Items);
+            if ((items != null)) {
+                for (int i = 0; (i < ((System.Collections.ICollection)items).Count); i = (i + 1)) {
+                    ModelEntity item = ((ModelEntity)items[i]);
+                    if ((item != null)) {
+                        // The branch order differs from the container's list. With "is" tests, a
+                        // derived type must still come before its base for the right element to be
+                        // chosen.
+                        if ((item is EmbedComponentPaneType)) {
+                            this.Write410_EmbedComponentPaneType("EmbedComponentPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((EmbedComponentPaneType)item), false, false);
+                        }
+                        else if ((item is ServiceMapType)) {
+                            this.Write454_ServiceMapType("ServiceMap", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ServiceMapType)item), false, false);
+                        }
+                        else if ((item is CustomPaneType)) {
+                            this.Write354_CustomPaneType("CustomPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CustomPaneType)item), false, false);
+                        }
+                        else if ((item is QuickLinkType)) {
+                            this.Write387_QuickLinkType("QuickLink", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((QuickLinkType)item), false, false);
+                        }
+                        else if ((item is AdvancedListPaneType)) {
+                            this.Write449_AdvancedListPaneType("AdvancedListPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((AdvancedListPaneType)item), false, false);
+                        }
+                        else if ((item is TimelinePaneType)) {
+                            this.Write2044_TimelinePaneType("TimelinePane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TimelinePaneType)item), false, false);
+                        }
+                        else if ((item is SplitPaneType)) {
+                            this.Write1962_SplitPaneType("SplitPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((SplitPaneType)item), false, false);
+                        }
+                        else if ((item is MapPaneType)) {
+                            this.Write2067_MapPaneType("MapPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MapPaneType)item), false, false);
+                        }
+                        else if ((item is SourceCodeEditorPaneType)) {
+                            this.Write2048_SourceCodeEditorPaneType("SourceCodeEditorPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((SourceCodeEditorPaneType)item), false, false);
+                        }
+                        else if ((item is WorkSpacePaneType)) {
+                            this.Write2046_WorkSpacePaneType("WorkSpace", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((WorkSpacePaneType)item), false, false);
+                        }
+                        else if ((item is CalendarPaneType)) {
+                            this.Write409_CalendarPaneType("CalendarPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CalendarPaneType)item), false, false);
+                        }
+                        else if ((item is GanttChartPaneType)) {
+                            this.Write375_GanttChartPaneType("GanttChartPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((GanttChartPaneType)item), false, false);
+                        }
+                        else if ((item is AvailabilityCalendarPaneType)) {
+                            throw CreateUnknownTypeException(item);
+                        }
+                        else if ((item is AdvancedDataSetPaneType)) {
+                            throw CreateUnknownTypeException(item);
+                        }
+                        else if ((item is BrowseAndCollectPaneType)) {
+                            this.Write450_BrowseAndCollectPaneType("BrowseAndCollect", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((BrowseAndCollectPaneType)item), false, false);
+                        }
+                        else if ((item is ImagePaneType)) {
+                            this.Write2049_ImagePaneType("ImagePane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ImagePaneType)item), false, false);
+                        }
+                        else if ((item is LayoutContainerPaneType)) {
+                            // LayoutContainerPaneType is again written under the element name
+                            // "LayoutRoot".
+                            this.Write2047_LayoutContainerPaneType("LayoutRoot", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((LayoutContainerPaneType)item), false, false);
+                        }
+                        else if ((item is HtmlPaneType)) {
+                            this.Write388_HtmlPaneType("HtmlPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((HtmlPaneType)item), false, false);
+                        }
+                        else if ((item is FormPaneType)) {
+                            this.Write353_FormPaneType("FormPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FormPaneType)item), false, false);
+                        }
+                        else if ((item is HierarchicalGraphPaneType)) {
+                            this.Write419_HierarchicalGraphPaneType("HierarchicalGraphPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((HierarchicalGraphPaneType)item), false, false);
+                        }
+                        else if ((item is GridPaneType)) {
+                            this.Write2064_GridPaneType("GridPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((GridPaneType)item), false, false);
+                        }
+                        else if ((item is RowRepeaterType)) {
+                            this.Write411_RowRepeaterType("RowRepeater", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((RowRepeaterType)item), false, false);
+                        }
+                        else if ((item is MatrixLayoutType)) {
+                            this.Write429_MatrixLayoutType("MatrixLayout", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MatrixLayoutType)item), false, false);
+                        }
+                        else if ((item is NetworkChartPaneType)) {
+                            this.Write366_NetworkChartPaneType("NetworkChartPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((NetworkChartPaneType)item), false, false);
+                        }
+                        else if ((item is TabStripPaneType)) {
+                            this.Write431_TabStripPaneType("TabStripPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TabStripPaneType)item), false, false);
+                        }
+                        else if ((item is GridLayoutType)) {
+                            this.Write444_GridLayoutType("GridLayout", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((GridLayoutType)item), false, false);
+                        }
+                        else if ((item is PaneContainerVariantType)) {
+                            // A variant may sit among a member's items, so containers, members and
+                            // variants can nest within one another.
+                            this.Write438_PaneContainerVariantType("PaneContainerVariant", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((PaneContainerVariantType)item), false, false);
+                        }
+                        else {
+                            // An unlisted pane type throws and stops the write partway through.
+                            throw CreateUnknownTypeException(item);
+                        }
                     }
                 }
             }
-            this.WriteEndElement(o);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -291,70 +326,99 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// reader using the same schema expects.
         /// </summary>
         private void Write266_EmbeddedComponentType(string n, string ns, EmbeddedComponentType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType)
-            {
-                System.Type t = o.GetType();
-                if (t != typeof(EmbeddedComponentType)) throw this.CreateUnknownTypeException(o);
-            }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"EmbeddedComponentType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            this.WriteAttribute(@"id", @"", ((string)o.id));
-            this.WriteAttribute(@"embedName", @"", ((string)o.embedName));
-            this.WriteAttribute(@"targetComponentID", @"", ((string)o.targetComponentID));
-            // new EmbeddingStyleType() is the enum's zero value. A style equal to that value
-            // writes no attribute at all, so a reader has to treat a missing embeddingStyle as
-            // that zero member. Changing the enum's member order would change which style is left
-            // out.
-            if (o.embeddingStyle != new FENVETIX.LS.UI.Core.Model.EmbeddingStyleType()) {
-                this.WriteAttribute(@"embeddingStyle", @"", this.Write264_EmbeddingStyleType(((FENVETIX.LS.UI.Core.Model.EmbeddingStyleType)o.embeddingStyle)));
-            }
-            this.WriteAttribute(@"onCloseEventHandlerName", @"", ((string)o.onCloseEventHandlerName));
-            // As with embeddingStyle, the zero value of ParentDependencyType is left out. Only
-            // other values are turned into text by Write265.
-            if (o.parentDependency != new FENVETIX.LS.UI.Core.Model.ParentDependencyType()) {
-                this.WriteAttribute(@"parentDependency", @"", this.Write265_ParentDependencyType(((FENVETIX.LS.UI.Core.Model.ParentDependencyType)o.parentDependency)));
-            }
-            // newSession is written only when it is true. A missing attribute means false.
-            if (((bool)o.newSession) != ((bool)new bool())) {
-                this.WriteAttribute(@"newSession", @"", System.Xml.XmlConvert.ToString(((bool)o.newSession)));
-            }
-            // persHidden is controlled by its Specified flag, not by its value. A false value is
-            // still written once the flag is set, and the attribute is left out whenever the flag
-            // is clear, whatever persHidden holds.
-            if (o.persHiddenSpecified) {
-                this.WriteAttribute(@"persHidden", @"", System.Xml.XmlConvert.ToString(((bool)o.persHidden)));
-            }
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            this.Write260_ECBindingType(@"Binding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((ECBindingType)o.Binding), false, false);
-            this.Write261_UXNodeReferenceType(@"NodeReference", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXNodeReferenceType)o.NodeReference), false, false);
-            // Each list is written flat, straight after the preceding elements, with no wrapper
-            // element. A null list writes nothing.
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType> a_4 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType>)o.Parameter);
-            if ((object)a_4 != null) {
-                for (int id = 0; id < ((System.Collections.ICollection)a_4).Count; id++) {
-                    this.Write90_UXParameterType(@"Parameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXParameterType)a_4[id]), false, false);
-                }
-            }
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXEmbedParameterStructure> a_9 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXEmbedParameterStructure>)o.ConfigurationStructure);
-            if ((object)a_9 != null) {
-                for (int ie = 0; ie < ((System.Collections.ICollection)a_9).Count; ie++) {
-                    this.Write262_UXEmbedParameterStructure(@"ConfigurationStructure", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXEmbedParameterStructure)a_9[ie]), false, false);
-                }
-            }
-            // Each collection again holds structures, and each structure holds parameters, so
-            // configuration is nested two levels deep.
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXConfigCollection> a_11 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXConfigCollection>)o.ConfigurationCollection);
-            if ((object)a_11 != null) {
-                for (int ifff = 0; ifff < ((System.Collections.ICollection)a_11).Count; ifff++) {
-                    this.Write263_UXConfigCollection(@"ConfigurationCollection", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXConfigCollection)a_11[ifff]), false, false);
-                }
-            }
-            this.WriteEndElement(o);
+        if ((object)o == null) {
+            // A null object writes an xsi:nil element only when the caller allows it. Every child
+            // call in this file passes isNullable false, so a null child is omitted entirely
+            // rather than written as nil.
+            if (isNullable) WriteNullTagLiteral(n, ns);
+            return;
         }
+        System.Type t;
+        if (!needType) {
+            t = o.GetType();
+            // When needType is false, only this exact class is accepted. A subclass throws here
+            // because no xsi:type would be emitted to tell a reader what it is. Callers that pass
+            // needType true write the xsi:type and skip this check.
+            if (t != typeof(global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)) {
+                throw CreateUnknownTypeException(o);
+            }
+        }
+        WriteStartElement(n, ns, o, false, null);
+        if (needType) WriteXsiType(@"EmbeddedComponentType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+        // String attributes are passed to WriteAttribute without a null check.
+        // XmlSerializationWriter omits an attribute whose value is null, so a null id or embedName
+        // leaves no trace in the output, whereas an empty string is written as an empty attribute.
+        WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+        // The isOrphan and persHidden attributes are controlled by their companion "Specified"
+        // flags rather than by their values. A false value with its flag set is still written as
+        // isOrphan="false", while a true value with its flag cleared is dropped entirely.
+        if (((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@isOrphanSpecified) {
+            WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@isOrphan));
+        }
+        WriteAttribute(@"embedName", @"", ((global::System.String)o.@embedName));
+        WriteAttribute(@"targetComponentID", @"", ((global::System.String)o.@targetComponentID));
+        // Enum and boolean attributes are written only when they differ from their schema default.
+        // When embeddingStyle is standard, alignment is standard, parentDependency is standard, or
+        // newSession and lazyLoad are false, the attribute is simply absent, and a reader must
+        // fill in those defaults. If the compared constant is changed here, it must stay in step
+        // with the reader's default, or round-tripping will change values.
+        if (((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@embeddingStyle != global::FENVETIX.LS.UI.Core.Model.EmbeddingStyleType.@standard) {
+            WriteAttribute(@"embeddingStyle", @"", Write264_EmbeddingStyleType(((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@embeddingStyle));
+        }
+        if (((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@alignment != global::FENVETIX.LS.UI.Core.Model.EmbeddingAlignment.@standard) {
+            WriteAttribute(@"alignment", @"", Write1916_EmbeddingAlignment(((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@alignment));
+        }
+        WriteAttribute(@"onCloseEventHandlerName", @"", ((global::System.String)o.@onCloseEventHandlerName));
+        if (((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@parentDependency != global::FENVETIX.LS.UI.Core.Model.ParentDependencyType.@standard) {
+            WriteAttribute(@"parentDependency", @"", Write265_ParentDependencyType(((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@parentDependency));
+        }
+        if (((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@newSession != false) {
+            WriteAttribute(@"newSession", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@newSession));
+        }
+        if (((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@lazyLoad != false) {
+            WriteAttribute(@"lazyLoad", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@lazyLoad));
+        }
+        if (((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@persHiddenSpecified) {
+            WriteAttribute(@"persHidden", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@persHidden));
+        }
+        // Child elements are written in a fixed order: PropertyBag, StableAnchor, Binding,
+        // NodeReference, then the Parameter, ConfigurationStructure and ConfigurationCollection
+        // lists. This order follows the schema sequence, so reordering these calls would produce
+        // documents that a sequence-validating reader may reject.
+        Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@PropertyBag, false, false);
+        Write83_FlexBaseAnchorType(@"StableAnchor", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@StableAnchor, false, false);
+        Write260_ECBindingType(@"Binding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@Binding, false, false);
+        Write261_UXNodeReferenceType(@"NodeReference", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@NodeReference, false, false);
+        {
+            // Each list is written as repeated sibling elements with no wrapping element. A null
+            // list and an empty list both produce no output, so a reader cannot tell them apart.
+            // List entries are passed straight to the child writer, and a null entry is skipped
+            // silently because isNullable is false.
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXParameterType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXParameterType>)((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@Parameter;
+            if (a != null) {
+                for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++) {
+                    Write90_UXParameterType(@"Parameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXParameterType)a[ia]), false, false);
+                }
+            }
+        }
+        {
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXEmbedParameterStructure> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXEmbedParameterStructure>)((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@ConfigurationStructure;
+            if (a != null) {
+                for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++) {
+                    Write262_UXEmbedParameterStructure(@"ConfigurationStructure", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXEmbedParameterStructure)a[ia]), false, false);
+                }
+            }
+        }
+        {
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXConfigCollection> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXConfigCollection>)((global::FENVETIX.LS.UI.Core.Model.EmbeddedComponentType)o).@ConfigurationCollection;
+            if (a != null) {
+                for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++) {
+                    Write263_UXConfigCollection(@"ConfigurationCollection", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXConfigCollection)a[ia]), false, false);
+                }
+            }
+        }
+        WriteEndElement(o);
+    }
         
         /// <summary>
         /// Writes a named group of configuration structures in list order, after the id and name
@@ -417,22 +481,29 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// leaves the attribute out.
         /// </summary>
         private void Write261_UXNodeReferenceType(string n, string ns, UXNodeReferenceType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType)
-            {
-                System.Type t = o.GetType();
-                if (t != typeof(UXNodeReferenceType)) throw this.CreateUnknownTypeException(o);
-            }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"UXNodeReferenceType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            this.WriteAttribute(@"id", @"", ((string)o.id));
-            this.WriteAttribute(@"fieldBinding", @"", ((string)o.fieldBinding));
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            this.WriteEndElement(o);
+        if ((object)o == null) {
+            if (isNullable) WriteNullTagLiteral(n, ns);
+            return;
         }
+        if (!needType) {
+            System.Type t = o.GetType();
+            if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UXNodeReferenceType)) {
+                throw CreateUnknownTypeException(o);
+            }
+        }
+        WriteStartElement(n, ns, o, false, null);
+        if (needType) WriteXsiType(@"UXNodeReferenceType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+        WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+        if (((global::FENVETIX.LS.UI.Core.Model.UXNodeReferenceType)o).@isOrphanSpecified) {
+            WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::FENVETIX.LS.UI.Core.Model.UXNodeReferenceType)o).@isOrphan));
+        }
+        WriteAttribute(@"fieldBinding", @"", ((global::System.String)o.@fieldBinding));
+        Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXNodeReferenceType)o).@PropertyBag, false, false);
+        // The binding child is written under the element name CoreNodeBinding and is omitted when
+        // null.
+        Write1430_BOBindingType(@"CoreNodeBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXNodeReferenceType)o).@CoreNodeBinding, false, false);
+        WriteEndElement(o);
+    }
         
         /// <summary>
         /// Writes the component's binding root. Its Items may be list, structure or field bindings,
