@@ -9,6 +9,48 @@ namespace FENVETIX.LS.UI.Core.Model {
     public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
         
         private string id3000_LayoutStackPanelType;
+        private string id3914_DisplayBehaviorOnZeroType;
+        private string id3915_IndicatorDisplayOptionType;
+        private string id3916_DateType;
+        private string id3917_UploadControlStyleType;
+        private string id3918_ImageProcessorType;
+        private string id3919_NotesTransferType;
+        private string id3920_UXARCEntityType;
+        private string id3921_UXEventHandlerOperationTypeSideCarAction;
+        private string id3922_UXSideCarControlActionType;
+        private string id3923_UXEventHandlerOperationTypeWebServiceData;
+        private string id3924_UXWebServiceDataOperationType;
+        private string id3925_ItemChoiceType;
+        private string id3926_ConditionOperatorType;
+        private string id3927_FindFormDisplayType;
+        private string id3928_DataPagerDisplayModeType;
+        private string id3929_ComplexFieldExportSettingType;
+        private string id3930_ImageContainerShapeType;
+        private string id3931_AlternateVisualizationType;
+        private string id3932_PreviewAreaOrientationType;
+        private string id3933_WorkSpacePaneType;
+        private string id3934_DataSetElementTextStyleType;
+        private string id3935_DataSetElementRegionType;
+        private string id3936_MarginTypes;
+        private string id3937_DataSetElementModeType;
+        private string id3938_DataSetGroupRowHeaderStyleType;
+        private string id3939_CustomLayoutType;
+        private string id3940_ModalDialogAlignmentType;
+        private string id3941_ModalDialogPlacementType;
+        private string id3942_ListModificationFormType;
+        private string id3943_RALDeterminationType;
+        private string id3944_DirectSearchSupportType;
+        private string id3945_IndexType;
+        private string id3946_DataElementTypes;
+        private string id3947_CardinalityType;
+        private string id3948_DeterminationCategoryType;
+        private string id3949_ValidationCategoryType;
+        private string id3950_ActionCategoryType;
+        private string id3951_DataServiceType;
+        private string id3952_UXSystemMessageTypeMappingRules;
+        private string id3953_UXSystemMessageTypeMappingSeverities;
+        private string id3954_BuiltinMenuItemTypeTypes;
+        private string id3955_WhatsNewLanguage;
         
         /// <summary>Reads one MashupActionConcatenateTextCriteriaType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType Read18_Item(bool isNullable, bool checkType) {
@@ -6746,6 +6788,2657 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             ReadEndElement();
             return o;
+        }
+        public object Read2591_TagsType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3477_TagsType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2425_TagsType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":TagsType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2592_TagType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3475_TagType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2424_TagType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":TagType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2612_BaseAmountCCTSType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3388_BaseAmountCCTSType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1456_BaseAmountCCTSType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":BaseAmountCCTSType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2613_DisplayBehaviorOnZeroType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3914_DisplayBehaviorOnZeroType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1453_DisplayBehaviorOnZeroType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DisplayBehaviorOnZeroType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2615_IndicatorDisplayOptionType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3915_IndicatorDisplayOptionType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1477_IndicatorDisplayOptionType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":IndicatorDisplayOptionType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2616_IndicatorCCTSType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3907_IndicatorCCTSType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1479_IndicatorCCTSType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":IndicatorCCTSType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2624_BasePercentageCCTSType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3473_BasePercentageCCTSType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1455_BasePercentageCCTSType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":BasePercentageCCTSType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2625_PercentageCCTSType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3474_PercentageCCTSType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1454_PercentageCCTSType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":PercentageCCTSType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2642_NumericCCTSType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3905_NumericCCTSType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1461_NumericCCTSType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":NumericCCTSType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2643_BaseValueCCTSType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3391_BaseValueCCTSType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1463_BaseValueCCTSType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":BaseValueCCTSType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2644_ValueCCTSType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3392_ValueCCTSType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1462_ValueCCTSType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ValueCCTSType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2646_QuantityCCTSType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3906_QuantityCCTSType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1464_QuantityCCTSType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":QuantityCCTSType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2648_MeasureCCTSType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3904_MeasureCCTSType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1459_MeasureCCTSType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":MeasureCCTSType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2649_AmountCCTSType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3389_AmountCCTSType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1457_AmountCCTSType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":AmountCCTSType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2652_MoveElementType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3531_MoveElementType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2280_MoveElementType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":MoveElementType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2653_RemoveChildElementsType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3544_RemoveChildElementsType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2277_RemoveChildElementsType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":RemoveChildElementsType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2654_RemoveMainElementType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3541_RemoveMainElementType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2278_RemoveMainElementType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":RemoveMainElementType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2655_AttributeType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3543_AttributeType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2274_AttributeType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":AttributeType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2656_RemoveElementType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3538_RemoveElementType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2279_RemoveElementType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":RemoveElementType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2657_AddElementType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3468_AddElementType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2275_AddElementType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":AddElementType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2658_AddTopLevelElementType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3469_AddTopLevelElementType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2276_AddTopLevelElementType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":AddTopLevelElementType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2662_FontStyleType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3559_FontStyleType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2268_FontStyleType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FontStyleType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2666_ChangeCustomConfigurationType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3568_ChangeCustomConfigurationType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2267_ChangeCustomConfigurationType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ChangeCustomConfigurationType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2668_ChangeLogoType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3569_ChangeLogoType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2266_ChangeLogoType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ChangeLogoType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2670_FilteredColumnsType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3574_FilteredColumnsType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2262_FilteredColumnsType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FilteredColumnsType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2671_ConfigureFilterType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3572_ConfigureFilterType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2263_ConfigureFilterType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ConfigureFilterType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2672_ChangePersHiddenType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3576_ChangePersHiddenType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2261_ChangePersHiddenType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ChangePersHiddenType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2673_AddLaunchpadGroupType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3577_AddLaunchpadGroupType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2260_AddLaunchpadGroupType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":AddLaunchpadGroupType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2676_ChangeBackgroundCSSType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3874_ChangeBackgroundCSSType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2257_ChangeBackgroundCSSType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ChangeBackgroundCSSType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2768_DateType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3916_DateType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1506_DateType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DateType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2783_FavoriteControlType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3197_FavoriteControlType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1521_FavoriteControlType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FavoriteControlType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2784_FlagControlType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3202_FlagControlType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1505_FlagControlType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlagControlType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2785_TagControlType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3065_TagControlType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1497_TagControlType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":TagControlType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2798_UploadControlStyleType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3917_UploadControlStyleType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1529_UploadControlStyleType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UploadControlStyleType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2799_ImageProcessorType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3918_ImageProcessorType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1530_ImageProcessorType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ImageProcessorType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2824_FavoriteStatusControlType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3720_FavoriteStatusControlType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1590_FavoriteStatusControlType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FavoriteStatusControlType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2825_FlagStatusControlType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3783_FlagStatusControlType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1579_FlagStatusControlType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlagStatusControlType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2828_ObjectNumberType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3784_ObjectNumberType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1578_ObjectNumberType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ObjectNumberType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2831_ListColumnExtendedHeaderType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3795_ListColumnExtendedHeaderType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1592_ListColumnExtendedHeaderType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ListColumnExtendedHeaderType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2838_HeaderActionBarType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3779_HeaderActionBarType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1601_HeaderActionBarType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":HeaderActionBarType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2839_LayoutControlType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3751_LayoutControlType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1604_LayoutControlType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":LayoutControlType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2840_TextControlType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3146_TextControlType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1607_TextControlType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":TextControlType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2841_SplitPaneObjectStatusCodeType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3141_SplitPaneObjectStatusCodeType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1608_SplitPaneObjectStatusCodeType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":SplitPaneObjectStatusCodeType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2842_AddCustomActionType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3893_AddCustomActionType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2249_AddCustomActionType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":AddCustomActionType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2848_NotesTransferType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3919_NotesTransferType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1757_NotesTransferType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":NotesTransferType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2858_UXARCEntityType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3920_UXARCEntityType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1797_UXARCEntityType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXARCEntityType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2908_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3457_Item && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2440_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ZZ_Deleted_UXEventHandlerOperationTypeScriptJScriptSource");
+            }
+            return (object)o;
+        }
+        
+        public object Read2912_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3921_UXEventHandlerOperationTypeSideCarAction && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1786_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXEventHandlerOperationTypeSideCarAction");
+            }
+            return (object)o;
+        }
+        
+        public object Read2913_UXSideCarControlActionType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3922_UXSideCarControlActionType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1785_UXSideCarControlActionType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXSideCarControlActionType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2919_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3923_UXEventHandlerOperationTypeWebServiceData && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1791_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXEventHandlerOperationTypeWebServiceData");
+            }
+            return (object)o;
+        }
+        
+        public object Read2920_UXWebServiceDataOperationType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3924_UXWebServiceDataOperationType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1790_UXWebServiceDataOperationType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXWebServiceDataOperationType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2929_ItemChoiceType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3925_ItemChoiceType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2223_ItemChoiceType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ItemChoiceType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2930_FarcasterFioriTileType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3657_FarcasterFioriTileType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2235_FarcasterFioriTileType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FarcasterFioriTileType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2931_FarcasterDataFioriTileType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3490_FarcasterDataFioriTileType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2234_FarcasterDataFioriTileType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FarcasterDataFioriTileType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2933_FarcasterDataLinkTileType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3492_FarcasterDataLinkTileType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2230_FarcasterDataLinkTileType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FarcasterDataLinkTileType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2935_FarcasterDataNewsTileType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3494_FarcasterDataNewsTileType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2238_FarcasterDataNewsTileType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FarcasterDataNewsTileType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2937_FarcasterDataKPITileType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3495_FarcasterDataKPITileType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2226_FarcasterDataKPITileType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FarcasterDataKPITileType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2939_FarcasterDataQuicklinkTileType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3496_FarcasterDataQuicklinkTileType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2232_FarcasterDataQuicklinkTileType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FarcasterDataQuicklinkTileType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2941_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3499_Item && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2228_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FarcasterDataCommonTaskTileType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2942_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3656_Item && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2236_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FarcasterDataCTAddGroupNameType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2943_FarcasterDataCTAddGroupType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3655_FarcasterDataCTAddGroupType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2237_FarcasterDataCTAddGroupType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FarcasterDataCTAddGroupType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2953_ConditionOperatorType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3926_ConditionOperatorType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1405_ConditionOperatorType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ConditionOperatorType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2959_FlexConfigDashboardType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3658_FlexConfigDashboardType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2210_FlexConfigDashboardType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexConfigDashboardType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2960_FlexRemoveDashboardType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3661_FlexRemoveDashboardType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2209_FlexRemoveDashboardType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexRemoveDashboardType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2962_FlexAddNewFacetType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3666_FlexAddNewFacetType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2207_FlexAddNewFacetType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexAddNewFacetType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2972_FindFormDisplayType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3927_FindFormDisplayType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1984_FindFormDisplayType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FindFormDisplayType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2973_DragDropHandlersType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3796_DragDropHandlersType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1928_DragDropHandlersType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DragDropHandlersType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2974_AbstractDragDropHandlerType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3798_AbstractDragDropHandlerType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1927_AbstractDragDropHandlerType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":AbstractDragDropHandlerType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2975_FileDragDropHandlerType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3799_FileDragDropHandlerType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1926_FileDragDropHandlerType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FileDragDropHandlerType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2977_SplitPaneType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3126_SplitPaneType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1962_SplitPaneType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":SplitPaneType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2978_SplitPaneMasterItemType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3147_SplitPaneMasterItemType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1947_SplitPaneMasterItemType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":SplitPaneMasterItemType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2979_SplitPaneDetailsItemType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3134_SplitPaneDetailsItemType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1948_SplitPaneDetailsItemType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":SplitPaneDetailsItemType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2980_LayoutContainerPaneType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3801_LayoutContainerPaneType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2047_LayoutContainerPaneType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":LayoutContainerPaneType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3002_SourceCodeEditorPaneType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3148_SourceCodeEditorPaneType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2048_SourceCodeEditorPaneType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":SourceCodeEditorPaneType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3010_ButtonIdCollectionType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3849_ButtonIdCollectionType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1989_ButtonIdCollectionType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ButtonIdCollectionType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3017_DataPagerDisplayModeType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3928_DataPagerDisplayModeType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1996_DataPagerDisplayModeType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DataPagerDisplayModeType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3018_ComplexFieldExportSettingType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3929_ComplexFieldExportSettingType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1997_ComplexFieldExportSettingType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ComplexFieldExportSettingType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3019_ImageContainerShapeType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3930_ImageContainerShapeType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1998_ImageContainerShapeType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ImageContainerShapeType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3023_DetailVisualizationType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3819_DetailVisualizationType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1951_DetailVisualizationType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DetailVisualizationType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3025_AlternateVisualizationType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3931_AlternateVisualizationType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2002_AlternateVisualizationType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":AlternateVisualizationType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3027_PreviewAreaOrientationType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3932_PreviewAreaOrientationType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2005_PreviewAreaOrientationType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":PreviewAreaOrientationType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3053_TimelinePaneType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3109_TimelinePaneType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2044_TimelinePaneType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":TimelinePaneType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3054_ThingCardType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3116_ThingCardType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2043_ThingCardType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ThingCardType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3056_WorkSpacePaneType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3933_WorkSpacePaneType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2046_WorkSpacePaneType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":WorkSpacePaneType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3057_WorkSpaceElementType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3123_WorkSpaceElementType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2045_WorkSpaceElementType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":WorkSpaceElementType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3073_ImagePaneType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3857_ImagePaneType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2049_ImagePaneType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ImagePaneType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3074_MapPaneType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3100_MapPaneType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2067_MapPaneType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":MapPaneType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3075_MapBindingType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3102_MapBindingType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2066_MapBindingType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":MapBindingType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3088_GridPaneType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3860_GridPaneType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2064_GridPaneType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":GridPaneType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3089_GridCellType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3861_GridCellType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2063_GridCellType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":GridCellType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3090_GridCellThickness() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3862_GridCellThickness && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2062_GridCellThickness(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":GridCellThickness");
+            }
+            return (object)o;
+        }
+        
+        public object Read3095_DataSetElementTextStyleType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3934_DataSetElementTextStyleType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2033_DataSetElementTextStyleType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DataSetElementTextStyleType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3096_DataSetElementRegionType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3935_DataSetElementRegionType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2034_DataSetElementRegionType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DataSetElementRegionType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3097_MarginTypes() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3936_MarginTypes && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2035_MarginTypes(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":MarginTypes");
+            }
+            return (object)o;
+        }
+        
+        public object Read3098_DataSetElementModeType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3937_DataSetElementModeType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2038_DataSetElementModeType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DataSetElementModeType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3099_DataSetGroupRowHeaderStyleType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3938_DataSetGroupRowHeaderStyleType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2039_DataSetGroupRowHeaderStyleType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DataSetGroupRowHeaderStyleType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3103_CustomLayoutType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3939_CustomLayoutType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1949_CustomLayoutType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":CustomLayoutType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3105_ModalDialogAlignmentType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3940_ModalDialogAlignmentType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1952_ModalDialogAlignmentType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ModalDialogAlignmentType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3106_ModalDialogPlacementType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3941_ModalDialogPlacementType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1953_ModalDialogPlacementType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ModalDialogPlacementType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3108_ListModificationFormType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3942_ListModificationFormType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1955_ListModificationFormType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ListModificationFormType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3110_DockViewRegionType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3818_DockViewRegionType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1957_DockViewRegionType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DockViewRegionType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3111_FlexMoveDroppedElementType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3160_FlexMoveDroppedElementType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2206_FlexMoveDroppedElementType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexMoveDroppedElementType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3112_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3165_Item && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2205_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexChangeNavigationItemOrderType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3113_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3456_Item && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2204_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexChangeNavigationItemOrderTypeOrder");
+            }
+            return (object)o;
+        }
+        
+        public object Read3114_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3168_Item && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2203_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexChangeNavigationItemVisibilityType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3115_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3169_Item && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2202_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexChangeNavigationItemTitleType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3116_FlexNewCCPathType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3170_FlexNewCCPathType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2201_FlexNewCCPathType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexNewCCPathType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3117_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3171_Item && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2200_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexExpandedComponentsOverviewType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3118_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3455_Item && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2442_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexExpandedComponentsOverviewTypeExpandedComponent");
+            }
+            return (object)o;
+        }
+        
+        public object Read3131_RALDeterminationType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3943_RALDeterminationType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1729_RALDeterminationType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":RALDeterminationType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3133_DirectSearchSupportType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3944_DirectSearchSupportType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1732_DirectSearchSupportType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DirectSearchSupportType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3142_BoActionParameterBindType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3181_BoActionParameterBindType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1695_BoActionParameterBindType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":BoActionParameterBindType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3145_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3176_Item && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1696_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":TransformationOCMDataFieldBindType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3152_IndexType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3945_IndexType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1710_IndexType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":IndexType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3155_UXListThingTypeExtensionType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3195_UXListThingTypeExtensionType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1720_UXListThingTypeExtensionType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXListThingTypeExtensionType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3158_UXDataElementStubsType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3207_UXDataElementStubsType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1716_UXDataElementStubsType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXDataElementStubsType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3159_UXDataElementStubType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3209_UXDataElementStubType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1715_UXDataElementStubType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXDataElementStubType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3160_DataElementTypes() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3946_DataElementTypes && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1714_DataElementTypes(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DataElementTypes");
+            }
+            return (object)o;
+        }
+        
+        public object Read3164_FlexOBNBindingSimpleType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3173_FlexOBNBindingSimpleType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2109_FlexOBNBindingSimpleType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexOBNBindingSimpleType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3204_CardinalityType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3947_CardinalityType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1923_CardinalityType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":CardinalityType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3385_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3451_Item && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1653_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":MashupActionTypeODataServiceFetchSelectedEntity");
+            }
+            return (object)o;
+        }
+        
+        public object Read3465_MashupHtmlScriptCodeType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3350_MashupHtmlScriptCodeType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1875_MashupHtmlScriptCodeType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":MashupHtmlScriptCodeType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3466_MashupHtmlScriptCodeTypeSource() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3447_MashupHtmlScriptCodeTypeSource && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2459_MashupHtmlScriptCodeTypeSource(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":MashupHtmlScriptCodeTypeSource");
+            }
+            return (object)o;
+        }
+        
+        public object Read3523_DeterminationTriggerType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3302_DeterminationTriggerType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2319_DeterminationTriggerType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DeterminationTriggerType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3525_DeterminationCategoryType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3948_DeterminationCategoryType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2321_DeterminationCategoryType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DeterminationCategoryType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3526_ValidationsType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3287_ValidationsType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2327_ValidationsType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ValidationsType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3527_ValidationType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3289_ValidationType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2326_ValidationType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ValidationType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3528_ValidationTriggerType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3292_ValidationTriggerType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2324_ValidationTriggerType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ValidationTriggerType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3529_ValidationCategoryType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3949_ValidationCategoryType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2325_ValidationCategoryType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ValidationCategoryType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3530_ActionsType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3276_ActionsType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2331_ActionsType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ActionsType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3531_ActionClassType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3278_ActionClassType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2330_ActionClassType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ActionClassType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3532_ActionRejectValidationType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3286_ActionRejectValidationType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2328_ActionRejectValidationType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ActionRejectValidationType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3533_ActionCategoryType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3950_ActionCategoryType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2329_ActionCategoryType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ActionCategoryType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3534_DynamicValueHelpsType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3270_DynamicValueHelpsType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2334_DynamicValueHelpsType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DynamicValueHelpsType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3535_DynamicValueHelpType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3272_DynamicValueHelpType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2333_DynamicValueHelpType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DynamicValueHelpType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3536_DynamicValueHelpTriggerType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3275_DynamicValueHelpTriggerType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2332_DynamicValueHelpTriggerType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DynamicValueHelpTriggerType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3537_MessageGroupsType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3267_MessageGroupsType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2336_MessageGroupsType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":MessageGroupsType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3538_MessageGroupType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3269_MessageGroupType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2335_MessageGroupType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":MessageGroupType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3539_MessagesType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3263_MessagesType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2338_MessagesType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":MessagesType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3540_ClientMessageType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3265_ClientMessageType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2337_ClientMessageType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ClientMessageType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3543_ModeledQueriesType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3244_ModeledQueriesType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2342_ModeledQueriesType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ModeledQueriesType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3544_ModeledQueryType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3246_ModeledQueryType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2341_ModeledQueryType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ModeledQueryType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3545_OCMFoldedUpNodesType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3083_OCMFoldedUpNodesType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2345_OCMFoldedUpNodesType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":OCMFoldedUpNodesType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3546_OCMFoldedUpNodeType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3233_OCMFoldedUpNodeType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2344_OCMFoldedUpNodeType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":OCMFoldedUpNodeType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3578_ThingTypeDataType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3218_ThingTypeDataType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2378_ThingTypeDataType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ThingTypeDataType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3581_DataServiceType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3951_DataServiceType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2382_DataServiceType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DataServiceType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3588_ThicknessTypeValueType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3479_ThicknessTypeValueType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2388_ThicknessTypeValueType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ThicknessTypeValueType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3592_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3952_UXSystemMessageTypeMappingRules && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2390_Item(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXSystemMessageTypeMappingRules");
+            }
+            return (object)o;
+        }
+        
+        public object Read3593_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3953_UXSystemMessageTypeMappingSeverities && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2391_Item(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXSystemMessageTypeMappingSeverities");
+            }
+            return (object)o;
+        }
+        
+        public object Read3594_UXSystemMessageType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3425_UXSystemMessageType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2394_UXSystemMessageType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXSystemMessageType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3595_UXSystemMessageTypeGroupType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3422_UXSystemMessageTypeGroupType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2395_UXSystemMessageTypeGroupType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXSystemMessageTypeGroupType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3601_PrintFooterRegionType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3406_PrintFooterRegionType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2401_PrintFooterRegionType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":PrintFooterRegionType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3603_TileDataRegionType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3411_TileDataRegionType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2403_TileDataRegionType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":TileDataRegionType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3682_BuiltinMenuItemTypeTypes() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3954_BuiltinMenuItemTypeTypes && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2514_BuiltinMenuItemTypeTypes(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":BuiltinMenuItemTypeTypes");
+            }
+            return (object)o;
+        }
+        
+        public object Read3698_WhatsNew() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3190_WhatsNew && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2533_WhatsNew(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":WhatsNew");
+            }
+            return (object)o;
+        }
+        
+        public object Read3699_WhatsNewLanguage() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3955_WhatsNewLanguage && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2532_WhatsNewLanguage(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":WhatsNewLanguage");
+            }
+            return (object)o;
         }
     }
 }

@@ -13175,5 +13175,56 @@ WriteEndElement(o);
             Write2572_EnterpriseSearchContextType("EnterpriseSearchContextType", "", ((EnterpriseSearchContextType)(o)), true, false);
         }
         
+        public void Write3113_Item(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"FlexChangeNavigationItemOrderTypeOrder", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2204_Item(@"FlexChangeNavigationItemOrderTypeOrder", @"", ((FlexChangeNavigationItemOrderTypeOrder)o), true, false);
+        }
+        
+        public void Write3089_GridCellType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"GridCellType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2063_GridCellType(@"GridCellType", @"", ((GridCellType)o), true, false);
+        }
+        
+        public void Write3075_MapBindingType(object o) {
+            // WriteStartDocument comes first so the XML declaration is emitted before the root
+            // element in both the null and non-null branches.
+            WriteStartDocument();
+            // A null root still produces a root element, so readers always get a well-formed
+            // document with one element rather than an empty stream.
+            if (o == null) {
+                // For complex types a null object becomes a nil-marked element (xsi:nil="true").
+                // This is not the same as an empty element and must stay distinguishable on
+                // read-back.
+                WriteNullTagLiteral(@"MapBindingType", @"");
+                return;
+            }
+            // TopLevelElement must run immediately before the element writer so the root element
+            // is treated as the document root and carries its namespace declarations. Moving it
+            // after the call, or dropping it, changes where those declarations land.
+            TopLevelElement();
+            // The element name and the empty namespace passed here must match the names used on
+            // read-back, or the root element will not be recognised.
+            Write2066_MapBindingType(@"MapBindingType", @"", ((MapBindingType)o), true, false);
+        }
+        
+        public void Write3385_Item(object o) {
+            this.WriteStartDocument();
+            if ((o == null)) {
+                this.WriteNullTagLiteral("MashupActionTypeODataServiceFetchSelectedEntity", @"");
+                return;
+            }
+            this.TopLevelElement();
+            this.Write1653_Item("MashupActionTypeODataServiceFetchSelectedEntity", @"", ((FENVETIX.LS.UI.Core.Model.MashupActionTypeODataServiceFetchSelectedEntity)(o)), true, false);
+        }
     }
 }

@@ -2072,6 +2072,474 @@ namespace FENVETIX.LS.UI.Core.Model
 			if ((type == typeof(FENVETIX.LS.UI.Core.Model.CalculationRuleTypeSource))) {
 				return new FENVETIX.LS.UI.Core.Model.CalculationRuleTypeSourceSerializer();
 			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.AbstractDragDropHandlerType))) {
+				return new FENVETIX.LS.UI.Core.Model.AbstractDragDropHandlerTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ActionCategoryType))) {
+				return new FENVETIX.LS.UI.Core.Model.ActionCategoryTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ActionClassType))) {
+				return new FENVETIX.LS.UI.Core.Model.ActionClassTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ActionRejectValidationType))) {
+				return new FENVETIX.LS.UI.Core.Model.ActionRejectValidationTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ActionsType))) {
+				return new FENVETIX.LS.UI.Core.Model.ActionsTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.AddCustomActionType))) {
+				return new FENVETIX.LS.UI.Core.Model.AddCustomActionTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.AddElementType))) {
+				return new FENVETIX.LS.UI.Core.Model.AddElementTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.AddLaunchpadGroupType))) {
+				return new FENVETIX.LS.UI.Core.Model.AddLaunchpadGroupTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.AddTopLevelElementType))) {
+				return new FENVETIX.LS.UI.Core.Model.AddTopLevelElementTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.AlternateVisualizationType))) {
+				return new FENVETIX.LS.UI.Core.Model.AlternateVisualizationTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.AmountCCTSType))) {
+				return new FENVETIX.LS.UI.Core.Model.AmountCCTSTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.AttributeType))) {
+				return new FENVETIX.LS.UI.Core.Model.AttributeTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.BaseAmountCCTSType))) {
+				return new FENVETIX.LS.UI.Core.Model.BaseAmountCCTSTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.BasePercentageCCTSType))) {
+				return new FENVETIX.LS.UI.Core.Model.BasePercentageCCTSTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.BaseValueCCTSType))) {
+				return new FENVETIX.LS.UI.Core.Model.BaseValueCCTSTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.BoActionParameterBindType))) {
+				return new FENVETIX.LS.UI.Core.Model.BoActionParameterBindTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.BuiltinMenuItemTypeTypes))) {
+				return new FENVETIX.LS.UI.Core.Model.BuiltinMenuItemTypeTypesSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ButtonIdCollectionType))) {
+				return new FENVETIX.LS.UI.Core.Model.ButtonIdCollectionTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.CardinalityType))) {
+				return new FENVETIX.LS.UI.Core.Model.CardinalityTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ChangeBackgroundCSSType))) {
+				return new FENVETIX.LS.UI.Core.Model.ChangeBackgroundCSSTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ChangeCustomConfigurationType))) {
+				return new FENVETIX.LS.UI.Core.Model.ChangeCustomConfigurationTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ChangeLogoType))) {
+				return new FENVETIX.LS.UI.Core.Model.ChangeLogoTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ChangePersHiddenType))) {
+				return new FENVETIX.LS.UI.Core.Model.ChangePersHiddenTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ClientMessageType))) {
+				return new FENVETIX.LS.UI.Core.Model.ClientMessageTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ComplexFieldExportSettingType))) {
+				return new FENVETIX.LS.UI.Core.Model.ComplexFieldExportSettingTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ConditionOperatorType))) {
+				return new FENVETIX.LS.UI.Core.Model.ConditionOperatorTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ConfigureFilterType))) {
+				return new FENVETIX.LS.UI.Core.Model.ConfigureFilterTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.CustomLayoutType))) {
+				return new FENVETIX.LS.UI.Core.Model.CustomLayoutTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DataElementTypes))) {
+				return new FENVETIX.LS.UI.Core.Model.DataElementTypesSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DataPagerDisplayModeType))) {
+				return new FENVETIX.LS.UI.Core.Model.DataPagerDisplayModeTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DataServiceType))) {
+				return new FENVETIX.LS.UI.Core.Model.DataServiceTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DataSetElementModeType))) {
+				return new FENVETIX.LS.UI.Core.Model.DataSetElementModeTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DataSetElementRegionType))) {
+				return new FENVETIX.LS.UI.Core.Model.DataSetElementRegionTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DataSetElementTextStyleType))) {
+				return new FENVETIX.LS.UI.Core.Model.DataSetElementTextStyleTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DataSetGroupRowHeaderStyleType))) {
+				return new FENVETIX.LS.UI.Core.Model.DataSetGroupRowHeaderStyleTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DateType))) {
+				return new FENVETIX.LS.UI.Core.Model.DateTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DetailVisualizationType))) {
+				return new FENVETIX.LS.UI.Core.Model.DetailVisualizationTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DeterminationCategoryType))) {
+				return new FENVETIX.LS.UI.Core.Model.DeterminationCategoryTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DeterminationTriggerType))) {
+				return new FENVETIX.LS.UI.Core.Model.DeterminationTriggerTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DirectSearchSupportType))) {
+				return new FENVETIX.LS.UI.Core.Model.DirectSearchSupportTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DisplayBehaviorOnZeroType))) {
+				return new FENVETIX.LS.UI.Core.Model.DisplayBehaviorOnZeroTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DockViewRegionType))) {
+				return new FENVETIX.LS.UI.Core.Model.DockViewRegionTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DragDropHandlersType))) {
+				return new FENVETIX.LS.UI.Core.Model.DragDropHandlersTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DynamicValueHelpTriggerType))) {
+				return new FENVETIX.LS.UI.Core.Model.DynamicValueHelpTriggerTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DynamicValueHelpType))) {
+				return new FENVETIX.LS.UI.Core.Model.DynamicValueHelpTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DynamicValueHelpsType))) {
+				return new FENVETIX.LS.UI.Core.Model.DynamicValueHelpsTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FarcasterDataCTAddGroupNameType))) {
+				return new FENVETIX.LS.UI.Core.Model.FarcasterDataCTAddGroupNameTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FarcasterDataCTAddGroupType))) {
+				return new FENVETIX.LS.UI.Core.Model.FarcasterDataCTAddGroupTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FarcasterDataCommonTaskTileType))) {
+				return new FENVETIX.LS.UI.Core.Model.FarcasterDataCommonTaskTileTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FarcasterDataFioriTileType))) {
+				return new FENVETIX.LS.UI.Core.Model.FarcasterDataFioriTileTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FarcasterDataKPITileType))) {
+				return new FENVETIX.LS.UI.Core.Model.FarcasterDataKPITileTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FarcasterDataLinkTileType))) {
+				return new FENVETIX.LS.UI.Core.Model.FarcasterDataLinkTileTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FarcasterDataNewsTileType))) {
+				return new FENVETIX.LS.UI.Core.Model.FarcasterDataNewsTileTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FarcasterDataQuicklinkTileType))) {
+				return new FENVETIX.LS.UI.Core.Model.FarcasterDataQuicklinkTileTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FarcasterFioriTileType))) {
+				return new FENVETIX.LS.UI.Core.Model.FarcasterFioriTileTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FavoriteControlType))) {
+				return new FENVETIX.LS.UI.Core.Model.FavoriteControlTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FavoriteStatusControlType))) {
+				return new FENVETIX.LS.UI.Core.Model.FavoriteStatusControlTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FileDragDropHandlerType))) {
+				return new FENVETIX.LS.UI.Core.Model.FileDragDropHandlerTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FilteredColumnsType))) {
+				return new FENVETIX.LS.UI.Core.Model.FilteredColumnsTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FindFormDisplayType))) {
+				return new FENVETIX.LS.UI.Core.Model.FindFormDisplayTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlagControlType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlagControlTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlagStatusControlType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlagStatusControlTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexAddNewFacetType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexAddNewFacetTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexChangeNavigationItemOrderType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexChangeNavigationItemOrderTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexChangeNavigationItemOrderTypeOrder))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexChangeNavigationItemOrderTypeOrderSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexChangeNavigationItemTitleType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexChangeNavigationItemTitleTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexChangeNavigationItemVisibilityType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexChangeNavigationItemVisibilityTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexConfigDashboardType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexConfigDashboardTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexExpandedComponentsOverviewType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexExpandedComponentsOverviewTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexExpandedComponentsOverviewTypeExpandedComponent))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexExpandedComponentsOverviewTypeExpandedComponentSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexMoveDroppedElementType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexMoveDroppedElementTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexNewCCPathType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexNewCCPathTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexOBNBindingSimpleType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexOBNBindingSimpleTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexRemoveDashboardType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexRemoveDashboardTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FontStyleType))) {
+				return new FENVETIX.LS.UI.Core.Model.FontStyleTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.GridCellThickness))) {
+				return new FENVETIX.LS.UI.Core.Model.GridCellThicknessSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.GridCellType))) {
+				return new FENVETIX.LS.UI.Core.Model.GridCellTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.GridPaneType))) {
+				return new FENVETIX.LS.UI.Core.Model.GridPaneTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.HeaderActionBarType))) {
+				return new FENVETIX.LS.UI.Core.Model.HeaderActionBarTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ImageContainerShapeType))) {
+				return new FENVETIX.LS.UI.Core.Model.ImageContainerShapeTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ImagePaneType))) {
+				return new FENVETIX.LS.UI.Core.Model.ImagePaneTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ImageProcessorType))) {
+				return new FENVETIX.LS.UI.Core.Model.ImageProcessorTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.IndexType))) {
+				return new FENVETIX.LS.UI.Core.Model.IndexTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.IndicatorCCTSType))) {
+				return new FENVETIX.LS.UI.Core.Model.IndicatorCCTSTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.IndicatorDisplayOptionType))) {
+				return new FENVETIX.LS.UI.Core.Model.IndicatorDisplayOptionTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ItemChoiceType))) {
+				return new FENVETIX.LS.UI.Core.Model.ItemChoiceTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.LayoutContainerPaneType))) {
+				return new FENVETIX.LS.UI.Core.Model.LayoutContainerPaneTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.LayoutControlType))) {
+				return new FENVETIX.LS.UI.Core.Model.LayoutControlTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ListColumnExtendedHeaderType))) {
+				return new FENVETIX.LS.UI.Core.Model.ListColumnExtendedHeaderTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ListModificationFormType))) {
+				return new FENVETIX.LS.UI.Core.Model.ListModificationFormTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.MapBindingType))) {
+				return new FENVETIX.LS.UI.Core.Model.MapBindingTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.MapPaneType))) {
+				return new FENVETIX.LS.UI.Core.Model.MapPaneTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.MarginTypes))) {
+				return new FENVETIX.LS.UI.Core.Model.MarginTypesSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.MashupActionTypeODataServiceFetchSelectedEntity))) {
+				return new FENVETIX.LS.UI.Core.Model.MashupActionTypeODataServiceFetchSelectedEntitySerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.MashupHtmlScriptCodeType))) {
+				return new FENVETIX.LS.UI.Core.Model.MashupHtmlScriptCodeTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.MashupHtmlScriptCodeTypeSource))) {
+				return new FENVETIX.LS.UI.Core.Model.MashupHtmlScriptCodeTypeSourceSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.MeasureCCTSType))) {
+				return new FENVETIX.LS.UI.Core.Model.MeasureCCTSTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.MessageGroupType))) {
+				return new FENVETIX.LS.UI.Core.Model.MessageGroupTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.MessageGroupsType))) {
+				return new FENVETIX.LS.UI.Core.Model.MessageGroupsTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.MessagesType))) {
+				return new FENVETIX.LS.UI.Core.Model.MessagesTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ModalDialogAlignmentType))) {
+				return new FENVETIX.LS.UI.Core.Model.ModalDialogAlignmentTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ModalDialogPlacementType))) {
+				return new FENVETIX.LS.UI.Core.Model.ModalDialogPlacementTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ModeledQueriesType))) {
+				return new FENVETIX.LS.UI.Core.Model.ModeledQueriesTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ModeledQueryType))) {
+				return new FENVETIX.LS.UI.Core.Model.ModeledQueryTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.MoveElementType))) {
+				return new FENVETIX.LS.UI.Core.Model.MoveElementTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.NotesTransferType))) {
+				return new FENVETIX.LS.UI.Core.Model.NotesTransferTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.NumericCCTSType))) {
+				return new FENVETIX.LS.UI.Core.Model.NumericCCTSTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.OCMFoldedUpNodeType))) {
+				return new FENVETIX.LS.UI.Core.Model.OCMFoldedUpNodeTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.OCMFoldedUpNodesType))) {
+				return new FENVETIX.LS.UI.Core.Model.OCMFoldedUpNodesTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ObjectNumberType))) {
+				return new FENVETIX.LS.UI.Core.Model.ObjectNumberTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.PercentageCCTSType))) {
+				return new FENVETIX.LS.UI.Core.Model.PercentageCCTSTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.PreviewAreaOrientationType))) {
+				return new FENVETIX.LS.UI.Core.Model.PreviewAreaOrientationTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.PrintFooterRegionType))) {
+				return new FENVETIX.LS.UI.Core.Model.PrintFooterRegionTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.QuantityCCTSType))) {
+				return new FENVETIX.LS.UI.Core.Model.QuantityCCTSTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.RALDeterminationType))) {
+				return new FENVETIX.LS.UI.Core.Model.RALDeterminationTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.RemoveChildElementsType))) {
+				return new FENVETIX.LS.UI.Core.Model.RemoveChildElementsTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.RemoveElementType))) {
+				return new FENVETIX.LS.UI.Core.Model.RemoveElementTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.RemoveMainElementType))) {
+				return new FENVETIX.LS.UI.Core.Model.RemoveMainElementTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.SourceCodeEditorPaneType))) {
+				return new FENVETIX.LS.UI.Core.Model.SourceCodeEditorPaneTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.SplitPaneDetailsItemType))) {
+				return new FENVETIX.LS.UI.Core.Model.SplitPaneDetailsItemTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.SplitPaneMasterItemType))) {
+				return new FENVETIX.LS.UI.Core.Model.SplitPaneMasterItemTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.SplitPaneObjectStatusCodeType))) {
+				return new FENVETIX.LS.UI.Core.Model.SplitPaneObjectStatusCodeTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.SplitPaneType))) {
+				return new FENVETIX.LS.UI.Core.Model.SplitPaneTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.TagControlType))) {
+				return new FENVETIX.LS.UI.Core.Model.TagControlTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.TagType))) {
+				return new FENVETIX.LS.UI.Core.Model.TagTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.TagsType))) {
+				return new FENVETIX.LS.UI.Core.Model.TagsTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.TextControlType))) {
+				return new FENVETIX.LS.UI.Core.Model.TextControlTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ThicknessTypeValueType))) {
+				return new FENVETIX.LS.UI.Core.Model.ThicknessTypeValueTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ThingCardType))) {
+				return new FENVETIX.LS.UI.Core.Model.ThingCardTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ThingTypeDataType))) {
+				return new FENVETIX.LS.UI.Core.Model.ThingTypeDataTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.TileDataRegionType))) {
+				return new FENVETIX.LS.UI.Core.Model.TileDataRegionTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.TimelinePaneType))) {
+				return new FENVETIX.LS.UI.Core.Model.TimelinePaneTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.TransformationOCMDataFieldBindType))) {
+				return new FENVETIX.LS.UI.Core.Model.TransformationOCMDataFieldBindTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXARCEntityType))) {
+				return new FENVETIX.LS.UI.Core.Model.UXARCEntityTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXDataElementStubType))) {
+				return new FENVETIX.LS.UI.Core.Model.UXDataElementStubTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXDataElementStubsType))) {
+				return new FENVETIX.LS.UI.Core.Model.UXDataElementStubsTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeSideCarAction))) {
+				return new FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeSideCarActionSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeWebServiceData))) {
+				return new FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeWebServiceDataSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXListThingTypeExtensionType))) {
+				return new FENVETIX.LS.UI.Core.Model.UXListThingTypeExtensionTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXSideCarControlActionType))) {
+				return new FENVETIX.LS.UI.Core.Model.UXSideCarControlActionTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXSystemMessageType))) {
+				return new FENVETIX.LS.UI.Core.Model.UXSystemMessageTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXSystemMessageTypeGroupType))) {
+				return new FENVETIX.LS.UI.Core.Model.UXSystemMessageTypeGroupTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXSystemMessageTypeMappingRules))) {
+				return new FENVETIX.LS.UI.Core.Model.UXSystemMessageTypeMappingRulesSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXSystemMessageTypeMappingSeverities))) {
+				return new FENVETIX.LS.UI.Core.Model.UXSystemMessageTypeMappingSeveritiesSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXWebServiceDataOperationType))) {
+				return new FENVETIX.LS.UI.Core.Model.UXWebServiceDataOperationTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UploadControlStyleType))) {
+				return new FENVETIX.LS.UI.Core.Model.UploadControlStyleTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ValidationCategoryType))) {
+				return new FENVETIX.LS.UI.Core.Model.ValidationCategoryTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ValidationTriggerType))) {
+				return new FENVETIX.LS.UI.Core.Model.ValidationTriggerTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ValidationType))) {
+				return new FENVETIX.LS.UI.Core.Model.ValidationTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ValidationsType))) {
+				return new FENVETIX.LS.UI.Core.Model.ValidationsTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ValueCCTSType))) {
+				return new FENVETIX.LS.UI.Core.Model.ValueCCTSTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.WhatsNew))) {
+				return new FENVETIX.LS.UI.Core.Model.WhatsNewSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.WhatsNewLanguage))) {
+				return new FENVETIX.LS.UI.Core.Model.WhatsNewLanguageSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.WorkSpaceElementType))) {
+				return new FENVETIX.LS.UI.Core.Model.WorkSpaceElementTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.WorkSpacePaneType))) {
+				return new FENVETIX.LS.UI.Core.Model.WorkSpacePaneTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ZZ_Deleted_UXEventHandlerOperationTypeScriptJScriptSource))) {
+				return new FENVETIX.LS.UI.Core.Model.ZZ_Deleted_UXEventHandlerOperationTypeScriptJScriptSourceSerializer();
+			}
 			// Reached for any type without an entry, including null, generic or array types and
 			// subclasses of listed types. Callers must handle null. A new model type added without
 			// a matching entry here silently gets no serializer.

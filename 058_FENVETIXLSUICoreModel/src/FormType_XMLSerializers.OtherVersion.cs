@@ -7,60 +7,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     using System.Xml;
 
     /// <summary>
-    /// Handles the ThingTypeDataType root element, matched with no namespace.
-    /// </summary>
-    public sealed class ThingTypeDataTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"ThingTypeDataType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2178_ThingTypeDataType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2178_ThingTypeDataType();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the DataServiceType root element, matched with no namespace.
-    /// </summary>
-    public sealed class DataServiceTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"DataServiceType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2181_DataServiceType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2181_DataServiceType();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the ThicknessTypeValueType root element, matched with no namespace.
-    /// </summary>
-    public sealed class ThicknessTypeValueTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"ThicknessTypeValueType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2188_ThicknessTypeValueType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2188_ThicknessTypeValueType();
-        }
-    }
-    
-    /// <summary>
     /// Handles the BusinessObjectsRefType root element, matched with no namespace.
     /// </summary>
     public sealed class BusinessObjectsRefTypeSerializer : XmlSerializer1 {
@@ -112,81 +58,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
             return ((XmlSerializationReader1)(reader)).Read2191_UXSystemMessageTypeMappingType();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the UXSystemMessageTypeMappingRules root element through the 2192 _Item pair. Its
-    /// element name has no Type suffix, so the check uses exactly that spelling.
-    /// </summary>
-    public sealed class UXSystemMessageTypeMappingRulesSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"UXSystemMessageTypeMappingRules", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2192_Item(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2192_Item();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the UXSystemMessageTypeMappingSeverities root element through the 2193 _Item pair.
-    /// It is also matched without a Type suffix.
-    /// </summary>
-    public sealed class UXSystemMessageTypeMappingSeveritiesSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"UXSystemMessageTypeMappingSeverities", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2193_Item(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2193_Item();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the UXSystemMessageType root element. The name is a prefix of the mapping and group
-    /// element names, but matching is on the whole name, so those are not accepted here.
-    /// </summary>
-    public sealed class UXSystemMessageTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"UXSystemMessageType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2194_UXSystemMessageType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2194_UXSystemMessageType();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the UXSystemMessageTypeGroupType root element, matched with no namespace.
-    /// </summary>
-    public sealed class UXSystemMessageTypeGroupTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"UXSystemMessageTypeGroupType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2195_UXSystemMessageTypeGroupType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2195_UXSystemMessageTypeGroupType();
         }
     }
     
@@ -282,24 +153,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     }
     
     /// <summary>
-    /// Handles the PrintFooterRegionType root element, matched with no namespace.
-    /// </summary>
-    public sealed class PrintFooterRegionTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"PrintFooterRegionType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2201_PrintFooterRegionType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2201_PrintFooterRegionType();
-        }
-    }
-    
-    /// <summary>
     /// Handles the PrintHeaderRegionType root element, matched with no namespace.
     /// </summary>
     public sealed class PrintHeaderRegionTypeSerializer : XmlSerializer1 {
@@ -314,24 +167,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
             return ((XmlSerializationReader1)(reader)).Read2202_PrintHeaderRegionType();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the TileDataRegionType root element, matched with no namespace.
-    /// </summary>
-    public sealed class TileDataRegionTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"TileDataRegionType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2203_TileDataRegionType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2203_TileDataRegionType();
         }
     }
     

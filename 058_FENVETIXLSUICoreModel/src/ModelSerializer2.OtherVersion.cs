@@ -4,42 +4,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     using System;
 
     /// <summary>
-    /// An XmlSerializer for the tns:TagsType element.
-    /// </summary>
-    public sealed class TagsTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"TagsType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1191_TagsType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1191_TagsType();
-        }
-    }
-    
-    /// <summary>
-    /// An XmlSerializer for the tns:TagType element.
-    /// </summary>
-    public sealed class TagTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"TagType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1192_TagType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1192_TagType();
-        }
-    }
-    
-    /// <summary>
     /// An XmlSerializer for the tns:PageLayoutConditionsType element.
     /// </summary>
     public sealed class PageLayoutConditionsTypeSerializer : XmlSerializer1 {
@@ -153,46 +117,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     }
     
     /// <summary>
-    /// An XmlSerializer for the tns:BaseAmountCCTSType element.
-    /// </summary>
-    public sealed class BaseAmountCCTSTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"BaseAmountCCTSType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1212_BaseAmountCCTSType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1212_BaseAmountCCTSType();
-        }
-    }
-    
-    /// <summary>
-    /// An XmlSerializer for the tns:DisplayBehaviorOnZeroType element.
-    /// </summary>
-    public sealed class DisplayBehaviorOnZeroTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// Only the element name is checked. The zero-display content inside the element is not
-        /// looked at until Read1213_DisplayBehaviorOnZeroType runs.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"DisplayBehaviorOnZeroType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1213_DisplayBehaviorOnZeroType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1213_DisplayBehaviorOnZeroType();
-        }
-    }
-    
-    /// <summary>
     /// An XmlSerializer for the tns:BaseIndicatorCCTSType element.
     /// </summary>
     public sealed class BaseIndicatorCCTSTypeSerializer : XmlSerializer1 {
@@ -207,82 +131,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
             return ((XmlSerializationReader1)(reader)).Read1214_BaseIndicatorCCTSType();
-        }
-    }
-    
-    /// <summary>
-    /// An XmlSerializer for the tns:IndicatorDisplayOptionType element.
-    /// </summary>
-    public sealed class IndicatorDisplayOptionTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"IndicatorDisplayOptionType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1215_IndicatorDisplayOptionType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1215_IndicatorDisplayOptionType();
-        }
-    }
-    
-    /// <summary>
-    /// An XmlSerializer for the tns:IndicatorCCTSType element.
-    /// </summary>
-    public sealed class IndicatorCCTSTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"IndicatorCCTSType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1216_IndicatorCCTSType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1216_IndicatorCCTSType();
-        }
-    }
-    
-    /// <summary>
-    /// An XmlSerializer for the tns:BasePercentageCCTSType element.
-    /// </summary>
-    public sealed class BasePercentageCCTSTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"BasePercentageCCTSType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1224_BasePercentageCCTSType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1224_BasePercentageCCTSType();
-        }
-    }
-    
-    /// <summary>
-    /// An XmlSerializer for the tns:PercentageCCTSType element.
-    /// </summary>
-    public sealed class PercentageCCTSTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// PercentageCCTSType and BasePercentageCCTSType are told apart only by the full local
-        /// name. A prefix match is never used, so neither serializer accepts the other's element.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"PercentageCCTSType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1225_PercentageCCTSType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1225_PercentageCCTSType();
         }
     }
     

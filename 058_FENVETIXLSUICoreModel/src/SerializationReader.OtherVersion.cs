@@ -5,38 +5,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     using System.Xml.Serialization;
 
     /// <internal/>
-    public sealed class DateTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// IsStartElement first calls MoveToContent, so this check can advance the reader past
-        /// whitespace, comments and processing instructions. It matches only the local name
-        /// "DateType" with an empty namespace URI. An element carrying a default or prefixed
-        /// namespace is refused even if its name matches.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"DateType", @"");
-        }
-        
-        /// <summary>
-        /// The cast requires the writer passed in by the XmlSerializer base to be an
-        /// XmlSerializationWriter1. Any other writer type throws InvalidCastException before
-        /// anything is written.
-        /// </summary>
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1368_DateType(objectToSerialize);
-        }
-        
-        /// <summary>
-        /// Returns the read object typed as object, so callers must cast it to the date type
-        /// themselves. Read1368 and Write1368 share a number and must stay paired so that a written
-        /// document reads back.
-        /// </summary>
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1368_DateType();
-        }
-    }
-    
-    /// <internal/>
     public sealed class SelectTypeSerializer : XmlSerializer1 {
         
         /// <summary>
@@ -139,63 +107,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     }
     
     /// <internal/>
-    public sealed class FavoriteControlTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// This checks for a "FavoriteControlType" start element in no namespace.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FavoriteControlType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1383_FavoriteControlType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1383_FavoriteControlType();
-        }
-    }
-    
-    /// <internal/>
-    public sealed class FlagControlTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// This checks for a "FlagControlType" start element in no namespace.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlagControlType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1384_FlagControlType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1384_FlagControlType();
-        }
-    }
-    
-    /// <internal/>
-    public sealed class TagControlTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// This checks for a "TagControlType" start element in no namespace.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"TagControlType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1385_TagControlType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1385_TagControlType();
-        }
-    }
-    
-    /// <internal/>
     public sealed class KeyValuePairSerializer : XmlSerializer1 {
         
         /// <summary>
@@ -231,44 +142,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
             return ((XmlSerializationReader1)(reader)).Read1391_ReferencedEventHandlersType();
-        }
-    }
-    
-    /// <internal/>
-    public sealed class UploadControlStyleTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// This checks for an "UploadControlStyleType" start element in no namespace.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"UploadControlStyleType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1398_UploadControlStyleType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1398_UploadControlStyleType();
-        }
-    }
-    
-    /// <internal/>
-    public sealed class ImageProcessorTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// This checks for an "ImageProcessorType" start element in no namespace.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"ImageProcessorType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1399_ImageProcessorType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1399_ImageProcessorType();
         }
     }
     

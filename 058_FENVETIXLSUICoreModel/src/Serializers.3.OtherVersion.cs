@@ -185,24 +185,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     }
     
     /// <summary>
-    /// Handles the BuiltinMenuItemTypeTypes element through pair 2282.
-    /// </summary>
-    public sealed class BuiltinMenuItemTypeTypesSerializer : XmlSerializer1 {
-        
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("BuiltinMenuItemTypeTypes", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write2282_BuiltinMenuItemTypeTypes(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read2282_BuiltinMenuItemTypeTypes();
-        }
-    }
-    
-    /// <summary>
     /// Handles the CustomMenuItemType element through pair 2283.
     /// </summary>
     public sealed class CustomMenuItemTypeSerializer : XmlSerializer1 {
@@ -468,43 +450,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         protected override object Deserialize(XmlSerializationReader reader) {
             return ((XmlSerializationReader1)reader).Read2296_CalculatedResourceType();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the WhatsNew element through pair 2298. It does not accept WhatsNewLanguage, because
-    /// IsStartElement compares the whole local name, not a prefix.
-    /// </summary>
-    public sealed class WhatsNewSerializer : XmlSerializer1 {
-        
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("WhatsNew", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write2298_WhatsNew(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read2298_WhatsNew();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the WhatsNewLanguage element through pair 2299, the last number in this file.
-    /// </summary>
-    public sealed class WhatsNewLanguageSerializer : XmlSerializer1 {
-        
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("WhatsNewLanguage", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write2299_WhatsNewLanguage(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read2299_WhatsNewLanguage();
         }
     }
     

@@ -3,22 +3,6 @@
 namespace FENVETIX.LS.UI.Core.Model {
     using System.Xml.Serialization;
 
-    /// <summary>
-    /// The editor, browse-and-collect and advanced list panes (1602 to 1604) follow the same
-    /// root-only check.
-    /// </summary>
-    public sealed class SourceCodeEditorPaneTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("SourceCodeEditorPaneType", "");
-        }
-        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1602_SourceCodeEditorPaneType(objectToSerialize);
-        }
-        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1602_SourceCodeEditorPaneType();
-        }
-    }
-    
     public sealed class HierarchySearchTextBoxTypeSerializer : XmlSerializer1 {
         public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
             return xmlReader.IsStartElement("HierarchySearchTextBoxType", "");
@@ -31,62 +15,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
     }
     
-    /// <summary>
-    /// A collection type is still read as one root element by routine 1610. The check does not look
-    /// at how many child entries follow.
-    /// </summary>
-    public sealed class ButtonIdCollectionTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("ButtonIdCollectionType", "");
-        }
-        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1610_ButtonIdCollectionType(objectToSerialize);
-        }
-        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1610_ButtonIdCollectionType();
-        }
-    }
-    
-    /// <summary>
-    /// The pager display mode, export setting and image shape serializers (1617 to 1619) follow the
-    /// same pattern.
-    /// </summary>
-    public sealed class DataPagerDisplayModeTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("DataPagerDisplayModeType", "");
-        }
-        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1617_DataPagerDisplayModeType(objectToSerialize);
-        }
-        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1617_DataPagerDisplayModeType();
-        }
-    }
-    
-    public sealed class ComplexFieldExportSettingTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("ComplexFieldExportSettingType", "");
-        }
-        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1618_ComplexFieldExportSettingType(objectToSerialize);
-        }
-        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1618_ComplexFieldExportSettingType();
-        }
-    }
-    
-    public sealed class ImageContainerShapeTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("ImageContainerShapeType", "");
-        }
-        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1619_ImageContainerShapeType(objectToSerialize);
-        }
-        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1619_ImageContainerShapeType();
-        }
-    }
-    
     public sealed class AvailabilityCalendarListTypeSerializer : XmlSerializer1 {
         public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
             return xmlReader.IsStartElement("AvailabilityCalendarListType", "");
@@ -96,18 +24,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
             return ((XmlSerializationReader1)(reader)).Read1620_AvailabilityCalendarListType();
-        }
-    }
-    
-    public sealed class DetailVisualizationTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("DetailVisualizationType", "");
-        }
-        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1623_DetailVisualizationType(objectToSerialize);
-        }
-        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1623_DetailVisualizationType();
         }
     }
     
@@ -124,30 +40,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
             return ((XmlSerializationReader1)(reader)).Read1624_Item();
-        }
-    }
-    
-    public sealed class AlternateVisualizationTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("AlternateVisualizationType", "");
-        }
-        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1625_AlternateVisualizationType(objectToSerialize);
-        }
-        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1625_AlternateVisualizationType();
-        }
-    }
-    
-    public sealed class PreviewAreaOrientationTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("PreviewAreaOrientationType", "");
-        }
-        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1627_PreviewAreaOrientationType(objectToSerialize);
-        }
-        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1627_PreviewAreaOrientationType();
         }
     }
     

@@ -22,55 +22,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     }
     
     /// <summary>
-    /// Same pattern again, with pair number 1508.
-    /// </summary>
-    public sealed class ZZ_Deleted_UXEventHandlerOperationTypeScriptJScriptSourceSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("ZZ_Deleted_UXEventHandlerOperationTypeScriptJScriptSource", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1508_Item(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1508_Item();
-        }
-    }
-    
-    /// <summary>
-    /// The side car action operation (1512) and the side car control action type (1513) are
-    /// separate roots. Each one is accepted only by its own serializer.
-    /// </summary>
-    public sealed class UXEventHandlerOperationTypeSideCarActionSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("UXEventHandlerOperationTypeSideCarAction", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1512_Item(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1512_Item();
-        }
-    }
-    
-    public sealed class UXSideCarControlActionTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("UXSideCarControlActionType", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1513_UXSideCarControlActionType(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1513_UXSideCarControlActionType();
-        }
-    }
-    
-    /// <summary>
     /// Pair number 1515 is used for both writing and reading.
     /// </summary>
     public sealed class UXEventHandlerOperationTypeTileDataLoadedSerializer : XmlSerializer1 {
@@ -84,38 +35,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         protected override object Deserialize(XmlSerializationReader reader) {
             return ((XmlSerializationReader1)reader).Read1515_Item();
-        }
-    }
-    
-    /// <summary>
-    /// The web service data operation (1519) and UXWebServiceDataOperationType (1520) are separate
-    /// roots.
-    /// </summary>
-    public sealed class UXEventHandlerOperationTypeWebServiceDataSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("UXEventHandlerOperationTypeWebServiceData", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1519_Item(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1519_Item();
-        }
-    }
-    
-    public sealed class UXWebServiceDataOperationTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("UXWebServiceDataOperationType", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1520_UXWebServiceDataOperationType(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1520_UXWebServiceDataOperationType();
         }
     }
     

@@ -22,22 +22,4 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
     }
     
-    public sealed class MashupActionTypeODataServiceFetchSelectedEntitySerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            // The element name begins with MashupActionTypeODataServiceFetch, yet the serializer
-            // above rejects it, because IsStartElement compares the whole local name, not a
-            // prefix. Mapping 1985, the last number in this file.
-            return xmlReader.IsStartElement("MashupActionTypeODataServiceFetchSelectedEntity", "");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1985_Item(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1985_Item();
-        }
-    }
-    
 }

@@ -155,25 +155,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     }
     
     /// <summary>
-    /// ConditionOperatorType maps to pair 1553. The name match is exact, so a root written with a
-    /// namespace prefix returns false.
-    /// </summary>
-    public sealed class ConditionOperatorTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"ConditionOperatorType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1553_ConditionOperatorType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1553_ConditionOperatorType();
-        }
-    }
-    
-    /// <summary>
     /// Accepts the unqualified FlexChangePaneContainerVisibilityType element. Its read and write
     /// methods are the Item-named 1554 pair.
     /// </summary>
@@ -272,44 +253,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     }
     
     /// <summary>
-    /// FlexConfigDashboardType maps to pair 1559. Other Flex change elements fail this
-    /// CanDeserialize.
-    /// </summary>
-    public sealed class FlexConfigDashboardTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexConfigDashboardType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1559_FlexConfigDashboardType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1559_FlexConfigDashboardType();
-        }
-    }
-    
-    /// <summary>
-    /// FlexRemoveDashboardType maps to pair 1560. Its check is independent of FlexAddDashboardType,
-    /// even though the two names differ only in the verb.
-    /// </summary>
-    public sealed class FlexRemoveDashboardTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexRemoveDashboardType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1560_FlexRemoveDashboardType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1560_FlexRemoveDashboardType();
-        }
-    }
-    
-    /// <summary>
     /// FlexAddDashboardType maps to pair 1561. FlexAddNewFacetType is a different element and is
     /// not accepted here.
     /// </summary>
@@ -329,24 +272,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     }
     
     /// <summary>
-    /// FlexAddNewFacetType maps to pair 1562, and its root is matched by exact local name only.
-    /// </summary>
-    public sealed class FlexAddNewFacetTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexAddNewFacetType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1562_FlexAddNewFacetType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1562_FlexAddNewFacetType();
-        }
-    }
-    
-    /// <summary>
     /// AdvancedDataSetPaneType maps to pair 1569. A BasePaneType root is not accepted here.
     /// </summary>
     public sealed class AdvancedDataSetPaneTypeSerializer : XmlSerializer1 {
@@ -361,153 +286,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
             return ((XmlSerializationReader1)reader).Read1569_AdvancedDataSetPaneType();
-        }
-    }
-    
-    /// <summary>
-    /// FindFormDisplayType maps to pair 1572. A FindFormPaneType root returns false here.
-    /// </summary>
-    public sealed class FindFormDisplayTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FindFormDisplayType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1572_FindFormDisplayType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1572_FindFormDisplayType();
-        }
-    }
-    
-    /// <summary>
-    /// DragDropHandlersType maps to pair 1573. Note that the root is the collection element; a
-    /// single handler element is refused.
-    /// </summary>
-    public sealed class DragDropHandlersTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"DragDropHandlersType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1573_DragDropHandlersType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1573_DragDropHandlersType();
-        }
-    }
-    
-    public sealed class AbstractDragDropHandlerTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            // As with BasePaneType, only an element literally named AbstractDragDropHandlerType
-            // passes. A FileDragDropHandlerType element is rejected here and accepted by its own
-            // serializer.
-            return xmlReader.IsStartElement(@"AbstractDragDropHandlerType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1574_AbstractDragDropHandlerType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1574_AbstractDragDropHandlerType();
-        }
-    }
-    
-    /// <summary>
-    /// FileDragDropHandlerType maps to pair 1575. An AbstractDragDropHandlerType root is not
-    /// accepted here.
-    /// </summary>
-    public sealed class FileDragDropHandlerTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FileDragDropHandlerType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1575_FileDragDropHandlerType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1575_FileDragDropHandlerType();
-        }
-    }
-    
-    /// <summary>
-    /// SplitPaneType maps to pair 1577. The master and details item elements need their own
-    /// serializers.
-    /// </summary>
-    public sealed class SplitPaneTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"SplitPaneType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1577_SplitPaneType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1577_SplitPaneType();
-        }
-    }
-    
-    /// <summary>
-    /// SplitPaneMasterItemType maps to pair 1578. A details item root fails this check.
-    /// </summary>
-    public sealed class SplitPaneMasterItemTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"SplitPaneMasterItemType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1578_SplitPaneMasterItemType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1578_SplitPaneMasterItemType();
-        }
-    }
-    
-    /// <summary>
-    /// SplitPaneDetailsItemType maps to pair 1579, with the same exact-name rule.
-    /// </summary>
-    public sealed class SplitPaneDetailsItemTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"SplitPaneDetailsItemType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1579_SplitPaneDetailsItemType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1579_SplitPaneDetailsItemType();
-        }
-    }
-    
-    /// <summary>
-    /// LayoutContainerPaneType maps to pair 1580. The root must carry no namespace.
-    /// </summary>
-    public sealed class LayoutContainerPaneTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"LayoutContainerPaneType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1580_LayoutContainerPaneType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1580_LayoutContainerPaneType();
         }
     }
     

@@ -43,61 +43,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     }
     
     /// <summary>
-    /// Root element "RALDeterminationType", matched case-sensitively in the empty namespace.
-    /// </summary>
-    public sealed class RALDeterminationTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"RALDeterminationType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1731_RALDeterminationType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1731_RALDeterminationType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "DirectSearchSupportType" in the empty namespace.
-    /// </summary>
-    public sealed class DirectSearchSupportTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"DirectSearchSupportType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1733_DirectSearchSupportType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1733_DirectSearchSupportType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "BoActionParameterBindType". Note the mixed case "Bo", which must match
-    /// exactly.
-    /// </summary>
-    public sealed class BoActionParameterBindTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"BoActionParameterBindType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1742_BoActionParameterBindType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1742_BoActionParameterBindType();
-        }
-    }
-    
-    /// <summary>
     /// Root element "OCMDataFieldBindType", with "OCM" in capitals. The action variant in the next
     /// class uses "Ocm", so the casing differs between these two names.
     /// </summary>
@@ -132,25 +77,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
             return ((XmlSerializationReader1)(reader)).Read1744_OcmActionParameterBindType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "TransformationOCMDataFieldBindType". Like 1739, the number 1745 pairs
-    /// Write1745_Item with Read1745_Item rather than an element-named method.
-    /// </summary>
-    public sealed class TransformationOCMDataFieldBindTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"TransformationOCMDataFieldBindType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1745_Item(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1745_Item();
         }
     }
     
@@ -210,97 +136,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     }
     
     /// <summary>
-    /// Root element "IndexType". An "OCMIndexType" root is not accepted here.
-    /// </summary>
-    public sealed class IndexTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"IndexType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1752_IndexType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1752_IndexType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "UXListThingTypeExtensionType", matched exactly as spelled.
-    /// </summary>
-    public sealed class UXListThingTypeExtensionTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"UXListThingTypeExtensionType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1755_UXListThingTypeExtensionType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1755_UXListThingTypeExtensionType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "UXDataElementStubsType", the plural form. The singular has its own class.
-    /// </summary>
-    public sealed class UXDataElementStubsTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"UXDataElementStubsType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1758_UXDataElementStubsType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1758_UXDataElementStubsType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "UXDataElementStubType", the singular form.
-    /// </summary>
-    public sealed class UXDataElementStubTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"UXDataElementStubType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1759_UXDataElementStubType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1759_UXDataElementStubType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "DataElementTypes". This name has no "Type" suffix after the plural, so it must
-    /// be matched as written.
-    /// </summary>
-    public sealed class DataElementTypesSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"DataElementTypes", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1760_DataElementTypes(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1760_DataElementTypes();
-        }
-    }
-    
-    /// <summary>
     /// Root element "FlexIDConfigType" in the empty namespace.
     /// </summary>
     public sealed class FlexIDConfigTypeSerializer : XmlSerializer1 {
@@ -352,24 +187,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
             return ((XmlSerializationReader1)(reader)).Read1763_FlexOBNBindingListType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "FlexOBNBindingSimpleType" in the empty namespace.
-    /// </summary>
-    public sealed class FlexOBNBindingSimpleTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexOBNBindingSimpleType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1764_FlexOBNBindingSimpleType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1764_FlexOBNBindingSimpleType();
         }
     }
     

@@ -172,27 +172,4 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
     }
     
-    /// <summary>
-    /// Serializer for the CardinalityType root, using the 1804 pair.
-    /// </summary>
-    public sealed class CardinalityTypeSerializer : XmlSerializer1
-    {
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader)
-        {
-            // This is an enum root. As with the others, this test looks only at the element name,
-            // not at the value.
-            return xmlReader.IsStartElement(@"CardinalityType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
-        {
-            ((XmlSerializationWriter1)writer).Write1804_CardinalityType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
-        {
-            return ((XmlSerializationReader1)reader).Read1804_CardinalityType();
-        }
-    }
-    
 }

@@ -4,35 +4,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
     /// <summary>
     ///   <para>
-    /// Serializes the XML document contained by a AddCustomActionType object. For
-    /// more information see the <see cref="T:FENVETIX.LS.UI.Core.Model.AddCustomActionType" />.
-    /// </para>
-    /// </summary>
-    public sealed class AddCustomActionTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// Only an "AddCustomActionType" element in the empty namespace is accepted. IsStartElement
-        /// may skip leading whitespace and comments first.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("AddCustomActionType", "");
-        }
-
-        /// <summary>
-        /// The cast ties this serializer to XmlSerializationWriter1 and throws InvalidCastException
-        /// for any other writer.
-        /// </summary>
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1442_AddCustomActionType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1442_AddCustomActionType();
-        }
-    }
-    
-    /// <summary>
-    ///   <para>
     /// Serializes the XML document contained by a
     /// UXEventHandlerOperationNotesTransferType object. For more information see the
     /// <see cref="T:FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationNotesTransferType" />.
@@ -63,30 +34,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     
     /// <summary>
     ///   <para>
-    /// Serializes the XML document contained by a NotesTransferType object. For
-    /// more information see the <see cref="T:FENVETIX.LS.UI.Core.Model.NotesTransferType" />.
-    /// </para>
-    /// </summary>
-    public sealed class NotesTransferTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// Only "NotesTransferType" in the empty namespace is accepted.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("NotesTransferType", "");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1448_NotesTransferType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1448_NotesTransferType();
-        }
-    }
-    
-    /// <summary>
-    ///   <para>
     /// Serializes the XML document contained by a UXEventHandlerOperationTypeARC
     /// object. For more information see the <see cref="T:FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeARC" />.
     /// </para>
@@ -107,32 +54,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
             return ((XmlSerializationReader1)(reader)).Read1457_UXEventHandlerOperationTypeARC();
-        }
-    }
-    
-    /// <summary>
-    ///   <para>
-    /// Serializes the XML document contained by a UXARCEntityType object. For more information see the <see cref="T:FENVETIX.LS.UI.Core.Model.UXARCEntityType" />.
-    /// </para>
-    /// </summary>
-    public sealed class UXARCEntityTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// Only "UXARCEntityType" in the empty namespace is accepted.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("UXARCEntityType", "");
-        }
-
-        /// <summary>
-        /// The cast throws for any writer other than XmlSerializationWriter1.
-        /// </summary>
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1458_UXARCEntityType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1458_UXARCEntityType();
         }
     }
     

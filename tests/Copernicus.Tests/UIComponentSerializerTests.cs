@@ -52,5 +52,26 @@ namespace Copernicus.Tests
 
             Assert.Equal("LC1", (string)control.Attribute("id"));
         }
+
+        [Fact]
+        public void TheContractsSerializersForTypesOnlyTheSecondGenerationHadReadBackWhatTheyWrite()
+        {
+            XmlSerializerContract contract = new XmlSerializerContract();
+            foreach (object value in new object[] { new SplitPaneType { id = "SPL1" }, DisplayBehaviorOnZeroType.DisplayValue })
+            {
+                System.Xml.Serialization.XmlSerializer serializer = contract.GetSerializer(value.GetType());
+                string written = Write(serializer, value);
+
+                Assert.True(contract.CanSerialize(value.GetType()));
+                Assert.Equal(written, Write(serializer, serializer.Deserialize(new StringReader(written))));
+            }
+        }
+
+        private static string Write(System.Xml.Serialization.XmlSerializer serializer, object value)
+        {
+            StringWriter output = new StringWriter();
+            serializer.Serialize(output, value);
+            return output.ToString();
+        }
     }
 }

@@ -1,0 +1,2924 @@
+// Serializer classes for the model types that only the second generation of the model's serializer
+// (058) had, moved here with the numbers of their entry points moved by 1400, like the methods in
+// XmlSerializationWriter1.OtherGeneration.cs.
+namespace FENVETIX.LS.UI.Core.Model {
+    using System.Xml;
+    using System.Xml.Serialization;
+    
+    public sealed class AbstractDragDropHandlerTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            // As with BasePaneType, only an element literally named AbstractDragDropHandlerType
+            // passes. A FileDragDropHandlerType element is rejected here and accepted by its own
+            // serializer.
+            return xmlReader.IsStartElement(@"AbstractDragDropHandlerType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2974_AbstractDragDropHandlerType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2974_AbstractDragDropHandlerType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class ActionCategoryTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ActionCategoryType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3533_ActionCategoryType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3533_ActionCategoryType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class ActionClassTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// Matching is exact, so ActionClassType will not match an element that only starts with
+        /// that text.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ActionClassType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3531_ActionClassType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3531_ActionClassType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class ActionRejectValidationTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// ActionRejectValidationType is a full name of its own. It does not match
+        /// ActionCategoryType or any validation element even though the words overlap.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ActionRejectValidationType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3532_ActionRejectValidationType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3532_ActionRejectValidationType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class ActionsTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// ActionsType is the container name, and ActionCategoryType further down is a separate
+        /// element. Neither serializer accepts the other's element.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ActionsType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3530_ActionsType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3530_ActionsType();
+        }
+    }
+    
+    /// <summary>
+    ///   <para>
+    /// Serializes the XML document contained by a AddCustomActionType object. For
+    /// more information see the <see cref="T:FENVETIX.LS.UI.Core.Model.AddCustomActionType" />.
+    /// </para>
+    /// </summary>
+    public sealed class AddCustomActionTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// Only an "AddCustomActionType" element in the empty namespace is accepted. IsStartElement
+        /// may skip leading whitespace and comments first.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("AddCustomActionType", "");
+        }
+
+        /// <summary>
+        /// The cast ties this serializer to XmlSerializationWriter1 and throws InvalidCastException
+        /// for any other writer.
+        /// </summary>
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2842_AddCustomActionType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2842_AddCustomActionType();
+        }
+    }
+    
+    /// <summary>
+    /// AddElementType root element, through the 1257 pair. AddTopLevelElementType is matched by the
+    /// next class, not this one.
+    /// </summary>
+    public sealed class AddElementTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"AddElementType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2657_AddElementType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2657_AddElementType();
+        }
+    }
+    
+    /// <summary>
+    /// AddLaunchpadGroupType root element, through the 1273 pair.
+    /// </summary>
+    public sealed class AddLaunchpadGroupTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"AddLaunchpadGroupType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2673_AddLaunchpadGroupType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2673_AddLaunchpadGroupType();
+        }
+    }
+    
+    /// <summary>
+    /// AddTopLevelElementType root element, through the 1258 pair.
+    /// </summary>
+    public sealed class AddTopLevelElementTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"AddTopLevelElementType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2658_AddTopLevelElementType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2658_AddTopLevelElementType();
+        }
+    }
+    
+    public sealed class AlternateVisualizationTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("AlternateVisualizationType", "");
+        }
+        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3025_AlternateVisualizationType(objectToSerialize);
+        }
+        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3025_AlternateVisualizationType();
+        }
+    }
+    
+    /// <summary>
+    /// AmountCCTSType root element, through the 1249 pair. No BaseAmountCCTSType serializer appears
+    /// among these classes.
+    /// </summary>
+    public sealed class AmountCCTSTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"AmountCCTSType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2649_AmountCCTSType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2649_AmountCCTSType();
+        }
+    }
+    
+    /// <summary>
+    /// AttributeType root element, through the 1255 pair.
+    /// </summary>
+    public sealed class AttributeTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"AttributeType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2655_AttributeType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2655_AttributeType();
+        }
+    }
+    
+    /// <summary>
+    /// An XmlSerializer for the tns:BaseAmountCCTSType element.
+    /// </summary>
+    public sealed class BaseAmountCCTSTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"BaseAmountCCTSType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2612_BaseAmountCCTSType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2612_BaseAmountCCTSType();
+        }
+    }
+    
+    /// <summary>
+    /// An XmlSerializer for the tns:BasePercentageCCTSType element.
+    /// </summary>
+    public sealed class BasePercentageCCTSTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"BasePercentageCCTSType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2624_BasePercentageCCTSType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2624_BasePercentageCCTSType();
+        }
+    }
+    
+    /// <summary>
+    /// BaseValueCCTSType root element, through the 1243 pair.
+    /// </summary>
+    public sealed class BaseValueCCTSTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"BaseValueCCTSType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2643_BaseValueCCTSType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2643_BaseValueCCTSType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "BoActionParameterBindType". Note the mixed case "Bo", which must match
+    /// exactly.
+    /// </summary>
+    public sealed class BoActionParameterBindTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"BoActionParameterBindType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3142_BoActionParameterBindType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3142_BoActionParameterBindType();
+        }
+    }
+    
+    /// <summary>
+    /// Handles the BuiltinMenuItemTypeTypes element through pair 2282.
+    /// </summary>
+    public sealed class BuiltinMenuItemTypeTypesSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("BuiltinMenuItemTypeTypes", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3682_BuiltinMenuItemTypeTypes(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3682_BuiltinMenuItemTypeTypes();
+        }
+    }
+    
+    /// <summary>
+    /// A collection type is still read as one root element by routine 1610. The check does not look
+    /// at how many child entries follow.
+    /// </summary>
+    public sealed class ButtonIdCollectionTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("ButtonIdCollectionType", "");
+        }
+        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3010_ButtonIdCollectionType(objectToSerialize);
+        }
+        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3010_ButtonIdCollectionType();
+        }
+    }
+    
+    /// <summary>
+    /// Serializer for the CardinalityType root, using the 1804 pair.
+    /// </summary>
+    public sealed class CardinalityTypeSerializer : XmlSerializer1
+    {
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader)
+        {
+            // This is an enum root. As with the others, this test looks only at the element name,
+            // not at the value.
+            return xmlReader.IsStartElement(@"CardinalityType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
+        {
+            ((XmlSerializationWriter1)writer).Write3204_CardinalityType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
+        {
+            return ((XmlSerializationReader1)reader).Read3204_CardinalityType();
+        }
+    }
+    
+    /// <summary>
+    /// ChangeBackgroundCSSType root element, through the 1276 pair, the last number in the run.
+    /// </summary>
+    public sealed class ChangeBackgroundCSSTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ChangeBackgroundCSSType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2676_ChangeBackgroundCSSType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2676_ChangeBackgroundCSSType();
+        }
+    }
+    
+    /// <summary>
+    /// ChangeCustomConfigurationType root element, through the 1266 pair.
+    /// </summary>
+    public sealed class ChangeCustomConfigurationTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ChangeCustomConfigurationType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2666_ChangeCustomConfigurationType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2666_ChangeCustomConfigurationType();
+        }
+    }
+    
+    /// <summary>
+    /// ChangeLogoType root element, through the 1268 pair. ChangeLogoAlignmentType is not accepted
+    /// here, because the comparison is on the full name.
+    /// </summary>
+    public sealed class ChangeLogoTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ChangeLogoType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2668_ChangeLogoType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2668_ChangeLogoType();
+        }
+    }
+    
+    /// <summary>
+    /// ChangePersHiddenType root element, through the 1272 pair.
+    /// </summary>
+    public sealed class ChangePersHiddenTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ChangePersHiddenType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2672_ChangePersHiddenType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2672_ChangePersHiddenType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class ClientMessageTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ClientMessageType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3540_ClientMessageType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3540_ClientMessageType();
+        }
+    }
+    
+    public sealed class ComplexFieldExportSettingTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("ComplexFieldExportSettingType", "");
+        }
+        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3018_ComplexFieldExportSettingType(objectToSerialize);
+        }
+        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3018_ComplexFieldExportSettingType();
+        }
+    }
+    
+    /// <summary>
+    /// ConditionOperatorType maps to pair 1553. The name match is exact, so a root written with a
+    /// namespace prefix returns false.
+    /// </summary>
+    public sealed class ConditionOperatorTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ConditionOperatorType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2953_ConditionOperatorType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2953_ConditionOperatorType();
+        }
+    }
+    
+    /// <summary>
+    /// ConfigureFilterType root element, through the 1271 pair.
+    /// </summary>
+    public sealed class ConfigureFilterTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ConfigureFilterType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2671_ConfigureFilterType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2671_ConfigureFilterType();
+        }
+    }
+    
+    public sealed class CustomLayoutTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"CustomLayoutType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3103_CustomLayoutType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3103_CustomLayoutType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "DataElementTypes". This name has no "Type" suffix after the plural, so it must
+    /// be matched as written.
+    /// </summary>
+    public sealed class DataElementTypesSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DataElementTypes", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3160_DataElementTypes(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3160_DataElementTypes();
+        }
+    }
+    
+    /// <summary>
+    /// The pager display mode, export setting and image shape serializers (1617 to 1619) follow the
+    /// same pattern.
+    /// </summary>
+    public sealed class DataPagerDisplayModeTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("DataPagerDisplayModeType", "");
+        }
+        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3017_DataPagerDisplayModeType(objectToSerialize);
+        }
+        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3017_DataPagerDisplayModeType();
+        }
+    }
+    
+    /// <summary>
+    /// Handles the DataServiceType root element, matched with no namespace.
+    /// </summary>
+    public sealed class DataServiceTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DataServiceType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3581_DataServiceType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3581_DataServiceType();
+        }
+    }
+    
+    public sealed class DataSetElementModeTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DataSetElementModeType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3098_DataSetElementModeType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3098_DataSetElementModeType();
+        }
+    }
+    
+    public sealed class DataSetElementRegionTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DataSetElementRegionType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3096_DataSetElementRegionType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3096_DataSetElementRegionType();
+        }
+    }
+    
+    public sealed class DataSetElementTextStyleTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DataSetElementTextStyleType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3095_DataSetElementTextStyleType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3095_DataSetElementTextStyleType();
+        }
+    }
+    
+    public sealed class DataSetGroupRowHeaderStyleTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DataSetGroupRowHeaderStyleType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3099_DataSetGroupRowHeaderStyleType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3099_DataSetGroupRowHeaderStyleType();
+        }
+    }
+    
+    /// <internal/>
+    public sealed class DateTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// IsStartElement first calls MoveToContent, so this check can advance the reader past
+        /// whitespace, comments and processing instructions. It matches only the local name
+        /// "DateType" with an empty namespace URI. An element carrying a default or prefixed
+        /// namespace is refused even if its name matches.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DateType", @"");
+        }
+        
+        /// <summary>
+        /// The cast requires the writer passed in by the XmlSerializer base to be an
+        /// XmlSerializationWriter1. Any other writer type throws InvalidCastException before
+        /// anything is written.
+        /// </summary>
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2768_DateType(objectToSerialize);
+        }
+        
+        /// <summary>
+        /// Returns the read object typed as object, so callers must cast it to the date type
+        /// themselves. Read1368 and Write1368 share a number and must stay paired so that a written
+        /// document reads back.
+        /// </summary>
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2768_DateType();
+        }
+    }
+    
+    public sealed class DetailVisualizationTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("DetailVisualizationType", "");
+        }
+        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3023_DetailVisualizationType(objectToSerialize);
+        }
+        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3023_DetailVisualizationType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class DeterminationCategoryTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// The reader position must already be at or before the DeterminationCategoryType start
+        /// tag, because IsStartElement only moves forward.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DeterminationCategoryType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3525_DeterminationCategoryType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3525_DeterminationCategoryType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class DeterminationTriggerTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// Matching is on the full local name, so DeterminationTriggerType does not match a
+        /// DeterminationType element, and the reverse also holds.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DeterminationTriggerType", @"");
+        }
+        
+        /// <summary>
+        /// The routine number 2123 follows on from 2122 above. Each class here uses the next number
+        /// in the order it appears.
+        /// </summary>
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3523_DeterminationTriggerType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3523_DeterminationTriggerType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "DirectSearchSupportType" in the empty namespace.
+    /// </summary>
+    public sealed class DirectSearchSupportTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DirectSearchSupportType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3133_DirectSearchSupportType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3133_DirectSearchSupportType();
+        }
+    }
+    
+    /// <summary>
+    /// An XmlSerializer for the tns:DisplayBehaviorOnZeroType element.
+    /// </summary>
+    public sealed class DisplayBehaviorOnZeroTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// Only the element name is checked. The zero-display content inside the element is not
+        /// looked at until Read1213_DisplayBehaviorOnZeroType runs.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DisplayBehaviorOnZeroType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2613_DisplayBehaviorOnZeroType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2613_DisplayBehaviorOnZeroType();
+        }
+    }
+    
+    public sealed class DockViewRegionTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DockViewRegionType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3110_DockViewRegionType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3110_DockViewRegionType();
+        }
+    }
+    
+    /// <summary>
+    /// DragDropHandlersType maps to pair 1573. Note that the root is the collection element; a
+    /// single handler element is refused.
+    /// </summary>
+    public sealed class DragDropHandlersTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DragDropHandlersType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2973_DragDropHandlersType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2973_DragDropHandlersType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class DynamicValueHelpTriggerTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// The trigger element is matched on its own name. The reader is not required to be inside
+        /// a DynamicValueHelpType element.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DynamicValueHelpTriggerType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3536_DynamicValueHelpTriggerType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3536_DynamicValueHelpTriggerType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class DynamicValueHelpTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DynamicValueHelpType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3535_DynamicValueHelpType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3535_DynamicValueHelpType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class DynamicValueHelpsTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// DynamicValueHelpsType, DynamicValueHelpType and DynamicValueHelpTriggerType are three
+        /// separate names. Each of the next three serializers claims exactly one of them.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DynamicValueHelpsType", @"");
+        }
+        
+        /// <summary>
+        /// Write2134 writes the container. The single item goes through Write2135 in the class
+        /// below.
+        /// </summary>
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3534_DynamicValueHelpsType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3534_DynamicValueHelpsType();
+        }
+    }
+    
+    /// <summary>
+    /// The add group name type (1542), add group type (1543) and add type (1544) are three separate
+    /// roots. Each one is recognised only by its full name.
+    /// </summary>
+    public sealed class FarcasterDataCTAddGroupNameTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("FarcasterDataCTAddGroupNameType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2942_Item(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2942_Item();
+        }
+    }
+    
+    public sealed class FarcasterDataCTAddGroupTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("FarcasterDataCTAddGroupType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2943_FarcasterDataCTAddGroupType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2943_FarcasterDataCTAddGroupType();
+        }
+    }
+    
+    /// <summary>
+    /// Unlike the other data tile types, this one uses _Item methods. Only the 1541 on both sides
+    /// ties the element to its reader and writer.
+    /// </summary>
+    public sealed class FarcasterDataCommonTaskTileTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("FarcasterDataCommonTaskTileType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2941_Item(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2941_Item();
+        }
+    }
+    
+    public sealed class FarcasterDataFioriTileTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("FarcasterDataFioriTileType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2931_FarcasterDataFioriTileType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2931_FarcasterDataFioriTileType();
+        }
+    }
+    
+    public sealed class FarcasterDataKPITileTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("FarcasterDataKPITileType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2937_FarcasterDataKPITileType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2937_FarcasterDataKPITileType();
+        }
+    }
+    
+    public sealed class FarcasterDataLinkTileTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("FarcasterDataLinkTileType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2933_FarcasterDataLinkTileType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2933_FarcasterDataLinkTileType();
+        }
+    }
+    
+    public sealed class FarcasterDataNewsTileTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("FarcasterDataNewsTileType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2935_FarcasterDataNewsTileType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2935_FarcasterDataNewsTileType();
+        }
+    }
+    
+    public sealed class FarcasterDataQuicklinkTileTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("FarcasterDataQuicklinkTileType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2939_FarcasterDataQuicklinkTileType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2939_FarcasterDataQuicklinkTileType();
+        }
+    }
+    
+    /// <summary>
+    /// Each tile kind has two roots: the tile type and a matching Data type. Here 1530 covers the
+    /// tile and 1531 covers its data. The two pairs are not interchangeable.
+    /// </summary>
+    public sealed class FarcasterFioriTileTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("FarcasterFioriTileType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2930_FarcasterFioriTileType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2930_FarcasterFioriTileType();
+        }
+    }
+    
+    /// <internal/>
+    public sealed class FavoriteControlTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// This checks for a "FavoriteControlType" start element in no namespace.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FavoriteControlType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2783_FavoriteControlType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2783_FavoriteControlType();
+        }
+    }
+    
+    /// <summary>
+    ///   <para>
+    /// Serializes the XML document contained by a FavoriteStatusControlType object.
+    /// For more information see the <see cref="T:FENVETIX.LS.UI.Core.Model.FavoriteStatusControlType" />.
+    /// </para>
+    /// </summary>
+    public sealed class FavoriteStatusControlTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// The long element name must match exactly, including case, and the namespace must be
+        /// empty.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("FavoriteStatusControlType", "");
+        }
+
+        /// <summary>
+        /// The object is handed on without a cast. Its shape is checked only by the numbered write
+        /// method.
+        /// </summary>
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2824_FavoriteStatusControlType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2824_FavoriteStatusControlType();
+        }
+    }
+    
+    /// <summary>
+    /// FileDragDropHandlerType maps to pair 1575. An AbstractDragDropHandlerType root is not
+    /// accepted here.
+    /// </summary>
+    public sealed class FileDragDropHandlerTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FileDragDropHandlerType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2975_FileDragDropHandlerType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2975_FileDragDropHandlerType();
+        }
+    }
+    
+    /// <summary>
+    /// FilteredColumnsType root element, through the 1270 pair.
+    /// </summary>
+    public sealed class FilteredColumnsTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FilteredColumnsType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2670_FilteredColumnsType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2670_FilteredColumnsType();
+        }
+    }
+    
+    /// <summary>
+    /// FindFormDisplayType maps to pair 1572. A FindFormPaneType root returns false here.
+    /// </summary>
+    public sealed class FindFormDisplayTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FindFormDisplayType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2972_FindFormDisplayType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2972_FindFormDisplayType();
+        }
+    }
+    
+    /// <internal/>
+    public sealed class FlagControlTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// This checks for a "FlagControlType" start element in no namespace.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlagControlType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2784_FlagControlType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2784_FlagControlType();
+        }
+    }
+    
+    /// <summary>
+    ///   <para>
+    /// Serializes the XML document contained by a FlagStatusControlType object. For
+    /// more information see the <see cref="T:FENVETIX.LS.UI.Core.Model.FlagStatusControlType" />.
+    /// </para>
+    /// </summary>
+    public sealed class FlagStatusControlTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// "FlagStatusControlType" is accepted only with no namespace. Other element names return
+        /// false rather than throwing.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("FlagStatusControlType", "");
+        }
+
+        /// <summary>
+        /// A writer of the wrong class causes InvalidCastException at this cast.
+        /// </summary>
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2825_FlagStatusControlType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2825_FlagStatusControlType();
+        }
+    }
+    
+    /// <summary>
+    /// FlexAddNewFacetType maps to pair 1562, and its root is matched by exact local name only.
+    /// </summary>
+    public sealed class FlexAddNewFacetTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexAddNewFacetType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2962_FlexAddNewFacetType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2962_FlexAddNewFacetType();
+        }
+    }
+    
+    /// <summary>
+    /// This handles the nested Order element under its combined name,
+    /// FlexChangeNavigationItemOrderTypeOrder. The bare name Order is not accepted as a root.
+    /// </summary>
+    public sealed class FlexChangeNavigationItemOrderTypeOrderSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            // The name checked here is the full combined name. A document rooted at the parent
+            // FlexChangeNavigationItemOrderType is rejected by this serializer.
+            return xmlReader.IsStartElement(@"FlexChangeNavigationItemOrderTypeOrder", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3113_Item(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3113_Item();
+        }
+    }
+    
+    public sealed class FlexChangeNavigationItemOrderTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexChangeNavigationItemOrderType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3112_Item(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3112_Item();
+        }
+    }
+    
+    public sealed class FlexChangeNavigationItemTitleTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexChangeNavigationItemTitleType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3115_Item(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3115_Item();
+        }
+    }
+    
+    public sealed class FlexChangeNavigationItemVisibilityTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexChangeNavigationItemVisibilityType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3114_Item(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3114_Item();
+        }
+    }
+    
+    /// <summary>
+    /// FlexConfigDashboardType maps to pair 1559. Other Flex change elements fail this
+    /// CanDeserialize.
+    /// </summary>
+    public sealed class FlexConfigDashboardTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexConfigDashboardType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2959_FlexConfigDashboardType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2959_FlexConfigDashboardType();
+        }
+    }
+    
+    /// <summary>
+    /// This handles the nested ExpandedComponent element under its combined root name. It is
+    /// distinct from the overview serializer above, and each rejects the other's root element.
+    /// </summary>
+    public sealed class FlexExpandedComponentsOverviewTypeExpandedComponentSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            // Only the combined name FlexExpandedComponentsOverviewTypeExpandedComponent, with no
+            // namespace, matches.
+            return xmlReader.IsStartElement(@"FlexExpandedComponentsOverviewTypeExpandedComponent", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3118_Item(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3118_Item();
+        }
+    }
+    
+    public sealed class FlexExpandedComponentsOverviewTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexExpandedComponentsOverviewType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3117_Item(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3117_Item();
+        }
+    }
+    
+    /// <summary>
+    /// This and the Flex serializers that follow each read one kind of customization change. A
+    /// document holding one kind of change is rejected by every serializer except the one for its
+    /// own element name.
+    /// </summary>
+    public sealed class FlexMoveDroppedElementTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexMoveDroppedElementType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3111_FlexMoveDroppedElementType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3111_FlexMoveDroppedElementType();
+        }
+    }
+    
+    public sealed class FlexNewCCPathTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexNewCCPathType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3116_FlexNewCCPathType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3116_FlexNewCCPathType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "FlexOBNBindingSimpleType" in the empty namespace.
+    /// </summary>
+    public sealed class FlexOBNBindingSimpleTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexOBNBindingSimpleType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3164_FlexOBNBindingSimpleType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3164_FlexOBNBindingSimpleType();
+        }
+    }
+    
+    /// <summary>
+    /// FlexRemoveDashboardType maps to pair 1560. Its check is independent of FlexAddDashboardType,
+    /// even though the two names differ only in the verb.
+    /// </summary>
+    public sealed class FlexRemoveDashboardTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexRemoveDashboardType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2960_FlexRemoveDashboardType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2960_FlexRemoveDashboardType();
+        }
+    }
+    
+    /// <summary>
+    /// FontStyleType root element, through the 1262 pair.
+    /// </summary>
+    public sealed class FontStyleTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FontStyleType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2662_FontStyleType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2662_FontStyleType();
+        }
+    }
+    
+    public sealed class GridCellThicknessSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"GridCellThickness", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3090_GridCellThickness(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3090_GridCellThickness();
+        }
+    }
+    
+    public sealed class GridCellTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"GridCellType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3089_GridCellType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3089_GridCellType();
+        }
+    }
+    
+    /// <summary>
+    /// The GridPane, GridCell and GridCellThickness serializers each accept only their own root
+    /// element names. A cell or thickness fragment cannot be read through GridPaneTypeSerializer.
+    /// </summary>
+    public sealed class GridPaneTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"GridPaneType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3088_GridPaneType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3088_GridPaneType();
+        }
+    }
+    
+    /// <summary>
+    /// This serializer reads and writes a HeaderActionBarType element through the shared writer and
+    /// reader classes. It has the same name-only check and the same casts as the other serializers
+    /// here.
+    /// </summary>
+    public sealed class HeaderActionBarTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// It accepts only "HeaderActionBarType" in the empty namespace, matched case-sensitively.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("HeaderActionBarType", "");
+        }
+
+        /// <summary>
+        /// The cast throws for any writer other than XmlSerializationWriter1.
+        /// </summary>
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2838_HeaderActionBarType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2838_HeaderActionBarType();
+        }
+    }
+    
+    public sealed class ImageContainerShapeTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("ImageContainerShapeType", "");
+        }
+        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3019_ImageContainerShapeType(objectToSerialize);
+        }
+        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3019_ImageContainerShapeType();
+        }
+    }
+    
+    /// <summary>
+    /// This class follows the same pattern for ImagePaneType.
+    /// </summary>
+    public sealed class ImagePaneTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("ImagePaneType", "");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3073_ImagePaneType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3073_ImagePaneType();
+        }
+    }
+    
+    /// <internal/>
+    public sealed class ImageProcessorTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// This checks for an "ImageProcessorType" start element in no namespace.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ImageProcessorType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2799_ImageProcessorType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2799_ImageProcessorType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "IndexType". An "OCMIndexType" root is not accepted here.
+    /// </summary>
+    public sealed class IndexTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"IndexType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3152_IndexType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3152_IndexType();
+        }
+    }
+    
+    /// <summary>
+    /// An XmlSerializer for the tns:IndicatorCCTSType element.
+    /// </summary>
+    public sealed class IndicatorCCTSTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"IndicatorCCTSType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2616_IndicatorCCTSType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2616_IndicatorCCTSType();
+        }
+    }
+    
+    /// <summary>
+    /// An XmlSerializer for the tns:IndicatorDisplayOptionType element.
+    /// </summary>
+    public sealed class IndicatorDisplayOptionTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"IndicatorDisplayOptionType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2615_IndicatorDisplayOptionType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2615_IndicatorDisplayOptionType();
+        }
+    }
+    
+    /// <summary>
+    /// The root element is literally ItemChoiceType. This serializer accepts only a document whose
+    /// outermost element carries that name.
+    /// </summary>
+    public sealed class ItemChoiceTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("ItemChoiceType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2929_ItemChoiceType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2929_ItemChoiceType();
+        }
+    }
+    
+    /// <summary>
+    /// LayoutContainerPaneType maps to pair 1580. The root must carry no namespace.
+    /// </summary>
+    public sealed class LayoutContainerPaneTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"LayoutContainerPaneType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2980_LayoutContainerPaneType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2980_LayoutContainerPaneType();
+        }
+    }
+    
+    /// <summary>
+    ///   <para>
+    /// Serializes the XML document contained by a LayoutControlType object. For more
+    /// information see the <see cref="T:FENVETIX.LS.UI.Core.Model.LayoutControlType" />.
+    /// </para>
+    /// </summary>
+    public sealed class LayoutControlTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// Only the element name and the empty namespace are compared. Content is not validated at
+        /// this point.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("LayoutControlType", "");
+        }
+
+        /// <summary>
+        /// Write1439 and Read1439 form this type's pair and must be changed together.
+        /// </summary>
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2839_LayoutControlType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2839_LayoutControlType();
+        }
+    }
+    
+    /// <summary>
+    ///   <para>
+    /// Serializes the XML document contained by a ListColumnExtendedHeaderType
+    /// object. For more information see the <see cref="T:FENVETIX.LS.UI.Core.Model.ListColumnExtendedHeaderType" />.
+    /// </para>
+    /// </summary>
+    public sealed class ListColumnExtendedHeaderTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// The element name here is the full "ListColumnExtendedHeaderType". A shorter or renamed
+        /// root returns false.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("ListColumnExtendedHeaderType", "");
+        }
+
+        /// <summary>
+        /// The write method takes object, so a wrong value type only fails once writing is under
+        /// way.
+        /// </summary>
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2831_ListColumnExtendedHeaderType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2831_ListColumnExtendedHeaderType();
+        }
+    }
+    
+    public sealed class ListModificationFormTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ListModificationFormType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3108_ListModificationFormType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3108_ListModificationFormType();
+        }
+    }
+    
+    /// <summary>
+    /// This class follows the same pattern for MapBindingType.
+    /// </summary>
+    public sealed class MapBindingTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("MapBindingType", "");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3075_MapBindingType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3075_MapBindingType();
+        }
+    }
+    
+    /// <summary>
+    /// MapPaneType and MapBindingType are separate roots.
+    /// </summary>
+    public sealed class MapPaneTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("MapPaneType", "");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3074_MapPaneType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3074_MapPaneType();
+        }
+    }
+    
+    /// <summary>
+    /// The element name here is the plural MarginTypes, and it must match exactly. A singular
+    /// MarginType root is rejected.
+    /// </summary>
+    public sealed class MarginTypesSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"MarginTypes", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3097_MarginTypes(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3097_MarginTypes();
+        }
+    }
+    
+    public sealed class MashupActionTypeODataServiceFetchSelectedEntitySerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            // The element name begins with MashupActionTypeODataServiceFetch, yet the serializer
+            // above rejects it, because IsStartElement compares the whole local name, not a
+            // prefix. Mapping 1985, the last number in this file.
+            return xmlReader.IsStartElement("MashupActionTypeODataServiceFetchSelectedEntity", "");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3385_Item(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3385_Item();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class MashupHtmlScriptCodeTypeSerializer : XmlSerializer1 {
+
+        /// <summary>
+        /// MashupHtmlScriptCodeType and MashupHtmlScriptCodeTypeSource are distinct roots with
+        /// their own Write/Read pairs.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"MashupHtmlScriptCodeType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3465_MashupHtmlScriptCodeType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3465_MashupHtmlScriptCodeType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class MashupHtmlScriptCodeTypeSourceSerializer : XmlSerializer1 {
+
+        /// <summary>
+        /// Only the Source element is accepted here. Its parent type has its own serializer just
+        /// above.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"MashupHtmlScriptCodeTypeSource", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3466_MashupHtmlScriptCodeTypeSource(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3466_MashupHtmlScriptCodeTypeSource();
+        }
+    }
+    
+    /// <summary>
+    /// MeasureCCTSType root element, through the 1248 pair.
+    /// </summary>
+    public sealed class MeasureCCTSTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"MeasureCCTSType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2648_MeasureCCTSType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2648_MeasureCCTSType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class MessageGroupTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"MessageGroupType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3538_MessageGroupType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3538_MessageGroupType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class MessageGroupsTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// MessageGroupsType and MessageGroupType differ only by the plural s, and only an exact
+        /// name match returns true.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"MessageGroupsType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3537_MessageGroupsType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3537_MessageGroupsType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class MessagesTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// MessagesType does not match ClientMessageType below. Both the local name and the
+        /// namespace must match exactly.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"MessagesType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3539_MessagesType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3539_MessagesType();
+        }
+    }
+    
+    public sealed class ModalDialogAlignmentTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ModalDialogAlignmentType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3105_ModalDialogAlignmentType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3105_ModalDialogAlignmentType();
+        }
+    }
+    
+    public sealed class ModalDialogPlacementTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ModalDialogPlacementType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3106_ModalDialogPlacementType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3106_ModalDialogPlacementType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class ModeledQueriesTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// ModeledQueriesType and ModeledQueryType are distinct names. Each serializer recognises
+        /// only its own.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ModeledQueriesType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3543_ModeledQueriesType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3543_ModeledQueriesType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class ModeledQueryTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ModeledQueryType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3544_ModeledQueryType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3544_ModeledQueryType();
+        }
+    }
+    
+    /// <summary>
+    /// MoveElementType root element, through the 1252 pair.
+    /// </summary>
+    public sealed class MoveElementTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"MoveElementType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2652_MoveElementType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2652_MoveElementType();
+        }
+    }
+    
+    /// <summary>
+    ///   <para>
+    /// Serializes the XML document contained by a NotesTransferType object. For
+    /// more information see the <see cref="T:FENVETIX.LS.UI.Core.Model.NotesTransferType" />.
+    /// </para>
+    /// </summary>
+    public sealed class NotesTransferTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// Only "NotesTransferType" in the empty namespace is accepted.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("NotesTransferType", "");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2848_NotesTransferType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2848_NotesTransferType();
+        }
+    }
+    
+    /// <summary>
+    /// NumericCCTSType root element, through the 1242 pair.
+    /// </summary>
+    public sealed class NumericCCTSTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"NumericCCTSType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2642_NumericCCTSType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2642_NumericCCTSType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class OCMFoldedUpNodeTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// Only the singular OCMFoldedUpNodeType matches here, and the plural form belongs to the
+        /// class above.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"OCMFoldedUpNodeType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3546_OCMFoldedUpNodeType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3546_OCMFoldedUpNodeType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class OCMFoldedUpNodesTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// OCMFoldedUpNodesType keeps its letter case exactly as written. A differently cased name
+        /// in the XML is rejected.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"OCMFoldedUpNodesType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3545_OCMFoldedUpNodesType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3545_OCMFoldedUpNodesType();
+        }
+    }
+    
+    /// <summary>
+    ///   <para>
+    /// Serializes the XML document contained by a ObjectNumberType object. For more
+    /// information see the <see cref="T:FENVETIX.LS.UI.Core.Model.ObjectNumberType" />.
+    /// </para>
+    /// </summary>
+    public sealed class ObjectNumberTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// Matching is exact and case-sensitive against "ObjectNumberType" with no namespace.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("ObjectNumberType", "");
+        }
+
+        /// <summary>
+        /// The cast ties the writer to XmlSerializationWriter1, and the value itself is not checked
+        /// here.
+        /// </summary>
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2828_ObjectNumberType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2828_ObjectNumberType();
+        }
+    }
+    
+    /// <summary>
+    /// An XmlSerializer for the tns:PercentageCCTSType element.
+    /// </summary>
+    public sealed class PercentageCCTSTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// PercentageCCTSType and BasePercentageCCTSType are told apart only by the full local
+        /// name. A prefix match is never used, so neither serializer accepts the other's element.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"PercentageCCTSType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2625_PercentageCCTSType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2625_PercentageCCTSType();
+        }
+    }
+    
+    public sealed class PreviewAreaOrientationTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("PreviewAreaOrientationType", "");
+        }
+        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3027_PreviewAreaOrientationType(objectToSerialize);
+        }
+        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3027_PreviewAreaOrientationType();
+        }
+    }
+    
+    /// <summary>
+    /// Handles the PrintFooterRegionType root element, matched with no namespace.
+    /// </summary>
+    public sealed class PrintFooterRegionTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"PrintFooterRegionType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3601_PrintFooterRegionType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3601_PrintFooterRegionType();
+        }
+    }
+    
+    /// <summary>
+    /// QuantityCCTSType root element, through the 1246 pair.
+    /// </summary>
+    public sealed class QuantityCCTSTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"QuantityCCTSType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2646_QuantityCCTSType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2646_QuantityCCTSType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "RALDeterminationType", matched case-sensitively in the empty namespace.
+    /// </summary>
+    public sealed class RALDeterminationTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"RALDeterminationType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3131_RALDeterminationType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3131_RALDeterminationType();
+        }
+    }
+    
+    /// <summary>
+    /// RemoveChildElementsType root element, through the 1253 pair.
+    /// </summary>
+    public sealed class RemoveChildElementsTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"RemoveChildElementsType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2653_RemoveChildElementsType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2653_RemoveChildElementsType();
+        }
+    }
+    
+    /// <summary>
+    /// RemoveElementType root element, through the 1256 pair.
+    /// </summary>
+    public sealed class RemoveElementTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"RemoveElementType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2656_RemoveElementType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2656_RemoveElementType();
+        }
+    }
+    
+    /// <summary>
+    /// RemoveMainElementType root element, through the 1254 pair. RemoveMainElementType,
+    /// RemoveChildElementsType and RemoveElementType are three separate names, and each is accepted
+    /// only by its own serializer.
+    /// </summary>
+    public sealed class RemoveMainElementTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"RemoveMainElementType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2654_RemoveMainElementType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2654_RemoveMainElementType();
+        }
+    }
+    
+    /// <summary>
+    /// The editor, browse-and-collect and advanced list panes (1602 to 1604) follow the same
+    /// root-only check.
+    /// </summary>
+    public sealed class SourceCodeEditorPaneTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("SourceCodeEditorPaneType", "");
+        }
+        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3002_SourceCodeEditorPaneType(objectToSerialize);
+        }
+        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3002_SourceCodeEditorPaneType();
+        }
+    }
+    
+    /// <summary>
+    /// SplitPaneDetailsItemType maps to pair 1579, with the same exact-name rule.
+    /// </summary>
+    public sealed class SplitPaneDetailsItemTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"SplitPaneDetailsItemType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2979_SplitPaneDetailsItemType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2979_SplitPaneDetailsItemType();
+        }
+    }
+    
+    /// <summary>
+    /// SplitPaneMasterItemType maps to pair 1578. A details item root fails this check.
+    /// </summary>
+    public sealed class SplitPaneMasterItemTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"SplitPaneMasterItemType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2978_SplitPaneMasterItemType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2978_SplitPaneMasterItemType();
+        }
+    }
+    
+    /// <summary>
+    ///   <para>
+    /// Serializes the XML document contained by a
+    /// SplitPaneObjectStatusCodeType object. For more information see the
+    /// <see cref="T:FENVETIX.LS.UI.Core.Model.SplitPaneObjectStatusCodeType" />.
+    /// </para>
+    /// </summary>
+    public sealed class SplitPaneObjectStatusCodeTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// The long name "SplitPaneObjectStatusCodeType" must match exactly for this serializer to
+        /// claim the input.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("SplitPaneObjectStatusCodeType", "");
+        }
+
+        /// <summary>
+        /// The value is passed on without a check. A wrong type fails inside Write1441.
+        /// </summary>
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2841_SplitPaneObjectStatusCodeType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2841_SplitPaneObjectStatusCodeType();
+        }
+    }
+    
+    /// <summary>
+    /// SplitPaneType maps to pair 1577. The master and details item elements need their own
+    /// serializers.
+    /// </summary>
+    public sealed class SplitPaneTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"SplitPaneType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2977_SplitPaneType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2977_SplitPaneType();
+        }
+    }
+    
+    /// <internal/>
+    public sealed class TagControlTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// This checks for a "TagControlType" start element in no namespace.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"TagControlType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2785_TagControlType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2785_TagControlType();
+        }
+    }
+    
+    /// <summary>
+    /// An XmlSerializer for the tns:TagType element.
+    /// </summary>
+    public sealed class TagTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"TagType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2592_TagType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2592_TagType();
+        }
+    }
+    
+    /// <summary>
+    /// An XmlSerializer for the tns:TagsType element.
+    /// </summary>
+    public sealed class TagsTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"TagsType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2591_TagsType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2591_TagsType();
+        }
+    }
+    
+    /// <summary>
+    ///   <para>
+    /// Serializes the XML document contained by a TextControlType object. For more
+    /// information see the <see cref="T:FENVETIX.LS.UI.Core.Model.TextControlType" />.
+    /// </para>
+    /// </summary>
+    public sealed class TextControlTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// A root named "TextControlType" with no namespace is required.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("TextControlType", "");
+        }
+
+        /// <summary>
+        /// The writer must have been created by the XmlSerializer1 base, or this cast fails.
+        /// </summary>
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2840_TextControlType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2840_TextControlType();
+        }
+    }
+    
+    /// <summary>
+    /// Handles the ThicknessTypeValueType root element, matched with no namespace.
+    /// </summary>
+    public sealed class ThicknessTypeValueTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ThicknessTypeValueType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3588_ThicknessTypeValueType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3588_ThicknessTypeValueType();
+        }
+    }
+    
+    /// <summary>
+    /// This class follows the same pattern for ThingCardType.
+    /// </summary>
+    public sealed class ThingCardTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("ThingCardType", "");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3054_ThingCardType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3054_ThingCardType();
+        }
+    }
+    
+    /// <summary>
+    /// Handles the ThingTypeDataType root element, matched with no namespace.
+    /// </summary>
+    public sealed class ThingTypeDataTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ThingTypeDataType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3578_ThingTypeDataType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3578_ThingTypeDataType();
+        }
+    }
+    
+    /// <summary>
+    /// Handles the TileDataRegionType root element, matched with no namespace.
+    /// </summary>
+    public sealed class TileDataRegionTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"TileDataRegionType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3603_TileDataRegionType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3603_TileDataRegionType();
+        }
+    }
+    
+    /// <summary>
+    /// This class follows the same pattern for TimelinePaneType.
+    /// </summary>
+    public sealed class TimelinePaneTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("TimelinePaneType", "");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3053_TimelinePaneType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3053_TimelinePaneType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "TransformationOCMDataFieldBindType". Like 1739, the number 1745 pairs
+    /// Write1745_Item with Read1745_Item rather than an element-named method.
+    /// </summary>
+    public sealed class TransformationOCMDataFieldBindTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"TransformationOCMDataFieldBindType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3145_Item(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3145_Item();
+        }
+    }
+    
+    /// <summary>
+    ///   <para>
+    /// Serializes the XML document contained by a UXARCEntityType object. For more information see the <see cref="T:FENVETIX.LS.UI.Core.Model.UXARCEntityType" />.
+    /// </para>
+    /// </summary>
+    public sealed class UXARCEntityTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// Only "UXARCEntityType" in the empty namespace is accepted.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("UXARCEntityType", "");
+        }
+
+        /// <summary>
+        /// The cast throws for any writer other than XmlSerializationWriter1.
+        /// </summary>
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2858_UXARCEntityType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2858_UXARCEntityType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "UXDataElementStubType", the singular form.
+    /// </summary>
+    public sealed class UXDataElementStubTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXDataElementStubType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3159_UXDataElementStubType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3159_UXDataElementStubType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "UXDataElementStubsType", the plural form. The singular has its own class.
+    /// </summary>
+    public sealed class UXDataElementStubsTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXDataElementStubsType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3158_UXDataElementStubsType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3158_UXDataElementStubsType();
+        }
+    }
+    
+    /// <summary>
+    /// The side car action operation (1512) and the side car control action type (1513) are
+    /// separate roots. Each one is accepted only by its own serializer.
+    /// </summary>
+    public sealed class UXEventHandlerOperationTypeSideCarActionSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("UXEventHandlerOperationTypeSideCarAction", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2912_Item(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2912_Item();
+        }
+    }
+    
+    /// <summary>
+    /// The web service data operation (1519) and UXWebServiceDataOperationType (1520) are separate
+    /// roots.
+    /// </summary>
+    public sealed class UXEventHandlerOperationTypeWebServiceDataSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("UXEventHandlerOperationTypeWebServiceData", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2919_Item(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2919_Item();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "UXListThingTypeExtensionType", matched exactly as spelled.
+    /// </summary>
+    public sealed class UXListThingTypeExtensionTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXListThingTypeExtensionType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3155_UXListThingTypeExtensionType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3155_UXListThingTypeExtensionType();
+        }
+    }
+    
+    public sealed class UXSideCarControlActionTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("UXSideCarControlActionType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2913_UXSideCarControlActionType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2913_UXSideCarControlActionType();
+        }
+    }
+    
+    /// <summary>
+    /// Handles the UXSystemMessageTypeGroupType root element, matched with no namespace.
+    /// </summary>
+    public sealed class UXSystemMessageTypeGroupTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXSystemMessageTypeGroupType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3595_UXSystemMessageTypeGroupType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3595_UXSystemMessageTypeGroupType();
+        }
+    }
+    
+    /// <summary>
+    /// Handles the UXSystemMessageTypeMappingRules root element through the 2192 _Item pair. Its
+    /// element name has no Type suffix, so the check uses exactly that spelling.
+    /// </summary>
+    public sealed class UXSystemMessageTypeMappingRulesSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXSystemMessageTypeMappingRules", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3592_Item(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3592_Item();
+        }
+    }
+    
+    /// <summary>
+    /// Handles the UXSystemMessageTypeMappingSeverities root element through the 2193 _Item pair.
+    /// It is also matched without a Type suffix.
+    /// </summary>
+    public sealed class UXSystemMessageTypeMappingSeveritiesSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXSystemMessageTypeMappingSeverities", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3593_Item(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3593_Item();
+        }
+    }
+    
+    /// <summary>
+    /// Handles the UXSystemMessageType root element. The name is a prefix of the mapping and group
+    /// element names, but matching is on the whole name, so those are not accepted here.
+    /// </summary>
+    public sealed class UXSystemMessageTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXSystemMessageType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3594_UXSystemMessageType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3594_UXSystemMessageType();
+        }
+    }
+    
+    public sealed class UXWebServiceDataOperationTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("UXWebServiceDataOperationType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2920_UXWebServiceDataOperationType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2920_UXWebServiceDataOperationType();
+        }
+    }
+    
+    /// <internal/>
+    public sealed class UploadControlStyleTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// This checks for an "UploadControlStyleType" start element in no namespace.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UploadControlStyleType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2798_UploadControlStyleType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2798_UploadControlStyleType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class ValidationCategoryTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// No null check is made on xmlReader, so passing null fails inside the call rather than
+        /// returning false.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ValidationCategoryType", @"");
+        }
+        
+        /// <summary>
+        /// objectToSerialize is passed through as object without a type check here, so any mismatch
+        /// with ValidationCategoryType surfaces inside Write2129.
+        /// </summary>
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3529_ValidationCategoryType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3529_ValidationCategoryType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class ValidationTriggerTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// This checks only the current element's name. Attributes and children are left to
+        /// Read2128 when the object is read.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ValidationTriggerType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3528_ValidationTriggerType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3528_ValidationTriggerType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class ValidationTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// IsStartElement throws XmlException on malformed input rather than returning false, so a
+        /// false result here means the XML was well formed and simply named differently.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ValidationType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3527_ValidationType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3527_ValidationType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class ValidationsTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// ValidationsType and ValidationType below differ only by one letter. Each serializer
+        /// accepts only its own name and never the other.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ValidationsType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3526_ValidationsType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3526_ValidationsType();
+        }
+    }
+    
+    /// <summary>
+    /// ValueCCTSType root element, through the 1244 pair. A BaseValueCCTSType element does not
+    /// match here.
+    /// </summary>
+    public sealed class ValueCCTSTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ValueCCTSType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2644_ValueCCTSType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2644_ValueCCTSType();
+        }
+    }
+    
+    /// <summary>
+    /// Handles the WhatsNewLanguage element through pair 2299, the last number in this file.
+    /// </summary>
+    public sealed class WhatsNewLanguageSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("WhatsNewLanguage", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3699_WhatsNewLanguage(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3699_WhatsNewLanguage();
+        }
+    }
+    
+    /// <summary>
+    /// Handles the WhatsNew element through pair 2298. It does not accept WhatsNewLanguage, because
+    /// IsStartElement compares the whole local name, not a prefix.
+    /// </summary>
+    public sealed class WhatsNewSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("WhatsNew", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3698_WhatsNew(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3698_WhatsNew();
+        }
+    }
+    
+    /// <summary>
+    /// This class follows the same pattern for WorkSpaceElementType.
+    /// </summary>
+    public sealed class WorkSpaceElementTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("WorkSpaceElementType", "");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3057_WorkSpaceElementType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3057_WorkSpaceElementType();
+        }
+    }
+    
+    /// <summary>
+    /// The "S" in "WorkSpace" is capitalised, and the match fails for "WorkspacePaneType".
+    /// </summary>
+    public sealed class WorkSpacePaneTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("WorkSpacePaneType", "");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3056_WorkSpacePaneType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3056_WorkSpacePaneType();
+        }
+    }
+    
+    /// <summary>
+    /// Same pattern again, with pair number 1508.
+    /// </summary>
+    public sealed class ZZ_Deleted_UXEventHandlerOperationTypeScriptJScriptSourceSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("ZZ_Deleted_UXEventHandlerOperationTypeScriptJScriptSource", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2908_Item(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2908_Item();
+        }
+    }
+    
+}
