@@ -9,38 +9,27 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// valueType, followed by its PropertyBag. This entry has no child criteria.
         /// </summary>
         private void Write18_Item(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType o, bool isNullable, bool needType) {
-            // A null object writes nothing unless isNullable is true, in which case an xsi:nil
-            // element is emitted. Every caller in this set passes false, so a null criteria object
-            // is silently omitted.
             if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            // When no xsi:type is requested, only the exact declared type is allowed. A subclass
-            // instance throws here rather than being written under the base element name, because
-            // a reader could not rebuild the subclass without the type.
             if (!needType) {
-                System.Type t = o.GetType();
-                if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType)) throw this.CreateUnknownTypeException(o);
+            System.Type t7 = o.GetType();
+                if (t7 == typeof(MashupActionConcatenateTextCriteriaType)) {
+                }
+                else throw CreateUnknownTypeException(o);
             }
-            // The element is opened before any attribute, and WriteEndElement at the end closes
-            // it. Every attribute must be written between these two calls and before the first
-            // child element.
-            this.WriteStartElement(n, ns, o, false, null);
-            // The xsi:type is written immediately after the start tag and before any attribute,
-            // because attributes can only follow an open start tag.
-            if (needType) this.WriteXsiType(@"MashupActionConcatenateTextCriteriaType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType)o).id);
-            this.WriteAttribute(@"name", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType)o).name);
-            this.WriteAttribute(@"value", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType)o).value);
-            // valueType goes through the shared value-type writer that is also used by the
-            // add-field and arithmetic criteria. Any change to that writer affects all three.
-            this.WriteAttribute(@"valueType", @"", this.Write1_MashupActionValueType(((global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType)o).valueType));
-            // The PropertyBag element belongs to the base namespace, while its siblings use the
-            // uxmashup namespace. Moving it into the uxmashup namespace would change the element a
-            // reader looks for.
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType)o).PropertyBag, false, false);
-            this.WriteEndElement(o);
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("MashupActionConcatenateTextCriteriaType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            WriteAttribute("id", "", ((string)o.@id));
+            if (((bool)o.@isOrphanSpecified)) {
+            WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.@isOrphan));
+            }
+            WriteAttribute("name", "", ((string)o.@name));
+            WriteAttribute("value", "", ((string)o.@value));
+            WriteAttribute("valueType", "", Write1_MashupActionValueType(((MashupActionValueType)o.@valueType)));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -54,27 +43,26 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionTypeDeleteField)) throw this.CreateUnknownTypeException(o);
+                if (t == typeof(MashupActionTypeDeleteField)) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
             this.WriteStartElement(n, ns, o, false, null);
             if (needType) this.WriteXsiType(@"MashupActionTypeDeleteField", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeDeleteField)o).id);
-            this.WriteAttribute(@"name", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeDeleteField)o).name);
-            this.WriteAttribute(@"targetPlug", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeDeleteField)o).targetPlug);
-            this.WriteAttribute(@"source", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeDeleteField)o).source);
-            // The PropertyBag is written before the Criteria children. Once a child element has
-            // been written, no more attributes can be added to this element.
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeDeleteField)o).PropertyBag, false, false);
-            {
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType> criteria = ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeDeleteField)o).Criteria;
-                // A null list and an empty list produce the same output, which is no Criteria
-                // elements. Items are written in list order, one element per item.
-                if (criteria != null) {
-                    for (int i = 0; i < ((System.Collections.Generic.ICollection<global::FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType>)criteria).Count; i++) {
-                        // Each item is written with isNullable false, so a null entry inside the
-                        // list is dropped rather than written as a nil element.
-                        this.Write24_Item(@"Criteria", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType>)criteria)[i], false, false);
-                    }
+            this.WriteAttribute(@"id", @"", ((string)(o.id)));
+            if (((bool)(o.isOrphanSpecified))) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute(@"name", @"", ((string)(o.name)));
+            this.WriteAttribute(@"targetPlug", @"", ((string)(o.targetPlug)));
+            this.WriteAttribute(@"source", @"", ((string)(o.source)));
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<MashupActionDeleteFieldCriteriaType> deleteFieldCriteria = ((System.Collections.Generic.List<MashupActionDeleteFieldCriteriaType>)(o.Criteria));
+            if (deleteFieldCriteria != null) {
+                for (int i = 0; i < ((System.Collections.ICollection)(deleteFieldCriteria)).Count; i++) {
+                    this.Write24_Item(@"Criteria", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupActionDeleteFieldCriteriaType)(deleteFieldCriteria[i])), false, false);
                 }
             }
             this.WriteEndElement(o);
@@ -85,20 +73,25 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private void Write24_Item(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType o, bool isNullable, bool needType) {
             if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
-                System.Type t = o.GetType();
-                if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType)) throw this.CreateUnknownTypeException(o);
+            System.Type t10 = o.GetType();
+                if (t10 == typeof(MashupActionDeleteFieldCriteriaType)) {
+                }
+                else throw CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"MashupActionDeleteFieldCriteriaType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType)o).id);
-            this.WriteAttribute(@"name", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType)o).name);
-            this.WriteAttribute(@"path", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType)o).path);
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType)o).PropertyBag, false, false);
-            this.WriteEndElement(o);
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("MashupActionDeleteFieldCriteriaType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            WriteAttribute("id", "", ((string)o.@id));
+            if (((bool)o.@isOrphanSpecified)) {
+            WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.@isOrphan));
+            }
+            WriteAttribute("name", "", ((string)o.@name));
+            WriteAttribute("path", "", ((string)o.@path));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -106,21 +99,46 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// PropertyBag.
         /// </summary>
         private void Write36_MashupActionTypeOpenLink(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupActionTypeOpenLink o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((o == null)) {
                 if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            if (!needType) {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionTypeOpenLink)) throw this.CreateUnknownTypeException(o);
+                if ((t != typeof(MashupActionTypeOpenLink))) throw this.CreateUnknownTypeException(o);
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"MashupActionTypeOpenLink", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeOpenLink)o).id);
-            this.WriteAttribute(@"name", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeOpenLink)o).name);
-            this.WriteAttribute(@"targetPlug", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeOpenLink)o).targetPlug);
-            this.WriteAttribute(@"sourceLink", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeOpenLink)o).sourceLink);
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeOpenLink)o).PropertyBag, false, false);
+            if (needType) this.WriteXsiType("MashupActionTypeOpenLink", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute("name", "", ((string)(o.name)));
+            this.WriteAttribute("targetPlug", "", ((string)(o.targetPlug)));
+            this.WriteAttribute("sourceLink", "", ((string)(o.sourceLink)));
+            // height and width are strings and are passed through unchanged, with no unit or range
+            // check at this point.
+            this.WriteAttribute("height", "", ((string)(o.height)));
+            this.WriteAttribute("width", "", ((string)(o.width)));
+            if ((o.resizableSpecified == true)) {
+                this.WriteAttribute("resizable", "", System.Xml.XmlConvert.ToString(((bool)(o.resizable))));
+            }
+            if ((o.menubarSpecified == true)) {
+                this.WriteAttribute("menubar", "", System.Xml.XmlConvert.ToString(((bool)(o.menubar))));
+            }
+            if ((o.toolbarSpecified == true)) {
+                this.WriteAttribute("toolbar", "", System.Xml.XmlConvert.ToString(((bool)(o.toolbar))));
+            }
+            if ((o.locationSpecified == true)) {
+                this.WriteAttribute("location", "", System.Xml.XmlConvert.ToString(((bool)(o.location))));
+            }
+            if ((o.statusSpecified == true)) {
+                this.WriteAttribute("status", "", System.Xml.XmlConvert.ToString(((bool)(o.status))));
+            }
+            if ((o.scrollbarsSpecified == true)) {
+                this.WriteAttribute("scrollbars", "", System.Xml.XmlConvert.ToString(((bool)(o.scrollbars))));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
             this.WriteEndElement(o);
         }
         
@@ -134,35 +152,34 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionTypeJoinAction)) throw this.CreateUnknownTypeException(o);
+                if (t == typeof(MashupActionTypeJoinAction)) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
             this.WriteStartElement(n, ns, o, false, null);
             if (needType) this.WriteXsiType(@"MashupActionTypeJoinAction", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeJoinAction)o).id);
-            this.WriteAttribute(@"name", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeJoinAction)o).name);
-            this.WriteAttribute(@"targetPlug", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeJoinAction)o).targetPlug);
-            // The same combine enum writer is shared with FilterFeed, so the Join and Filter
-            // actions emit identical combine names.
-            this.WriteAttribute(@"combine", @"", this.Write4_MashupActionCombineType(((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeJoinAction)o).combine));
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeJoinAction)o).PropertyBag, false, false);
-            {
-                // All Criteria elements come before all Source elements. The schema order appears
-                // to depend on this, so the two blocks should not be swapped or interleaved.
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionJoinCriteriaType> criteria = ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeJoinAction)o).Criteria;
-                if (criteria != null) {
-                    for (int i = 0; i < ((System.Collections.Generic.ICollection<global::FENVETIX.LS.UI.Core.Model.MashupActionJoinCriteriaType>)criteria).Count; i++) {
-                        this.Write31_MashupActionJoinCriteriaType(@"Criteria", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionJoinCriteriaType>)criteria)[i], false, false);
-                    }
+            this.WriteAttribute(@"id", @"", ((string)(o.id)));
+            if (((bool)(o.isOrphanSpecified))) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute(@"name", @"", ((string)(o.name)));
+            this.WriteAttribute(@"targetPlug", @"", ((string)(o.targetPlug)));
+            this.WriteAttribute(@"combine", @"", this.Write4_MashupActionCombineType(((MashupActionCombineType)(o.combine))));
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<MashupActionJoinCriteriaType> joinCriteria = ((System.Collections.Generic.List<MashupActionJoinCriteriaType>)(o.Criteria));
+            if (joinCriteria != null) {
+                for (int i = 0; i < ((System.Collections.ICollection)(joinCriteria)).Count; i++) {
+                    this.Write31_MashupActionJoinCriteriaType(@"Criteria", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupActionJoinCriteriaType)(joinCriteria[i])), false, false);
                 }
             }
-            {
-                // Sources are written as Source children after the criteria. A null Source list
-                // writes no Source elements.
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionFeedType> sources = ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeJoinAction)o).Source;
-                if (sources != null) {
-                    for (int i = 0; i < ((System.Collections.Generic.ICollection<global::FENVETIX.LS.UI.Core.Model.MashupActionFeedType>)sources).Count; i++) {
-                        this.Write6_MashupActionFeedType(@"Source", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionFeedType>)sources)[i], false, false);
-                    }
+            // A null Source list writes nothing. A join with no sources is still written as an
+            // element carrying only its attributes and criteria.
+            System.Collections.Generic.List<MashupActionFeedType> sources = ((System.Collections.Generic.List<MashupActionFeedType>)(o.Source));
+            if (sources != null) {
+                for (int i = 0; i < ((System.Collections.ICollection)(sources)).Count; i++) {
+                    this.Write6_MashupActionFeedType(@"Source", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupActionFeedType)(sources[i])), false, false);
                 }
             }
             this.WriteEndElement(o);
@@ -174,24 +191,27 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private void Write31_MashupActionJoinCriteriaType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupActionJoinCriteriaType o, bool isNullable, bool needType) {
             if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
-                System.Type t = o.GetType();
-                if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionJoinCriteriaType)) throw this.CreateUnknownTypeException(o);
+            System.Type t13 = o.GetType();
+                if (t13 == typeof(MashupActionJoinCriteriaType)) {
+                }
+                else throw CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"MashupActionJoinCriteriaType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionJoinCriteriaType)o).id);
-            this.WriteAttribute(@"name", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionJoinCriteriaType)o).name);
-            this.WriteAttribute(@"leftPath", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionJoinCriteriaType)o).leftPath);
-            this.WriteAttribute(@"rightPath", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionJoinCriteriaType)o).rightPath);
-            // The join option goes through the enum writer, so an undefined value aborts the whole
-            // document at this point.
-            this.WriteAttribute(@"option", @"", this.Write30_MashupActionJoinOptionType(((global::FENVETIX.LS.UI.Core.Model.MashupActionJoinCriteriaType)o).option));
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionJoinCriteriaType)o).PropertyBag, false, false);
-            this.WriteEndElement(o);
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("MashupActionJoinCriteriaType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            WriteAttribute("id", "", ((string)o.@id));
+            if (((bool)o.@isOrphanSpecified)) {
+            WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.@isOrphan));
+            }
+            WriteAttribute("name", "", ((string)o.@name));
+            WriteAttribute("leftPath", "", ((string)o.@leftPath));
+            WriteAttribute("rightPath", "", ((string)o.@rightPath));
+            WriteAttribute("option", "", Write30_MashupActionJoinOptionType(((MashupActionJoinOptionType)o.@option)));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -224,18 +244,23 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionTypeTruncateFeed)) throw this.CreateUnknownTypeException(o);
+                if (t == typeof(MashupActionTypeTruncateFeed)) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
             this.WriteStartElement(n, ns, o, false, null);
             if (needType) this.WriteXsiType(@"MashupActionTypeTruncateFeed", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeTruncateFeed)o).id);
-            this.WriteAttribute(@"name", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeTruncateFeed)o).name);
-            this.WriteAttribute(@"targetPlug", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeTruncateFeed)o).targetPlug);
-            this.WriteAttribute(@"sourceFeed", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeTruncateFeed)o).sourceFeed);
-            // after is written as plain text. Strings passed to WriteAttribute are not checked or
-            // converted here.
-            this.WriteAttribute(@"after", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeTruncateFeed)o).after);
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeTruncateFeed)o).PropertyBag, false, false);
+            this.WriteAttribute(@"id", @"", ((string)(o.id)));
+            if (((bool)(o.isOrphanSpecified))) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute(@"name", @"", ((string)(o.name)));
+            this.WriteAttribute(@"targetPlug", @"", ((string)(o.targetPlug)));
+            this.WriteAttribute(@"sourceFeed", @"", ((string)(o.sourceFeed)));
+            this.WriteAttribute(@"after", @"", ((string)(o.after)));
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
             this.WriteEndElement(o);
         }
         
@@ -249,22 +274,27 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionTypeAverage)) throw this.CreateUnknownTypeException(o);
+                if (t == typeof(MashupActionTypeAverage)) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
             this.WriteStartElement(n, ns, o, false, null);
             if (needType) this.WriteXsiType(@"MashupActionTypeAverage", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeAverage)o).id);
-            this.WriteAttribute(@"name", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeAverage)o).name);
-            this.WriteAttribute(@"targetPlug", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeAverage)o).targetPlug);
-            this.WriteAttribute(@"source", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeAverage)o).source);
-            this.WriteAttribute(@"targetPath", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeAverage)o).targetPath);
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeAverage)o).PropertyBag, false, false);
-            {
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionAverageCriteriaType> criteria = ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeAverage)o).Criteria;
-                if (criteria != null) {
-                    for (int i = 0; i < ((System.Collections.Generic.ICollection<global::FENVETIX.LS.UI.Core.Model.MashupActionAverageCriteriaType>)criteria).Count; i++) {
-                        this.Write11_Item(@"Criteria", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionAverageCriteriaType>)criteria)[i], false, false);
-                    }
+            this.WriteAttribute(@"id", @"", ((string)(o.id)));
+            if (((bool)(o.isOrphanSpecified))) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute(@"name", @"", ((string)(o.name)));
+            this.WriteAttribute(@"targetPlug", @"", ((string)(o.targetPlug)));
+            this.WriteAttribute(@"source", @"", ((string)(o.source)));
+            this.WriteAttribute(@"targetPath", @"", ((string)(o.targetPath)));
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<MashupActionAverageCriteriaType> averageCriteria = ((System.Collections.Generic.List<MashupActionAverageCriteriaType>)(o.Criteria));
+            if (averageCriteria != null) {
+                for (int i = 0; i < ((System.Collections.ICollection)(averageCriteria)).Count; i++) {
+                    this.Write11_Item(@"Criteria", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupActionAverageCriteriaType)(averageCriteria[i])), false, false);
                 }
             }
             this.WriteEndElement(o);
@@ -275,24 +305,29 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private void Write11_Item(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupActionAverageCriteriaType o, bool isNullable, bool needType) {
             if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
-                System.Type t = o.GetType();
-                if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionAverageCriteriaType)) throw this.CreateUnknownTypeException(o);
+            System.Type t5 = o.GetType();
+                if (t5 == typeof(MashupActionAverageCriteriaType)) {
+                }
+                else throw CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"MashupActionAverageCriteriaType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionAverageCriteriaType)o).id);
-            this.WriteAttribute(@"name", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionAverageCriteriaType)o).name);
-            this.WriteAttribute(@"path", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionAverageCriteriaType)o).path);
-            // The weight is formatted with XmlConvert, so it uses the XML schema lexical form and
-            // not the current culture. A decimal comma from the user's locale can never appear in
-            // the output.
-            this.WriteAttribute(@"weight", @"", System.Xml.XmlConvert.ToString(((global::FENVETIX.LS.UI.Core.Model.MashupActionAverageCriteriaType)o).weight));
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionAverageCriteriaType)o).PropertyBag, false, false);
-            this.WriteEndElement(o);
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("MashupActionAverageCriteriaType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            WriteAttribute("id", "", ((string)o.@id));
+            if (((bool)o.@isOrphanSpecified)) {
+            WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.@isOrphan));
+            }
+            WriteAttribute("name", "", ((string)o.@name));
+            WriteAttribute("path", "", ((string)o.@path));
+            // weight is a value type, and there is no Specified flag for it, so it is always
+            // written. XmlConvert uses the invariant format, so 2.5 is written as "2.5" whatever
+            // the machine locale.
+            WriteAttribute("weight", "", System.Xml.XmlConvert.ToString(o.@weight));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -305,21 +340,26 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionTypeAddField)) throw this.CreateUnknownTypeException(o);
+                if (t == typeof(MashupActionTypeAddField)) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
             this.WriteStartElement(n, ns, o, false, null);
             if (needType) this.WriteXsiType(@"MashupActionTypeAddField", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeAddField)o).id);
-            this.WriteAttribute(@"name", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeAddField)o).name);
-            this.WriteAttribute(@"targetPlug", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeAddField)o).targetPlug);
-            this.WriteAttribute(@"source", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeAddField)o).source);
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeAddField)o).PropertyBag, false, false);
-            {
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionAddFieldCriteriaType> criteria = ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeAddField)o).Criteria;
-                if (criteria != null) {
-                    for (int i = 0; i < ((System.Collections.Generic.ICollection<global::FENVETIX.LS.UI.Core.Model.MashupActionAddFieldCriteriaType>)criteria).Count; i++) {
-                        this.Write26_Item(@"Criteria", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionAddFieldCriteriaType>)criteria)[i], false, false);
-                    }
+            this.WriteAttribute(@"id", @"", ((string)(o.id)));
+            if (((bool)(o.isOrphanSpecified))) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute(@"name", @"", ((string)(o.name)));
+            this.WriteAttribute(@"targetPlug", @"", ((string)(o.targetPlug)));
+            this.WriteAttribute(@"source", @"", ((string)(o.source)));
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<MashupActionAddFieldCriteriaType> addFieldCriteria = ((System.Collections.Generic.List<MashupActionAddFieldCriteriaType>)(o.Criteria));
+            if (addFieldCriteria != null) {
+                for (int i = 0; i < ((System.Collections.ICollection)(addFieldCriteria)).Count; i++) {
+                    this.Write26_Item(@"Criteria", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupActionAddFieldCriteriaType)(addFieldCriteria[i])), false, false);
                 }
             }
             this.WriteEndElement(o);
@@ -330,22 +370,27 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private void Write26_Item(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupActionAddFieldCriteriaType o, bool isNullable, bool needType) {
             if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
-                System.Type t = o.GetType();
-                if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionAddFieldCriteriaType)) throw this.CreateUnknownTypeException(o);
+            System.Type t11 = o.GetType();
+                if (t11 == typeof(MashupActionAddFieldCriteriaType)) {
+                }
+                else throw CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"MashupActionAddFieldCriteriaType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionAddFieldCriteriaType)o).id);
-            this.WriteAttribute(@"name", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionAddFieldCriteriaType)o).name);
-            this.WriteAttribute(@"header", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionAddFieldCriteriaType)o).header);
-            this.WriteAttribute(@"value", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionAddFieldCriteriaType)o).value);
-            this.WriteAttribute(@"valueType", @"", this.Write1_MashupActionValueType(((global::FENVETIX.LS.UI.Core.Model.MashupActionAddFieldCriteriaType)o).valueType));
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionAddFieldCriteriaType)o).PropertyBag, false, false);
-            this.WriteEndElement(o);
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("MashupActionAddFieldCriteriaType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            WriteAttribute("id", "", ((string)o.@id));
+            if (((bool)o.@isOrphanSpecified)) {
+            WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.@isOrphan));
+            }
+            WriteAttribute("name", "", ((string)o.@name));
+            WriteAttribute("header", "", ((string)o.@header));
+            WriteAttribute("value", "", ((string)o.@value));
+            WriteAttribute("valueType", "", Write1_MashupActionValueType(((MashupActionValueType)o.@valueType)));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -358,28 +403,30 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionTypeFilterFeed)) throw this.CreateUnknownTypeException(o);
+                if (t == typeof(MashupActionTypeFilterFeed)) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
             this.WriteStartElement(n, ns, o, false, null);
             if (needType) this.WriteXsiType(@"MashupActionTypeFilterFeed", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeFilterFeed)o).id);
-            this.WriteAttribute(@"name", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeFilterFeed)o).name);
-            this.WriteAttribute(@"targetPlug", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeFilterFeed)o).targetPlug);
-            this.WriteAttribute(@"sourceFeed", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeFilterFeed)o).sourceFeed);
-            // Mode and combine are both converted to schema names. An invalid value in either
-            // throws before any criteria have been written.
-            this.WriteAttribute(@"mode", @"", this.Write34_MashupActionFilterModeType(((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeFilterFeed)o).mode));
-            this.WriteAttribute(@"combine", @"", this.Write4_MashupActionCombineType(((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeFilterFeed)o).combine));
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeFilterFeed)o).PropertyBag, false, false);
-            {
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionFilterFeedCriteriaType> criteria = ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeFilterFeed)o).Criteria;
-                if (criteria != null) {
-                    for (int i = 0; i < ((System.Collections.Generic.ICollection<global::FENVETIX.LS.UI.Core.Model.MashupActionFilterFeedCriteriaType>)criteria).Count; i++) {
-                        // Filter criteria are written after the PropertyBag and keep their list
-                        // order. The order of the criteria is preserved exactly as it is in the
-                        // list.
-                        this.Write33_Item(@"Criteria", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionFilterFeedCriteriaType>)criteria)[i], false, false);
-                    }
+            this.WriteAttribute(@"id", @"", ((string)(o.id)));
+            if (((bool)(o.isOrphanSpecified))) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute(@"name", @"", ((string)(o.name)));
+            this.WriteAttribute(@"targetPlug", @"", ((string)(o.targetPlug)));
+            this.WriteAttribute(@"sourceFeed", @"", ((string)(o.sourceFeed)));
+            // Attributes are written before any child element, because XmlWriter cannot add
+            // attributes once element content has started.
+            this.WriteAttribute(@"mode", @"", this.Write34_MashupActionFilterModeType(((MashupActionFilterModeType)(o.mode))));
+            this.WriteAttribute(@"combine", @"", this.Write4_MashupActionCombineType(((MashupActionCombineType)(o.combine))));
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<MashupActionFilterFeedCriteriaType> filterCriteria = ((System.Collections.Generic.List<MashupActionFilterFeedCriteriaType>)(o.Criteria));
+            if (filterCriteria != null) {
+                for (int i = 0; i < ((System.Collections.ICollection)(filterCriteria)).Count; i++) {
+                    this.Write33_Item(@"Criteria", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupActionFilterFeedCriteriaType)(filterCriteria[i])), false, false);
                 }
             }
             this.WriteEndElement(o);
@@ -390,24 +437,27 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private void Write33_Item(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupActionFilterFeedCriteriaType o, bool isNullable, bool needType) {
             if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
-                System.Type t = o.GetType();
-                if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionFilterFeedCriteriaType)) throw this.CreateUnknownTypeException(o);
+            System.Type t14 = o.GetType();
+                if (t14 == typeof(MashupActionFilterFeedCriteriaType)) {
+                }
+                else throw CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"MashupActionFilterFeedCriteriaType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionFilterFeedCriteriaType)o).id);
-            this.WriteAttribute(@"name", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionFilterFeedCriteriaType)o).name);
-            this.WriteAttribute(@"filterBy", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionFilterFeedCriteriaType)o).filterBy);
-            // The option uses the filter option writer, which is separate from the join option
-            // writer, so the two enums can carry different names.
-            this.WriteAttribute(@"option", @"", this.Write2_MashupActionFilterOptionType(((global::FENVETIX.LS.UI.Core.Model.MashupActionFilterFeedCriteriaType)o).option));
-            this.WriteAttribute(@"value", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionFilterFeedCriteriaType)o).value);
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionFilterFeedCriteriaType)o).PropertyBag, false, false);
-            this.WriteEndElement(o);
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("MashupActionFilterFeedCriteriaType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            WriteAttribute("id", "", ((string)o.@id));
+            if (((bool)o.@isOrphanSpecified)) {
+            WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.@isOrphan));
+            }
+            WriteAttribute("name", "", ((string)o.@name));
+            WriteAttribute("filterBy", "", ((string)o.@filterBy));
+            WriteAttribute("option", "", Write2_MashupActionFilterOptionType(((MashupActionFilterOptionType)o.@option)));
+            WriteAttribute("value", "", ((string)o.@value));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -435,20 +485,25 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionTypeConvertText)) throw this.CreateUnknownTypeException(o);
+                if (t == typeof(MashupActionTypeConvertText)) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
             this.WriteStartElement(n, ns, o, false, null);
             if (needType) this.WriteXsiType(@"MashupActionTypeConvertText", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeConvertText)o).id);
-            this.WriteAttribute(@"name", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeConvertText)o).name);
-            this.WriteAttribute(@"targetPlug", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeConvertText)o).targetPlug);
-            this.WriteAttribute(@"source", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeConvertText)o).source);
-            this.WriteAttribute(@"sourcePath", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeConvertText)o).sourcePath);
-            this.WriteAttribute(@"targetPath", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeConvertText)o).targetPath);
-            // The conversion option is always written, because a non-nullable enum has no absent
-            // state in this writer.
-            this.WriteAttribute(@"option", @"", this.Write20_Item(((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeConvertText)o).option));
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeConvertText)o).PropertyBag, false, false);
+            this.WriteAttribute(@"id", @"", ((string)(o.id)));
+            if (((bool)(o.isOrphanSpecified))) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute(@"name", @"", ((string)(o.name)));
+            this.WriteAttribute(@"targetPlug", @"", ((string)(o.targetPlug)));
+            this.WriteAttribute(@"source", @"", ((string)(o.source)));
+            this.WriteAttribute(@"sourcePath", @"", ((string)(o.sourcePath)));
+            this.WriteAttribute(@"targetPath", @"", ((string)(o.targetPath)));
+            this.WriteAttribute(@"option", @"", this.Write20_Item(((MashupActionConversionOptionType)(o.option))));
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
             this.WriteEndElement(o);
         }
         
@@ -509,20 +564,25 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private void Write28_Item(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupActionExtractCriteriaType o, bool isNullable, bool needType) {
             if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
-                System.Type t = o.GetType();
-                if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionExtractCriteriaType)) throw this.CreateUnknownTypeException(o);
+            System.Type t12 = o.GetType();
+                if (t12 == typeof(MashupActionExtractCriteriaType)) {
+                }
+                else throw CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"MashupActionExtractCriteriaType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionExtractCriteriaType)o).id);
-            this.WriteAttribute(@"name", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionExtractCriteriaType)o).name);
-            this.WriteAttribute(@"extractBy", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionExtractCriteriaType)o).extractBy);
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionExtractCriteriaType)o).PropertyBag, false, false);
-            this.WriteEndElement(o);
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("MashupActionExtractCriteriaType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            WriteAttribute("id", "", ((string)o.@id));
+            if (((bool)o.@isOrphanSpecified)) {
+            WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.@isOrphan));
+            }
+            WriteAttribute("name", "", ((string)o.@name));
+            WriteAttribute("extractBy", "", ((string)o.@extractBy));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -535,28 +595,29 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionTypeArithmetic)) throw this.CreateUnknownTypeException(o);
+                if (t == typeof(MashupActionTypeArithmetic)) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
             this.WriteStartElement(n, ns, o, false, null);
             if (needType) this.WriteXsiType(@"MashupActionTypeArithmetic", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeArithmetic)o).id);
-            this.WriteAttribute(@"name", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeArithmetic)o).name);
-            this.WriteAttribute(@"targetPlug", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeArithmetic)o).targetPlug);
-            this.WriteAttribute(@"source", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeArithmetic)o).source);
-            this.WriteAttribute(@"sourceValue", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeArithmetic)o).sourceValue);
-            // sourceValueType is written even when sourceValue is null. A null string attribute is
-            // skipped by WriteAttribute, but the enum attribute is still emitted.
-            this.WriteAttribute(@"sourceValueType", @"", this.Write1_MashupActionValueType(((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeArithmetic)o).sourceValueType));
-            this.WriteAttribute(@"targetPath", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeArithmetic)o).targetPath);
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeArithmetic)o).PropertyBag, false, false);
-            {
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionArithmeticCriteriaType> criteria = ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeArithmetic)o).Criteria;
-                if (criteria != null) {
-                    for (int i = 0; i < ((System.Collections.Generic.ICollection<global::FENVETIX.LS.UI.Core.Model.MashupActionArithmeticCriteriaType>)criteria).Count; i++) {
-                        // Arithmetic criteria keep their list order. Any calculation done from the
-                        // output will follow the sequence of items in the list.
-                        this.Write14_Item(@"Criteria", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionArithmeticCriteriaType>)criteria)[i], false, false);
-                    }
+            this.WriteAttribute(@"id", @"", ((string)(o.id)));
+            if (((bool)(o.isOrphanSpecified))) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute(@"name", @"", ((string)(o.name)));
+            this.WriteAttribute(@"targetPlug", @"", ((string)(o.targetPlug)));
+            this.WriteAttribute(@"source", @"", ((string)(o.source)));
+            this.WriteAttribute(@"sourceValue", @"", ((string)(o.sourceValue)));
+            this.WriteAttribute(@"sourceValueType", @"", this.Write1_MashupActionValueType(((MashupActionValueType)(o.sourceValueType))));
+            this.WriteAttribute(@"targetPath", @"", ((string)(o.targetPath)));
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<MashupActionArithmeticCriteriaType> arithmeticCriteria = ((System.Collections.Generic.List<MashupActionArithmeticCriteriaType>)(o.Criteria));
+            if (arithmeticCriteria != null) {
+                for (int i = 0; i < ((System.Collections.ICollection)(arithmeticCriteria)).Count; i++) {
+                    this.Write14_Item(@"Criteria", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupActionArithmeticCriteriaType)(arithmeticCriteria[i])), false, false);
                 }
             }
             this.WriteEndElement(o);
@@ -567,24 +628,30 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private void Write14_Item(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupActionArithmeticCriteriaType o, bool isNullable, bool needType) {
             if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
-                System.Type t = o.GetType();
-                if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionArithmeticCriteriaType)) throw this.CreateUnknownTypeException(o);
+            System.Type t6 = o.GetType();
+                if (t6 == typeof(MashupActionArithmeticCriteriaType)) {
+                }
+                else throw CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"MashupActionArithmeticCriteriaType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionArithmeticCriteriaType)o).id);
-            this.WriteAttribute(@"name", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionArithmeticCriteriaType)o).name);
-            this.WriteAttribute(@"value", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionArithmeticCriteriaType)o).value);
-            this.WriteAttribute(@"valueType", @"", this.Write1_MashupActionValueType(((global::FENVETIX.LS.UI.Core.Model.MashupActionArithmeticCriteriaType)o).valueType));
-            // The property is named @operator because operator is a C# keyword. The XML attribute
-            // is still written as plain "operator".
-            this.WriteAttribute(@"operator", @"", this.Write13_Item(((global::FENVETIX.LS.UI.Core.Model.MashupActionArithmeticCriteriaType)o).@operator));
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionArithmeticCriteriaType)o).PropertyBag, false, false);
-            this.WriteEndElement(o);
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("MashupActionArithmeticCriteriaType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            WriteAttribute("id", "", ((string)o.@id));
+            if (((bool)o.@isOrphanSpecified)) {
+            WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.@isOrphan));
+            }
+            WriteAttribute("name", "", ((string)o.@name));
+            WriteAttribute("value", "", ((string)o.@value));
+            WriteAttribute("valueType", "", Write1_MashupActionValueType(((MashupActionValueType)o.@valueType)));
+            // The operator attribute is converted before it is written. An undefined operator
+            // value throws, and that happens partway through the element, after the start tag is
+            // already out.
+            WriteAttribute("operator", "", Write13_Item(((MashupActionArithmeticOperatorType)o.@operator)));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -609,68 +676,74 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// Writes a fetch-link action and its OnInit child.
         /// </summary>
         private void Write42_MashupActionTypeFetchLink(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupActionTypeFetchLink o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionTypeFetchLink)) throw this.CreateUnknownTypeException(o);
-            }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"MashupActionTypeFetchLink", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeFetchLink)o).id);
-            this.WriteAttribute(@"name", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeFetchLink)o).name);
-            this.WriteAttribute(@"targetPlug", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeFetchLink)o).targetPlug);
-            this.WriteAttribute(@"sourcePlug", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeFetchLink)o).sourcePlug);
-            this.WriteAttribute(@"targetService", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeFetchLink)o).targetService);
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeFetchLink)o).PropertyBag, false, false);
-            // OnInit is a single child written after the PropertyBag. A null OnInit produces no
-            // element.
-            this.Write41_MashupActionOnInitType(@"OnInit", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeFetchLink)o).OnInit, false, false);
-            this.WriteEndElement(o);
+      if ((object)o == null) {
+        if (isNullable) WriteNullTagLiteral(n, ns);
+        return;
+      }
+      if (!needType) {
+        System.Type t = o.GetType();
+        if (t != typeof(FENVETIX.LS.UI.Core.Model.MashupActionTypeFetchLink)) {
+          throw CreateUnknownTypeException(o);
         }
+      }
+      
+      WriteStartElement(n, ns, o, false, null);
+      if (needType) WriteXsiType(@"MashupActionTypeFetchLink", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+      WriteAttribute("id", @"", ((System.String)o.id));
+      if (((System.Boolean)o.isOrphanSpecified))
+      WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.isOrphan)));
+      WriteAttribute("name", @"", ((System.String)o.name));
+      WriteAttribute("targetPlug", @"", ((System.String)o.targetPlug));
+      WriteAttribute("sourcePlug", @"", ((System.String)o.sourcePlug));
+      WriteAttribute("targetService", @"", ((System.String)o.targetService));
+      Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+      Write41_MashupActionOnInitType("OnInit", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.MashupActionOnInitType)o.OnInit), false, false);
+      WriteEndElement(o);
+    }
         
         /// <summary>
         /// Writes the OnInit block, containing its single parameters and then its list parameters.
         /// </summary>
         private void Write41_MashupActionOnInitType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupActionOnInitType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionOnInitType)) throw this.CreateUnknownTypeException(o);
-            }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"MashupActionOnInitType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionOnInitType)o).id);
-            // A null converter string is omitted from the output, as with every other string
-            // attribute.
-            this.WriteAttribute(@"converter", @"", ((global::FENVETIX.LS.UI.Core.Model.MashupActionOnInitType)o).converter);
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionOnInitType)o).PropertyBag, false, false);
-            {
-                // All PassParameter elements are written before any ListPassParameter element.
-                // Within each group, the list order is kept.
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionPassParameterType> parameters = ((global::FENVETIX.LS.UI.Core.Model.MashupActionOnInitType)o).PassParameter;
-                if (parameters != null) {
-                    for (int i = 0; i < ((System.Collections.Generic.ICollection<global::FENVETIX.LS.UI.Core.Model.MashupActionPassParameterType>)parameters).Count; i++) {
-                        this.Write39_MashupActionPassParameterType(@"PassParameter", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionPassParameterType>)parameters)[i], false, false);
-                    }
-                }
-            }
-            {
-                // A null ListPassParameter list writes nothing. The loop reads Count on every
-                // pass, so the list must not change while it is being written.
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionListPassParameterType> listParameters = ((global::FENVETIX.LS.UI.Core.Model.MashupActionOnInitType)o).ListPassParameter;
-                if (listParameters != null) {
-                    for (int i = 0; i < ((System.Collections.Generic.ICollection<global::FENVETIX.LS.UI.Core.Model.MashupActionListPassParameterType>)listParameters).Count; i++) {
-                        this.Write40_Item(@"ListPassParameter", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionListPassParameterType>)listParameters)[i], false, false);
-                    }
-                }
-            }
-            this.WriteEndElement(o);
+      if ((object)o == null) {
+        if (isNullable) WriteNullTagLiteral(n, ns);
+        return;
+      }
+      if (!needType) {
+        System.Type t = o.GetType();
+        if (t != typeof(FENVETIX.LS.UI.Core.Model.MashupActionOnInitType)) {
+          throw CreateUnknownTypeException(o);
         }
+      }
+      
+      WriteStartElement(n, ns, o, false, null);
+      if (needType) WriteXsiType(@"MashupActionOnInitType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+      WriteAttribute("id", @"", ((System.String)o.id));
+      if (((System.Boolean)o.isOrphanSpecified))
+      WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.isOrphan)));
+      WriteAttribute("converter", @"", ((System.String)o.converter));
+      Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionPassParameterType> a = o.PassParameter;
+        if (a != null) {
+          {
+            for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+              Write39_MashupActionPassParameterType("PassParameter", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionPassParameterType)a[ia]), false, false);
+            }
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionListPassParameterType> a = o.ListPassParameter;
+        if (a != null) {
+          {
+            for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+              Write40_Item("ListPassParameter", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionListPassParameterType)a[ia]), false, false);
+            }
+          }
+        }
+      }
+      WriteEndElement(o);
+    }
     }
 }

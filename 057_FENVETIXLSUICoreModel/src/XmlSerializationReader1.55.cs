@@ -47,7 +47,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                                 && ((object)(xsiType.Namespace) == (object)(this.id768_Item)))) {
                         return this.Read442_SideCarViewPanelType(isNullable, false);
                     }
-                    if ((((object)(xsiType.Name) == (object)(this.id768_Item)) 
+                    if ((((object)(xsiType.Name) == (object)(this.id3942_ListModificationFormType)) 
                                 && ((object)(xsiType.Namespace) == (object)(this.id768_Item)))) {
                         return this.Read1955_ListModificationFormType(isNullable, false);
                     }

@@ -83,7 +83,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                                 && ((object)(xsiType.Namespace) == (object)(id768_Item))) {
                         return this.Read306_ObjectValueSelectorType(isNullable, false);
                     }
-                    if (((object)(xsiType.Name) == (object)(id768_Item)) 
+                    if (((object)(xsiType.Name) == (object)(id3963_SelectType)) 
                                 && ((object)(xsiType.Namespace) == (object)(id768_Item))) {
                         return this.Read1508_SelectType(isNullable, false);
                     }

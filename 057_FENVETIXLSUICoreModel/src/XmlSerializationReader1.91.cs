@@ -2943,6 +2943,13 @@ namespace FENVETIX.LS.UI.Core.Model {
             id3953_UXSystemMessageTypeMappingSeverities = Reader.NameTable.Add(@"UXSystemMessageTypeMappingSeverities");
             id3954_BuiltinMenuItemTypeTypes = Reader.NameTable.Add(@"BuiltinMenuItemTypeTypes");
             id3955_WhatsNewLanguage = Reader.NameTable.Add(@"WhatsNewLanguage");
+            id3957_Item = Reader.NameTable.Add(@"FlexConfigureGroupSequenceTypeColumnGroupSequence");
+            id3958_UXDropTargetDefinitionsType = Reader.NameTable.Add(@"UXDropTargetDefinitionsType");
+            id3959_UXEventHandlerOperationTypeControllerOperation = Reader.NameTable.Add(@"UXEventHandlerOperationTypeControllerOperation");
+            id3960_SupportedAlternateVisualizationTypes = Reader.NameTable.Add(@"SupportedAlternateVisualizationTypes");
+            id3961_PrintStyleType = Reader.NameTable.Add(@"PrintStyleType");
+            id3962_EnterpriseSearchContextType = Reader.NameTable.Add(@"EnterpriseSearchContextType");
+            id3963_SelectType = Reader.NameTable.Add(@"SelectType");
 		}
 	}
 }

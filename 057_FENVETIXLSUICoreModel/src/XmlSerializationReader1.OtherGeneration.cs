@@ -923,6 +923,13 @@ namespace FENVETIX.LS.UI.Core.Model {
         private string id3911_Sort;
         private string id3912_IteratorElementSortType;
         private string id3913_sortField;
+        private string id3957_Item;
+        private string id3958_UXDropTargetDefinitionsType;
+        private string id3959_UXEventHandlerOperationTypeControllerOperation;
+        private string id3960_SupportedAlternateVisualizationTypes;
+        private string id3961_PrintStyleType;
+        private string id3962_EnterpriseSearchContextType;
+        private string id3963_SelectType;
         
         private ConditionOperatorType Read1405_ConditionOperatorType(string s) {
             switch (s) {
@@ -3431,7 +3438,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                             == false)) {
                     // The type check uses the definitions type name and the id820_Item namespace.
                     // A mismatch throws.
-                    if (((((object)(xsiType.Name) != (object)(this.id820_Item)) 
+                    if (((((object)(xsiType.Name) != (object)(this.id3958_UXDropTargetDefinitionsType)) 
                                 || ((object)(xsiType.Namespace) != (object)(this.id820_Item))) 
                                 == false)) {
                     }
@@ -16385,7 +16392,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             // xsi:type is checked against the controller operation's own type name in the
             // namespace held in id820_Item.
             if (((checkType && (xsiType != null)) 
-                        && (((object)(xsiType.Name) != (object)(this.id820_Item)) 
+                        && (((object)(xsiType.Name) != (object)(this.id3959_UXEventHandlerOperationTypeControllerOperation)) 
                         || ((object)(xsiType.Namespace) != (object)(this.id820_Item))))) {
                 throw this.CreateUnknownTypeException(xsiType);
             }
@@ -18354,7 +18361,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                         && (xsiType != null))) {
                 // This is a reference comparison of the atomized type name and namespace. The
                 // namespace is the same id768_Item used for the child elements.
-                if ((((object)(xsiType.Name) != (object)(this.id768_Item)) 
+                if ((((object)(xsiType.Name) != (object)(this.id3942_ListModificationFormType)) 
                             || ((object)(xsiType.Namespace) != (object)(this.id768_Item)))) {
                     throw this.CreateUnknownTypeException(xsiType);
                 }
@@ -19744,7 +19751,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 // name table atomizes LocalName and NamespaceURI, and the id fields hold the same
                 // atomized instances. A string built any other way would never match, even with
                 // equal text.
-                if ((((object)(xsiType.Name) != (object)(this.id768_Item)) 
+                if ((((object)(xsiType.Name) != (object)(this.id3960_SupportedAlternateVisualizationTypes)) 
                             || ((object)(xsiType.Namespace) != (object)(this.id768_Item)))) {
                     throw this.CreateUnknownTypeException(xsiType);
                 }
@@ -27022,7 +27029,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             // the change namespace is rejected.
             if ((((checkType 
                         && (xsiType != null))
-                        && (((object)(xsiType.Name) != (object)(this.id768_Item)) 
+                        && (((object)(xsiType.Name) != (object)(this.id3961_PrintStyleType)) 
                         || ((object)(xsiType.Namespace) != (object)(this.id768_Item)))))) {
                 throw this.CreateUnknownTypeException(xsiType);
             }
@@ -35766,7 +35773,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                         && (xsiType != null))) {
                 // An xsi:type must name exactly this type in the id637_Item namespace. Derived or
                 // foreign types throw, because no subtype dispatch exists here.
-                if ((((object)(xsiType.Name) != (object)(this.id637_Item)) 
+                if ((((object)(xsiType.Name) != (object)(this.id3962_EnterpriseSearchContextType)) 
                             || ((object)(xsiType.Namespace) != (object)(this.id637_Item)))) {
                     throw this.CreateUnknownTypeException(xsiType);
                 }
@@ -36574,6 +36581,76 @@ namespace FENVETIX.LS.UI.Core.Model {
                 UnknownNode(null, ":EnterpriseSearchContextType");
             }
             return ((object)(o));
+        }
+        
+        private FlexConfigureGroupSequenceTypeColumnGroupSequence Read2448_Item(bool isNullable, bool checkType) {
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) {
+                isNull = this.ReadNull();
+            }
+            if (checkType) {
+                if (((xsiType == null) 
+                            == false)) {
+                    if (((object)(xsiType.Name) != (object)this.id3957_Item) 
+                                || ((object)(xsiType.Namespace) != (object)this.id634_Item)) {
+                        throw this.CreateUnknownTypeException(xsiType);
+                    }
+                }
+            }
+            if ((isNull == true)) {
+                return null;
+            }
+            FlexConfigureGroupSequenceTypeColumnGroupSequence o350 = new FlexConfigureGroupSequenceTypeColumnGroupSequence();
+            bool[] paramsRead352 = new bool[2];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (((paramsRead352[0] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)this.id1156_columnModelId))) {
+                    if (((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)) {
+                        o350.columnModelId = this.Reader.Value;
+                        paramsRead352[0] = true;
+                        continue;
+                    }
+                }
+                if (((paramsRead352[1] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)this.id1300_groupSequence))) {
+                    if (((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)) {
+                        // Parsed the same way as sortSequence; groupSequenceSpecified stays false
+                        // when the attribute is absent, so a 0 default is not treated as a real
+                        // value.
+                        o350.groupSequence = System.Xml.XmlConvert.ToInt16(this.Reader.Value);
+                        o350.groupSequenceSpecified = true;
+                        paramsRead352[1] = true;
+                        continue;
+                    }
+                }
+                if ((!this.IsXmlnsAttribute(this.Reader.Name) 
+                            == true)) {
+                    this.UnknownNode(((object)(o350)), ":columnModelId, :groupSequence");
+                }
+            }
+            this.Reader.MoveToElement();
+            if ((this.Reader.IsEmptyElement == true)) {
+                this.Reader.Skip();
+                return o350;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations351 = 0;
+            int readerCount352 = this.ReaderCount;
+            while ((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None)) {
+                if ((this.Reader.NodeType != System.Xml.XmlNodeType.Element)) {
+                    this.UnknownNode(((object)(o350)), "");
+                }
+                else {
+                    this.UnknownNode(((object)(o350)), "");
+                }
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations351, ref readerCount352);
+            }
+            this.ReadEndElement();
+            return o350;
         }
         
     }

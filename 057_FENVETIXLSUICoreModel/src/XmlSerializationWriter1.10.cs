@@ -84,39 +84,40 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// so moving an attribute below the PropertyBag call would fail.
         /// </summary>
         private void Write72_ResourceCategoryType(string n, string ns, ResourceCategoryType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
-                return;
-            }
-            // With needType false the object must be exactly ResourceCategoryType. A derived
-            // instance throws instead of being written without an xsi:type, because the type would
-            // otherwise be lost on reading back.
-            if (!needType) {
-                System.Type t = o.GetType();
-                if ((t != typeof(ResourceCategoryType))) throw CreateUnknownTypeException(o);
-            }
-            
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"ResourceCategoryType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
-            // WriteAttribute skips a null string value, so null id, name or text pool ids leave no
-            // attribute at all rather than an empty one.
-            WriteAttribute(@"id", @"", ((System.String)(o.id)));
-            WriteAttribute(@"name", @"", ((System.String)(o.name)));
-            WriteAttribute(@"textTextPoolId", @"", ((System.String)(o.textTextPoolId)));
-            WriteAttribute(@"descriptionTextPoolId", @"", ((System.String)(o.descriptionTextPoolId)));
-            WriteAttribute(@"imageResource", @"", ((System.String)(o.imageResource)));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
-            // A null list writes nothing. An empty list also writes nothing because there is no
-            // wrapper element. Null entries inside the list are skipped silently, since isNullable
-            // is false.
-            System.Collections.Generic.List<ResourceType> a3 = ((System.Collections.Generic.List<ResourceType>)o.Resource);
-            if ((a3 != null)) {
-                for (int i = 0; (i < a3.Count); i++) {
-                    Write52_ResourceType(@"Resource", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((ResourceType)(a3[i])), false, false);
-                }
-            }
-            WriteEndElement(o);
-        }
+			if ((object)(o) == null)
+			{
+				if (isNullable) WriteNullTagLiteral(n, ns);
+				return;
+			}
+			if (!needType)
+			{
+				System.Type t = o.GetType();
+				if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.ResourceCategoryType))) throw CreateUnknownTypeException(o);
+			}
+
+			WriteStartElement(n, ns, o, false, null);
+			if (needType) WriteXsiType(@"ResourceCategoryType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
+			WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.ResourceCategoryType)o).@id);
+			if (((global::FENVETIX.LS.UI.Core.Model.ResourceCategoryType)o).@isOrphanSpecified) {
+				WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((global::FENVETIX.LS.UI.Core.Model.ResourceCategoryType)o).@isOrphan));
+			}
+			WriteAttribute(@"name", @"", ((global::FENVETIX.LS.UI.Core.Model.ResourceCategoryType)o).@name);
+			WriteAttribute(@"textTextPoolId", @"", ((global::FENVETIX.LS.UI.Core.Model.ResourceCategoryType)o).@textTextPoolId);
+			WriteAttribute(@"descriptionTextPoolId", @"", ((global::FENVETIX.LS.UI.Core.Model.ResourceCategoryType)o).@descriptionTextPoolId);
+			WriteAttribute(@"imageResource", @"", ((global::FENVETIX.LS.UI.Core.Model.ResourceCategoryType)o).@imageResource);
+			Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.ResourceCategoryType)o).@PropertyBag, false, false);
+			// A null list writes no Resource children. An empty list has the same effect, so the
+			// two cannot be told apart in the output.
+			System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ResourceType> a0 = (System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ResourceType>)((global::FENVETIX.LS.UI.Core.Model.ResourceCategoryType)o).@Resource;
+			if ((object)(a0) != null) {
+				// Items are written in list order, one Resource element each. Null entries are
+				// skipped silently because isNullable is false.
+				for (int ia0 = 0; ia0 < ((System.Collections.ICollection)a0).Count; ia0++) {
+					Write52_ResourceType(@"Resource", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((global::FENVETIX.LS.UI.Core.Model.ResourceType)a0[ia0]), false, false);
+				}
+			}
+			WriteEndElement(o);
+		}
         
         /// <summary>
         /// Writes a single Resource element. Attribute order is id, name, text ids, value,
@@ -124,32 +125,43 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// element.
         /// </summary>
         private void Write52_ResourceType(string n, string ns, ResourceType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if ((t != typeof(ResourceType))) throw CreateUnknownTypeException(o);
-            }
-            
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"ResourceType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
-            WriteAttribute(@"id", @"", ((System.String)(o.id)));
-            WriteAttribute(@"name", @"", ((System.String)(o.name)));
-            WriteAttribute(@"textTextPoolId", @"", ((System.String)(o.textTextPoolId)));
-            WriteAttribute(@"descriptionTextPoolId", @"", ((System.String)(o.descriptionTextPoolId)));
-            WriteAttribute(@"value", @"", ((System.String)(o.value)));
-            WriteAttribute(@"fallbackValue", @"", ((System.String)(o.fallbackValue)));
-            // Only true is written. A false mandatory produces no attribute, so the XML cannot
-            // tell an explicit false from an unset value.
-            if (((bool)(o.mandatory)) != false) {
-                WriteAttribute(@"mandatory", @"", System.Xml.XmlConvert.ToString(((System.Boolean)(o.mandatory))));
-            }
-            WriteAttribute(@"allowedTypes", @"", ((System.String)(o.allowedTypes)));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
-            WriteEndElement(o);
-        }
+			if ((object)(o) == null)
+			{
+				if (isNullable) WriteNullTagLiteral(n, ns);
+				return;
+			}
+			if (!needType)
+			{
+				System.Type t = o.GetType();
+				if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.ResourceType))) throw CreateUnknownTypeException(o);
+			}
+
+			WriteStartElement(n, ns, o, false, null);
+			if (needType) WriteXsiType(@"ResourceType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
+			WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.ResourceType)o).@id);
+			if (((global::FENVETIX.LS.UI.Core.Model.ResourceType)o).@isOrphanSpecified) {
+				WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((global::FENVETIX.LS.UI.Core.Model.ResourceType)o).@isOrphan));
+			}
+			WriteAttribute(@"name", @"", ((global::FENVETIX.LS.UI.Core.Model.ResourceType)o).@name);
+			WriteAttribute(@"textTextPoolId", @"", ((global::FENVETIX.LS.UI.Core.Model.ResourceType)o).@textTextPoolId);
+			WriteAttribute(@"descriptionTextPoolId", @"", ((global::FENVETIX.LS.UI.Core.Model.ResourceType)o).@descriptionTextPoolId);
+			// String attributes are passed straight through. XmlSerializationWriter omits an
+			// attribute whose value is null.
+			WriteAttribute(@"value", @"", ((global::FENVETIX.LS.UI.Core.Model.ResourceType)o).@value);
+			WriteAttribute(@"fallbackValue", @"", ((global::FENVETIX.LS.UI.Core.Model.ResourceType)o).@fallbackValue);
+			// Booleans without a Specified flag are written only when true. A false value is left
+			// out, so readers must treat an absent attribute as false.
+			if (((global::FENVETIX.LS.UI.Core.Model.ResourceType)o).@mandatory) {
+				WriteAttribute(@"mandatory", @"", System.Xml.XmlConvert.ToString((bool)((global::FENVETIX.LS.UI.Core.Model.ResourceType)o).@mandatory));
+			}
+			WriteAttribute(@"allowedTypes", @"", ((global::FENVETIX.LS.UI.Core.Model.ResourceType)o).@allowedTypes);
+			// Like mandatory, actionResource appears only when true.
+			if (((global::FENVETIX.LS.UI.Core.Model.ResourceType)o).@actionResource) {
+				WriteAttribute(@"actionResource", @"", System.Xml.XmlConvert.ToString((bool)((global::FENVETIX.LS.UI.Core.Model.ResourceType)o).@actionResource));
+			}
+			Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.ResourceType)o).@PropertyBag, false, false);
+			WriteEndElement(o);
+		}
         
         /// <summary>
         /// Writes the three width lists as unwrapped sibling sequences. All WidthValueConfiguration
@@ -196,30 +208,38 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// but not closed.
         /// </summary>
         private void Write600_Item(string n, string ns, CCTSDefaultWidthConfigurationType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if ((t != typeof(CCTSDefaultWidthConfigurationType))) throw CreateUnknownTypeException(o);
-            }
-            
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"CCTSDefaultWidthConfigurationType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
-            WriteAttribute(@"id", @"", ((System.String)(o.id)));
-            // The enums are converted unconditionally, with no Specified flag. A default-valued
-            // enum is therefore always written, for example usage "form" when it is the first
-            // member.
-            WriteAttribute(@"cctsType", @"", Write129_UXCCTSTypes(((UXCCTSTypes)(o.cctsType))));
-            WriteAttribute(@"usage", @"", Write597_UsageType(((UsageType)(o.usage))));
-            WriteAttribute(@"particle", @"", Write599_ControlParticleType(((ControlParticleType)(o.particle))));
-            WriteAttribute(@"formattingOption", @"", ((System.String)(o.formattingOption)));
-            WriteAttribute(@"minWidth", @"", ((System.String)(o.minWidth)));
-            WriteAttribute(@"defaultWidth", @"", ((System.String)(o.defaultWidth)));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
-            WriteEndElement(o);
-        }
+			if ((object)(o) == null)
+			{
+				if (isNullable) WriteNullTagLiteral(n, ns);
+				return;
+			}
+			if (!needType)
+			{
+				System.Type t = o.GetType();
+				if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.CCTSDefaultWidthConfigurationType))) throw CreateUnknownTypeException(o);
+			}
+
+			WriteStartElement(n, ns, o, false, null);
+			if (needType) WriteXsiType(@"CCTSDefaultWidthConfigurationType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
+			WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.CCTSDefaultWidthConfigurationType)o).@id);
+			if (((global::FENVETIX.LS.UI.Core.Model.CCTSDefaultWidthConfigurationType)o).@isOrphanSpecified) {
+				WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((global::FENVETIX.LS.UI.Core.Model.CCTSDefaultWidthConfigurationType)o).@isOrphan));
+			}
+			// The three enum attributes go through converters that throw on undeclared values. One
+			// bad value aborts the whole write partway through the document.
+			WriteAttribute(@"cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.CCTSDefaultWidthConfigurationType)o).@cctsType));
+			// The usage enum converter is shared with the control width writer, so adding a usage
+			// member affects both outputs.
+			WriteAttribute(@"usage", @"", Write597_UsageType(((global::FENVETIX.LS.UI.Core.Model.CCTSDefaultWidthConfigurationType)o).@usage));
+			WriteAttribute(@"particle", @"", Write599_ControlParticleType(((global::FENVETIX.LS.UI.Core.Model.CCTSDefaultWidthConfigurationType)o).@particle));
+			// formattingOption, minWidth and defaultWidth are strings and are written as given,
+			// with no numeric formatting or range check here.
+			WriteAttribute(@"formattingOption", @"", ((global::FENVETIX.LS.UI.Core.Model.CCTSDefaultWidthConfigurationType)o).@formattingOption);
+			WriteAttribute(@"minWidth", @"", ((global::FENVETIX.LS.UI.Core.Model.CCTSDefaultWidthConfigurationType)o).@minWidth);
+			WriteAttribute(@"defaultWidth", @"", ((global::FENVETIX.LS.UI.Core.Model.CCTSDefaultWidthConfigurationType)o).@defaultWidth);
+			Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.CCTSDefaultWidthConfigurationType)o).@PropertyBag, false, false);
+			WriteEndElement(o);
+		}
         
         /// <summary>
         /// Only value and code are valid particles. Any other number throws.
@@ -288,46 +308,56 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// any enum.
         /// </summary>
         private void Write598_Item(string n, string ns, ControlDefaultWidthConfigurationType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if ((t != typeof(ControlDefaultWidthConfigurationType))) throw CreateUnknownTypeException(o);
-            }
-            
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"ControlDefaultWidthConfigurationType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
-            WriteAttribute(@"id", @"", ((System.String)(o.id)));
-            WriteAttribute(@"controlType", @"", ((System.String)(o.controlType)));
-            WriteAttribute(@"usage", @"", Write597_UsageType(((UsageType)(o.usage))));
-            WriteAttribute(@"defaultWidth", @"", ((System.String)(o.defaultWidth)));
-            WriteAttribute(@"minWidth", @"", ((System.String)(o.minWidth)));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
-            WriteEndElement(o);
-        }
+			if ((object)(o) == null)
+			{
+				if (isNullable) WriteNullTagLiteral(n, ns);
+				return;
+			}
+			if (!needType)
+			{
+				System.Type t = o.GetType();
+				if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.ControlDefaultWidthConfigurationType))) throw CreateUnknownTypeException(o);
+			}
+
+			WriteStartElement(n, ns, o, false, null);
+			if (needType) WriteXsiType(@"ControlDefaultWidthConfigurationType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
+			WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.ControlDefaultWidthConfigurationType)o).@id);
+			if (((global::FENVETIX.LS.UI.Core.Model.ControlDefaultWidthConfigurationType)o).@isOrphanSpecified) {
+				WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((global::FENVETIX.LS.UI.Core.Model.ControlDefaultWidthConfigurationType)o).@isOrphan));
+			}
+			// controlType is a free string here, whereas the CCTS variant uses an enum for its
+			// type.
+			WriteAttribute(@"controlType", @"", ((global::FENVETIX.LS.UI.Core.Model.ControlDefaultWidthConfigurationType)o).@controlType);
+			WriteAttribute(@"usage", @"", Write597_UsageType(((global::FENVETIX.LS.UI.Core.Model.ControlDefaultWidthConfigurationType)o).@usage));
+			WriteAttribute(@"defaultWidth", @"", ((global::FENVETIX.LS.UI.Core.Model.ControlDefaultWidthConfigurationType)o).@defaultWidth);
+			WriteAttribute(@"minWidth", @"", ((global::FENVETIX.LS.UI.Core.Model.ControlDefaultWidthConfigurationType)o).@minWidth);
+			Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.ControlDefaultWidthConfigurationType)o).@PropertyBag, false, false);
+			WriteEndElement(o);
+		}
         
         private void Write601_WidthValueConfigurationType(string n, string ns, WidthValueConfigurationType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if ((t != typeof(WidthValueConfigurationType))) throw CreateUnknownTypeException(o);
-            }
-            
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"WidthValueConfigurationType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
-            WriteAttribute(@"id", @"", ((System.String)(o.id)));
-            // The @ prefix lets the C# keyword alias be used as a member name. The XML attribute
-            // is still named "alias".
-            WriteAttribute(@"alias", @"", ((System.String)(o.@alias)));
-            WriteAttribute(@"defaultWidth", @"", ((System.String)(o.defaultWidth)));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
-            WriteEndElement(o);
-        }
+			if ((object)(o) == null)
+			{
+				if (isNullable) WriteNullTagLiteral(n, ns);
+				return;
+			}
+			if (!needType)
+			{
+				System.Type t = o.GetType();
+				if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.WidthValueConfigurationType))) throw CreateUnknownTypeException(o);
+			}
+
+			WriteStartElement(n, ns, o, false, null);
+			if (needType) WriteXsiType(@"WidthValueConfigurationType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
+			WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.WidthValueConfigurationType)o).@id);
+			if (((global::FENVETIX.LS.UI.Core.Model.WidthValueConfigurationType)o).@isOrphanSpecified) {
+				WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((global::FENVETIX.LS.UI.Core.Model.WidthValueConfigurationType)o).@isOrphan));
+			}
+			WriteAttribute(@"alias", @"", ((global::FENVETIX.LS.UI.Core.Model.WidthValueConfigurationType)o).@alias);
+			WriteAttribute(@"defaultWidth", @"", ((global::FENVETIX.LS.UI.Core.Model.WidthValueConfigurationType)o).@defaultWidth);
+			Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.WidthValueConfigurationType)o).@PropertyBag, false, false);
+			WriteEndElement(o);
+		}
         
         /// <summary>
         /// The defaultSkin and activeSkin attributes come before the Skin children, as the XML
@@ -482,23 +512,33 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// and assemblyName are emitted as text only, and no type is loaded here.
         /// </summary>
         private void Write73_MenuServiceType(string n, string ns, MenuServiceType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            if (!needType) {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if ((t != typeof(MenuServiceType))) throw CreateUnknownTypeException(o);
+                if ((t != typeof(MenuServiceType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
-            
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"MenuServiceType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
-            WriteAttribute(@"id", @"", ((System.String)(o.id)));
-            WriteAttribute(@"name", @"", ((System.String)(o.name)));
-            WriteAttribute(@"typeName", @"", ((System.String)(o.typeName)));
-            WriteAttribute(@"assemblyName", @"", ((System.String)(o.assemblyName)));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
-            WriteEndElement(o);
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                // Named schema types write their own name in xsi:type, unlike the anonymous item
+                // types above.
+                this.WriteXsiType("MenuServiceType", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
+            }
+            this.WriteAttribute("id", "", o.id);
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.WriteAttribute("name", "", o.name);
+            this.WriteAttribute("typeName", "", o.typeName);
+            this.WriteAttribute("assemblyName", "", o.assemblyName);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.WriteEndElement(o);
         }
         
         /// <summary>
@@ -593,27 +633,33 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(CalculationRuleType))) throw CreateUnknownTypeException(o);
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.CalculationRuleType)) throw CreateUnknownTypeException(o);
             }
             
             WriteStartElement(n, ns, o, false, null);
             if (needType) WriteXsiType(@"CalculationRuleType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            WriteAttribute(@"id", @"", ((System.String)(o.id)));
-            // The language attribute is left out when it is Ruby, so an absent attribute stands
-            // for Ruby. Any other value goes to Write55_ScriptLanguages, which has a case only for
-            // Ruby and throws from its default branch.
-            if (((FENVETIX.LS.UI.Core.Model.ScriptLanguages)(o.language)) != FENVETIX.LS.UI.Core.Model.ScriptLanguages.Ruby) {
-                WriteAttribute(@"language", @"", Write55_ScriptLanguages(((FENVETIX.LS.UI.Core.Model.ScriptLanguages)(o.language))));
+            WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((global::System.Boolean)o.isOrphanSpecified) != default(global::System.Boolean)) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.isOrphan));
             }
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
-            // Source is written through its own IXmlSerializable implementation. The wrapper flag
-            // (true) makes this writer emit the Source start and end tags around whatever Source
-            // writes. Passing isNullable false means a null Source produces no element.
-            WriteSerializable(((System.Xml.Serialization.IXmlSerializable)(o.Source)), @"Source", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", false, true);
-            System.Collections.Generic.List<InvalidationTriggerType> a47 = ((System.Collections.Generic.List<InvalidationTriggerType>)o.InvalidationTrigger);
-            if ((a47 != null)) {
-                for (int i = 0; (i < a47.Count); i++) {
-                    Write54_InvalidationTriggerType(@"InvalidationTrigger", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((InvalidationTriggerType)(a47[i])), false, false);
+            // Ruby is the default script language, so it is left out of the output and a reader
+            // must assume it when the attribute is absent. The attribute appears only for a
+            // non-Ruby value.
+            if (((global::FENVETIX.LS.UI.Core.Model.ScriptLanguages)o.language) != FENVETIX.LS.UI.Core.Model.ScriptLanguages.Ruby) {
+                WriteAttribute(@"language", @"", Write55_ScriptLanguages(((global::FENVETIX.LS.UI.Core.Model.ScriptLanguages)o.language)));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            // Source, AST and JScriptSource implement IXmlSerializable and write their own content
+            // inside a wrapper element of the given name. isNullable is false, so a null payload
+            // is skipped instead of being written as nil.
+            WriteSerializable((System.Xml.Serialization.IXmlSerializable)o.Source, @"Source", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", false, true);
+            WriteSerializable((System.Xml.Serialization.IXmlSerializable)o.AST, @"AST", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", false, true);
+            WriteSerializable((System.Xml.Serialization.IXmlSerializable)o.JScriptSource, @"JScriptSource", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", false, true);
+            global::System.Collections.Generic.List<InvalidationTriggerType> triggers = (global::System.Collections.Generic.List<InvalidationTriggerType>)o.InvalidationTrigger;
+            if (((global::System.Collections.ICollection)triggers) != null) {
+                int i = 0;
+                for (i = 0; i < ((global::System.Collections.ICollection)triggers).Count; i++) {
+                    Write54_InvalidationTriggerType(@"InvalidationTrigger", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.InvalidationTriggerType)triggers[i]), false, false);
                 }
             }
             WriteEndElement(o);
@@ -630,14 +676,17 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(InvalidationTriggerType))) throw CreateUnknownTypeException(o);
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.InvalidationTriggerType)) throw CreateUnknownTypeException(o);
             }
             
             WriteStartElement(n, ns, o, false, null);
             if (needType) WriteXsiType(@"InvalidationTriggerType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            WriteAttribute(@"id", @"", ((System.String)(o.id)));
-            WriteAttribute(@"bindingExpression", @"", ((System.String)(o.bindingExpression)));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((global::System.Boolean)o.isOrphanSpecified) != default(global::System.Boolean)) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.isOrphan));
+            }
+            WriteAttribute(@"bindingExpression", @"", ((global::System.String)o.bindingExpression));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
             WriteEndElement(o);
         }
         

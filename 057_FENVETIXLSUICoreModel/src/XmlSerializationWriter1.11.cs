@@ -40,31 +40,30 @@ namespace FENVETIX.LS.UI.Core.Model
         /// runtime type must match exactly, or an exception is raised.
         /// </summary>
         private void Write53_ConfigType(string n, string ns, ConfigType o, bool isNullable, bool needType) {
-            // The cast to object makes this a reference check, so an overloaded equality operator
-            // on the model type cannot affect it.
-            if ((object)(o) == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            // Without an exact match, a subclass would be written under the base element with no
-            // xsi:type, and a reader would rebuild it as the base type.
-            if (!needType) {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.ConfigType))) throw CreateUnknownTypeException(o);
+                if ((t != typeof(ConfigType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"ConfigType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
-            // String attributes whose value is null are left out of the output instead of being
-            // written empty. Attributes keep the order of these calls.
-            WriteAttribute(@"id", @"", ((System.String) o.@id));
-            WriteAttribute(@"name", @"", ((System.String) o.@name));
-            WriteAttribute(@"value", @"", ((System.String) o.@value));
-            // The PropertyBag is passed with isNullable false, so a null bag produces no element
-            // at all rather than a nil element.
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType) o.@PropertyBag), false, false);
-            // Passing the object lets the base writer close the element and release any tracking
-            // it started for this object in WriteStartElement.
-            WriteEndElement(o);
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("ConfigType", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
+            }
+            this.WriteAttribute("id", "", o.id);
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.WriteAttribute("name", "", o.name);
+            this.WriteAttribute("value", "", o.value);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.WriteEndElement(o);
         }
         
         private void Write71_ViewPartControlType(string n, string ns, ViewPartControlType o, bool isNullable, bool needType) {
@@ -113,21 +112,30 @@ namespace FENVETIX.LS.UI.Core.Model
         }
         
         private void Write625_ViewLayoutMappingType(string n, string ns, ViewLayoutMappingType o, bool isNullable, bool needType) {
-            if ((object)(o) == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            if (!needType) {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.ViewLayoutMappingType))) throw CreateUnknownTypeException(o);
+                if ((t != typeof(ViewLayoutMappingType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"ViewLayoutMappingType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
-            WriteAttribute(@"id", @"", ((System.String) o.@id));
-            WriteAttribute(@"componentType", @"", ((System.String) o.@componentType));
-            WriteAttribute(@"layoutName", @"", ((System.String) o.@layoutName));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType) o.@PropertyBag), false, false);
-            WriteEndElement(o);
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("ViewLayoutMappingType", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
+            }
+            this.WriteAttribute("id", "", o.id);
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.WriteAttribute("componentType", "", o.componentType);
+            this.WriteAttribute("layoutName", "", o.layoutName);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.WriteEndElement(o);
         }
         
         private void Write76_ViewLayoutType(string n, string ns, ViewLayoutType o, bool isNullable, bool needType) {
@@ -162,36 +170,65 @@ namespace FENVETIX.LS.UI.Core.Model
         }
         
         private void Write75_MenuServiceUsageType(string n, string ns, MenuServiceUsageType o, bool isNullable, bool needType) {
-            if ((object)(o) == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            if (!needType) {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.MenuServiceUsageType))) throw CreateUnknownTypeException(o);
+                if ((t != typeof(MenuServiceUsageType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"MenuServiceUsageType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
-            WriteAttribute(@"id", @"", ((System.String) o.@id));
-            WriteAttribute(@"name", @"", ((System.String) o.@name));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType) o.@PropertyBag), false, false);
-            WriteEndElement(o);
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("MenuServiceUsageType", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
+            }
+            this.WriteAttribute("id", "", o.id);
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.WriteAttribute("name", "", o.name);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.WriteEndElement(o);
         }
         
         private void Write74_SideCarPanelUsageType(string n, string ns, SideCarPanelUsageType o, bool isNullable, bool needType) {
-            if ((object)(o) == null) {
+            if ((object)o == null) {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
+            // When no type tag is requested, the object must be exactly this class. A subclass
+            // instance throws, because this writer has no branches for derived types.
             if (!needType) {
-                System.Type t = o.GetType();
-                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.SideCarPanelUsageType))) throw CreateUnknownTypeException(o);
+            System.Type t2 = o.GetType();
+                if (t2 == typeof(SideCarPanelUsageType)) {
+                }
+                else throw CreateUnknownTypeException(o);
             }
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"SideCarPanelUsageType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
-            WriteAttribute(@"id", @"", ((System.String) o.@id));
-            WriteAttribute(@"name", @"", ((System.String) o.@name));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType) o.@PropertyBag), false, false);
+            // The xsi:type tag is written only when a caller asks for it. This happens when the
+            // object is serialized through a base-typed member, so a reader can tell which type to
+            // rebuild.
+            if (needType) WriteXsiType("SideCarPanelUsageType", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
+            // The id and name attributes are written unconditionally. The underlying
+            // XmlSerializationWriter.WriteAttribute skips a null string value, so a null id leaves
+            // the attribute out.
+            WriteAttribute("id", "", ((string)o.@id));
+            // isOrphan is a value type, so a false value cannot show that it is absent. It is
+            // written only when isOrphanSpecified is true; otherwise the attribute is left out
+            // rather than written as "false".
+            if (((bool)o.@isOrphanSpecified)) {
+            // XmlConvert writes booleans in lowercase XML form, for example "true", and does not
+            // use the culture-dependent "True".
+            WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.@isOrphan));
+            }
+            WriteAttribute("name", "", ((string)o.@name));
+            // The PropertyBag goes to the base namespace, not to this element's namespace. It is
+            // written with isNullable false, so a null bag produces no element.
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
             WriteEndElement(o);
         }
         

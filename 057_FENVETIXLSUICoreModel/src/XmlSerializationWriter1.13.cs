@@ -54,27 +54,29 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         private void Write268_PassParameterType(string n, string ns, PassParameterType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
-                System.Type t = o.GetType();
-                if ((t != typeof(PassParameterType))) {
-                    throw base.CreateUnknownTypeException(o);
-                }
+            System.Type s = o.GetType();
+            if (!needType) {
+                if (s != typeof(global::FENVETIX.LS.UI.Core.Model.PassParameterType)) throw CreateUnknownTypeException(o);
             }
-            base.WriteStartElement(n, ns, o, false, null);
-            if ((needType == true)) {
-                base.WriteXsiType("PassParameterType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"PassParameterType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            if (o.@isOrphanSpecified) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@isOrphan));
             }
-            base.WriteAttribute("id", "", ((string)(o.id)));
-            base.WriteAttribute("outParamName", "", ((string)(o.outParamName)));
-            base.WriteAttribute("inParamName", "", ((string)(o.inParamName)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            base.WriteEndElement(o);
+            // The out name precedes the in name to match the attribute order used by the list
+            // mapping above.
+            WriteAttribute(@"outParamName", @"", ((global::System.String)o.@outParamName));
+            WriteAttribute(@"inParamName", @"", ((global::System.String)o.@inParamName));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (o.@isOrphanSpecified) {
+            }
+            WriteEndElement(o);
         }
         
         private void Write544_Item(string n, string ns, ReplaceSectionGroupItemWithImageType o, bool isNullable, bool needType) {
@@ -151,27 +153,26 @@ namespace FENVETIX.LS.UI.Core.Model {
         private void Write541_FlexChangeControlType(string n, string ns, FlexChangeControlType o, bool isNullable, bool needType) {
             if ((o == null)) {
                 if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
+                    this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
             if ((needType == false)) {
                 System.Type t = o.GetType();
-                if ((t != typeof(FlexChangeControlType))) {
-                    throw base.CreateUnknownTypeException(o);
+                if ((t == typeof(FlexChangeControlType)) == false) {
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-            base.WriteStartElement(n, ns, o, false, null);
-            if ((needType == true)) {
-                base.WriteXsiType("FlexChangeControlType", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) {
+                this.WriteXsiType("FlexChangeControlType", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
             }
-            base.WriteAttribute("controlModelId", "", ((string)(o.controlModelId)));
-            // type is written only when typeSpecified is set. Otherwise the attribute is omitted,
-            // and no default value is implied for it here.
-            if (o.typeSpecified) {
-                base.WriteAttribute("type", "", Write540_FlexControlType(((FlexControlType)(o.type))));
+            this.WriteAttribute("controlModelId", "", ((string)(o.controlModelId)));
+            this.WriteAttribute("type", "", this.Write540_FlexControlType(((FENVETIX.LS.UI.Core.Model.FlexControlType)(o.type))));
+            if (o.linkStyleSpecified) {
+                this.WriteAttribute("linkStyle", "", this.Write328_LinkStyleType(((FENVETIX.LS.UI.Core.Model.LinkStyleType)(o.linkStyle))));
             }
-            base.WriteEndElement(o);
+            this.WriteEndElement(o);
         }
         
         /// <summary>
@@ -627,118 +628,132 @@ namespace FENVETIX.LS.UI.Core.Model {
         private void Write128_DataFieldParametersType(string n, string ns, DataFieldParametersType o, bool isNullable, bool needType) {
             if ((o == null)) {
                 if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
+                    this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
             if ((needType == false)) {
                 System.Type t = o.GetType();
                 if ((t != typeof(DataFieldParametersType))) {
-                    throw base.CreateUnknownTypeException(o);
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-            base.WriteStartElement(n, ns, o, false, null);
+            this.WriteStartElement(n, ns, o, false, null);
             if ((needType == true)) {
-                base.WriteXsiType("DataFieldParametersType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+                this.WriteXsiType("DataFieldParametersType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
-            base.WriteAttribute("id", "", ((string)(o.id)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            // Parameters are written as repeated Item elements straight under the Parameters
-            // element, after its PropertyBag.
-            System.Collections.Generic.List<DataFieldParameterType> parameters = ((System.Collections.Generic.List<DataFieldParameterType>)(o.Item));
-            if ((parameters != null)) {
-                for (int i = 0; (i < parameters.Count); i = (i + 1)) {
-                    this.Write127_DataFieldParameterType("Item", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", parameters[i], false, false);
+            this.WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            System.Collections.Generic.List<DataFieldParameterType> items = o.Item;
+            if ((items != null)) {
+                int i;
+                for (i = 0; (i < items.Count); i = (i + 1)) {
+                    Write127_DataFieldParameterType("Item", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", items[i], false, false);
                 }
             }
-            base.WriteEndElement(o);
+            this.WriteEndElement(o);
         }
         
         private void Write127_DataFieldParameterType(string n, string ns, DataFieldParameterType o, bool isNullable, bool needType) {
             if ((o == null)) {
                 if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
+                    this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
             if ((needType == false)) {
                 System.Type t = o.GetType();
                 if ((t != typeof(DataFieldParameterType))) {
-                    throw base.CreateUnknownTypeException(o);
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-            base.WriteStartElement(n, ns, o, false, null);
+            this.WriteStartElement(n, ns, o, false, null);
             if ((needType == true)) {
-                base.WriteXsiType("DataFieldParameterType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+                this.WriteXsiType("DataFieldParameterType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
-            base.WriteAttribute("id", "", ((string)(o.id)));
-            base.WriteAttribute("name", "", ((string)(o.name)));
-            base.WriteAttribute("value", "", ((string)(o.value)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            base.WriteEndElement(o);
+            this.WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.WriteAttribute("name", "", o.name);
+            this.WriteAttribute("value", "", o.value);
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.WriteEndElement(o);
         }
         
         private void Write126_DataFieldCodelistType(string n, string ns, DataFieldCodelistType o, bool isNullable, bool needType) {
             if ((o == null)) {
                 if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
+                    this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
             if ((needType == false)) {
                 System.Type t = o.GetType();
                 if ((t != typeof(DataFieldCodelistType))) {
-                    throw base.CreateUnknownTypeException(o);
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-            base.WriteStartElement(n, ns, o, false, null);
+            this.WriteStartElement(n, ns, o, false, null);
             if ((needType == true)) {
-                base.WriteXsiType("DataFieldCodelistType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+                this.WriteXsiType("DataFieldCodelistType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
-            base.WriteAttribute("id", "", ((string)(o.id)));
+            this.WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
             if (o.typeSpecified) {
-                base.WriteAttribute("type", "", Write125_DataFieldCodelistTypeType(((DataFieldCodelistTypeType)(o.type))));
+                this.WriteAttribute("type", "", this.Write125_DataFieldCodelistTypeType(o.type));
             }
-            base.WriteAttribute("typeName", "", ((string)(o.typeName)));
-            base.WriteAttribute("esrNamespace", "", ((string)(o.esrNamespace)));
-            base.WriteAttribute("referenceField", "", ((string)(o.referenceField)));
-            base.WriteAttribute("listBinding", "", ((string)(o.listBinding)));
-            base.WriteAttribute("codeField", "", ((string)(o.codeField)));
-            base.WriteAttribute("valueField", "", ((string)(o.valueField)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            // The element name ContextMappping matches the property spelling with three p's.
-            // Correcting it in only one place would break round trips with existing XML.
-            System.Collections.Generic.List<DataFieldCodelistContextType> contextMappings = ((System.Collections.Generic.List<DataFieldCodelistContextType>)(o.ContextMappping));
-            if ((contextMappings != null)) {
-                for (int i = 0; (i < contextMappings.Count); i = (i + 1)) {
-                    this.Write124_DataFieldCodelistContextType("ContextMappping", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", contextMappings[i], false, false);
+            this.WriteAttribute("typeName", "", o.typeName);
+            this.WriteAttribute("esrNamespace", "", o.esrNamespace);
+            if ((o.isCachingEnabled != true)) {
+                this.WriteAttribute("isCachingEnabled", "", System.Xml.XmlConvert.ToString(o.isCachingEnabled));
+            }
+            this.WriteAttribute("contextBOName", "", o.contextBOName);
+            this.WriteAttribute("referenceField", "", o.referenceField);
+            this.WriteAttribute("listBinding", "", o.listBinding);
+            this.WriteAttribute("codeField", "", o.codeField);
+            this.WriteAttribute("valueField", "", o.valueField);
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            System.Collections.Generic.List<DataFieldCodelistContextType> items = o.ContextMappping;
+            if ((items != null)) {
+                int i;
+                for (i = 0; (i < items.Count); i = (i + 1)) {
+                    Write124_DataFieldCodelistContextType("ContextMappping", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", items[i], false, false);
                 }
             }
-            base.WriteEndElement(o);
+            this.WriteEndElement(o);
         }
         
         private void Write124_DataFieldCodelistContextType(string n, string ns, DataFieldCodelistContextType o, bool isNullable, bool needType) {
             if ((o == null)) {
                 if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
+                    this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
             if ((needType == false)) {
                 System.Type t = o.GetType();
                 if ((t != typeof(DataFieldCodelistContextType))) {
-                    throw base.CreateUnknownTypeException(o);
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-            base.WriteStartElement(n, ns, o, false, null);
+            this.WriteStartElement(n, ns, o, false, null);
             if ((needType == true)) {
-                base.WriteXsiType("DataFieldCodelistContextType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+                this.WriteXsiType("DataFieldCodelistContextType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
-            base.WriteAttribute("id", "", ((string)(o.id)));
-            base.WriteAttribute("name", "", ((string)(o.name)));
-            base.WriteAttribute("bind", "", ((string)(o.bind)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            base.WriteEndElement(o);
+            this.WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.WriteAttribute("name", "", o.name);
+            this.WriteAttribute("bind", "", o.bind);
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.WriteEndElement(o);
         }
     }
 }

@@ -87,45 +87,78 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// parameterName is kept so the output stays stable.
         /// </summary>
         private void Write118_ActionParameterBindType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.ActionParameterBindType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) base.WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.ActionParameterBindType)) throw base.CreateUnknownTypeException(o);
-            }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"ActionParameterBindType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            base.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.ActionParameterBindType)o).id);
-            base.WriteAttribute(@"actionName", @"", ((global::FENVETIX.LS.UI.Core.Model.ActionParameterBindType)o).actionName);
-            base.WriteAttribute(@"eventHandler", @"", ((global::FENVETIX.LS.UI.Core.Model.ActionParameterBindType)o).eventHandler);
-            base.WriteAttribute(@"parameterName", @"", ((global::FENVETIX.LS.UI.Core.Model.ActionParameterBindType)o).parameterName);
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.ActionParameterBindType)o).PropertyBag, false, false);
-            base.WriteEndElement(o);
-        }
+			if ((object)o == null)
+			{
+				if (isNullable)
+				{
+					WriteNullTagLiteral(n, ns);
+				}
+				return;
+			}
+			if (!needType)
+			{
+				Type type = o.GetType();
+				if (!(type == typeof(ActionParameterBindType)))
+				{
+					throw CreateUnknownTypeException(o);
+				}
+			}
+			WriteStartElement(n, ns, o, false);
+			if (needType)
+			{
+				WriteXsiType("ActionParameterBindType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+			}
+			WriteAttribute("id", "", o.id);
+			if (o.isOrphanSpecified)
+			{
+				WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+			}
+			WriteAttribute("actionName", "", o.actionName);
+			WriteAttribute("eventHandler", "", o.eventHandler);
+			WriteAttribute("parameterName", "", o.parameterName);
+			Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+			_ = o.isOrphanSpecified;
+			WriteEndElement(o);
+		}
         
         /// <summary>
         /// Writes a QueryParameterBindType with its id, queryName and parameterName attributes,
         /// followed by a PropertyBag.
         /// </summary>
         private void Write117_QueryParameterBindType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.QueryParameterBindType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) base.WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.QueryParameterBindType)) throw base.CreateUnknownTypeException(o);
-            }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"QueryParameterBindType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            base.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.QueryParameterBindType)o).id);
-            base.WriteAttribute(@"queryName", @"", ((global::FENVETIX.LS.UI.Core.Model.QueryParameterBindType)o).queryName);
-            base.WriteAttribute(@"parameterName", @"", ((global::FENVETIX.LS.UI.Core.Model.QueryParameterBindType)o).parameterName);
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.QueryParameterBindType)o).PropertyBag, false, false);
-            base.WriteEndElement(o);
-        }
+			if ((object)o == null)
+			{
+				if (isNullable)
+				{
+					WriteNullTagLiteral(n, ns);
+				}
+				return;
+			}
+			if (!needType)
+			{
+				Type type = o.GetType();
+				if (!(type == typeof(QueryParameterBindType)))
+				{
+					throw CreateUnknownTypeException(o);
+				}
+			}
+			WriteStartElement(n, ns, o, false);
+			if (needType)
+			{
+				WriteXsiType("QueryParameterBindType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+			}
+			WriteAttribute("id", "", o.id);
+			if (o.isOrphanSpecified)
+			{
+				WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+			}
+			WriteAttribute("queryName", "", o.queryName);
+			WriteAttribute("parameterName", "", o.parameterName);
+			WriteAttribute("extensionNamespace", "", o.extensionNamespace);
+			Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+			_ = o.isOrphanSpecified;
+			WriteEndElement(o);
+		}
         
         /// <summary>
         /// Writes a DataFieldBindType. A TransformationDataFieldBindType instance is handed to
@@ -133,80 +166,125 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// xsi:type naming the derived type. Any other subclass throws.
         /// </summary>
         private void Write116_DataFieldBindType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.DataFieldBindType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) base.WriteNullTagLiteral(n, ns);
-                return;
-            }
-            System.Type t;
-            if (!needType) {
-                t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)) {
-                    // This is an exact type comparison rather than an "is" check, so a further
-                    // subclass of TransformationDataFieldBindType is not accepted and falls
-                    // through to the exception.
-                    if (t == typeof(global::FENVETIX.LS.UI.Core.Model.TransformationDataFieldBindType)) {
-                        Write115_Item(n, ns, ((global::FENVETIX.LS.UI.Core.Model.TransformationDataFieldBindType)o), isNullable, true);
-                        return;
-                    }
-                    throw base.CreateUnknownTypeException(o);
-                }
-            }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"DataFieldBindType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            base.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).id);
-            base.WriteAttribute(@"proxyName", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).proxyName);
-            base.WriteAttribute(@"field", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).@field);
-            base.WriteAttribute(@"fieldEsrNameSpace", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).fieldEsrNameSpace);
-            // BO is treated as the default and is not written. A reader must therefore assume BO
-            // when the type attribute is absent. For example, type BC writes type="BC", while type
-            // BO writes nothing.
-            if (((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).type != FENVETIX.LS.UI.Core.Model.DataSourceType.BO) {
-                base.WriteAttribute(@"type", @"", Write114_DataSourceType(((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).type));
-            }
-            base.WriteAttribute(@"esrNamespace", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).esrNamespace);
-            base.WriteAttribute(@"typeName", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).typeName);
-            base.WriteAttribute(@"typeNamespace", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).typeNamespace);
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).PropertyBag, false, false);
-            // AssocFilter children are written before LockSetting children. Element order follows
-            // this sequence, so swapping the two loops changes the document shape.
-            global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.AssocFilterType> a1 = ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).AssocFilter;
-            if (a1 != null) {
-                for (int ia = 0; ia < a1.Count; ia++) {
-                    Write111_AssocFilterType(@"AssocFilter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.AssocFilterType)a1[ia]), false, false);
-                }
-            }
-            global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.LockSettingType> a2 = ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).LockSetting;
-            if (a2 != null) {
-                for (int ia = 0; ia < a2.Count; ia++) {
-                    Write113_LockSettingType(@"LockSetting", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.LockSettingType)a2[ia]), false, false);
-                }
-            }
-            base.WriteEndElement(o);
-        }
+			// A null binding writes nothing unless isNullable is set. Every caller here passes
+			// false, so a missing Bind or BindService simply leaves no element.
+			if ((object)o == null)
+			{
+				if (isNullable)
+				{
+					WriteNullTagLiteral(n, ns);
+				}
+				return;
+			}
+			if (!needType)
+			{
+				Type type = o.GetType();
+				// This compares the exact runtime type rather than using "is", so each subclass
+				// must be listed here by name. A new subclass with no branch here throws.
+				if (!(type == typeof(DataFieldBindType)))
+				{
+					if (type == typeof(TransformationDataFieldBindType))
+					{
+						// needType is passed as true so the element carries an xsi:type of
+						// TransformationDataFieldBindType. Without it, a reader would take the
+						// element as the base binding type.
+						Write115_Item(n, ns, (TransformationDataFieldBindType)(object)o, isNullable, true);
+						return;
+					}
+					throw CreateUnknownTypeException(o);
+				}
+			}
+			// All attributes must be written between this start tag and the first child element.
+			// XmlWriter does not accept attributes after content has been written, so the
+			// PropertyBag and list children come last.
+			WriteStartElement(n, ns, o, false);
+			if (needType)
+			{
+				WriteXsiType("DataFieldBindType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+			}
+			WriteAttribute("id", "", o.id);
+			// isOrphan is written only when its Specified flag is set. A false value with the flag
+			// set is still written as "false".
+			if (o.isOrphanSpecified)
+			{
+				WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+			}
+			WriteAttribute("proxyName", "", o.proxyName);
+			WriteAttribute("field", "", o.field);
+			WriteAttribute("fieldEsrNameSpace", "", o.fieldEsrNameSpace);
+			// The enum member with numeric value 0 is never written. A reader that sees no "type"
+			// attribute gets that member back, so the round trip still holds only while 0 stays
+			// the default.
+			if (o.type != 0)
+			{
+				WriteAttribute("type", "", Write114_DataSourceType(o.type));
+			}
+			WriteAttribute("esrNamespace", "", o.esrNamespace);
+			WriteAttribute("typeName", "", o.typeName);
+			WriteAttribute("typeNamespace", "", o.typeNamespace);
+			Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+			_ = o.isOrphanSpecified;
+			// A null list and an empty list give the same output: no AssocFilter elements.
+			if (o.AssocFilter != null)
+			{
+				System.Collections.Generic.List<AssocFilterType> array = o.AssocFilter;
+				// Filters are written in list order, and the lock settings follow all of them.
+				// This matches the child order of the sequence.
+				foreach (AssocFilterType o2 in array)
+				{
+					Write111_AssocFilterType("AssocFilter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", o2, false, false);
+				}
+			}
+			if (o.LockSetting != null)
+			{
+				System.Collections.Generic.List<LockSettingType> array2 = o.LockSetting;
+				foreach (LockSettingType o3 in array2)
+				{
+					Write113_LockSettingType("LockSetting", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", o3, false, false);
+				}
+			}
+			WriteEndElement(o);
+		}
         
         /// <summary>
         /// Writes a LockSettingType. Its behavior attribute is always written, even for Automatic,
         /// unlike lockBehavior on UXDataListType, which omits that value.
         /// </summary>
         private void Write113_LockSettingType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.LockSettingType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) base.WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.LockSettingType)) throw base.CreateUnknownTypeException(o);
-            }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"LockSettingType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            base.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.LockSettingType)o).id);
-            base.WriteAttribute(@"path", @"", ((global::FENVETIX.LS.UI.Core.Model.LockSettingType)o).path);
-            // An undefined LockBehaviorType value throws from Write112_LockBehaviorType before any
-            // attribute text is emitted for it.
-            base.WriteAttribute(@"behavior", @"", Write112_LockBehaviorType(((global::FENVETIX.LS.UI.Core.Model.LockSettingType)o).behavior));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.LockSettingType)o).PropertyBag, false, false);
-            base.WriteEndElement(o);
-        }
+			if ((object)o == null)
+			{
+				if (isNullable)
+				{
+					WriteNullTagLiteral(n, ns);
+				}
+				return;
+			}
+			if (!needType)
+			{
+				Type type = o.GetType();
+				if (!(type == typeof(LockSettingType)))
+				{
+					throw CreateUnknownTypeException(o);
+				}
+			}
+			WriteStartElement(n, ns, o, false);
+			if (needType)
+			{
+				WriteXsiType("LockSettingType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+			}
+			WriteAttribute("id", "", o.id);
+			if (o.isOrphanSpecified)
+			{
+				WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+			}
+			WriteAttribute("path", "", o.path);
+			// behavior is always written, even when it holds its zero member. This differs from
+			// lockBehavior on UXDataListType, which is left out when it is 0.
+			WriteAttribute("behavior", "", Write112_LockBehaviorType(o.behavior));
+			Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+			_ = o.isOrphanSpecified;
+			WriteEndElement(o);
+		}
         
         /// <summary>
         /// Translates a LockBehaviorType into its XML token. Values outside the four listed members
@@ -229,27 +307,36 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// FilterParam entry in list order.
         /// </summary>
         private void Write111_AssocFilterType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.AssocFilterType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) base.WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            System.Type t;
-            if (!needType) {
-                t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.AssocFilterType)) throw base.CreateUnknownTypeException(o);
-            }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"AssocFilterType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            base.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.AssocFilterType)o).id);
-            base.WriteAttribute(@"path", @"", ((global::FENVETIX.LS.UI.Core.Model.AssocFilterType)o).path);
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.AssocFilterType)o).PropertyBag, false, false);
-            global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FilterParamContextType> a = ((global::FENVETIX.LS.UI.Core.Model.AssocFilterType)o).FilterParam;
-            if (a != null) {
-                for (int ia = 0; ia < a.Count; ia++) {
-                    Write110_FilterParamContextType(@"FilterParam", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.FilterParamContextType)a[ia]), false, false);
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(AssocFilterType))) {
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-            base.WriteEndElement(o);
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("AssocFilterType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            }
+            this.WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.WriteAttribute("path", "", o.path);
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            System.Collections.Generic.List<FilterParamContextType> parameters = o.FilterParam;
+            if ((parameters != null)) {
+                int i;
+                for (i = 0; (i < parameters.Count); i = (i + 1)) {
+                    Write110_FilterParamContextType("FilterParam", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", parameters[i], false, false);
+                }
+            }
+            this.WriteEndElement(o);
         }
         
         /// <summary>
@@ -257,22 +344,35 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// whenever they are non-null; this method does not choose between them.
         /// </summary>
         private void Write110_FilterParamContextType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FilterParamContextType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) base.WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            if (!needType) {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.FilterParamContextType)) throw base.CreateUnknownTypeException(o);
+                if ((t != typeof(FilterParamContextType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"FilterParamContextType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            base.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.FilterParamContextType)o).id);
-            base.WriteAttribute(@"name", @"", ((global::FENVETIX.LS.UI.Core.Model.FilterParamContextType)o).name);
-            base.WriteAttribute(@"bind", @"", ((global::FENVETIX.LS.UI.Core.Model.FilterParamContextType)o).bind);
-            base.WriteAttribute(@"constant", @"", ((global::FENVETIX.LS.UI.Core.Model.FilterParamContextType)o).constant);
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.FilterParamContextType)o).PropertyBag, false, false);
-            base.WriteEndElement(o);
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("FilterParamContextType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            }
+            this.WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.WriteAttribute("name", "", o.name);
+            this.WriteAttribute("bind", "", o.bind);
+            this.WriteAttribute("constant", "", o.constant);
+            if (((o.placeHolder != null) 
+                        && (o.placeHolder.Length != 0))) {
+                this.WriteAttribute("placeHolder", "", o.placeHolder);
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.WriteEndElement(o);
         }
         
         /// <summary>
@@ -297,46 +397,69 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// typeNamespace, so changes to either method must be made in both.
         /// </summary>
         private void Write115_Item(string n, string ns, global::FENVETIX.LS.UI.Core.Model.TransformationDataFieldBindType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) base.WriteNullTagLiteral(n, ns);
-                return;
-            }
-            System.Type t;
-            if (!needType) {
-                t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.TransformationDataFieldBindType)) throw base.CreateUnknownTypeException(o);
-            }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"TransformationDataFieldBindType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            base.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).id);
-            base.WriteAttribute(@"proxyName", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).proxyName);
-            base.WriteAttribute(@"field", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).@field);
-            base.WriteAttribute(@"fieldEsrNameSpace", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).fieldEsrNameSpace);
-            // The same rule as in the base writer applies: BO is omitted as the default.
-            if (((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).type != FENVETIX.LS.UI.Core.Model.DataSourceType.BO) {
-                base.WriteAttribute(@"type", @"", Write114_DataSourceType(((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).type));
-            }
-            base.WriteAttribute(@"esrNamespace", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).esrNamespace);
-            base.WriteAttribute(@"typeName", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).typeName);
-            base.WriteAttribute(@"typeNamespace", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).typeNamespace);
-            // This is the only member added by the derived type. It comes after the inherited
-            // attributes and before the PropertyBag child.
-            base.WriteAttribute(@"transformationParameterName", @"", ((global::FENVETIX.LS.UI.Core.Model.TransformationDataFieldBindType)o).transformationParameterName);
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).PropertyBag, false, false);
-            global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.AssocFilterType> a = ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).AssocFilter;
-            if (a != null) {
-                for (int ia = 0; ia < a.Count; ia++) {
-                    Write111_AssocFilterType(@"AssocFilter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.AssocFilterType)a[ia]), false, false);
-                }
-            }
-            global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.LockSettingType> a1 = ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).LockSetting;
-            if (a1 != null) {
-                for (int ia = 0; ia < a1.Count; ia++) {
-                    Write113_LockSettingType(@"LockSetting", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.LockSettingType)a1[ia]), false, false);
-                }
-            }
-            base.WriteEndElement(o);
-        }
+			if ((object)o == null)
+			{
+				if (isNullable)
+				{
+					WriteNullTagLiteral(n, ns);
+				}
+				return;
+			}
+			if (!needType)
+			{
+				Type type = o.GetType();
+				if (!(type == typeof(TransformationDataFieldBindType)))
+				{
+					throw CreateUnknownTypeException(o);
+				}
+			}
+			WriteStartElement(n, ns, o, false);
+			if (needType)
+			{
+				WriteXsiType("TransformationDataFieldBindType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+			}
+			WriteAttribute("id", "", o.id);
+			if (o.isOrphanSpecified)
+			{
+				WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+			}
+			WriteAttribute("proxyName", "", o.proxyName);
+			WriteAttribute("field", "", o.field);
+			WriteAttribute("fieldEsrNameSpace", "", o.fieldEsrNameSpace);
+			if (o.type != 0)
+			{
+				WriteAttribute("type", "", Write114_DataSourceType(o.type));
+			}
+			WriteAttribute("esrNamespace", "", o.esrNamespace);
+			WriteAttribute("typeName", "", o.typeName);
+			WriteAttribute("typeNamespace", "", o.typeNamespace);
+			WriteAttribute("transformationParameterName", "", o.transformationParameterName);
+			// isDataFieldBinding is written only when true. A false value is expressed by leaving
+			// the attribute out.
+			if (o.isDataFieldBinding)
+			{
+				WriteAttribute("isDataFieldBinding", "", System.Xml.XmlConvert.ToString(o.isDataFieldBinding));
+			}
+			Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+			_ = o.isOrphanSpecified;
+			if (o.AssocFilter != null)
+			{
+				System.Collections.Generic.List<AssocFilterType> array = o.AssocFilter;
+				foreach (AssocFilterType o2 in array)
+				{
+					Write111_AssocFilterType("AssocFilter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", o2, false, false);
+				}
+			}
+			if (o.LockSetting != null)
+			{
+				System.Collections.Generic.List<LockSettingType> array2 = o.LockSetting;
+				foreach (LockSettingType o3 in array2)
+				{
+					Write113_LockSettingType("LockSetting", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", o3, false, false);
+				}
+			}
+			WriteEndElement(o);
+		}
         
         /// <summary>
         /// Translates a CreateBehaviorType into its XML token. Unknown numeric values throw.
@@ -467,41 +590,56 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// when false, then three binding children, then an optional DefaultExpansionLevel element.
         /// </summary>
         private void Write120_Item(string n, string ns, global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) base.WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            if (!needType) {
+            // When no xsi:type is requested, only the exact declared type may be written; a
+            // derived instance would lose its extra members without a type marker, so it is
+            // rejected with an exception rather than silently truncated.
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType)) throw base.CreateUnknownTypeException(o);
+                if ((t == typeof(UXHierarchicalListExtensionType)) == false) {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"UXHierarchicalListExtensionType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            base.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType)o).id);
-            // Unlike UXDataListType.loading, this loading value is governed by a Specified flag
-            // rather than by a default. Lazy or standard is therefore written whenever the flag is
-            // set.
-            if (((global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType)o).loadingSpecified) {
-                base.WriteAttribute(@"loading", @"", Write119_DataLoadingType(((global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType)o).loading));
+            this.WriteStartElement(n, ns, o, false, null);
+            // The xsi:type attribute must come right after the start tag, before any other
+            // attribute, so this step cannot be moved below the attribute writes.
+            if (needType) {
+                this.WriteXsiType("UXHierarchicalListExtensionType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
-            // prefetchOneLevel defaults to true and is written only as "false".
-            if (((global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType)o).prefetchOneLevel != true) {
-                base.WriteAttribute(@"prefetchOneLevel", @"", System.Xml.XmlConvert.ToString(((global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType)o).prefetchOneLevel));
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            // Value-type attributes paired with a ...Specified flag are written only when the flag
+            // is true, so a false flag leaves the attribute out even if the value field holds
+            // something.
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
             }
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType)o).PropertyBag, false, false);
-            // RecursiveAssociation, ParentAssociation and ChildField reuse the DataFieldBindType
-            // writer under different element names. A TransformationDataFieldBindType value in any
-            // of them is written with an xsi:type.
-            Write116_DataFieldBindType(@"RecursiveAssociation", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType)o).RecursiveAssociation, false, false);
-            Write116_DataFieldBindType(@"ParentAssociation", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType)o).ParentAssociation, false, false);
-            Write116_DataFieldBindType(@"ChildField", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType)o).ChildField, false, false);
-            // DefaultExpansionLevel is a child element, not an attribute. It is written only when
-            // its Specified flag is set, and it is converted with XmlConvert, so it is culture
-            // independent.
-            if (((global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType)o).DefaultExpansionLevelSpecified) {
-                base.WriteElementStringRaw(@"DefaultExpansionLevel", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", System.Xml.XmlConvert.ToString(((global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType)o).DefaultExpansionLevel));
+            if (o.loadingSpecified) {
+                this.WriteAttribute("loading", "", this.Write119_DataLoadingType(((FENVETIX.LS.UI.Core.Model.DataLoadingType)(o.loading))));
             }
-            base.WriteEndElement(o);
+            // prefetchOneLevel is omitted when it is true, so true acts as the default; only false
+            // ever appears in the output. A reader that does not apply the same default would see
+            // a missing attribute for true.
+            if ((o.prefetchOneLevel != true)) {
+                this.WriteAttribute("prefetchOneLevel", "", System.Xml.XmlConvert.ToString(((bool)(o.prefetchOneLevel))));
+            }
+            // Child elements follow all attributes; attributes cannot be written once a child
+            // element has been started. The four children here are always passed with isNullable
+            // false, so a null member simply produces no element.
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write116_DataFieldBindType("RecursiveAssociation", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", o.RecursiveAssociation, false, false);
+            this.Write116_DataFieldBindType("ParentAssociation", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", o.ParentAssociation, false, false);
+            this.Write116_DataFieldBindType("ChildField", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", o.ChildField, false, false);
+            // DefaultExpansionLevel is written raw as an invariant integer only when its Specified
+            // flag is set, e.g. 2 becomes <DefaultExpansionLevel>2</DefaultExpansionLevel>.
+            if (o.DefaultExpansionLevelSpecified) {
+                this.WriteElementStringRaw("DefaultExpansionLevel", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", System.Xml.XmlConvert.ToString(((int)(o.DefaultExpansionLevel))));
+            }
+            this.WriteEndElement(o);
         }
         
         /// <summary>
@@ -509,29 +647,30 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// Parameter entry in order.
         /// </summary>
         private void Write133_CustomExitType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.CustomExitType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) base.WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            System.Type t;
-            if (!needType) {
-                t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.CustomExitType)) throw base.CreateUnknownTypeException(o);
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(CustomExitType))) throw this.CreateUnknownTypeException(o);
             }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"CustomExitType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            base.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.CustomExitType)o).id);
-            base.WriteAttribute(@"exitClass", @"", ((global::FENVETIX.LS.UI.Core.Model.CustomExitType)o).exitClass);
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.CustomExitType)o).PropertyBag, false, false);
-            global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType> a = ((global::FENVETIX.LS.UI.Core.Model.CustomExitType)o).Parameter;
-            if (a != null) {
-                for (int ia = 0; ia < a.Count; ia++) {
-                    // Parameters may be UXParameterType or one of its two dispatched subclasses.
-                    // Each is still written under the Parameter element name.
-                    Write90_UXParameterType(@"Parameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXParameterType)a[ia]), false, false);
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("CustomExitType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute("exitClass", "", ((string)(o.exitClass)));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<UXParameterType> a310 = ((System.Collections.Generic.List<UXParameterType>)(o.Parameter));
+            if ((a310 != null)) {
+                System.Int32 ca310 = ((System.Collections.ICollection)(a310)).Count;
+                for (int ia310 = 0; (ia310 < ca310); ia310 = (ia310 + 1)) {
+                    this.Write90_UXParameterType("Parameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXParameterType)(a310[ia310])), false, false);
                 }
             }
-            base.WriteEndElement(o);
+            this.WriteEndElement(o);
         }
         
         /// <summary>

@@ -17,76 +17,56 @@ public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSeria
         /// </summary>
         void Write64_NavigationType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.NavigationType o, bool isNullable, bool needType)
         {
-            if ((object)o == null)
-            {
-                if (isNullable)  WriteNullTagLiteral(n, ns);
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-
-            if (!needType)
-            {
-                // GetType is compared exactly, not with `is`. A subclass that is not listed below
-                // is rejected rather than written as a plain NavigationType.
+            if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.NavigationType))
-                {
-                    // Each known subclass is forwarded with needType true, so its element carries
-                    // an xsi:type that names the subclass. A reader needs that to rebuild the
-                    // right type under the shared element name.
-                    if (t == typeof(global::FENVETIX.LS.UI.Core.Model.TabNavigationType))
-                    {
-                        Write63_TabNavigationType(n, ns, (global::FENVETIX.LS.UI.Core.Model.TabNavigationType)o, isNullable, true);
+                // NavigationType dispatches the view-switch, tab and roadmap menus to their own
+                // writers, which then write xsi:type. An exact NavigationType falls through and is
+                // written here. Any other subclass throws.
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.NavigationType)) {
+                    if (t == typeof(FENVETIX.LS.UI.Core.Model.ViewSwitchNavigationType)) {
+                        Write61_ViewSwitchNavigationType(n, ns, (FENVETIX.LS.UI.Core.Model.ViewSwitchNavigationType)o, isNullable, true);
                         return;
                     }
-                    if (t == typeof(global::FENVETIX.LS.UI.Core.Model.RoadmapNavigationType))
-                    {
-                        Write62_RoadmapNavigationType(n, ns, (global::FENVETIX.LS.UI.Core.Model.RoadmapNavigationType)o, isNullable, true);
+                    if (t == typeof(FENVETIX.LS.UI.Core.Model.TabNavigationType)) {
+                        Write63_TabNavigationType(n, ns, (FENVETIX.LS.UI.Core.Model.TabNavigationType)o, isNullable, true);
                         return;
                     }
-                    if (t == typeof(global::FENVETIX.LS.UI.Core.Model.ViewSwitchNavigationType))
-                    {
-                        Write61_ViewSwitchNavigationType(n, ns, (global::FENVETIX.LS.UI.Core.Model.ViewSwitchNavigationType)o, isNullable, true);
+                    if (t == typeof(FENVETIX.LS.UI.Core.Model.RoadmapNavigationType)) {
+                        Write62_RoadmapNavigationType(n, ns, (FENVETIX.LS.UI.Core.Model.RoadmapNavigationType)o, isNullable, true);
                         return;
                     }
-                    // A NavigationType subclass that is not listed here cannot be saved. A new
-                    // subclass needs its own branch before this line.
                     throw CreateUnknownTypeException(o);
                 }
             }
-
-            // Everything before this point either wrote nothing, wrote a nil element, forwarded
-            // the object or threw. From here on, o is exactly NavigationType, or needType was
-            // requested.
+            
             WriteStartElement(n, ns, o, false, null);
-            // The xsi:type attribute has to be written right after the start tag, before any other
-            // attribute. Moving it later would put the attributes out of order.
             if (needType) WriteXsiType(@"NavigationType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            // The attributes must all be written before the first child element (PropertyBag),
-            // because an attribute cannot follow element content.
-            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
-            WriteAttribute(@"listBinding", @"", ((global::System.String)o.@listBinding));
-            WriteAttribute(@"titleField", @"", ((global::System.String)o.@titleField));
-            WriteAttribute(@"enabledField", @"", ((global::System.String)o.@enabledField));
-            WriteAttribute(@"navigationItemIdField", @"", ((global::System.String)o.@navigationItemIdField));
-            WriteAttribute(@"onClick", @"", ((global::System.String)o.@onClick));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            {
-                // A null NavigationItem list writes no children. An empty list also writes none,
-                // so the two cannot be told apart after saving.
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType>)o.@NavigationItem);
-                if (a != null)
-                {
-                    // Items are written in list order as repeated NavigationItem siblings, and
-                    // that order is kept in the XML.
-                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++)
-                    {
-                        Write60_NavigationItemType(@"NavigationItem", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NavigationItemType)a[ia]), false, false);
-                    }
+            WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((global::System.Boolean)o.isOrphanSpecified) != default(global::System.Boolean)) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.isOrphan));
+            }
+            WriteAttribute(@"listBinding", @"", ((global::System.String)o.listBinding));
+            WriteAttribute(@"titleField", @"", ((global::System.String)o.titleField));
+            WriteAttribute(@"enabledField", @"", ((global::System.String)o.enabledField));
+            WriteAttribute(@"visibleField", @"", ((global::System.String)o.visibleField));
+            WriteAttribute(@"navigationItemIdField", @"", ((global::System.String)o.navigationItemIdField));
+            WriteAttribute(@"onBeforeMenuOpen", @"", ((global::System.String)o.onBeforeMenuOpen));
+            WriteAttribute(@"onClick", @"", ((global::System.String)o.onClick));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            global::System.Collections.Generic.List<NavigationItemType> navigationItems = (global::System.Collections.Generic.List<NavigationItemType>)o.NavigationItem;
+            if (((global::System.Collections.ICollection)navigationItems) != null) {
+                int i = 0;
+                for (i = 0; i < ((global::System.Collections.ICollection)navigationItems).Count; i++) {
+                    Write60_NavigationItemType(@"NavigationItem", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NavigationItemType)navigationItems[i]), false, false);
                 }
             }
-            // SelectedNavigationItemId is written after the items. Child element order follows
-            // this call order, so reordering these calls changes the document layout.
-            Write67_DependentPropertyType(@"SelectedNavigationItemId", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@SelectedNavigationItemId), false, false);
+            // SelectedNavigationItemId is a dependent property placed in the uxview namespace, and
+            // a null value produces no element.
+            Write67_DependentPropertyType(@"SelectedNavigationItemId", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.SelectedNavigationItemId), false, false);
             WriteEndElement(o);
         }
         
@@ -228,27 +208,36 @@ public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSeria
         /// in the uxcontroller namespace rather than uxview.
         /// </summary>
         void Write59_EventArgumentsType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.EventArgumentsType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            if (!needType) {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.EventArgumentsType))
-                    throw CreateUnknownTypeException(o);
-            }            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"EventArgumentsType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            {
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.EventArgumentType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.EventArgumentType>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.EventArgumentType>)o.@EventArgument);
-                if (a != null) {
-                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
-                        Write58_EventArgumentType(@"EventArgument", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentType)a[ia]), false, false);
-                    }
+                if ((t == typeof(global::FENVETIX.LS.UI.Core.Model.EventArgumentsType))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-            WriteEndElement(o);
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("EventArgumentsType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            }
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.EventArgumentType> items = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.EventArgumentType>)(o.EventArgument));
+            if ((items != null)) {
+                for (int i = 0; (i < items.Count); i = (i + 1)) {
+                    this.Write58_EventArgumentType("EventArgument", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", items[i], false, false);
+                }
+            }
+            this.WriteEndElement(o);
         }
         
         /// <summary>
@@ -256,22 +245,33 @@ public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSeria
         /// here checks that only one of them is set.
         /// </summary>
         void Write58_EventArgumentType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.EventArgumentType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            if (!needType) {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.EventArgumentType))
-                    throw CreateUnknownTypeException(o);
-            }            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"EventArgumentType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
-            WriteAttribute(@"argumentName", @"", ((global::System.String)o.@argumentName));
-            WriteAttribute(@"bind", @"", ((global::System.String)o.@bind));
-            WriteAttribute(@"constant", @"", ((global::System.String)o.@constant));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            WriteEndElement(o);
+                if ((t == typeof(global::FENVETIX.LS.UI.Core.Model.EventArgumentType))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("EventArgumentType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            }
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute("argumentName", "", ((string)(o.argumentName)));
+            this.WriteAttribute("bind", "", ((string)(o.bind)));
+            this.WriteAttribute("constant", "", ((string)(o.constant)));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.WriteEndElement(o);
         }
         
         /// <summary>
@@ -279,32 +279,52 @@ public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSeria
         /// needType false, only an exact ViewSwitchNavigationType is accepted.
         /// </summary>
         void Write61_ViewSwitchNavigationType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.ViewSwitchNavigationType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((object)(o) == null) {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.ViewSwitchNavigationType))
-                    throw CreateUnknownTypeException(o);
-            }            WriteStartElement(n, ns, o, false, null);
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.ViewSwitchNavigationType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
             if (needType) WriteXsiType(@"ViewSwitchNavigationType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
-            WriteAttribute(@"listBinding", @"", ((global::System.String)o.@listBinding));
-            WriteAttribute(@"titleField", @"", ((global::System.String)o.@titleField));
-            WriteAttribute(@"enabledField", @"", ((global::System.String)o.@enabledField));
-            WriteAttribute(@"navigationItemIdField", @"", ((global::System.String)o.@navigationItemIdField));
-            WriteAttribute(@"onClick", @"", ((global::System.String)o.@onClick));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            WriteAttribute(@"id", @"", ((string)(o.id)));
+            if (o.isOrphanSpecified) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)(o.isOrphan)));
+            }
+            WriteAttribute(@"listBinding", @"", ((string)(o.listBinding)));
+            WriteAttribute(@"titleField", @"", ((string)(o.titleField)));
+            WriteAttribute(@"enabledField", @"", ((string)(o.enabledField)));
+            WriteAttribute(@"visibleField", @"", ((string)(o.visibleField)));
+            WriteAttribute(@"navigationItemIdField", @"", ((string)(o.navigationItemIdField)));
+            WriteAttribute(@"onBeforeMenuOpen", @"", ((string)(o.onBeforeMenuOpen)));
+            WriteAttribute(@"onClick", @"", ((string)(o.onClick)));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            if (o.isOrphanSpecified) {
+            }
             {
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType>)o.@NavigationItem);
-                if (a != null) {
-                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
-                        Write60_NavigationItemType(@"NavigationItem", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NavigationItemType)a[ia]), false, false);
+                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NavigationItemType> a = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NavigationItemType>)(o.NavigationItem));
+                if (((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NavigationItemType>)(a)) != null) {
+                    for (int ia = 0; ia < ((System.Collections.ICollection)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NavigationItemType>)(a))).Count; ia++) {
+                        Write60_NavigationItemType(@"NavigationItem", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.NavigationItemType)(a[ia])), false, false);
                     }
                 }
             }
-            Write67_DependentPropertyType(@"SelectedNavigationItemId", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@SelectedNavigationItemId), false, false);
+            Write67_DependentPropertyType(@"SelectedNavigationItemId", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.SelectedNavigationItemId)), false, false);
+            {
+                // The list holds FlexBaseAnchorType, so each item goes through
+                // Write83_FlexBaseAnchorType with needType false, which under the same rule as
+                // above accepts only that exact class.
+                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)(o.StableAnchor));
+                if (((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)(a)) != null) {
+                    for (int ib = 0; ib < ((System.Collections.ICollection)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)(a))).Count; ib++) {
+                        Write83_FlexBaseAnchorType(@"StableAnchor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)(a[ib])), false, false);
+                    }
+                }
+            }
+            Write67_DependentPropertyType(@"SelectedReferenceFacetId", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.SelectedReferenceFacetId)), false, false);
             WriteEndElement(o);
         }
         
@@ -313,33 +333,54 @@ public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSeria
         /// only the exact type when needType is false.
         /// </summary>
         void Write62_RoadmapNavigationType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.RoadmapNavigationType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            if (!needType) {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.RoadmapNavigationType))
-                    throw CreateUnknownTypeException(o);
-            }            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"RoadmapNavigationType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
-            WriteAttribute(@"listBinding", @"", ((global::System.String)o.@listBinding));
-            WriteAttribute(@"titleField", @"", ((global::System.String)o.@titleField));
-            WriteAttribute(@"enabledField", @"", ((global::System.String)o.@enabledField));
-            WriteAttribute(@"navigationItemIdField", @"", ((global::System.String)o.@navigationItemIdField));
-            WriteAttribute(@"onClick", @"", ((global::System.String)o.@onClick));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            {
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType>)o.@NavigationItem);
-                if (a != null) {
-                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
-                        Write60_NavigationItemType(@"NavigationItem", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NavigationItemType)a[ia]), false, false);
-                    }
+                if ((t == typeof(global::FENVETIX.LS.UI.Core.Model.RoadmapNavigationType))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-            Write67_DependentPropertyType(@"SelectedNavigationItemId", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@SelectedNavigationItemId), false, false);
-            WriteEndElement(o);
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("RoadmapNavigationType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            }
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute("listBinding", "", ((string)(o.listBinding)));
+            this.WriteAttribute("titleField", "", ((string)(o.titleField)));
+            this.WriteAttribute("enabledField", "", ((string)(o.enabledField)));
+            this.WriteAttribute("visibleField", "", ((string)(o.visibleField)));
+            this.WriteAttribute("navigationItemIdField", "", ((string)(o.navigationItemIdField)));
+            this.WriteAttribute("onBeforeMenuOpen", "", ((string)(o.onBeforeMenuOpen)));
+            this.WriteAttribute("onClick", "", ((string)(o.onClick)));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            // Navigation items here use the element name NavigationItem rather than
+            // ChildNavigationItem, but go through the same type dispatch.
+            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType> items = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType>)(o.NavigationItem));
+            if ((items != null)) {
+                for (int i = 0; (i < items.Count); i = (i + 1)) {
+                    this.Write60_NavigationItemType("NavigationItem", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", items[i], false, false);
+                }
+            }
+            this.Write67_DependentPropertyType("SelectedNavigationItemId", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.SelectedNavigationItemId)), false, false);
+            // Anchors are written after SelectedNavigationItemId. A null or empty list yields no
+            // StableAnchor elements.
+            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> anchors = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)(o.StableAnchor));
+            if ((anchors != null)) {
+                for (int i = 0; (i < anchors.Count); i = (i + 1)) {
+                    this.Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", anchors[i], false, false);
+                }
+            }
+            this.WriteEndElement(o);
         }
         
         /// <summary>
@@ -347,32 +388,40 @@ public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSeria
         /// the exact type when needType is false.
         /// </summary>
         void Write63_TabNavigationType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.TabNavigationType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((object)(o) == null) {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.TabNavigationType))
-                    throw CreateUnknownTypeException(o);
-            }            WriteStartElement(n, ns, o, false, null);
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.TabNavigationType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
             if (needType) WriteXsiType(@"TabNavigationType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
-            WriteAttribute(@"listBinding", @"", ((global::System.String)o.@listBinding));
-            WriteAttribute(@"titleField", @"", ((global::System.String)o.@titleField));
-            WriteAttribute(@"enabledField", @"", ((global::System.String)o.@enabledField));
-            WriteAttribute(@"navigationItemIdField", @"", ((global::System.String)o.@navigationItemIdField));
-            WriteAttribute(@"onClick", @"", ((global::System.String)o.@onClick));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            WriteAttribute(@"id", @"", ((string)(o.id)));
+            if (o.isOrphanSpecified) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)(o.isOrphan)));
+            }
+            WriteAttribute(@"listBinding", @"", ((string)(o.listBinding)));
+            WriteAttribute(@"titleField", @"", ((string)(o.titleField)));
+            WriteAttribute(@"enabledField", @"", ((string)(o.enabledField)));
+            WriteAttribute(@"visibleField", @"", ((string)(o.visibleField)));
+            WriteAttribute(@"navigationItemIdField", @"", ((string)(o.navigationItemIdField)));
+            WriteAttribute(@"onBeforeMenuOpen", @"", ((string)(o.onBeforeMenuOpen)));
+            WriteAttribute(@"onClick", @"", ((string)(o.onClick)));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            if (o.isOrphanSpecified) {
+            }
             {
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType>)o.@NavigationItem);
-                if (a != null) {
-                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
-                        Write60_NavigationItemType(@"NavigationItem", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NavigationItemType)a[ia]), false, false);
+                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NavigationItemType> a = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NavigationItemType>)(o.NavigationItem));
+                if (((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NavigationItemType>)(a)) != null) {
+                    for (int ia = 0; ia < ((System.Collections.ICollection)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NavigationItemType>)(a))).Count; ia++) {
+                        Write60_NavigationItemType(@"NavigationItem", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.NavigationItemType)(a[ia])), false, false);
                     }
                 }
             }
-            Write67_DependentPropertyType(@"SelectedNavigationItemId", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@SelectedNavigationItemId), false, false);
+            Write67_DependentPropertyType(@"SelectedNavigationItemId", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.SelectedNavigationItemId)), false, false);
             WriteEndElement(o);
         }
         
@@ -381,40 +430,42 @@ public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSeria
         /// hold their default value, instead of using Specified flags.
         /// </summary>
         void Write87_UXConfigParameter(string n, string ns, global::FENVETIX.LS.UI.Core.Model.UXConfigParameter o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((object)(o) == null) {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UXConfigParameter))
-                    throw CreateUnknownTypeException(o);
-            }            WriteStartElement(n, ns, o, false, null);
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.UXConfigParameter)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
             if (needType) WriteXsiType(@"UXConfigParameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
-            WriteAttribute(@"name", @"", ((global::System.String)o.@name));
-            WriteAttribute(@"constant", @"", ((global::System.String)o.@constant));
-            WriteAttribute(@"bind", @"", ((global::System.String)o.@bind));
-            // key is written only when true. A false key and a missing key therefore read back the
-            // same way.
-            if (((global::System.Boolean)o.@key)) {
-                WriteAttribute(@"key", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@key)));
+            WriteAttribute(@"id", @"", ((string)(o.id)));
+            if (o.isOrphanSpecified) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)(o.isOrphan)));
             }
-            WriteAttribute(@"textPoolId", @"", ((global::System.String)o.@textPoolId));
-            // A type equal to the enum's zero value is treated as the default and omitted.
-            // Whatever member has the value 0 is never written to the XML.
-            if (o.@type != 0) {
-                // Write57_DataFieldTypes turns the enum value into its XML text. It is called only
-                // for nonzero values here.
-                WriteAttribute(@"type", @"", Write57_DataFieldTypes(o.@type));
+            WriteAttribute(@"name", @"", ((string)(o.name)));
+            WriteAttribute(@"constant", @"", ((string)(o.constant)));
+            WriteAttribute(@"bind", @"", ((string)(o.bind)));
+            if (o.key) {
+                WriteAttribute(@"key", @"", System.Xml.XmlConvert.ToString((bool)(o.key)));
             }
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            Write67_DependentPropertyType(@"Description", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Description), false, false);
+            WriteAttribute(@"textPoolId", @"", ((string)(o.textPoolId)));
+            // type is left out when it is DataFieldTypes.string, so string acts as the default for
+            // a missing attribute; any other value is written through Write57_DataFieldTypes.
+            if ((o.type != FENVETIX.LS.UI.Core.Model.DataFieldTypes.@string)) {
+                WriteAttribute(@"type", @"", Write57_DataFieldTypes(((FENVETIX.LS.UI.Core.Model.DataFieldTypes)(o.type))));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            if (o.isOrphanSpecified) {
+            }
+            Write67_DependentPropertyType(@"Description", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Description)), false, false);
             {
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp>)o.@ValueHelp);
-                if (a != null) {
-                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
-                        Write86_UXConfigParameterValueHelp(@"ValueHelp", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp)a[ia]), false, false);
+                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp> a = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp>)(o.ValueHelp));
+                if (((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp>)(a)) != null) {
+                    for (int ia = 0; ia < ((System.Collections.ICollection)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp>)(a))).Count; ia++) {
+                        Write86_UXConfigParameterValueHelp(@"ValueHelp", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp)(a[ia])), false, false);
                     }
                 }
             }
@@ -425,19 +476,25 @@ public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSeria
         /// Writes one value-help entry, with just an id, a value and a property bag.
         /// </summary>
         void Write86_UXConfigParameterValueHelp(string n, string ns, global::FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((object)(o) == null) {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp))
-                    throw CreateUnknownTypeException(o);
-            }            WriteStartElement(n, ns, o, false, null);
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
             if (needType) WriteXsiType(@"UXConfigParameterValueHelp", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
-            WriteAttribute(@"value", @"", ((global::System.String)o.@value));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            WriteAttribute(@"id", @"", ((string)(o.id)));
+            if (o.isOrphanSpecified) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)(o.isOrphan)));
+            }
+            WriteAttribute(@"value", @"", ((string)(o.value)));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            if (o.isOrphanSpecified) {
+            }
             WriteEndElement(o);
         }
         
@@ -446,33 +503,39 @@ public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSeria
         /// and bindList and uses the operation-type enum.
         /// </summary>
         void Write89_UXOperationParameter(string n, string ns, global::FENVETIX.LS.UI.Core.Model.UXOperationParameter o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((object)(o) == null) {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UXOperationParameter))
-                    throw CreateUnknownTypeException(o);
-            }            WriteStartElement(n, ns, o, false, null);
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.UXOperationParameter)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
             if (needType) WriteXsiType(@"UXOperationParameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
-            WriteAttribute(@"name", @"", ((global::System.String)o.@name));
-            WriteAttribute(@"constant", @"", ((global::System.String)o.@constant));
-            WriteAttribute(@"bind", @"", ((global::System.String)o.@bind));
-            if (((global::System.Boolean)o.@key)) {
-                WriteAttribute(@"key", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@key)));
+            WriteAttribute(@"id", @"", ((string)(o.id)));
+            if (o.isOrphanSpecified) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)(o.isOrphan)));
             }
-            WriteAttribute(@"textPoolId", @"", ((global::System.String)o.@textPoolId));
-            // The void member is the default and is omitted. Any other member is written through
-            // the mapping below, which throws for values outside the enum.
-            if (((global::FENVETIX.LS.UI.Core.Model.UXBoOperationType)o.@type) != global::FENVETIX.LS.UI.Core.Model.UXBoOperationType.@void) {
-                WriteAttribute(@"type", @"", Write88_UXBoOperationType(((global::FENVETIX.LS.UI.Core.Model.UXBoOperationType)o.@type)));
+            WriteAttribute(@"name", @"", ((string)(o.name)));
+            WriteAttribute(@"constant", @"", ((string)(o.constant)));
+            WriteAttribute(@"bind", @"", ((string)(o.bind)));
+            if (o.key) {
+                WriteAttribute(@"key", @"", System.Xml.XmlConvert.ToString((bool)(o.key)));
             }
-            WriteAttribute(@"path", @"", ((global::System.String)o.@path));
-            WriteAttribute(@"bindList", @"", ((global::System.String)o.@bindList));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            Write67_DependentPropertyType(@"Description", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Description), false, false);
+            WriteAttribute(@"textPoolId", @"", ((string)(o.textPoolId)));
+            // type is left out when it is void, even though Write88_UXBoOperationType can map
+            // void to "void"; a reader must treat a missing type as void.
+            if ((o.type != FENVETIX.LS.UI.Core.Model.UXBoOperationType.@void)) {
+                WriteAttribute(@"type", @"", Write88_UXBoOperationType(((FENVETIX.LS.UI.Core.Model.UXBoOperationType)(o.type))));
+            }
+            WriteAttribute(@"path", @"", ((string)(o.path)));
+            WriteAttribute(@"bindList", @"", ((string)(o.bindList)));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            if (o.isOrphanSpecified) {
+            }
+            Write67_DependentPropertyType(@"Description", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Description)), false, false);
             WriteEndElement(o);
         }
         
@@ -580,24 +643,29 @@ public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSeria
         /// not computed or checked here.
         /// </summary>
         void Write135_BOVersionType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.BOVersionType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            if (!needType) {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.BOVersionType))
-                    throw CreateUnknownTypeException(o);
-            }            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"BOVersionType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
-            WriteAttribute(@"boName", @"", ((global::System.String)o.@boName));
-            WriteAttribute(@"boNS", @"", ((global::System.String)o.@boNS));
-            // A null invalidationHash gives no attribute, like every string attribute written with
-            // WriteAttribute.
-            WriteAttribute(@"invalidationHash", @"", ((global::System.String)o.@invalidationHash));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            WriteEndElement(o);
+                if ((t != typeof(BOVersionType))) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("BOVersionType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute("boName", "", ((string)(o.boName)));
+            this.WriteAttribute("boNS", "", ((string)(o.boNS)));
+            this.WriteAttribute("invalidationHash", "", ((string)(o.invalidationHash)));
+            if (((o.ralInvalidationHash == null) 
+                        || (o.ralInvalidationHash.Length != 0))) {
+                this.WriteAttribute("ralInvalidationHash", "", ((string)(o.ralInvalidationHash)));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            this.WriteEndElement(o);
         }
         
         /// <summary>
@@ -697,21 +765,31 @@ public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSeria
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
+            System.Type s = o.GetType();
             if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.PassListParameterType))
-                    throw CreateUnknownTypeException(o);
-            }            WriteStartElement(n, ns, o, false, null);
+                if (s != typeof(global::FENVETIX.LS.UI.Core.Model.PassListParameterType)) throw CreateUnknownTypeException(o);
+            }
+
+            WriteStartElement(n, ns, o, false, null);
             if (needType) WriteXsiType(@"PassListParameterType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            if (o.@isOrphanSpecified) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@isOrphan));
+            }
+            // Both list names are written whenever they are not null. No default is omitted here,
+            // unlike the flag attributes on the navigation.
             WriteAttribute(@"outListName", @"", ((global::System.String)o.@outListName));
             WriteAttribute(@"inListName", @"", ((global::System.String)o.@inListName));
             Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (o.@isOrphanSpecified) {
+            }
             {
+                // Nested pass parameters repeat directly inside this element with no wrapper. Null
+                // and empty lists both produce no children.
                 global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassParameterType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassParameterType>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassParameterType>)o.@PassParameter);
                 if (a != null) {
-                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
-                        Write268_PassParameterType(@"PassParameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.PassParameterType)a[ia]), false, false);
+                    for (int ib = 0; ib < ((global::System.Collections.ICollection)a).Count; ib++) {
+                        Write268_PassParameterType("PassParameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.PassParameterType)a[ib]), false, false);
                     }
                 }
             }

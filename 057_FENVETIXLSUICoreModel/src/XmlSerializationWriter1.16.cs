@@ -192,30 +192,40 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// no default left out. sourceExpression and targetExpression are left out when null.
         /// </summary>
         private void Write149_Item(string n, string ns, UXEventHandlerOperationTypeDataContainer o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if ((isNullable == true)) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(UXEventHandlerOperationTypeDataContainer))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
+                if (t != typeof(UXEventHandlerOperationTypeDataContainer)) throw this.CreateUnknownTypeException(o);
             }
+
             this.WriteStartElement(n, ns, o, false, null);
-            if ((needType == true)) {
-                this.WriteXsiType("UXEventHandlerOperationTypeDataContainer", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            if (needType) this.WriteXsiType(@"UXEventHandlerOperationTypeDataContainer", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", @"", ((string)o.id));
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
             }
-            this.WriteAttribute("id", "", o.id);
-            this.WriteAttribute("name", "", o.name);
-            // An enum value outside the four named members throws from the mapping below, so the
-            // handler cannot be written at all.
-            this.WriteAttribute("operation", "", this.Write148_UXDataContainerOperationType(((UXDataContainerOperationType)(o.operation))));
-            this.WriteAttribute("sourceExpression", "", o.sourceExpression);
-            this.WriteAttribute("targetExpression", "", o.targetExpression);
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+
+            this.WriteAttribute("name", @"", ((string)o.name));
+            if (!o.relevantForWorkProtect) {
+                this.WriteAttribute("relevantForWorkProtect", @"", System.Xml.XmlConvert.ToString((bool)o.relevantForWorkProtect));
+            }
+
+            if (((object)o.associatedBusinessAction != null) && (((string)o.associatedBusinessAction).Length != 0)) {
+                this.WriteAttribute("associatedBusinessAction", @"", ((string)o.associatedBusinessAction));
+            }
+
+            if (o.performClientSideKUTChecks) {
+                this.WriteAttribute("performClientSideKUTChecks", @"", System.Xml.XmlConvert.ToString((bool)o.performClientSideKUTChecks));
+            }
+
+            this.WriteAttribute("operation", @"", this.Write148_UXDataContainerOperationType(((UXDataContainerOperationType)o.operation)));
+            this.WriteAttribute("sourceExpression", @"", ((string)o.sourceExpression));
+            this.WriteAttribute("targetExpression", @"", ((string)o.targetExpression));
+            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+
             this.WriteEndElement(o);
         }
         
@@ -299,28 +309,32 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// when null.
         /// </summary>
         private void Write160_Item(string n, string ns, UXEventHandlerOperationDocumentOutput o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if ((isNullable == true)) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(UXEventHandlerOperationDocumentOutput))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationDocumentOutput)) throw CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if ((needType == true)) {
-                this.WriteXsiType("UXEventHandlerOperationDocumentOutput", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"UXEventHandlerOperationDocumentOutput", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            if (((global::System.Boolean)o.@isOrphanSpecified))
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+            WriteAttribute(@"name", @"", ((global::System.String)o.@name));
+            if (!((global::System.Boolean)o.@relevantForWorkProtect))
+                WriteAttribute(@"relevantForWorkProtect", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@relevantForWorkProtect)));
+            if (o.@associatedBusinessAction != null) {
+                if (((global::System.String)o.@associatedBusinessAction).Length != 0) WriteAttribute(@"associatedBusinessAction", @"", ((global::System.String)o.@associatedBusinessAction));
             }
-            this.WriteAttribute("id", "", o.id);
-            this.WriteAttribute("name", "", o.name);
-            this.WriteAttribute("groupId", "", o.groupId);
-            this.WriteAttribute("typeCode", "", o.typeCode);
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
-            this.WriteEndElement(o);
+            if (((global::System.Boolean)o.@performClientSideKUTChecks))
+                WriteAttribute(@"performClientSideKUTChecks", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@performClientSideKUTChecks)));
+            WriteAttribute(@"groupId", @"", ((global::System.String)o.@groupId));
+            WriteAttribute(@"typeCode", @"", ((global::System.String)o.@typeCode));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            global::System.Boolean has_anyAttribute = ((global::System.Boolean)o.@isOrphanSpecified);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -328,28 +342,43 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// and left out when false.
         /// </summary>
         private void Write164_Item(string n, string ns, UXEventHandlerOperationTypeExecuteDefaultSet o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if ((isNullable == true)) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(UXEventHandlerOperationTypeExecuteDefaultSet))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
+                if (t != typeof(UXEventHandlerOperationTypeExecuteDefaultSet)) throw this.CreateUnknownTypeException(o);
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if ((needType == true)) {
-                this.WriteXsiType("UXEventHandlerOperationTypeExecuteDefaultSet", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            if (needType) this.WriteXsiType(@"UXEventHandlerOperationTypeExecuteDefaultSet", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            if (((bool)o.isOrphanSpecified)) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.isOrphan)));
             }
-            this.WriteAttribute("id", "", o.id);
-            this.WriteAttribute("name", "", o.name);
-            if ((o.blocking != false)) {
-                this.WriteAttribute("blocking", "", System.Xml.XmlConvert.ToString(((bool)(o.blocking))));
+            this.WriteAttribute(@"name", @"", ((string)o.name));
+            if (!((bool)o.relevantForWorkProtect)) {
+                this.WriteAttribute(@"relevantForWorkProtect", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.relevantForWorkProtect)));
             }
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            if (!((string)o.associatedBusinessAction == null) && ((string)o.associatedBusinessAction).Length != 0) {
+                this.WriteAttribute(@"associatedBusinessAction", @"", ((string)o.associatedBusinessAction));
+            }
+            if (((bool)o.performClientSideKUTChecks)) {
+                this.WriteAttribute(@"performClientSideKUTChecks", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.performClientSideKUTChecks)));
+            }
+            // In this operation blocking is written only when true, while the controller operation
+            // writes it only when false, so the two types have opposite defaults for the same
+            // attribute name.
+            if (((bool)o.blocking)) {
+                this.WriteAttribute(@"blocking", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.blocking)));
+            }
+            if (((bool)o.asynchronous)) {
+                this.WriteAttribute(@"asynchronous", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.asynchronous)));
+            }
+            if (((bool)o.disableDataListScope)) {
+                this.WriteAttribute(@"disableDataListScope", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.disableDataListScope)));
+            }
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
             this.WriteEndElement(o);
         }
         
@@ -707,31 +736,32 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// Writes an ALV paging step.
         /// </summary>
         private void Write161_Item(string n, string ns, UXEventHandlerOperationTypeALVPaging o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if ((isNullable == true)) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(UXEventHandlerOperationTypeALVPaging))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeALVPaging)) throw CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if ((needType == true)) {
-                this.WriteXsiType("UXEventHandlerOperationTypeALVPaging", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"UXEventHandlerOperationTypeALVPaging", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            if (((global::System.Boolean)o.@isOrphanSpecified))
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+            WriteAttribute(@"name", @"", ((global::System.String)o.@name));
+            if (!((global::System.Boolean)o.@relevantForWorkProtect))
+                WriteAttribute(@"relevantForWorkProtect", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@relevantForWorkProtect)));
+            if (o.@associatedBusinessAction != null) {
+                if (((global::System.String)o.@associatedBusinessAction).Length != 0) WriteAttribute(@"associatedBusinessAction", @"", ((global::System.String)o.@associatedBusinessAction));
             }
-            this.WriteAttribute("id", "", o.id);
-            this.WriteAttribute("name", "", o.name);
-            // startIndex and pageSize are strings on the object and are written as they are, with
-            // no number check or formatting. A value such as "20" appears in the XML exactly like
-            // that, and a null value leaves the attribute out.
-            this.WriteAttribute("startIndex", "", o.startIndex);
-            this.WriteAttribute("pageSize", "", o.pageSize);
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
-            this.WriteEndElement(o);
+            if (((global::System.Boolean)o.@performClientSideKUTChecks))
+                WriteAttribute(@"performClientSideKUTChecks", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@performClientSideKUTChecks)));
+            WriteAttribute(@"startIndex", @"", ((global::System.String)o.@startIndex));
+            WriteAttribute(@"pageSize", @"", ((global::System.String)o.@pageSize));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            global::System.Boolean has_anyAttribute = ((global::System.Boolean)o.@isOrphanSpecified);
+            WriteEndElement(o);
         }
     }
 }

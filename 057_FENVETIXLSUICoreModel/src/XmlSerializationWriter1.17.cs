@@ -95,29 +95,27 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// the element has only the property bag as a child.
         /// </summary>
         private void Write154_UXActionParameter(string n, string ns, UXActionParameter o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(UXActionParameter))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UXActionParameter)) throw CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType("UXActionParameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            }
-            this.WriteAttribute("id", "", o.id);
-            this.WriteAttribute("name", "", o.name);
-            this.WriteAttribute("constant", "", o.constant);
-            this.WriteAttribute("bind", "", o.bind);
-            this.WriteAttribute("bindList", "", o.bindList);
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            this.WriteEndElement(o);
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"UXActionParameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            if (((global::System.Boolean)o.@isOrphanSpecified))
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+            WriteAttribute(@"name", @"", ((global::System.String)o.@name));
+            WriteAttribute(@"constant", @"", ((global::System.String)o.@constant));
+            WriteAttribute(@"bind", @"", ((global::System.String)o.@bind));
+            WriteAttribute(@"bindList", @"", ((global::System.String)o.@bindList));
+            WriteAttribute(@"ocmBind", @"", ((global::System.String)o.@ocmBind));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            global::System.Boolean has_anyAttribute = ((global::System.Boolean)o.@isOrphanSpecified);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -153,37 +151,64 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// member, while the message take-over setting is written only when not Default.
         /// </summary>
         private void Write147_Item(string n, string ns, UXEventHandlerOperationTypeWindowAction o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(UXEventHandlerOperationTypeWindowAction))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
+                if (t != typeof(UXEventHandlerOperationTypeWindowAction)) throw this.CreateUnknownTypeException(o);
             }
+
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType("UXEventHandlerOperationTypeWindowAction", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            if (needType) this.WriteXsiType(@"UXEventHandlerOperationTypeWindowAction", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", @"", ((string)o.id));
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
             }
-            this.WriteAttribute("id", "", o.id);
-            this.WriteAttribute("name", "", o.name);
-            // Unlike the business-object action type, this enum has no omitted default, so every
-            // window action carries an explicit action name.
-            this.WriteAttribute("action", "", this.Write145_UXWindowActionType(o.action));
-            this.WriteAttribute("successNotificationPort", "", o.successNotificationPort);
-            // A missing attribute means Default, so the Default case in the mapping method is
-            // never reached from here.
-            if ((o.takeOverMessageInCallingWindow != UXTakeOverMessageInCallingWindowType.Default)) {
-                this.WriteAttribute("takeOverMessageInCallingWindow", "", this.Write146_Item(o.takeOverMessageInCallingWindow));
+
+            this.WriteAttribute("name", @"", ((string)o.name));
+            // relevantForWorkProtect is written only when it is false, which makes true the
+            // default that readers assume when the attribute is absent.
+            if (!o.relevantForWorkProtect) {
+                this.WriteAttribute("relevantForWorkProtect", @"", System.Xml.XmlConvert.ToString((bool)o.relevantForWorkProtect));
             }
-            if ((o.continueOnReject != false)) {
-                this.WriteAttribute("continueOnReject", "", System.Xml.XmlConvert.ToString(o.continueOnReject));
+
+            // An empty associatedBusinessAction is treated like null and left out, so reading the
+            // XML back gives null, not an empty string.
+            if (((object)o.associatedBusinessAction != null) && (((string)o.associatedBusinessAction).Length != 0)) {
+                this.WriteAttribute("associatedBusinessAction", @"", ((string)o.associatedBusinessAction));
             }
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+
+            // These boolean flags are written only when true, so false is the default that an
+            // absent attribute stands for.
+            if (o.performClientSideKUTChecks) {
+                this.WriteAttribute("performClientSideKUTChecks", @"", System.Xml.XmlConvert.ToString((bool)o.performClientSideKUTChecks));
+            }
+
+            // action is always written, since an enum has no null; an undefined value throws in
+            // the converter.
+            this.WriteAttribute("action", @"", this.Write145_UXWindowActionType(((UXWindowActionType)o.action)));
+            this.WriteAttribute("successNotificationPort", @"", ((string)o.successNotificationPort));
+            // Default is never written, so a reader sees the same value whether or not the
+            // attribute was present.
+            if (((UXTakeOverMessageInCallingWindowType)o.takeOverMessageInCallingWindow) != UXTakeOverMessageInCallingWindowType.Default) {
+                this.WriteAttribute("takeOverMessageInCallingWindow", @"", this.Write146_Item(((UXTakeOverMessageInCallingWindowType)o.takeOverMessageInCallingWindow)));
+            }
+
+            if (o.continueOnReject) {
+                this.WriteAttribute("continueOnReject", @"", System.Xml.XmlConvert.ToString((bool)o.continueOnReject));
+            }
+
+            // syncRequired follows the same rule: it is written only when false, so an absent
+            // attribute means true.
+            if (!o.syncRequired) {
+                this.WriteAttribute("syncRequired", @"", System.Xml.XmlConvert.ToString((bool)o.syncRequired));
+            }
+
+            // The PropertyBag child comes last, after every attribute of this element.
+            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+
             this.WriteEndElement(o);
         }
         
@@ -235,26 +260,56 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// attribute.
         /// </summary>
         private void Write144_Item(string n, string ns, UXEventHandlerOperationFireEventHandler o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            // A null operation writes nothing unless the caller marks the element nullable, in
+            // which case an xsi:nil element is written so the reader sees an explicit null rather
+            // than an absent element.
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            // When the caller does not ask for an xsi:type, the runtime type must match exactly; a
+            // subclass would otherwise be written without its extra members and without a type
+            // marker, so it is rejected with an unknown-type exception instead.
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(UXEventHandlerOperationFireEventHandler))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
+                if (t != typeof(UXEventHandlerOperationFireEventHandler)) throw this.CreateUnknownTypeException(o);
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType("UXEventHandlerOperationFireEventHandler", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            // With needType set, the element carries an xsi:type naming this class in the
+            // uxcontroller namespace, so a reader can pick the concrete operation when the
+            // declared element type is a base type.
+            if (needType) this.WriteXsiType(@"UXEventHandlerOperationFireEventHandler", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            // id and name are always written; WriteAttribute leaves out an attribute whose value
+            // is null, so a null id produces no id attribute rather than an empty one.
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            // isOrphan is emitted only when its Specified companion is set, so an unset flag and
+            // an explicit false stay distinguishable in the output.
+            if (((bool)o.isOrphanSpecified)) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.isOrphan)));
             }
-            this.WriteAttribute("id", "", o.id);
-            this.WriteAttribute("name", "", o.name);
-            this.WriteAttribute("eventHandler", "", o.eventHandler);
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.WriteAttribute(@"name", @"", ((string)o.name));
+            // relevantForWorkProtect is written only when false, so true acts as the default and
+            // its absence in the XML means true; a reader must apply the same default or every
+            // operation would flip to false.
+            if (!((bool)o.relevantForWorkProtect)) {
+                this.WriteAttribute(@"relevantForWorkProtect", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.relevantForWorkProtect)));
+            }
+            // associatedBusinessAction is skipped for both null and empty strings, so an empty
+            // value does not round-trip: after reading it back the property holds the reader's
+            // default, not an empty string.
+            if (!((string)o.associatedBusinessAction == null) && ((string)o.associatedBusinessAction).Length != 0) {
+                this.WriteAttribute(@"associatedBusinessAction", @"", ((string)o.associatedBusinessAction));
+            }
+            // performClientSideKUTChecks is written only when true; false is the implied default
+            // when the attribute is absent.
+            if (((bool)o.performClientSideKUTChecks)) {
+                this.WriteAttribute(@"performClientSideKUTChecks", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.performClientSideKUTChecks)));
+            }
+            this.WriteAttribute(@"eventHandler", @"", ((string)o.eventHandler));
+            // The property bag is a child element in the base namespace, while the operation's own
+            // attributes have no namespace; it is written after every attribute because attributes
+            // must be complete before the first child element starts.
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
             this.WriteEndElement(o);
         }
         
@@ -262,31 +317,54 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// Writes a list operation; operation is always written, blocking only when true.
         /// </summary>
         private void Write153_Item(string n, string ns, UXEventHandlerOperationTypeList o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(UXEventHandlerOperationTypeList))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
+                if (t != typeof(UXEventHandlerOperationTypeList)) throw this.CreateUnknownTypeException(o);
             }
+
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType("UXEventHandlerOperationTypeList", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            if (needType) this.WriteXsiType(@"UXEventHandlerOperationTypeList", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", @"", ((string)o.id));
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
             }
-            this.WriteAttribute("id", "", o.id);
-            this.WriteAttribute("name", "", o.name);
-            this.WriteAttribute("operation", "", this.Write152_UXListOperationType(o.operation));
-            this.WriteAttribute("targetList", "", o.targetList);
-            if ((o.blocking != false)) {
-                this.WriteAttribute("blocking", "", System.Xml.XmlConvert.ToString(o.blocking));
+
+            this.WriteAttribute("name", @"", ((string)o.name));
+            if (!o.relevantForWorkProtect) {
+                this.WriteAttribute("relevantForWorkProtect", @"", System.Xml.XmlConvert.ToString((bool)o.relevantForWorkProtect));
             }
-            this.WriteAttribute("key", "", o.key);
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+
+            if (((object)o.associatedBusinessAction != null) && (((string)o.associatedBusinessAction).Length != 0)) {
+                this.WriteAttribute("associatedBusinessAction", @"", ((string)o.associatedBusinessAction));
+            }
+
+            if (o.performClientSideKUTChecks) {
+                this.WriteAttribute("performClientSideKUTChecks", @"", System.Xml.XmlConvert.ToString((bool)o.performClientSideKUTChecks));
+            }
+
+            this.WriteAttribute("operation", @"", this.Write152_UXListOperationType(((UXListOperationType)o.operation)));
+            this.WriteAttribute("targetList", @"", ((string)o.targetList));
+            if (o.blocking) {
+                this.WriteAttribute("blocking", @"", System.Xml.XmlConvert.ToString((bool)o.blocking));
+            }
+
+            this.WriteAttribute("key", @"", ((string)o.key));
+            if (o.keepClientTableStatus) {
+                this.WriteAttribute("keepClientTableStatus", @"", System.Xml.XmlConvert.ToString((bool)o.keepClientTableStatus));
+            }
+
+            // As with associatedBusinessAction, an empty authorityCheckUIComponent is left out,
+            // the same as null.
+            if (((object)o.authorityCheckUIComponent != null) && (((string)o.authorityCheckUIComponent).Length != 0)) {
+                this.WriteAttribute("authorityCheckUIComponent", @"", ((string)o.authorityCheckUIComponent));
+            }
+
+            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+
             this.WriteEndElement(o);
         }
         
@@ -344,34 +422,44 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// true.
         /// </summary>
         private void Write151_Item(string n, string ns, UXEventHandlerOperationTypeValueHelpOperation o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(UXEventHandlerOperationTypeValueHelpOperation))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
+                if (t != typeof(UXEventHandlerOperationTypeValueHelpOperation)) throw this.CreateUnknownTypeException(o);
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType("UXEventHandlerOperationTypeValueHelpOperation", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            if (needType) this.WriteXsiType(@"UXEventHandlerOperationTypeValueHelpOperation", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            if (((bool)o.isOrphanSpecified)) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.isOrphan)));
             }
-            this.WriteAttribute("id", "", o.id);
-            this.WriteAttribute("name", "", o.name);
-            this.WriteAttribute("proxyName", "", o.proxyName);
-            this.WriteAttribute("esrNamespace", "", o.esrNamespace);
-            this.WriteAttribute("queryName", "", o.queryName);
-            this.WriteAttribute("operation", "", this.Write150_ValueHelpOperation(o.operation));
-            this.WriteAttribute("parentComponentID", "", o.parentComponentID);
-            this.WriteAttribute("parentInstanceBinding", "", o.parentInstanceBinding);
-            if ((o.suppressMessages != false)) {
-                this.WriteAttribute("suppressMessages", "", System.Xml.XmlConvert.ToString(o.suppressMessages));
+            this.WriteAttribute(@"name", @"", ((string)o.name));
+            if (!((bool)o.relevantForWorkProtect)) {
+                this.WriteAttribute(@"relevantForWorkProtect", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.relevantForWorkProtect)));
             }
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            if (!((string)o.associatedBusinessAction == null) && ((string)o.associatedBusinessAction).Length != 0) {
+                this.WriteAttribute(@"associatedBusinessAction", @"", ((string)o.associatedBusinessAction));
+            }
+            if (((bool)o.performClientSideKUTChecks)) {
+                this.WriteAttribute(@"performClientSideKUTChecks", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.performClientSideKUTChecks)));
+            }
+            this.WriteAttribute(@"proxyName", @"", ((string)o.proxyName));
+            this.WriteAttribute(@"esrNamespace", @"", ((string)o.esrNamespace));
+            this.WriteAttribute(@"queryName", @"", ((string)o.queryName));
+            // operation is always written through the enum mapper, so a ValueHelpOperation value
+            // other than Get or Set aborts the whole write with an exception rather than dropping
+            // the attribute.
+            this.WriteAttribute(@"operation", @"", this.Write150_ValueHelpOperation(((ValueHelpOperation)o.operation)));
+            this.WriteAttribute(@"parentComponentID", @"", ((string)o.parentComponentID));
+            this.WriteAttribute(@"parentInstanceBinding", @"", ((string)o.parentInstanceBinding));
+            // suppressMessages appears only when true, so false is the implied default.
+            if (((bool)o.suppressMessages)) {
+                this.WriteAttribute(@"suppressMessages", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.suppressMessages)));
+            }
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
             this.WriteEndElement(o);
         }
         
@@ -398,25 +486,31 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// property bag.
         /// </summary>
         private void Write175_Item(string n, string ns, UXEventHandlerOperationCreateSupportRequest o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(UXEventHandlerOperationCreateSupportRequest))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
+                if (t != typeof(UXEventHandlerOperationCreateSupportRequest)) throw this.CreateUnknownTypeException(o);
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType("UXEventHandlerOperationCreateSupportRequest", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            if (needType) this.WriteXsiType(@"UXEventHandlerOperationCreateSupportRequest", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            if (((bool)o.isOrphanSpecified)) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.isOrphan)));
             }
-            this.WriteAttribute("id", "", o.id);
-            this.WriteAttribute("name", "", o.name);
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.WriteAttribute(@"name", @"", ((string)o.name));
+            if (!((bool)o.relevantForWorkProtect)) {
+                this.WriteAttribute(@"relevantForWorkProtect", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.relevantForWorkProtect)));
+            }
+            if (!((string)o.associatedBusinessAction == null) && ((string)o.associatedBusinessAction).Length != 0) {
+                this.WriteAttribute(@"associatedBusinessAction", @"", ((string)o.associatedBusinessAction));
+            }
+            if (((bool)o.performClientSideKUTChecks)) {
+                this.WriteAttribute(@"performClientSideKUTChecks", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.performClientSideKUTChecks)));
+            }
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
             this.WriteEndElement(o);
         }
         
@@ -451,60 +545,74 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// Writes a data-container sync; both flags are omitted when false.
         /// </summary>
         private void Write137_Item(string n, string ns, UXEventHandlerOperationTypeSyncDataContainer o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(UXEventHandlerOperationTypeSyncDataContainer))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeSyncDataContainer)) throw CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType("UXEventHandlerOperationTypeSyncDataContainer", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"UXEventHandlerOperationTypeSyncDataContainer", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            if (((global::System.Boolean)o.@isOrphanSpecified))
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+            WriteAttribute(@"name", @"", ((global::System.String)o.@name));
+            if (!((global::System.Boolean)o.@relevantForWorkProtect))
+                WriteAttribute(@"relevantForWorkProtect", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@relevantForWorkProtect)));
+            if (o.@associatedBusinessAction != null) {
+                if (((global::System.String)o.@associatedBusinessAction).Length != 0) WriteAttribute(@"associatedBusinessAction", @"", ((global::System.String)o.@associatedBusinessAction));
             }
-            this.WriteAttribute("id", "", o.id);
-            this.WriteAttribute("name", "", o.name);
-            // Here synchronous defaults to false, the opposite of the business-object action
-            // above, so only true is written; the two operation types must not share one default.
-            if ((o.synchronous != false)) {
-                this.WriteAttribute("synchronous", "", System.Xml.XmlConvert.ToString(o.synchronous));
-            }
-            if ((o.finalize != false)) {
-                this.WriteAttribute("finalize", "", System.Xml.XmlConvert.ToString(o.finalize));
-            }
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            this.WriteEndElement(o);
+            if (((global::System.Boolean)o.@performClientSideKUTChecks))
+                WriteAttribute(@"performClientSideKUTChecks", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@performClientSideKUTChecks)));
+            if (((global::System.Boolean)o.@synchronous))
+                WriteAttribute(@"synchronous", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@synchronous)));
+            if (((global::System.Boolean)o.@finalize))
+                WriteAttribute(@"finalize", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@finalize)));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            global::System.Boolean has_anyAttribute = ((global::System.Boolean)o.@isOrphanSpecified);
+            WriteEndElement(o);
         }
         
         /// <summary>
         /// Writes a plug-firing operation, identified by outPlug.
         /// </summary>
         private void Write170_Item(string n, string ns, UXEventHandlerOperationTypeFirePlug o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(UXEventHandlerOperationTypeFirePlug))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
+                if (t != typeof(UXEventHandlerOperationTypeFirePlug)) throw this.CreateUnknownTypeException(o);
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType("UXEventHandlerOperationTypeFirePlug", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            if (needType) this.WriteXsiType(@"UXEventHandlerOperationTypeFirePlug", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            if (((bool)o.isOrphanSpecified)) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.isOrphan)));
             }
-            this.WriteAttribute("id", "", o.id);
-            this.WriteAttribute("name", "", o.name);
-            this.WriteAttribute("outPlug", "", o.outPlug);
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.WriteAttribute(@"name", @"", ((string)o.name));
+            if (!((bool)o.relevantForWorkProtect)) {
+                this.WriteAttribute(@"relevantForWorkProtect", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.relevantForWorkProtect)));
+            }
+            if (!((string)o.associatedBusinessAction == null) && ((string)o.associatedBusinessAction).Length != 0) {
+                this.WriteAttribute(@"associatedBusinessAction", @"", ((string)o.associatedBusinessAction));
+            }
+            if (((bool)o.performClientSideKUTChecks)) {
+                this.WriteAttribute(@"performClientSideKUTChecks", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.performClientSideKUTChecks)));
+            }
+            this.WriteAttribute(@"outPlug", @"", ((string)o.outPlug));
+            // Both flags below are written only when true, so the XML omits them for the common
+            // false case.
+            if (((bool)o.takeOverMessagesToNewWindow)) {
+                this.WriteAttribute(@"takeOverMessagesToNewWindow", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.takeOverMessagesToNewWindow)));
+            }
+            if (((bool)o.skipLazyLoading)) {
+                this.WriteAttribute(@"skipLazyLoading", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.skipLazyLoading)));
+            }
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
             this.WriteEndElement(o);
         }
         
@@ -513,37 +621,45 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// null ones are left out.
         /// </summary>
         private void Write169_Item(string n, string ns, UXEventHandlerVCardInputOperation o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(UXEventHandlerVCardInputOperation))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
+                if (t != typeof(UXEventHandlerVCardInputOperation)) throw this.CreateUnknownTypeException(o);
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType("UXEventHandlerVCardInputOperation", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            if (needType) this.WriteXsiType(@"UXEventHandlerVCardInputOperation", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            if (((bool)o.isOrphanSpecified)) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.isOrphan)));
             }
-            this.WriteAttribute("id", "", o.id);
-            this.WriteAttribute("name", "", o.name);
-            this.WriteAttribute("vCardContentBindingExpression", "", o.vCardContentBindingExpression);
-            this.WriteAttribute("firstNameBindingExpression", "", o.firstNameBindingExpression);
-            this.WriteAttribute("lastNameBindingExpression", "", o.lastNameBindingExpression);
-            this.WriteAttribute("academicTitleBindingExpression", "", o.academicTitleBindingExpression);
-            this.WriteAttribute("personalEmailBindingExpression", "", o.personalEmailBindingExpression);
-            this.WriteAttribute("personalPhoneBindingExpression", "", o.personalPhoneBindingExpression);
-            this.WriteAttribute("personalMobileBindingExpression", "", o.personalMobileBindingExpression);
-            this.WriteAttribute("personalFaxBindingExpression", "", o.personalFaxBindingExpression);
-            this.WriteAttribute("businessEmailBindingExpression", "", o.businessEmailBindingExpression);
-            this.WriteAttribute("businessPhoneBindingExpression", "", o.businessPhoneBindingExpression);
-            this.WriteAttribute("businessMobileBindingExpression", "", o.businessMobileBindingExpression);
-            this.WriteAttribute("businessFaxBindingExpression", "", o.businessFaxBindingExpression);
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.WriteAttribute(@"name", @"", ((string)o.name));
+            if (!((bool)o.relevantForWorkProtect)) {
+                this.WriteAttribute(@"relevantForWorkProtect", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.relevantForWorkProtect)));
+            }
+            if (!((string)o.associatedBusinessAction == null) && ((string)o.associatedBusinessAction).Length != 0) {
+                this.WriteAttribute(@"associatedBusinessAction", @"", ((string)o.associatedBusinessAction));
+            }
+            if (((bool)o.performClientSideKUTChecks)) {
+                this.WriteAttribute(@"performClientSideKUTChecks", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.performClientSideKUTChecks)));
+            }
+            // The vCard binding expressions are written unconditionally in a fixed order; any of
+            // them left null is simply omitted by WriteAttribute.
+            this.WriteAttribute(@"vCardContentBindingExpression", @"", ((string)o.vCardContentBindingExpression));
+            this.WriteAttribute(@"firstNameBindingExpression", @"", ((string)o.firstNameBindingExpression));
+            this.WriteAttribute(@"lastNameBindingExpression", @"", ((string)o.lastNameBindingExpression));
+            this.WriteAttribute(@"academicTitleBindingExpression", @"", ((string)o.academicTitleBindingExpression));
+            this.WriteAttribute(@"personalEmailBindingExpression", @"", ((string)o.personalEmailBindingExpression));
+            this.WriteAttribute(@"personalPhoneBindingExpression", @"", ((string)o.personalPhoneBindingExpression));
+            this.WriteAttribute(@"personalMobileBindingExpression", @"", ((string)o.personalMobileBindingExpression));
+            this.WriteAttribute(@"personalFaxBindingExpression", @"", ((string)o.personalFaxBindingExpression));
+            this.WriteAttribute(@"businessEmailBindingExpression", @"", ((string)o.businessEmailBindingExpression));
+            this.WriteAttribute(@"businessPhoneBindingExpression", @"", ((string)o.businessPhoneBindingExpression));
+            this.WriteAttribute(@"businessMobileBindingExpression", @"", ((string)o.businessMobileBindingExpression));
+            this.WriteAttribute(@"businessFaxBindingExpression", @"", ((string)o.businessFaxBindingExpression));
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
             this.WriteEndElement(o);
         }
         
@@ -764,27 +880,33 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// so no value check is made.
         /// </summary>
         private void Write163_Item(string n, string ns, UXEventHandlerOperationTypeCustomControllerExtensionAction o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(UXEventHandlerOperationTypeCustomControllerExtensionAction))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
+                if (t != typeof(UXEventHandlerOperationTypeCustomControllerExtensionAction)) throw this.CreateUnknownTypeException(o);
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType("UXEventHandlerOperationTypeCustomControllerExtensionAction", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            if (needType) this.WriteXsiType(@"UXEventHandlerOperationTypeCustomControllerExtensionAction", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            if (((bool)o.isOrphanSpecified)) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.isOrphan)));
             }
-            this.WriteAttribute("id", "", o.id);
-            this.WriteAttribute("name", "", o.name);
-            this.WriteAttribute("extensionName", "", o.extensionName);
-            this.WriteAttribute("action", "", o.action);
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.WriteAttribute(@"name", @"", ((string)o.name));
+            if (!((bool)o.relevantForWorkProtect)) {
+                this.WriteAttribute(@"relevantForWorkProtect", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.relevantForWorkProtect)));
+            }
+            if (!((string)o.associatedBusinessAction == null) && ((string)o.associatedBusinessAction).Length != 0) {
+                this.WriteAttribute(@"associatedBusinessAction", @"", ((string)o.associatedBusinessAction));
+            }
+            if (((bool)o.performClientSideKUTChecks)) {
+                this.WriteAttribute(@"performClientSideKUTChecks", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.performClientSideKUTChecks)));
+            }
+            this.WriteAttribute(@"extensionName", @"", ((string)o.extensionName));
+            this.WriteAttribute(@"action", @"", ((string)o.action));
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
             this.WriteEndElement(o);
         }
     }

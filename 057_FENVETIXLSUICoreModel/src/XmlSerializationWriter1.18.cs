@@ -16,34 +16,43 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// its base and raises an unknown-type error.
         /// </summary>
         private void Write165_Item(string n, string ns, UXEventHandlerOperationTypeOpenLink o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((object)(o) == null) {
                 if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((object)t != (object)typeof(UXEventHandlerOperationTypeOpenLink)) {
-                    throw base.CreateUnknownTypeException(o);
-                }
+                if (t != typeof(UXEventHandlerOperationTypeOpenLink)) throw this.CreateUnknownTypeException(o);
             }
-            base.WriteStartElement(n, ns, ((object)(o)), false, null);
-            if (needType) WriteXsiType("UXEventHandlerOperationTypeOpenLink", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            base.WriteAttribute("id", "", ((System.String)o.id));
-            base.WriteAttribute("name", "", ((System.String)o.name));
-            base.WriteAttribute("bind", "", ((System.String)o.bind));
-            base.WriteAttribute("uri", "", ((System.String)o.uri));
-            base.WriteAttribute("targetFeatures", "", ((System.String)o.targetFeatures));
-            // processProtocol defaults to true, so it is written only when false. A reader that
-            // sees no attribute must assume true.
-            if (((bool)o.processProtocol) != ((bool)true)) {
-                base.WriteAttribute("processProtocol", "", System.Xml.XmlConvert.ToString((bool)((bool)o.processProtocol)));
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"UXEventHandlerOperationTypeOpenLink", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            if (((bool)o.isOrphanSpecified)) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.isOrphan)));
             }
-            {
-                // Every caller in this file passes isNullable false. A null PropertyBag therefore
-                // leaves no element at all, not a nil element.
-                Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            this.WriteAttribute(@"name", @"", ((string)o.name));
+            if (!((bool)o.relevantForWorkProtect)) {
+                this.WriteAttribute(@"relevantForWorkProtect", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.relevantForWorkProtect)));
             }
-            WriteEndElement(o);
+            if (!((string)o.associatedBusinessAction == null) && ((string)o.associatedBusinessAction).Length != 0) {
+                this.WriteAttribute(@"associatedBusinessAction", @"", ((string)o.associatedBusinessAction));
+            }
+            if (((bool)o.performClientSideKUTChecks)) {
+                this.WriteAttribute(@"performClientSideKUTChecks", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.performClientSideKUTChecks)));
+            }
+            this.WriteAttribute(@"bind", @"", ((string)o.bind));
+            this.WriteAttribute(@"uri", @"", ((string)o.uri));
+            this.WriteAttribute(@"targetFeatures", @"", ((string)o.targetFeatures));
+            // processProtocol is written only when false, so true is its default; forcePlainURL on
+            // the next check uses the opposite default.
+            if (!((bool)o.processProtocol)) {
+                this.WriteAttribute(@"processProtocol", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.processProtocol)));
+            }
+            if (((bool)o.forcePlainURL)) {
+                this.WriteAttribute(@"forcePlainURL", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.forcePlainURL)));
+            }
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            this.WriteEndElement(o);
         }
         
         /// <summary>
@@ -52,112 +61,102 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// ListParameter, Description, and reordering the calls changes the XML's element sequence.
         /// </summary>
         private void Write92_UXOutPortType(string n, string ns, UXOutPortType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
-                return;
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+				return;
+			}
+			System.Type t = null;
+			if ((needType == false)) {
+				t = o.GetType();
+				if ((t != typeof(FENVETIX.LS.UI.Core.Model.UXOutPortType))) {
+                    throw this.CreateUnknownTypeException(o);
+			}
+}
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("UXOutPortType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
             }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if ((object)t != (object)typeof(UXOutPortType)) {
-                    throw base.CreateUnknownTypeException(o);
+            this.WriteAttribute("name", "", ((string)(o.name)));
+            this.WriteAttribute("portTypeReference", "", ((string)(o.portTypeReference)));
+            this.WriteAttribute("portTypePackage", "", ((string)(o.portTypePackage)));
+            this.WriteAttribute("localEventName", "", ((string)(o.localEventName)));
+            // broadcast and windowBroadcast are each omitted when false, their default value.
+            if ((o.broadcast != false)) {
+                this.WriteAttribute("broadcast", "", System.Xml.XmlConvert.ToString(((bool)(o.broadcast))));
+            }
+            if ((o.windowBroadcast != false)) {
+                this.WriteAttribute("windowBroadcast", "", System.Xml.XmlConvert.ToString(((bool)(o.windowBroadcast))));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a1 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)(o.StableAnchor));
+            if ((a1 != null)) {
+                for (int ia = 0; (ia < a1.Count); ia = (ia + 1)) {
+                    this.Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)(a1[ia])), false, false);
                 }
             }
-            base.WriteStartElement(n, ns, ((object)(o)), false, null);
-            if (needType) WriteXsiType("UXOutPortType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            base.WriteAttribute("id", "", ((System.String)o.id));
-            base.WriteAttribute("name", "", ((System.String)o.name));
-            base.WriteAttribute("portTypeReference", "", ((System.String)o.portTypeReference));
-            base.WriteAttribute("portTypePackage", "", ((System.String)o.portTypePackage));
-            base.WriteAttribute("localEventName", "", ((System.String)o.localEventName));
-            // broadcast defaults to false, so only a true value is written.
-            if (((bool)o.broadcast) != ((bool)false)) {
-                base.WriteAttribute("broadcast", "", System.Xml.XmlConvert.ToString((bool)((bool)o.broadcast)));
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a2 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)(o.ReferencedAnchor));
+            if ((a2 != null)) {
+                for (int ib = 0; (ib < a2.Count); ib = (ib + 1)) {
+                    this.Write83_FlexBaseAnchorType("ReferencedAnchor", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)(a2[ib])), false, false);
+                }
             }
-            {
-                Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-                {
-                    // A null list and an empty list both produce no StableAnchor elements, so the
-                    // two cases cannot be told apart in the output.
-                    System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)o.StableAnchor);
-                    if ((object)(a) != null) {
-                        for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
-                            // Each item goes through the FlexBaseAnchorType writer with needType
-                            // false. A FlexStableAnchorType item is therefore redirected there and
-                            // written with an xsi:type attribute.
-                            Write83_FlexBaseAnchorType("StableAnchor", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)a[ia]), false, false);
-                        }
-                    }
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType> a3 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType>)(o.Parameter));
+            if ((a3 != null)) {
+                for (int ic = 0; (ic < a3.Count); ic = (ic + 1)) {
+                    this.Write90_UXParameterType("Parameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXParameterType)(a3[ic])), false, false);
                 }
-                {
-                    System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)o.ReferencedAnchor);
-                    if ((object)(a) != null) {
-                        for (int ja = 0; ja < ((System.Collections.ICollection)a).Count; ja++) {
-                            // Referenced anchors use the same element type as stable anchors and
-                            // differ only in the element name.
-                            Write83_FlexBaseAnchorType("ReferencedAnchor", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)a[ja]), false, false);
-                        }
-                    }
-                }
-                {
-                    System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType>)o.Parameter);
-                    if ((object)(a) != null) {
-                        for (int ka = 0; ka < ((System.Collections.ICollection)a).Count; ka++) {
-                            Write90_UXParameterType("Parameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXParameterType)a[ka]), false, false);
-                        }
-                    }
-                }
-                {
-                    System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXListParameterType> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXListParameterType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXListParameterType>)o.ListParameter);
-                    if ((object)(a) != null) {
-                        for (int la = 0; la < ((System.Collections.ICollection)a).Count; la++) {
-                            Write91_UXListParameterType("ListParameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXListParameterType)a[la]), false, false);
-                        }
-                    }
-                }
-                // Description is written after all four lists, whatever order the properties were
-                // set in.
-                Write67_DependentPropertyType("Description", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Description), false, false);
             }
-            WriteEndElement(o);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXListParameterType> a4 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXListParameterType>)(o.ListParameter));
+            if ((a4 != null)) {
+                for (int id = 0; (id < a4.Count); id = (id + 1)) {
+                    this.Write91_UXListParameterType("ListParameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXListParameterType)(a4[id])), false, false);
+                }
+            }
+            this.Write67_DependentPropertyType("Description", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Description)), false, false);
+            this.WriteEndElement(o);
         }
         
         /// <summary>
         /// Writes a list parameter. Its Parameter children are written after the PropertyBag.
         /// </summary>
         private void Write91_UXListParameterType(string n, string ns, UXListParameterType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            if (!needType) {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if ((object)t != (object)typeof(UXListParameterType)) {
-                    throw base.CreateUnknownTypeException(o);
+                if ((t != typeof(UXListParameterType))) {
+                    throw this.CreateUnknownTypeException(o);
+			}
+}
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("UXListParameterType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute("name", "", ((string)(o.name)));
+            this.WriteAttribute("listBinding", "", ((string)(o.listBinding)));
+            // This test is the reverse of the other boolean flags: selectedRowsOnly is written
+            // only when false, so true is the value that gets left out.
+            if ((o.selectedRowsOnly == false)) {
+                this.WriteAttribute("selectedRowsOnly", "", System.Xml.XmlConvert.ToString(((bool)(o.selectedRowsOnly))));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType> a1 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType>)(o.Parameter));
+            if ((a1 != null)) {
+                for (int ia = 0; (ia < a1.Count); ia = (ia + 1)) {
+                    this.Write90_UXParameterType("Parameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXParameterType)(a1[ia])), false, false);
                 }
             }
-            base.WriteStartElement(n, ns, ((object)(o)), false, null);
-            if (needType) WriteXsiType("UXListParameterType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            base.WriteAttribute("id", "", ((System.String)o.id));
-            base.WriteAttribute("name", "", ((System.String)o.name));
-            base.WriteAttribute("listBinding", "", ((System.String)o.listBinding));
-            // selectedRowsOnly defaults to true, so it appears only when false. For example, a
-            // false value is written as selectedRowsOnly="false" and a true value leaves the
-            // attribute out.
-            if (((bool)o.selectedRowsOnly) != ((bool)true)) {
-                base.WriteAttribute("selectedRowsOnly", "", System.Xml.XmlConvert.ToString((bool)((bool)o.selectedRowsOnly)));
-            }
-            {
-                Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-                {
-                    System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType>)o.Parameter);
-                    if ((object)(a) != null) {
-                        for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
-                            Write90_UXParameterType("Parameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXParameterType)a[ia]), false, false);
-                        }
-                    }
-                }
-            }
-            WriteEndElement(o);
+            this.WriteEndElement(o);
         }
         
         /// <summary>
@@ -166,47 +165,56 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// own writer.
         /// </summary>
         private void Write83_FlexBaseAnchorType(string n, string ns, FlexBaseAnchorType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            if (!needType) {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                // The type must match exactly. FlexStableAnchorType is the only subtype accepted,
-                // and any other derived type raises an unknown-type error.
-                if ((object)t != (object)typeof(FlexBaseAnchorType)) {
-                    if ((object)t == (object)typeof(FlexStableAnchorType)) {
-                        // needType is forced to true so that the element carries
-                        // xsi:type="FlexStableAnchorType". Without it, a reader would take the
-                        // element as the base type and drop the stable-anchor attributes.
-                        Write82_FlexStableAnchorType(n, ns, ((FENVETIX.LS.UI.Core.Model.FlexStableAnchorType)o), isNullable, true);
-                        return;
-                    }
-                    throw base.CreateUnknownTypeException(o);
+                if ((t == typeof(global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType))) {
+                }
+                else if ((t == typeof(global::FENVETIX.LS.UI.Core.Model.FlexStableAnchorType))) {
+                    // This is the same exact-type dispatch as for navigation items.
+                    // FlexStableAnchorType gets its own writer with xsi:type, and any other
+                    // subclass of FlexBaseAnchorType throws.
+                    this.Write82_FlexStableAnchorType(n, ns, ((global::FENVETIX.LS.UI.Core.Model.FlexStableAnchorType)(o)), isNullable, true);
+                    return;
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-            base.WriteStartElement(n, ns, ((object)(o)), false, null);
-            if (needType) WriteXsiType("FlexBaseAnchorType", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
-            // type is always written. An enum value without a case in the enum writer throws
-            // instead of producing an attribute.
-            base.WriteAttribute("type", "", Write81_FlexAnchorEnumType(((FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType)o.type)));
-            base.WriteAttribute("xrepPath", "", ((System.String)o.xrepPath));
-            // "FP2.5" is the default release, and an element without a release attribute stands
-            // for it. Any other value, null included, is passed on to WriteAttribute. Changing
-            // this literal changes which documents omit the attribute.
-            if (((string)o.release) != ("FP2.5")) {
-                base.WriteAttribute("release", "", ((System.String)o.release));
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("FlexBaseAnchorType", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
             }
-            {
-                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexTargetFileType> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexTargetFileType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexTargetFileType>)o.TargetFile);
-                if ((object)(a) != null) {
-                    // Target files are written in list order. A null list writes none.
-                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
-                        Write80_FlexTargetFileType("TargetFile", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FENVETIX.LS.UI.Core.Model.FlexTargetFileType)a[ia]), false, false);
-                    }
+            // type has no default check, so it is always written, and an unnamed enum value throws
+            // in the mapping method.
+            this.WriteAttribute("type", "", this.Write81_FlexAnchorEnumType(((global::FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType)(o.type))));
+            this.WriteAttribute("xrepPath", "", ((string)(o.xrepPath)));
+            // The release attribute is left out when it equals "FP2.5", so that value acts as the
+            // default a reader must assume when the attribute is absent. The comparison is by
+            // string value, not by reference. A null release passes this test but produces no
+            // attribute, because XmlSerializationWriter.WriteAttribute writes nothing for a null
+            // value.
+            if (("FP2.5" != o.release)) {
+                this.WriteAttribute("release", "", ((string)(o.release)));
+            }
+            this.WriteAttribute("embeddedContext", "", ((string)(o.embeddedContext)));
+            this.WriteAttribute("originalAnchorPath", "", ((string)(o.originalAnchorPath)));
+            // This PropertyBag is written in the uimodelchange namespace, unlike the base
+            // namespace used by the other types in this file.
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexTargetFileType> items = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexTargetFileType>)(o.TargetFile));
+            if ((items != null)) {
+                for (int i = 0; (i < items.Count); i = (i + 1)) {
+                    this.Write80_FlexTargetFileType("TargetFile", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", items[i], false, false);
                 }
             }
-            WriteEndElement(o);
+            this.Write67_DependentPropertyType("Description", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Description)), false, false);
+            this.WriteEndElement(o);
         }
         
         /// <summary>
@@ -401,46 +409,46 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// LoadRules.
         /// </summary>
         private void Write386_QuickLinkGroupType(string n, string ns, QuickLinkGroupType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if ((object)t != (object)typeof(QuickLinkGroupType)) {
-                    throw base.CreateUnknownTypeException(o);
-                }
-            }
-            base.WriteStartElement(n, ns, ((object)(o)), false, null);
-            if (needType) WriteXsiType("QuickLinkGroupType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            base.WriteAttribute("id", "", ((System.String)o.id));
-            base.WriteAttribute("onTitleClick", "", ((System.String)o.onTitleClick));
-            // persHidden has no default value. It is governed by persHiddenSpecified, so a false
-            // value is still written when the flag is set, and a true value is dropped when the
-            // flag is clear.
-            if (o.persHiddenSpecified) {
-                base.WriteAttribute("persHidden", "", System.Xml.XmlConvert.ToString((bool)((bool)o.persHidden)));
-            }
-            // wocpersHidden defaults to false and appears only when true.
-            if (((bool)o.wocpersHidden) != ((bool)false)) {
-                base.WriteAttribute("wocpersHidden", "", System.Xml.XmlConvert.ToString((bool)((bool)o.wocpersHidden)));
-            }
-            {
-                Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-                Write67_DependentPropertyType("Title", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Title), false, false);
-                {
-                    System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.LinkType> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.LinkType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.LinkType>)o.Link);
-                    if ((object)(a) != null) {
-                        for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
-                            // Links are written in list order, each as a full LinkType element.
-                            Write329_LinkType("Link", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.LinkType)a[ia]), false, false);
-                        }
-                    }
-                }
-                Write188_LoadRulesType("LoadRules", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.LoadRulesType)o.LoadRules), false, false);
-            }
-            WriteEndElement(o);
+        if ((object)o == null) {
+            if (isNullable) this.WriteNullTagLiteral(n, ns);
+            return;
         }
+        if (!needType) {
+            System.Type t = o.GetType();
+            if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.QuickLinkGroupType))) {
+                throw this.CreateUnknownTypeException(((object)(o)));
+            }
+        }
+        
+        this.WriteStartElement(n, ns, ((object)(o)), false, null);
+        if (needType) WriteXsiType(@"QuickLinkGroupType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+        this.WriteAttribute("id", "", ((string)(o.@id)));
+        if (((bool)(o.@isOrphanSpecified))) {
+            this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.@isOrphan))));
+        }
+        this.WriteAttribute("onTitleClick", "", ((string)(o.@onTitleClick)));
+        // wocpersHidden follows the true-only rule: false is never written and is read back as the
+        // default.
+        if (((bool)(o.@wocpersHidden))) {
+            this.WriteAttribute("wocpersHidden", "", System.Xml.XmlConvert.ToString(((bool)(o.@wocpersHidden))));
+        }
+        // In this group, persHidden depends on its Specified flag rather than on its own value.
+        // That means an explicit false is still written as persHidden="false", whereas the panes
+        // write persHidden only when it is true.
+        if (((bool)(o.@persHiddenSpecified))) {
+            this.WriteAttribute("persHidden", "", System.Xml.XmlConvert.ToString(((bool)(o.@persHidden))));
+        }
+        this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.@PropertyBag)), false, false);
+        this.Write67_DependentPropertyType("Title", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.@Title)), false, false);
+        System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.LinkType> a = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.LinkType>)(o.@Link));
+        if ((a != null)) {
+            for (int ia = 0; (ia < a.Count); ia = (ia + 1)) {
+                this.Write329_LinkType("Link", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.LinkType)(a[ia])), false, false);
+            }
+        }
+        this.Write188_LoadRulesType("LoadRules", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.LoadRulesType)(o.@LoadRules)), false, false);
+        this.WriteEndElement(o);
+    }
         
         /// <summary>
         /// Writes a set of load rules: an id, a PropertyBag, then each rule in list order.

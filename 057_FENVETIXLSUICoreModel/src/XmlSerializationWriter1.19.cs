@@ -159,39 +159,41 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private void Write496_FlexAddAssignedObjType(string n, string ns, FENVETIX.LS.UI.Core.Model.FlexAddAssignedObjType o, bool isNullable, bool needType) {
             if ((o == null)) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
             if ((needType == false)) {
                 System.Type t = o.GetType();
-                if ((t != typeof(FENVETIX.LS.UI.Core.Model.FlexAddAssignedObjType))) throw this.CreateUnknownTypeException(o);
+                if ((t == typeof(FlexAddAssignedObjType)) == false) {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType("FlexAddAssignedObjType", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
-            this.WriteAttribute("id", "", ((string)(o.id)));
-            // type is always written. An enum value outside the mapped set throws before the
-            // element is finished, which leaves the output partly written.
-            this.WriteAttribute("type", "", this.Write493_AssignedObjectTypes(o.type));
-            this.WriteAttribute("targetComponentID", "", ((string)(o.targetComponentID)));
-            if ((o.exposeToOverviewSpecified == true)) {
-                this.WriteAttribute("exposeToOverview", "", System.Xml.XmlConvert.ToString(((bool)(o.exposeToOverview))));
+            if ((needType == true)) {
+                this.WriteXsiType("FlexAddAssignedObjType", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
             }
-            // priority is omitted when it is low, so low is its implied default. Only high ever
-            // appears in the output.
-            if ((o.priority != FENVETIX.LS.UI.Core.Model.AssignedObjectPriorityTypes.low)) {
+            this.WriteAttribute("id", "", o.id);
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.WriteAttribute("type", "", this.Write493_AssignedObjectTypes(o.type));
+            this.WriteAttribute("targetComponentID", "", o.targetComponentID);
+            if ((o.exposeToOverviewSpecified == true)) {
+                this.WriteAttribute("exposeToOverview", "", System.Xml.XmlConvert.ToString(o.exposeToOverview));
+            }
+            if ((((int)(o.priority)) != 0)) {
                 this.WriteAttribute("priority", "", this.Write494_AssignedObjectPriorityTypes(o.priority));
             }
             if ((o.persHiddenSpecified == true)) {
-                this.WriteAttribute("persHidden", "", System.Xml.XmlConvert.ToString(((bool)(o.persHidden))));
+                this.WriteAttribute("persHidden", "", System.Xml.XmlConvert.ToString(o.persHidden));
             }
-            // hideInReportList appears only when it is true.
             if ((o.hideInReportList != false)) {
-                this.WriteAttribute("hideInReportList", "", System.Xml.XmlConvert.ToString(((bool)(o.hideInReportList))));
+                this.WriteAttribute("hideInReportList", "", System.Xml.XmlConvert.ToString(o.hideInReportList));
             }
-            // The children are passed isNullable false, so a null PropertyBag or ScopeRules writes
-            // no element at all. The order of these two calls sets their order in the XML.
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            this.Write186_ScopeRulesType("ScopeRules", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", o.ScopeRules, false, false);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write186_ScopeRulesType("ScopeRules", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((ScopeRulesType)(o.ScopeRules)), false, false);
             this.WriteEndElement(o);
         }
         

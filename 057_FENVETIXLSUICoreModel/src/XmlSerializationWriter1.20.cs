@@ -175,77 +175,121 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// and no nested Items.
         /// </summary>
         private void Write333_FieldSelectorType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FieldSelectorType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            System.Type t;
-            // Only an instance of exactly FieldSelectorType passes when no xsi:type is being
-            // written; a derived instance throws.
-            if (!needType) {
-                t = o.GetType();
-                if ((object)(t) != (object)(typeof(global::FENVETIX.LS.UI.Core.Model.FieldSelectorType))) {
+            // Exact type match only, because no xsi:type is written in this case.
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.FieldSelectorType))) {
                     throw this.CreateUnknownTypeException(((object)(o)));
                 }
             }
             this.WriteStartElement(n, ns, ((object)(o)), false, null);
-            if (needType) this.WriteXsiType("FieldSelectorType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute("id", @"", ((global::System.String)o.@id));
-            this.WriteAttribute("name", @"", ((global::System.String)o.@name));
-            // The cctsType attribute appears only when cctsTypeSpecified is true.
-            if (o.@cctsTypeSpecified) {
-                this.WriteAttribute("cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.@cctsType)));
+            if ((needType == true)) {
+                this.WriteXsiType("FieldSelectorType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             }
-            this.WriteAttribute("fieldWidth", @"", ((global::System.String)o.@fieldWidth));
-            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Enabled), false, false);
-            Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
-            Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ToolTip), false, false);
-            Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Explanation), false, false);
-            Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@BackgroundColor), false, false);
-            // The value-type config follows the same first-match order and the same unknown-type
-            // exception as in the compound field writer.
-            if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item != null) {
-                if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType) {
-                    Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item), false, false);
+            // A null string attribute is left out by WriteAttribute.
+            this.WriteAttribute("id", "", ((string)(o.id)));
+			// isOrphan is written only when its Specified flag is set.
+			if (o.isOrphanSpecified) { this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((bool)o.isOrphan)); }
+			this.WriteAttribute("name", "", ((string)(o.name)));
+			if (o.cctsTypeSpecified) { this.WriteAttribute("cctsType", "", this.Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.cctsType))); }
+			this.WriteAttribute("fieldWidth", "", ((string)(o.fieldWidth)));
+			// Flexible, Standard and Primary, below, are defaults and are left out. Readers must
+			// treat absence as these values.
+			if ((o.editGroupMode != global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType.Standard)) { this.WriteAttribute("editGroupMode", "", this.Write1490_EditGroupFieldType(((global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.editGroupMode))); }
+			this.WriteAttribute("groupId", "", ((string)(o.groupId)));
+			if ((o.InplaceEdit != global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes.Standard)) { this.WriteAttribute("InplaceEdit", "", this.Write1491_InplaceEditTypes(((global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.InplaceEdit))); }
+			// A null or empty customStyle is not written.
+			if ((o.customStyle != null)) {
+                if ((o.customStyle.Length != 0)) {
+                    this.WriteAttribute("customStyle", "", ((string)(o.customStyle)));
                 }
-                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType) {
-                    Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item), false, false);
+            }
+			if ((o.headerType != global::FENVETIX.LS.UI.Core.Model.HeaderTypes.Primary)) { this.WriteAttribute("headerType", "", this.Write1492_HeaderTypes(((global::FENVETIX.LS.UI.Core.Model.HeaderTypes)o.headerType))); }
+			// PropertyBag is in the base-1.0 namespace.
+			this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+			this.Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Enabled)), false, false);
+			this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
+			this.Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ToolTip)), false, false);
+			this.Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Explanation)), false, false);
+			this.Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.BackgroundColor)), false, false);
+			this.Write67_DependentPropertyType("ForegroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ForegroundColor)), false, false);
+			this.Write67_DependentPropertyType("MachineLearningContext", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.MachineLearningContext)), false, false);
+			this.Write67_DependentPropertyType("MachineLearningIconColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.MachineLearningIconColor)), false, false);
+			// The choice is the same as for compound fields. The order of the "is" tests matters
+			// if any listed type derives from another.
+			if ((o.Item != null)) {
+                if ((o.Item is global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)) {
+					this.Write1457_AmountCCTSType("AmountCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)(o.Item)), false, false);
                 }
-                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType) {
-                    Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item), false, false);
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)) {
+					this.Write1464_QuantityCCTSType("QuantityCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)(o.Item)), false, false);
                 }
-                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item is global::FENVETIX.LS.UI.Core.Model.DateCCTSType) {
-                    Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item), false, false);
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.ValueCCTSType)) {
+					this.Write1462_ValueCCTSType("ValueCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ValueCCTSType)(o.Item)), false, false);
                 }
-                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType) {
-                    Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item), false, false);
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)) {
+					this.Write1461_NumericCCTSType("NumericCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)(o.Item)), false, false);
                 }
-                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType) {
-                    Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item), false, false);
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType)) {
+					this.Write1459_MeasureCCTSType("MeasureCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType)(o.Item)), false, false);
                 }
-                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType) {
-                    Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item), false, false);
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)) {
+					this.Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)) {
+					this.Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.DateCCTSType)) {
+					this.Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)) {
+					this.Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)) {
+					this.Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)) {
+					this.Write1479_IndicatorCCTSType("IndicatorCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)) {
+					this.Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType)) {
+					this.Write1454_PercentageCCTSType("PercentageCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)) {
+					this.Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)(o.Item)), false, false);
                 }
                 else {
-                    throw this.CreateUnknownTypeException(((object)(((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item)));
+                    if ((o.Item != null)) {
+                        throw this.CreateUnknownTypeException(((object)(o.Item)));
+                    }
                 }
             }
-            Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.@EventArguments), false, false);
-            // Variants are written in list order. A null list writes none, and so does an empty
-            // one.
-            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FieldVariantType> variants = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FieldVariantType>)o.@FieldVariant);
-            if (((object)(variants) != null)) {
-                // Unlike the Items loop in the compound field writer, there is no separate null
-                // check here. A null entry reaches the variant writer, which writes nothing
-                // because isNullable is false, so the effect is the same.
-                for (int i = 0; i < ((global::System.Collections.ICollection)(variants)).Count; i++) { Write332_FieldVariantType("FieldVariant", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)variants[i]), false, false);
+			this.Write1484_UXDragDataContainerType("Drag", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDragDataContainerType)(o.Drag)), false, false);
+			this.Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)(o.DropTargetDefinitions)), false, false);
+			this.Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)(o.EventArguments)), false, false);
+			// Variants are written in list order, before SelectedVariant, as the sequence
+			// requires.
+			System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FieldVariantType> variants = o.FieldVariant;
+            if ((variants != null)) {
+                for (int i = 0; (i < variants.Count); i = (i + 1)) {
+                    // Entries are not checked for null here. Write154 is called with isNullable
+                    // false, so a null variant is simply not written, and later variants move up
+                    // in position.
+                    this.Write332_FieldVariantType("FieldVariant", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)(variants[i])), false, false);
                 }
             }
-            // SelectedVariant is written after all variants, so it comes last among the children
-            // of the field selector.
-            Write67_DependentPropertyType("SelectedVariant", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@SelectedVariant), false, false);
-            this.WriteEndElement(((object)(o)));
+			// SelectedVariant must come after all FieldVariant elements. Moving it would break
+			// readers that check order.
+			this.Write67_DependentPropertyType("SelectedVariant", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.SelectedVariant)), false, false);
+			this.WriteEndElement(((object)(o)));
         }
         /// <summary>
         /// Writes one FieldVariantType: the id, an optional isDefault, navigationItemId,
@@ -440,73 +484,179 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// the common children, then Value, Readonly, Mandatory, Text and Filter.
         /// </summary>
         private void Write318_FileUploadControlType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FileUploadControlType o, bool isNullable, bool needType) {
+            // A null object writes nothing unless isNullable is set. In that case it writes an
+            // empty element marked as nil, so the reader can tell it apart from a missing one.
             if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) {
+                    WriteNullTagLiteral(n, ns);
+                }
+
                 return;
             }
+            // When no xsi:type is written, the element name alone must identify the type. So only
+            // the exact class is accepted, and a subclass throws here instead of being written as
+            // its base.
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((object)(t) != (object)(typeof(global::FENVETIX.LS.UI.Core.Model.FileUploadControlType))) {
-                    throw this.CreateUnknownTypeException(((object)(o)));
+                if (!(t == typeof(FileUploadControlType))) {
+                    throw CreateUnknownTypeException(o);
                 }
             }
-            this.WriteStartElement(n, ns, ((object)(o)), false, null);
-            if (needType) this.WriteXsiType("FileUploadControlType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute("id", @"", ((global::System.String)o.@id));
-            this.WriteAttribute("name", @"", ((global::System.String)o.@name));
-            if (o.@cctsTypeSpecified) {
-                this.WriteAttribute("cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.@cctsType)));
+
+            // All attributes must follow the start tag before any child element is written. Moving
+            // an attribute below the first child write would break the element.
+            WriteStartElement(n, ns, o, false, null);
+            // The xsi:type is added only when the caller needs it, for example when the declared
+            // type is a base of this one.
+            if (needType)
+                WriteXsiType(@"FileUploadControlType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            // The library's WriteAttribute skips a null value. So id, name and the other string
+            // attributes written without a check disappear when null but stay present when empty.
+            WriteAttribute("id", @"", o.id);
+            // Optional value-type attributes are written only when their Specified flag is true.
+            // With the flag false, isOrphan is left out even if the value itself is true.
+            if (o.isOrphanSpecified) {
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)o.isOrphan)));
             }
-            this.WriteAttribute("fieldWidth", @"", ((global::System.String)o.@fieldWidth));
-            this.WriteAttribute("onClick", @"", ((global::System.String)o.@onClick));
-            // useChunkedUpload is written only when it is true. A false value leaves no attribute,
-            // so a reader sees the same thing as an unset flag.
-            if (o.@useChunkedUpload) {
-                this.WriteAttribute("useChunkedUpload", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@useChunkedUpload)));
+            WriteAttribute("name", @"", o.name);
+            if (o.cctsTypeSpecified) {
+                WriteAttribute("cctsType", @"", Write129_UXCCTSTypes(((UXCCTSTypes)o.cctsType)));
             }
-            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Enabled), false, false);
-            Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
-            Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ToolTip), false, false);
-            Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Explanation), false, false);
-            Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@BackgroundColor), false, false);
-            // The value-type config uses the same first-match order and unknown-type exception as
-            // the other writers.
-            if ((object)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item != null) {
-                if ((object)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType) {
-                    Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item), false, false);
+            WriteAttribute("fieldWidth", @"", ((string)o.fieldWidth));
+            // Attributes equal to their default are left out to keep the output small: Header for
+            // editGroupMode, Standard for InplaceEdit, Primary for headerType. A reader must apply
+            // the same defaults.
+            if (((EditGroupFieldType)o.editGroupMode) != EditGroupFieldType.Standard) {
+                WriteAttribute("editGroupMode", @"", Write1490_EditGroupFieldType(((EditGroupFieldType)o.editGroupMode)));
+            }
+            WriteAttribute("groupId", @"", ((string)o.groupId));
+            if (((InplaceEditTypes)o.InplaceEdit) != InplaceEditTypes.Standard) {
+                WriteAttribute("InplaceEdit", @"", Write1491_InplaceEditTypes(((InplaceEditTypes)o.InplaceEdit)));
+            }
+            // Unlike the unchecked string attributes, an empty customStyle is treated like null
+            // and not written.
+            if (o.customStyle != null && o.customStyle.Length > 0) {
+                WriteAttribute("customStyle", @"", ((string)o.customStyle));
+            }
+            if (((HeaderTypes)o.headerType) != HeaderTypes.Primary) {
+                WriteAttribute("headerType", @"", Write1492_HeaderTypes(((HeaderTypes)o.headerType)));
+            }
+            WriteAttribute("onClick", @"", ((string)o.onClick));
+            // Boolean flags are written only when true. False is the default, so "false" never
+            // appears for these attributes.
+            if (o.disableOnValueValidationError) {
+                WriteAttribute("disableOnValueValidationError", @"", System.Xml.XmlConvert.ToString(((bool)o.disableOnValueValidationError)));
+            }
+            if (o.formatSpecified) {
+                WriteAttribute("format", @"", Write321_FormatType(((FormatType)o.format)));
+            }
+            if (o.useChunkedUpload) {
+                WriteAttribute("useChunkedUpload", @"", System.Xml.XmlConvert.ToString(((bool)o.useChunkedUpload)));
+            }
+            // Button is the default style and is omitted. Any other value goes through the style
+            // converter, which throws for an undefined enum value.
+            if (((UploadControlStyleType)o.style) != UploadControlStyleType.Button) {
+                WriteAttribute("style", @"", Write1529_UploadControlStyleType(((UploadControlStyleType)o.style)));
+            }
+            if (o.iconResource != null && o.iconResource.Length > 0) {
+                WriteAttribute("iconResource", @"", ((string)o.iconResource));
+            }
+            if (o.onFileSelected != null && o.onFileSelected.Length > 0) {
+                WriteAttribute("onFileSelected", @"", ((string)o.onFileSelected));
+            }
+            // None is the default image processor and is omitted. Only Preview or Crop appear in
+            // the output.
+            if (((ImageProcessorType)o.enableImageProcessor) != ImageProcessorType.None) {
+                WriteAttribute("enableImageProcessor", @"", Write1530_ImageProcessorType(((ImageProcessorType)o.enableImageProcessor)));
+            }
+            if (o.enableMultiFileUpload) {
+                WriteAttribute("enableMultiFileUpload", @"", System.Xml.XmlConvert.ToString(((bool)o.enableMultiFileUpload)));
+            }
+
+            // PropertyBag belongs to the base namespace, while all other children use the uxview
+            // namespace. Its child writer is called with isNullable false, so a null bag produces
+            // no element.
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            bool isOrphanSpecified = o.isOrphanSpecified;
+            Write67_DependentPropertyType(@"Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Enabled), false, false);
+            Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Visible), false, false);
+            Write67_DependentPropertyType(@"ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.ToolTip), false, false);
+            Write67_DependentPropertyType(@"Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Explanation), false, false);
+            Write67_DependentPropertyType(@"BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.BackgroundColor), false, false);
+            Write67_DependentPropertyType(@"ForegroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.ForegroundColor), false, false);
+            Write67_DependentPropertyType(@"MachineLearningContext", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.MachineLearningContext), false, false);
+            Write67_DependentPropertyType(@"MachineLearningIconColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.MachineLearningIconColor), false, false);
+            // Item holds at most one typed value setting. It is written under an element name
+            // derived from its runtime type, for example an AmountCCTSType becomes
+            // AmountCCTSConfig. A null Item writes no element.
+            if (((System.Object)o.Item) != null) {
+                // The tests run in order and the first match wins. A type that derives from a
+                // later one in this list must stay above it, or it would be written under the
+                // wrong element name.
+                if (((System.Object)o.Item) is AmountCCTSType) {
+                    Write1457_AmountCCTSType(@"AmountCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((AmountCCTSType)((System.Object)o.Item)), false, false);
                 }
-                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType) {
-                    Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item), false, false);
+                else if (((System.Object)o.Item) is QuantityCCTSType) {
+                    Write1464_QuantityCCTSType(@"QuantityCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((QuantityCCTSType)((System.Object)o.Item)), false, false);
                 }
-                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType) {
-                    Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item), false, false);
+                else if (((System.Object)o.Item) is ValueCCTSType) {
+                    Write1462_ValueCCTSType(@"ValueCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ValueCCTSType)((System.Object)o.Item)), false, false);
                 }
-                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.DateCCTSType) {
-                    Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item), false, false);
+                else if (((System.Object)o.Item) is NumericCCTSType) {
+                    Write1461_NumericCCTSType(@"NumericCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((NumericCCTSType)((System.Object)o.Item)), false, false);
                 }
-                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType) {
-                    Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item), false, false);
+                else if (((System.Object)o.Item) is MeasureCCTSType) {
+                    Write1459_MeasureCCTSType(@"MeasureCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MeasureCCTSType)((System.Object)o.Item)), false, false);
                 }
-                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType) {
-                    Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item), false, false);
+                else if (((System.Object)o.Item) is IdentifierCCTSType) {
+                    Write288_IdentifierCCTSType(@"IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IdentifierCCTSType)((System.Object)o.Item)), false, false);
                 }
-                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType) {
-                    Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item), false, false);
+                else if (((System.Object)o.Item) is CodeCCTSType) {
+                    Write292_CodeCCTSType(@"CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CodeCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is DateCCTSType) {
+                    Write275_DateCCTSType(@"DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is DurationCCTSType) {
+                    Write282_DurationCCTSType(@"DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DurationCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is DateTimeCCTSType) {
+                    Write285_DateTimeCCTSType(@"DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateTimeCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is IndicatorCCTSType) {
+                    Write1479_IndicatorCCTSType(@"IndicatorCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IndicatorCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is TimeCCTSType) {
+                    Write278_TimeCCTSType(@"TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TimeCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is PercentageCCTSType) {
+                    Write1454_PercentageCCTSType(@"PercentageCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((PercentageCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is UnitCCTSType) {
+                    Write296_UnitCCTSType(@"UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UnitCCTSType)((System.Object)o.Item)), false, false);
                 }
                 else {
-                    throw this.CreateUnknownTypeException(((object)(((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item)));
+                    // An Item of any type not listed here cannot be named in the output, so
+                    // writing it fails instead of silently dropping it.
+                    throw CreateUnknownTypeException(((System.Object)o.Item));
                 }
             }
-            Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.@EventArguments), false, false);
-            // The upload-specific properties follow in the fixed order Value, Readonly, Mandatory,
-            // Text, Filter. Each null property is omitted, because isNullable is false.
-            Write67_DependentPropertyType("Value", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Value), false, false);
-            Write67_DependentPropertyType("Readonly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Readonly), false, false);
-            Write67_DependentPropertyType("Mandatory", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Mandatory), false, false);
-            Write67_DependentPropertyType("Text", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Text), false, false);
-            Write67_DependentPropertyType("Filter", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Filter), false, false);
-            this.WriteEndElement(((object)(o)));
+            // Drag, drop targets and event arguments come after the typed setting and before the
+            // bound Value. Keep this order in line with the expected element sequence.
+            Write1484_UXDragDataContainerType(@"Drag", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UXDragDataContainerType)o.Drag), false, false);
+            Write1488_UXDropTargetDefinitionsType(@"DropTargetDefinitions", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UXDropTargetDefinitionsType)o.DropTargetDefinitions), false, false);
+            Write59_EventArgumentsType(@"EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((EventArgumentsType)o.EventArguments), false, false);
+            bool cctsTypeSpecified = o.cctsTypeSpecified;
+            // Each bound property is written only when set, because the child writer gets
+            // isNullable false.
+            Write67_DependentPropertyType(@"Value", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Value), false, false);
+            Write67_DependentPropertyType(@"Readonly", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Readonly), false, false);
+            Write67_DependentPropertyType(@"Mandatory", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Mandatory), false, false);
+            Write67_DependentPropertyType(@"ShadeText", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.ShadeText), false, false);
+            bool formatSpecified = o.formatSpecified;
+            Write67_DependentPropertyType(@"Text", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Text), false, false);
+            Write67_DependentPropertyType(@"Filter", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Filter), false, false);
+            WriteEndElement(o);
         }
     }
 }

@@ -123,113 +123,151 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// PropertyBag. Null attribute strings are omitted.
         /// </summary>
         private void Write325_IconMappingType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.IconMappingType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
-                }
-                return;
-            }
-            // The same exact-type rule as the other writers applies: a subclass is rejected unless
-            // xsi:type is requested.
-            if (!needType) {
-                System.Type t = o.GetType();
-                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.IconMappingType))) {
-                    throw base.CreateUnknownTypeException(o);
-                }
-            }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                base.WriteXsiType("IconMappingType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            }
-            base.WriteAttribute("id", @"", ((string)(o.id)));
-            base.WriteAttribute("value", @"", ((string)(o.value)));
-            base.WriteAttribute("iconResource", @"", ((string)(o.iconResource)));
-            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            base.WriteEndElement(o);
-        }
+if ((object) o == null) {
+if (isNullable) WriteNullTagLiteral(n, ns);
+return;
+}
+if (!needType) {
+System.Type t = o.GetType();
+if (t != typeof(IconMappingType)) throw CreateUnknownTypeException(o);
+}
+{
+IconMappingType ia = (IconMappingType)o;
+WriteStartElement(n, ns, o, false, null);
+if (needType) WriteXsiType(@"IconMappingType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+WriteAttribute(@"id", @"", ((global::System.String)ia.@id));
+if (((IconMappingType)ia).@isOrphanSpecified) {
+WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((IconMappingType)ia).@isOrphan));
+}
+WriteAttribute(@"value", @"", ((global::System.String)ia.@value));
+WriteAttribute(@"iconResource", @"", ((global::System.String)ia.@iconResource));
+Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)ia.@PropertyBag), false, false);
+bool f_1 = ((IconMappingType)ia).@isOrphanSpecified;
+WriteEndElement(o);
+}
+}
         
         /// <summary>
         /// Writes an ImageType. Its attributes differ from the icon's: optional width and height,
         /// plus a stretch mode. The Source dependent property is written last.
         /// </summary>
         private void Write324_ImageType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.ImageType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)o == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if (!needType) {
+            // Only the exact ImageType is accepted when no xsi:type will be written.
+            if (!needType)
+            {
                 System.Type t = o.GetType();
-                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.ImageType))) {
-                    throw base.CreateUnknownTypeException(o);
+                if (t != typeof(ImageType))
+                    throw CreateUnknownTypeException(o);
+            }
+
+            WriteStartElement(n, ns, o, false, null);
+            if (needType)
+                WriteXsiType("ImageType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", "", o.id);
+            if (((bool)o.isOrphanSpecified))
+                WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
+            WriteAttribute("name", "", o.name);
+            if (((bool)o.cctsTypeSpecified))
+                WriteAttribute("cctsType", "", Write129_UXCCTSTypes(((FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.cctsType)));
+            WriteAttribute("fieldWidth", "", o.fieldWidth);
+            if (((FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.editGroupMode) != FENVETIX.LS.UI.Core.Model.EditGroupFieldType.Standard)
+                WriteAttribute("editGroupMode", "", Write1490_EditGroupFieldType(((FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.editGroupMode)));
+            WriteAttribute("groupId", "", o.groupId);
+            if (((FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.InplaceEdit) != FENVETIX.LS.UI.Core.Model.InplaceEditTypes.Standard)
+                WriteAttribute("InplaceEdit", "", Write1491_InplaceEditTypes(((FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.InplaceEdit)));
+            if (o.customStyle != null && ((string)o.customStyle).Length != 0)
+                WriteAttribute("customStyle", "", ((string)o.customStyle));
+            if (((FENVETIX.LS.UI.Core.Model.HeaderTypes)o.headerType) != FENVETIX.LS.UI.Core.Model.HeaderTypes.Primary)
+                WriteAttribute("headerType", "", Write1492_HeaderTypes(((FENVETIX.LS.UI.Core.Model.HeaderTypes)o.headerType)));
+            WriteAttribute("onClick", "", o.onClick);
+            // semantic is written only when semanticSpecified is set. Write1418_ControlSemantics can
+            // throw for a value outside the enum.
+            if (((bool)o.semanticSpecified))
+                WriteAttribute("semantic", "", Write1418_ControlSemantics(((FENVETIX.LS.UI.Core.Model.ControlSemantics)o.semantic)));
+            if (o.isMassCreateRelevant != false)
+                WriteAttribute("isMassCreateRelevant", "", System.Xml.XmlConvert.ToString((bool)o.isMassCreateRelevant));
+            // width and height are written only when their Specified flags are set. A width of 0
+            // with the flag set is still written as "0".
+            if (((bool)o.widthSpecified))
+                WriteAttribute("width", "", System.Xml.XmlConvert.ToString(o.width));
+            if (((bool)o.heightSpecified))
+                WriteAttribute("height", "", System.Xml.XmlConvert.ToString(o.height));
+            // Uniform is the default for stretch and is never written. Only None, or an invalid
+            // value that then throws, reaches Write323_StretchType from here.
+            if (((FENVETIX.LS.UI.Core.Model.StretchType)o.stretch) != FENVETIX.LS.UI.Core.Model.StretchType.Uniform)
+                WriteAttribute("stretch", "", Write323_StretchType(((FENVETIX.LS.UI.Core.Model.StretchType)o.stretch)));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Enabled), false, false);
+            Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Visible), false, false);
+            Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.ToolTip), false, false);
+            Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Explanation), false, false);
+            Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.BackgroundColor), false, false);
+            Write67_DependentPropertyType("ForegroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.ForegroundColor), false, false);
+            Write67_DependentPropertyType("MachineLearningContext", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.MachineLearningContext), false, false);
+            Write67_DependentPropertyType("MachineLearningIconColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.MachineLearningIconColor), false, false);
+            // The same first-match dispatch on Item as for the other controls. A null Item writes
+            // nothing.
+            if (o.Item != null) {
+                if (o.Item is AmountCCTSType) {
+                    Write1457_AmountCCTSType("AmountCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((AmountCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is QuantityCCTSType) {
+                    Write1464_QuantityCCTSType("QuantityCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((QuantityCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is ValueCCTSType) {
+                    Write1462_ValueCCTSType("ValueCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ValueCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is NumericCCTSType) {
+                    Write1461_NumericCCTSType("NumericCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((NumericCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is MeasureCCTSType) {
+                    Write1459_MeasureCCTSType("MeasureCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MeasureCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is IdentifierCCTSType) {
+                    Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IdentifierCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is CodeCCTSType) {
+                    Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CodeCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is DateCCTSType) {
+                    Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is DurationCCTSType) {
+                    Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DurationCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is DateTimeCCTSType) {
+                    Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateTimeCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is IndicatorCCTSType) {
+                    Write1479_IndicatorCCTSType("IndicatorCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IndicatorCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is TimeCCTSType) {
+                    Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TimeCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is PercentageCCTSType) {
+                    Write1454_PercentageCCTSType("PercentageCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((PercentageCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is UnitCCTSType) {
+                    Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UnitCCTSType)o.Item), false, false);
+                }
+                else if (o.Item != null) {
+                    throw CreateUnknownTypeException(((System.Object)o.Item));
                 }
             }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                base.WriteXsiType("ImageType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            }
-            base.WriteAttribute("id", @"", ((string)(o.id)));
-            base.WriteAttribute("name", @"", ((string)(o.name)));
-            if (((bool)(o.cctsTypeSpecified))) {
-                base.WriteAttribute("cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)(o.cctsType))));
-            }
-            base.WriteAttribute("fieldWidth", @"", ((string)(o.fieldWidth)));
-            base.WriteAttribute("onClick", @"", ((string)(o.onClick)));
-            // width and height are floats guarded by their own Specified flags, so 0 can be
-            // written as a real value. XmlConvert gives culture-independent text: a width of 12.5
-            // is written as "12.5" even where the local decimal separator is a comma.
-            if (((bool)(o.widthSpecified))) {
-                base.WriteAttribute("width", @"", System.Xml.XmlConvert.ToString(((float)(o.width))));
-            }
-            if (((bool)(o.heightSpecified))) {
-                base.WriteAttribute("height", @"", System.Xml.XmlConvert.ToString(((float)(o.height))));
-            }
-            // Uniform is the default and is left out. Only None, or any other value, is written. A
-            // value outside the enum fails inside Write323_StretchType and aborts the element
-            // midway.
-            if ((((global::FENVETIX.LS.UI.Core.Model.StretchType)(o.stretch)) != global::FENVETIX.LS.UI.Core.Model.StretchType.Uniform)) {
-                base.WriteAttribute("stretch", @"", Write323_StretchType(((global::FENVETIX.LS.UI.Core.Model.StretchType)(o.stretch))));
-            }
-            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            Write67_DependentPropertyType("Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Enabled)), false, false);
-            Write67_DependentPropertyType("Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
-            Write67_DependentPropertyType("ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ToolTip)), false, false);
-            Write67_DependentPropertyType("Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Explanation)), false, false);
-            Write67_DependentPropertyType("BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.BackgroundColor)), false, false);
-            if ((o.Item != null)) {
-                if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)) {
-                    Write285_DateTimeCCTSType("DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)((object)(o.Item))), false, false);
-                }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)) {
-                    Write278_TimeCCTSType("TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)((object)(o.Item))), false, false);
-                }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)) {
-                    Write292_CodeCCTSType("CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)((object)(o.Item))), false, false);
-                }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.DateCCTSType)) {
-                    Write275_DateCCTSType("DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)((object)(o.Item))), false, false);
-                }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)) {
-                    Write296_UnitCCTSType("UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)((object)(o.Item))), false, false);
-                }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)) {
-                    Write288_IdentifierCCTSType("IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)((object)(o.Item))), false, false);
-                }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)) {
-                    Write282_DurationCCTSType("DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)((object)(o.Item))), false, false);
-                }
-                else {
-                    if ((o.Item != null)) {
-                        throw base.CreateUnknownTypeException(((object)(o.Item)));
-                    }
-                }
-            }
-            Write59_EventArgumentsType("EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)(o.EventArguments)), false, false);
-            // Source comes after EventArguments and is the last child of an image. It takes the
-            // place that Value has in the other controls.
-            Write67_DependentPropertyType("Source", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Source)), false, false);
-            base.WriteEndElement(o);
+            Write1484_UXDragDataContainerType("Drag", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UXDragDataContainerType)o.Drag), false, false);
+            Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.DropTargetDefinitions), false, false);
+            Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.EventArguments), false, false);
+            // ThingType comes after EventArguments and before the Source and ThumbnailViewType
+            // dependent properties. This order is specific to images.
+            Write1412_ThingTypeRefFieldType("ThingType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ThingTypeRefFieldType)o.ThingType), false, false);
+            Write67_DependentPropertyType("Source", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Source), false, false);
+            Write67_DependentPropertyType("ThumbnailViewType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.ThumbnailViewType), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -254,72 +292,132 @@ namespace FENVETIX.LS.UI.Core.Model {
         private void Write303_CustomValueSelectorType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.CustomValueSelectorType o, bool isNullable, bool needType) {
             if ((object)o == null) {
                 if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
+                    WriteNullTagLiteral(n, ns);
                 }
+
                 return;
             }
+            // Subclasses are rejected unless an xsi:type is requested, because the element name
+            // alone must identify this exact class.
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.CustomValueSelectorType))) {
-                    throw base.CreateUnknownTypeException(o);
+                if (!(t == typeof(CustomValueSelectorType))) {
+                    throw CreateUnknownTypeException(o);
                 }
             }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                base.WriteXsiType("CustomValueSelectorType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+
+            WriteStartElement(n, ns, o, false, null);
+            if (needType)
+                WriteXsiType(@"CustomValueSelectorType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", o.id);
+            if (o.isOrphanSpecified) {
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)o.isOrphan)));
             }
-            base.WriteAttribute("id", @"", ((string)(o.id)));
-            base.WriteAttribute("name", @"", ((string)(o.name)));
-            if (((bool)(o.cctsTypeSpecified))) {
-                base.WriteAttribute("cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)(o.cctsType))));
+            WriteAttribute("name", @"", o.name);
+            if (o.cctsTypeSpecified) {
+                WriteAttribute("cctsType", @"", Write129_UXCCTSTypes(((UXCCTSTypes)o.cctsType)));
             }
-            base.WriteAttribute("fieldWidth", @"", ((string)(o.fieldWidth)));
-            base.WriteAttribute("onClick", @"", ((string)(o.onClick)));
-            // onValueHelp follows onClick and, like the other string attributes, is omitted when
-            // null.
-            base.WriteAttribute("onValueHelp", @"", ((string)(o.onValueHelp)));
-            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            Write67_DependentPropertyType("Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Enabled)), false, false);
-            Write67_DependentPropertyType("Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
-            Write67_DependentPropertyType("ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ToolTip)), false, false);
-            Write67_DependentPropertyType("Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Explanation)), false, false);
-            Write67_DependentPropertyType("BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.BackgroundColor)), false, false);
-            if ((o.Item != null)) {
-                if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)) {
-                    Write285_DateTimeCCTSType("DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)((object)(o.Item))), false, false);
+            WriteAttribute("fieldWidth", @"", ((string)o.fieldWidth));
+            // Default-valued enum attributes are omitted here just as for the file upload field.
+            // Changing a default here means changing the reader's default too.
+            if (((EditGroupFieldType)o.editGroupMode) != EditGroupFieldType.Standard) {
+                WriteAttribute("editGroupMode", @"", Write1490_EditGroupFieldType(((EditGroupFieldType)o.editGroupMode)));
+            }
+            WriteAttribute("groupId", @"", ((string)o.groupId));
+            if (((InplaceEditTypes)o.InplaceEdit) != InplaceEditTypes.Standard) {
+                WriteAttribute("InplaceEdit", @"", Write1491_InplaceEditTypes(((InplaceEditTypes)o.InplaceEdit)));
+            }
+            if (o.customStyle != null && o.customStyle.Length > 0) {
+                WriteAttribute("customStyle", @"", ((string)o.customStyle));
+            }
+            if (((HeaderTypes)o.headerType) != HeaderTypes.Primary) {
+                WriteAttribute("headerType", @"", Write1492_HeaderTypes(((HeaderTypes)o.headerType)));
+            }
+            WriteAttribute("onClick", @"", ((string)o.onClick));
+            if (o.disableOnValueValidationError) {
+                WriteAttribute("disableOnValueValidationError", @"", System.Xml.XmlConvert.ToString(((bool)o.disableOnValueValidationError)));
+            }
+            if (o.formatSpecified) {
+                WriteAttribute("format", @"", Write321_FormatType(((FormatType)o.format)));
+            }
+            // onValueHelp is written unchecked, so only a null value leaves it out. An empty
+            // string still produces an empty attribute.
+            WriteAttribute("onValueHelp", @"", ((string)o.onValueHelp));
+
+            // From here on only child elements may be written. Every attribute must stay above
+            // this line.
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            bool isOrphanSpecified = o.isOrphanSpecified;
+            Write67_DependentPropertyType(@"Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Enabled), false, false);
+            Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Visible), false, false);
+            Write67_DependentPropertyType(@"ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.ToolTip), false, false);
+            Write67_DependentPropertyType(@"Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Explanation), false, false);
+            Write67_DependentPropertyType(@"BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.BackgroundColor), false, false);
+            Write67_DependentPropertyType(@"ForegroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.ForegroundColor), false, false);
+            Write67_DependentPropertyType(@"MachineLearningContext", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.MachineLearningContext), false, false);
+            Write67_DependentPropertyType(@"MachineLearningIconColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.MachineLearningIconColor), false, false);
+            // The typed setting is written under a name taken from its runtime type. The first
+            // matching test wins, and an unknown type throws.
+            if (((System.Object)o.Item) != null) {
+                if (((System.Object)o.Item) is AmountCCTSType) {
+                    Write1457_AmountCCTSType(@"AmountCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((AmountCCTSType)((System.Object)o.Item)), false, false);
                 }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)) {
-                    Write278_TimeCCTSType("TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)((object)(o.Item))), false, false);
+                else if (((System.Object)o.Item) is QuantityCCTSType) {
+                    Write1464_QuantityCCTSType(@"QuantityCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((QuantityCCTSType)((System.Object)o.Item)), false, false);
                 }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)) {
-                    Write292_CodeCCTSType("CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)((object)(o.Item))), false, false);
+                else if (((System.Object)o.Item) is ValueCCTSType) {
+                    Write1462_ValueCCTSType(@"ValueCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ValueCCTSType)((System.Object)o.Item)), false, false);
                 }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.DateCCTSType)) {
-                    Write275_DateCCTSType("DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)((object)(o.Item))), false, false);
+                else if (((System.Object)o.Item) is NumericCCTSType) {
+                    Write1461_NumericCCTSType(@"NumericCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((NumericCCTSType)((System.Object)o.Item)), false, false);
                 }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)) {
-                    Write296_UnitCCTSType("UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)((object)(o.Item))), false, false);
+                else if (((System.Object)o.Item) is MeasureCCTSType) {
+                    Write1459_MeasureCCTSType(@"MeasureCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MeasureCCTSType)((System.Object)o.Item)), false, false);
                 }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)) {
-                    Write288_IdentifierCCTSType("IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)((object)(o.Item))), false, false);
+                else if (((System.Object)o.Item) is IdentifierCCTSType) {
+                    Write288_IdentifierCCTSType(@"IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IdentifierCCTSType)((System.Object)o.Item)), false, false);
                 }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)) {
-                    Write282_DurationCCTSType("DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)((object)(o.Item))), false, false);
+                else if (((System.Object)o.Item) is CodeCCTSType) {
+                    Write292_CodeCCTSType(@"CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CodeCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is DateCCTSType) {
+                    Write275_DateCCTSType(@"DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is DurationCCTSType) {
+                    Write282_DurationCCTSType(@"DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DurationCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is DateTimeCCTSType) {
+                    Write285_DateTimeCCTSType(@"DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateTimeCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is IndicatorCCTSType) {
+                    Write1479_IndicatorCCTSType(@"IndicatorCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IndicatorCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is TimeCCTSType) {
+                    Write278_TimeCCTSType(@"TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TimeCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is PercentageCCTSType) {
+                    Write1454_PercentageCCTSType(@"PercentageCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((PercentageCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is UnitCCTSType) {
+                    Write296_UnitCCTSType(@"UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UnitCCTSType)((System.Object)o.Item)), false, false);
                 }
                 else {
-                    if ((o.Item != null)) {
-                        throw base.CreateUnknownTypeException(((object)(o.Item)));
-                    }
+                    throw CreateUnknownTypeException(((System.Object)o.Item));
                 }
             }
-            Write59_EventArgumentsType("EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)(o.EventArguments)), false, false);
-            Write67_DependentPropertyType("Value", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Value)), false, false);
-            Write67_DependentPropertyType("Readonly", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Readonly)), false, false);
-            Write67_DependentPropertyType("Mandatory", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Mandatory)), false, false);
-            // Text is written only for this control type. The other input controls end after
-            // Mandatory.
-            Write67_DependentPropertyType("Text", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Text)), false, false);
-            base.WriteEndElement(o);
+            Write1484_UXDragDataContainerType(@"Drag", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UXDragDataContainerType)o.Drag), false, false);
+            Write1488_UXDropTargetDefinitionsType(@"DropTargetDefinitions", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UXDropTargetDefinitionsType)o.DropTargetDefinitions), false, false);
+            Write59_EventArgumentsType(@"EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((EventArgumentsType)o.EventArguments), false, false);
+            bool cctsTypeSpecified = o.cctsTypeSpecified;
+            Write67_DependentPropertyType(@"Value", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Value), false, false);
+            Write67_DependentPropertyType(@"Readonly", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Readonly), false, false);
+            Write67_DependentPropertyType(@"Mandatory", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Mandatory), false, false);
+            Write67_DependentPropertyType(@"ShadeText", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.ShadeText), false, false);
+            bool formatSpecified = o.formatSpecified;
+            // Text is the last child. This selector has no Filter child, unlike the file upload
+            // field.
+            Write67_DependentPropertyType(@"Text", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Text), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -450,69 +548,134 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// Mandatory, and carries no item list of its own here.
         /// </summary>
         private void Write320_DropDownListBoxType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.DropDownListBoxType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
-                }
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.DropDownListBoxType))) {
-                    throw base.CreateUnknownTypeException(o);
-                }
-            }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                base.WriteXsiType("DropDownListBoxType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            }
-            base.WriteAttribute("id", @"", ((string)(o.id)));
-            base.WriteAttribute("name", @"", ((string)(o.name)));
-            if (((bool)(o.cctsTypeSpecified))) {
-                base.WriteAttribute("cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)(o.cctsType))));
-            }
-            base.WriteAttribute("fieldWidth", @"", ((string)(o.fieldWidth)));
-            base.WriteAttribute("onClick", @"", ((string)(o.onClick)));
-            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            Write67_DependentPropertyType("Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Enabled)), false, false);
-            Write67_DependentPropertyType("Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
-            Write67_DependentPropertyType("ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ToolTip)), false, false);
-            Write67_DependentPropertyType("Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Explanation)), false, false);
-            Write67_DependentPropertyType("BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.BackgroundColor)), false, false);
-            if ((o.Item != null)) {
-                if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)) {
-                    Write285_DateTimeCCTSType("DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)((object)(o.Item))), false, false);
-                }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)) {
-                    Write278_TimeCCTSType("TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)((object)(o.Item))), false, false);
-                }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)) {
-                    Write292_CodeCCTSType("CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)((object)(o.Item))), false, false);
-                }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.DateCCTSType)) {
-                    Write275_DateCCTSType("DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)((object)(o.Item))), false, false);
-                }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)) {
-                    Write296_UnitCCTSType("UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)((object)(o.Item))), false, false);
-                }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)) {
-                    Write288_IdentifierCCTSType("IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)((object)(o.Item))), false, false);
-                }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)) {
-                    Write282_DurationCCTSType("DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)((object)(o.Item))), false, false);
-                }
-                else {
-                    if ((o.Item != null)) {
-                        throw base.CreateUnknownTypeException(((object)(o.Item)));
-                    }
-                }
-            }
-            Write59_EventArgumentsType("EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)(o.EventArguments)), false, false);
-            Write67_DependentPropertyType("Value", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Value)), false, false);
-            Write67_DependentPropertyType("Readonly", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Readonly)), false, false);
-            Write67_DependentPropertyType("Mandatory", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Mandatory)), false, false);
-            base.WriteEndElement(o);
+        if ((System.Object)(o) == null) {
+            if (isNullable) WriteNullTagLiteral(n, ns);
+            return;
         }
+        if (!needType) {
+            System.Type t = o.GetType();
+            if ((object)(t) != typeof(DropDownListBoxType)) {
+                // A plain drop-down writer that is handed the multi-value subtype passes it on to
+                // the subtype's writer with needType true. That way the element carries an
+                // xsi:type naming the subtype. Any other subclass is rejected, so a new subtype
+                // must be added here, or writing it will throw.
+                if ((object)(t) == typeof(MultiValueDropDownListBoxType)) {
+                    // isNullable is passed through unchanged, but o is known to be non-null here,
+                    // so the subtype writer never writes a nil tag on this path.
+                    Write1513_MultiValueDropDownListBoxType(n, ns, ((MultiValueDropDownListBoxType)o), isNullable, true);
+                    return;
+                }
+                throw CreateUnknownTypeException(o);
+            }
+        }
+        WriteStartElement(n, ns, o, false, null);
+        // The type name here is the base type's. Subtypes never reach this line, because they are
+        // routed away above.
+        if (needType) WriteXsiType(@"DropDownListBoxType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+        WriteAttribute("id", @"", ((System.String)o.id));
+        if(((DropDownListBoxType)o).isOrphanSpecified) {
+            WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((System.Boolean)((DropDownListBoxType)o).isOrphan));
+        }
+        WriteAttribute("name", @"", ((System.String)o.name));
+        if(((DropDownListBoxType)o).cctsTypeSpecified) {
+            WriteAttribute("cctsType", @"", Write129_UXCCTSTypes(((UXCCTSTypes)o.cctsType)));
+        }
+        WriteAttribute("fieldWidth", @"", ((System.String)o.fieldWidth));
+        if(((DropDownListBoxType)o).editGroupMode != EditGroupFieldType.Standard) {
+            WriteAttribute("editGroupMode", @"", Write1490_EditGroupFieldType(((EditGroupFieldType)o.editGroupMode)));
+        }
+        WriteAttribute("groupId", @"", ((System.String)o.groupId));
+        if(((DropDownListBoxType)o).InplaceEdit != InplaceEditTypes.Standard) {
+            WriteAttribute("InplaceEdit", @"", Write1491_InplaceEditTypes(((InplaceEditTypes)o.InplaceEdit)));
+        }
+        if(((DropDownListBoxType)o).customStyle != null && ((DropDownListBoxType)o).customStyle.Length > 0) {
+            WriteAttribute("customStyle", @"", ((System.String)o.customStyle));
+        }
+        if(((DropDownListBoxType)o).headerType != HeaderTypes.Primary) {
+            WriteAttribute("headerType", @"", Write1492_HeaderTypes(((HeaderTypes)o.headerType)));
+        }
+        WriteAttribute("onClick", @"", ((System.String)o.onClick));
+        if(((DropDownListBoxType)o).disableOnValueValidationError) {
+            WriteAttribute("disableOnValueValidationError", @"", System.Xml.XmlConvert.ToString((System.Boolean)((DropDownListBoxType)o).disableOnValueValidationError));
+        }
+        if(((DropDownListBoxType)o).formatSpecified) {
+            WriteAttribute("format", @"", Write321_FormatType(((FormatType)o.format)));
+        }
+        // The property is named maxLengthSpecified1 but the attribute is written as
+        // maxLengthSpecified. The suffix avoids a clash with a member of that name, so renaming
+        // the property alone does not change the XML. Only true is written; false leaves the
+        // attribute out.
+        if(((DropDownListBoxType)o).maxLengthSpecified1) {
+            WriteAttribute("maxLengthSpecified", @"", System.Xml.XmlConvert.ToString((System.Boolean)((DropDownListBoxType)o).maxLengthSpecified1));
+        }
+        Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+        Write67_DependentPropertyType(@"Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Enabled), false, false);
+        Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Visible), false, false);
+        Write67_DependentPropertyType(@"ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.ToolTip), false, false);
+        Write67_DependentPropertyType(@"Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Explanation), false, false);
+        Write67_DependentPropertyType(@"BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.BackgroundColor), false, false);
+        Write67_DependentPropertyType(@"ForegroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.ForegroundColor), false, false);
+        Write67_DependentPropertyType(@"MachineLearningContext", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.MachineLearningContext), false, false);
+        Write67_DependentPropertyType(@"MachineLearningIconColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.MachineLearningIconColor), false, false);
+        if (((DropDownListBoxType)o).Item != null) {
+            // The order of these type tests matters if any configuration type derives from
+            // another. A subtype must be tested before its base type, or it would be written under
+            // the base element name. Keep that order when inserting new configuration types.
+            if (((DropDownListBoxType)o).Item is AmountCCTSType) {
+                Write1457_AmountCCTSType(@"AmountCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((AmountCCTSType)((DropDownListBoxType)o).Item), false, false);
+            }
+            else if (((DropDownListBoxType)o).Item is QuantityCCTSType) {
+                Write1464_QuantityCCTSType(@"QuantityCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((QuantityCCTSType)((DropDownListBoxType)o).Item), false, false);
+            }
+            else if (((DropDownListBoxType)o).Item is ValueCCTSType) {
+                Write1462_ValueCCTSType(@"ValueCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ValueCCTSType)((DropDownListBoxType)o).Item), false, false);
+            }
+            else if (((DropDownListBoxType)o).Item is NumericCCTSType) {
+                Write1461_NumericCCTSType(@"NumericCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((NumericCCTSType)((DropDownListBoxType)o).Item), false, false);
+            }
+            else if (((DropDownListBoxType)o).Item is MeasureCCTSType) {
+                Write1459_MeasureCCTSType(@"MeasureCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MeasureCCTSType)((DropDownListBoxType)o).Item), false, false);
+            }
+            else if (((DropDownListBoxType)o).Item is IdentifierCCTSType) {
+                Write288_IdentifierCCTSType(@"IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IdentifierCCTSType)((DropDownListBoxType)o).Item), false, false);
+            }
+            else if (((DropDownListBoxType)o).Item is CodeCCTSType) {
+                Write292_CodeCCTSType(@"CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CodeCCTSType)((DropDownListBoxType)o).Item), false, false);
+            }
+            else if (((DropDownListBoxType)o).Item is DateCCTSType) {
+                Write275_DateCCTSType(@"DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateCCTSType)((DropDownListBoxType)o).Item), false, false);
+            }
+            else if (((DropDownListBoxType)o).Item is DurationCCTSType) {
+                Write282_DurationCCTSType(@"DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DurationCCTSType)((DropDownListBoxType)o).Item), false, false);
+            }
+            else if (((DropDownListBoxType)o).Item is DateTimeCCTSType) {
+                Write285_DateTimeCCTSType(@"DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateTimeCCTSType)((DropDownListBoxType)o).Item), false, false);
+            }
+            else if (((DropDownListBoxType)o).Item is IndicatorCCTSType) {
+                Write1479_IndicatorCCTSType(@"IndicatorCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IndicatorCCTSType)((DropDownListBoxType)o).Item), false, false);
+            }
+            else if (((DropDownListBoxType)o).Item is TimeCCTSType) {
+                Write278_TimeCCTSType(@"TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TimeCCTSType)((DropDownListBoxType)o).Item), false, false);
+            }
+            else if (((DropDownListBoxType)o).Item is PercentageCCTSType) {
+                Write1454_PercentageCCTSType(@"PercentageCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((PercentageCCTSType)((DropDownListBoxType)o).Item), false, false);
+            }
+            else if (((DropDownListBoxType)o).Item is UnitCCTSType) {
+                Write296_UnitCCTSType(@"UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UnitCCTSType)((DropDownListBoxType)o).Item), false, false);
+            }
+            else if (((DropDownListBoxType)o).Item != null) {
+                throw CreateUnknownTypeException(((DropDownListBoxType)o).Item);
+            }
+        }
+        Write1484_UXDragDataContainerType(@"Drag", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UXDragDataContainerType)o.Drag), false, false);
+        Write1488_UXDropTargetDefinitionsType(@"DropTargetDefinitions", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UXDropTargetDefinitionsType)o.DropTargetDefinitions), false, false);
+        Write59_EventArgumentsType(@"EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((EventArgumentsType)o.EventArguments), false, false);
+        Write67_DependentPropertyType(@"Value", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Value), false, false);
+        Write67_DependentPropertyType(@"Readonly", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Readonly), false, false);
+        Write67_DependentPropertyType(@"Mandatory", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Mandatory), false, false);
+        Write67_DependentPropertyType(@"ShadeText", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.ShadeText), false, false);
+        WriteEndElement(o);
+    }
         
         /// <summary>
         /// Writes a CheckBoxType. It is the same as the dropdown writer except for the

@@ -116,89 +116,154 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// Value, Readonly, Mandatory and RowsCountDynamic are added at the end.
         /// </summary>
         private void Write310_TextEditControlType(string n, string ns, TextEditControlType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            // The object cast forces a reference comparison, so no user-defined equality operator
+            // on the type can affect this null test.
+            if ((object)o == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            // Only the exact TextEditControlType is accepted when no xsi:type is written.
-            if ((needType == false)) {
+            // When no xsi:type will be written, only the exact type is accepted. A subclass
+            // instance throws here, because without a type marker it would read back as the base
+            // type and lose its extra data.
+            if (!needType)
+            {
                 System.Type t = o.GetType();
-                if ((t != typeof(TextEditControlType))) {
-                    throw this.CreateUnknownTypeException(o);
+                if (t != typeof(TextEditControlType))
+                    throw CreateUnknownTypeException(o);
+            }
+
+            // From here on, an exception leaves a started element behind. Callers must treat the
+            // output as unusable if any later step throws.
+            WriteStartElement(n, ns, o, false, null);
+            // needType is true when the declared type differs from the element's type, so the
+            // reader needs the xsi:type marker to pick the right class.
+            if (needType)
+                WriteXsiType("TextEditControlType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", "", o.id);
+            // isOrphan is written only when its Specified flag is set. A false value with the flag
+            // set still appears as "false", which differs from leaving the attribute out.
+            if (((bool)o.isOrphanSpecified))
+                WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
+            WriteAttribute("name", "", o.name);
+            if (((bool)o.cctsTypeSpecified))
+                WriteAttribute("cctsType", "", Write129_UXCCTSTypes(((FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.cctsType)));
+            WriteAttribute("fieldWidth", "", o.fieldWidth);
+            // None is the default for editGroupMode and is never written. Any other value goes
+            // through Write1490_EditGroupFieldType, which can throw for values outside the enum.
+            if (((FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.editGroupMode) != FENVETIX.LS.UI.Core.Model.EditGroupFieldType.Standard)
+                WriteAttribute("editGroupMode", "", Write1490_EditGroupFieldType(((FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.editGroupMode)));
+            WriteAttribute("groupId", "", o.groupId);
+            // Standard is the default for InplaceEdit and is left out.
+            if (((FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.InplaceEdit) != FENVETIX.LS.UI.Core.Model.InplaceEditTypes.Standard)
+                WriteAttribute("InplaceEdit", "", Write1491_InplaceEditTypes(((FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.InplaceEdit)));
+            // Null and empty styles are both omitted, so a reader cannot tell them apart. Both
+            // come back as absent.
+            if (o.customStyle != null && ((string)o.customStyle).Length != 0)
+                WriteAttribute("customStyle", "", ((string)o.customStyle));
+            // Primary is the default for headerType and is left out.
+            if (((FENVETIX.LS.UI.Core.Model.HeaderTypes)o.headerType) != FENVETIX.LS.UI.Core.Model.HeaderTypes.Primary)
+                WriteAttribute("headerType", "", Write1492_HeaderTypes(((FENVETIX.LS.UI.Core.Model.HeaderTypes)o.headerType)));
+            WriteAttribute("onClick", "", o.onClick);
+            // Bool attributes tested against false are written only when true, so "false" never
+            // appears for them.
+            if (o.disableOnValueValidationError != false)
+                WriteAttribute("disableOnValueValidationError", "", System.Xml.XmlConvert.ToString((bool)o.disableOnValueValidationError));
+            if (((bool)o.formatSpecified))
+                WriteAttribute("format", "", Write321_FormatType(((FENVETIX.LS.UI.Core.Model.FormatType)o.format)));
+            // rows has no default check or Specified flag, so it is always written, including 0.
+            // For example, rows = 0 gives rows="0".
+            WriteAttribute("rows", "", System.Xml.XmlConvert.ToString(o.rows));
+            // The attribute named maxLengthSpecified carries the value of maxLengthSpecified1
+            // itself. It is written only when that value is true, so its text is always "true".
+            if (((bool)o.maxLengthSpecified1))
+                WriteAttribute("maxLengthSpecified", "", System.Xml.XmlConvert.ToString((bool)o.maxLengthSpecified1));
+            if (o.supportTextFormatting != false)
+                WriteAttribute("supportTextFormatting", "", System.Xml.XmlConvert.ToString((bool)o.supportTextFormatting));
+            // enableBarcodeScanner is written only when true, the same as the false-default
+            // attributes.
+            if (((bool)o.enableBarcodeScanner))
+                WriteAttribute("enableBarcodeScanner", "", System.Xml.XmlConvert.ToString((bool)o.enableBarcodeScanner));
+            if (o.supportExpanding != false)
+                WriteAttribute("supportExpanding", "", System.Xml.XmlConvert.ToString((bool)o.supportExpanding));
+            // The child elements follow in a fixed sequence. Moving any call changes the element
+            // order in the output document.
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Enabled), false, false);
+            Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Visible), false, false);
+            Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.ToolTip), false, false);
+            Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Explanation), false, false);
+            Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.BackgroundColor), false, false);
+            Write67_DependentPropertyType("ForegroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.ForegroundColor), false, false);
+            Write67_DependentPropertyType("MachineLearningContext", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.MachineLearningContext), false, false);
+            Write67_DependentPropertyType("MachineLearningIconColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.MachineLearningIconColor), false, false);
+            // A null Item writes no CCTS config element at all. The element name that gets written
+            // tells the reader which concrete type Item holds.
+            if (o.Item != null) {
+                // The first matching branch wins. If one of these types derives from another, the
+                // more derived type must be tested earlier, or it will be written under the base
+                // type's element name.
+                if (o.Item is AmountCCTSType) {
+                    Write1457_AmountCCTSType("AmountCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((AmountCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is QuantityCCTSType) {
+                    Write1464_QuantityCCTSType("QuantityCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((QuantityCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is ValueCCTSType) {
+                    Write1462_ValueCCTSType("ValueCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ValueCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is NumericCCTSType) {
+                    Write1461_NumericCCTSType("NumericCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((NumericCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is MeasureCCTSType) {
+                    Write1459_MeasureCCTSType("MeasureCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MeasureCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is IdentifierCCTSType) {
+                    Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IdentifierCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is CodeCCTSType) {
+                    Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CodeCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is DateCCTSType) {
+                    Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is DurationCCTSType) {
+                    Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DurationCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is DateTimeCCTSType) {
+                    Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateTimeCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is IndicatorCCTSType) {
+                    Write1479_IndicatorCCTSType("IndicatorCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IndicatorCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is TimeCCTSType) {
+                    Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TimeCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is PercentageCCTSType) {
+                    Write1454_PercentageCCTSType("PercentageCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((PercentageCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is UnitCCTSType) {
+                    Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UnitCCTSType)o.Item), false, false);
+                }
+                else if (o.Item != null) {
+                    throw CreateUnknownTypeException(((System.Object)o.Item));
                 }
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType("TextEditControlType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            }
-            this.WriteAttribute("id", "", ((string)(o.id)));
-            this.WriteAttribute("name", "", ((string)(o.name)));
-            // cctsType appears only when cctsTypeSpecified is true.
-            if (o.cctsTypeSpecified) {
-                this.WriteAttribute("cctsType", "", this.Write129_UXCCTSTypes(o.cctsType));
-            }
-            this.WriteAttribute("fieldWidth", "", ((string)(o.fieldWidth)));
-            this.WriteAttribute("onClick", "", ((string)(o.onClick)));
-            // rows is always written, including zero.
-            this.WriteAttribute("rows", "", System.Xml.XmlConvert.ToString(o.rows));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            this.Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Enabled, false, false);
-            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Visible, false, false);
-            this.Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ToolTip, false, false);
-            this.Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Explanation, false, false);
-            this.Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.BackgroundColor, false, false);
-            // The data type choice picks its element name from the runtime type of Item. An
-            // unmapped type throws, and null writes nothing.
-            if ((o.Item != null)) {
-                if ((o.Item is DateTimeCCTSType)) {
-                    this.Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateTimeCCTSType)(o.Item)), false, false);
-                }
-                else {
-                    if ((o.Item is TimeCCTSType)) {
-                        this.Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TimeCCTSType)(o.Item)), false, false);
-                    }
-                    else {
-                        if ((o.Item is CodeCCTSType)) {
-                            this.Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CodeCCTSType)(o.Item)), false, false);
-                        }
-                        else {
-                            if ((o.Item is DateCCTSType)) {
-                                this.Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateCCTSType)(o.Item)), false, false);
-                            }
-                            else {
-                                if ((o.Item is UnitCCTSType)) {
-                                    this.Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UnitCCTSType)(o.Item)), false, false);
-                                }
-                                else {
-                                    if ((o.Item is IdentifierCCTSType)) {
-                                        this.Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IdentifierCCTSType)(o.Item)), false, false);
-                                    }
-                                    else {
-                                        if ((o.Item is DurationCCTSType)) {
-                                            this.Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DurationCCTSType)(o.Item)), false, false);
-                                        }
-                                        else {
-                                            if ((o.Item != null)) {
-                                                throw this.CreateUnknownTypeException(o.Item);
-                                            }
-                                        }
-                                    }
-                                }
-                            }
-                        }
-                    }
-                }
-            }
-            this.Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.EventArguments, false, false);
-            // These bound properties come after EventArguments. A reader expecting the schema
-            // sequence depends on that position.
-            this.Write67_DependentPropertyType("Value", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Value, false, false);
-            this.Write67_DependentPropertyType("Readonly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Readonly, false, false);
-            this.Write67_DependentPropertyType("Mandatory", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Mandatory, false, false);
-            this.Write67_DependentPropertyType("RowsCountDynamic", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.RowsCountDynamic, false, false);
-            this.WriteEndElement(o);
+            // Drag, drop-target and event-argument children come after the CCTS config and before
+            // the value-related dependent properties.
+            Write1484_UXDragDataContainerType("Drag", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UXDragDataContainerType)o.Drag), false, false);
+            Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.DropTargetDefinitions), false, false);
+            Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.EventArguments), false, false);
+            // Value, Readonly, Mandatory and ShadeText appear in the same order as in
+            // Write317_InputFieldType. This control also adds RowsCountDynamic and
+            // IsInlineImgAllowed at the end.
+            Write67_DependentPropertyType("Value", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Value), false, false);
+            Write67_DependentPropertyType("Readonly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Readonly), false, false);
+            Write67_DependentPropertyType("Mandatory", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Mandatory), false, false);
+            Write67_DependentPropertyType("ShadeText", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.ShadeText), false, false);
+            Write67_DependentPropertyType("RowsCountDynamic", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.RowsCountDynamic), false, false);
+            Write67_DependentPropertyType("IsInlineImgAllowed", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.IsInlineImgAllowed), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -327,91 +392,186 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// Writes a value selector. Its search help is written last, as the OVSComponent child.
         /// </summary>
         private void Write306_ObjectValueSelectorType(string n, string ns, ObjectValueSelectorType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            // A null field writes nothing, unless isNullable asks for an explicit nil element.
+            if ((object)o == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            // Exact type check when no xsi:type is written.
-            if ((needType == false)) {
+            // Without an xsi:type marker, the element name alone must identify the type. A
+            // subclass instance is therefore refused here instead of being written as if it were
+            // the base type.
+            if (!needType)
+            {
                 System.Type t = o.GetType();
-                if ((t != typeof(ObjectValueSelectorType))) {
-                    throw this.CreateUnknownTypeException(o);
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.ObjectValueSelectorType))
+                {
+                    throw CreateUnknownTypeException(o);
                 }
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType("ObjectValueSelectorType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+
+            // All attributes must be written before the first child element is started.
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("ObjectValueSelectorType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            // Plain string attributes such as id, name, fieldWidth, groupId and onClick are passed
+            // through unchecked. A null string produces no attribute.
+            WriteAttribute("id", @"", ((System.String)o.@id));
+            // The isOrphan value is written only when its Specified flag is set, so a false that
+            // was set explicitly can still appear in the XML.
+            if (((bool)o.@isOrphanSpecified))
+            {
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@isOrphan)));
             }
-            this.WriteAttribute("id", "", ((string)(o.id)));
-            this.WriteAttribute("name", "", ((string)(o.name)));
-            if (o.cctsTypeSpecified) {
-                this.WriteAttribute("cctsType", "", this.Write129_UXCCTSTypes(o.cctsType));
+            WriteAttribute("name", @"", ((System.String)o.@name));
+            if (((bool)o.@cctsTypeSpecified))
+            {
+                WriteAttribute("cctsType", @"", Write129_UXCCTSTypes(((FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.@cctsType)));
             }
-            this.WriteAttribute("fieldWidth", "", ((string)(o.fieldWidth)));
-            this.WriteAttribute("onClick", "", ((string)(o.onClick)));
-            // uuidSupport is written only when its Specified flag is set. When written it is
-            // "true" or "false" in lower case, from XmlConvert.
-            if (o.uuidSupportSpecified) {
-                this.WriteAttribute("uuidSupport", "", System.Xml.XmlConvert.ToString(o.uuidSupport));
+            WriteAttribute("fieldWidth", @"", ((System.String)o.@fieldWidth));
+            // Enum and bool attributes below are left out when they hold their default value. For
+            // example, editGroupMode NONE, InplaceEdit Standard and headerType Primary all produce
+            // no attribute.
+            if (((FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.@editGroupMode) != FENVETIX.LS.UI.Core.Model.EditGroupFieldType.Standard)
+            {
+                WriteAttribute("editGroupMode", @"", Write1490_EditGroupFieldType(((FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.@editGroupMode)));
             }
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            this.Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Enabled, false, false);
-            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Visible, false, false);
-            this.Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ToolTip, false, false);
-            this.Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Explanation, false, false);
-            this.Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.BackgroundColor, false, false);
-            // Same data type choice. An unmapped Item type throws.
-            if ((o.Item != null)) {
-                if ((o.Item is DateTimeCCTSType)) {
-                    this.Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateTimeCCTSType)(o.Item)), false, false);
+            WriteAttribute("groupId", @"", ((System.String)o.@groupId));
+            if (((FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.@InplaceEdit) != FENVETIX.LS.UI.Core.Model.InplaceEditTypes.Standard)
+            {
+                WriteAttribute("InplaceEdit", @"", Write1491_InplaceEditTypes(((FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.@InplaceEdit)));
+            }
+            // Both a null and an empty customStyle count as absent. Only non-empty text is
+            // written.
+            if (((System.String)o.@customStyle) != null && ((System.String)o.@customStyle).Length > 0)
+            {
+                WriteAttribute("customStyle", @"", ((System.String)o.@customStyle));
+            }
+            if (((FENVETIX.LS.UI.Core.Model.HeaderTypes)o.@headerType) != FENVETIX.LS.UI.Core.Model.HeaderTypes.Primary)
+            {
+                WriteAttribute("headerType", @"", Write1492_HeaderTypes(((FENVETIX.LS.UI.Core.Model.HeaderTypes)o.@headerType)));
+            }
+            WriteAttribute("onClick", @"", ((System.String)o.@onClick));
+            // Flags whose default is false, such as this one, showAsTextinDisplayInplaceEditMode
+            // and enableBarcodeScanner, appear only when true.
+            if (((System.Boolean)o.@disableOnValueValidationError) != (System.Boolean)false)
+            {
+                WriteAttribute("disableOnValueValidationError", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@disableOnValueValidationError)));
+            }
+            if (((bool)o.@formatSpecified))
+            {
+                WriteAttribute("format", @"", Write321_FormatType(((FENVETIX.LS.UI.Core.Model.FormatType)o.@format)));
+            }
+            if (((bool)o.@uuidSupportSpecified))
+            {
+                WriteAttribute("uuidSupport", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@uuidSupport)));
+            }
+            // The attribute is written only when the flag is true, and then always as "true". A
+            // false flag leaves the attribute out, the same as never setting it.
+            if (((bool)o.@maxLengthSpecified1))
+            {
+                WriteAttribute("maxLengthSpecified", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@maxLengthSpecified1)));
+            }
+            if (((System.Boolean)o.@showAsTextinDisplayInplaceEditMode) != (System.Boolean)false)
+            {
+                WriteAttribute("showAsTextinDisplayInplaceEditMode", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@showAsTextinDisplayInplaceEditMode)));
+            }
+            WriteAttribute("checkAndAddHandler", @"", ((System.String)o.@checkAndAddHandler));
+            if (((System.Boolean)o.@enableBarcodeScanner) != (System.Boolean)false)
+            {
+                WriteAttribute("enableBarcodeScanner", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@enableBarcodeScanner)));
+            }
+            // Each child writer is called with isNullable false. A null child therefore produces
+            // no element at all, rather than a nil element.
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+
+            Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Enabled), false, false);
+
+            Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+
+            Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ToolTip), false, false);
+
+            Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Explanation), false, false);
+
+            Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@BackgroundColor), false, false);
+
+            Write67_DependentPropertyType("ForegroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ForegroundColor), false, false);
+
+            Write67_DependentPropertyType("MachineLearningContext", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@MachineLearningContext), false, false);
+
+            Write67_DependentPropertyType("MachineLearningIconColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@MachineLearningIconColor), false, false);
+            // Item holds at most one data-type configuration. Its runtime type chooses the element
+            // name, for example an AmountCCTSType becomes AmountCCTSConfig.
+            if (((object)o.Item != null))
+            {
+                // This is an ordered type test and the first match wins. If one of these types
+                // derives from another, the derived one must be tested first, or it is written
+                // under its base type's element name.
+                if (o.Item is FENVETIX.LS.UI.Core.Model.AmountCCTSType) {
+                    Write1457_AmountCCTSType("AmountCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.AmountCCTSType)o.Item), false, false);
                 }
-                else {
-                    if ((o.Item is TimeCCTSType)) {
-                        this.Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TimeCCTSType)(o.Item)), false, false);
-                    }
-                    else {
-                        if ((o.Item is CodeCCTSType)) {
-                            this.Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CodeCCTSType)(o.Item)), false, false);
-                        }
-                        else {
-                            if ((o.Item is DateCCTSType)) {
-                                this.Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateCCTSType)(o.Item)), false, false);
-                            }
-                            else {
-                                if ((o.Item is UnitCCTSType)) {
-                                    this.Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UnitCCTSType)(o.Item)), false, false);
-                                }
-                                else {
-                                    if ((o.Item is IdentifierCCTSType)) {
-                                        this.Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IdentifierCCTSType)(o.Item)), false, false);
-                                    }
-                                    else {
-                                        if ((o.Item is DurationCCTSType)) {
-                                            this.Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DurationCCTSType)(o.Item)), false, false);
-                                        }
-                                        else {
-                                            if ((o.Item != null)) {
-                                                throw this.CreateUnknownTypeException(o.Item);
-                                            }
-                                        }
-                                    }
-                                }
-                            }
-                        }
-                    }
+                else if (o.Item is FENVETIX.LS.UI.Core.Model.QuantityCCTSType) {
+                    Write1464_QuantityCCTSType("QuantityCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.QuantityCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is FENVETIX.LS.UI.Core.Model.ValueCCTSType) {
+                    Write1462_ValueCCTSType("ValueCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ValueCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is FENVETIX.LS.UI.Core.Model.NumericCCTSType) {
+                    Write1461_NumericCCTSType("NumericCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.NumericCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is FENVETIX.LS.UI.Core.Model.MeasureCCTSType) {
+                    Write1459_MeasureCCTSType("MeasureCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.MeasureCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is FENVETIX.LS.UI.Core.Model.IdentifierCCTSType) {
+                    Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is FENVETIX.LS.UI.Core.Model.CodeCCTSType) {
+                    Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CodeCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is FENVETIX.LS.UI.Core.Model.DateCCTSType) {
+                    Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DateCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is FENVETIX.LS.UI.Core.Model.DurationCCTSType) {
+                    Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DurationCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is FENVETIX.LS.UI.Core.Model.DateTimeCCTSType) {
+                    Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is FENVETIX.LS.UI.Core.Model.IndicatorCCTSType) {
+                    Write1479_IndicatorCCTSType("IndicatorCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is FENVETIX.LS.UI.Core.Model.TimeCCTSType) {
+                    Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.TimeCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is FENVETIX.LS.UI.Core.Model.PercentageCCTSType) {
+                    Write1454_PercentageCCTSType("PercentageCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PercentageCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is FENVETIX.LS.UI.Core.Model.UnitCCTSType) {
+                    Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UnitCCTSType)o.Item), false, false);
+                }
+                else if (o.Item != null) {
+                    throw CreateUnknownTypeException(o.Item);
                 }
             }
-            this.Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.EventArguments, false, false);
-            this.Write67_DependentPropertyType("Value", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Value, false, false);
-            this.Write67_DependentPropertyType("Readonly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Readonly, false, false);
-            this.Write67_DependentPropertyType("Mandatory", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Mandatory, false, false);
-            // Text precedes OVSComponent. A null OVSComponent writes no element, because
-            // isNullable is false.
-            this.Write67_DependentPropertyType("Text", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Text, false, false);
-            this.Write305_OVSComponentType("OVSComponent", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.OVSComponent, false, false);
-            this.WriteEndElement(o);
+
+            Write1484_UXDragDataContainerType("Drag", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UXDragDataContainerType)o.@Drag), false, false);
+
+            Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.@DropTargetDefinitions), false, false);
+
+            Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.@EventArguments), false, false);
+
+            Write67_DependentPropertyType("Value", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Value), false, false);
+
+            Write67_DependentPropertyType("Readonly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Readonly), false, false);
+
+            Write67_DependentPropertyType("Mandatory", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Mandatory), false, false);
+
+            Write67_DependentPropertyType("ShadeText", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ShadeText), false, false);
+
+            Write67_DependentPropertyType("Text", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Text), false, false);
+
+            // The search-dialog component is always the last child element of the field.
+            Write305_OVSComponentType("OVSComponent", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.OVSComponentType)o.@OVSComponent), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -419,53 +579,77 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// parameters.
         /// </summary>
         private void Write305_OVSComponentType(string n, string ns, OVSComponentType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)o == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType)
+            {
                 System.Type t = o.GetType();
-                if ((t != typeof(OVSComponentType))) {
-                    throw this.CreateUnknownTypeException(o);
+                // The exact-type check applies only when no xsi:type is requested. A subclass
+                // passed here without needType is rejected.
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.OVSComponentType))
+                {
+                    throw CreateUnknownTypeException(o);
                 }
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType("OVSComponentType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("OVSComponentType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((System.String)o.@id));
+            if (((bool)o.@isOrphanSpecified))
+            {
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@isOrphan)));
             }
-            this.WriteAttribute("id", "", ((string)(o.id)));
-            this.WriteAttribute("ovsComponent", "", ((string)(o.ovsComponent)));
-            this.WriteAttribute("bindingOVSComponent", "", ((string)(o.bindingOVSComponent)));
-            // suggestEnabled is written only when it is false. A reader must therefore treat a
-            // missing attribute as true, or the setting flips on a round trip.
-            if ((o.suggestEnabled != true)) {
-                this.WriteAttribute("suggestEnabled", "", System.Xml.XmlConvert.ToString(o.suggestEnabled));
+            // The ovsComponent, bindingOVSComponent and bindingContextParameterList attributes are
+            // written as they are given. A null value leaves the attribute out.
+            WriteAttribute("ovsComponent", @"", ((System.String)o.@ovsComponent));
+            WriteAttribute("bindingOVSComponent", @"", ((System.String)o.@bindingOVSComponent));
+            // suggestEnabled and tokenEnabled default to true, so they are written only when
+            // false. preventQueryExecution defaults to false and is written only when true.
+            if (((System.Boolean)o.@suggestEnabled) != (System.Boolean)true)
+            {
+                WriteAttribute("suggestEnabled", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@suggestEnabled)));
             }
-            // tokenEnabled follows the same rule. It is written only when false, and missing means
-            // true.
-            if ((o.tokenEnabled != true)) {
-                this.WriteAttribute("tokenEnabled", "", System.Xml.XmlConvert.ToString(o.tokenEnabled));
+            if (((System.Boolean)o.@tokenEnabled) != (System.Boolean)true)
+            {
+                WriteAttribute("tokenEnabled", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@tokenEnabled)));
             }
-            // preventQueryExecution is the reverse: it is written only when true, so missing means
-            // false.
-            if ((o.preventQueryExecution != false)) {
-                this.WriteAttribute("preventQueryExecution", "", System.Xml.XmlConvert.ToString(o.preventQueryExecution));
+            if (((System.Boolean)o.@preventQueryExecution) != (System.Boolean)false)
+            {
+                WriteAttribute("preventQueryExecution", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@preventQueryExecution)));
             }
-            this.WriteAttribute("bindingContextParameterList", "", ((string)(o.bindingContextParameterList)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            this.Write67_DependentPropertyType("OVSWindowTitle", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.OVSWindowTitle, false, false);
-            // A null list and an empty list both write no ContextParameter elements, so a reader
-            // cannot tell them apart. Entries are written in list order. A null entry is skipped
-            // without a placeholder, because isNullable is false.
-            System.Collections.Generic.List<ContextParameterType> a17_ContextParameter = o.ContextParameter;
-            if ((a17_ContextParameter != null)) {
-                for (int ae = 0; (ae < a17_ContextParameter.Count); ae++) {
-                    this.Write304_ContextParameterType("ContextParameter", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ContextParameterType)(a17_ContextParameter[ae])), false, false);
+            WriteAttribute("bindingContextParameterList", @"", ((System.String)o.@bindingContextParameterList));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+
+            Write67_DependentPropertyType("OVSWindowTitle", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@OVSWindowTitle), false, false);
+            {
+                // A null list writes nothing, and so does an empty one. Each entry becomes its own
+                // sibling element with no wrapping list element, and the list order is kept in the
+                // output.
+                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ContextParameterType> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ContextParameterType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ContextParameterType>)o.@ContextParameter);
+                if (a != null)
+                {
+                    for (int i = 0; i < ((System.Collections.ICollection)a).Count; i++)
+                    {
+                        // A null entry in the list is skipped silently, because nullability is
+                        // passed as false.
+                        Write304_ContextParameterType("ContextParameter", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ContextParameterType)a[i]), false, false);
+                    }
                 }
             }
-            this.WriteEndElement(o);
+            {
+                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.OutportContextParameterType> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.OutportContextParameterType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.OutportContextParameterType>)o.@OutportContextParameter);
+                if (a != null)
+                {
+                    for (int i = 0; i < ((System.Collections.ICollection)a).Count; i++)
+                    {
+                        Write1510_OutportContextParameterType("OutportContextParameter", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.OutportContextParameterType)a[i]), false, false);
+                    }
+                }
+            }
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -473,29 +657,35 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// attributes.
         /// </summary>
         private void Write304_ContextParameterType(string n, string ns, ContextParameterType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)o == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            // Exact type check when no xsi:type is written.
-            if ((needType == false)) {
+            if (!needType)
+            {
                 System.Type t = o.GetType();
-                if ((t != typeof(ContextParameterType))) {
-                    throw this.CreateUnknownTypeException(o);
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.ContextParameterType))
+                {
+                    throw CreateUnknownTypeException(o);
                 }
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType("ContextParameterType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("ContextParameterType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((System.String)o.@id));
+            if (((bool)o.@isOrphanSpecified))
+            {
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@isOrphan)));
             }
-            this.WriteAttribute("id", "", ((string)(o.id)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            this.Write67_DependentPropertyType("Name", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Name, false, false);
-            this.Write67_DependentPropertyType("Value", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Value, false, false);
-            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Visible, false, false);
-            this.WriteEndElement(o);
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+
+            Write67_DependentPropertyType("Name", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Name), false, false);
+
+            Write67_DependentPropertyType("Value", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Value), false, false);
+
+            Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>

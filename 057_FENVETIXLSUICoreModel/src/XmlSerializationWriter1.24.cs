@@ -8,90 +8,127 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// sequence in the output, so any reader that expects that sequence would stop matching.
         /// </summary>
         private void Write334_DataPagerType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.DataPagerType o, bool isNullable, bool needType) {
-            // A null pager produces no output at all when isNullable is false. Every caller in
-            // this file passes false, so a null child property is simply left out rather than
-            // written as an xsi:nil element.
             if ((object)o == null) {
                 if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            // When no xsi:type is requested, the runtime type must be exactly DataPagerType. A
-            // derived instance is rejected here rather than written as a base element that would
-            // lose its extra data.
+            // Without xsi:type, only an object of exactly DataPagerType is accepted.
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((object)(t) != (object)(typeof(global::FENVETIX.LS.UI.Core.Model.DataPagerType))) throw this.CreateUnknownTypeException(o);
+                if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.DataPagerType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
-
-            // Passing o here pairs with WriteEndElement(o) at the end of the method. Both calls
-            // must stay matched for every start that receives the object.
             this.WriteStartElement(n, ns, o, false, null);
-            // The xsi:type is written only when the caller asks for it. That is the only path on
-            // which a runtime type other than the declared one gets past the check above.
-            if (needType) this.WriteXsiType(@"DataPagerType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            // The string attributes are passed through unchanged. The base writer leaves out an
-            // attribute whose value is null, so unset ids and names produce no empty attribute.
-            this.WriteAttribute(@"id", @"", ((string)o.id));
-            this.WriteAttribute(@"name", @"", ((string)o.name));
-            // A value type cannot be null, so the Specified flag is what decides whether cctsType
-            // exists. When the flag is false the attribute is omitted, even if cctsType holds a
-            // real enum value.
-            if (o.@cctsTypeSpecified) {
-                this.WriteAttribute(@"cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.@cctsType)));
+            if (needType)
+                this.WriteXsiType("DataPagerType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", ((string)o.id));
+            // isOrphan is written whenever it is Specified, even when its value is false.
+            if (((bool)o.isOrphanSpecified)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((bool)((bool)o.isOrphan)));
             }
-            this.WriteAttribute(@"fieldWidth", @"", ((string)o.@fieldWidth));
-            this.WriteAttribute(@"onClick", @"", ((string)o.@onClick));
-            // This follows the same Specified rule as cctsType. XmlConvert formats the int with
-            // invariant culture, so 1000 is written as "1000", never with a group separator, and
-            // -3 as "-3".
-            if (o.@numericButtonCountSpecified) {
-                this.WriteAttribute(@"numericButtonCount", @"", System.Xml.XmlConvert.ToString((int)((int)o.@numericButtonCount)));
+            this.WriteAttribute("name", "", ((string)o.name));
+            if (((bool)o.cctsTypeSpecified)) {
+                this.WriteAttribute("cctsType", "", this.Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.cctsType)));
             }
-            // The PropertyBag element lives in the base-1.0 namespace, while the other children
-            // here use uxview-1.0. A namespace change on either side breaks round-tripping.
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            Write67_DependentPropertyType(@"Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Enabled), false, false);
-            Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
-            Write67_DependentPropertyType(@"ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ToolTip), false, false);
-            Write67_DependentPropertyType(@"Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Explanation), false, false);
-            Write67_DependentPropertyType(@"BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@BackgroundColor), false, false);
-            // Item holds at most one CCTS configuration. The element name is chosen from its
-            // runtime type, so the type decides which of the seven config elements appears.
-            if (o.@Item != null) {
-                // The "is" tests also match subclasses, and the first match wins. If one of these
-                // config types ever derives from another, the derived check must come before its
-                // base.
-                if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType) {
-                    Write285_DateTimeCCTSType(@"DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)o.@Item), false, false);
+            this.WriteAttribute("fieldWidth", "", ((string)o.fieldWidth));
+            // Enum attributes equal to their defaults are left out, and the reader must restore
+            // them.
+            if (((global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.editGroupMode) != global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType.Standard) {
+                this.WriteAttribute("editGroupMode", "", this.Write1490_EditGroupFieldType(((global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.editGroupMode)));
+            }
+            this.WriteAttribute("groupId", "", ((string)o.groupId));
+            if (((global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.InplaceEdit) != global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes.Standard) {
+                this.WriteAttribute("InplaceEdit", "", this.Write1491_InplaceEditTypes(((global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.InplaceEdit)));
+            }
+            // A null or empty customStyle writes no attribute.
+            if (((string)o.customStyle) != null && ((string)o.customStyle).Length > 0) {
+                this.WriteAttribute("customStyle", "", ((string)o.customStyle));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.HeaderTypes)o.headerType) != global::FENVETIX.LS.UI.Core.Model.HeaderTypes.Primary) {
+                this.WriteAttribute("headerType", "", this.Write1492_HeaderTypes(((global::FENVETIX.LS.UI.Core.Model.HeaderTypes)o.headerType)));
+            }
+            this.WriteAttribute("onClick", "", ((string)o.onClick));
+            if (((bool)o.semanticSpecified)) {
+                this.WriteAttribute("semantic", "", this.Write1418_ControlSemantics(((global::FENVETIX.LS.UI.Core.Model.ControlSemantics)o.semantic)));
+            }
+            // Only a true value is written, so false and absent read the same.
+            if (((bool)o.isMassCreateRelevant)) {
+                this.WriteAttribute("isMassCreateRelevant", "", System.Xml.XmlConvert.ToString((bool)((bool)o.isMassCreateRelevant)));
+            }
+            // numericButtonCount is written only when Specified, so a real 0 still needs its flag
+            // set. XmlConvert writes 5 as "5" in every culture.
+            if (((bool)o.numericButtonCountSpecified)) {
+                this.WriteAttribute("numericButtonCount", "", System.Xml.XmlConvert.ToString((int)((int)o.numericButtonCount)));
+            }
+            // PropertyBag is in the base-1.0 namespace, unlike the other children.
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            // The child element order is fixed to match the schema sequence.
+            this.Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Enabled), false, false);
+            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Visible), false, false);
+            this.Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.ToolTip), false, false);
+            this.Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Explanation), false, false);
+            this.Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.BackgroundColor), false, false);
+            this.Write67_DependentPropertyType("ForegroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.ForegroundColor), false, false);
+            this.Write67_DependentPropertyType("MachineLearningContext", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.MachineLearningContext), false, false);
+            this.Write67_DependentPropertyType("MachineLearningIconColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.MachineLearningIconColor), false, false);
+            // The "is" tests also match derived types, so the first branch that matches picks the
+            // element name. If any of these config types derive from one another, reordering the
+            // branches changes which element is written.
+            if (((object)o.Item) != null) {
+                if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.AmountCCTSType) {
+                    this.Write1457_AmountCCTSType("AmountCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)o.Item), false, false);
                 }
-                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType) {
-                    Write278_TimeCCTSType(@"TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)o.@Item), false, false);
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType) {
+                    this.Write1464_QuantityCCTSType("QuantityCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)o.Item), false, false);
                 }
-                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType) {
-                    Write292_CodeCCTSType(@"CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)o.@Item), false, false);
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.ValueCCTSType) {
+                    this.Write1462_ValueCCTSType("ValueCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ValueCCTSType)o.Item), false, false);
                 }
-                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DateCCTSType) {
-                    Write275_DateCCTSType(@"DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)o.@Item), false, false);
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.NumericCCTSType) {
+                    this.Write1461_NumericCCTSType("NumericCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)o.Item), false, false);
                 }
-                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType) {
-                    Write296_UnitCCTSType(@"UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)o.@Item), false, false);
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType) {
+                    this.Write1459_MeasureCCTSType("MeasureCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType)o.Item), false, false);
                 }
-                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType) {
-                    Write288_IdentifierCCTSType(@"IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)o.@Item), false, false);
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType) {
+                    this.Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)o.Item), false, false);
                 }
-                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType) {
-                    Write282_DurationCCTSType(@"DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)o.@Item), false, false);
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType) {
+                    this.Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)o.Item), false, false);
                 }
-                else {
-                    if (o.@Item != null) {
-                        throw this.CreateUnknownTypeException(((object)o.@Item));
-                    }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.DateCCTSType) {
+                    this.Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType) {
+                    this.Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType) {
+                    this.Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType) {
+                    this.Write1479_IndicatorCCTSType("IndicatorCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType) {
+                    this.Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType) {
+                    this.Write1454_PercentageCCTSType("PercentageCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType) {
+                    this.Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) != null) {
+                    throw this.CreateUnknownTypeException(((object)o.Item));
                 }
             }
-            // EventArguments and Binding are written after the CCTS config. This keeps the same
-            // sequence as the element order shared with the other controls in this file.
-            Write59_EventArgumentsType(@"EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.@EventArguments), false, false);
-            Write67_DependentPropertyType(@"Binding", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Binding), false, false);
+            this.Write1484_UXDragDataContainerType("Drag", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDragDataContainerType)o.Drag), false, false);
+            this.Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.DropTargetDefinitions), false, false);
+            this.Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.EventArguments), false, false);
+            this.Write1412_ThingTypeRefFieldType("ThingType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ThingTypeRefFieldType)o.ThingType), false, false);
+            // Binding is the last child, after the shared drag, drop, event and thing-type
+            // elements.
+            this.Write67_DependentPropertyType("Binding", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Binding), false, false);
             this.WriteEndElement(o);
         }
 
@@ -190,27 +227,25 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// PropertyBag. Its xsi:type belongs to the base-1.0 namespace, not uxview-1.0.
         /// </summary>
         private void Write191_ParameterType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.ParameterType o, bool isNullable, bool needType) {
-            // A null parameter is skipped silently when isNullable is false, which is what the
-            // Parameter loop relies on.
-            if ((object)o == null) {
+            if ((object)(o) == null) {
                 if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            // Exact-type check. A subclass of ParameterType is rejected unless the caller requests
-            // xsi:type.
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((object)(t) != (object)(typeof(global::FENVETIX.LS.UI.Core.Model.ParameterType))) throw this.CreateUnknownTypeException(o);
+                if ((t != typeof(ParameterType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
-
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"ParameterType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
-            this.WriteAttribute(@"id", @"", ((string)o.id));
-            this.WriteAttribute(@"name", @"", ((string)o.name));
-            // A null value leaves the attribute out entirely, so a reader cannot tell a null value
-            // from a missing one.
-            this.WriteAttribute(@"value", @"", ((string)o.value));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (needType) WriteXsiType("ParameterType", "http://www.sap.com/a1s/cd/oberon/base-1.0");
+            this.WriteAttribute("id", "", @o.@id);
+            if (@o.@isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(@o.@isOrphan));
+            }
+            this.WriteAttribute("name", "", @o.@name);
+            this.WriteAttribute("value", "", @o.@value);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", @o.@PropertyBag, false, false);
             this.WriteEndElement(o);
         }
 
@@ -219,80 +254,127 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// plus width, height, stretch and a Source binding.
         /// </summary>
         private void Write336_MediaPlayerType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MediaPlayerType o, bool isNullable, bool needType) {
-            // A null player writes nothing when isNullable is false.
-            if ((object)o == null) {
+            if ((o == null)) {
                 if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            // Without xsi:type, only an exact MediaPlayerType instance is allowed.
-            if (!needType) {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if ((object)(t) != (object)(typeof(global::FENVETIX.LS.UI.Core.Model.MediaPlayerType))) throw this.CreateUnknownTypeException(o);
+                if ((t == typeof(FENVETIX.LS.UI.Core.Model.MediaPlayerType)) == false) {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
-
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"MediaPlayerType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute(@"id", @"", ((string)o.id));
-            this.WriteAttribute(@"name", @"", ((string)o.name));
-            if (o.@cctsTypeSpecified) {
-                this.WriteAttribute(@"cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.@cctsType)));
+            if (needType) this.WriteXsiType("MediaPlayerType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
             }
-            this.WriteAttribute(@"fieldWidth", @"", ((string)o.@fieldWidth));
-            this.WriteAttribute(@"onClick", @"", ((string)o.@onClick));
-            // width and height are written only when their Specified flags are set. XmlConvert
-            // uses invariant formatting, so 12.5m is written as "12.5" regardless of the current
-            // culture.
-            if (o.@widthSpecified) {
-                this.WriteAttribute(@"width", @"", System.Xml.XmlConvert.ToString((decimal)((decimal)o.@width)));
+            this.WriteAttribute("name", "", ((string)(o.name)));
+            if (o.cctsTypeSpecified) {
+                this.WriteAttribute("cctsType", "", this.Write129_UXCCTSTypes(o.cctsType));
             }
-            if (o.@heightSpecified) {
-                this.WriteAttribute(@"height", @"", System.Xml.XmlConvert.ToString((decimal)((decimal)o.@height)));
+            this.WriteAttribute("fieldWidth", "", ((string)(o.fieldWidth)));
+            if ((o.editGroupMode != FENVETIX.LS.UI.Core.Model.EditGroupFieldType.Standard)) {
+                this.WriteAttribute("editGroupMode", "", this.Write1490_EditGroupFieldType(o.editGroupMode));
             }
-            // Uniform counts as the default and is never written. Any other stretch value is
-            // written by name, for example Fill as "Fill". A reader must therefore treat a missing
-            // stretch attribute as Uniform.
-            if (((global::FENVETIX.LS.UI.Core.Model.MediaStretchType)o.@stretch) != global::FENVETIX.LS.UI.Core.Model.MediaStretchType.Uniform) {
-                this.WriteAttribute(@"stretch", @"", Write335_MediaStretchType(((global::FENVETIX.LS.UI.Core.Model.MediaStretchType)o.@stretch)));
+            this.WriteAttribute("groupId", "", ((string)(o.groupId)));
+            if ((o.InplaceEdit != FENVETIX.LS.UI.Core.Model.InplaceEditTypes.Standard)) {
+                this.WriteAttribute("InplaceEdit", "", this.Write1491_InplaceEditTypes(o.InplaceEdit));
             }
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            Write67_DependentPropertyType(@"Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Enabled), false, false);
-            Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
-            Write67_DependentPropertyType(@"ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ToolTip), false, false);
-            Write67_DependentPropertyType(@"Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Explanation), false, false);
-            Write67_DependentPropertyType(@"BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@BackgroundColor), false, false);
-            // Same CCTS config dispatch as in the other controls. The first matching type wins.
-            if (o.@Item != null) {
-                if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType) {
-                    Write285_DateTimeCCTSType(@"DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)o.@Item), false, false);
+            if (((o.customStyle != null) 
+                        && (o.customStyle.Length != 0))) {
+                this.WriteAttribute("customStyle", "", ((string)(o.customStyle)));
+            }
+            if ((o.headerType != FENVETIX.LS.UI.Core.Model.HeaderTypes.Primary)) {
+                this.WriteAttribute("headerType", "", this.Write1492_HeaderTypes(o.headerType));
+            }
+            this.WriteAttribute("onClick", "", ((string)(o.onClick)));
+            if (o.semanticSpecified) {
+                this.WriteAttribute("semantic", "", this.Write1418_ControlSemantics(o.semantic));
+            }
+            if (o.isMassCreateRelevant) {
+                this.WriteAttribute("isMassCreateRelevant", "", System.Xml.XmlConvert.ToString(((bool)(o.isMassCreateRelevant))));
+            }
+            // width and height are unsigned and gated by their Specified flags. A value of 0 is
+            // still written when the flag is set, for example width="0". XmlConvert formats them
+            // culture-independently, so 1280 is written as "1280" with no group separator.
+            if (o.widthSpecified) {
+                this.WriteAttribute("width", "", System.Xml.XmlConvert.ToString(((uint)(o.width))));
+            }
+            if (o.heightSpecified) {
+                this.WriteAttribute("height", "", System.Xml.XmlConvert.ToString(((uint)(o.height))));
+            }
+            // stretch is omitted when it is Uniform. A reader sees a missing attribute as Uniform.
+            if ((o.stretch != FENVETIX.LS.UI.Core.Model.MediaStretchType.Uniform)) {
+                this.WriteAttribute("stretch", "", this.Write335_MediaStretchType(o.stretch));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Enabled, false, false);
+            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Visible, false, false);
+            this.Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ToolTip, false, false);
+            this.Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Explanation, false, false);
+            this.Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.BackgroundColor, false, false);
+            this.Write67_DependentPropertyType("ForegroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ForegroundColor, false, false);
+            this.Write67_DependentPropertyType("MachineLearningContext", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.MachineLearningContext, false, false);
+            this.Write67_DependentPropertyType("MachineLearningIconColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.MachineLearningIconColor, false, false);
+            // Same choice dispatch as in the calendar writer. The branch order and the
+            // unknown-type error at the end carry the same rules.
+            if ((o.Item != null)) {
+                if ((o.Item is FENVETIX.LS.UI.Core.Model.AmountCCTSType)) {
+                    this.Write1457_AmountCCTSType("AmountCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.AmountCCTSType)(o.Item)), false, false);
                 }
-                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType) {
-                    Write278_TimeCCTSType(@"TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)o.@Item), false, false);
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.QuantityCCTSType)) {
+                    this.Write1464_QuantityCCTSType("QuantityCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.QuantityCCTSType)(o.Item)), false, false);
                 }
-                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType) {
-                    Write292_CodeCCTSType(@"CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)o.@Item), false, false);
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.ValueCCTSType)) {
+                    this.Write1462_ValueCCTSType("ValueCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ValueCCTSType)(o.Item)), false, false);
                 }
-                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DateCCTSType) {
-                    Write275_DateCCTSType(@"DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)o.@Item), false, false);
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.NumericCCTSType)) {
+                    this.Write1461_NumericCCTSType("NumericCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.NumericCCTSType)(o.Item)), false, false);
                 }
-                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType) {
-                    Write296_UnitCCTSType(@"UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)o.@Item), false, false);
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.MeasureCCTSType)) {
+                    this.Write1459_MeasureCCTSType("MeasureCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.MeasureCCTSType)(o.Item)), false, false);
                 }
-                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType) {
-                    Write288_IdentifierCCTSType(@"IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)o.@Item), false, false);
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)) {
+                    this.Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)(o.Item)), false, false);
                 }
-                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType) {
-                    Write282_DurationCCTSType(@"DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)o.@Item), false, false);
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.CodeCCTSType)) {
+                    this.Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CodeCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.DateCCTSType)) {
+                    this.Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DateCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.DurationCCTSType)) {
+                    this.Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DurationCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)) {
+                    this.Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)) {
+                    this.Write1479_IndicatorCCTSType("IndicatorCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.TimeCCTSType)) {
+                    this.Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.TimeCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.PercentageCCTSType)) {
+                    this.Write1454_PercentageCCTSType("PercentageCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PercentageCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.UnitCCTSType)) {
+                    this.Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UnitCCTSType)(o.Item)), false, false);
                 }
                 else {
-                    if (o.@Item != null) {
-                        throw this.CreateUnknownTypeException(((object)o.@Item));
+                    if ((o.Item != null)) {
+                        throw this.CreateUnknownTypeException(o.Item);
                     }
                 }
             }
-            Write59_EventArgumentsType(@"EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.@EventArguments), false, false);
-            // Source comes after EventArguments, which keeps the element order the same as in the
-            // other control writers.
-            Write67_DependentPropertyType(@"Source", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Source), false, false);
+            this.Write1484_UXDragDataContainerType("Drag", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Drag, false, false);
+            this.Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.DropTargetDefinitions, false, false);
+            this.Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.EventArguments, false, false);
+            this.Write1412_ThingTypeRefFieldType("ThingType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ThingType, false, false);
+            // Source is the only member specific to the media player and is written last.
+            this.Write67_DependentPropertyType("Source", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Source, false, false);
             this.WriteEndElement(o);
         }
 

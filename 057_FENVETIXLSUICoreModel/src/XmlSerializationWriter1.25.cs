@@ -194,63 +194,84 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         private void Write184_DefaultSetParameterType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.DefaultSetParameterType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
-                return;
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+				return;
+			}
+			System.Type t = null;
+			if ((needType == false)) {
+				t = o.GetType();
+				if ((t != typeof(FENVETIX.LS.UI.Core.Model.DefaultSetParameterType))) {
+                    throw this.CreateUnknownTypeException(o);
+			}
+}
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("DefaultSetParameterType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
             }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.DefaultSetParameterType)) throw CreateUnknownTypeException(o);
+            this.WriteAttribute("bindingExpression", "", ((string)(o.bindingExpression)));
+            // overwrite is left out when false, because false is the schema default; a reader
+            // restores false when the attribute is missing, so only true needs writing.
+            if ((o.overwrite != false)) {
+                this.WriteAttribute("overwrite", "", System.Xml.XmlConvert.ToString(((bool)(o.overwrite))));
             }
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"DefaultSetParameterType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String) o.@id));
-            WriteAttribute(@"bindingExpression", @"", ((global::System.String) o.@bindingExpression));
-            // The PropertyBag comes before the Option elements. Keep this order when adding
-            // children.
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType) o.@PropertyBag), false, false);
-            {
-                // Options are written as repeated Option elements directly under the parameter. A
-                // null list writes nothing.
-                global::System.Collections.Generic.List<SelectOptionType> a = (global::System.Collections.Generic.List<SelectOptionType>)((global::System.Collections.Generic.List<SelectOptionType>)o.@Option);
-                if (a != null) {
-                    for (int ia = 0; ia < ((global::System.Collections.ICollection) (a)).Count; ia++) {
-                        Write183_SelectOptionType(@"Option", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.SelectOptionType) ((global::FENVETIX.LS.UI.Core.Model.SelectOptionType)a[ia])), false, false);
-                    }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.SelectOptionType> a1 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.SelectOptionType>)(o.Option));
+            if ((a1 != null)) {
+                for (int ia = 0; (ia < a1.Count); ia = (ia + 1)) {
+                    // Options are written in list order; a reader rebuilds them in the same order,
+                    // so the sequence of the list is kept through a round trip.
+                    this.Write183_SelectOptionType("Option", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.SelectOptionType)(a1[ia])), false, false);
                 }
             }
-            WriteEndElement(o);
+            this.WriteEndElement(o);
         }
         
         private void Write183_SelectOptionType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.SelectOptionType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            if (!needType) {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.SelectOptionType)) throw CreateUnknownTypeException(o);
+                if ((t != typeof(SelectOptionType))) {
+                    throw this.CreateUnknownTypeException(o);
+			}
+}
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("SelectOptionType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
             }
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"SelectOptionType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String) o.@id));
-            // containsPattern is the value that is not written. A missing option attribute
-            // therefore means containsPattern, and a reader must apply the same default or the
-            // filter changes meaning.
-            if (o.@option != global::FENVETIX.LS.UI.Core.Model.SelectOptionOptionType.containsPattern) {
-                WriteAttribute(@"option", @"", Write181_SelectOptionOptionType(((global::FENVETIX.LS.UI.Core.Model.SelectOptionOptionType) o.@option)));
+            // containsPattern is the schema default for option and is therefore omitted; an option
+            // of containsPattern and a missing attribute read back the same way.
+            if ((o.option != SelectOptionOptionType.containsPattern)) {
+                this.WriteAttribute("option", "", this.Write181_SelectOptionOptionType(((SelectOptionOptionType)(o.option))));
             }
-            // low and high are plain strings written as they are, with no check here of which ones
-            // a given option needs.
-            WriteAttribute(@"low", @"", ((global::System.String) o.@low));
-            WriteAttribute(@"high", @"", ((global::System.String) o.@high));
-            // A missing sign attribute means include. Only exclude ever appears in the XML.
-            if (o.@sign != global::FENVETIX.LS.UI.Core.Model.SelectOptionSignType.include) {
-                WriteAttribute(@"sign", @"", Write182_SelectOptionSignType(((global::FENVETIX.LS.UI.Core.Model.SelectOptionSignType) o.@sign)));
+            this.WriteAttribute("low", "", ((string)(o.low)));
+            this.WriteAttribute("high", "", ((string)(o.high)));
+            // The same default rule holds for sign: include is never written, only exclude appears
+            // in the XML.
+            if ((o.sign != SelectOptionSignType.include)) {
+                this.WriteAttribute("sign", "", this.Write182_SelectOptionSignType(((SelectOptionSignType)(o.sign))));
             }
-            WriteAttribute(@"transformationId", @"", ((global::System.String) o.@transformationId));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType) o.@PropertyBag), false, false);
-            WriteEndElement(o);
+            this.WriteAttribute("transformationId", "", ((string)(o.transformationId)));
+            // isBackendSelectOptionClass is omitted when false, its default value.
+            if ((o.isBackendSelectOptionClass != false)) {
+                this.WriteAttribute("isBackendSelectOptionClass", "", System.Xml.XmlConvert.ToString(((bool)(o.isBackendSelectOptionClass))));
+            }
+            this.WriteAttribute("descriptionLow", "", ((string)(o.descriptionLow)));
+            this.WriteAttribute("descriptionHigh", "", ((string)(o.descriptionHigh)));
+            this.WriteAttribute("backendSelectOption", "", ((string)(o.backendSelectOption)));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.WriteEndElement(o);
         }
         
         /// <summary>
@@ -409,17 +430,20 @@ namespace FENVETIX.LS.UI.Core.Model {
                 return;
             }
             if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.NameValueEntity)) throw CreateUnknownTypeException(o);
+            System.Type t3 = o.GetType();
+                if (t3 == typeof(NameValueEntity)) {
+                }
+                else throw CreateUnknownTypeException(o);
             }
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"NameValueEntity", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
-            // id, name and value are each optional attributes, followed by an optional
-            // PropertyBag.
-            WriteAttribute(@"id", @"", ((global::System.String) o.@id));
-            WriteAttribute(@"name", @"", ((global::System.String) o.@name));
-            WriteAttribute(@"value", @"", ((global::System.String) o.@value));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType) o.@PropertyBag), false, false);
+            if (needType) WriteXsiType("NameValueEntity", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            WriteAttribute("id", "", ((string)o.@id));
+            if (((bool)o.@isOrphanSpecified)) {
+            WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.@isOrphan));
+            }
+            WriteAttribute("name", "", ((string)o.@name));
+            WriteAttribute("value", "", ((string)o.@value));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
             WriteEndElement(o);
         }
         
@@ -544,39 +568,43 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         private void Write341_ButtonGroupType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.ButtonGroupType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.ButtonGroupType)) throw CreateUnknownTypeException(o);
-            }
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"ButtonGroupType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String) o.@id));
-            WriteAttribute(@"name", @"", ((global::System.String) o.@name));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType) o.@PropertyBag), false, false);
-            {
-                // Stable anchors are written before the buttons. Each list is written as repeated
-                // elements, and a null list writes nothing.
-                global::System.Collections.Generic.List<FlexBaseAnchorType> a = (global::System.Collections.Generic.List<FlexBaseAnchorType>)((global::System.Collections.Generic.List<FlexBaseAnchorType>)o.@StableAnchor);
-                if (a != null) {
-                    for (int ia = 0; ia < ((global::System.Collections.ICollection) (a)).Count; ia++) {
-                        Write83_FlexBaseAnchorType(@"StableAnchor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType) ((global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)a[ia])), false, false);
-                    }
-                }
-            }
-            {
-                global::System.Collections.Generic.List<ButtonType> a = (global::System.Collections.Generic.List<ButtonType>)((global::System.Collections.Generic.List<ButtonType>)o.@Button);
-                if (a != null) {
-                    for (int ia = 0; ia < ((global::System.Collections.ICollection) (a)).Count; ia++) {
-                        Write340_ButtonType(@"Button", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ButtonType) ((global::FENVETIX.LS.UI.Core.Model.ButtonType)a[ia])), false, false);
-                    }
-                }
-            }
-            WriteEndElement(o);
-        }
+if ((object) o == null) {
+if (isNullable) WriteNullTagLiteral(n, ns);
+return;
+}
+System.Type t = o.GetType();
+if (!needType) {
+System.Type t0 = o.GetType();
+if (t0 != typeof(ButtonGroupType)) throw CreateUnknownTypeException(o);
+}
+{
+ButtonGroupType ia = (ButtonGroupType)o;
+WriteStartElement(n, ns, o, false, null);
+if (needType) WriteXsiType(@"ButtonGroupType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+WriteAttribute(@"id", @"", ((global::System.String)ia.@id));
+if (((ButtonGroupType)ia).@isOrphanSpecified) {
+WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((ButtonGroupType)ia).@isOrphan));
+}
+WriteAttribute(@"name", @"", ((global::System.String)ia.@name));
+Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)ia.@PropertyBag), false, false);
+System.Collections.Generic.List<FlexBaseAnchorType> a_1 = ((ButtonGroupType)ia).@StableAnchor;
+bool f_1 = ((ButtonGroupType)ia).@isOrphanSpecified;
+// Null lists write nothing. Each entry is written with isNullable false, so a null anchor or
+// button entry produces no element.
+if (a_1 != null) {
+for (int i_1 = 0; i_1 < ((System.Collections.ICollection)a_1).Count; i_1++) {
+Write83_FlexBaseAnchorType(@"StableAnchor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FlexBaseAnchorType)a_1[i_1]), false, false);
+}
+}
+System.Collections.Generic.List<ButtonType> a_2 = ((ButtonGroupType)ia).@Button;
+if (a_2 != null) {
+for (int i_2 = 0; i_2 < ((System.Collections.ICollection)a_2).Count; i_2++) {
+Write340_ButtonType(@"Button", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ButtonType)a_2[i_2]), false, false);
+}
+}
+WriteEndElement(o);
+}
+}
         
         private void Write458_FlexAddPaneContainerType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FlexAddPaneContainerType o, bool isNullable, bool needType) {
             if ((object)o == null) {

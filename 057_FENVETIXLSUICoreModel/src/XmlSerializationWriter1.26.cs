@@ -613,32 +613,36 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// Writes a legend as a list of single items followed by at most one multiple-legend item.
         /// </summary>
         private void Write407_LegendType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.LegendType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.LegendType)) throw this.CreateUnknownTypeException(o);
-            }
-            
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"LegendType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute("id", @"", ((string)o.id));
-            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            // A null SingleLegendItem list writes no single items, and null entries are left out
-            // by the null check in Write405_SingleLegendItemType.
-            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.SingleLegendItemType> a_9 = ((global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.SingleLegendItemType>)o.SingleLegendItem);
-            if (((object)a_9) != null) {
-                for (int ia = 0; ia < ((global::System.Collections.ICollection)a_9).Count; ia++) {
-                    this.Write405_SingleLegendItemType("SingleLegendItem", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.SingleLegendItemType)a_9[ia]), false, false);
-                }
-            }
-            // Only one MultipleLegendItem is written, after all the single items. The order is
-            // fixed.
-            this.Write406_MultipleLegendItemType("MultipleLegendItem", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MultipleLegendItemType)o.MultipleLegendItem), false, false);
-            this.WriteEndElement(o);
+    if ((object)o == null) {
+      if (isNullable) WriteNullTagLiteral(n, ns);
+      return;
+    }
+    if (!needType) {
+      System.Type t = o.GetType();
+      if (t != typeof(global::FENVETIX.LS.UI.Core.Model.LegendType)) throw base.CreateUnknownTypeException(o);
+    }
+    WriteStartElement(n, ns, o, false, null);
+    if (needType) WriteXsiType("LegendType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+    WriteAttribute("id", "", ((string)o.id));
+    if (o.isOrphanSpecified) {
+      WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
+    }
+    Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+    if (((bool)o.isOrphanSpecified)) {
+    }
+    {
+      // Single legend items are written in list order. A null list or an empty list produces none.
+      System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.SingleLegendItemType> a631 = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.SingleLegendItemType>)o.SingleLegendItem);
+      if (a631 != null) {
+        for (int ira631 = 0; ira631 < a631.Count; ira631++) {
+          Write405_SingleLegendItemType("SingleLegendItem", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.SingleLegendItemType)a631[ira631]), false, false);
         }
+      }
+    }
+    // MultipleLegendItem is a single object, not a list, and it must come after every single item.
+    Write406_MultipleLegendItemType("MultipleLegendItem", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MultipleLegendItemType)o.MultipleLegendItem), false, false);
+    WriteEndElement(o);
+  }
         
         /// <summary>
         /// Writes a legend item whose Binding, striped, semanticColor and text are dependent
@@ -672,28 +676,55 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// Writes one fixed legend entry. Its values are plain attributes.
         /// </summary>
         private void Write405_SingleLegendItemType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.SingleLegendItemType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+            if ((object)(o) == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if (!needType) {
+            // When no xsi:type is written, a reader could not tell a derived type apart. So
+            // anything but the exact declared type is rejected here instead of being written as
+            // its base.
+            if (!needType)
+            {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.SingleLegendItemType)) throw this.CreateUnknownTypeException(o);
+                if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.SingleLegendItemType)))
+                {
+                    throw CreateUnknownTypeException(o);
+                }
             }
-            
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"SingleLegendItemType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute("id", @"", ((string)o.id));
-            this.WriteAttribute("iconUrl", @"", ((string)o.iconUrl));
-            // striped is written only when it is true, so a missing attribute means false.
-            if ((bool)o.striped == true) {
-                this.WriteAttribute("striped", @"", System.Xml.XmlConvert.ToString(((bool)o.striped)));
+            // Every WriteAttribute call must come before the first child element is started. That
+            // is why PropertyBag is written last inside this block.
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"SingleLegendItemType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            {
+                // If id is null, XmlSerializationWriter.WriteAttribute leaves the attribute out
+                // rather than writing an empty one. The same holds for iconUrl, semanticColor,
+                // text and name below.
+                WriteAttribute(@"id", @"", ((string)o.@id));
+                // isOrphan is controlled by its Specified flag, not by its value. When the flag is
+                // set, isOrphan="false" is still written, and when it is clear a true value is
+                // dropped.
+                if (((bool)o.@isOrphanSpecified))
+                {
+                    WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.@isOrphan));
+                }
+                WriteAttribute(@"iconUrl", @"", ((string)o.@iconUrl));
+                // striped is written only when it is true. A missing attribute must therefore be
+                // read back as false, or the value would change across a save and load.
+                if (((bool)o.@striped) != ((bool)false))
+                {
+                    WriteAttribute(@"striped", @"", System.Xml.XmlConvert.ToString((bool)o.@striped));
+                }
+                WriteAttribute(@"semanticColor", @"", ((string)o.@semanticColor));
+                WriteAttribute(@"text", @"", ((string)o.@text));
+                // PropertyBag lives in the base-1.0 namespace, while the calendar elements use
+                // uxview-1.0. The namespace must match the schema or a reader will not find it.
+                Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
             }
-            // A null semanticColor, text or iconUrl writes no attribute.
-            this.WriteAttribute("semanticColor", @"", ((string)o.semanticColor));
-            this.WriteAttribute("text", @"", ((string)o.text));
-            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            this.WriteEndElement(o);
+            if (((bool)o.@isOrphanSpecified))
+            {
+            }
+            WriteEndElement(o);
         }
     }
 }

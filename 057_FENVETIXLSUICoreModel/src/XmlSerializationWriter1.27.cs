@@ -15,178 +15,264 @@ namespace FENVETIX.LS.UI.Core.Model
 		/// patterns, in schema order. Reordering these calls changes the element order in the XML.
 		/// </summary>
 		private void Write404_CalendarViewType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.CalendarViewType o, bool isNullable, bool needType) {
-			// A null object writes nothing at all unless isNullable is set, in which case an
-			// xsi:nil element stands in its place. Every caller here passes false, so null
-			// children simply vanish from the output.
-			if ((object)o == null) {
-				if (isNullable) this.WriteNullTagLiteral(n, ns);
-				return;
-			}
-			// When no xsi:type is requested, the object must be exactly this class; a subclass
-			// throws rather than being written silently as its base type.
-			if (!needType) {
-				System.Type t = o.GetType();
-				if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.CalendarViewType)) throw this.CreateUnknownTypeException(o);
-			}
-			this.WriteStartElement(n, ns, o, false, null);
-			if (needType) this.WriteXsiType("CalendarViewType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-			this.WriteAttribute("id", "", ((global::System.String)o.id));
-			// The default view is CalendarYearView and is never written; a model set to that view
-			// and one left untouched produce the same XML.
-			if (((global::FENVETIX.LS.UI.Core.Model.CalendarViewType)o).defaultView != global::FENVETIX.LS.UI.Core.Model.CalendarViewSelectionType.CalendarYearView) {
-				this.WriteAttribute("defaultView", "", this.Write403_CalendarViewSelectionType(((global::FENVETIX.LS.UI.Core.Model.CalendarViewType)o).defaultView));
-			}
-			// showWorkingTime defaults to true, so the attribute only ever appears in the output
-			// as "false".
-			if (((global::FENVETIX.LS.UI.Core.Model.CalendarViewType)o).showWorkingTime != true) {
-				this.WriteAttribute("showWorkingTime", "", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::FENVETIX.LS.UI.Core.Model.CalendarViewType)o).showWorkingTime));
-			}
-			// The property bag lives in the base-1.0 namespace, while the other child elements use
-			// uxview-1.0.
-			this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarViewType)o).PropertyBag, false, false);
-			this.Write67_DependentPropertyType("firstVisibleDate", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarViewType)o).firstVisibleDate, false, false);
-			this.Write67_DependentPropertyType("currentSelectedDateTime", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarViewType)o).currentSelectedDateTime, false, false);
-			this.Write67_DependentPropertyType("selectedFilterOption", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarViewType)o).selectedFilterOption, false, false);
-			this.Write67_DependentPropertyType("filterStartDate", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarViewType)o).filterStartDate, false, false);
-			this.Write67_DependentPropertyType("filterEndDate", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarViewType)o).filterEndDate, false, false);
-			this.Write392_CalendarYearViewType("CalendarYearView", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarViewType)o).CalendarYearView, false, false);
-			this.Write394_CalendarMonthViewType("CalendarMonthView", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarViewType)o).CalendarMonthView, false, false);
-			this.Write397_CalendarWeekViewType("CalendarWeekView", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarViewType)o).CalendarWeekView, false, false);
-			this.Write398_CalendarDayViewType("CalendarDayView", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarViewType)o).CalendarDayView, false, false);
-			this.Write399_CalendarEntryType("CalendarEntry", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarViewType)o).CalendarEntry, false, false);
-			this.Write401_DayPatternType("DayPattern", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarViewType)o).DayPattern, false, false);
-			this.Write402_RecurrenceDayPatternType("RecurrenceDayPattern", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarViewType)o).RecurrenceDayPattern, false, false);
-			this.WriteEndElement(o);
-		}
+            if ((object)(o) == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.CalendarViewType)))
+                {
+                    throw CreateUnknownTypeException(o);
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"CalendarViewType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            {
+                WriteAttribute(@"id", @"", ((string)o.@id));
+                if (((bool)o.@isOrphanSpecified))
+                {
+                    WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.@isOrphan));
+                }
+                // defaultView is left out when it equals CalendarYearView. A reader must treat a
+                // missing defaultView as the year view. If this default changes here, it must
+                // change in the schema as well.
+                if (((global::FENVETIX.LS.UI.Core.Model.CalendarViewSelectionType)o.@defaultView) != global::FENVETIX.LS.UI.Core.Model.CalendarViewSelectionType.CalendarYearView)
+                {
+                    WriteAttribute(@"defaultView", @"", Write403_CalendarViewSelectionType(((global::FENVETIX.LS.UI.Core.Model.CalendarViewSelectionType)o.@defaultView)));
+                }
+                // showWorkingTime defaults to true, so only false is ever written to the file.
+                if (((bool)o.@showWorkingTime) != ((bool)true))
+                {
+                    WriteAttribute(@"showWorkingTime", @"", System.Xml.XmlConvert.ToString((bool)o.@showWorkingTime));
+                }
+                Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            }
+            if (((bool)o.@isOrphanSpecified))
+            {
+            }
+            // The dependent properties are written as child elements, not attributes, even though
+            // their names are lowercase like attributes.
+            Write67_DependentPropertyType(@"firstVisibleDate", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@firstVisibleDate), false, false);
+            Write67_DependentPropertyType(@"currentSelectedDateTime", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@currentSelectedDateTime), false, false);
+            Write67_DependentPropertyType(@"selectedFilterOption", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@selectedFilterOption), false, false);
+            Write67_DependentPropertyType(@"filterStartDate", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@filterStartDate), false, false);
+            Write67_DependentPropertyType(@"filterEndDate", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@filterEndDate), false, false);
+            Write392_CalendarYearViewType(@"CalendarYearView", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarYearViewType)o.@CalendarYearView), false, false);
+            Write394_CalendarMonthViewType(@"CalendarMonthView", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarMonthViewType)o.@CalendarMonthView), false, false);
+            Write397_CalendarWeekViewType(@"CalendarWeekView", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarWeekViewType)o.@CalendarWeekView), false, false);
+            Write398_CalendarDayViewType(@"CalendarDayView", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarDayViewType)o.@CalendarDayView), false, false);
+            Write399_CalendarEntryType(@"CalendarEntry", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarEntryType)o.@CalendarEntry), false, false);
+            Write401_DayPatternType(@"DayPattern", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DayPatternType)o.@DayPattern), false, false);
+            Write402_RecurrenceDayPatternType(@"RecurrenceDayPattern", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RecurrenceDayPatternType)o.@RecurrenceDayPattern), false, false);
+            WriteEndElement(o);
+        }
 		
 		private void Write402_RecurrenceDayPatternType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.RecurrenceDayPatternType o, bool isNullable, bool needType) {
-			if ((object)o == null) {
-				if (isNullable) this.WriteNullTagLiteral(n, ns);
-				return;
-			}
-			if (!needType) {
-				System.Type t = o.GetType();
-				if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.RecurrenceDayPatternType)) throw this.CreateUnknownTypeException(o);
-			}
-			this.WriteStartElement(n, ns, o, false, null);
-			if (needType) this.WriteXsiType("RecurrenceDayPatternType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-			this.WriteAttribute("id", "", ((global::System.String)o.id));
-			this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.RecurrenceDayPatternType)o).PropertyBag, false, false);
-			this.Write67_DependentPropertyType("Binding", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RecurrenceDayPatternType)o).Binding, false, false);
-			this.Write400_WorkingTimeType("WorkingTime", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RecurrenceDayPatternType)o).WorkingTime, false, false);
-			this.Write67_DependentPropertyType("dayOfWeek", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RecurrenceDayPatternType)o).dayOfWeek, false, false);
-			this.Write67_DependentPropertyType("validFrom", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RecurrenceDayPatternType)o).validFrom, false, false);
-			this.Write67_DependentPropertyType("validTo", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RecurrenceDayPatternType)o).validTo, false, false);
-			this.WriteEndElement(o);
-		}
+            if ((object)(o) == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.RecurrenceDayPatternType)))
+                {
+                    throw CreateUnknownTypeException(o);
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"RecurrenceDayPatternType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            {
+                WriteAttribute(@"id", @"", ((string)o.@id));
+                if (((bool)o.@isOrphanSpecified))
+                {
+                    WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.@isOrphan));
+                }
+                Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            }
+            if (((bool)o.@isOrphanSpecified))
+            {
+            }
+            Write67_DependentPropertyType(@"Binding", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Binding), false, false);
+            Write400_WorkingTimeType(@"WorkingTime", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.WorkingTimeType)o.@WorkingTime), false, false);
+            Write67_DependentPropertyType(@"dayOfWeek", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@dayOfWeek), false, false);
+            Write67_DependentPropertyType(@"validFrom", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@validFrom), false, false);
+            Write67_DependentPropertyType(@"validTo", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@validTo), false, false);
+            WriteEndElement(o);
+        }
 		
 		private void Write400_WorkingTimeType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.WorkingTimeType o, bool isNullable, bool needType) {
-			if ((object)o == null) {
-				if (isNullable) this.WriteNullTagLiteral(n, ns);
-				return;
-			}
-			if (!needType) {
-				System.Type t = o.GetType();
-				if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.WorkingTimeType)) throw this.CreateUnknownTypeException(o);
-			}
-			this.WriteStartElement(n, ns, o, false, null);
-			if (needType) this.WriteXsiType("WorkingTimeType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-			this.WriteAttribute("id", "", ((global::System.String)o.id));
-			this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.WorkingTimeType)o).PropertyBag, false, false);
-			this.Write67_DependentPropertyType("Binding", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.WorkingTimeType)o).Binding, false, false);
-			this.Write67_DependentPropertyType("start", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.WorkingTimeType)o).start, false, false);
-			this.Write67_DependentPropertyType("duration", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.WorkingTimeType)o).duration, false, false);
-			this.WriteEndElement(o);
-		}
+            if ((object)(o) == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.WorkingTimeType)))
+                {
+                    throw CreateUnknownTypeException(o);
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"WorkingTimeType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            {
+                WriteAttribute(@"id", @"", ((string)o.@id));
+                if (((bool)o.@isOrphanSpecified))
+                {
+                    WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.@isOrphan));
+                }
+                Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            }
+            if (((bool)o.@isOrphanSpecified))
+            {
+            }
+            Write67_DependentPropertyType(@"Binding", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Binding), false, false);
+            Write67_DependentPropertyType(@"start", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@start), false, false);
+            Write67_DependentPropertyType(@"duration", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@duration), false, false);
+            WriteEndElement(o);
+        }
 		
 		/// <summary>
 		/// A day pattern and a recurrence day pattern both nest an optional WorkingTime element
 		/// after Binding.
 		/// </summary>
 		private void Write401_DayPatternType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.DayPatternType o, bool isNullable, bool needType) {
-			if ((object)o == null) {
-				if (isNullable) this.WriteNullTagLiteral(n, ns);
-				return;
-			}
-			if (!needType) {
-				System.Type t = o.GetType();
-				if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.DayPatternType)) throw this.CreateUnknownTypeException(o);
-			}
-			this.WriteStartElement(n, ns, o, false, null);
-			if (needType) this.WriteXsiType("DayPatternType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-			this.WriteAttribute("id", "", ((global::System.String)o.id));
-			this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.DayPatternType)o).PropertyBag, false, false);
-			this.Write67_DependentPropertyType("Binding", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DayPatternType)o).Binding, false, false);
-			this.Write400_WorkingTimeType("WorkingTime", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DayPatternType)o).WorkingTime, false, false);
-			this.Write67_DependentPropertyType("date", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DayPatternType)o).date, false, false);
-			this.Write67_DependentPropertyType("isHoliday", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DayPatternType)o).isHoliday, false, false);
-			this.Write67_DependentPropertyType("holidayName", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DayPatternType)o).holidayName, false, false);
-			this.WriteEndElement(o);
-		}
+            if ((object)(o) == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.DayPatternType)))
+                {
+                    throw CreateUnknownTypeException(o);
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"DayPatternType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            {
+                WriteAttribute(@"id", @"", ((string)o.@id));
+                if (((bool)o.@isOrphanSpecified))
+                {
+                    WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.@isOrphan));
+                }
+                Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            }
+            if (((bool)o.@isOrphanSpecified))
+            {
+            }
+            Write67_DependentPropertyType(@"Binding", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Binding), false, false);
+            Write400_WorkingTimeType(@"WorkingTime", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.WorkingTimeType)o.@WorkingTime), false, false);
+            Write67_DependentPropertyType(@"date", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@date), false, false);
+            Write67_DependentPropertyType(@"isHoliday", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@isHoliday), false, false);
+            Write67_DependentPropertyType(@"holidayName", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@holidayName), false, false);
+            WriteEndElement(o);
+        }
 		
 		/// <summary>
 		/// The entry carries only id as an attribute; every other field is a dependent-property
 		/// child element, written in the fixed order shown here.
 		/// </summary>
 		private void Write399_CalendarEntryType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.CalendarEntryType o, bool isNullable, bool needType) {
-			if ((object)o == null) {
-				if (isNullable) this.WriteNullTagLiteral(n, ns);
-				return;
-			}
-			if (!needType) {
-				System.Type t = o.GetType();
-				if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.CalendarEntryType)) throw this.CreateUnknownTypeException(o);
-			}
-			this.WriteStartElement(n, ns, o, false, null);
-			if (needType) this.WriteXsiType("CalendarEntryType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-			this.WriteAttribute("id", "", ((global::System.String)o.id));
-			this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarEntryType)o).PropertyBag, false, false);
-			this.Write67_DependentPropertyType("Binding", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarEntryType)o).Binding, false, false);
-			this.Write67_DependentPropertyType("startDateTime", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarEntryType)o).startDateTime, false, false);
-			this.Write67_DependentPropertyType("endDateTime", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarEntryType)o).endDateTime, false, false);
-			this.Write67_DependentPropertyType("semantics", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarEntryType)o).semantics, false, false);
-			this.Write67_DependentPropertyType("subject", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarEntryType)o).subject, false, false);
-			this.Write67_DependentPropertyType("entryCategory", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarEntryType)o).entryCategory, false, false);
-			this.Write67_DependentPropertyType("isFullDay", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarEntryType)o).isFullDay, false, false);
-			this.Write67_DependentPropertyType("isRecurring", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarEntryType)o).isRecurring, false, false);
-			this.Write67_DependentPropertyType("isStriped", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarEntryType)o).isStriped, false, false);
-			this.Write67_DependentPropertyType("AdditionalText", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarEntryType)o).AdditionalText, false, false);
-			this.WriteEndElement(o);
-		}
+            if ((object)(o) == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.CalendarEntryType)))
+                {
+                    throw CreateUnknownTypeException(o);
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"CalendarEntryType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            {
+                WriteAttribute(@"id", @"", ((string)o.@id));
+                if (((bool)o.@isOrphanSpecified))
+                {
+                    WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.@isOrphan));
+                }
+                Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            }
+            if (((bool)o.@isOrphanSpecified))
+            {
+            }
+            Write67_DependentPropertyType(@"Binding", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Binding), false, false);
+            Write67_DependentPropertyType(@"startDateTime", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@startDateTime), false, false);
+            Write67_DependentPropertyType(@"endDateTime", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@endDateTime), false, false);
+            Write67_DependentPropertyType(@"semantics", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@semantics), false, false);
+            Write67_DependentPropertyType(@"subject", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@subject), false, false);
+            Write67_DependentPropertyType(@"entryCategory", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@entryCategory), false, false);
+            Write67_DependentPropertyType(@"isFullDay", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@isFullDay), false, false);
+            Write67_DependentPropertyType(@"isRecurring", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@isRecurring), false, false);
+            Write67_DependentPropertyType(@"isStriped", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@isStriped), false, false);
+            Write67_DependentPropertyType(@"AdditionalText", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@AdditionalText), false, false);
+            WriteEndElement(o);
+        }
 		
 		private void Write398_CalendarDayViewType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.CalendarDayViewType o, bool isNullable, bool needType) {
-			if ((object)o == null) {
-				if (isNullable) this.WriteNullTagLiteral(n, ns);
-				return;
-			}
-			if (!needType) {
-				System.Type t = o.GetType();
-				if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.CalendarDayViewType)) throw this.CreateUnknownTypeException(o);
-			}
-			this.WriteStartElement(n, ns, o, false, null);
-			if (needType) this.WriteXsiType("CalendarDayViewType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-			this.WriteAttribute("id", "", ((global::System.String)o.id));
-			this.WriteAttribute("name", "", ((global::System.String)o.name));
-			// oneHour is the default time scale and is left out, so only quarterHour, halfHour and
-			// twoHours ever show up as a timeScale attribute here.
-			if (((global::FENVETIX.LS.UI.Core.Model.CalendarDayViewType)o).timeScale != global::FENVETIX.LS.UI.Core.Model.CalendarTimeScaleType.oneHour) {
-				this.WriteAttribute("timeScale", "", this.Write395_CalendarTimeScaleType(((global::FENVETIX.LS.UI.Core.Model.CalendarDayViewType)o).timeScale));
-			}
-			// The day view leaves out firstVisibleTime only when it equals "08:00" exactly; any
-			// other spelling of the same time, such as "8:00", is written out, and a null value is
-			// not equal to "08:00", so it reaches WriteAttribute.
-			if (((global::FENVETIX.LS.UI.Core.Model.CalendarDayViewType)o).firstVisibleTime != "08:00") {
-				this.WriteAttribute("firstVisibleTime", "", ((global::System.String)((global::FENVETIX.LS.UI.Core.Model.CalendarDayViewType)o).firstVisibleTime));
-			}
-			// contentHeight is written only when contentHeightSpecified is true, whatever the
-			// contentHeight value, so a height of 0 with the flag set is still emitted while a
-			// nonzero height with the flag clear is dropped.
-			if (((global::FENVETIX.LS.UI.Core.Model.CalendarDayViewType)o).contentHeightSpecified) {
-				this.WriteAttribute("contentHeight", "", System.Xml.XmlConvert.ToString((global::System.Int32)((global::FENVETIX.LS.UI.Core.Model.CalendarDayViewType)o).contentHeight));
-			}
-			this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarDayViewType)o).PropertyBag, false, false);
-			this.WriteEndElement(o);
-		}
+            if ((object)(o) == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.CalendarDayViewType)))
+                {
+                    throw CreateUnknownTypeException(o);
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"CalendarDayViewType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            {
+                WriteAttribute(@"id", @"", ((string)o.@id));
+                if (((bool)o.@isOrphanSpecified))
+                {
+                    WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.@isOrphan));
+                }
+                WriteAttribute(@"name", @"", ((string)o.@name));
+                // A missing timeScale means oneHour. An undefined enum value is not caught here;
+                // it throws inside Write621 while the element is already open.
+                if (((global::FENVETIX.LS.UI.Core.Model.CalendarTimeScaleType)o.@timeScale) != global::FENVETIX.LS.UI.Core.Model.CalendarTimeScaleType.oneHour)
+                {
+                    WriteAttribute(@"timeScale", @"", Write395_CalendarTimeScaleType(((global::FENVETIX.LS.UI.Core.Model.CalendarTimeScaleType)o.@timeScale)));
+                }
+                // This is an exact string comparison. "8:00" or "08:00:00" counts as different
+                // from the default and is written out. A null value passes the test but is then
+                // dropped by WriteAttribute.
+                if (((string)o.@firstVisibleTime) != ((string)@"08:00"))
+                {
+                    WriteAttribute(@"firstVisibleTime", @"", ((string)o.@firstVisibleTime));
+                }
+                // contentHeight is a uint formatted by XmlConvert with invariant digits. When the
+                // flag is set, a height of 0 is still written as "0".
+                if (((bool)o.@contentHeightSpecified))
+                {
+                    WriteAttribute(@"contentHeight", @"", System.Xml.XmlConvert.ToString((uint)o.@contentHeight));
+                }
+                Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            }
+            if (((bool)o.@isOrphanSpecified))
+            {
+            }
+            if (((bool)o.@contentHeightSpecified))
+            {
+            }
+            WriteEndElement(o);
+        }
 		
 		/// <summary>
 		/// Maps each time scale to its schema name; a value outside the four named members, for
@@ -205,42 +291,61 @@ namespace FENVETIX.LS.UI.Core.Model
 		}
 		
 		private void Write397_CalendarWeekViewType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.CalendarWeekViewType o, bool isNullable, bool needType) {
-			if ((object)o == null) {
-				if (isNullable) this.WriteNullTagLiteral(n, ns);
-				return;
-			}
-			if (!needType) {
-				System.Type t = o.GetType();
-				if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.CalendarWeekViewType)) throw this.CreateUnknownTypeException(o);
-			}
-			this.WriteStartElement(n, ns, o, false, null);
-			if (needType) this.WriteXsiType("CalendarWeekViewType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-			this.WriteAttribute("id", "", ((global::System.String)o.id));
-			this.WriteAttribute("name", "", ((global::System.String)o.name));
-			if (((global::FENVETIX.LS.UI.Core.Model.CalendarWeekViewType)o).timeScale != global::FENVETIX.LS.UI.Core.Model.CalendarTimeScaleType.oneHour) {
-				this.WriteAttribute("timeScale", "", this.Write395_CalendarTimeScaleType(((global::FENVETIX.LS.UI.Core.Model.CalendarWeekViewType)o).timeScale));
-			}
-			// sevenDays is the default and is not written, so in practice weekType appears only as
-			// "fiveDays".
-			if (((global::FENVETIX.LS.UI.Core.Model.CalendarWeekViewType)o).weekType != global::FENVETIX.LS.UI.Core.Model.CalendarWeekType.sevenDays) {
-				this.WriteAttribute("weekType", "", this.Write396_CalendarWeekType(((global::FENVETIX.LS.UI.Core.Model.CalendarWeekViewType)o).weekType));
-			}
-			// Monday is the default first day of the week and is omitted; Auto is not the default,
-			// so it is written explicitly.
-			if (((global::FENVETIX.LS.UI.Core.Model.CalendarWeekViewType)o).firstDayOfWeek != global::FENVETIX.LS.UI.Core.Model.DayOfWeekType.Monday) {
-				this.WriteAttribute("firstDayOfWeek", "", this.Write393_DayOfWeekType(((global::FENVETIX.LS.UI.Core.Model.CalendarWeekViewType)o).firstDayOfWeek));
-			}
-			// The same "08:00" default as in the day view applies here, so the week and day views
-			// must agree on it if either one changes.
-			if (((global::FENVETIX.LS.UI.Core.Model.CalendarWeekViewType)o).firstVisibleTime != "08:00") {
-				this.WriteAttribute("firstVisibleTime", "", ((global::System.String)((global::FENVETIX.LS.UI.Core.Model.CalendarWeekViewType)o).firstVisibleTime));
-			}
-			if (((global::FENVETIX.LS.UI.Core.Model.CalendarWeekViewType)o).contentHeightSpecified) {
-				this.WriteAttribute("contentHeight", "", System.Xml.XmlConvert.ToString((global::System.Int32)((global::FENVETIX.LS.UI.Core.Model.CalendarWeekViewType)o).contentHeight));
-			}
-			this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarWeekViewType)o).PropertyBag, false, false);
-			this.WriteEndElement(o);
-		}
+            if ((object)(o) == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.CalendarWeekViewType)))
+                {
+                    throw CreateUnknownTypeException(o);
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"CalendarWeekViewType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            {
+                WriteAttribute(@"id", @"", ((string)o.@id));
+                if (((bool)o.@isOrphanSpecified))
+                {
+                    WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.@isOrphan));
+                }
+                WriteAttribute(@"name", @"", ((string)o.@name));
+                if (((global::FENVETIX.LS.UI.Core.Model.CalendarTimeScaleType)o.@timeScale) != global::FENVETIX.LS.UI.Core.Model.CalendarTimeScaleType.oneHour)
+                {
+                    WriteAttribute(@"timeScale", @"", Write395_CalendarTimeScaleType(((global::FENVETIX.LS.UI.Core.Model.CalendarTimeScaleType)o.@timeScale)));
+                }
+                // The default is sevenDays, so only fiveDays ever appears in the output.
+                if (((global::FENVETIX.LS.UI.Core.Model.CalendarWeekType)o.@weekType) != global::FENVETIX.LS.UI.Core.Model.CalendarWeekType.sevenDays)
+                {
+                    WriteAttribute(@"weekType", @"", Write396_CalendarWeekType(((global::FENVETIX.LS.UI.Core.Model.CalendarWeekType)o.@weekType)));
+                }
+                // A missing firstDayOfWeek means Monday. Auto and Sunday through Saturday are
+                // written by name.
+                if (((global::FENVETIX.LS.UI.Core.Model.DayOfWeekType)o.@firstDayOfWeek) != global::FENVETIX.LS.UI.Core.Model.DayOfWeekType.Monday)
+                {
+                    WriteAttribute(@"firstDayOfWeek", @"", Write393_DayOfWeekType(((global::FENVETIX.LS.UI.Core.Model.DayOfWeekType)o.@firstDayOfWeek)));
+                }
+                if (((string)o.@firstVisibleTime) != ((string)@"08:00"))
+                {
+                    WriteAttribute(@"firstVisibleTime", @"", ((string)o.@firstVisibleTime));
+                }
+                if (((bool)o.@contentHeightSpecified))
+                {
+                    WriteAttribute(@"contentHeight", @"", System.Xml.XmlConvert.ToString((uint)o.@contentHeight));
+                }
+                Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            }
+            if (((bool)o.@isOrphanSpecified))
+            {
+            }
+            if (((bool)o.@contentHeightSpecified))
+            {
+            }
+            WriteEndElement(o);
+        }
 		
 		/// <summary>
 		/// Auto and the seven weekdays are the only valid values; any other numeric value throws an
@@ -276,80 +381,130 @@ namespace FENVETIX.LS.UI.Core.Model
 		}
 		
 		private void Write394_CalendarMonthViewType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.CalendarMonthViewType o, bool isNullable, bool needType) {
-			if ((object)o == null) {
-				if (isNullable) this.WriteNullTagLiteral(n, ns);
-				return;
-			}
-			if (!needType) {
-				System.Type t = o.GetType();
-				if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.CalendarMonthViewType)) throw this.CreateUnknownTypeException(o);
-			}
-			this.WriteStartElement(n, ns, o, false, null);
-			if (needType) this.WriteXsiType("CalendarMonthViewType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-			this.WriteAttribute("id", "", ((global::System.String)o.id));
-			this.WriteAttribute("name", "", ((global::System.String)o.name));
-			// The month view shares Monday as the default first day with the week view.
-			if (((global::FENVETIX.LS.UI.Core.Model.CalendarMonthViewType)o).firstDayOfWeek != global::FENVETIX.LS.UI.Core.Model.DayOfWeekType.Monday) {
-				this.WriteAttribute("firstDayOfWeek", "", this.Write393_DayOfWeekType(((global::FENVETIX.LS.UI.Core.Model.CalendarMonthViewType)o).firstDayOfWeek));
-			}
-			// NoNavigation is the default and is skipped; the year view uses the same default for
-			// this attribute.
-			if (((global::FENVETIX.LS.UI.Core.Model.CalendarMonthViewType)o).moreIconNavigationOption != global::FENVETIX.LS.UI.Core.Model.CalendarMoreNavigationType.NoNavigation) {
-				this.WriteAttribute("moreIconNavigationOption", "", this.Write391_CalendarMoreNavigationType(((global::FENVETIX.LS.UI.Core.Model.CalendarMonthViewType)o).moreIconNavigationOption));
-			}
-			this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarMonthViewType)o).PropertyBag, false, false);
-			this.Write390_CalendarEntryListType("EntryList", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarMonthViewType)o).EntryList, false, false);
-			this.WriteEndElement(o);
-		}
+            if ((object)(o) == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.CalendarMonthViewType)))
+                {
+                    throw CreateUnknownTypeException(o);
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"CalendarMonthViewType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            {
+                WriteAttribute(@"id", @"", ((string)o.@id));
+                if (((bool)o.@isOrphanSpecified))
+                {
+                    WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.@isOrphan));
+                }
+                WriteAttribute(@"name", @"", ((string)o.@name));
+                if (((global::FENVETIX.LS.UI.Core.Model.DayOfWeekType)o.@firstDayOfWeek) != global::FENVETIX.LS.UI.Core.Model.DayOfWeekType.Monday)
+                {
+                    WriteAttribute(@"firstDayOfWeek", @"", Write393_DayOfWeekType(((global::FENVETIX.LS.UI.Core.Model.DayOfWeekType)o.@firstDayOfWeek)));
+                }
+                // A missing moreIconNavigationOption must be read back as NoNavigation. The year
+                // view uses the same default.
+                if (((global::FENVETIX.LS.UI.Core.Model.CalendarMoreNavigationType)o.@moreIconNavigationOption) != global::FENVETIX.LS.UI.Core.Model.CalendarMoreNavigationType.NoNavigation)
+                {
+                    WriteAttribute(@"moreIconNavigationOption", @"", Write391_CalendarMoreNavigationType(((global::FENVETIX.LS.UI.Core.Model.CalendarMoreNavigationType)o.@moreIconNavigationOption)));
+                }
+                Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            }
+            if (((bool)o.@isOrphanSpecified))
+            {
+            }
+            Write390_CalendarEntryListType(@"EntryList", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarEntryListType)o.@EntryList), false, false);
+            WriteEndElement(o);
+        }
 		
 		private void Write390_CalendarEntryListType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.CalendarEntryListType o, bool isNullable, bool needType) {
-			if ((object)o == null) {
-				if (isNullable) this.WriteNullTagLiteral(n, ns);
-				return;
-			}
-			if (!needType) {
-				System.Type t = o.GetType();
-				if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.CalendarEntryListType)) throw this.CreateUnknownTypeException(o);
-			}
-			this.WriteStartElement(n, ns, o, false, null);
-			if (needType) this.WriteXsiType("CalendarEntryListType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-			this.WriteAttribute("id", "", ((global::System.String)o.id));
-			// visibleRows follows the same Specified-flag rule: the flag alone decides whether the
-			// attribute appears, not the row count.
-			if (((global::FENVETIX.LS.UI.Core.Model.CalendarEntryListType)o).visibleRowsSpecified) {
-				this.WriteAttribute("visibleRows", "", System.Xml.XmlConvert.ToString((global::System.Int32)((global::FENVETIX.LS.UI.Core.Model.CalendarEntryListType)o).visibleRows));
-			}
-			this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarEntryListType)o).PropertyBag, false, false);
-			{
-				global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.EntryListColumnType> a = ((global::FENVETIX.LS.UI.Core.Model.CalendarEntryListType)o).EntryListColumn;
-				if (a != null) {
-					// A null entry in the list is skipped silently, since the element writer
-					// returns early on null and isNullable is false.
-					for (int i = 0; i < ((global::System.Collections.ICollection)a).Count; i++) {
-						this.Write389_EntryListColumnType("EntryListColumn", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EntryListColumnType)a[i]), false, false);
-					}
-				}
-			}
-			this.WriteEndElement(o);
-		}
+            if ((object)(o) == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            System.Type t;
+            if (!needType)
+            {
+                t = o.GetType();
+                if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.CalendarEntryListType)))
+                {
+                    throw CreateUnknownTypeException(o);
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"CalendarEntryListType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            {
+                WriteAttribute(@"id", @"", ((string)o.@id));
+                if (((bool)o.@isOrphanSpecified))
+                {
+                    WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.@isOrphan));
+                }
+                if (((bool)o.@visibleRowsSpecified))
+                {
+                    WriteAttribute(@"visibleRows", @"", System.Xml.XmlConvert.ToString((uint)o.@visibleRows));
+                }
+                Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            }
+            if (((bool)o.@isOrphanSpecified))
+            {
+            }
+            {
+                System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.EntryListColumnType> a = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.EntryListColumnType>)o.@EntryListColumn);
+                // A null column list writes no columns; it does not fail. Null entries inside the
+                // list are skipped because they are passed with isNullable false.
+                if (a != null)
+                {
+                    // The count is read on every pass, so the list must not change while it is
+                    // being written.
+                    for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++)
+                    {
+                        Write389_EntryListColumnType(@"EntryListColumn", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EntryListColumnType)a[ia]), false, false);
+                    }
+                }
+            }
+            if (((bool)o.@visibleRowsSpecified))
+            {
+            }
+            WriteEndElement(o);
+        }
 		
 		private void Write389_EntryListColumnType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.EntryListColumnType o, bool isNullable, bool needType) {
-			if ((object)o == null) {
-				if (isNullable) this.WriteNullTagLiteral(n, ns);
-				return;
-			}
-			if (!needType) {
-				System.Type t = o.GetType();
-				if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.EntryListColumnType)) throw this.CreateUnknownTypeException(o);
-			}
-			this.WriteStartElement(n, ns, o, false, null);
-			if (needType) this.WriteXsiType("EntryListColumnType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-			this.WriteAttribute("id", "", ((global::System.String)o.id));
-			this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.EntryListColumnType)o).PropertyBag, false, false);
-			this.Write67_DependentPropertyType("Label", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EntryListColumnType)o).Label, false, false);
-			this.Write67_DependentPropertyType("Value", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EntryListColumnType)o).Value, false, false);
-			this.WriteEndElement(o);
-		}
+            if ((object)(o) == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.EntryListColumnType)))
+                {
+                    throw CreateUnknownTypeException(o);
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"EntryListColumnType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            {
+                WriteAttribute(@"id", @"", ((string)o.@id));
+                if (((bool)o.@isOrphanSpecified))
+                {
+                    WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.@isOrphan));
+                }
+                Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            }
+            if (((bool)o.@isOrphanSpecified))
+            {
+            }
+            Write67_DependentPropertyType(@"Label", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Label), false, false);
+            Write67_DependentPropertyType(@"Value", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Value), false, false);
+            WriteEndElement(o);
+        }
 		
 		/// <summary>
 		/// Any navigation value other than the four listed throws.
@@ -367,30 +522,49 @@ namespace FENVETIX.LS.UI.Core.Model
 		}
 		
 		private void Write392_CalendarYearViewType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.CalendarYearViewType o, bool isNullable, bool needType) {
-			if ((object)o == null) {
-				if (isNullable) this.WriteNullTagLiteral(n, ns);
-				return;
-			}
-			if (!needType) {
-				System.Type t = o.GetType();
-				if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.CalendarYearViewType)) throw this.CreateUnknownTypeException(o);
-			}
-			this.WriteStartElement(n, ns, o, false, null);
-			if (needType) this.WriteXsiType("CalendarYearViewType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-			this.WriteAttribute("id", "", ((global::System.String)o.id));
-			this.WriteAttribute("name", "", ((global::System.String)o.name));
-			// visibleMonths is emitted only when visibleMonthsSpecified is set, even if
-			// visibleMonths holds a nonzero value.
-			if (((global::FENVETIX.LS.UI.Core.Model.CalendarYearViewType)o).visibleMonthsSpecified) {
-				this.WriteAttribute("visibleMonths", "", System.Xml.XmlConvert.ToString((global::System.Int32)((global::FENVETIX.LS.UI.Core.Model.CalendarYearViewType)o).visibleMonths));
-			}
-			if (((global::FENVETIX.LS.UI.Core.Model.CalendarYearViewType)o).moreIconNavigationOption != global::FENVETIX.LS.UI.Core.Model.CalendarMoreNavigationType.NoNavigation) {
-				this.WriteAttribute("moreIconNavigationOption", "", this.Write391_CalendarMoreNavigationType(((global::FENVETIX.LS.UI.Core.Model.CalendarYearViewType)o).moreIconNavigationOption));
-			}
-			this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarYearViewType)o).PropertyBag, false, false);
-			this.Write390_CalendarEntryListType("EntryList", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarYearViewType)o).EntryList, false, false);
-			this.WriteEndElement(o);
-		}
+            if ((object)(o) == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.CalendarYearViewType)))
+                {
+                    throw CreateUnknownTypeException(o);
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"CalendarYearViewType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            {
+                WriteAttribute(@"id", @"", ((string)o.@id));
+                if (((bool)o.@isOrphanSpecified))
+                {
+                    WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.@isOrphan));
+                }
+                WriteAttribute(@"name", @"", ((string)o.@name));
+                // Whether visibleMonths is written depends on the flag, not the number. When the
+                // flag is clear, no count is written, even one that was set.
+                if (((bool)o.@visibleMonthsSpecified))
+                {
+                    WriteAttribute(@"visibleMonths", @"", System.Xml.XmlConvert.ToString((uint)o.@visibleMonths));
+                }
+                if (((global::FENVETIX.LS.UI.Core.Model.CalendarMoreNavigationType)o.@moreIconNavigationOption) != global::FENVETIX.LS.UI.Core.Model.CalendarMoreNavigationType.NoNavigation)
+                {
+                    WriteAttribute(@"moreIconNavigationOption", @"", Write391_CalendarMoreNavigationType(((global::FENVETIX.LS.UI.Core.Model.CalendarMoreNavigationType)o.@moreIconNavigationOption)));
+                }
+                Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            }
+            if (((bool)o.@isOrphanSpecified))
+            {
+            }
+            Write390_CalendarEntryListType(@"EntryList", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CalendarEntryListType)o.@EntryList), false, false);
+            if (((bool)o.@visibleMonthsSpecified))
+            {
+            }
+            WriteEndElement(o);
+        }
 		
 		/// <summary>
 		/// Only the four view names are valid; this is called only for non-default values, but it
@@ -466,33 +640,44 @@ namespace FENVETIX.LS.UI.Core.Model
         }
 		
 		private void Write350_ItemGroupType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.ItemGroupType o, bool isNullable, bool needType) {
-			if ((object)o == null) {
-				if (isNullable) this.WriteNullTagLiteral(n, ns);
-				return;
-			}
-			if (!needType) {
-				System.Type t = o.GetType();
-				if ((object)t != typeof(global::FENVETIX.LS.UI.Core.Model.ItemGroupType)) throw this.CreateUnknownTypeException(o);
-			}
-			this.WriteStartElement(n, ns, o, false, null);
-			if (needType) this.WriteXsiType("ItemGroupType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-			this.WriteAttribute("id", "", ((global::System.String)o.id));
-			this.WriteAttribute("name", "", ((global::System.String)o.name));
-			// Auto alignment is the default and is left out.
-			if (((global::FENVETIX.LS.UI.Core.Model.ItemGroupType)o).alignment != global::FENVETIX.LS.UI.Core.Model.HorizontalAlignmentType.left) {
-				this.WriteAttribute("alignment", "", this.Write349_HorizontalAlignmentType(((global::FENVETIX.LS.UI.Core.Model.ItemGroupType)o).alignment));
-			}
-			this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.ItemGroupType)o).PropertyBag, false, false);
-			{
-				// The items are written in list order as Item elements; null entries are dropped.
-				global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ControlUsageType> a = ((global::FENVETIX.LS.UI.Core.Model.ItemGroupType)o).Item;
-				if (a != null) {
-					for (int i = 0; i < ((global::System.Collections.ICollection)a).Count; i++) {
-						this.Write348_ControlUsageType("Item", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ControlUsageType)a[i]), false, false);
-					}
-				}
-			}
-			this.WriteEndElement(o);
-		}
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            global::System.Type t;
+            if ((needType == false)) {
+                t = o.GetType();
+                if ((t == typeof(ItemGroupType))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("ItemGroupType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            }
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute("name", "", ((string)(o.name)));
+            // The zero-valued alignment is the default and is not written.
+            if ((((int)(o.alignment)) != 0)) {
+                this.WriteAttribute("alignment", "", this.Write349_HorizontalAlignmentType(((HorizontalAlignmentType)(o.alignment))));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            // Each control becomes an Item element, in list order. A null list and an empty list
+            // both write no items.
+            global::System.Collections.Generic.List<ControlUsageType> a1 = o.Item;
+            if ((a1 != null)) {
+                for (int ia = 0; (ia < a1.Count); ia++) {
+                    this.Write348_ControlUsageType("Item", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", a1[ia], false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
 	}
 }

@@ -460,82 +460,112 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// fixed schema sequence, from PropertyBag to LoadRules, and must not be reordered.
         /// </summary>
         private void Write352_SectionGroupType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.SectionGroupType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if ((needType == false)) {
-                System.Type t = o.GetType();
-                if ((t == typeof(global::FENVETIX.LS.UI.Core.Model.SectionGroupType))) {
-                }
-                else {
-                    throw this.CreateUnknownTypeException(o);
-                }
-            }
-            this.WriteStartElement(n, ns, o, false, null);
-            if ((needType == true)) this.WriteXsiType("SectionGroupType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute("id", @"", ((string)(o.id)));
-            // column and row are always written, so 0 is written as well. colSpan and rowSpan
-            // below are written only when their Specified flags are set.
-            this.WriteAttribute("column", @"", System.Xml.XmlConvert.ToString(((int)(o.column))));
-            this.WriteAttribute("row", @"", System.Xml.XmlConvert.ToString(((int)(o.row))));
-            if ((o.colSpanSpecified == true)) {
-                // colSpan and rowSpan are unsigned, so XmlConvert writes them as non-negative
-                // integers.
-                this.WriteAttribute("colSpan", @"", System.Xml.XmlConvert.ToString(((uint)(o.colSpan))));
-            }
-            if ((o.rowSpanSpecified == true)) {
-                this.WriteAttribute("rowSpan", @"", System.Xml.XmlConvert.ToString(((uint)(o.rowSpan))));
-            }
-            if ((o.showGroupNameSpecified == true)) {
-                this.WriteAttribute("showGroupName", @"", System.Xml.XmlConvert.ToString(((bool)(o.showGroupName))));
-            }
-            if ((o.forceNewLineSpecified == true)) {
-                this.WriteAttribute("forceNewLine", @"", System.Xml.XmlConvert.ToString(((bool)(o.forceNewLine))));
-            }
-            // The handler name is written only when it is not null.
-            this.WriteAttribute("onMoreLinkClick", @"", ((string)(o.onMoreLinkClick)));
-            if ((o.persHiddenSpecified == true)) {
-                this.WriteAttribute("persHidden", @"", System.Xml.XmlConvert.ToString(((bool)(o.persHidden))));
-            }
-            this.WriteAttribute("groupIconDefaultResource", @"", ((string)(o.groupIconDefaultResource)));
-            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexStableAnchorType> stableAnchors = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexStableAnchorType>)(o.StableAnchor));
-            if ((stableAnchors != null)) {
-                for (int i = 0; (i < ((global::System.Collections.ICollection)(stableAnchors)).Count); i = (i + 1)) {
-                    // StableAnchor elements come before SectionGroupName in the output. Null
-                    // entries in the list are skipped.
-                    this.Write82_FlexStableAnchorType("StableAnchor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexStableAnchorType)(stableAnchors[i])), false, false);
-                }
-            }
-            this.Write67_DependentPropertyType("SectionGroupName", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.SectionGroupName)), false, false);
-            this.Write67_DependentPropertyType("GroupIconValue", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.GroupIconValue)), false, false);
-            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.IconMappingType> groupIconMappings = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.IconMappingType>)(o.GroupIconMapping));
-            if ((groupIconMappings != null)) {
-                for (int i = 0; (i < ((global::System.Collections.ICollection)(groupIconMappings)).Count); i = (i + 1)) {
-                    this.Write325_IconMappingType("GroupIconMapping", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IconMappingType)(groupIconMappings[i])), false, false);
-                }
-            }
-            this.Write67_DependentPropertyType("Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
-            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.SectionGroupItemType> sectionGroupItems = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.SectionGroupItemType>)(o.SectionGroupItem));
-            if ((sectionGroupItems != null)) {
-                for (int i = 0; (i < ((global::System.Collections.ICollection)(sectionGroupItems)).Count); i = (i + 1)) {
-                    // Each item goes to the SectionGroupItemType writer with needType false, so
-                    // the item's exact runtime type must be SectionGroupItemType or the write
-                    // throws.
-                    this.Write347_SectionGroupItemType("SectionGroupItem", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.SectionGroupItemType)(sectionGroupItems[i])), false, false);
-                }
-            }
-            this.Write67_DependentPropertyType("ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ToolTip)), false, false);
-            this.Write67_DependentPropertyType("Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Explanation)), false, false);
-            this.Write67_DependentPropertyType("ShowMoreLink", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ShowMoreLink)), false, false);
-            this.Write67_DependentPropertyType("MoreLinkLabel", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.MoreLinkLabel)), false, false);
-            this.Write67_DependentPropertyType("ReadOnly", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
-            this.Write67_DependentPropertyType("ShowGroupNameDynamic", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ShowGroupNameDynamic)), false, false);
-            this.Write186_ScopeRulesType("ScopeRules", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ScopeRulesType)(o.ScopeRules)), false, false);
-            this.Write188_LoadRulesType("LoadRules", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.LoadRulesType)(o.LoadRules)), false, false);
-            this.WriteEndElement(o);
+    if ((object)o == null) {
+      if (isNullable) WriteNullTagLiteral(n, ns);
+      return;
+    }
+    if (!needType) {
+      System.Type t = o.GetType();
+      if (t != typeof(global::FENVETIX.LS.UI.Core.Model.SectionGroupType)) throw base.CreateUnknownTypeException(o);
+    }
+    WriteStartElement(n, ns, o, false, null);
+    if (needType) WriteXsiType("SectionGroupType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+    WriteAttribute("id", "", ((string)o.id));
+    if (o.isOrphanSpecified) {
+      WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
+    }
+    // column and row have no Specified flag and are written even when they are 0. The ushort type
+    // limits them to 0 through 65535.
+    WriteAttribute("column", "", System.Xml.XmlConvert.ToString((ushort)o.column));
+    WriteAttribute("row", "", System.Xml.XmlConvert.ToString((ushort)o.row));
+    // colSpan and rowSpan are emitted only when their flag is set. A value of 0 with the flag
+    // unset is therefore not written.
+    if (o.colSpanSpecified) {
+      WriteAttribute("colSpan", "", System.Xml.XmlConvert.ToString((ushort)o.colSpan));
+    }
+    if (o.rowSpanSpecified) {
+      WriteAttribute("rowSpan", "", System.Xml.XmlConvert.ToString((ushort)o.rowSpan));
+    }
+    if (o.fullColumnSpan != false) {
+      WriteAttribute("fullColumnSpan", "", System.Xml.XmlConvert.ToString((bool)o.fullColumnSpan));
+    }
+    if (o.showGroupNameSpecified) {
+      WriteAttribute("showGroupName", "", System.Xml.XmlConvert.ToString((bool)o.showGroupName));
+    }
+    if (o.forceNewLineSpecified) {
+      WriteAttribute("forceNewLine", "", System.Xml.XmlConvert.ToString((bool)o.forceNewLine));
+    }
+    WriteAttribute("onMoreLinkClick", "", ((string)o.onMoreLinkClick));
+    // In this type persHidden is gated by a Specified flag, while persDisabled next to it uses a
+    // false default. The two flags follow different absence rules.
+    if (o.persHiddenSpecified) {
+      WriteAttribute("persHidden", "", System.Xml.XmlConvert.ToString((bool)o.persHidden));
+    }
+    if (o.persDisabled != false) {
+      WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString((bool)o.persDisabled));
+    }
+    WriteAttribute("groupIconDefaultResource", "", ((string)o.groupIconDefaultResource));
+    if (o.isCollapsible != false) {
+      WriteAttribute("isCollapsible", "", System.Xml.XmlConvert.ToString((bool)o.isCollapsible));
+    }
+    if (o.isInitiallyCollapsed != false) {
+      WriteAttribute("isInitiallyCollapsed", "", System.Xml.XmlConvert.ToString((bool)o.isInitiallyCollapsed));
+    }
+    if (o.isScopeRelevant != false) {
+      WriteAttribute("isScopeRelevant", "", System.Xml.XmlConvert.ToString((bool)o.isScopeRelevant));
+    }
+    Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+    if (((bool)o.isOrphanSpecified)) {
+    }
+    {
+      System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexStableAnchorType> a612 = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexStableAnchorType>)o.StableAnchor);
+      if (a612 != null) {
+        for (int ira612 = 0; ira612 < a612.Count; ira612++) {
+          Write82_FlexStableAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexStableAnchorType)a612[ira612]), false, false);
         }
+      }
+    }
+    Write67_DependentPropertyType("SectionGroupName", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.SectionGroupName), false, false);
+    Write67_DependentPropertyType("GroupIconValue", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.GroupIconValue), false, false);
+    {
+      System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.IconMappingType> a613 = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.IconMappingType>)o.GroupIconMapping);
+      if (a613 != null) {
+        for (int ira613 = 0; ira613 < a613.Count; ira613++) {
+          Write325_IconMappingType("GroupIconMapping", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IconMappingType)a613[ira613]), false, false);
+        }
+      }
+    }
+    Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Visible), false, false);
+    {
+      System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.SectionGroupItemType> a614 = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.SectionGroupItemType>)o.SectionGroupItem);
+      if (a614 != null) {
+        for (int ira614 = 0; ira614 < a614.Count; ira614++) {
+          Write347_SectionGroupItemType("SectionGroupItem", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.SectionGroupItemType)a614[ira614]), false, false);
+        }
+      }
+    }
+    Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.ToolTip), false, false);
+    Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Explanation), false, false);
+    Write67_DependentPropertyType("ShowMoreLink", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.ShowMoreLink), false, false);
+    Write67_DependentPropertyType("MoreLinkLabel", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.MoreLinkLabel), false, false);
+    Write67_DependentPropertyType("ReadOnly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.ReadOnly), false, false);
+    Write67_DependentPropertyType("ShowGroupNameDynamic", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.ShowGroupNameDynamic), false, false);
+    // Scopes, ScopeRules and LoadRules close the child sequence, and each is skipped when null.
+    Write1415_ScopesType("Scopes", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ScopesType)o.Scopes), false, false);
+    Write186_ScopeRulesType("ScopeRules", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ScopeRulesType)o.ScopeRules), false, false);
+    Write188_LoadRulesType("LoadRules", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.LoadRulesType)o.LoadRules), false, false);
+    if (((bool)o.colSpanSpecified)) {
+    }
+    if (((bool)o.rowSpanSpecified)) {
+    }
+    if (((bool)o.showGroupNameSpecified)) {
+    }
+    if (((bool)o.forceNewLineSpecified)) {
+    }
+    if (((bool)o.persHiddenSpecified)) {
+    }
+    WriteEndElement(o);
+  }
         
         /// <summary>
         /// Writes a BrowseAndCollectPaneType. It starts with the same pane attributes as

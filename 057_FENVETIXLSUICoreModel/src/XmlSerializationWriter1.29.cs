@@ -106,23 +106,28 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// PropertyBag and CodeCCTSConfig children. The same exact-type rule applies.
         /// </summary>
         private void Write436_Item(string n, string ns, AlternativeDefaultSetSelectorType o, bool isNullable, bool needType) {
-            if (o == null) {
+            if ((o == null)) {
                 if (isNullable) {
                     WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            if (!needType && o.GetType() != typeof(AlternativeDefaultSetSelectorType)) {
-                throw CreateUnknownTypeException(o);
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(FENVETIX.LS.UI.Core.Model.AlternativeDefaultSetSelectorType))) {
+                    throw CreateUnknownTypeException(o);
+                }
             }
             WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                WriteXsiType("AlternativeDefaultSetSelectorType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            if (needType) WriteXsiType("AlternativeDefaultSetSelectorType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
             }
-            WriteAttribute("id", "", o.id);
-            WriteAttribute("bindingExpression", "", o.bindingExpression);
-            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.CodeCCTSConfig, false, false);
+            // A null bindingExpression leaves the attribute out.
+            this.WriteAttribute("bindingExpression", "", o.bindingExpression);
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CodeCCTSType)(o.CodeCCTSConfig)), false, false);
             WriteEndElement(o);
         }
 
@@ -131,34 +136,42 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// appear only when non-null. findFormPaneIsOpen is written only when true.
         /// </summary>
         private void Write435_AdvancedListPaneDefaultSetType(string n, string ns, AdvancedListPaneDefaultSetType o, bool isNullable, bool needType) {
-            if (o == null) {
+            if ((o == null)) {
                 if (isNullable) {
                     WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            if (!needType && o.GetType() != typeof(AdvancedListPaneDefaultSetType)) {
-                throw CreateUnknownTypeException(o);
+            System.Type t = o.GetType();
+            if ((needType == false)) {
+                if ((t != typeof(FENVETIX.LS.UI.Core.Model.AdvancedListPaneDefaultSetType))) {
+                    throw CreateUnknownTypeException(o);
+                }
             }
             WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                WriteXsiType("AdvancedListPaneDefaultSetType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            if (needType) WriteXsiType("AdvancedListPaneDefaultSetType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
             }
-            WriteAttribute("id", "", o.id);
-            WriteAttribute("variantName", "", o.variantName);
-            WriteAttribute("visualizationName", "", o.visualizationName);
-            WriteAttribute("defaultSetName", "", o.defaultSetName);
-            WriteAttribute("onExecute", "", o.onExecute);
-            WriteAttribute("findFormPaneRef", "", o.findFormPaneRef);
-            if (o.findFormPaneIsOpen) {
-                WriteAttribute("findFormPaneIsOpen", "", System.Xml.XmlConvert.ToString(o.findFormPaneIsOpen));
+            this.WriteAttribute("variantName", "", o.variantName);
+            this.WriteAttribute("visualizationName", "", o.visualizationName);
+            this.WriteAttribute("defaultSetName", "", o.defaultSetName);
+            this.WriteAttribute("onExecute", "", o.onExecute);
+            this.WriteAttribute("findFormPaneRef", "", o.findFormPaneRef);
+            // findFormPaneIsOpen and isAdaptationRemoved default to false and are written only
+            // when true.
+            if ((o.findFormPaneIsOpen != false)) {
+                this.WriteAttribute("findFormPaneIsOpen", "", System.Xml.XmlConvert.ToString(o.findFormPaneIsOpen));
             }
-            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            // Each StableAnchor is written as a FlexBaseAnchorType, whereas ListType writes its
-            // anchors as FlexStableAnchorType.
-            if (o.StableAnchor != null) {
-                foreach (FlexBaseAnchorType stableAnchor in o.StableAnchor) {
-                    Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", stableAnchor, false, false);
+            if ((o.isAdaptationRemoved != false)) {
+                this.WriteAttribute("isAdaptationRemoved", "", System.Xml.XmlConvert.ToString(o.isAdaptationRemoved));
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a23 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)(o.StableAnchor));
+            if ((a23 != null)) {
+                for (int ia = 0; (ia < a23.Count); ia = (ia + 1)) {
+                    Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)(a23[ia])), false, false);
                 }
             }
             WriteEndElement(o);
@@ -315,109 +328,194 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// false and the first enum member can each still be emitted when explicitly set.
         /// </summary>
         private void Write385_ListType(string n, string ns, ListType o, bool isNullable, bool needType) {
-            if (o == null) {
-                if (isNullable) {
-                    WriteNullTagLiteral(n, ns);
-                }
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if (!needType && o.GetType() != typeof(ListType)) {
-                throw CreateUnknownTypeException(o);
+
+            System.Type t;
+
+            // When the caller did not ask for an xsi:type, the runtime type is checked.
+            // AvailabilityCalendarListType is the only subtype handled: it is passed on with
+            // needType true so its element carries its own xsi:type. Any other derived type
+            // throws, so a new subclass must get its own branch here.
+            if (!needType) {
+                t = o.GetType();
+                if ((object)t != (object)typeof(global::FENVETIX.LS.UI.Core.Model.ListType)) {
+                    if ((object)t == (object)typeof(global::FENVETIX.LS.UI.Core.Model.AvailabilityCalendarListType)) {
+                        Write1999_AvailabilityCalendarListType(n, ns, (global::FENVETIX.LS.UI.Core.Model.AvailabilityCalendarListType)o, isNullable, true);
+                        return;
+                    } else {
+                        throw CreateUnknownTypeException(o);
+                    }
+                }
             }
+
+            // All attributes must be written after the start element and before the first child
+            // element. That is why every WriteAttribute call comes before PropertyBag.
             WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                WriteXsiType("ListType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            // An xsi:type is written only when the caller asked for it, for example when a derived
+            // type is written in place of its base.
+            if (needType) WriteXsiType(@"ListType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            // Plain string attributes like this one are passed through unconditionally.
+            // WriteAttribute leaves out a null string, so an unset id produces no attribute
+            // instead of an empty one.
+            WriteAttribute("id", @"", ((string)o.id));
+            // Value-type options with a matching ...Specified flag are written only when that flag
+            // is true. Otherwise a field left at false or 0 would show up in the XML as if it had
+            // been set on purpose.
+            if (o.isOrphanSpecified) {
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.isOrphan)));
             }
-            WriteAttribute("id", "", o.id);
             if (o.visibleRowsSpecified) {
-                WriteAttribute("visibleRows", "", System.Xml.XmlConvert.ToString(o.visibleRows));
+                WriteAttribute("visibleRows", @"", System.Xml.XmlConvert.ToString((int)((int)o.visibleRows)));
             }
             if (o.selectOptionSpecified) {
-                // The selectOption, positionOfCalcFields, gridMode and tableDesign enum writers
-                // throw for numbers outside their named members, even when the Specified flag is
-                // set.
-                WriteAttribute("selectOption", "", Write379_ListSelectionOptionType(o.selectOption));
+                WriteAttribute("selectOption", @"", Write379_ListSelectionOptionType(((global::FENVETIX.LS.UI.Core.Model.ListSelectionOptionType)o.selectOption)));
             }
             if (o.positionOfCalcFieldsSpecified) {
-                WriteAttribute("positionOfCalcFields", "", Write380_ListCalculationFieldPositions(o.positionOfCalcFields));
+                WriteAttribute("positionOfCalcFields", @"", Write380_ListCalculationFieldPositions(((global::FENVETIX.LS.UI.Core.Model.ListCalculationFieldPositions)o.positionOfCalcFields)));
             }
-            if (o.gridModeSpecified) {
-                WriteAttribute("gridMode", "", Write381_ListGridModeType(o.gridMode));
+            // Options without a Specified flag are compared to their default and written only when
+            // they differ. gridMode is left out when it is horizontal. If the default changes,
+            // this comparison has to change with it, or readers will see a different value.
+            if (((global::FENVETIX.LS.UI.Core.Model.ListGridModeType)o.gridMode != global::FENVETIX.LS.UI.Core.Model.ListGridModeType.horizontal)) {
+                WriteAttribute("gridMode", @"", Write381_ListGridModeType(((global::FENVETIX.LS.UI.Core.Model.ListGridModeType)o.gridMode)));
             }
             if (o.showFooterSpecified) {
-                WriteAttribute("showFooter", "", System.Xml.XmlConvert.ToString(o.showFooter));
+                WriteAttribute("showFooter", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.showFooter)));
             }
             if (o.tableDesignSpecified) {
-                WriteAttribute("tableDesign", "", Write382_ListDesignType(o.tableDesign));
+                WriteAttribute("tableDesign", @"", Write382_ListDesignType(((global::FENVETIX.LS.UI.Core.Model.ListDesignType)o.tableDesign)));
             }
             if (o.showHeaderRowSpecified) {
-                WriteAttribute("showHeaderRow", "", System.Xml.XmlConvert.ToString(o.showHeaderRow));
+                WriteAttribute("showHeaderRow", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.showHeaderRow)));
             }
             if (o.showGroupCountSpecified) {
-                WriteAttribute("showGroupCount", "", System.Xml.XmlConvert.ToString(o.showGroupCount));
+                WriteAttribute("showGroupCount", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.showGroupCount)));
             }
-            // groupSelectorWidth is a string rather than a number. Its text is passed through
-            // unchanged and omitted only when null.
-            WriteAttribute("groupSelectorWidth", "", o.groupSelectorWidth);
+            // groupSelectorWidth is written as text with no check or unit handling. A null value
+            // leaves the attribute out.
+            WriteAttribute("groupSelectorWidth", @"", ((string)o.groupSelectorWidth));
             if (o.startGroupExpandedSpecified) {
-                WriteAttribute("startGroupExpanded", "", System.Xml.XmlConvert.ToString(o.startGroupExpanded));
+                WriteAttribute("startGroupExpanded", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.startGroupExpanded)));
             }
             if (o.showRowCreatorSpecified) {
-                WriteAttribute("showRowCreator", "", System.Xml.XmlConvert.ToString(o.showRowCreator));
+                WriteAttribute("showRowCreator", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.showRowCreator)));
             }
-            if (o.visualization != ListPaneFlavourType.standard) {
-                WriteAttribute("visualization", "", Write383_ListPaneFlavourType(o.visualization));
+            if (((global::FENVETIX.LS.UI.Core.Model.ListPaneFlavourType)o.visualization != global::FENVETIX.LS.UI.Core.Model.ListPaneFlavourType.standard)) {
+                WriteAttribute("visualization", @"", Write383_ListPaneFlavourType(((global::FENVETIX.LS.UI.Core.Model.ListPaneFlavourType)o.visualization)));
             }
-            if (o.isHierarchical) {
-                WriteAttribute("isHierarchical", "", System.Xml.XmlConvert.ToString(o.isHierarchical));
+            // isHierarchical defaults to false, so only true is written.
+            if (o.isHierarchical != false) {
+                WriteAttribute("isHierarchical", @"", System.Xml.XmlConvert.ToString((bool)o.isHierarchical));
             }
-            // groupLinesBeforeItems defaults to true, so the test is inverted: the attribute
-            // appears only as "false". Removing the negation would write the default value and
-            // drop the meaningful one.
-            if (!o.groupLinesBeforeItems) {
-                WriteAttribute("groupLinesBeforeItems", "", System.Xml.XmlConvert.ToString(o.groupLinesBeforeItems));
+            if (o.hideLeafIcon != false) {
+                WriteAttribute("hideLeafIcon", @"", System.Xml.XmlConvert.ToString((bool)o.hideLeafIcon));
             }
-            // checkClassification defaults to Undefined. Only the other four members are written.
-            if (o.checkClassification != CheckListStyleType.Undefined) {
-                WriteAttribute("checkClassification", "", Write384_CheckListStyleType(o.checkClassification));
+            // groupLinesBeforeItems defaults to true, so the attribute appears only as
+            // groupLinesBeforeItems="false".
+            if (o.groupLinesBeforeItems != true) {
+                WriteAttribute("groupLinesBeforeItems", @"", System.Xml.XmlConvert.ToString((bool)o.groupLinesBeforeItems));
             }
-            // backendALV also defaults to true and, like groupLinesBeforeItems, is written only
-            // when false.
-            if (!o.backendALV) {
-                WriteAttribute("backendALV", "", System.Xml.XmlConvert.ToString(o.backendALV));
+            // checkClassification is left out when Undefined. This means Write595 only ever turns
+            // the other four members into text here.
+            if ((global::FENVETIX.LS.UI.Core.Model.CheckListStyleType)o.checkClassification != global::FENVETIX.LS.UI.Core.Model.CheckListStyleType.Undefined) {
+                WriteAttribute("checkClassification", @"", Write384_CheckListStyleType(((global::FENVETIX.LS.UI.Core.Model.CheckListStyleType)o.checkClassification)));
             }
-            WriteAttribute("cutActionEvent", "", o.cutActionEvent);
-            if (o.countTableEntries) {
-                WriteAttribute("countTableEntries", "", System.Xml.XmlConvert.ToString(o.countTableEntries));
+            // backendALV defaults to true. Like groupLinesBeforeItems, it is written only when
+            // false.
+            if (o.backendALV != true) {
+                WriteAttribute("backendALV", @"", System.Xml.XmlConvert.ToString((bool)o.backendALV));
             }
-            if (o.collapseToIntermediateResults) {
-                WriteAttribute("collapseToIntermediateResults", "", System.Xml.XmlConvert.ToString(o.collapseToIntermediateResults));
+            WriteAttribute("cutActionEvent", @"", ((string)o.cutActionEvent));
+            if (o.countTableEntries != false) {
+                WriteAttribute("countTableEntries", @"", System.Xml.XmlConvert.ToString((bool)o.countTableEntries));
+            }
+            if (o.collapseToIntermediateResults != false) {
+                WriteAttribute("collapseToIntermediateResults", @"", System.Xml.XmlConvert.ToString((bool)o.collapseToIntermediateResults));
             }
             if (o.isCellMergingAllowedSpecified) {
-                WriteAttribute("isCellMergingAllowed", "", System.Xml.XmlConvert.ToString(o.isCellMergingAllowed));
+                WriteAttribute("isCellMergingAllowed", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.isCellMergingAllowed)));
             }
-            if (o.scrollToSelectedRowEnabled) {
-                WriteAttribute("scrollToSelectedRowEnabled", "", System.Xml.XmlConvert.ToString(o.scrollToSelectedRowEnabled));
+            if (o.scrollToSelectedRowEnabled != false) {
+                WriteAttribute("scrollToSelectedRowEnabled", @"", System.Xml.XmlConvert.ToString((bool)o.scrollToSelectedRowEnabled));
             }
-            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            if (o.StableAnchor != null) {
-                foreach (FlexStableAnchorType stableAnchor in o.StableAnchor) {
-                    Write82_FlexStableAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", stableAnchor, false, false);
+            if (o.noBorder != false) {
+                WriteAttribute("noBorder", @"", System.Xml.XmlConvert.ToString((bool)o.noBorder));
+            }
+            if (o.fixedHeight != false) {
+                WriteAttribute("fixedHeight", @"", System.Xml.XmlConvert.ToString((bool)o.fixedHeight));
+            }
+            if (o.useDataPager != false) {
+                WriteAttribute("useDataPager", @"", System.Xml.XmlConvert.ToString((bool)o.useDataPager));
+            }
+            // FirstLastNumeric is the pager default and is never written from here. Choosing, for
+            // example, PreviousNext writes dataPagerDisplayMode="PreviousNext".
+            if ((global::FENVETIX.LS.UI.Core.Model.DataPagerDisplayModeType)o.dataPagerDisplayMode != global::FENVETIX.LS.UI.Core.Model.DataPagerDisplayModeType.FirstLastNumeric) {
+                WriteAttribute("dataPagerDisplayMode", @"", Write1996_DataPagerDisplayModeType(((global::FENVETIX.LS.UI.Core.Model.DataPagerDisplayModeType)o.dataPagerDisplayMode)));
+            }
+            if (o.exportOptionEnabled != false) {
+                WriteAttribute("exportOptionEnabled", @"", System.Xml.XmlConvert.ToString((bool)o.exportOptionEnabled));
+            }
+            if (o.exportAllColumns != false) {
+                WriteAttribute("exportAllColumns", @"", System.Xml.XmlConvert.ToString((bool)o.exportAllColumns));
+            }
+            // complexFieldExportSetting is written only for multiple, since single is the default.
+            if ((global::FENVETIX.LS.UI.Core.Model.ComplexFieldExportSettingType)o.complexFieldExportSetting != global::FENVETIX.LS.UI.Core.Model.ComplexFieldExportSettingType.single) {
+                WriteAttribute("complexFieldExportSetting", @"", Write1997_ComplexFieldExportSettingType(((global::FENVETIX.LS.UI.Core.Model.ComplexFieldExportSettingType)o.complexFieldExportSetting)));
+            }
+            if (o.enableFilterOnIntegratedToolbar != false) {
+                WriteAttribute("enableFilterOnIntegratedToolbar", @"", System.Xml.XmlConvert.ToString((bool)o.enableFilterOnIntegratedToolbar));
+            }
+            if (o.disableChunkViewDefaulting != false) {
+                WriteAttribute("disableChunkViewDefaulting", @"", System.Xml.XmlConvert.ToString((bool)o.disableChunkViewDefaulting));
+            }
+            // thumbnailViewType is written only for Round, since Square is the default.
+            if ((global::FENVETIX.LS.UI.Core.Model.ImageContainerShapeType)o.thumbnailViewType != global::FENVETIX.LS.UI.Core.Model.ImageContainerShapeType.Square) {
+                WriteAttribute("thumbnailViewType", @"", Write1998_ImageContainerShapeType(((global::FENVETIX.LS.UI.Core.Model.ImageContainerShapeType)o.thumbnailViewType)));
+            }
+            if (o.displayOnlyOnMobile != false) {
+                WriteAttribute("displayOnlyOnMobile", @"", System.Xml.XmlConvert.ToString((bool)o.displayOnlyOnMobile));
+            }
+            // Child elements follow in schema order, and a reader expecting a sequence depends on
+            // that order. PropertyBag uses the base-1.0 namespace, while all other children use
+            // uxview-1.0. A null child of any kind writes nothing, because isNullable is false.
+            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            // StableAnchor is a repeated element with no wrapper. Each item becomes its own
+            // StableAnchor element, in list order. A null or empty list writes nothing.
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexStableAnchorType> a_74_0 = (System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexStableAnchorType>)o.StableAnchor;
+            int ia_74_0;
+            if (a_74_0 != null) {
+                for (ia_74_0 = 0; ia_74_0 < ((System.Collections.ICollection)a_74_0).Count; ia_74_0++) {
+                    Write82_FlexStableAnchorType("StableAnchor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexStableAnchorType)a_74_0[ia_74_0]), false, false);
                 }
             }
-            Write67_DependentPropertyType("Binding", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Binding, false, false);
-            Write67_DependentPropertyType("ReadOnly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ReadOnly, false, false);
-            Write67_DependentPropertyType("EnableGrouping", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.EnableGrouping, false, false);
-            // AdditionalListHeader is a single optional element. It comes before the Column
-            // sequence, and ListHeader and EmptyTableText follow after it.
-            Write378_AddtionalListHeaderType("AdditionalListHeader", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.AdditionalListHeader, false, false);
-            if (o.Column != null) {
-                foreach (ListColumnType column in o.Column) {
-                    Write346_ListColumnType("Column", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", column, false, false);
+            Write67_DependentPropertyType("Binding", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Binding), false, false);
+            Write67_DependentPropertyType("ReadOnly", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.ReadOnly), false, false);
+            Write67_DependentPropertyType("EnableGrouping", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.EnableGrouping), false, false);
+            Write378_AddtionalListHeaderType("AdditionalListHeader", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.AddtionalListHeaderType)o.AdditionalListHeader), false, false);
+            // Each column becomes a sibling Column element, in list order. Duplicates are written
+            // as given.
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ListColumnType> a_78_0 = (System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ListColumnType>)o.Column;
+            if (a_78_0 != null) {
+                for (int ia_78_0 = 0; ia_78_0 < ((System.Collections.ICollection)a_78_0).Count; ia_78_0++) {
+                    Write346_ListColumnType("Column", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ListColumnType)a_78_0[ia_78_0]), false, false);
                 }
             }
-            Write67_DependentPropertyType("ListHeader", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ListHeader, false, false);
-            Write67_DependentPropertyType("EmptyTableText", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.EmptyTableText, false, false);
+            Write67_DependentPropertyType("ListHeader", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.ListHeader), false, false);
+            Write67_DependentPropertyType("EmptyTableText", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.EmptyTableText), false, false);
+            Write67_DependentPropertyType("SelectedCellFieldPath", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.SelectedCellFieldPath), false, false);
+            Write1988_HierarchySearchTextBoxType("FindAndLocate", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.HierarchySearchTextBoxType)o.FindAndLocate), false, false);
+            Write1484_UXDragDataContainerType("Drag", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDragDataContainerType)o.Drag), false, false);
+            Write67_DependentPropertyType("EnableMassCreation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.EnableMassCreation), false, false);
+            Write67_DependentPropertyType("AllowMassCreation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.AllowMassCreation), false, false);
+            Write67_DependentPropertyType("EnableCheckAndAdd", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.EnableCheckAndAdd), false, false);
+            Write67_DependentPropertyType("AllowCheckAndAdd", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.AllowCheckAndAdd), false, false);
+            Write1989_ButtonIdCollectionType("ButtonIdCollection", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ButtonIdCollectionType)o.ButtonIdCollection), false, false);
+            Write67_DependentPropertyType("EnableMassEdit", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.EnableMassEdit), false, false);
+            Write67_DependentPropertyType("AllowMassEdit", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.AllowMassEdit), false, false);
+            // Closes the ListType element opened above.
             WriteEndElement(o);
         }
 
@@ -426,24 +524,27 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// in list order.
         /// </summary>
         private void Write378_AddtionalListHeaderType(string n, string ns, AddtionalListHeaderType o, bool isNullable, bool needType) {
-            if (o == null) {
-                if (isNullable) {
-                    WriteNullTagLiteral(n, ns);
-                }
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if (!needType && o.GetType() != typeof(AddtionalListHeaderType)) {
-                throw CreateUnknownTypeException(o);
+
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t != (object)typeof(global::FENVETIX.LS.UI.Core.Model.AddtionalListHeaderType)) throw CreateUnknownTypeException(o);
             }
+
             WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                WriteXsiType("AddtionalListHeaderType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            if (needType) WriteXsiType(@"AddtionalListHeaderType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((string)o.id));
+            if (o.isOrphanSpecified) {
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.isOrphan)));
             }
-            WriteAttribute("id", "", o.id);
-            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            if (o.HeaderColumn != null) {
-                foreach (ListHeaderColumnType headerColumn in o.HeaderColumn) {
-                    Write377_ListHeaderColumnType("HeaderColumn", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", headerColumn, false, false);
+            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ListHeaderColumnType> a_23_0 = (System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ListHeaderColumnType>)o.HeaderColumn;
+            if (a_23_0 != null) {
+                for (int ia_23_0 = 0; ia_23_0 < ((System.Collections.ICollection)a_23_0).Count; ia_23_0++) {
+                    Write377_ListHeaderColumnType("HeaderColumn", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ListHeaderColumnType)a_23_0[ia_23_0]), false, false);
                 }
             }
             WriteEndElement(o);
@@ -454,23 +555,27 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// present. An unset int is therefore written as "0".
         /// </summary>
         private void Write377_ListHeaderColumnType(string n, string ns, ListHeaderColumnType o, bool isNullable, bool needType) {
-            if (o == null) {
-                if (isNullable) {
-                    WriteNullTagLiteral(n, ns);
-                }
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if (!needType && o.GetType() != typeof(ListHeaderColumnType)) {
-                throw CreateUnknownTypeException(o);
+
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t != (object)typeof(global::FENVETIX.LS.UI.Core.Model.ListHeaderColumnType)) throw CreateUnknownTypeException(o);
             }
+
             WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                WriteXsiType("ListHeaderColumnType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            if (needType) WriteXsiType(@"ListHeaderColumnType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((string)o.id));
+            if (o.isOrphanSpecified) {
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.isOrphan)));
             }
-            WriteAttribute("id", "", o.id);
-            WriteAttribute("colspan", "", System.Xml.XmlConvert.ToString(o.colspan));
-            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            Write67_DependentPropertyType("Label", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Label, false, false);
+            // The number is formatted with XmlConvert, which does not depend on culture. For
+            // example, 3 always becomes "3", whatever the thread's locale.
+            WriteAttribute("colspan", @"", System.Xml.XmlConvert.ToString((int)((int)o.colspan)));
+            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            Write67_DependentPropertyType("Label", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Label), false, false);
             WriteEndElement(o);
         }
 

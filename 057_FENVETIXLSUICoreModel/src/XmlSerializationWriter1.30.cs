@@ -209,54 +209,63 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeType)) throw CreateUnknownTypeException(o);
+                if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeType))) {
+                    throw CreateUnknownTypeException(o);
+                }
             }
-            
+    
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType("NetworkChartNodeType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute("id", @"", ((global::System.String)o.@id));
-            WriteAttribute("name", @"", ((global::System.String)o.@name));
-            WriteAttribute("width", @"", ((global::System.String)o.@width));
-            // The attribute name "heigth" is written exactly as spelled. Existing documents and
-            // readers match this spelling, so it cannot be renamed here alone.
-            WriteAttribute("heigth", @"", ((global::System.String)o.@heigth));
-            // The showControlArea attribute appears only when its Specified flag is set, so false
-            // is written only when it is explicitly requested.
-            if (((global::System.Boolean)o.@showControlAreaSpecified) || ((global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeType)o).@showControlAreaSpecified) {
-                WriteAttribute("showControlArea", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@showControlArea));
+            if (needType) WriteXsiType(@"NetworkChartNodeType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((string)o.@id));
+            if (o.@isOrphanSpecified) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)o.@isOrphan)));
             }
-            WriteAttribute("onNodeDropped", @"", ((global::System.String)o.@onNodeDropped));
-            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            Write67_DependentPropertyType("Binding", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Binding), false, false);
-            // Each mapping becomes its own sibling TypeMapping element, with no wrapping list
-            // element. A null list and an empty list both produce no elements at all.
-            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeTypeMappingType> typeMappings = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeTypeMappingType>)o.@TypeMapping);
-            if (typeMappings != null) {
-                for (int i = 0;i < ((global::System.Collections.ICollection)typeMappings).Count; i++) {
-                    // A null entry in the list is skipped without a trace, because isNullable is
-                    // passed as false.
-                    Write359_Item("TypeMapping", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeTypeMappingType)typeMappings[i]), false, false);
+            WriteAttribute(@"name", @"", ((string)o.@name));
+            WriteAttribute(@"width", @"", ((string)o.@width));
+            // The attribute name is spelled heigth and must stay the same as the property and the
+            // schema. Otherwise existing documents stop reading back.
+            WriteAttribute(@"heigth", @"", ((string)o.@heigth));
+            // showControlArea appears only when its Specified flag is set, so an unset flag and
+            // false stay distinct.
+            if (o.@showControlAreaSpecified) {
+                WriteAttribute(@"showControlArea", @"", System.Xml.XmlConvert.ToString(((bool)o.@showControlArea)));
+            }
+            WriteAttribute(@"onNodeDropped", @"", ((string)o.@onNodeDropped));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (o.@isOrphanSpecified) {
+            }
+            Write67_DependentPropertyType(@"Binding", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Binding), false, false);
+            // Each type mapping becomes its own TypeMapping element, in list order. Null and empty
+            // lists write nothing.
+            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeTypeMappingType> a7 = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeTypeMappingType>)o.@TypeMapping);
+            if (a7!=null) {
+                for (int ia = 0; ia < ((System.Collections.ICollection)a7).Count; ia++) {
+                    Write359_Item(@"TypeMapping", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeTypeMappingType)a7[ia]), false, false);
                 }
             }
-            // RelationshipDefinition sits between the TypeMapping and ListVariant elements, and
-            // that placement must be kept.
-            Write362_NetworkRelationshipType("RelationshipDefinition", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipType)o.@RelationshipDefinition), false, false);
-            // The same rules as for the type mappings apply here: each variant is written as a
-            // repeated ListVariant element, and null lists and null entries are skipped.
-            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeVariantType> listVariants = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeVariantType>)o.@ListVariant);
-            if (listVariants != null) {
-                for (int i = 0;i < ((global::System.Collections.ICollection)listVariants).Count; i++) {
-                    Write363_NetworkChartNodeVariantType("ListVariant", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeVariantType)listVariants[i]), false, false);
+            // The relationship definition sits between the type mappings and the list variants, as
+            // the schema sequence requires.
+            Write362_NetworkRelationshipType(@"RelationshipDefinition", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipType)o.@RelationshipDefinition), false, false);
+            // List variants use a second index name because they have their own loop. Each variant
+            // is written as a sibling ListVariant element.
+            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeVariantType> a8 = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeVariantType>)o.@ListVariant);
+            if (a8!=null) {
+                for (int ib = 0; ib < ((System.Collections.ICollection)a8).Count; ib++) {
+                    Write363_NetworkChartNodeVariantType(@"ListVariant", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeVariantType)a8[ib]), false, false);
                 }
             }
-            Write67_DependentPropertyType("Id", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Id), false, false);
-            Write67_DependentPropertyType("ParentId", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ParentId), false, false);
-            Write67_DependentPropertyType("Type", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Type), false, false);
-            Write67_DependentPropertyType("RightNeighbourId", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@RightNeighbourId), false, false);
-            Write67_DependentPropertyType("IsLinkable", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@IsLinkable), false, false);
-            Write67_DependentPropertyType("Tooltip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Tooltip), false, false);
-            Write67_DependentPropertyType("IsCollapsed", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@IsCollapsed), false, false);
-            Write64_NavigationType("ContextMenu", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NavigationType)o.@ContextMenu), false, false);
+            // Id, ParentId and RightNeighbourId are dependent properties, not attributes. Each is
+            // a child element, and a null value omits that element.
+            Write67_DependentPropertyType(@"Id", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Id), false, false);
+            Write67_DependentPropertyType(@"ParentId", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ParentId), false, false);
+            Write67_DependentPropertyType(@"Type", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Type), false, false);
+            Write67_DependentPropertyType(@"RightNeighbourId", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@RightNeighbourId), false, false);
+            Write67_DependentPropertyType(@"IsLinkable", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@IsLinkable), false, false);
+            Write67_DependentPropertyType(@"Tooltip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Tooltip), false, false);
+            Write67_DependentPropertyType(@"IsCollapsed", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@IsCollapsed), false, false);
+            Write64_NavigationType(@"ContextMenu", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NavigationType)o.@ContextMenu), false, false);
+            if (o.@showControlAreaSpecified) {
+            }
             WriteEndElement(o);
         }
         
@@ -270,21 +279,28 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeVariantType)) throw CreateUnknownTypeException(o);
+                if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeVariantType))) {
+                    throw CreateUnknownTypeException(o);
+                }
             }
-            
+    
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType("NetworkChartNodeVariantType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute("id", @"", ((global::System.String)o.@id));
-            WriteAttribute("name", @"", ((global::System.String)o.@name));
-            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            Write67_DependentPropertyType("Title", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Title), false, false);
-            // Each cell is written as a repeated CellDefinition element. When the list is null,
-            // nothing is written.
-            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartCellType> cellDefinitions = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartCellType>)o.@CellDefinition);
-            if (cellDefinitions != null) {
-                for (int i = 0;i < ((global::System.Collections.ICollection)cellDefinitions).Count; i++) {
-                    Write355_NetworkChartCellType("CellDefinition", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkChartCellType)cellDefinitions[i]), false, false);
+            if (needType) WriteXsiType(@"NetworkChartNodeVariantType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((string)o.@id));
+            if (o.@isOrphanSpecified) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)o.@isOrphan)));
+            }
+            WriteAttribute(@"name", @"", ((string)o.@name));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (o.@isOrphanSpecified) {
+            }
+            Write67_DependentPropertyType(@"Title", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Title), false, false);
+            // Cells are written in list order. Row and column come from each cell's own
+            // attributes, not from its position in the list.
+            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartCellType> a7 = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartCellType>)o.@CellDefinition);
+            if (a7!=null) {
+                for (int ia = 0; ia < ((System.Collections.ICollection)a7).Count; ia++) {
+                    Write355_NetworkChartCellType(@"CellDefinition", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkChartCellType)a7[ia]), false, false);
                 }
             }
             WriteEndElement(o);
@@ -351,31 +367,37 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipType)) throw CreateUnknownTypeException(o);
-            }
-            
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType("NetworkRelationshipType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute("id", @"", ((global::System.String)o.@id));
-            WriteAttribute("name", @"", ((global::System.String)o.@name));
-            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            Write67_DependentPropertyType("Binding", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Binding), false, false);
-            Write67_DependentPropertyType("Id", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Id), false, false);
-            Write67_DependentPropertyType("SuccessionType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@SuccessionType), false, false);
-            // The succession type mappings are written as repeated SuccessionTypeMapping elements
-            // between SuccessionType and PredecessorId.
-            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeMappingType> successionTypeMappings = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeMappingType>)o.@SuccessionTypeMapping);
-            if (successionTypeMappings != null) {
-                for (int i = 0;i < ((global::System.Collections.ICollection)successionTypeMappings).Count; i++) {
-                    Write361_Item("SuccessionTypeMapping", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeMappingType)successionTypeMappings[i]), false, false);
+                if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipType))) {
+                    throw CreateUnknownTypeException(o);
                 }
             }
-            Write67_DependentPropertyType("PredecessorId", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@PredecessorId), false, false);
-            Write67_DependentPropertyType("SuccessorId", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@SuccessorId), false, false);
-            Write67_DependentPropertyType("IsChangeable", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@IsChangeable), false, false);
-            Write67_DependentPropertyType("Label", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Label), false, false);
-            Write67_DependentPropertyType("Tooltip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Tooltip), false, false);
-            Write64_NavigationType("ContextMenu", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NavigationType)o.@ContextMenu), false, false);
+    
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"NetworkRelationshipType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((string)o.@id));
+            if (o.@isOrphanSpecified) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)o.@isOrphan)));
+            }
+            WriteAttribute(@"name", @"", ((string)o.@name));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (o.@isOrphanSpecified) {
+            }
+            Write67_DependentPropertyType(@"Binding", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Binding), false, false);
+            Write67_DependentPropertyType(@"Id", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Id), false, false);
+            Write67_DependentPropertyType(@"SuccessionType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@SuccessionType), false, false);
+            // Each succession type mapping becomes a SuccessionTypeMapping element, in list order.
+            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeMappingType> a7 = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeMappingType>)o.@SuccessionTypeMapping);
+            if (a7!=null) {
+                for (int ia = 0; ia < ((System.Collections.ICollection)a7).Count; ia++) {
+                    Write361_Item(@"SuccessionTypeMapping", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeMappingType)a7[ia]), false, false);
+                }
+            }
+            Write67_DependentPropertyType(@"PredecessorId", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@PredecessorId), false, false);
+            Write67_DependentPropertyType(@"SuccessorId", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@SuccessorId), false, false);
+            Write67_DependentPropertyType(@"IsChangeable", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@IsChangeable), false, false);
+            Write67_DependentPropertyType(@"Label", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Label), false, false);
+            Write67_DependentPropertyType(@"Tooltip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Tooltip), false, false);
+            Write64_NavigationType(@"ContextMenu", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NavigationType)o.@ContextMenu), false, false);
             WriteEndElement(o);
         }
         
@@ -389,17 +411,24 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeMappingType)) throw CreateUnknownTypeException(o);
+                if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeMappingType))) {
+                    throw CreateUnknownTypeException(o);
+                }
             }
-            
+    
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType("NetworkRelationshipSuccessionTypeMappingType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute("id", @"", ((global::System.String)o.@id));
-            WriteAttribute("value", @"", ((global::System.String)o.@value));
-            // The successionType attribute is always written. An undeclared enum value throws at
-            // this point.
-            WriteAttribute("successionType", @"", Write360_Item(((global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeType)o.@successionType)));
-            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (needType) WriteXsiType(@"NetworkRelationshipSuccessionTypeMappingType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((string)o.@id));
+            if (o.@isOrphanSpecified) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)o.@isOrphan)));
+            }
+            WriteAttribute(@"value", @"", ((string)o.@value));
+            // successionType has no omitted default. An undefined enum value throws here, before
+            // the element is closed.
+            WriteAttribute(@"successionType", @"", Write360_Item(((global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeType)o.@successionType)));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (o.@isOrphanSpecified) {
+            }
             WriteEndElement(o);
         }
         
@@ -432,15 +461,22 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeTypeMappingType)) throw CreateUnknownTypeException(o);
+                if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeTypeMappingType))) {
+                    throw CreateUnknownTypeException(o);
+                }
             }
-            
+    
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType("NetworkChartNodeTypeMappingType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute("id", @"", ((global::System.String)o.@id));
-            WriteAttribute("value", @"", ((global::System.String)o.@value));
-            WriteAttribute("nodeType", @"", Write356_NetworkChartPaneNodeType(((global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneNodeType)o.@nodeType)));
-            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (needType) WriteXsiType(@"NetworkChartNodeTypeMappingType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((string)o.@id));
+            if (o.@isOrphanSpecified) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)o.@isOrphan)));
+            }
+            WriteAttribute(@"value", @"", ((string)o.@value));
+            WriteAttribute(@"nodeType", @"", Write356_NetworkChartPaneNodeType(((global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneNodeType)o.@nodeType)));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (o.@isOrphanSpecified) {
+            }
             WriteEndElement(o);
         }
         
@@ -478,19 +514,27 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.NetworkChartTemplateType)) throw CreateUnknownTypeException(o);
+                if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.NetworkChartTemplateType))) {
+                    throw CreateUnknownTypeException(o);
+                }
             }
-            
+    
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType("NetworkChartTemplateType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute("id", @"", ((global::System.String)o.@id));
-            WriteAttribute("name", @"", ((global::System.String)o.@name));
-            WriteAttribute("width", @"", ((global::System.String)o.@width));
-            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartTemplateNodeType> templateNodeDefinitions = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartTemplateNodeType>)o.@TemplateNodeDefinition);
-            if (templateNodeDefinitions != null) {
-                for (int i = 0;i < ((global::System.Collections.ICollection)templateNodeDefinitions).Count; i++) {
-                    Write357_NetworkChartTemplateNodeType("TemplateNodeDefinition", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkChartTemplateNodeType)templateNodeDefinitions[i]), false, false);
+            if (needType) WriteXsiType(@"NetworkChartTemplateType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((string)o.@id));
+            if (o.@isOrphanSpecified) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)o.@isOrphan)));
+            }
+            WriteAttribute(@"name", @"", ((string)o.@name));
+            // width is a string and is written without checking. A null width gives no attribute.
+            WriteAttribute(@"width", @"", ((string)o.@width));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (o.@isOrphanSpecified) {
+            }
+            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartTemplateNodeType> a7 = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartTemplateNodeType>)o.@TemplateNodeDefinition);
+            if (a7!=null) {
+                for (int ia = 0; ia < ((System.Collections.ICollection)a7).Count; ia++) {
+                    Write357_NetworkChartTemplateNodeType(@"TemplateNodeDefinition", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkChartTemplateNodeType)a7[ia]), false, false);
                 }
             }
             WriteEndElement(o);
@@ -507,23 +551,31 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.NetworkChartTemplateNodeType)) throw CreateUnknownTypeException(o);
+                if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.NetworkChartTemplateNodeType))) {
+                    throw CreateUnknownTypeException(o);
+                }
             }
-            
+    
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType("NetworkChartTemplateNodeType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute("id", @"", ((global::System.String)o.@id));
-            WriteAttribute("name", @"", ((global::System.String)o.@name));
-            // The node type is always written, and an undeclared value throws before the element
-            // is closed.
-            WriteAttribute("type", @"", Write356_NetworkChartPaneNodeType(((global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneNodeType)o.@type)));
-            WriteAttribute("templateDroppedEvent", @"", ((global::System.String)o.@templateDroppedEvent));
-            WriteAttribute("rowIndex", @"", ((global::System.String)o.@rowIndex));
-            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartCellType> cellDefinitions = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartCellType>)o.@CellDefinition);
-            if (cellDefinitions != null) {
-                for (int i = 0;i < ((global::System.Collections.ICollection)cellDefinitions).Count; i++) {
-                    Write355_NetworkChartCellType("CellDefinition", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkChartCellType)cellDefinitions[i]), false, false);
+            if (needType) WriteXsiType(@"NetworkChartTemplateNodeType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((string)o.@id));
+            if (o.@isOrphanSpecified) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)o.@isOrphan)));
+            }
+            WriteAttribute(@"name", @"", ((string)o.@name));
+            // type is always written. An undefined node type throws before any child element is
+            // written.
+            WriteAttribute(@"type", @"", Write356_NetworkChartPaneNodeType(((global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneNodeType)o.@type)));
+            WriteAttribute(@"templateDroppedEvent", @"", ((string)o.@templateDroppedEvent));
+            // rowIndex is kept as a string and passed through unparsed, like the cell indexes.
+            WriteAttribute(@"rowIndex", @"", ((string)o.@rowIndex));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (o.@isOrphanSpecified) {
+            }
+            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartCellType> a7 = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartCellType>)o.@CellDefinition);
+            if (a7!=null) {
+                for (int ia = 0; ia < ((System.Collections.ICollection)a7).Count; ia++) {
+                    Write355_NetworkChartCellType(@"CellDefinition", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkChartCellType)a7[ia]), false, false);
                 }
             }
             WriteEndElement(o);
@@ -639,30 +691,33 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// binding and the static templates.
         /// </summary>
         private void Write418_TemplateAreaType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.TemplateAreaType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((object)(o) == null) {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.TemplateAreaType)) throw CreateUnknownTypeException(o);
+                if (t != typeof(TemplateAreaType)) throw CreateUnknownTypeException(o);
             }
             
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType("TemplateAreaType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute("id", @"", ((global::System.String)o.@id));
-            // The templateGroupField and defaultSet attributes are omitted when null.
-            WriteAttribute("templateGroupField", @"", ((global::System.String)o.@templateGroupField));
-            WriteAttribute("defaultSet", @"", ((global::System.String)o.@defaultSet));
-            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            Write67_DependentPropertyType("Binding", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Binding), false, false);
-            Write416_TemplateType("TemplateBinding", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TemplateType)o.@TemplateBinding), false, false);
-            // Each static template is written as a repeated StaticTemplate element, after
-            // TemplateBinding. A null list writes none.
-            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.TemplateAccordianType> staticTemplates = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.TemplateAccordianType>)o.@StaticTemplate);
-            if (staticTemplates != null) {
-                for (int i = 0;i < ((global::System.Collections.ICollection)staticTemplates).Count; i++) {
-                    Write417_TemplateAccordianType("StaticTemplate", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TemplateAccordianType)staticTemplates[i]), false, false);
+            if (needType) WriteXsiType(@"TemplateAreaType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((string)o.@id));
+            if (((bool)o.@isOrphanSpecified))
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@isOrphan)));
+            WriteAttribute(@"templateGroupField", @"", ((string)o.@templateGroupField));
+            WriteAttribute(@"defaultSet", @"", ((string)o.@defaultSet));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            Write67_DependentPropertyType(@"Binding", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@Binding), false, false);
+            Write416_TemplateType(@"TemplateBinding", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TemplateType)o.@TemplateBinding), false, false);
+            {
+                // A null or empty StaticTemplate list writes no elements. Each group becomes its
+                // own StaticTemplate element, in list order.
+                System.Collections.Generic.List<TemplateAccordianType> a = ((System.Collections.Generic.List<TemplateAccordianType>)o.@StaticTemplate);
+                if (((System.Collections.Generic.List<TemplateAccordianType>)a) != null) {
+                    for (int ia = 0; ia < ((System.Collections.Generic.List<TemplateAccordianType>)a).Count; ia++) {
+                        Write417_TemplateAccordianType(@"StaticTemplate", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((System.Collections.Generic.List<TemplateAccordianType>)o.@StaticTemplate)[ia], false, false);
+                    }
                 }
             }
             WriteEndElement(o);

@@ -15,44 +15,31 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// true; otherwise nothing is written.
         /// </summary>
         private void Write417_TemplateAccordianType(string n, string ns, FENVETIX.LS.UI.Core.Model.TemplateAccordianType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)(o) == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            // When no xsi:type is requested, the runtime type must be exactly this class. A
-            // derived instance throws here instead of being written without its type information.
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if (((object)(t) == (object)(typeof(FENVETIX.LS.UI.Core.Model.TemplateAccordianType)))) {
-                }
-                else {
-                    throw this.CreateUnknownTypeException(o);
+                if (t != typeof(TemplateAccordianType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"TemplateAccordianType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((string)o.@id));
+            if (((bool)o.@isOrphanSpecified))
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@isOrphan)));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            Write67_DependentPropertyType(@"GroupTitle", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@GroupTitle), false, false);
+            {
+                System.Collections.Generic.List<TemplateType> a = ((System.Collections.Generic.List<TemplateType>)o.@Template);
+                if (((System.Collections.Generic.List<TemplateType>)a) != null) {
+                    for (int ia = 0; ia < ((System.Collections.Generic.List<TemplateType>)a).Count; ia++) {
+                        Write416_TemplateType(@"Template", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((System.Collections.Generic.List<TemplateType>)o.@Template)[ia], false, false);
+                    }
                 }
             }
-            // All attributes must follow this call and come before the first child element.
-            // XmlWriter cannot add attributes once element content has started, so attribute
-            // writes stay grouped at the top.
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("TemplateAccordianType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
-            // WriteAttribute with a null string writes no attribute, so an unset id or event name
-            // is simply absent rather than empty.
-            this.WriteAttribute("id", "", ((string)(o.id)));
-            // PropertyBag belongs to the base namespace while its siblings use the uxview
-            // namespace. Changing either URI changes the element's qualified name and breaks
-            // readers.
-            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            this.Write67_DependentPropertyType("GroupTitle", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.GroupTitle)), false, false);
-            // A null Template list writes nothing, and an empty list also writes nothing. The XML
-            // does not tell the two apart.
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.TemplateType> a6 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.TemplateType>)(o.Template));
-            if ((a6 != null)) {
-                for (int ab7 = 0; (ab7 < ((int)(a6.Count))); ab7 = (ab7 + 1)) {
-                    this.Write416_TemplateType("Template", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.TemplateType)(a6[ab7])), false, false);
-                }
-            }
-            this.WriteEndElement(o);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -61,37 +48,36 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// produces XML a strict reader rejects.
         /// </summary>
         private void Write416_TemplateType(string n, string ns, FENVETIX.LS.UI.Core.Model.TemplateType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)(o) == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if (((object)(t) == (object)(typeof(FENVETIX.LS.UI.Core.Model.TemplateType)))) {
-                }
-                else {
-                    throw this.CreateUnknownTypeException(o);
+                if (t != typeof(TemplateType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"TemplateType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((string)o.@id));
+            if (((bool)o.@isOrphanSpecified))
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@isOrphan)));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            Write67_DependentPropertyType(@"TemplateID", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@TemplateID), false, false);
+            // The XML element TemplateType is filled from the property TemplateType1. The property
+            // name differs from the element name because a member cannot share its enclosing
+            // class's name.
+            Write67_DependentPropertyType(@"TemplateType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@TemplateType1), false, false);
+            {
+                System.Collections.Generic.List<CellDataType> a = ((System.Collections.Generic.List<CellDataType>)o.@TemplateCellData);
+                if (((System.Collections.Generic.List<CellDataType>)a) != null) {
+                    for (int ia = 0; ia < ((System.Collections.Generic.List<CellDataType>)a).Count; ia++) {
+                        Write342_CellDataType(@"TemplateCellData", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((System.Collections.Generic.List<CellDataType>)o.@TemplateCellData)[ia], false, false);
+                    }
                 }
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("TemplateType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute("id", "", ((string)(o.id)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            this.Write67_DependentPropertyType("TemplateID", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.TemplateID)), false, false);
-            // The element named TemplateType is filled from the TemplateType1 member. The member
-            // name differs from the class name to avoid a clash, while the XML name keeps the
-            // schema form.
-            this.Write67_DependentPropertyType("TemplateType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.TemplateType1)), false, false);
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.CellDataType> a7 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.CellDataType>)(o.TemplateCellData));
-            if ((a7 != null)) {
-                for (int ab8 = 0; (ab8 < ((int)(a7.Count))); ab8 = (ab8 + 1)) {
-                    this.Write342_CellDataType("TemplateCellData", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CellDataType)(a7[ab8])), false, false);
-                }
-            }
-            this.Write67_DependentPropertyType("ToolTip", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ToolTip)), false, false);
-            this.WriteEndElement(o);
+            Write67_DependentPropertyType(@"ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@ToolTip), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -100,60 +86,54 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// events.
         /// </summary>
         private void Write415_HierarchicalGraphType(string n, string ns, FENVETIX.LS.UI.Core.Model.HierarchicalGraphType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)(o) == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if (((object)(t) == (object)(typeof(FENVETIX.LS.UI.Core.Model.HierarchicalGraphType)))) {
-                }
-                else {
-                    throw this.CreateUnknownTypeException(o);
-                }
+                if (t != typeof(HierarchicalGraphType)) throw CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("HierarchicalGraphType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute("id", "", ((string)(o.id)));
-            // The layout attribute is left out when it equals vertical, so a reader must treat a
-            // missing layout as vertical. If the reader's default changes, this comparison must
-            // change with it, or stored vertical graphs will load differently.
-            if ((o.layout != FENVETIX.LS.UI.Core.Model.HierarchicalGraphLayoutType.vertical)) {
-                this.WriteAttribute("layout", "", this.Write414_HierarchicalGraphLayoutType(((FENVETIX.LS.UI.Core.Model.HierarchicalGraphLayoutType)(o.layout))));
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"HierarchicalGraphType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((string)o.@id));
+            if (((bool)o.@isOrphanSpecified))
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@isOrphan)));
+            // The layout attribute is written only when it is not vertical. A graph saved with the
+            // vertical layout therefore has no layout attribute.
+            if (((HierarchicalGraphLayoutType)o.@layout) != HierarchicalGraphLayoutType.vertical) {
+                WriteAttribute(@"layout", @"", Write414_HierarchicalGraphLayoutType(((HierarchicalGraphLayoutType)o.@layout)));
             }
-            // Each event attribute is written only when its string is non-null, so any subset of
-            // the nine can appear.
-            this.WriteAttribute("birdViewEvent", "", ((string)(o.birdViewEvent)));
-            this.WriteAttribute("stepInEvent", "", ((string)(o.stepInEvent)));
-            this.WriteAttribute("stepOutEvent", "", ((string)(o.stepOutEvent)));
-            this.WriteAttribute("centerEvent", "", ((string)(o.centerEvent)));
-            this.WriteAttribute("cutEvent", "", ((string)(o.cutEvent)));
-            this.WriteAttribute("fitToPageEvent", "", ((string)(o.fitToPageEvent)));
-            this.WriteAttribute("defaultSetEvent", "", ((string)(o.defaultSetEvent)));
-            this.WriteAttribute("printPreviewEvent", "", ((string)(o.printPreviewEvent)));
-            this.WriteAttribute("printEvent", "", ((string)(o.printEvent)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            this.Write67_DependentPropertyType("Binding", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Binding)), false, false);
-            this.Write67_DependentPropertyType("NodeType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.NodeType)), false, false);
-            this.Write67_DependentPropertyType("ZoomFactor", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ZoomFactor)), false, false);
-            this.Write67_DependentPropertyType("IsMarked", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.IsMarked)), false, false);
-            // Node configurations are written in list order as repeated NodeConfiguration
-            // elements; null or empty lists add none.
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NodeConfigurationType> a8 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NodeConfigurationType>)(o.NodeConfiguration));
-            if ((a8 != null)) {
-                for (int ab9 = 0; (ab9 < ((int)(a8.Count))); ab9 = (ab9 + 1)) {
-                    this.Write412_NodeConfigurationType("NodeConfiguration", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.NodeConfigurationType)(a8[ab9])), false, false);
+            WriteAttribute(@"birdViewEvent", @"", ((string)o.@birdViewEvent));
+            WriteAttribute(@"stepInEvent", @"", ((string)o.@stepInEvent));
+            WriteAttribute(@"stepOutEvent", @"", ((string)o.@stepOutEvent));
+            WriteAttribute(@"centerEvent", @"", ((string)o.@centerEvent));
+            WriteAttribute(@"cutEvent", @"", ((string)o.@cutEvent));
+            WriteAttribute(@"fitToPageEvent", @"", ((string)o.@fitToPageEvent));
+            WriteAttribute(@"defaultSetEvent", @"", ((string)o.@defaultSetEvent));
+            WriteAttribute(@"printPreviewEvent", @"", ((string)o.@printPreviewEvent));
+            WriteAttribute(@"printEvent", @"", ((string)o.@printEvent));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            Write67_DependentPropertyType(@"Binding", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@Binding), false, false);
+            Write67_DependentPropertyType(@"NodeType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@NodeType), false, false);
+            Write67_DependentPropertyType(@"ZoomFactor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@ZoomFactor), false, false);
+            Write67_DependentPropertyType(@"IsMarked", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@IsMarked), false, false);
+            {
+                System.Collections.Generic.List<NodeConfigurationType> a = ((System.Collections.Generic.List<NodeConfigurationType>)o.@NodeConfiguration);
+                if (((System.Collections.Generic.List<NodeConfigurationType>)a) != null) {
+                    for (int ia = 0; ia < ((System.Collections.Generic.List<NodeConfigurationType>)a).Count; ia++) {
+                        Write412_NodeConfigurationType(@"NodeConfiguration", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((System.Collections.Generic.List<NodeConfigurationType>)o.@NodeConfiguration)[ia], false, false);
+                    }
                 }
             }
-            this.Write64_NavigationType("ContextMenu", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.NavigationType)(o.ContextMenu)), false, false);
-            // The three drop events reuse the same writer under different element names. A null
-            // event omits its element.
-            this.Write413_DropEventType("OnNodeDrop", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DropEventType)(o.OnNodeDrop)), false, false);
-            this.Write413_DropEventType("OnTemplateDrop", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DropEventType)(o.OnTemplateDrop)), false, false);
-            this.Write413_DropEventType("OnTemplateDropEmptyArea", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DropEventType)(o.OnTemplateDropEmptyArea)), false, false);
-            this.WriteEndElement(o);
+            Write64_NavigationType(@"ContextMenu", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((NavigationType)o.@ContextMenu), false, false);
+            // The three drop events share one writer. Only the element name tells a reader which
+            // drop case a handler belongs to.
+            Write413_DropEventType(@"OnNodeDrop", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DropEventType)o.@OnNodeDrop), false, false);
+            Write413_DropEventType(@"OnTemplateDrop", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DropEventType)o.@OnTemplateDrop), false, false);
+            Write413_DropEventType(@"OnTemplateDropEmptyArea", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DropEventType)o.@OnTemplateDropEmptyArea), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -162,27 +142,24 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// kept as is.
         /// </summary>
         private void Write413_DropEventType(string n, string ns, FENVETIX.LS.UI.Core.Model.DropEventType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)(o) == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if (((object)(t) == (object)(typeof(FENVETIX.LS.UI.Core.Model.DropEventType)))) {
-                }
-                else {
-                    throw this.CreateUnknownTypeException(o);
-                }
+                if (t != typeof(DropEventType)) throw CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("DropEventType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute("id", "", ((string)(o.id)));
-            this.WriteAttribute("eventHandler", "", ((string)(o.eventHandler)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            this.Write59_EventArgumentsType("eventArguments", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.EventArgumentsType)(o.eventArguments)), false, false);
-            this.WriteEndElement(o);
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"DropEventType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((string)o.@id));
+            if (((bool)o.@isOrphanSpecified))
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@isOrphan)));
+            WriteAttribute(@"eventHandler", @"", ((string)o.@eventHandler));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            Write59_EventArgumentsType(@"eventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((EventArgumentsType)o.@eventArguments), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -190,34 +167,33 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// the schema names them, not enum-checked like the graph layout.
         /// </summary>
         private void Write412_NodeConfigurationType(string n, string ns, FENVETIX.LS.UI.Core.Model.NodeConfigurationType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)(o) == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if (((object)(t) == (object)(typeof(FENVETIX.LS.UI.Core.Model.NodeConfigurationType)))) {
-                }
-                else {
-                    throw this.CreateUnknownTypeException(o);
+                if (t != typeof(NodeConfigurationType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"NodeConfigurationType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((string)o.@id));
+            if (((bool)o.@isOrphanSpecified))
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@isOrphan)));
+            WriteAttribute(@"Type", @"", ((string)o.@Type));
+            WriteAttribute(@"Layout", @"", ((string)o.@Layout));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            {
+                System.Collections.Generic.List<CellDataType> a = ((System.Collections.Generic.List<CellDataType>)o.@CellData);
+                if (((System.Collections.Generic.List<CellDataType>)a) != null) {
+                    for (int ia = 0; ia < ((System.Collections.Generic.List<CellDataType>)a).Count; ia++) {
+                        Write342_CellDataType(@"CellData", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((System.Collections.Generic.List<CellDataType>)o.@CellData)[ia], false, false);
+                    }
                 }
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("NodeConfigurationType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute("id", "", ((string)(o.id)));
-            this.WriteAttribute("Type", "", ((string)(o.Type)));
-            this.WriteAttribute("Layout", "", ((string)(o.Layout)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.CellDataType> a9 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.CellDataType>)(o.CellData));
-            if ((a9 != null)) {
-                for (int ac10 = 0; (ac10 < ((int)(a9.Count))); ac10 = (ac10 + 1)) {
-                    this.Write342_CellDataType("CellData", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CellDataType)(a9[ac10])), false, false);
-                }
-            }
-            this.Write67_DependentPropertyType("ToolTip", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ToolTip)), false, false);
-            this.WriteEndElement(o);
+            Write67_DependentPropertyType(@"ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@ToolTip), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>

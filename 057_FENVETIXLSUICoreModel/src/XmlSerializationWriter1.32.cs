@@ -107,44 +107,42 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// PropertyBag, Binding, list variants, bar definition, then the dependent properties.
         /// </summary>
         private void Write373_GanttChartItemType(string n, string ns, FENVETIX.LS.UI.Core.Model.GanttChartItemType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(FENVETIX.LS.UI.Core.Model.GanttChartItemType))) {
-                    throw this.CreateUnknownTypeException(o);
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.GanttChartItemType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"GanttChartItemType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            if (((bool)o.@isOrphanSpecified)) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+            }
+            WriteAttribute(@"name", @"", ((global::System.String)o.@name));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            // Empty: isOrphan was handled as an attribute; no nested content depends on this flag.
+            if (((bool)o.@isOrphanSpecified)) {
+            }
+            Write67_DependentPropertyType(@"Binding", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Binding), false, false);
+            // List variants are written in list order as repeated ListVariant elements, and they
+            // come before BarDefinition as the schema sequence requires.
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType> listVariants = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType>)o.@ListVariant);
+            if (listVariants != null) {
+                for (int i = 0; i < ((global::System.Collections.ICollection)listVariants).Count; i++) {
+                    Write367_GanttChartItemListVariantType(@"ListVariant", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType)listVariants[i]), false, false);
                 }
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType("GanttChartItemType", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0");
-            }
-            this.WriteAttribute("id", @"", ((string)(o.id)));
-            this.WriteAttribute("name", @"", ((string)(o.name)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.uimodel.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            this.Write67_DependentPropertyType("Binding", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Binding)), false, false);
-            // The list variants are written as repeated ListVariant elements without a wrapper. A
-            // null or empty list writes nothing, and null entries are skipped because isNullable
-            // is false.
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType> listVariants = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType>)(o.ListVariant));
-            if ((listVariants != null)) {
-                for (int index = 0; (index < listVariants.Count); index = (index + 1)) {
-                    this.Write367_GanttChartItemListVariantType("ListVariant", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType)(listVariants[index])), false, false);
-                }
-            }
-            // BarDefinition comes after the list variants. Moving it ahead of them changes the
-            // sequence a reader expects.
-            this.Write372_GanttChartBarType("BarDefinition", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GanttChartBarType)(o.BarDefinition)), false, false);
-            this.Write67_DependentPropertyType("Id", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Id)), false, false);
-            this.Write67_DependentPropertyType("ParentId", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ParentId)), false, false);
-            this.Write67_DependentPropertyType("RightNeighbourId", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.RightNeighbourId)), false, false);
-            this.Write67_DependentPropertyType("IsCollapsed", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.IsCollapsed)), false, false);
-            this.Write67_DependentPropertyType("SortBy", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.SortBy)), false, false);
-            this.WriteEndElement(o);
+            Write372_GanttChartBarType(@"BarDefinition", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.GanttChartBarType)o.@BarDefinition), false, false);
+            Write67_DependentPropertyType(@"Id", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Id), false, false);
+            Write67_DependentPropertyType(@"ParentId", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ParentId), false, false);
+            Write67_DependentPropertyType(@"RightNeighbourId", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@RightNeighbourId), false, false);
+            Write67_DependentPropertyType(@"IsCollapsed", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@IsCollapsed), false, false);
+            Write67_DependentPropertyType(@"SortBy", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@SortBy), false, false);
+            Write67_DependentPropertyType(@"IsTransparent", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@IsTransparent), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -152,60 +150,59 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// entries follow Constraint, which keeps each mapping list next to the property it maps.
         /// </summary>
         private void Write372_GanttChartBarType(string n, string ns, FENVETIX.LS.UI.Core.Model.GanttChartBarType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(FENVETIX.LS.UI.Core.Model.GanttChartBarType))) {
-                    throw this.CreateUnknownTypeException(o);
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.GanttChartBarType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"GanttChartBarType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            if (((bool)o.@isOrphanSpecified)) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+            }
+            WriteAttribute(@"name", @"", ((global::System.String)o.@name));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            // Empty: isOrphan was emitted as an attribute above, so this check adds nothing to the
+            // output.
+            if (((bool)o.@isOrphanSpecified)) {
+            }
+            Write67_DependentPropertyType(@"Binding", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Binding), false, false);
+            Write362_NetworkRelationshipType(@"RelationshipDefinition", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipType)o.@RelationshipDefinition), false, false);
+            Write285_DateTimeCCTSType(@"TooltipDateTimeFormat", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)o.@TooltipDateTimeFormat), false, false);
+            Write67_DependentPropertyType(@"Id", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Id), false, false);
+            Write67_DependentPropertyType(@"IsMoveable", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@IsMoveable), false, false);
+            Write67_DependentPropertyType(@"IsStartChangeable", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@IsStartChangeable), false, false);
+            Write67_DependentPropertyType(@"IsEndChangeable", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@IsEndChangeable), false, false);
+            Write67_DependentPropertyType(@"IsLinkable", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@IsLinkable), false, false);
+            Write67_DependentPropertyType(@"Type", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Type), false, false);
+            // Each mapping pairs a value string with a bar type. A null list or an empty list
+            // writes no TypeMapping elements.
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.GanttChartBarTypeMappingType> typeMappings = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.GanttChartBarTypeMappingType>)o.@TypeMapping);
+            if (typeMappings != null) {
+                for (int i = 0; i < ((global::System.Collections.ICollection)typeMappings).Count; i++) {
+                    Write369_GanttChartBarTypeMappingType(@"TypeMapping", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.GanttChartBarTypeMappingType)typeMappings[i]), false, false);
                 }
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType("GanttChartBarType", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0");
-            }
-            this.WriteAttribute("id", @"", ((string)(o.id)));
-            this.WriteAttribute("name", @"", ((string)(o.name)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.uimodel.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            this.Write67_DependentPropertyType("Binding", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Binding)), false, false);
-            // The relationship definition and tooltip format are single optional children, omitted
-            // when null.
-            this.Write362_NetworkRelationshipType("RelationshipDefinition", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.NetworkRelationshipType)(o.RelationshipDefinition)), false, false);
-            this.Write285_DateTimeCCTSType("TooltipDateTimeFormat", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)(o.TooltipDateTimeFormat)), false, false);
-            this.Write67_DependentPropertyType("Id", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Id)), false, false);
-            this.Write67_DependentPropertyType("IsMoveable", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.IsMoveable)), false, false);
-            this.Write67_DependentPropertyType("IsStartChangeable", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.IsStartChangeable)), false, false);
-            this.Write67_DependentPropertyType("IsEndChangeable", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.IsEndChangeable)), false, false);
-            this.Write67_DependentPropertyType("IsLinkable", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.IsLinkable)), false, false);
-            this.Write67_DependentPropertyType("Type", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Type)), false, false);
-            // Each mapping becomes its own TypeMapping element, in list order. Duplicates are
-            // written as they are, with no merging.
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.GanttChartBarTypeMappingType> typeMappings = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.GanttChartBarTypeMappingType>)(o.TypeMapping));
-            if ((typeMappings != null)) {
-                for (int index = 0; (index < typeMappings.Count); index = (index + 1)) {
-                    this.Write369_GanttChartBarTypeMappingType("TypeMapping", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GanttChartBarTypeMappingType)(typeMappings[index])), false, false);
+            Write67_DependentPropertyType(@"IsEmphasized", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@IsEmphasized), false, false);
+            Write67_DependentPropertyType(@"Constraint", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Constraint), false, false);
+            // A null list of constraint mappings writes nothing. Entries are written in list
+            // order.
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintMappingType> constraintMappings = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintMappingType>)o.@ConstraintMapping);
+            if (constraintMappings != null) {
+                for (int j = 0; j < ((global::System.Collections.ICollection)constraintMappings).Count; j++) {
+                    Write371_Item(@"ConstraintMapping", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintMappingType)constraintMappings[j]), false, false);
                 }
             }
-            this.Write67_DependentPropertyType("IsEmphasized", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.IsEmphasized)), false, false);
-            this.Write67_DependentPropertyType("Constraint", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Constraint)), false, false);
-            // ConstraintMapping entries are written the same way. A null list and an empty list
-            // both produce no elements.
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintMappingType> constraintMappings = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintMappingType>)(o.ConstraintMapping));
-            if ((constraintMappings != null)) {
-                for (int index = 0; (index < constraintMappings.Count); index = (index + 1)) {
-                    this.Write371_Item("ConstraintMapping", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintMappingType)(constraintMappings[index])), false, false);
-                }
-            }
-            this.Write67_DependentPropertyType("StartDateTime", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.StartDateTime)), false, false);
-            this.Write67_DependentPropertyType("EndDateTime", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.EndDateTime)), false, false);
-            this.Write67_DependentPropertyType("Progress", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Progress)), false, false);
-            this.Write67_DependentPropertyType("Label", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Label)), false, false);
-            this.Write67_DependentPropertyType("Tooltip", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Tooltip)), false, false);
-            this.WriteEndElement(o);
+            Write67_DependentPropertyType(@"StartDateTime", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@StartDateTime), false, false);
+            Write67_DependentPropertyType(@"EndDateTime", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@EndDateTime), false, false);
+            Write67_DependentPropertyType(@"Progress", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Progress), false, false);
+            Write67_DependentPropertyType(@"Label", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Label), false, false);
+            Write67_DependentPropertyType(@"Tooltip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Tooltip), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -213,29 +210,29 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// barConstraint has no default check, so it is always written, including none.
         /// </summary>
         private void Write371_Item(string n, string ns, FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintMappingType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintMappingType))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintMappingType)) throw CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType("GanttChartBarConstraintMappingType", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0");
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"GanttChartBarConstraintMappingType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            if (((bool)o.@isOrphanSpecified)) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
             }
-            this.WriteAttribute("id", @"", ((string)(o.id)));
-            this.WriteAttribute("value", @"", ((string)(o.value)));
-            // The enum is turned into its schema token by the mapper below. An undefined numeric
-            // value throws rather than writing a number.
-            this.WriteAttribute("barConstraint", @"", this.Write370_GanttChartBarConstraintType(((FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintType)(o.barConstraint))));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.uimodel.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            this.WriteEndElement(o);
+            WriteAttribute(@"value", @"", ((global::System.String)o.@value));
+            // barConstraint has no default check and is always written. A value outside the four
+            // known names throws during conversion, before the attribute is emitted.
+            WriteAttribute(@"barConstraint", @"", Write370_GanttChartBarConstraintType(((global::FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintType)o.@barConstraint)));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            // Empty: isOrphan is attribute-only, so the element continues straight to its end tag.
+            if (((bool)o.@isOrphanSpecified)) {
+            }
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -272,27 +269,29 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// always written, because this class has no default to skip.
         /// </summary>
         private void Write369_GanttChartBarTypeMappingType(string n, string ns, FENVETIX.LS.UI.Core.Model.GanttChartBarTypeMappingType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(FENVETIX.LS.UI.Core.Model.GanttChartBarTypeMappingType))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.GanttChartBarTypeMappingType)) throw CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType("GanttChartBarTypeMappingType", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0");
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"GanttChartBarTypeMappingType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            if (((bool)o.@isOrphanSpecified)) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
             }
-            this.WriteAttribute("id", @"", ((string)(o.id)));
-            this.WriteAttribute("value", @"", ((string)(o.value)));
-            this.WriteAttribute("barType", @"", this.Write368_GanttChartBarTypeType(((FENVETIX.LS.UI.Core.Model.GanttChartBarTypeType)(o.barType))));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.uimodel.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            this.WriteEndElement(o);
+            WriteAttribute(@"value", @"", ((global::System.String)o.@value));
+            // barType is always emitted, so an undefined enum value stops serialization with an
+            // exception.
+            WriteAttribute(@"barType", @"", Write368_GanttChartBarTypeType(((global::FENVETIX.LS.UI.Core.Model.GanttChartBarTypeType)o.@barType)));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            // Empty: isOrphan is attribute-only here too.
+            if (((bool)o.@isOrphanSpecified)) {
+            }
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -340,34 +339,41 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// order. A null column list writes no Column elements.
         /// </summary>
         private void Write367_GanttChartItemListVariantType(string n, string ns, FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType))) {
-                    throw this.CreateUnknownTypeException(o);
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"GanttChartItemListVariantType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            if (((bool)o.@isOrphanSpecified)) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+            }
+            WriteAttribute(@"name", @"", ((global::System.String)o.@name));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            // Empty: isOrphan is attribute-only; the nested elements below do not depend on it.
+            if (((bool)o.@isOrphanSpecified)) {
+            }
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> stableAnchors = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)o.@StableAnchor);
+            if (stableAnchors != null) {
+                for (int i = 0; i < ((global::System.Collections.ICollection)stableAnchors).Count; i++) {
+                    Write83_FlexBaseAnchorType(@"StableAnchor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)stableAnchors[i]), false, false);
                 }
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType("GanttChartItemListVariantType", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0");
-            }
-            this.WriteAttribute("id", @"", ((string)(o.id)));
-            this.WriteAttribute("name", @"", ((string)(o.name)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.uimodel.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            this.Write67_DependentPropertyType("Title", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Title)), false, false);
-            this.Write326_IconType("TreeColumnIcon", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.IconType)(o.TreeColumnIcon)), false, false);
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ListColumnType> columns = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ListColumnType>)(o.Column));
-            if ((columns != null)) {
-                for (int index = 0; (index < columns.Count); index = (index + 1)) {
-                    this.Write346_ListColumnType("Column", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ListColumnType)(columns[index])), false, false);
+            Write67_DependentPropertyType(@"Title", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Title), false, false);
+            Write326_IconType(@"TreeColumnIcon", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IconType)o.@TreeColumnIcon), false, false);
+            // Columns keep their list order in the output. A null list writes no Column elements.
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ListColumnType> columns = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ListColumnType>)o.@Column);
+            if (columns != null) {
+                for (int j = 0; j < ((global::System.Collections.ICollection)columns).Count; j++) {
+                    Write346_ListColumnType(@"Column", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ListColumnType)columns[j]), false, false);
                 }
             }
-            this.WriteEndElement(o);
+            WriteEndElement(o);
         }
         
         /// <summary>

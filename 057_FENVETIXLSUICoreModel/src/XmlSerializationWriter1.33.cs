@@ -141,40 +141,40 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// written whenever they are set.
         /// </summary>
         private void Write453_ServiceMapGroupType(string n, string ns, ServiceMapGroupType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
-                }
-                return;
-            }
-            if ((needType == false)) {
-                System.Type t = o.GetType();
-                if ((t != typeof(ServiceMapGroupType))) {
-                    throw this.CreateUnknownTypeException(((object)(o)));
-                }
-            }
-            this.WriteStartElement(n, ns, ((object)(o)), false, null);
-            if (needType) {
-                this.WriteXsiType("ServiceMapGroupType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            }
-            this.WriteAttribute("id", "", o.id);
-            this.WriteAttribute("iconResource", "", o.iconResource);
-            this.WriteAttribute("onTitleClick", "", o.onTitleClick);
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            this.Write67_DependentPropertyType("Title", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Title, false, false);
-            this.Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Explanation, false, false);
-            // Each link is written in list order as a sibling Link element, between Explanation
-            // and ScopeRules.
-            System.Collections.Generic.List<LinkType> links = o.Link;
-            if ((links != null)) {
-                for (int i = 0; (i < links.Count); i = (i + 1)) {
-                    this.Write329_LinkType("Link", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", links[i], false, false);
-                }
-            }
-            this.Write186_ScopeRulesType("ScopeRules", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ScopeRules, false, false);
-            this.Write188_LoadRulesType("LoadRules", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.LoadRules, false, false);
-            this.WriteEndElement(o);
+        if ((object)o == null) {
+            if (isNullable) this.WriteNullTagLiteral(n, ns);
+            return;
         }
+        if (!needType) {
+            System.Type t = o.GetType();
+            if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.ServiceMapGroupType))) {
+                throw this.CreateUnknownTypeException(((object)(o)));
+            }
+        }
+        
+        this.WriteStartElement(n, ns, ((object)(o)), false, null);
+        if (needType) WriteXsiType(@"ServiceMapGroupType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+        this.WriteAttribute("id", "", ((string)(o.@id)));
+        if (((bool)(o.@isOrphanSpecified))) {
+            this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.@isOrphan))));
+        }
+        // iconResource and onTitleClick are written without a check, so a null value leaves the
+        // attribute out.
+        this.WriteAttribute("iconResource", "", ((string)(o.@iconResource)));
+        this.WriteAttribute("onTitleClick", "", ((string)(o.@onTitleClick)));
+        this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.@PropertyBag)), false, false);
+        this.Write67_DependentPropertyType("Title", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.@Title)), false, false);
+        this.Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.@Explanation)), false, false);
+        System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.LinkType> a = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.LinkType>)(o.@Link));
+        if ((a != null)) {
+            for (int ia = 0; (ia < a.Count); ia = (ia + 1)) {
+                this.Write329_LinkType("Link", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.LinkType)(a[ia])), false, false);
+            }
+        }
+        this.Write186_ScopeRulesType("ScopeRules", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ScopeRulesType)(o.@ScopeRules)), false, false);
+        this.Write188_LoadRulesType("LoadRules", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.LoadRulesType)(o.@LoadRules)), false, false);
+        this.WriteEndElement(o);
+    }
         
         /// <summary>
         /// Writes a modal dialog. columns and rows are written only when their Specified flags are
@@ -560,30 +560,26 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         private void Write428_MatrixLayoutSectionsType(string n, string ns, MatrixLayoutSectionsType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
-                System.Type t = o.GetType();
-                if ((t != typeof(MatrixLayoutSectionsType))) {
-                    throw this.CreateUnknownTypeException(((object)(o)));
-                }
+            System.Type t;
+            if (!needType) {
+                t = o.GetType();
+                if ((object)(t) != (object)(typeof(FENVETIX.LS.UI.Core.Model.MatrixLayoutSectionsType))) throw this.CreateUnknownTypeException(o);
             }
+            
             this.WriteStartElement(n, ns, ((object)(o)), false, null);
-            if (needType) {
-                this.WriteXsiType("MatrixLayoutSectionsType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            if (needType) WriteXsiType(@"MatrixLayoutSectionsType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((bool)o.@isOrphanSpecified)) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
             }
-            this.WriteAttribute("id", "", o.id);
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            // Sections keep list order. A null list writes an empty Sections element, because the
-            // element itself has already been opened.
-            System.Collections.Generic.List<MatrixLayoutSectionType> sections = o.Section;
-            if ((sections != null)) {
-                for (int i = 0; (i < sections.Count); i = (i + 1)) {
-                    this.Write427_MatrixLayoutSectionType("Section", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", sections[i], false, false);
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (o.@Section != null) {
+                for (int ia = 0; ia < ((global::System.Collections.ICollection)o.@Section).Count; ia++) {
+                    this.Write427_MatrixLayoutSectionType(@"Section", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MatrixLayoutSectionType)o.@Section[ia]), false, false);
                 }
             }
             this.WriteEndElement(o);
@@ -594,64 +590,64 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// the reverse of the other bool flags.
         /// </summary>
         private void Write427_MatrixLayoutSectionType(string n, string ns, MatrixLayoutSectionType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
-                System.Type t = o.GetType();
-                if ((t != typeof(MatrixLayoutSectionType))) {
-                    throw this.CreateUnknownTypeException(((object)(o)));
-                }
+            System.Type t;
+            if (!needType) {
+                t = o.GetType();
+                if ((object)(t) != (object)(typeof(FENVETIX.LS.UI.Core.Model.MatrixLayoutSectionType))) throw this.CreateUnknownTypeException(o);
             }
+            
             this.WriteStartElement(n, ns, ((object)(o)), false, null);
-            if (needType) {
-                this.WriteXsiType("MatrixLayoutSectionType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            if (needType) WriteXsiType(@"MatrixLayoutSectionType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((bool)o.@isOrphanSpecified)) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
             }
-            this.WriteAttribute("id", "", o.id);
-            if ((o.showName == false)) {
-                this.WriteAttribute("showName", "", System.Xml.XmlConvert.ToString(o.showName));
+            // showName defaults to true, so it is written only when it is false. This is the
+            // reverse of the flags that are written only when true.
+            if ((bool)o.@showName != true) {
+                this.WriteAttribute(@"showName", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@showName)));
             }
-            this.WriteAttribute("listBinding", "", o.listBinding);
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            this.Write67_DependentPropertyType("Name", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Name, false, false);
-            // Row is a single element, not a list. It is the template row, and EmptyRow follows
-            // VisibleRows.
-            this.Write426_MatrixLayoutSectionRowType("Row", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Row, false, false);
-            this.Write67_DependentPropertyType("VisibleRows", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.VisibleRows, false, false);
-            this.Write424_Item("EmptyRow", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.EmptyRow, false, false);
+            // A null listBinding is left out, because WriteAttribute skips null strings.
+            this.WriteAttribute(@"listBinding", @"", ((global::System.String)o.@listBinding));
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            // The child order is Name, Row, VisibleRows, EmptyRow. Each one is left out when null.
+            this.Write67_DependentPropertyType(@"Name", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Name), false, false);
+            this.Write426_MatrixLayoutSectionRowType(@"Row", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MatrixLayoutSectionRowType)o.@Row), false, false);
+            this.Write67_DependentPropertyType(@"VisibleRows", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@VisibleRows), false, false);
+            this.Write424_Item(@"EmptyRow", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MatrixLayoutSectionEmptyRowType)o.@EmptyRow), false, false);
             this.WriteEndElement(o);
         }
         
         private void Write424_Item(string n, string ns, MatrixLayoutSectionEmptyRowType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
-                System.Type t = o.GetType();
-                if ((t != typeof(MatrixLayoutSectionEmptyRowType))) {
-                    throw this.CreateUnknownTypeException(((object)(o)));
-                }
+            System.Type t;
+            if (!needType) {
+                t = o.GetType();
+                if ((object)(t) != (object)(typeof(FENVETIX.LS.UI.Core.Model.MatrixLayoutSectionEmptyRowType))) throw this.CreateUnknownTypeException(o);
             }
+            
             this.WriteStartElement(n, ns, ((object)(o)), false, null);
-            if (needType) {
-                this.WriteXsiType("MatrixLayoutSectionEmptyRowType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            if (needType) WriteXsiType(@"MatrixLayoutSectionEmptyRowType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((bool)o.@isOrphanSpecified)) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
             }
-            this.WriteAttribute("id", "", o.id);
-            // Transparent is the implied row style. Fill and Alternate are written as text.
-            if ((o.style != MatrixLayoutRowStyle.Transparent)) {
-                this.WriteAttribute("style", "", this.Write423_MatrixLayoutRowStyle(o.style));
+            // Transparent is the default row style and is never written. Fill and Alternate go
+            // through Write655.
+            if (((global::FENVETIX.LS.UI.Core.Model.MatrixLayoutRowStyle)o.@style != FENVETIX.LS.UI.Core.Model.MatrixLayoutRowStyle.Transparent)) {
+                this.WriteAttribute(@"style", @"", this.Write423_MatrixLayoutRowStyle(((global::FENVETIX.LS.UI.Core.Model.MatrixLayoutRowStyle)o.@style)));
             }
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            System.Collections.Generic.List<MatrixLayoutCellType> cells = o.Cell;
-            if ((cells != null)) {
-                for (int i = 0; (i < cells.Count); i = (i + 1)) {
-                    this.Write422_MatrixLayoutCellType("Cell", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", cells[i], false, false);
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (o.@Cell != null) {
+                for (int ia = 0; ia < ((global::System.Collections.ICollection)o.@Cell).Count; ia++) {
+                    this.Write422_MatrixLayoutCellType(@"Cell", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MatrixLayoutCellType)o.@Cell[ia]), false, false);
                 }
             }
             this.WriteEndElement(o);
@@ -663,48 +659,55 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// colSpan="2" and a single-column cell gets no colSpan attribute.
         /// </summary>
         private void Write422_MatrixLayoutCellType(string n, string ns, MatrixLayoutCellType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
-                System.Type t = o.GetType();
-                if ((t != typeof(MatrixLayoutCellType))) {
-                    throw this.CreateUnknownTypeException(((object)(o)));
-                }
+            System.Type t;
+            if (!needType) {
+                t = o.GetType();
+                if ((object)(t) != (object)(typeof(FENVETIX.LS.UI.Core.Model.MatrixLayoutCellType))) throw this.CreateUnknownTypeException(o);
             }
+            
             this.WriteStartElement(n, ns, ((object)(o)), false, null);
-            if (needType) {
-                this.WriteXsiType("MatrixLayoutCellType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            if (needType) WriteXsiType(@"MatrixLayoutCellType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((bool)o.@isOrphanSpecified)) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
             }
-            this.WriteAttribute("id", "", o.id);
-            this.WriteAttribute("column", "", System.Xml.XmlConvert.ToString(o.column));
-            this.WriteAttribute("row", "", System.Xml.XmlConvert.ToString(o.row));
-            if ((o.colSpan != 1)) {
-                this.WriteAttribute("colSpan", "", System.Xml.XmlConvert.ToString(o.colSpan));
+            // column and row are uint and have no default check, so position 0 is written
+            // explicitly as "0". A reader therefore always finds both coordinates.
+            this.WriteAttribute(@"column", @"", System.Xml.XmlConvert.ToString((global::System.UInt32)((global::System.UInt32)o.@column)));
+            this.WriteAttribute(@"row", @"", System.Xml.XmlConvert.ToString((global::System.UInt32)((global::System.UInt32)o.@row)));
+            // The span defaults to 1. A value of 1 is omitted, while a value of 2 is written as
+            // colSpan="2". A span of 0 differs from the default, so it is written as "0".
+            if ((uint)o.@colSpan != ((uint)(1))) {
+                this.WriteAttribute(@"colSpan", @"", System.Xml.XmlConvert.ToString((global::System.UInt32)((global::System.UInt32)o.@colSpan)));
             }
-            if ((o.rowSpan != 1)) {
-                this.WriteAttribute("rowSpan", "", System.Xml.XmlConvert.ToString(o.rowSpan));
+            if ((uint)o.@rowSpan != ((uint)(1))) {
+                this.WriteAttribute(@"rowSpan", @"", System.Xml.XmlConvert.ToString((global::System.UInt32)((global::System.UInt32)o.@rowSpan)));
             }
-            if (o.noLabel) {
-                this.WriteAttribute("noLabel", "", System.Xml.XmlConvert.ToString(o.noLabel));
+            // noLabel is written only when true.
+            if (((bool)o.@noLabel)) {
+                this.WriteAttribute(@"noLabel", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@noLabel)));
             }
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            // The cell content is a choice. The element name is picked from the runtime type: a
-            // MatrixLayoutType becomes MatrixLayout, which allows nested grids, and a
-            // ControlUsageType becomes Control. Any other non-null type throws, and a null item
-            // writes no content.
-            if ((o.Item != null)) {
-                if ((o.Item is MatrixLayoutType)) {
-                    this.Write429_MatrixLayoutType("MatrixLayout", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MatrixLayoutType)(o.Item)), false, false);
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            // The cell content is a choice. A nested MatrixLayout is written as MatrixLayout, and
+            // a ControlUsageType is written as Control. Any other type throws, and a null Item
+            // leaves the cell with no content element.
+            if (o.@Item != null) {
+                // MatrixLayoutType is tested before ControlUsageType. A type matching both would
+                // therefore be written as a nested layout.
+                if (o.@Item is FENVETIX.LS.UI.Core.Model.MatrixLayoutType) {
+                    // Writing a nested layout recurses into Write661, so a layout that somewhere
+                    // contains itself in its own cells would never finish.
+                    this.Write429_MatrixLayoutType(@"MatrixLayout", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MatrixLayoutType)o.@Item), false, false);
                 }
-                else if ((o.Item is ControlUsageType)) {
-                    this.Write348_ControlUsageType("Control", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ControlUsageType)(o.Item)), false, false);
+                else if (o.@Item is FENVETIX.LS.UI.Core.Model.ControlUsageType) {
+                    this.Write348_ControlUsageType(@"Control", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ControlUsageType)o.@Item), false, false);
                 }
-                else if ((o.Item != null)) {
-                    throw this.CreateUnknownTypeException(o.Item);
+                else {
+                    throw this.CreateUnknownTypeException(o.@Item);
                 }
             }
             this.WriteEndElement(o);
@@ -738,31 +741,30 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// itself through its column and row attributes rather than through its place in the list.
         /// </summary>
         private void Write426_MatrixLayoutSectionRowType(string n, string ns, MatrixLayoutSectionRowType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
-                System.Type t = o.GetType();
-                if ((t != typeof(MatrixLayoutSectionRowType))) {
-                    throw this.CreateUnknownTypeException(((object)(o)));
-                }
+            System.Type t;
+            if (!needType) {
+                t = o.GetType();
+                if ((object)(t) != (object)(typeof(FENVETIX.LS.UI.Core.Model.MatrixLayoutSectionRowType))) throw this.CreateUnknownTypeException(o);
             }
+            
             this.WriteStartElement(n, ns, ((object)(o)), false, null);
-            if (needType) {
-                this.WriteXsiType("MatrixLayoutSectionRowType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            if (needType) WriteXsiType(@"MatrixLayoutSectionRowType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((bool)o.@isOrphanSpecified)) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
             }
-            this.WriteAttribute("id", "", o.id);
-            if ((o.style != MatrixLayoutRowStyle.Transparent)) {
-                this.WriteAttribute("style", "", this.Write423_MatrixLayoutRowStyle(o.style));
+            // Transparent is the default and is left out, the same as for EmptyRow.
+            if (((global::FENVETIX.LS.UI.Core.Model.MatrixLayoutRowStyle)o.@style != FENVETIX.LS.UI.Core.Model.MatrixLayoutRowStyle.Transparent)) {
+                this.WriteAttribute(@"style", @"", this.Write423_MatrixLayoutRowStyle(((global::FENVETIX.LS.UI.Core.Model.MatrixLayoutRowStyle)o.@style)));
             }
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            System.Collections.Generic.List<MatrixLayoutCellType> cells = o.Cell;
-            if ((cells != null)) {
-                for (int i = 0; (i < cells.Count); i = (i + 1)) {
-                    this.Write422_MatrixLayoutCellType("Cell", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", cells[i], false, false);
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (o.@Cell != null) {
+                for (int ia = 0; ia < ((global::System.Collections.ICollection)o.@Cell).Count; ia++) {
+                    this.Write422_MatrixLayoutCellType(@"Cell", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MatrixLayoutCellType)o.@Cell[ia]), false, false);
                 }
             }
             this.WriteEndElement(o);

@@ -14,33 +14,26 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// the underlying XmlWriter cannot add attributes once element content has started.
         /// </summary>
         private void Write421_Item(string n, string ns, MatrixLayoutColumnDefinitionsType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((object)(o) == null) {
                 if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            // When no xsi:type will be written, only the exact declared type is accepted. A
-            // subclass would lose its extra data without a type marker, so it throws instead.
-            if (!needType)
-            {
-                System.Type t = o.GetType();
-                if (t != typeof(MatrixLayoutColumnDefinitionsType)) throw this.CreateUnknownTypeException(o);
+            System.Type t;
+            if (!needType) {
+                t = o.GetType();
+                if ((object)(t) != (object)(typeof(FENVETIX.LS.UI.Core.Model.MatrixLayoutColumnDefinitionsType))) throw this.CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            // The xsi:type is needed only when the caller's declared type differs from the runtime
-            // type. Every call in this file passes false except the redirect in Write259.
-            if (needType) this.WriteXsiType(@"MatrixLayoutColumnDefinitionsType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            // A null id leaves out the id attribute rather than writing an empty one. The other
-            // string attributes below work the same way.
-            this.WriteAttribute(@"id", @"", ((string)o.id));
-            // PropertyBag lives in the base namespace, while its parent element is in the uxview
-            // namespace. Both namespace strings must stay the same as the ones the reader expects.
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            System.Collections.Generic.List<MatrixLayoutColumnDefinitionType> a_2 = ((System.Collections.Generic.List<MatrixLayoutColumnDefinitionType>)o.ColumnDefinition);
-            // A null column list writes no ColumnDefinition elements. An empty list gives the same
-            // output, so the two cannot be told apart after a round trip.
-            if ((object)a_2 != null) {
-                for (int ia = 0; ia < ((System.Collections.ICollection)a_2).Count; ia++) {
-                    this.Write420_Item(@"ColumnDefinition", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MatrixLayoutColumnDefinitionType)a_2[ia]), false, false);
+            
+            this.WriteStartElement(n, ns, ((object)(o)), false, null);
+            if (needType) WriteXsiType(@"MatrixLayoutColumnDefinitionsType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((bool)o.@isOrphanSpecified)) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+            }
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (o.@ColumnDefinition != null) {
+                for (int ia = 0; ia < ((global::System.Collections.ICollection)o.@ColumnDefinition).Count; ia++) {
+                    this.Write420_Item(@"ColumnDefinition", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MatrixLayoutColumnDefinitionType)o.@ColumnDefinition[ia]), false, false);
                 }
             }
             this.WriteEndElement(o);
@@ -51,20 +44,26 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// passed through unchanged.
         /// </summary>
         private void Write420_Item(string n, string ns, MatrixLayoutColumnDefinitionType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((object)(o) == null) {
                 if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            if (!needType)
-            {
-                System.Type t = o.GetType();
-                if (t != typeof(MatrixLayoutColumnDefinitionType)) throw this.CreateUnknownTypeException(o);
+            System.Type t;
+            if (!needType) {
+                t = o.GetType();
+                if ((object)(t) != (object)(typeof(FENVETIX.LS.UI.Core.Model.MatrixLayoutColumnDefinitionType))) throw this.CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"MatrixLayoutColumnDefinitionType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute(@"id", @"", ((string)o.id));
-            this.WriteAttribute(@"width", @"", ((string)o.width));
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            
+            this.WriteStartElement(n, ns, ((object)(o)), false, null);
+            if (needType) WriteXsiType(@"MatrixLayoutColumnDefinitionType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((bool)o.@isOrphanSpecified)) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+            }
+            // A null width is skipped, because WriteAttribute skips null strings. An empty width
+            // is written as width="".
+            this.WriteAttribute(@"width", @"", ((global::System.String)o.@width));
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
             this.WriteEndElement(o);
         }
         
@@ -73,30 +72,40 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private void Write456_Item(string n, string ns, PaneContainerMemberCollectionType o, bool isNullable, bool needType) {
             if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                // Same null rule as for containers: write xsi:nil when the caller allows nulls,
+                // otherwise write nothing.
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if (!needType)
-            {
-                System.Type t = o.GetType();
-                if (t != typeof(PaneContainerMemberCollectionType)) throw this.CreateUnknownTypeException(o);
-            }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"PaneContainerMemberCollectionType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute(@"id", @"", ((string)o.id));
-            // separator is left out when it is false, its default. Only true is written, as the
-            // XML boolean "true".
-            if (((bool)o.separator) != ((bool)new bool())) {
-                this.WriteAttribute(@"separator", @"", System.Xml.XmlConvert.ToString(((bool)o.separator)));
-            }
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            System.Collections.Generic.List<PaneContainerMemberType> a_3 = ((System.Collections.Generic.List<PaneContainerMemberType>)o.Member);
-            if ((object)a_3 != null) {
-                for (int ib = 0; ib < ((System.Collections.ICollection)a_3).Count; ib++) {
-                    this.Write455_PaneContainerMemberType(@"Member", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((PaneContainerMemberType)a_3[ib]), false, false);
+            System.Type t;
+            // Without xsi:type, only the exact PaneContainerMemberCollectionType is accepted, and
+            // a subclass throws.
+            if (!needType) {
+                t = o.GetType();
+                if ((t != typeof(PaneContainerMemberCollectionType))) {
+                    throw CreateUnknownTypeException(o);
                 }
             }
-            this.WriteEndElement(o);
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("PaneContainerMemberCollectionType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", "", ((string)o.id));
+            if (((bool)o.isOrphanSpecified)) {
+                WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
+            }
+            // separator is written only when true, so the default false is left out.
+            if (((bool)o.separator)) {
+                WriteAttribute("separator", "", System.Xml.XmlConvert.ToString((bool)o.separator));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            // A null Member list writes no Member elements. A null entry is passed on with
+            // isNullable false, so it is skipped rather than written as nil.
+            System.Collections.Generic.List<PaneContainerMemberType> members = ((System.Collections.Generic.List<PaneContainerMemberType>)o.Member);
+            if ((members != null)) {
+                for (int i = 0; (i < ((System.Collections.ICollection)members).Count); i = (i + 1)) {
+                    this.Write455_PaneContainerMemberType("Member", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((PaneContainerMemberType)members[i]), false, false);
+                }
+            }
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -426,26 +435,35 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private void Write263_UXConfigCollection(string n, string ns, UXConfigCollection o, bool isNullable, bool needType) {
             if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if (!needType)
-            {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(UXConfigCollection)) throw this.CreateUnknownTypeException(o);
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.UXConfigCollection)) throw CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"UXConfigCollection", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            this.WriteAttribute(@"id", @"", ((string)o.id));
-            this.WriteAttribute(@"name", @"", ((string)o.name));
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            System.Collections.Generic.List<UXEmbedParameterStructure> a_4 = ((System.Collections.Generic.List<UXEmbedParameterStructure>)o.ConfigurationStructure);
-            if ((object)a_4 != null) {
-                for (int ig = 0; ig < ((System.Collections.ICollection)a_4).Count; ig++) {
-                    this.Write262_UXEmbedParameterStructure(@"ConfigurationStructure", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEmbedParameterStructure)a_4[ig]), false, false);
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"UXConfigCollection", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            // isOrphan is controlled by isOrphanSpecified, not by its own value. When the flag is
+            // set, isOrphan is written even if it is false. When the flag is clear, isOrphan is
+            // omitted even if it is true.
+            if (((global::System.Boolean)o.isOrphanSpecified) != default(global::System.Boolean)) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.isOrphan));
+            }
+            WriteAttribute(@"name", @"", ((global::System.String)o.name));
+            // PropertyBag is written with isNullable false, so a null bag produces no element at
+            // all rather than an xsi:nil one.
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            global::System.Collections.Generic.List<UXEmbedParameterStructure> structures = (global::System.Collections.Generic.List<UXEmbedParameterStructure>)o.ConfigurationStructure;
+            if (((global::System.Collections.ICollection)structures) != null) {
+                int i = 0;
+                for (i = 0; i < ((global::System.Collections.ICollection)structures).Count; i++) {
+                    Write262_UXEmbedParameterStructure(@"ConfigurationStructure", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXEmbedParameterStructure)structures[i]), false, false);
                 }
             }
-            this.WriteEndElement(o);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -454,26 +472,30 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private void Write262_UXEmbedParameterStructure(string n, string ns, UXEmbedParameterStructure o, bool isNullable, bool needType) {
             if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if (!needType)
-            {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(UXEmbedParameterStructure)) throw this.CreateUnknownTypeException(o);
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.UXEmbedParameterStructure)) throw CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"UXEmbedParameterStructure", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            this.WriteAttribute(@"id", @"", ((string)o.id));
-            this.WriteAttribute(@"name", @"", ((string)o.name));
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType> a_4 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType>)o.Parameter);
-            if ((object)a_4 != null) {
-                for (int ih = 0; ih < ((System.Collections.ICollection)a_4).Count; ih++) {
-                    this.Write90_UXParameterType(@"Parameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXParameterType)a_4[ih]), false, false);
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"UXEmbedParameterStructure", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((global::System.Boolean)o.isOrphanSpecified) != default(global::System.Boolean)) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.isOrphan));
+            }
+            WriteAttribute(@"name", @"", ((global::System.String)o.name));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            global::System.Collections.Generic.List<UXParameterType> parameters = (global::System.Collections.Generic.List<UXParameterType>)o.Parameter;
+            if (((global::System.Collections.ICollection)parameters) != null) {
+                int i = 0;
+                for (i = 0; i < ((global::System.Collections.ICollection)parameters).Count; i++) {
+                    Write90_UXParameterType(@"Parameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXParameterType)parameters[i]), false, false);
                 }
             }
-            this.WriteEndElement(o);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -510,118 +532,136 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// and each is written under the element name for its kind.
         /// </summary>
         private void Write260_ECBindingType(string n, string ns, ECBindingType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
-                return;
+        if ((object)o == null) {
+            if (isNullable) WriteNullTagLiteral(n, ns);
+            return;
+        }
+        System.Type t;
+        if (!needType) {
+            t = o.GetType();
+            if (t != typeof(global::FENVETIX.LS.UI.Core.Model.ECBindingType)) {
+                throw CreateUnknownTypeException(o);
             }
-            if (!needType)
-            {
-                System.Type t = o.GetType();
-                if (t != typeof(ECBindingType)) throw this.CreateUnknownTypeException(o);
-            }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"ECBindingType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            this.WriteAttribute(@"id", @"", ((string)o.id));
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NamedModelEntity> a_4 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NamedModelEntity>)o.Items);
-            if ((object)a_4 != null) {
-                for (int ii = 0; ii < ((System.Collections.ICollection)a_4).Count; ii++) {
-                    FENVETIX.LS.UI.Core.Model.NamedModelEntity aj = (FENVETIX.LS.UI.Core.Model.NamedModelEntity)a_4[ii];
-                    if (aj == null) continue;
-                    // The order is list, then structure, then field. UXDataListBindingType derives
-                    // from UXDataStructureBindingType, so the list test must come before the
-                    // structure test, or list bindings would be written as StructureBinding
-                    // elements.
-                    if (aj is UXDataListBindingType) {
-                        this.Write257_UXDataListBindingType(@"ListBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXDataListBindingType)aj), false, false);
-                    }
-                    else if (aj is UXDataStructureBindingType) {
-                        this.Write259_UXDataStructureBindingType(@"StructureBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXDataStructureBindingType)aj), false, false);
-                    }
-                    else if (aj is UXDataFieldBindingType) {
-                        this.Write258_UXDataFieldBindingType(@"DataFieldBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXDataFieldBindingType)aj), false, false);
-                    }
-                    else {
-                        throw this.CreateUnknownTypeException(aj);
+        }
+        WriteStartElement(n, ns, o, false, null);
+        if (needType) WriteXsiType(@"ECBindingType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+        WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+        if (((global::FENVETIX.LS.UI.Core.Model.ECBindingType)o).@isOrphanSpecified) {
+            WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::FENVETIX.LS.UI.Core.Model.ECBindingType)o).@isOrphan));
+        }
+        Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.ECBindingType)o).@PropertyBag, false, false);
+        {
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NamedModelEntity> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NamedModelEntity>)((global::FENVETIX.LS.UI.Core.Model.ECBindingType)o).@Items;
+            if (a != null) {
+                for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++) {
+                    global::FENVETIX.LS.UI.Core.Model.NamedModelEntity ent = ((global::FENVETIX.LS.UI.Core.Model.NamedModelEntity)a[ia]);
+                    if (ent != null) {
+                        // The order of these type tests matters. UXDataListBindingType is tested
+                        // before UXDataStructureBindingType because the structure writer accepts a
+                        // list object only by redirecting it, so testing the structure type first
+                        // would emit such an item as a StructureBinding element with an xsi:type
+                        // instead of a ListBinding element. Null items are skipped without writing
+                        // anything, and any other NamedModelEntity throws.
+                        if (ent is global::FENVETIX.LS.UI.Core.Model.UXDataListBindingType) {
+                            Write257_UXDataListBindingType(@"ListBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataListBindingType)ent), false, false);
+                        }
+                        else if (ent is global::FENVETIX.LS.UI.Core.Model.UXDataStructureBindingType) {
+                            Write259_UXDataStructureBindingType(@"StructureBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataStructureBindingType)ent), false, false);
+                        }
+                        else if (ent is global::FENVETIX.LS.UI.Core.Model.UXDataFieldBindingType) {
+                            Write258_UXDataFieldBindingType(@"DataFieldBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataFieldBindingType)ent), false, false);
+                        }
+                        else if (ent != null) { throw CreateUnknownTypeException(ent); }
                     }
                 }
             }
-            this.WriteEndElement(o);
         }
+        WriteEndElement(o);
+    }
         
         /// <summary>
         /// A field binding is a leaf. It has attributes and a PropertyBag but no Items.
         /// </summary>
         private void Write258_UXDataFieldBindingType(string n, string ns, UXDataFieldBindingType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType)
-            {
-                System.Type t = o.GetType();
-                if (t != typeof(UXDataFieldBindingType)) throw this.CreateUnknownTypeException(o);
-            }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"UXDataFieldBindingType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            this.WriteAttribute(@"id", @"", ((string)o.id));
-            this.WriteAttribute(@"name", @"", ((string)o.name));
-            this.WriteAttribute(@"bindingExpression", @"", ((string)o.bindingExpression));
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            this.WriteEndElement(o);
+        if ((object)o == null) {
+            if (isNullable) WriteNullTagLiteral(n, ns);
+            return;
         }
+        if (!needType) {
+            System.Type t = o.GetType();
+            if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UXDataFieldBindingType)) {
+                throw CreateUnknownTypeException(o);
+            }
+        }
+        WriteStartElement(n, ns, o, false, null);
+        if (needType) WriteXsiType(@"UXDataFieldBindingType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+        WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+        if (((global::FENVETIX.LS.UI.Core.Model.UXDataFieldBindingType)o).@isOrphanSpecified) {
+            WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::FENVETIX.LS.UI.Core.Model.UXDataFieldBindingType)o).@isOrphan));
+        }
+        WriteAttribute(@"name", @"", ((global::System.String)o.@name));
+        WriteAttribute(@"bindingExpression", @"", ((global::System.String)o.@bindingExpression));
+        Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataFieldBindingType)o).@PropertyBag, false, false);
+        WriteEndElement(o);
+    }
         
         private void Write259_UXDataStructureBindingType(string n, string ns, UXDataStructureBindingType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType)
-            {
-                System.Type t = o.GetType();
-                // The parameter type accepts subclasses, so a UXDataListBindingType can arrive
-                // here. It is handed to the list writer with needType set to true. That keeps the
-                // element name the caller chose and adds an xsi:type, so a reader can still
-                // rebuild the list binding. Any other subclass throws.
-                if (t != typeof(UXDataStructureBindingType)) {
-                    if (t == typeof(UXDataListBindingType)) {
-                        this.Write257_UXDataListBindingType(n, ns, ((UXDataListBindingType)o), isNullable, true);
-                        return;
-                    }
-                    throw this.CreateUnknownTypeException(o);
-                }
-            }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"UXDataStructureBindingType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            this.WriteAttribute(@"id", @"", ((string)o.id));
-            this.WriteAttribute(@"name", @"", ((string)o.name));
-            this.WriteAttribute(@"bindingExpression", @"", ((string)o.bindingExpression));
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NamedModelEntity> a_4 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NamedModelEntity>)o.Items);
-            if ((object)a_4 != null) {
-                for (int ij = 0; ij < ((System.Collections.ICollection)a_4).Count; ij++) {
-                    FENVETIX.LS.UI.Core.Model.NamedModelEntity ak = (FENVETIX.LS.UI.Core.Model.NamedModelEntity)a_4[ij];
-                    if (ak == null) continue;
-                    // As in Write260, the list test must come before the structure test. Here
-                    // field bindings are also tested before structures. Any new binding subtype
-                    // needs its own branch above its base, or it will be written under the base
-                    // element name or rejected by the final throw.
-                    if (ak is UXDataListBindingType) {
-                        this.Write257_UXDataListBindingType(@"ListBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXDataListBindingType)ak), false, false);
-                    }
-                    else if (ak is UXDataFieldBindingType) {
-                        this.Write258_UXDataFieldBindingType(@"DataFieldBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXDataFieldBindingType)ak), false, false);
-                    }
-                    else if (ak is UXDataStructureBindingType) {
-                        this.Write259_UXDataStructureBindingType(@"StructureBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXDataStructureBindingType)ak), false, false);
-                    }
-                    else {
-                        throw this.CreateUnknownTypeException(ak);
-                    }
-                }
-            }
-            this.WriteEndElement(o);
+        if ((object)o == null) {
+            if (isNullable) WriteNullTagLiteral(n, ns);
+            return;
         }
+        System.Type t;
+        if (!needType) {
+            t = o.GetType();
+            if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UXDataStructureBindingType)) {
+                // A UXDataListBindingType reaching this writer as the structure type is redirected
+                // to the list writer with needType forced to true, so the element keeps the name
+                // the caller chose but carries an xsi:type naming the list type. Any other subtype
+                // is rejected. Exact type equality is used rather than "is", so a further subclass
+                // of the list type would not match and would throw.
+                if (t == typeof(global::FENVETIX.LS.UI.Core.Model.UXDataListBindingType)) {
+                    Write257_UXDataListBindingType(n, ns, (global::FENVETIX.LS.UI.Core.Model.UXDataListBindingType)o, isNullable, true);
+                    return;
+                }
+                throw CreateUnknownTypeException(o);
+            }
+        }
+        WriteStartElement(n, ns, o, false, null);
+        if (needType) WriteXsiType(@"UXDataStructureBindingType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+        WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+        if (((global::FENVETIX.LS.UI.Core.Model.UXDataStructureBindingType)o).@isOrphanSpecified) {
+            WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::FENVETIX.LS.UI.Core.Model.UXDataStructureBindingType)o).@isOrphan));
+        }
+        WriteAttribute(@"name", @"", ((global::System.String)o.@name));
+        WriteAttribute(@"bindingExpression", @"", ((global::System.String)o.@bindingExpression));
+        Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataStructureBindingType)o).@PropertyBag, false, false);
+        {
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NamedModelEntity> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NamedModelEntity>)((global::FENVETIX.LS.UI.Core.Model.UXDataStructureBindingType)o).@Items;
+            if (a != null) {
+                for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++) {
+                    global::FENVETIX.LS.UI.Core.Model.NamedModelEntity ent = ((global::FENVETIX.LS.UI.Core.Model.NamedModelEntity)a[ia]);
+                    if (ent != null) {
+                        // The list test comes first, ahead of the structure test, so that list
+                        // items are written under their own ListBinding element name. Items may
+                        // nest, and each nested list or structure recurses through this same
+                        // dispatch. Nothing in this loop detects a cycle, so a model that refers
+                        // back to itself would recurse without end.
+                        if (ent is global::FENVETIX.LS.UI.Core.Model.UXDataListBindingType) {
+                            Write257_UXDataListBindingType(@"ListBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataListBindingType)ent), false, false);
+                        }
+                        else if (ent is global::FENVETIX.LS.UI.Core.Model.UXDataFieldBindingType) {
+                            Write258_UXDataFieldBindingType(@"DataFieldBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataFieldBindingType)ent), false, false);
+                        }
+                        else if (ent is global::FENVETIX.LS.UI.Core.Model.UXDataStructureBindingType) {
+                            Write259_UXDataStructureBindingType(@"StructureBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataStructureBindingType)ent), false, false);
+                        }
+                        else if (ent != null) { throw CreateUnknownTypeException(ent); }
+                    }
+                }
+            }
+        }
+        WriteEndElement(o);
+    }
         
         /// <summary>
         /// Writes a list binding and then its nested bindings. The order of id, name and
@@ -629,45 +669,51 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// binding.
         /// </summary>
         private void Write257_UXDataListBindingType(string n, string ns, UXDataListBindingType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
-                return;
+        if ((object)o == null) {
+            if (isNullable) WriteNullTagLiteral(n, ns);
+            return;
+        }
+        System.Type t;
+        if (!needType) {
+            t = o.GetType();
+            if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UXDataListBindingType)) {
+                throw CreateUnknownTypeException(o);
             }
-            if (!needType)
-            {
-                System.Type t = o.GetType();
-                if (t != typeof(UXDataListBindingType)) throw this.CreateUnknownTypeException(o);
-            }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"UXDataListBindingType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            this.WriteAttribute(@"id", @"", ((string)o.id));
-            this.WriteAttribute(@"name", @"", ((string)o.name));
-            this.WriteAttribute(@"bindingExpression", @"", ((string)o.bindingExpression));
-            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NamedModelEntity> a_4 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NamedModelEntity>)o.Items);
-            if ((object)a_4 != null) {
-                for (int il = 0; il < ((System.Collections.ICollection)a_4).Count; il++) {
-                    FENVETIX.LS.UI.Core.Model.NamedModelEntity am = (FENVETIX.LS.UI.Core.Model.NamedModelEntity)a_4[il];
-                    if (am == null) continue;
-                    // Same dispatch as Write259, so bindings can nest to any depth: a list may
-                    // hold structures, which hold lists again. The recursion ends only where Items
-                    // is null or empty.
-                    if (am is UXDataListBindingType) {
-                        this.Write257_UXDataListBindingType(@"ListBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXDataListBindingType)am), false, false);
-                    }
-                    else if (am is UXDataFieldBindingType) {
-                        this.Write258_UXDataFieldBindingType(@"DataFieldBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXDataFieldBindingType)am), false, false);
-                    }
-                    else if (am is UXDataStructureBindingType) {
-                        this.Write259_UXDataStructureBindingType(@"StructureBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXDataStructureBindingType)am), false, false);
-                    }
-                    else {
-                        throw this.CreateUnknownTypeException(am);
+        }
+        WriteStartElement(n, ns, o, false, null);
+        if (needType) WriteXsiType(@"UXDataListBindingType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+        WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+        if (((global::FENVETIX.LS.UI.Core.Model.UXDataListBindingType)o).@isOrphanSpecified) {
+            WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::FENVETIX.LS.UI.Core.Model.UXDataListBindingType)o).@isOrphan));
+        }
+        WriteAttribute(@"name", @"", ((global::System.String)o.@name));
+        WriteAttribute(@"bindingExpression", @"", ((global::System.String)o.@bindingExpression));
+        Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataListBindingType)o).@PropertyBag, false, false);
+        {
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NamedModelEntity> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NamedModelEntity>)((global::FENVETIX.LS.UI.Core.Model.UXDataListBindingType)o).@Items;
+            if (a != null) {
+                for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++) {
+                    global::FENVETIX.LS.UI.Core.Model.NamedModelEntity ent = ((global::FENVETIX.LS.UI.Core.Model.NamedModelEntity)a[ia]);
+                    if (ent != null) {
+                        // This uses the same dispatch as the structure writer. A list may contain
+                        // lists, structures and field bindings, each written under its own element
+                        // name. Null entries produce no output.
+                        if (ent is global::FENVETIX.LS.UI.Core.Model.UXDataListBindingType) {
+                            Write257_UXDataListBindingType(@"ListBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataListBindingType)ent), false, false);
+                        }
+                        else if (ent is global::FENVETIX.LS.UI.Core.Model.UXDataFieldBindingType) {
+                            Write258_UXDataFieldBindingType(@"DataFieldBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataFieldBindingType)ent), false, false);
+                        }
+                        else if (ent is global::FENVETIX.LS.UI.Core.Model.UXDataStructureBindingType) {
+                            Write259_UXDataStructureBindingType(@"StructureBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataStructureBindingType)ent), false, false);
+                        }
+                        else if (ent != null) { throw CreateUnknownTypeException(ent); }
                     }
                 }
             }
-            this.WriteEndElement(o);
         }
+        WriteEndElement(o);
+    }
         
         /// <summary>
         /// Maps the enum to its XML text. Any value outside the three named members, such as an int

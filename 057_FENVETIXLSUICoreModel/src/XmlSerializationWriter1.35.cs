@@ -501,28 +501,27 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// in list order.
         /// </summary>
         private void Write607_TicketAreaType(string n, string ns, TicketAreaType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((object)(o) == null) {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
+            global::System.Type t;
             if (!needType) {
-                System.Type t = o.GetType();
-                if (t == typeof(TicketAreaType)) {
-                }
-                else {
-                    throw CreateUnknownTypeException(((object)o));
-                }
+                t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.TicketAreaType)) throw CreateUnknownTypeException(o);
             }
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"TicketAreaType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute(@"id", @"", ((TicketAreaType)o).id);
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((TicketAreaType)o).PropertyBag, false, false);
-            {
-                System.Collections.Generic.List<ControlUsageType> a = (System.Collections.Generic.List<ControlUsageType>)((TicketAreaType)o).Item;
-                if (a != null) {
-                    for (int i = 0; i < a.Count; i++) {
-                        Write348_ControlUsageType(@"Item", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ControlUsageType)a[i]), false, false);
-                    }
+            if (needType)
+                WriteXsiType(@"TicketAreaType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((global::FENVETIX.LS.UI.Core.Model.TicketAreaType)o).@id);
+            if (((global::FENVETIX.LS.UI.Core.Model.TicketAreaType)o).@isOrphanSpecified)
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString(((global::FENVETIX.LS.UI.Core.Model.TicketAreaType)o).@isOrphan));
+            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.TicketAreaType)o).@PropertyBag, false, false);
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ControlUsageType> a527 = ((global::FENVETIX.LS.UI.Core.Model.TicketAreaType)o).@Item;
+            if (a527 != null) {
+                global::System.Int32 e527 = ((global::System.Collections.ICollection)a527).Count;
+                for (int i527 = 0; i527 < e527; i527++) {
+                    Write348_ControlUsageType("Item", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", a527[i527], false, false);
                 }
             }
             WriteEndElement(o);
@@ -533,29 +532,37 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// comes before the Item list, matching the schema sequence.
         /// </summary>
         private void Write608_Item(string n, string ns, ExtendedIdentificationRegionType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((object)(o) == null) {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
+            global::System.Type t;
             if (!needType) {
-                System.Type t = o.GetType();
-                if (t == typeof(ExtendedIdentificationRegionType)) {
-                }
-                else {
-                    throw CreateUnknownTypeException(((object)o));
-                }
+                t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.ExtendedIdentificationRegionType)) throw CreateUnknownTypeException(o);
             }
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"ExtendedIdentificationRegionType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute(@"id", @"", ((ExtendedIdentificationRegionType)o).id);
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((ExtendedIdentificationRegionType)o).PropertyBag, false, false);
-            Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ExtendedIdentificationRegionType)o).Visible, false, false);
-            {
-                System.Collections.Generic.List<ControlUsageType> a = (System.Collections.Generic.List<ControlUsageType>)((ExtendedIdentificationRegionType)o).Item;
-                if (a != null) {
-                    for (int i = 0; i < a.Count; i++) {
-                        Write348_ControlUsageType(@"Item", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ControlUsageType)a[i]), false, false);
-                    }
+            if (needType)
+                WriteXsiType(@"ExtendedIdentificationRegionType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((global::FENVETIX.LS.UI.Core.Model.ExtendedIdentificationRegionType)o).@id);
+            if (((global::FENVETIX.LS.UI.Core.Model.ExtendedIdentificationRegionType)o).@isOrphanSpecified)
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString(((global::FENVETIX.LS.UI.Core.Model.ExtendedIdentificationRegionType)o).@isOrphan));
+            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.ExtendedIdentificationRegionType)o).@PropertyBag, false, false);
+            Write67_DependentPropertyType("Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ExtendedIdentificationRegionType)o).@Visible, false, false);
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ControlUsageType> a520 = ((global::FENVETIX.LS.UI.Core.Model.ExtendedIdentificationRegionType)o).@Item;
+            if (a520 != null) {
+                global::System.Int32 e520 = ((global::System.Collections.ICollection)a520).Count;
+                for (int i520 = 0; i520 < e520; i520++) {
+                    Write348_ControlUsageType("Item", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", a520[i520], false, false);
+                }
+            }
+            // The StableAnchor list holds FlexBaseAnchorType entries, written through the base
+            // anchor writer and not through Write640_StableAnchor above.
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a521 = ((global::FENVETIX.LS.UI.Core.Model.ExtendedIdentificationRegionType)o).@StableAnchor;
+            if (a521 != null) {
+                global::System.Int32 e521 = ((global::System.Collections.ICollection)a521).Count;
+                for (int i521 = 0; i521 < e521; i521++) {
+                    Write83_FlexBaseAnchorType("StableAnchor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", a521[i521], false, false);
                 }
             }
             WriteEndElement(o);
@@ -566,46 +573,37 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// depends on whether it is a roadmap or a view switch. A null Item writes neither.
         /// </summary>
         private void Write610_ContextualNavigationRegionType(string n, string ns, ContextualNavigationRegionType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((object)(o) == null) {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
-                System.Type t = o.GetType();
-                if (t == typeof(ContextualNavigationRegionType)) {
-                }
-                else {
-                    throw CreateUnknownTypeException(((object)o));
-                }
+                global::System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.ContextualNavigationRegionType)) throw CreateUnknownTypeException(o);
             }
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"ContextualNavigationRegionType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute(@"id", @"", ((ContextualNavigationRegionType)o).id);
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((ContextualNavigationRegionType)o).PropertyBag, false, false);
+            if (needType)
+                WriteXsiType(@"ContextualNavigationRegionType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((global::FENVETIX.LS.UI.Core.Model.ContextualNavigationRegionType)o).@id);
+            if (((global::FENVETIX.LS.UI.Core.Model.ContextualNavigationRegionType)o).@isOrphanSpecified)
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString(((global::FENVETIX.LS.UI.Core.Model.ContextualNavigationRegionType)o).@isOrphan));
+            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.ContextualNavigationRegionType)o).@PropertyBag, false, false);
             {
-                if (((ContextualNavigationRegionType)o).Item != null) {
-                    // RoadmapNavigationType is tested before ViewSwitchNavigationType. If one ever
-                    // derives from the other, this order decides which element name is used.
-                    if (((ContextualNavigationRegionType)o).Item is RoadmapNavigationType) {
-                        Write62_RoadmapNavigationType(@"RoadmapNavigation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((RoadmapNavigationType)((ContextualNavigationRegionType)o).Item), false, false);
-                    }
-                    else if (((ContextualNavigationRegionType)o).Item is ViewSwitchNavigationType) {
-                        Write61_ViewSwitchNavigationType(@"ViewSwitchNavigation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ViewSwitchNavigationType)((ContextualNavigationRegionType)o).Item), false, false);
-                    }
-                    else {
-                        if (((ContextualNavigationRegionType)o).Item != null) {
-                            throw CreateUnknownTypeException(((object)((ContextualNavigationRegionType)o).Item)
-                                        );
-                        }
-                    }
+                // These are "is" tests, so a subclass of RoadmapNavigationType is also written as
+                // RoadmapNavigation. Because the roadmap test comes first, it wins for any object
+                // that matches both.
+                if (((global::FENVETIX.LS.UI.Core.Model.ContextualNavigationRegionType)o).@Item is global::FENVETIX.LS.UI.Core.Model.RoadmapNavigationType) {
+                    Write62_RoadmapNavigationType("RoadmapNavigation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RoadmapNavigationType)(object)(((global::FENVETIX.LS.UI.Core.Model.ContextualNavigationRegionType)o).@Item)), false, false);
                 }
+                else if (((global::FENVETIX.LS.UI.Core.Model.ContextualNavigationRegionType)o).@Item is global::FENVETIX.LS.UI.Core.Model.ViewSwitchNavigationType) {
+                    Write61_ViewSwitchNavigationType("ViewSwitchNavigation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ViewSwitchNavigationType)(object)(((global::FENVETIX.LS.UI.Core.Model.ContextualNavigationRegionType)o).@Item)), false, false);
+                }
+                else if (((global::FENVETIX.LS.UI.Core.Model.ContextualNavigationRegionType)o).@Item != null) throw CreateUnknownTypeException(((global::FENVETIX.LS.UI.Core.Model.ContextualNavigationRegionType)o).@Item);
             }
-            // The function bar and the three button groups follow the navigation in this fixed
-            // order. A null entry writes nothing, because each call passes isNullable as false.
-            Write351_ToolbarType(@"FunctionBar", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ContextualNavigationRegionType)o).FunctionBar, false, false);
-            Write340_ButtonType(@"YouCanAlsoNavigation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ContextualNavigationRegionType)o).YouCanAlsoNavigation, false, false);
-            Write340_ButtonType(@"RelatedLinks", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ContextualNavigationRegionType)o).RelatedLinks, false, false);
-            Write340_ButtonType(@"ViewAll", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ContextualNavigationRegionType)o).ViewAll, false, false);
+            Write351_ToolbarType("FunctionBar", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ContextualNavigationRegionType)o).@FunctionBar, false, false);
+            Write340_ButtonType("YouCanAlsoNavigation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ContextualNavigationRegionType)o).@YouCanAlsoNavigation, false, false);
+            Write340_ButtonType("RelatedLinks", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ContextualNavigationRegionType)o).@RelatedLinks, false, false);
+            Write340_ButtonType("ViewAll", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ContextualNavigationRegionType)o).@ViewAll, false, false);
             WriteEndElement(o);
         }
         
@@ -614,31 +612,30 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// SelectedVariant after all of them.
         /// </summary>
         private void Write611_ViewContainerRegionType(string n, string ns, ViewContainerRegionType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((object)(o) == null) {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
+            global::System.Type t;
             if (!needType) {
-                System.Type t = o.GetType();
-                if (t == typeof(ViewContainerRegionType)) {
-                }
-                else {
-                    throw CreateUnknownTypeException(((object)o));
-                }
+                t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.ViewContainerRegionType)) throw CreateUnknownTypeException(o);
             }
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"ViewContainerRegionType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute(@"id", @"", ((ViewContainerRegionType)o).id);
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((ViewContainerRegionType)o).PropertyBag, false, false);
-            {
-                System.Collections.Generic.List<ViewType> a = (System.Collections.Generic.List<ViewType>)((ViewContainerRegionType)o).View;
-                if (a != null) {
-                    for (int i = 0; i < a.Count; i++) {
-                        Write443_ViewType(@"View", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ViewType)a[i]), false, false);
-                    }
+            if (needType)
+                WriteXsiType(@"ViewContainerRegionType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((global::FENVETIX.LS.UI.Core.Model.ViewContainerRegionType)o).@id);
+            if (((global::FENVETIX.LS.UI.Core.Model.ViewContainerRegionType)o).@isOrphanSpecified)
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString(((global::FENVETIX.LS.UI.Core.Model.ViewContainerRegionType)o).@isOrphan));
+            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.ViewContainerRegionType)o).@PropertyBag, false, false);
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ViewType> a510 = ((global::FENVETIX.LS.UI.Core.Model.ViewContainerRegionType)o).@View;
+            if (a510 != null) {
+                global::System.Int32 e510 = ((global::System.Collections.ICollection)a510).Count;
+                for (int i510 = 0; i510 < e510; i510++) {
+                    Write443_ViewType("View", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", a510[i510], false, false);
                 }
             }
-            Write67_DependentPropertyType(@"SelectedVariant", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ViewContainerRegionType)o).SelectedVariant, false, false);
+            Write67_DependentPropertyType("SelectedVariant", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ViewContainerRegionType)o).@SelectedVariant, false, false);
             WriteEndElement(o);
         }
         
@@ -647,23 +644,24 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// bag.
         /// </summary>
         private void Write616_CellDataIconType(string n, string ns, CellDataIconType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((object)(o) == null) {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
-                System.Type t = o.GetType();
-                if (t == typeof(CellDataIconType)) {
-                }
-                else {
-                    throw CreateUnknownTypeException(((object)o));
-                }
+                global::System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.CellDataIconType)) throw CreateUnknownTypeException(o);
             }
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"CellDataIconType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute(@"id", @"", ((CellDataIconType)o).id);
-            WriteAttribute(@"value", @"", ((CellDataIconType)o).value);
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((CellDataIconType)o).PropertyBag, false, false);
+            if (needType)
+                WriteXsiType(@"CellDataIconType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((global::FENVETIX.LS.UI.Core.Model.CellDataIconType)o).@id);
+            // isOrphan is controlled by its Specified flag rather than by its value, so an
+            // explicit false is still written when the flag is set.
+            if (((global::FENVETIX.LS.UI.Core.Model.CellDataIconType)o).@isOrphanSpecified)
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString(((global::FENVETIX.LS.UI.Core.Model.CellDataIconType)o).@isOrphan));
+            WriteAttribute("value", @"", ((global::FENVETIX.LS.UI.Core.Model.CellDataIconType)o).@value);
+            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.CellDataIconType)o).@PropertyBag, false, false);
             WriteEndElement(o);
         }
         
@@ -672,28 +670,33 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// and a null list writes none.
         /// </summary>
         private void Write606_ActionFormsType(string n, string ns, ActionFormsType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((object)o == null)
+            {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if (!needType) {
+            if (!needType)
+            {
                 System.Type t = o.GetType();
-                if (t == typeof(ActionFormsType)) {
-                }
-                else {
-                    throw CreateUnknownTypeException(((object)o));
-                }
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.ActionFormsType)) throw CreateUnknownTypeException(o);
             }
             WriteStartElement(n, ns, o, false, null);
             if (needType) WriteXsiType(@"ActionFormsType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute(@"id", @"", ((ActionFormsType)o).id);
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((ActionFormsType)o).PropertyBag, false, false);
+            WriteAttribute(@"id", @"", ((string)o.@id));
+            if (o.@isOrphanSpecified)
             {
-                System.Collections.Generic.List<ActionFormType> a = (System.Collections.Generic.List<ActionFormType>)((ActionFormsType)o).ActionForm;
-                if (a != null) {
-                    for (int i = 0; i < a.Count; i++) {
-                        Write441_ActionFormType(@"ActionForm", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ActionFormType)a[i]), false, false);
-                    }
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@isOrphan)));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (o.@isOrphanSpecified)
+            {
+            }
+            System.Collections.Generic.List<ActionFormType> a_9 = ((System.Collections.Generic.List<ActionFormType>)o.@ActionForm);
+            if (a_9 != null)
+            {
+                for (int i = 0; i < ((System.Collections.ICollection)a_9).Count; i++)
+                {
+                    Write441_ActionFormType(@"ActionForm", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ActionFormType)a_9[i]), false, false);
                 }
             }
             WriteEndElement(o);

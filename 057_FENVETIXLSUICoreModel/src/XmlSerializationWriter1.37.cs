@@ -24,123 +24,123 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// rejected because this writer would lose its extra members.
         /// </summary>
         private void Write568_NavigationListItemType(string n, string ns, NavigationListItemType o, bool isNullable, bool needType) {
-            if ((object)(o) == null) {
+            if ((o == null)) {
                 if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
+                    this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            // When needType is false the exact runtime type must match; derived types throw
-            // instead of being written under the base element name.
-            if (!needType) {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-            if (t != typeof(NavigationListItemType)) {
-                throw base.CreateUnknownTypeException(o);
+                if ((t == typeof(NavigationListItemType)) == false) {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("NavigationListItemType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
-            // Attributes must follow WriteStartElement and precede any child element, so the order
-            // of attribute writes before PropertyBag cannot be moved below it.
-            base.WriteStartElement(n, ns, o, false, null);
-            // xsi:type is added only when the caller asked for it, so the element name alone
-            // identifies the type in the normal case.
-            if (needType) WriteXsiType(@"NavigationListItemType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            // A null id string produces no attribute, so string attributes are effectively
-            // optional.
-            WriteAttribute(@"id", @"", ((string)o.id));
-            WriteAttribute(@"onClick", @"", ((string)o.onClick));
-            // Child elements are written in a fixed sequence; the reader expects this order, so
-            // reordering these calls changes the document shape.
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            Write67_DependentPropertyType(@"Text", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((DependentPropertyType)o.Text), false, false);
-            Write186_ScopeRulesType(@"ScopeRules", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((ScopeRulesType)o.ScopeRules), false, false);
-            base.WriteEndElement(o);
+            this.WriteAttribute("id", "", o.id);
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.WriteAttribute("onClick", "", o.onClick);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write67_DependentPropertyType("Text", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((DependentPropertyType)(o.Text)), false, false);
+            this.Write186_ScopeRulesType("ScopeRules", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((ScopeRulesType)(o.ScopeRules)), false, false);
+            this.WriteEndElement(o);
         }
 
         private void Write569_NavigationListItemsType(string n, string ns, NavigationListItemsType o, bool isNullable, bool needType) {
-            if ((object)(o) == null) {
+            if ((o == null)) {
                 if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
+                    this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            if (!needType) {
-                System.Type t = o.GetType();
-            if (t != typeof(NavigationListItemsType)) {
-                throw base.CreateUnknownTypeException(o);
-            }
-            }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"NavigationListItemsType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            WriteAttribute(@"id", @"", ((string)o.id));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            {
-                // A null list writes nothing and an empty list also writes nothing, so the two
-                // cannot be told apart in the output; items are written in list order.
-                List<NavigationListItemType> a = (List<NavigationListItemType>)o.Item;
-                if ((object)(a) != null) {
-                    for (int ai = 0; ai < ((System.Collections.ICollection)a).Count; ai++) {
-                        // Null entries in the list are skipped silently, since the item writer is
-                        // called with isNullable false.
-                        Write568_NavigationListItemType(@"Item", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((NavigationListItemType)a[ai]), false, false);
-                    }
+            System.Type t;
+            if ((needType == false)) {
+                t = o.GetType();
+                if ((t == typeof(NavigationListItemsType)) == false) {
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-            base.WriteEndElement(o);
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("NavigationListItemsType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            }
+            this.WriteAttribute("id", "", o.id);
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<NavigationListItemType> a = ((System.Collections.Generic.List<NavigationListItemType>)(o.Item));
+            if ((a != null)) {
+                for (int i = 0; (i < a.Count); i = (i + 1)) {
+                    this.Write568_NavigationListItemType("Item", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((NavigationListItemType)(a[i])), false, false);
+                }
+            }
+            this.WriteEndElement(o);
         }
 
         private void Write571_NavigationListType(string n, string ns, NavigationListType o, bool isNullable, bool needType) {
-            if ((object)(o) == null) {
+            if ((o == null)) {
                 if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
+                    this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            if (!needType) {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-            if (t != typeof(NavigationListType)) {
-                throw base.CreateUnknownTypeException(o);
+                if ((t == typeof(NavigationListType)) == false) {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("NavigationListType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"NavigationListType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            WriteAttribute(@"id", @"", ((string)o.id));
-            // type is always written, and any value other than CommonTask or RelatedLinks throws
-            // before the element's child content is emitted.
-            WriteAttribute(@"type", @"", Write570_NavigationListTypes(((NavigationListTypes)o.type)));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            Write67_DependentPropertyType(@"Text", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((DependentPropertyType)o.Text), false, false);
-            Write569_NavigationListItemsType(@"Items", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((NavigationListItemsType)o.Items), false, false);
-            base.WriteEndElement(o);
+            this.WriteAttribute("id", "", o.id);
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.WriteAttribute("type", "", this.Write570_NavigationListTypes(o.type));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write67_DependentPropertyType("Text", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((DependentPropertyType)(o.Text)), false, false);
+            this.Write569_NavigationListItemsType("Items", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((NavigationListItemsType)(o.Items)), false, false);
+            this.WriteEndElement(o);
         }
 
         private void Write572_NavigationListsType(string n, string ns, NavigationListsType o, bool isNullable, bool needType) {
-            if ((object)(o) == null) {
+            if ((o == null)) {
                 if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
+                    this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            if (!needType) {
-                System.Type t = o.GetType();
-            if (t != typeof(NavigationListsType)) {
-                throw base.CreateUnknownTypeException(o);
-            }
-            }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"NavigationListsType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            WriteAttribute(@"id", @"", ((string)o.id));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            {
-                // Each navigation list is written as a repeated NavigationList element directly
-                // under the container, with no wrapper per item.
-                List<NavigationListType> a = (List<NavigationListType>)o.NavigationList;
-                if ((object)(a) != null) {
-                    for (int ai = 0; ai < ((System.Collections.ICollection)a).Count; ai++) {
-                        Write571_NavigationListType(@"NavigationList", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((NavigationListType)a[ai]), false, false);
-                    }
+            System.Type t;
+            if ((needType == false)) {
+                t = o.GetType();
+                if ((t == typeof(NavigationListsType)) == false) {
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-            base.WriteEndElement(o);
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("NavigationListsType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            }
+            this.WriteAttribute("id", "", o.id);
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<NavigationListType> a = ((System.Collections.Generic.List<NavigationListType>)(o.NavigationList));
+            if ((a != null)) {
+                for (int i = 0; (i < a.Count); i = (i + 1)) {
+                    this.Write571_NavigationListType("NavigationList", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((NavigationListType)(a[i])), false, false);
+                }
+            }
+            this.WriteEndElement(o);
         }
 
         /// <summary>
@@ -168,113 +168,121 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         private void Write564_SubViewSwitchesType(string n, string ns, SubViewSwitchesType o, bool isNullable, bool needType) {
-            if ((object)(o) == null) {
+            if ((o == null)) {
                 if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
+                    this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            if (!needType) {
-                System.Type t = o.GetType();
-            if (t != typeof(SubViewSwitchesType)) {
-                throw base.CreateUnknownTypeException(o);
-            }
-            }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"SubViewSwitchesType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            WriteAttribute(@"id", @"", ((string)o.id));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            {
-                // Sub view switches reuse the ViewSwitch writer, so nested switches may themselves
-                // contain further SubViewSwitches recursively.
-                List<ViewSwitchType> a = (List<ViewSwitchType>)o.ViewSwitch;
-                if ((object)(a) != null) {
-                    for (int ai = 0; ai < ((System.Collections.ICollection)a).Count; ai++) {
-                        Write566_ViewSwitchType(@"ViewSwitch", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((ViewSwitchType)a[ai]), false, false);
-                    }
+            System.Type t;
+            if ((needType == false)) {
+                t = o.GetType();
+                if ((t == typeof(SubViewSwitchesType)) == false) {
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-            base.WriteEndElement(o);
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("SubViewSwitchesType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            }
+            this.WriteAttribute("id", "", o.id);
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<ViewSwitchType> a = ((System.Collections.Generic.List<ViewSwitchType>)(o.ViewSwitch));
+            if ((a != null)) {
+                for (int i = 0; (i < a.Count); i = (i + 1)) {
+                    this.Write566_ViewSwitchType("ViewSwitch", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((ViewSwitchType)(a[i])), false, false);
+                }
+            }
+            this.WriteEndElement(o);
         }
 
         private void Write566_ViewSwitchType(string n, string ns, ViewSwitchType o, bool isNullable, bool needType) {
-            if ((object)(o) == null) {
+            if ((o == null)) {
                 if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
+                    this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            if (!needType) {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-            if (t != typeof(ViewSwitchType)) {
-                throw base.CreateUnknownTypeException(o);
+                if ((t == typeof(ViewSwitchType)) == false) {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("ViewSwitchType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"ViewSwitchType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            WriteAttribute(@"id", @"", ((string)o.id));
-            WriteAttribute(@"embedName", @"", ((string)o.embedName));
-            // mandatory is written only when true; false is the default and produces no attribute,
-            // so an absent attribute must read back as false.
-            if (o.mandatory != false) {
-                WriteAttribute(@"mandatory", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.mandatory)));
+            this.WriteAttribute("id", "", o.id);
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
             }
-            // The type attribute is left out when it equals Application, so a reader that omits it
-            // must treat Application as the default; changing this comparison changes which value
-            // round-trips implicitly.
-            if (o.type != ViewSwitchTypes.Application) {
-                WriteAttribute(@"type", @"", Write565_ViewSwitchTypes(((ViewSwitchTypes)o.type)));
+            this.WriteAttribute("embedName", "", o.embedName);
+            // mandatory and readOnly have no Specified flag: false is indistinguishable from
+            // absent, so only true is written.
+            if ((o.mandatory != false)) {
+                this.WriteAttribute("mandatory", "", System.Xml.XmlConvert.ToString(o.mandatory));
             }
-            // isDefault is written only when isDefaultSpecified is set, so an isDefault of false
-            // is still written when the flag is set, and any value is dropped when the flag is
-            // clear.
-            if (o.isDefaultSpecified) {
-                WriteAttribute(@"isDefault", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.isDefault)));
+            // Application is treated as the default view switch type, so it is left out of the
+            // XML; every other value is written by name. A reader must therefore take a missing
+            // type attribute as Application.
+            if ((o.type != ViewSwitchTypes.Application)) {
+                this.WriteAttribute("type", "", this.Write565_ViewSwitchTypes(o.type));
             }
-            // readOnly follows the same rule as mandatory: only a true value reaches the XML.
-            if (o.readOnly != false) {
-                WriteAttribute(@"readOnly", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.readOnly)));
+            // isDefault and persHidden use Specified flags, so an explicit false is kept distinct
+            // from not set.
+            if ((o.isDefaultSpecified == true)) {
+                this.WriteAttribute("isDefault", "", System.Xml.XmlConvert.ToString(o.isDefault));
             }
-            // persHidden is governed by its Specified flag rather than by its value, so a hidden
-            // state of false can be recorded explicitly.
-            if (o.persHiddenSpecified) {
-                WriteAttribute(@"persHidden", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.persHidden)));
+            if ((o.readOnly != false)) {
+                this.WriteAttribute("readOnly", "", System.Xml.XmlConvert.ToString(o.readOnly));
             }
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            Write67_DependentPropertyType(@"Text", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((DependentPropertyType)o.Text), false, false);
-            // SubViewSwitches is written before ScopeRules; the nesting depth follows the object
-            // graph, and a cycle in it would recurse without end.
-            Write564_SubViewSwitchesType(@"SubViewSwitches", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((SubViewSwitchesType)o.SubViewSwitches), false, false);
-            Write186_ScopeRulesType(@"ScopeRules", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((ScopeRulesType)o.ScopeRules), false, false);
-            base.WriteEndElement(o);
+            if ((o.persHiddenSpecified == true)) {
+                this.WriteAttribute("persHidden", "", System.Xml.XmlConvert.ToString(o.persHidden));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write67_DependentPropertyType("Text", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((DependentPropertyType)(o.Text)), false, false);
+            // SubViewSwitches recurses back into Write566_ViewSwitchType for each child, so view
+            // switches may nest to any depth; a cycle in the object graph would recurse without
+            // end.
+            this.Write564_SubViewSwitchesType("SubViewSwitches", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((SubViewSwitchesType)(o.SubViewSwitches)), false, false);
+            this.Write186_ScopeRulesType("ScopeRules", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((ScopeRulesType)(o.ScopeRules)), false, false);
+            this.WriteEndElement(o);
         }
 
         private void Write567_ViewSwitchesType(string n, string ns, ViewSwitchesType o, bool isNullable, bool needType) {
-            if ((object)(o) == null) {
+            if ((o == null)) {
                 if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
+                    this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            if (!needType) {
-                System.Type t = o.GetType();
-            if (t != typeof(ViewSwitchesType)) {
-                throw base.CreateUnknownTypeException(o);
-            }
-            }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"ViewSwitchesType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            WriteAttribute(@"id", @"", ((string)o.id));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            {
-                List<ViewSwitchType> a = (List<ViewSwitchType>)o.ViewSwitch;
-                if ((object)(a) != null) {
-                    for (int ai = 0; ai < ((System.Collections.ICollection)a).Count; ai++) {
-                        Write566_ViewSwitchType(@"ViewSwitch", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((ViewSwitchType)a[ai]), false, false);
-                    }
+            System.Type t;
+            if ((needType == false)) {
+                t = o.GetType();
+                if ((t == typeof(ViewSwitchesType)) == false) {
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-            base.WriteEndElement(o);
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("ViewSwitchesType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            }
+            this.WriteAttribute("id", "", o.id);
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<ViewSwitchType> a = ((System.Collections.Generic.List<ViewSwitchType>)(o.ViewSwitch));
+            if ((a != null)) {
+                for (int i = 0; (i < a.Count); i = (i + 1)) {
+                    this.Write566_ViewSwitchType("ViewSwitch", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((ViewSwitchType)(a[i])), false, false);
+                }
+            }
+            this.WriteEndElement(o);
         }
 
         /// <summary>
@@ -282,165 +290,198 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// optional and a null one is omitted entirely.
         /// </summary>
         private void Write585_CenterStructureType(string n, string ns, CenterStructureType o, bool isNullable, bool needType) {
-            if ((object)(o) == null) {
-                if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
-                }
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-            if (t != typeof(CenterStructureType)) {
-                throw base.CreateUnknownTypeException(o);
-            }
-            }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"CenterStructureType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            WriteAttribute(@"id", @"", ((string)o.id));
-            WriteAttribute(@"iconId", @"", ((string)o.iconId));
-            WriteAttribute(@"accessContext", @"", ((string)o.accessContext));
-            WriteAttribute(@"supportAreaCode", @"", ((string)o.supportAreaCode));
-            // readOnly on the center structure appears only when true.
-            if (o.readOnly != false) {
-                WriteAttribute(@"readOnly", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.readOnly)));
-            }
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            Write67_DependentPropertyType(@"Title", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((DependentPropertyType)o.Title), false, false);
-            Write567_ViewSwitchesType(@"ViewSwitches", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((ViewSwitchesType)o.ViewSwitches), false, false);
-            Write572_NavigationListsType(@"NavigationLists", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((NavigationListsType)o.NavigationLists), false, false);
-            Write573_AssignedObjectsType(@"AssignedObjects", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((AssignedObjectsType)o.AssignedObjects), false, false);
-            Write574_EnterpriseSearchObjectsType(@"EnterpriseSearchObjects", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((EnterpriseSearchObjectsType)o.EnterpriseSearchObjects), false, false);
-            Write576_ExternalUIApplicationsType(@"ExternalUIApplications", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((ExternalUIApplicationsType)o.ExternalUIApplications), false, false);
-            Write578_ABAPRolesType(@"ABAPRoles", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((ABAPRolesType)o.ABAPRoles), false, false);
-            Write582_TaskTypesType(@"TaskTypes", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((TaskTypesType)o.TaskTypes), false, false);
-            Write584_GlobalSettingsType(@"GlobalSettings", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((GlobalSettingsType)o.GlobalSettings), false, false);
-            base.WriteEndElement(o);
+        if ((object)o == null) {
+            if (isNullable) WriteNullTagLiteral(n, ns);
+            return;
         }
+        System.Type t;
+        if (!needType) {
+            t = o.GetType();
+            if (t != typeof(global::FENVETIX.LS.UI.Core.Model.CenterStructureType)) {
+                throw CreateUnknownTypeException(o);
+            }
+        }
+        WriteStartElement(n, ns, o, false, null);
+        if (needType) WriteXsiType(@"CenterStructureType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+        WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+        if (((global::FENVETIX.LS.UI.Core.Model.CenterStructureType)o).@isOrphanSpecified) {
+            WriteAttribute(@"isOrphan", @"",  System.Xml.XmlConvert.ToString((global::System.Boolean)((global::FENVETIX.LS.UI.Core.Model.CenterStructureType)o).@isOrphan) );
+        }
+        WriteAttribute(@"iconId", @"", ((global::System.String)o.@iconId));
+        WriteAttribute(@"accessContext", @"", ((global::System.String)o.@accessContext));
+        WriteAttribute(@"supportAreaCode", @"", ((global::System.String)o.@supportAreaCode));
+        // readOnly is written only when it is true. A false value leaves the attribute out,
+        // matching its default.
+        if (((global::FENVETIX.LS.UI.Core.Model.CenterStructureType)o).@readOnly != false) {
+            WriteAttribute(@"readOnly", @"",  System.Xml.XmlConvert.ToString((global::System.Boolean)((global::FENVETIX.LS.UI.Core.Model.CenterStructureType)o).@readOnly) );
+        }
+        WriteAttribute(@"associatedImage", @"", ((global::System.String)o.@associatedImage));
+        // The child sequence order for CenterStructureType is PropertyBag, Title, ViewSwitches,
+        // NavigationLists, AssignedObjects, EnterpriseSearchObjects, ExternalUIApplications,
+        // ABAPRoles, TaskTypes, GlobalSettings, then Attributes. Each single child that is null is
+        // omitted.
+        Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.CenterStructureType)o).@PropertyBag, false, false);
+        Write67_DependentPropertyType(@"Title", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.CenterStructureType)o).@Title, false, false);
+        Write567_ViewSwitchesType(@"ViewSwitches", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.CenterStructureType)o).@ViewSwitches, false, false);
+        Write572_NavigationListsType(@"NavigationLists", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.CenterStructureType)o).@NavigationLists, false, false);
+        Write573_AssignedObjectsType(@"AssignedObjects", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.CenterStructureType)o).@AssignedObjects, false, false);
+        Write574_EnterpriseSearchObjectsType(@"EnterpriseSearchObjects", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.CenterStructureType)o).@EnterpriseSearchObjects, false, false);
+        Write576_ExternalUIApplicationsType(@"ExternalUIApplications", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.CenterStructureType)o).@ExternalUIApplications, false, false);
+        Write578_ABAPRolesType(@"ABAPRoles", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.CenterStructureType)o).@ABAPRoles, false, false);
+        Write582_TaskTypesType(@"TaskTypes", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.CenterStructureType)o).@TaskTypes, false, false);
+        Write584_GlobalSettingsType(@"GlobalSettings", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.CenterStructureType)o).@GlobalSettings, false, false);
+        {
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ParameterType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ParameterType>)((global::FENVETIX.LS.UI.Core.Model.CenterStructureType)o).@Attributes;
+            // Every ParameterType entry is written as its own element named Attributes, in plural
+            // form, which matches the schema element name rather than a wrapper. The same repeated
+            // element is used in WorkCenterReferenceType.
+            if (a != null) {
+                for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++) {
+                    Write191_ParameterType(@"Attributes", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.ParameterType)a[ia]), false, false);
+                }
+            }
+        }
+        WriteEndElement(o);
+    }
 
         private void Write560_ErrorOBNType(string n, string ns, ErrorOBNType o, bool isNullable, bool needType) {
-            if ((object)(o) == null) {
+            if ((o == null)) {
                 if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
+                    this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            if (!needType) {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-            if (t != typeof(ErrorOBNType)) {
-                throw base.CreateUnknownTypeException(o);
+                if ((t == typeof(ErrorOBNType)) == false) {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("ErrorOBNType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"ErrorOBNType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            WriteAttribute(@"id", @"", ((string)o.id));
-            WriteAttribute(@"view", @"", ((string)o.view));
-            WriteAttribute(@"uicomponent", @"", ((string)o.uicomponent));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            base.WriteEndElement(o);
+            this.WriteAttribute("id", "", o.id);
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.WriteAttribute("view", "", o.view);
+            this.WriteAttribute("uicomponent", "", o.uicomponent);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            this.WriteEndElement(o);
         }
 
         private void Write561_ErrorInfoOBNType(string n, string ns, ErrorInfoOBNType o, bool isNullable, bool needType) {
-            if ((object)(o) == null) {
+            if ((o == null)) {
                 if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
+                    this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            if (!needType) {
-                System.Type t = o.GetType();
-            if (t != typeof(ErrorInfoOBNType)) {
-                throw base.CreateUnknownTypeException(o);
-            }
-            }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"ErrorInfoOBNType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            WriteAttribute(@"id", @"", ((string)o.id));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            {
-                List<ErrorOBNType> a = (List<ErrorOBNType>)o.ErrorOBN;
-                if ((object)(a) != null) {
-                    for (int ai = 0; ai < ((System.Collections.ICollection)a).Count; ai++) {
-                        Write560_ErrorOBNType(@"ErrorOBN", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((ErrorOBNType)a[ai]), false, false);
-                    }
+            System.Type t;
+            if ((needType == false)) {
+                t = o.GetType();
+                if ((t == typeof(ErrorInfoOBNType)) == false) {
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-            base.WriteEndElement(o);
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("ErrorInfoOBNType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            }
+            this.WriteAttribute("id", "", o.id);
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<ErrorOBNType> a = ((System.Collections.Generic.List<ErrorOBNType>)(o.ErrorOBN));
+            if ((a != null)) {
+                for (int i = 0; (i < a.Count); i = (i + 1)) {
+                    this.Write560_ErrorOBNType("ErrorOBN", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((ErrorOBNType)(a[i])), false, false);
+                }
+            }
+            this.WriteEndElement(o);
         }
 
         private void Write562_OBNType(string n, string ns, OBNType o, bool isNullable, bool needType) {
-            if ((object)(o) == null) {
+            if ((o == null)) {
                 if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
+                    this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            if (!needType) {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-            if (t != typeof(OBNType)) {
-                throw base.CreateUnknownTypeException(o);
+                if ((t == typeof(OBNType)) == false) {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("OBNType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"OBNType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            WriteAttribute(@"id", @"", ((string)o.id));
-            WriteAttribute(@"outPlug", @"", ((string)o.outPlug));
-            // style has no default check and no Specified flag, so it is always written; an
-            // undefined NavigateStyle value makes the whole element fail to serialize.
-            WriteAttribute(@"style", @"", Write270_NavigateStyle(((NavigateStyle)o.style)));
-            WriteAttribute(@"navBO", @"", ((string)o.navBO));
-            WriteAttribute(@"navBONS", @"", ((string)o.navBONS));
-            WriteAttribute(@"navBONode", @"", ((string)o.navBONode));
-            WriteAttribute(@"navOperation", @"", ((string)o.navOperation));
-            WriteAttribute(@"errorDescription", @"", ((string)o.errorDescription));
-            // errorCode is written only when non-zero; an error code of 0 cannot be distinguished
-            // from an absent one in the output.
-            if (o.errorCode != 0) {
-                WriteAttribute(@"errorCode", @"", System.Xml.XmlConvert.ToString((int)((int)o.errorCode)));
+            this.WriteAttribute("id", "", o.id);
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
             }
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            Write90_UXParameterType(@"NavContext", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXParameterType)o.NavContext), false, false);
-            // ErrorInfoOBN comes last inside OBN, after NavContext, and holds the error targets
-            // written as ErrorOBN elements.
-            Write561_ErrorInfoOBNType(@"ErrorInfoOBN", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((ErrorInfoOBNType)o.ErrorInfoOBN), false, false);
-            base.WriteEndElement(o);
+            this.WriteAttribute("outPlug", "", o.outPlug);
+            // style is written unconditionally, so even the enum's first value appears in the
+            // output; a value outside the six named styles throws.
+            this.WriteAttribute("style", "", this.Write270_NavigateStyle(o.style));
+            this.WriteAttribute("navBO", "", o.navBO);
+            this.WriteAttribute("navBONS", "", o.navBONS);
+            this.WriteAttribute("navBONode", "", o.navBONode);
+            this.WriteAttribute("navOperation", "", o.navOperation);
+            // WriteAttribute is given the raw string; a null errorDescription, like the other
+            // string attributes here, produces no attribute rather than an empty one.
+            this.WriteAttribute("errorDescription", "", o.errorDescription);
+            // errorCode 0 is treated as unset and omitted; any other value, including negative
+            // ones, is written through XmlConvert in invariant form.
+            if ((o.errorCode != 0)) {
+                this.WriteAttribute("errorCode", "", System.Xml.XmlConvert.ToString(o.errorCode));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write90_UXParameterType("NavContext", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXParameterType)(o.NavContext)), false, false);
+            this.Write561_ErrorInfoOBNType("ErrorInfoOBN", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((ErrorInfoOBNType)(o.ErrorInfoOBN)), false, false);
+            this.WriteEndElement(o);
         }
 
         private void Write563_ControllerNavigationType(string n, string ns, ControllerNavigationType o, bool isNullable, bool needType) {
-            if ((object)(o) == null) {
+            if ((o == null)) {
                 if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
+                    this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            if (!needType) {
-                System.Type t = o.GetType();
-            if (t != typeof(ControllerNavigationType)) {
-                throw base.CreateUnknownTypeException(o);
-            }
-            }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"ControllerNavigationType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            WriteAttribute(@"id", @"", ((string)o.id));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            {
-                // All OnNavigate entries are written before any OBN entry, regardless of how they
-                // were created, so the two kinds never interleave in the output.
-                List<OnNavigateType> a = (List<OnNavigateType>)o.OnNavigate;
-                if ((object)(a) != null) {
-                    for (int ai = 0; ai < ((System.Collections.ICollection)a).Count; ai++) {
-                        Write271_OnNavigateType(@"OnNavigate", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((OnNavigateType)a[ai]), false, false);
-                    }
+            System.Type t;
+            if ((needType == false)) {
+                t = o.GetType();
+                if ((t == typeof(ControllerNavigationType)) == false) {
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-            {
-                List<OBNType> a = (List<OBNType>)o.OBN;
-                if ((object)(a) != null) {
-                    for (int ai = 0; ai < ((System.Collections.ICollection)a).Count; ai++) {
-                        Write562_OBNType(@"OBN", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((OBNType)a[ai]), false, false);
-                    }
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("ControllerNavigationType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            }
+            this.WriteAttribute("id", "", o.id);
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<OnNavigateType> a = ((System.Collections.Generic.List<OnNavigateType>)(o.OnNavigate));
+            if ((a != null)) {
+                for (int i = 0; (i < a.Count); i = (i + 1)) {
+                    this.Write271_OnNavigateType("OnNavigate", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((OnNavigateType)(a[i])), false, false);
                 }
             }
-            base.WriteEndElement(o);
+            System.Collections.Generic.List<OBNType> b = ((System.Collections.Generic.List<OBNType>)(o.OBN));
+            if ((b != null)) {
+                for (int i = 0; (i < b.Count); i = (i + 1)) {
+                    this.Write562_OBNType("OBN", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((OBNType)(b[i])), false, false);
+                }
+            }
+            this.WriteEndElement(o);
         }
 
         /// <summary>
@@ -458,25 +499,32 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         private void Write555_Item(string n, string ns, UXTransformationInboundConstantType o, bool isNullable, bool needType) {
-            if ((object)(o) == null) {
-                if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
+            if (o == null)
+            {
+                if (isNullable)
+                {
+                    WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            if (!needType) {
-                System.Type t = o.GetType();
-            if (t != typeof(UXTransformationInboundConstantType)) {
-                throw base.CreateUnknownTypeException(o);
+            if (!needType && o.GetType() != typeof(UXTransformationInboundConstantType))
+            {
+                throw CreateUnknownTypeException(o);
             }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType)
+            {
+                WriteXsiType("UXTransformationInboundConstantType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"UXTransformationInboundConstantType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            WriteAttribute(@"id", @"", ((string)o.id));
-            WriteAttribute(@"value", @"", ((string)o.value));
-            WriteAttribute(@"transformationParameterName", @"", ((string)o.transformationParameterName));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            base.WriteEndElement(o);
+            WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified)
+            {
+                WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            WriteAttribute("value", "", o.value);
+            WriteAttribute("transformationParameterName", "", o.transformationParameterName);
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            WriteEndElement(o);
         }
 
         private void Write557_UXFieldTransformationType(string n, string ns, UXFieldTransformationType o, bool isNullable, bool needType) {
@@ -526,31 +574,37 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         private void Write558_FieldTransformationsType(string n, string ns, FieldTransformationsType o, bool isNullable, bool needType) {
-            if ((object)(o) == null) {
+            if ((o == null)) {
                 if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
+                    this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            if (!needType) {
-                System.Type t = o.GetType();
-            if (t != typeof(FieldTransformationsType)) {
-                throw base.CreateUnknownTypeException(o);
-            }
-            }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"FieldTransformationsType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            WriteAttribute(@"id", @"", ((string)o.id));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
-            {
-                List<UXFieldTransformationType> a = (List<UXFieldTransformationType>)o.FieldTransformation;
-                if ((object)(a) != null) {
-                    for (int ai = 0; ai < ((System.Collections.ICollection)a).Count; ai++) {
-                        Write557_UXFieldTransformationType(@"FieldTransformation", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXFieldTransformationType)a[ai]), false, false);
-                    }
+            System.Type s;
+            if ((needType == false)) {
+                s = o.GetType();
+                if ((s != typeof(FieldTransformationsType))) {
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-            base.WriteEndElement(o);
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("FieldTransformationsType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            }
+            this.WriteAttribute("id", "", o.id);
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            // As in every writer here, attributes use the empty namespace and only PropertyBag
+            // uses the base namespace, while the other children use the controller namespace.
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            System.Collections.Generic.List<UXFieldTransformationType> a = o.FieldTransformation;
+            if ((a != null)) {
+                for (int i = 0; (i < a.Count); i = (i + 1)) {
+                    this.Write557_UXFieldTransformationType("FieldTransformation", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXFieldTransformationType)(a[i])), false, false);
+                }
+            }
+            this.WriteEndElement(o);
         }
 
         private void Write639_Item(string n, string ns, FlexWorkCenterListTypeWorkCenterListItem o, bool isNullable, bool needType) {

@@ -330,124 +330,233 @@ public partial class XmlSerializationWriter1 : XmlSerializationWriter {
     /// Exactly the edit control type is written in full below.
     /// </summary>
     private void Write319_EditControlType(string n, string ns, FENVETIX.LS.UI.Core.Model.EditControlType o, bool isNullable, bool needType) {
-        if ((object)o == null) {
-            if (isNullable) WriteNullTagLiteral(n, ns);
-            return;
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                // The comparison is on the exact runtime type, not on assignability, so a class
+                // deriving from one of the listed subtypes still falls through to the unknown-type
+                // exception below. A new subtype needs its own branch here before it can be
+                // written.
+                if (!(t == typeof(EditControlType))) {
+                    if (t == typeof(CheckBoxType)) {
+                        Write311_CheckBoxType(n, ns, (CheckBoxType)o, isNullable, true);
+                        return;
+                    }
+                    if (t == typeof(FileUploadControlType)) {
+                        Write318_FileUploadControlType(n, ns, (FileUploadControlType)o, isNullable, true);
+                        return;
+                    }
+                    if (t == typeof(TriStateCheckBoxType)) {
+                        Write316_TriStateCheckBoxType(n, ns, (TriStateCheckBoxType)o, isNullable, true);
+                        return;
+                    }
+                    if (t == typeof(RadioButtonGroupType)) {
+                        Write313_RadioButtonGroupType(n, ns, (RadioButtonGroupType)o, isNullable, true);
+                        return;
+                    }
+                    if (t == typeof(CustomValueSelectorType)) {
+                        Write303_CustomValueSelectorType(n, ns, (CustomValueSelectorType)o, isNullable, true);
+                        return;
+                    }
+                    if (t == typeof(TextEditControlType)) {
+                        Write310_TextEditControlType(n, ns, (TextEditControlType)o, isNullable, true);
+                        return;
+                    }
+                    if (t == typeof(FavoriteControlType)) {
+                        Write1521_FavoriteControlType(n, ns, (FavoriteControlType)o, isNullable, true);
+                        return;
+                    }
+                    if (t == typeof(FeedEditControlType)) {
+                        Write1520_FeedEditControlType(n, ns, (FeedEditControlType)o, isNullable, true);
+                        return;
+                    }
+                    if (t == typeof(EnterpriseSearchControlType)) {
+                        Write1519_EnterpriseSearchControlType(n, ns, (EnterpriseSearchControlType)o, isNullable, true);
+                        return;
+                    }
+                    if (t == typeof(RichTextEditControlType)) {
+                        Write301_RichTextEditControlType(n, ns, (RichTextEditControlType)o, isNullable, true);
+                        return;
+                    }
+                    if (t == typeof(RatingType)) {
+                        Write309_RatingType(n, ns, (RatingType)o, isNullable, true);
+                        return;
+                    }
+                    if (t == typeof(DropDownListBoxType)) {
+                        Write320_DropDownListBoxType(n, ns, (DropDownListBoxType)o, isNullable, true);
+                        return;
+                    }
+                    if (t == typeof(MultiValueDropDownListBoxType)) {
+                        Write1513_MultiValueDropDownListBoxType(n, ns, (MultiValueDropDownListBoxType)o, isNullable, true);
+                        return;
+                    }
+                    if (t == typeof(ObjectValueSelectorType)) {
+                        Write306_ObjectValueSelectorType(n, ns, (ObjectValueSelectorType)o, isNullable, true);
+                        return;
+                    }
+                    if (t == typeof(SelectType)) {
+                        Write1508_SelectType(n, ns, (SelectType)o, isNullable, true);
+                        return;
+                    }
+                    if (t == typeof(DateTimeInputFieldType)) {
+                        Write1507_DateTimeInputFieldType(n, ns, (DateTimeInputFieldType)o, isNullable, true);
+                        return;
+                    }
+                    if (t == typeof(FlagControlType)) {
+                        Write1505_FlagControlType(n, ns, (FlagControlType)o, isNullable, true);
+                        return;
+                    }
+                    if (t == typeof(InputFieldType)) {
+                        Write317_InputFieldType(n, ns, (InputFieldType)o, isNullable, true);
+                        return;
+                    }
+                    if (t == typeof(CustomControlType)) {
+                        Write302_CustomControlType(n, ns, (CustomControlType)o, isNullable, true);
+                        return;
+                    }
+                    if (t == typeof(TagControlType)) {
+                        Write1497_TagControlType(n, ns, (TagControlType)o, isNullable, true);
+                        return;
+                    }
+                    // Reached only for a runtime type that derives from EditControlType but has no
+                    // branch above. Throwing here keeps such an object from being written silently
+                    // as a plain EditControlType with its extra members lost.
+                    throw CreateUnknownTypeException(o);
+                }
+            }
+            // From here on the object is written as EditControlType itself. This is either because
+            // its exact type is EditControlType, or because a subtype writer or the caller asked
+            // for the xsi:type marker.
+            WriteStartElement(n, ns, o, false, null);
+            // needType is true when this writer was reached through a base-type writer, so the
+            // element must name its concrete schema type for a reader to deserialize it correctly.
+            if (needType) WriteXsiType("EditControlType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            // Attributes must all be written before the first child element, because XML
+            // attributes belong to the start tag. Moving a WriteAttribute call below the child
+            // writers would break the output.
+            WriteAttribute("id", "", ((string)o.id));
+            // The Specified flag decides whether isOrphan is emitted at all. The value of isOrphan
+            // on its own is ignored when the flag is false, so a false value is only written when
+            // the flag is set.
+            if (o.isOrphanSpecified) {
+                WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
+            }
+            WriteAttribute("name", "", ((string)o.name));
+            if (o.cctsTypeSpecified) {
+                WriteAttribute("cctsType", "", Write129_UXCCTSTypes(((UXCCTSTypes)o.cctsType)));
+            }
+            WriteAttribute("fieldWidth", "", ((string)o.fieldWidth));
+            // editGroupMode is left out when it equals the enum's default value, so a reader falls
+            // back to that same default. Changing the enum's first member would change which value
+            // is omitted.
+            if (o.editGroupMode != default(EditGroupFieldType)) {
+                WriteAttribute("editGroupMode", "", Write1490_EditGroupFieldType(((EditGroupFieldType)o.editGroupMode)));
+            }
+            WriteAttribute("groupId", "", ((string)o.groupId));
+            // InplaceEdit is omitted when it is Standard, and headerType below is omitted when it
+            // is Primary. These checks must stay in step with the defaults the reader assumes, or
+            // a round trip would change the values.
+            if (o.InplaceEdit != InplaceEditTypes.Standard) {
+                WriteAttribute("InplaceEdit", "", Write1491_InplaceEditTypes(((InplaceEditTypes)o.InplaceEdit)));
+            }
+            // A null or empty customStyle writes no attribute, so both cases read back the same
+            // way.
+            if (((string)o.customStyle != null) && ((string)o.customStyle).Length > 0) {
+                WriteAttribute("customStyle", "", ((string)o.customStyle));
+            }
+            if (o.headerType != HeaderTypes.Primary) {
+                WriteAttribute("headerType", "", Write1492_HeaderTypes(((HeaderTypes)o.headerType)));
+            }
+            WriteAttribute("onClick", "", ((string)o.onClick));
+            // disableOnValueValidationError is written only when true. A false value leaves the
+            // attribute out and depends on the reader treating its absence as false.
+            if (o.disableOnValueValidationError) {
+                WriteAttribute("disableOnValueValidationError", "", System.Xml.XmlConvert.ToString((bool)o.disableOnValueValidationError));
+            }
+            if (o.formatSpecified) {
+                WriteAttribute("format", "", Write321_FormatType(((FormatType)o.format)));
+            }
+            // Child elements are written in a fixed sequence that must match the schema's element
+            // order. The property bag uses the base-1.0 namespace, and the others here use
+            // uxview-1.0.
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Enabled), false, false);
+            Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Visible), false, false);
+            Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.ToolTip), false, false);
+            Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Explanation), false, false);
+            Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.BackgroundColor), false, false);
+            Write67_DependentPropertyType("ForegroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.ForegroundColor), false, false);
+            Write67_DependentPropertyType("MachineLearningContext", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.MachineLearningContext), false, false);
+            Write67_DependentPropertyType("MachineLearningIconColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.MachineLearningIconColor), false, false);
+            // Item holds at most one data-type configuration, and its runtime type chooses the
+            // element name (for example, AmountCCTSConfig). A null Item writes no configuration
+            // element.
+            if (o.Item != null) {
+                // The is checks run in order and the first match wins. If one of these classes
+                // derived from another listed later, the earlier branch would take it, so any new
+                // branch has to go before the types it derives from.
+                if (o.Item is AmountCCTSType) {
+                    Write1457_AmountCCTSType("AmountCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((AmountCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is QuantityCCTSType) {
+                    Write1464_QuantityCCTSType("QuantityCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((QuantityCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is ValueCCTSType) {
+                    Write1462_ValueCCTSType("ValueCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ValueCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is NumericCCTSType) {
+                    Write1461_NumericCCTSType("NumericCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((NumericCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is MeasureCCTSType) {
+                    Write1459_MeasureCCTSType("MeasureCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MeasureCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is IdentifierCCTSType) {
+                    Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IdentifierCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is CodeCCTSType) {
+                    Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CodeCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is DateCCTSType) {
+                    Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is DurationCCTSType) {
+                    Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DurationCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is DateTimeCCTSType) {
+                    Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateTimeCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is IndicatorCCTSType) {
+                    Write1479_IndicatorCCTSType("IndicatorCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IndicatorCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is TimeCCTSType) {
+                    Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TimeCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is PercentageCCTSType) {
+                    Write1454_PercentageCCTSType("PercentageCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((PercentageCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is UnitCCTSType) {
+                    Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UnitCCTSType)o.Item), false, false);
+                }
+                else {
+                    // An Item of a type not listed here cannot be named in the schema choice, so
+                    // serialization stops instead of writing an element a reader could not map.
+                    throw CreateUnknownTypeException(o.Item);
+                }
+            }
+            Write1484_UXDragDataContainerType("Drag", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UXDragDataContainerType)o.Drag), false, false);
+            Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UXDropTargetDefinitionsType)o.DropTargetDefinitions), false, false);
+            Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((EventArgumentsType)o.EventArguments), false, false);
+            // Value, Readonly, Mandatory and ShadeText come after the drag, drop and event
+            // elements. Only edit controls write them, in this order.
+            Write67_DependentPropertyType("Value", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Value), false, false);
+            Write67_DependentPropertyType("Readonly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Readonly), false, false);
+            Write67_DependentPropertyType("Mandatory", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Mandatory), false, false);
+            Write67_DependentPropertyType("ShadeText", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.ShadeText), false, false);
+            WriteEndElement(o);
         }
-
-        if (!needType) {
-            System.Type t = o.GetType();
-            // Exactly the edit control type continues to the element writing below.
-            if (t == typeof(FENVETIX.LS.UI.Core.Model.EditControlType)) {
-            }
-            else if (t == typeof(FENVETIX.LS.UI.Core.Model.DropDownListBoxType)) {
-                Write320_DropDownListBoxType(n, ns, (FENVETIX.LS.UI.Core.Model.DropDownListBoxType)o, isNullable, true);
-                return;
-            }
-            else if (t == typeof(FENVETIX.LS.UI.Core.Model.FileUploadControlType)) {
-                Write318_FileUploadControlType(n, ns, (FENVETIX.LS.UI.Core.Model.FileUploadControlType)o, isNullable, true);
-                return;
-            }
-            else if (t == typeof(FENVETIX.LS.UI.Core.Model.InputFieldType)) {
-                Write317_InputFieldType(n, ns, (FENVETIX.LS.UI.Core.Model.InputFieldType)o, isNullable, true);
-                return;
-            }
-            else if (t == typeof(FENVETIX.LS.UI.Core.Model.TriStateCheckBoxType)) {
-                Write316_TriStateCheckBoxType(n, ns, (FENVETIX.LS.UI.Core.Model.TriStateCheckBoxType)o, isNullable, true);
-                return;
-            }
-            else if (t == typeof(FENVETIX.LS.UI.Core.Model.RadioButtonGroupType)) {
-                Write313_RadioButtonGroupType(n, ns, (FENVETIX.LS.UI.Core.Model.RadioButtonGroupType)o, isNullable, true);
-                return;
-            }
-            else if (t == typeof(FENVETIX.LS.UI.Core.Model.CheckBoxType)) {
-                Write311_CheckBoxType(n, ns, (FENVETIX.LS.UI.Core.Model.CheckBoxType)o, isNullable, true);
-                return;
-            }
-            else if (t == typeof(FENVETIX.LS.UI.Core.Model.TextEditControlType)) {
-                Write310_TextEditControlType(n, ns, (FENVETIX.LS.UI.Core.Model.TextEditControlType)o, isNullable, true);
-                return;
-            }
-            else if (t == typeof(FENVETIX.LS.UI.Core.Model.RatingType)) {
-                Write309_RatingType(n, ns, (FENVETIX.LS.UI.Core.Model.RatingType)o, isNullable, true);
-                return;
-            }
-            else if (t == typeof(FENVETIX.LS.UI.Core.Model.ObjectValueSelectorType)) {
-                Write306_ObjectValueSelectorType(n, ns, (FENVETIX.LS.UI.Core.Model.ObjectValueSelectorType)o, isNullable, true);
-                return;
-            }
-            else if (t == typeof(FENVETIX.LS.UI.Core.Model.CustomValueSelectorType)) {
-                Write303_CustomValueSelectorType(n, ns, (FENVETIX.LS.UI.Core.Model.CustomValueSelectorType)o, isNullable, true);
-                return;
-            }
-            else if (t == typeof(FENVETIX.LS.UI.Core.Model.CustomControlType)) {
-                Write302_CustomControlType(n, ns, (FENVETIX.LS.UI.Core.Model.CustomControlType)o, isNullable, true);
-                return;
-            }
-            else if (t == typeof(FENVETIX.LS.UI.Core.Model.RichTextEditControlType)) {
-                Write301_RichTextEditControlType(n, ns, (FENVETIX.LS.UI.Core.Model.RichTextEditControlType)o, isNullable, true);
-                return;
-            }
-            else
-                throw CreateUnknownTypeException(o);
-        }
-        // Attributes come first, because no attribute can be added once a child element is
-        // written.
-        WriteStartElement(n, ns, o, false, null);
-        if (needType) WriteXsiType("EditControlType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-        WriteAttribute("id", "", ((System.String) o.@id));
-        WriteAttribute("name", "", ((System.String) o.@name));
-        // cctsType is written only when cctsTypeSpecified is true.
-        if (o.@cctsTypeSpecified) {
-            WriteAttribute("cctsType", "", Write129_UXCCTSTypes(o.@cctsType));
-        }
-        WriteAttribute("fieldWidth", "", ((System.String) o.@fieldWidth));
-        // onClick is an attribute that edit and display controls have and list controls do not.
-        WriteAttribute("onClick", "", ((System.String) o.@onClick));
-        Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType) o.@PropertyBag), false, false);
-        Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType) o.@Enabled), false, false);
-        Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType) o.@Visible), false, false);
-        Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType) o.@ToolTip), false, false);
-        Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType) o.@Explanation), false, false);
-        Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType) o.@BackgroundColor), false, false);
-        // Choice of config element by runtime type. The element name comes from the branch taken,
-        // and a null Item writes nothing.
-        if (o.@Item != null) {
-            if (o.@Item is FENVETIX.LS.UI.Core.Model.DateTimeCCTSType) {
-                Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DateTimeCCTSType) o.@Item), false, false);
-            }
-            else if (o.@Item is FENVETIX.LS.UI.Core.Model.TimeCCTSType) {
-                Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.TimeCCTSType) o.@Item), false, false);
-            }
-            else if (o.@Item is FENVETIX.LS.UI.Core.Model.CodeCCTSType) {
-                Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CodeCCTSType) o.@Item), false, false);
-            }
-            else if (o.@Item is FENVETIX.LS.UI.Core.Model.DateCCTSType) {
-                Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DateCCTSType) o.@Item), false, false);
-            }
-            else if (o.@Item is FENVETIX.LS.UI.Core.Model.UnitCCTSType) {
-                Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UnitCCTSType) o.@Item), false, false);
-            }
-            else if (o.@Item is FENVETIX.LS.UI.Core.Model.IdentifierCCTSType) {
-                Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.IdentifierCCTSType) o.@Item), false, false);
-            }
-            else if (o.@Item is FENVETIX.LS.UI.Core.Model.DurationCCTSType) {
-                Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DurationCCTSType) o.@Item), false, false);
-            }
-            else if (o.@Item != null) {
-                // An Item of an unlisted type throws instead of producing output that fails the
-                // schema.
-                throw CreateUnknownTypeException(((object) o.@Item));
-            }
-        }
-        Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.EventArgumentsType) o.@EventArguments), false, false);
-        // Value, Readonly and Mandatory follow the shared control children. They must keep this
-        // position in the sequence.
-        Write67_DependentPropertyType("Value", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType) o.@Value), false, false);
-        Write67_DependentPropertyType("Readonly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType) o.@Readonly), false, false);
-        Write67_DependentPropertyType("Mandatory", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType) o.@Mandatory), false, false);
-        WriteEndElement(o);
-    }
     /// <summary>
     /// Writes a display control. Buttons, media players, pagers and other display kinds go to their
     /// own writers, and exactly the display type is written in full.

@@ -83,31 +83,34 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// one MashupCategory element per entry. There is no wrapper element around the entries.
         /// </summary>
         private void Write252_MashupCategoriesType(string n, string ns, MashupCategoriesType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((o == null)) {
                 if (isNullable) {
                     this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            System.Type s;
-            if (!needType) {
-                s = o.GetType();
-                if ((object)(s) != (object)(typeof(MashupCategoriesType))) {
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupCategoriesType))) {
                     throw this.CreateUnknownTypeException(o);
                 }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType(@"MashupCategoriesType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            if ((needType == true)) {
+                this.WriteXsiType("MashupCategoriesType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
             }
-            this.WriteAttribute("id", @"", ((string)(o.@id)));
-            // PropertyBag belongs to the base-1.0 namespace even though the surrounding element is
-            // in uxmashup-1.0. The same holds for every PropertyBag in this file.
-            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.@PropertyBag)), false, false);
-            global::System.Collections.Generic.List<MashupCategoryType> a220 = ((global::System.Collections.Generic.List<MashupCategoryType>)(o.@MashupCategory));
-            if ((object)(a220) != null) {
-                for (int ia220 = 0; ia220 < ((System.Collections.ICollection)a220).Count; ia220++) {
-                    this.Write219_MashupCategoryType("MashupCategory", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupCategoryType)a220[ia220]), false, false);
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            // A null list and an empty list give the same result: no MashupCategory elements. Null
+            // entries inside the list are also skipped silently, because the item writer is called
+            // with isNullable false.
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupCategoryType> categories = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupCategoryType>)(o.MashupCategory));
+            if ((categories != null)) {
+                for (int i = 0; (i < categories.Count); i = (i + 1)) {
+                    this.Write219_MashupCategoryType("MashupCategory", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupCategoryType)(categories[i])), false, false);
                 }
             }
             this.WriteEndElement(o);
@@ -119,38 +122,48 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// that order.
         /// </summary>
         private void Write219_MashupCategoryType(string n, string ns, MashupCategoryType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((o == null)) {
                 if (isNullable) {
                     this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            System.Type s;
-            if (!needType) {
-                s = o.GetType();
-                if ((object)(s) != (object)(typeof(MashupCategoryType))) {
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupCategoryType))) {
                     throw this.CreateUnknownTypeException(o);
                 }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType(@"MashupCategoryType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            if ((needType == true)) {
+                this.WriteXsiType("MashupCategoryType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
             }
-            this.WriteAttribute("id", @"", ((string)(o.@id)));
-            this.WriteAttribute("name", @"", ((string)(o.@name)));
-            this.WriteAttribute("inPortTypePackage", @"", ((string)(o.@inPortTypePackage)));
-            this.WriteAttribute("inPortTypeReference", @"", ((string)(o.@inPortTypeReference)));
-            this.WriteAttribute("outPortTypePackage", @"", ((string)(o.@outPortTypePackage)));
-            this.WriteAttribute("outPortTypeReference", @"", ((string)(o.@outPortTypeReference)));
-            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.@PropertyBag)), false, false);
-            this.Write67_DependentPropertyType("DisplayName", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)(o.@DisplayName)), false, false);
-            this.Write67_DependentPropertyType("Description", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)(o.@Description)), false, false);
-            // Metadata entries are written as repeated Metadata elements with no wrapper. A null
-            // list and an empty list give the same output.
-            global::System.Collections.Generic.List<PropertyType> a595 = ((global::System.Collections.Generic.List<PropertyType>)(o.@Metadata));
-            if ((object)(a595) != null) {
-                for (int ia595 = 0; ia595 < ((System.Collections.ICollection)a595).Count; ia595++) {
-                    this.Write595_PropertyType("Metadata", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((PropertyType)a595[ia595]), false, false);
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.WriteAttribute("name", "", ((string)(o.name)));
+            this.WriteAttribute("inPortTypePackage", "", ((string)(o.inPortTypePackage)));
+            this.WriteAttribute("inPortTypeReference", "", ((string)(o.inPortTypeReference)));
+            this.WriteAttribute("outPortTypePackage", "", ((string)(o.outPortTypePackage)));
+            this.WriteAttribute("outPortTypeReference", "", ((string)(o.outPortTypeReference)));
+            // "internal" is a C# keyword, hence the @ prefix on the member. The attribute appears
+            // only when internalSpecified is set.
+            if ((o.internalSpecified == true)) {
+                this.WriteAttribute("internal", "", System.Xml.XmlConvert.ToString(o.@internal));
+            }
+            this.WriteAttribute("semanticCategory", "", ((string)(o.semanticCategory)));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            // DisplayName and Description share one writer and differ only in element name. Their
+            // order here is part of the schema sequence.
+            this.Write67_DependentPropertyType("DisplayName", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.DisplayName)), false, false);
+            this.Write67_DependentPropertyType("Description", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Description)), false, false);
+            // Each metadata entry becomes its own repeated Metadata element. There is no wrapping
+            // element, so the entries follow Description directly, in list order.
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType> metadata = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType>)(o.Metadata));
+            if ((metadata != null)) {
+                for (int i = 0; (i < metadata.Count); i = (i + 1)) {
+                    this.Write595_PropertyType("Metadata", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyType)(metadata[i])), false, false);
                 }
             }
             this.WriteEndElement(o);
@@ -161,29 +174,31 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// bag.
         /// </summary>
         private void Write251_MashupTypesType(string n, string ns, MashupTypesType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((o == null)) {
                 if (isNullable) {
                     this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            System.Type s;
-            if (!needType) {
-                s = o.GetType();
-                if ((object)(s) != (object)(typeof(MashupTypesType))) {
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupTypesType))) {
                     throw this.CreateUnknownTypeException(o);
                 }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType(@"MashupTypesType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            if ((needType == true)) {
+                this.WriteXsiType("MashupTypesType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
             }
-            this.WriteAttribute("id", @"", ((string)(o.@id)));
-            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.@PropertyBag)), false, false);
-            global::System.Collections.Generic.List<MashupTypeType> a221 = ((global::System.Collections.Generic.List<MashupTypeType>)(o.@MashupType));
-            if ((object)(a221) != null) {
-                for (int ia221 = 0; ia221 < ((System.Collections.ICollection)a221).Count; ia221++) {
-                    this.Write220_MashupTypeType("MashupType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupTypeType)a221[ia221]), false, false);
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupTypeType> mashupTypes = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupTypeType>)(o.MashupType));
+            if ((mashupTypes != null)) {
+                for (int i = 0; (i < mashupTypes.Count); i = (i + 1)) {
+                    this.Write220_MashupTypeType("MashupType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupTypeType)(mashupTypes[i])), false, false);
                 }
             }
             this.WriteEndElement(o);
@@ -194,35 +209,38 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// an enum and not free text.
         /// </summary>
         private void Write220_MashupTypeType(string n, string ns, MashupTypeType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((o == null)) {
                 if (isNullable) {
                     this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            System.Type s;
-            if (!needType) {
-                s = o.GetType();
-                if ((object)(s) != (object)(typeof(MashupTypeType))) {
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupTypeType))) {
                     throw this.CreateUnknownTypeException(o);
                 }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType(@"MashupTypeType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            if ((needType == true)) {
+                this.WriteXsiType("MashupTypeType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
             }
-            this.WriteAttribute("id", @"", ((string)(o.@id)));
-            // The name is always written, and only the four category names below are accepted. Any
-            // other numeric value cast to MashupTypeCategories makes the write throw.
-            this.WriteAttribute("name", @"", this.Write201_MashupTypeCategories(((MashupTypeCategories)(o.@name))));
-            this.WriteAttribute("templateComponentID", @"", ((string)(o.@templateComponentID)));
-            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.@PropertyBag)), false, false);
-            this.Write67_DependentPropertyType("DisplayName", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)(o.@DisplayName)), false, false);
-            this.Write67_DependentPropertyType("Description", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)(o.@Description)), false, false);
-            global::System.Collections.Generic.List<PropertyType> a595 = ((global::System.Collections.Generic.List<PropertyType>)(o.@Metadata));
-            if ((object)(a595) != null) {
-                for (int ia595 = 0; ia595 < ((System.Collections.ICollection)a595).Count; ia595++) {
-                    this.Write595_PropertyType("Metadata", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((PropertyType)a595[ia595]), false, false);
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            // The name attribute is always written, since an enum value is never null. An
+            // undefined enum value throws here, after the start element and id have already been
+            // emitted, leaving a partly written element.
+            this.WriteAttribute("name", "", this.Write201_MashupTypeCategories(o.name));
+            this.WriteAttribute("templateComponentID", "", ((string)(o.templateComponentID)));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write67_DependentPropertyType("DisplayName", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.DisplayName)), false, false);
+            this.Write67_DependentPropertyType("Description", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Description)), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType> metadata = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType>)(o.Metadata));
+            if ((metadata != null)) {
+                for (int i = 0; (i < metadata.Count); i = (i + 1)) {
+                    this.Write595_PropertyType("Metadata", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyType)(metadata[i])), false, false);
                 }
             }
             this.WriteEndElement(o);
@@ -253,29 +271,31 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// property bag.
         /// </summary>
         private void Write250_MashupServiceProvidersType(string n, string ns, MashupServiceProvidersType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((o == null)) {
                 if (isNullable) {
                     this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            System.Type s;
-            if (!needType) {
-                s = o.GetType();
-                if ((object)(s) != (object)(typeof(MashupServiceProvidersType))) {
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupServiceProvidersType))) {
                     throw this.CreateUnknownTypeException(o);
                 }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType(@"MashupServiceProvidersType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            if ((needType == true)) {
+                this.WriteXsiType("MashupServiceProvidersType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
             }
-            this.WriteAttribute("id", @"", ((string)(o.@id)));
-            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.@PropertyBag)), false, false);
-            global::System.Collections.Generic.List<MashupServiceProviderType> a222 = ((global::System.Collections.Generic.List<MashupServiceProviderType>)(o.@ServiceProvider));
-            if ((object)(a222) != null) {
-                for (int ia222 = 0; ia222 < ((System.Collections.ICollection)a222).Count; ia222++) {
-                    this.Write221_MashupServiceProviderType("ServiceProvider", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupServiceProviderType)a222[ia222]), false, false);
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupServiceProviderType> providers = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupServiceProviderType>)(o.ServiceProvider));
+            if ((providers != null)) {
+                for (int i = 0; (i < providers.Count); i = (i + 1)) {
+                    this.Write221_MashupServiceProviderType("ServiceProvider", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupServiceProviderType)(providers[i])), false, false);
                 }
             }
             this.WriteEndElement(o);
@@ -286,35 +306,39 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// and is left out when null.
         /// </summary>
         private void Write221_MashupServiceProviderType(string n, string ns, MashupServiceProviderType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((o == null)) {
                 if (isNullable) {
                     this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            System.Type s;
-            if (!needType) {
-                s = o.GetType();
-                if ((object)(s) != (object)(typeof(MashupServiceProviderType))) {
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupServiceProviderType))) {
                     throw this.CreateUnknownTypeException(o);
                 }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType(@"MashupServiceProviderType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            if ((needType == true)) {
+                this.WriteXsiType("MashupServiceProviderType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
             }
-            this.WriteAttribute("id", @"", ((string)(o.@id)));
-            this.WriteAttribute("name", @"", ((string)(o.@name)));
-            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.@PropertyBag)), false, false);
-            this.Write67_DependentPropertyType("DisplayName", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)(o.@DisplayName)), false, false);
-            this.Write67_DependentPropertyType("Description", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)(o.@Description)), false, false);
-            global::System.Collections.Generic.List<PropertyType> a595 = ((global::System.Collections.Generic.List<PropertyType>)(o.@Metadata));
-            if ((object)(a595) != null) {
-                for (int ia595 = 0; ia595 < ((System.Collections.ICollection)a595).Count; ia595++) {
-                    this.Write595_PropertyType("Metadata", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((PropertyType)a595[ia595]), false, false);
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.WriteAttribute("name", "", ((string)(o.name)));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write67_DependentPropertyType("DisplayName", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.DisplayName)), false, false);
+            this.Write67_DependentPropertyType("Description", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Description)), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType> metadata = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType>)(o.Metadata));
+            if ((metadata != null)) {
+                for (int i = 0; (i < metadata.Count); i = (i + 1)) {
+                    this.Write595_PropertyType("Metadata", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyType)(metadata[i])), false, false);
                 }
             }
-            this.Write194_MashupValueEntity("ProviderUrl", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupValueEntity)(o.@ProviderUrl)), false, false);
+            // ProviderUrl is a value entity whose text is carried in a value attribute, not as
+            // element content. A null ProviderUrl omits the element.
+            this.Write194_MashupValueEntity("ProviderUrl", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupValueEntity)(o.ProviderUrl)), false, false);
             this.WriteEndElement(o);
         }
         
@@ -324,27 +348,28 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// escaping beyond normal XML attribute encoding.
         /// </summary>
         private void Write194_MashupValueEntity(string n, string ns, MashupValueEntity o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((o == null)) {
                 if (isNullable) {
                     this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            // In this method the type variable is declared inside the check. It is used only
-            // there, so the behaviour matches the other writers.
-            if (!needType) {
-                System.Type s = o.GetType();
-                if ((object)(s) != (object)(typeof(MashupValueEntity))) {
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupValueEntity))) {
                     throw this.CreateUnknownTypeException(o);
                 }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType(@"MashupValueEntity", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            if ((needType == true)) {
+                this.WriteXsiType("MashupValueEntity", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
             }
-            this.WriteAttribute("id", @"", ((string)(o.@id)));
-            this.WriteAttribute("value", @"", ((string)(o.@value)));
-            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.@PropertyBag)), false, false);
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.WriteAttribute("value", "", ((string)(o.value)));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
             this.WriteEndElement(o);
         }
         
@@ -353,27 +378,32 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// MashupTypes, MashupCategories, and any section whose member is null is omitted.
         /// </summary>
         private void Write253_MashupRegistryType(string n, string ns, MashupRegistryType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((o == null)) {
                 if (isNullable) {
                     this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            if (!needType) {
-                System.Type s = o.GetType();
-                if ((object)(s) != (object)(typeof(MashupRegistryType))) {
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupRegistryType))) {
                     throw this.CreateUnknownTypeException(o);
                 }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType(@"MashupRegistryType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            if ((needType == true)) {
+                this.WriteXsiType("MashupRegistryType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
             }
-            this.WriteAttribute("id", @"", ((string)(o.@id)));
-            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.@PropertyBag)), false, false);
-            this.Write250_MashupServiceProvidersType("ServiceProviders", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupServiceProvidersType)(o.@ServiceProviders)), false, false);
-            this.Write251_MashupTypesType("MashupTypes", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupTypesType)(o.@MashupTypes)), false, false);
-            this.Write252_MashupCategoriesType("MashupCategories", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupCategoriesType)(o.@MashupCategories)), false, false);
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            // Each of these three children is optional in effect: a null container writes no
+            // element at all, because isNullable is false.
+            this.Write250_MashupServiceProvidersType("ServiceProviders", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupServiceProvidersType)(o.ServiceProviders)), false, false);
+            this.Write251_MashupTypesType("MashupTypes", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupTypesType)(o.MashupTypes)), false, false);
+            this.Write252_MashupCategoriesType("MashupCategories", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupCategoriesType)(o.MashupCategories)), false, false);
             this.WriteEndElement(o);
         }
         
@@ -397,81 +427,93 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// views, each written under the element name for its concrete class.
         /// </summary>
         private void Write249_MashupViewsType(string n, string ns, MashupViewsType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((o == null)) {
                 if (isNullable) {
                     this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            System.Type s;
-            if (!needType) {
-                s = o.GetType();
-                if ((object)(s) != (object)(typeof(MashupViewsType))) {
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupViewsType))) {
                     throw this.CreateUnknownTypeException(o);
                 }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType(@"MashupViewsType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            if ((needType == true)) {
+                this.WriteXsiType("MashupViewsType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
             }
-            this.WriteAttribute("id", @"", ((string)(o.@id)));
-            // Style is an enum and is always written. When no style has been set, the enum's
-            // default member is written.
-            this.WriteAttribute("style", @"", this.Write248_MashupViewStyleType(((MashupViewStyleType)(o.@style))));
-            // The boolean attributes are always present and are written as the lowercase XML forms
-            // true or false, independent of culture.
-            this.WriteAttribute("refreshOnViewLoaded", @"", global::System.Xml.XmlConvert.ToString(((bool)(o.@refreshOnViewLoaded))));
-            this.WriteAttribute("refreshOnInPortFired", @"", global::System.Xml.XmlConvert.ToString(((bool)(o.@refreshOnInPortFired))));
-            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.@PropertyBag)), false, false);
-            global::System.Collections.Generic.List<MashupBaseViewType> a223 = ((global::System.Collections.Generic.List<MashupBaseViewType>)(o.@Items));
-            if ((object)(a223) != null) {
-                for (int ia223 = 0; ia223 < ((System.Collections.ICollection)a223).Count; ia223++) {
-                    // Each item is cast once and reused by every branch below. The cast to the
-                    // base type cannot fail, because the list is typed as MashupBaseViewType.
-                    MashupBaseViewType ia227 = ((MashupBaseViewType)(a223[ia223]));
-                    // Null entries in Items are skipped without writing anything. A null list slot
-                    // leaves no trace in the output, so index positions are not preserved in the
-                    // XML.
-                    if ((object)(ia227) != null) {
-                        // The order of these type tests decides which element name a view is
-                        // written under. An object matches the first test its class passes, so if
-                        // one view class derives from another, the more derived class must be
-                        // tested before its base. Otherwise it would be written with the base's
-                        // element name and serializer, and its extra members would be dropped.
-                        if ((ia227 is MashupTreeViewType)) {
-                            this.Write235_MashupTreeViewType("TreeView", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupTreeViewType)(ia227)), false, false);
-                        }
-                        else if ((ia227 is MashupMediaRssViewType)) {
-                            this.Write241_MashupMediaRssViewType("MediaRssView", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupMediaRssViewType)(ia227)), false, false);
-                        }
-                        else if ((ia227 is MashupMapViewType)) {
-                            this.Write240_MashupMapViewType("MapView", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupMapViewType)(ia227)), false, false);
-                        }
-                        else if ((ia227 is MashupTextViewType)) {
-                            this.Write236_MashupTextViewType("TextView", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupTextViewType)(ia227)), false, false);
-                        }
-                        else if ((ia227 is MashupTableViewType)) {
-                            this.Write234_MashupTableViewType("TableView", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupTableViewType)(ia227)), false, false);
-                        }
-                        else if ((ia227 is MashupChartViewType)) {
-                            this.Write229_MashupChartViewType("ChartView", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupChartViewType)(ia227)), false, false);
-                        }
-                        else if ((ia227 is MashupFormViewType)) {
-                            this.Write233_MashupFormViewType("FormView", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupFormViewType)(ia227)), false, false);
-                        }
-                        else if ((ia227 is MashupRssViewType)) {
-                            this.Write225_MashupRssViewType("RssView", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupRssViewType)(ia227)), false, false);
-                        }
-                        else if ((ia227 is MashupRealTimeRssViewType)) {
-                            this.Write222_MashupRealTimeRssViewType("RealTimeRssView", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupRealTimeRssViewType)(ia227)), false, false);
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            // An undefined style value throws inside the enum writer, before any views are
+            // written.
+            this.WriteAttribute("style", "", this.Write248_MashupViewStyleType(o.style));
+            this.WriteAttribute("refreshOnViewLoaded", "", System.Xml.XmlConvert.ToString(o.refreshOnViewLoaded));
+            this.WriteAttribute("refreshOnInPortFired", "", System.Xml.XmlConvert.ToString(o.refreshOnInPortFired));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            // Items holds views of mixed concrete types under a base type. Each view is written
+            // under an element name chosen from its runtime type, and needType stays false, so no
+            // xsi:type is added.
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupBaseViewType> views = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupBaseViewType>)(o.Items));
+            if ((views != null)) {
+                for (int i = 0; (i < views.Count); i = (i + 1)) {
+                    global::FENVETIX.LS.UI.Core.Model.MashupBaseViewType view = ((global::FENVETIX.LS.UI.Core.Model.MashupBaseViewType)(views[i]));
+                    // A null view is skipped without output or error, so the written view count
+                    // can be lower than Items.Count.
+                    if ((view != null)) {
+                        // The first matching "is" test wins. If any of these view classes derives
+                        // from another one in the chain, the derived class must be tested before
+                        // its base, or it would be written under the base's element name and then
+                        // rejected by that writer's exact-type check.
+                        if ((view is global::FENVETIX.LS.UI.Core.Model.MashupTableViewType)) {
+                            this.Write234_MashupTableViewType("TableView", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupTableViewType)(view)), false, false);
                         }
                         else {
-                            // This is reached only by a non-null view whose class matches none of
-                            // the tests above. Adding a new MashupBaseViewType subclass without a
-                            // branch here makes the whole write fail with this exception rather
-                            // than silently omitting the view.
-                            if ((ia227 != null)) {
-                                throw this.CreateUnknownTypeException(((MashupBaseViewType)(ia227)));
+                            if ((view is global::FENVETIX.LS.UI.Core.Model.MashupRssViewType)) {
+                                this.Write225_MashupRssViewType("RssView", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupRssViewType)(view)), false, false);
+                            }
+                            else {
+                                if ((view is global::FENVETIX.LS.UI.Core.Model.MashupTreeViewType)) {
+                                    this.Write235_MashupTreeViewType("TreeView", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupTreeViewType)(view)), false, false);
+                                }
+                                else {
+                                    if ((view is global::FENVETIX.LS.UI.Core.Model.MashupTextViewType)) {
+                                        this.Write236_MashupTextViewType("TextView", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupTextViewType)(view)), false, false);
+                                    }
+                                    else {
+                                        if ((view is global::FENVETIX.LS.UI.Core.Model.MashupRealTimeRssViewType)) {
+                                            this.Write222_MashupRealTimeRssViewType("RealTimeRssView", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupRealTimeRssViewType)(view)), false, false);
+                                        }
+                                        else {
+                                            if ((view is global::FENVETIX.LS.UI.Core.Model.MashupChartViewType)) {
+                                                this.Write229_MashupChartViewType("ChartView", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupChartViewType)(view)), false, false);
+                                            }
+                                            else {
+                                                if ((view is global::FENVETIX.LS.UI.Core.Model.MashupFormViewType)) {
+                                                    this.Write233_MashupFormViewType("FormView", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupFormViewType)(view)), false, false);
+                                                }
+                                                else {
+                                                    if ((view is global::FENVETIX.LS.UI.Core.Model.MashupMediaRssViewType)) {
+                                                        this.Write241_MashupMediaRssViewType("MediaRssView", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupMediaRssViewType)(view)), false, false);
+                                                    }
+                                                    else {
+                                                        if ((view is global::FENVETIX.LS.UI.Core.Model.MashupMapViewType)) {
+                                                            this.Write240_MashupMapViewType("MapView", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupMapViewType)(view)), false, false);
+                                                        }
+                                                        else {
+                                                            // A view whose class is not one of the listed types
+                                                            // throws. Views before it in the list have already
+                                                            // been written, so the output is left incomplete.
+                                                            throw this.CreateUnknownTypeException(view);
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
                             }
                         }
                     }
@@ -670,27 +712,28 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private void Write78_MashupColumnType(string n, string ns, MashupColumnType o, bool isNullable, bool needType) {
             if ((object)o == null) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
-                System.Type s = o.GetType();
-                if ((object)(s) != (object)(typeof(MashupColumnType))) {
-                    throw this.CreateUnknownTypeException(o);
+            System.Type t4 = o.GetType();
+                if (t4 == typeof(MashupColumnType)) {
                 }
+                else throw CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType(@"MashupColumnType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("MashupColumnType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            WriteAttribute("id", "", ((string)o.@id));
+            if (((bool)o.@isOrphanSpecified)) {
+            WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.@isOrphan));
             }
-            this.WriteAttribute("id", @"", ((string)(o.@id)));
-            this.WriteAttribute("name", @"", ((string)(o.@name)));
-            this.WriteAttribute("bind", @"", ((string)(o.@bind)));
-            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.@PropertyBag)), false, false);
-            this.Write67_DependentPropertyType("Label", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)(o.@Label)), false, false);
-            this.WriteEndElement(o);
+            WriteAttribute("name", "", ((string)o.@name));
+            WriteAttribute("bind", "", ((string)o.@bind));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            // Label is written as a child element in the uxmashup namespace. It is not nillable,
+            // so a null Label is simply left out.
+            Write67_DependentPropertyType("Label", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)o.@Label), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -698,32 +741,33 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// mapping, after the id and property bag.
         /// </summary>
         private void Write231_MashupOnSelectResultType(string n, string ns, MashupOnSelectResultType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((o == null)) {
                 if (isNullable) {
                     this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            System.Type s;
-            if (!needType) {
-                s = o.GetType();
-                if ((object)(s) != (object)(typeof(MashupOnSelectResultType))) {
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupOnSelectResultType))) {
                     throw this.CreateUnknownTypeException(o);
                 }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType(@"MashupOnSelectResultType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            if ((needType == true)) {
+                this.WriteXsiType("MashupOnSelectResultType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
             }
-            this.WriteAttribute("id", @"", ((string)(o.@id)));
-            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.@PropertyBag)), false, false);
-            global::System.Collections.Generic.List<MashupOutPortParameterMappingType> a226 = ((global::System.Collections.Generic.List<MashupOutPortParameterMappingType>)(o.@FireOutPlug));
-            if ((object)(a226) != null) {
-                for (int ia226 = 0; ia226 < ((System.Collections.ICollection)a226).Count; ia226++) {
-                    // Each mapping is written under the element name FireOutPlug by the
-                    // Write230_Item writer. As with the other lists, a null list and an empty list
-                    // give the same output.
-                    this.Write230_Item("FireOutPlug", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupOutPortParameterMappingType)a226[ia226]), false, false);
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            // A null list writes no FireOutPlug elements. Null entries are skipped because the
+            // item writer is called with isNullable false.
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupOutPortParameterMappingType> outPlugs = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupOutPortParameterMappingType>)(o.FireOutPlug));
+            if ((outPlugs != null)) {
+                for (int i = 0; (i < outPlugs.Count); i = (i + 1)) {
+                    this.Write230_Item("FireOutPlug", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupOutPortParameterMappingType)(outPlugs[i])), false, false);
                 }
             }
             this.WriteEndElement(o);

@@ -93,59 +93,61 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// Keys.
         /// </summary>
         private void Write202_MashupPipeType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupPipeType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((object)(o) == null) {
                 if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            // Only the exact MashupPipeType passes with needType false. Subclasses need needType
-            // true.
+            System.Type t = o.GetType();
             if (!needType) {
-                System.Type t = o.GetType();
-                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupPipeType))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
+                if (t != typeof(MashupPipeType)) throw this.CreateUnknownTypeException(o);
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("MashupPipeType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute("id", "", ((string)(o.@id)));
-            this.WriteAttribute("isActive", "", System.Xml.XmlConvert.ToString(((bool)(o.@isActive))));
-            this.WriteAttribute("isModifiable", "", System.Xml.XmlConvert.ToString(((bool)(o.@isModifiable))));
-            this.WriteAttribute("isRemovable", "", System.Xml.XmlConvert.ToString(((bool)(o.@isRemovable))));
-            if (((bool)(o.@isManageableSpecified))) {
-            this.WriteAttribute("isManageable", "", System.Xml.XmlConvert.ToString(((bool)(o.@isManageable))));
+            if (needType) this.WriteXsiType(@"MashupPipeType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            if (((bool)o.isOrphanSpecified)) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
             }
-            if (((bool)(o.@createdOnSpecified))) {
-            this.WriteAttribute("createdOn", "", FromDateTime(((global::System.DateTime)(o.@createdOn))));
+            this.WriteAttribute(@"isActive", @"", System.Xml.XmlConvert.ToString((bool)o.isActive));
+            this.WriteAttribute(@"isModifiable", @"", System.Xml.XmlConvert.ToString((bool)o.isModifiable));
+            this.WriteAttribute(@"isRemovable", @"", System.Xml.XmlConvert.ToString((bool)o.isRemovable));
+            if (((bool)o.isManageableSpecified)) {
+                this.WriteAttribute(@"isManageable", @"", System.Xml.XmlConvert.ToString((bool)o.isManageable));
             }
-            this.WriteAttribute("createdBy", "", ((string)(o.@createdBy)));
-            this.WriteAttribute("createdByName", "", ((string)(o.@createdByName)));
-            if (((bool)(o.@lastChangedOnSpecified))) {
-            this.WriteAttribute("lastChangedOn", "", FromDateTime(((global::System.DateTime)(o.@lastChangedOn))));
+            if (((bool)o.createdOnSpecified)) {
+                this.WriteAttribute(@"createdOn", @"", FromDateTime((System.DateTime)o.createdOn));
             }
-            this.WriteAttribute("lastChangedBy", "", ((string)(o.@lastChangedBy)));
-            this.WriteAttribute("lastChangedByName", "", ((string)(o.@lastChangedByName)));
-            this.WriteAttribute("name", "", ((string)(o.@name)));
-            this.WriteAttribute("mashupCategory", "", ((string)(o.@mashupCategory)));
-            this.WriteAttribute("serviceProvider", "", ((string)(o.@serviceProvider)));
-            // mashupType has no Specified check here, so it is always written. It comes before
-            // tags, unlike Write203, and an enum value outside the known set throws from Write201.
-            this.WriteAttribute("mashupType", "", this.Write201_MashupTypeCategories(((global::FENVETIX.LS.UI.Core.Model.MashupTypeCategories)(o.@mashupType))));
-            this.WriteAttribute("tags", "", ((string)(o.@tags)));
-            this.WriteAttribute("sourcePlug", "", ((string)(o.@sourcePlug)));
-            this.WriteAttribute("targetPlug", "", ((string)(o.@targetPlug)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.@PropertyBag)), false, false);
-            this.Write67_DependentPropertyType("DisplayName", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.@DisplayName)), false, false);
-            this.Write67_DependentPropertyType("Description", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.@Description)), false, false);
-            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PropertyType> a3 = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PropertyType>)(o.@Metadata));
-            if ((a3 != null)) {
-                for (int ia3 = 0; (ia3 < a3.Count); ia3 = (ia3 + 1)) {
-                    this.Write595_PropertyType("Metadata", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyType)(a3[ia3])), false, false);
+            this.WriteAttribute(@"createdBy", @"", ((string)o.createdBy));
+            this.WriteAttribute(@"createdByName", @"", ((string)o.createdByName));
+            if (((bool)o.lastChangedOnSpecified)) {
+                this.WriteAttribute(@"lastChangedOn", @"", FromDateTime((System.DateTime)o.lastChangedOn));
+            }
+            this.WriteAttribute(@"lastChangedBy", @"", ((string)o.lastChangedBy));
+            this.WriteAttribute(@"lastChangedByName", @"", ((string)o.lastChangedByName));
+            this.WriteAttribute(@"name", @"", ((string)o.name));
+            this.WriteAttribute(@"semanticCategory", @"", ((string)o.semanticCategory));
+            this.WriteAttribute(@"mashupCategory", @"", ((string)o.mashupCategory));
+            this.WriteAttribute(@"serviceProvider", @"", ((string)o.serviceProvider));
+            // mashupType has no Specified check in this type. It is always written, and an unset
+            // enum field goes out as its default member.
+            this.WriteAttribute(@"mashupType", @"", this.Write201_MashupTypeCategories(((MashupTypeCategories)o.mashupType)));
+            this.WriteAttribute(@"tags", @"", ((string)o.tags));
+            this.WriteAttribute(@"sourcePlug", @"", ((string)o.sourcePlug));
+            this.WriteAttribute(@"targetPlug", @"", ((string)o.targetPlug));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            Write67_DependentPropertyType(@"DisplayName", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)o.DisplayName), false, false);
+            Write67_DependentPropertyType(@"Description", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)o.Description), false, false);
+            {
+                System.Collections.Generic.List<PropertyType> a = ((System.Collections.Generic.List<PropertyType>)o.Metadata);
+                if (((System.Collections.Generic.List<PropertyType>)a) != null) {
+                    for (int ia = 0; ia < ((System.Collections.Generic.List<PropertyType>)a).Count; ia++) {
+                        Write595_PropertyType(@"Metadata", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((PropertyType)a[ia]), false, false);
+                    }
                 }
             }
-            this.Write199_MashupKeysType("Keys", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupKeysType)(o.@Keys)), false, false);
-            // Actions is the last child. The processing steps therefore follow all of the pipe's
-            // metadata and keys.
-            this.Write200_MashupActionsType("Actions", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionsType)(o.@Actions)), false, false);
+            Write199_MashupKeysType(@"Keys", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupKeysType)o.Keys), false, false);
+            // Actions is written last, after Keys, matching the order the action list is expected
+            // in.
+            Write200_MashupActionsType(@"Actions", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupActionsType)o.Actions), false, false);
             this.WriteEndElement(o);
         }
         
@@ -280,32 +282,32 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// list order.
         /// </summary>
         private void Write7_MashupActionTypeMergeFeeds(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupActionTypeMergeFeeds o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((o == null)) {
                 if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            // With needType false only the exact declared type is accepted, and a subclass throws.
-            // A subclass must come through a caller that passes needType true so that xsi:type is
-            // written.
-            if (!needType) {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionTypeMergeFeeds))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
+                if ((t != typeof(MashupActionTypeMergeFeeds))) throw this.CreateUnknownTypeException(o);
             }
             this.WriteStartElement(n, ns, o, false, null);
             if (needType) this.WriteXsiType("MashupActionTypeMergeFeeds", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute("id", "", ((string)(o.@id)));
-            this.WriteAttribute("name", "", ((string)(o.@name)));
-            this.WriteAttribute("targetPlug", "", ((string)(o.@targetPlug)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.@PropertyBag)), false, false);
-            // A null Feed list writes no Feed elements at all. Each entry is written with
-            // isNullable false, so a null entry leaves no trace and the feed count in the XML can
-            // be lower than the list count.
-            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionFeedType> a3 = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionFeedType>)(o.@Feed));
-            if ((a3 != null)) {
-                for (int ia3 = 0; (ia3 < a3.Count); ia3 = (ia3 + 1)) {
-                    this.Write6_MashupActionFeedType("Feed", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionFeedType)(a3[ia3])), false, false);
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute("name", "", ((string)(o.name)));
+            this.WriteAttribute("targetPlug", "", ((string)(o.targetPlug)));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            // Null entries passed on to the feed writer produce nothing, because it is called with
+            // isNullable false.
+            System.Collections.Generic.List<MashupActionFeedType> a282 = ((System.Collections.Generic.List<MashupActionFeedType>)(o.Feed));
+            if ((a282 != null)) {
+                // The count is read once before the loop starts. Items added to the list while it
+                // is being written are therefore not emitted.
+                System.Int32 ca282 = ((System.Collections.ICollection)(a282)).Count;
+                for (int ia282 = 0; (ia282 < ca282); ia282 = (ia282 + 1)) {
+                    this.Write6_MashupActionFeedType("Feed", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupActionFeedType)(a282[ia282])), false, false);
                 }
             }
             this.WriteEndElement(o);
@@ -315,22 +317,30 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// Writes one merge input as an id, its sourceFeed reference and an optional PropertyBag.
         /// </summary>
         private void Write6_MashupActionFeedType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupActionFeedType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            // A null object writes an xsi:nil element only when the caller allows nulls. Every
+            // caller shown passes false, so a null simply produces no element.
+            if ((o == null)) {
                 if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            // Only the exact MashupActionFeedType is accepted when needType is false.
-            if (!needType) {
+            // When needType is false, the object must be exactly this type. A subclass reaching
+            // here throws, because writing it without xsi:type would lose its type on reading.
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionFeedType))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
+                if ((t != typeof(MashupActionFeedType))) throw this.CreateUnknownTypeException(o);
             }
             this.WriteStartElement(n, ns, o, false, null);
+            // needType is true only when a base-type writer has dispatched to this method. In that
+            // case xsi:type names this concrete type in the mashup namespace.
             if (needType) this.WriteXsiType("MashupActionFeedType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute("id", "", ((string)(o.@id)));
-            this.WriteAttribute("sourceFeed", "", ((string)(o.@sourceFeed)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.@PropertyBag)), false, false);
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            // isOrphan is written only when isOrphanSpecified is true, whatever value isOrphan
+            // holds. Setting isOrphan without setting the Specified flag leaves the attribute out.
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute("sourceFeed", "", ((string)(o.sourceFeed)));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
             this.WriteEndElement(o);
         }
         
@@ -345,28 +355,29 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionTypeReplaceText))) {
+                if (t == typeof(MashupActionTypeReplaceText)) {
+                }
+                else {
                     throw this.CreateUnknownTypeException(o);
                 }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("MashupActionTypeReplaceText", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute("id", "", ((string)(o.@id)));
-            this.WriteAttribute("name", "", ((string)(o.@name)));
-            this.WriteAttribute("targetPlug", "", ((string)(o.@targetPlug)));
-            this.WriteAttribute("source", "", ((string)(o.@source)));
-            this.WriteAttribute("sourcePath", "", ((string)(o.@sourcePath)));
-            this.WriteAttribute("searchText", "", ((string)(o.@searchText)));
-            // The value type is always written. An undefined MashupActionValueType value throws
-            // from Write1 before any later attribute is written.
-            this.WriteAttribute("searchTextType", "", this.Write1_MashupActionValueType(((global::FENVETIX.LS.UI.Core.Model.MashupActionValueType)(o.@searchTextType))));
-            this.WriteAttribute("replacementText", "", ((string)(o.@replacementText)));
-            this.WriteAttribute("replacementTextType", "", this.Write1_MashupActionValueType(((global::FENVETIX.LS.UI.Core.Model.MashupActionValueType)(o.@replacementTextType))));
-            this.WriteAttribute("targetPath", "", ((string)(o.@targetPath)));
-            // option is always written and throws for any value other than FirstHit, LastHit or
-            // All.
-            this.WriteAttribute("option", "", this.Write16_MashupActionReplaceOptionType(((global::FENVETIX.LS.UI.Core.Model.MashupActionReplaceOptionType)(o.@option))));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.@PropertyBag)), false, false);
+            if (needType) this.WriteXsiType(@"MashupActionTypeReplaceText", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            this.WriteAttribute(@"id", @"", ((string)(o.id)));
+            if (((bool)(o.isOrphanSpecified))) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute(@"name", @"", ((string)(o.name)));
+            this.WriteAttribute(@"targetPlug", @"", ((string)(o.targetPlug)));
+            this.WriteAttribute(@"source", @"", ((string)(o.source)));
+            this.WriteAttribute(@"sourcePath", @"", ((string)(o.sourcePath)));
+            this.WriteAttribute(@"searchText", @"", ((string)(o.searchText)));
+            this.WriteAttribute(@"searchTextType", @"", this.Write1_MashupActionValueType(((MashupActionValueType)(o.searchTextType))));
+            this.WriteAttribute(@"replacementText", @"", ((string)(o.replacementText)));
+            this.WriteAttribute(@"replacementTextType", @"", this.Write1_MashupActionValueType(((MashupActionValueType)(o.replacementTextType))));
+            this.WriteAttribute(@"targetPath", @"", ((string)(o.targetPath)));
+            this.WriteAttribute(@"option", @"", this.Write16_MashupActionReplaceOptionType(((MashupActionReplaceOptionType)(o.option))));
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
             this.WriteEndElement(o);
         }
         
@@ -424,23 +435,30 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionTypeSortFeed))) {
+                if (t == typeof(MashupActionTypeSortFeed)) {
+                }
+                else {
                     throw this.CreateUnknownTypeException(o);
                 }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("MashupActionTypeSortFeed", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute("id", "", ((string)(o.@id)));
-            this.WriteAttribute("name", "", ((string)(o.@name)));
-            this.WriteAttribute("targetPlug", "", ((string)(o.@targetPlug)));
-            this.WriteAttribute("sourceFeed", "", ((string)(o.@sourceFeed)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.@PropertyBag)), false, false);
-            // A null Criteria list writes no Criteria elements, and null entries are skipped
-            // because isNullable is false.
-            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionSortFeedCriteriaType> a3 = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionSortFeedCriteriaType>)(o.@Criteria));
-            if ((a3 != null)) {
-                for (int ia3 = 0; (ia3 < a3.Count); ia3 = (ia3 + 1)) {
-                    this.Write9_Item("Criteria", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionSortFeedCriteriaType)(a3[ia3])), false, false);
+            if (needType) this.WriteXsiType(@"MashupActionTypeSortFeed", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            this.WriteAttribute(@"id", @"", ((string)(o.id)));
+            if (((bool)(o.isOrphanSpecified))) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute(@"name", @"", ((string)(o.name)));
+            this.WriteAttribute(@"targetPlug", @"", ((string)(o.targetPlug)));
+            // The sort step reads from sourceFeed rather than sourcePlug or targetService.
+            this.WriteAttribute(@"sourceFeed", @"", ((string)(o.sourceFeed)));
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            // Criteria are written as repeated sibling <Criteria> elements with no wrapper. A null
+            // list and an empty list therefore both produce no Criteria output. List order is
+            // kept, which matters when later criteria act as tie-breakers.
+            System.Collections.Generic.List<MashupActionSortFeedCriteriaType> sortCriteria = ((System.Collections.Generic.List<MashupActionSortFeedCriteriaType>)(o.Criteria));
+            if (sortCriteria != null) {
+                for (int i = 0; i < ((System.Collections.ICollection)(sortCriteria)).Count; i++) {
+                    this.Write9_Item(@"Criteria", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupActionSortFeedCriteriaType)(sortCriteria[i])), false, false);
                 }
             }
             this.WriteEndElement(o);
@@ -452,24 +470,26 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private void Write9_Item(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupActionSortFeedCriteriaType o, bool isNullable, bool needType) {
             if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            // Only the exact MashupActionSortFeedCriteriaType passes when needType is false.
             if (!needType) {
-                System.Type t = o.GetType();
-                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionSortFeedCriteriaType))) {
-                    throw this.CreateUnknownTypeException(o);
+            System.Type t15 = o.GetType();
+                if (t15 == typeof(MashupActionSortFeedCriteriaType)) {
                 }
+                else throw CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("MashupActionSortFeedCriteriaType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute("id", "", ((string)(o.@id)));
-            this.WriteAttribute("name", "", ((string)(o.@name)));
-            this.WriteAttribute("sortBy", "", ((string)(o.@sortBy)));
-            this.WriteAttribute("order", "", ((string)(o.@order)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.@PropertyBag)), false, false);
-            this.WriteEndElement(o);
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("MashupActionSortFeedCriteriaType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            WriteAttribute("id", "", ((string)o.@id));
+            if (((bool)o.@isOrphanSpecified)) {
+            WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.@isOrphan));
+            }
+            WriteAttribute("name", "", ((string)o.@name));
+            WriteAttribute("sortBy", "", ((string)o.@sortBy));
+            WriteAttribute("order", "", ((string)o.@order));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -483,28 +503,30 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionTypeReplaceValue))) {
+                if (t == typeof(MashupActionTypeReplaceValue)) {
+                }
+                else {
                     throw this.CreateUnknownTypeException(o);
                 }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("MashupActionTypeReplaceValue", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute("id", "", ((string)(o.@id)));
-            this.WriteAttribute("name", "", ((string)(o.@name)));
-            this.WriteAttribute("targetPlug", "", ((string)(o.@targetPlug)));
-            this.WriteAttribute("source", "", ((string)(o.@source)));
-            this.WriteAttribute("path", "", ((string)(o.@path)));
-            this.WriteAttribute("value", "", ((string)(o.@value)));
-            // valueType and combine pass through enum writers that throw on undefined values. An
-            // invalid combine aborts the element part way through its attributes.
-            this.WriteAttribute("valueType", "", this.Write1_MashupActionValueType(((global::FENVETIX.LS.UI.Core.Model.MashupActionValueType)(o.@valueType))));
-            this.WriteAttribute("combine", "", this.Write4_MashupActionCombineType(((global::FENVETIX.LS.UI.Core.Model.MashupActionCombineType)(o.@combine))));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.@PropertyBag)), false, false);
-            // Each criterion becomes a Criteria element, in list order. A null list writes none.
-            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionReplaceValueCriteriaType> a3 = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionReplaceValueCriteriaType>)(o.@Criteria));
-            if ((a3 != null)) {
-                for (int ia3 = 0; (ia3 < a3.Count); ia3 = (ia3 + 1)) {
-                    this.Write3_Item("Criteria", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionReplaceValueCriteriaType)(a3[ia3])), false, false);
+            if (needType) this.WriteXsiType(@"MashupActionTypeReplaceValue", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            this.WriteAttribute(@"id", @"", ((string)(o.id)));
+            if (((bool)(o.isOrphanSpecified))) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute(@"name", @"", ((string)(o.name)));
+            this.WriteAttribute(@"targetPlug", @"", ((string)(o.targetPlug)));
+            this.WriteAttribute(@"source", @"", ((string)(o.source)));
+            this.WriteAttribute(@"path", @"", ((string)(o.path)));
+            this.WriteAttribute(@"value", @"", ((string)(o.value)));
+            this.WriteAttribute(@"valueType", @"", this.Write1_MashupActionValueType(((MashupActionValueType)(o.valueType))));
+            this.WriteAttribute(@"combine", @"", this.Write4_MashupActionCombineType(((MashupActionCombineType)(o.combine))));
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<MashupActionReplaceValueCriteriaType> replaceValueCriteria = ((System.Collections.Generic.List<MashupActionReplaceValueCriteriaType>)(o.Criteria));
+            if (replaceValueCriteria != null) {
+                for (int i = 0; i < ((System.Collections.ICollection)(replaceValueCriteria)).Count; i++) {
+                    this.Write3_Item(@"Criteria", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupActionReplaceValueCriteriaType)(replaceValueCriteria[i])), false, false);
                 }
             }
             this.WriteEndElement(o);
@@ -516,26 +538,28 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private void Write3_Item(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupActionReplaceValueCriteriaType o, bool isNullable, bool needType) {
             if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
-                System.Type t = o.GetType();
-                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionReplaceValueCriteriaType))) {
-                    throw this.CreateUnknownTypeException(o);
+            System.Type t8 = o.GetType();
+                if (t8 == typeof(MashupActionReplaceValueCriteriaType)) {
                 }
+                else throw CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("MashupActionReplaceValueCriteriaType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute("id", "", ((string)(o.@id)));
-            this.WriteAttribute("name", "", ((string)(o.@name)));
-            this.WriteAttribute("path", "", ((string)(o.@path)));
-            this.WriteAttribute("value", "", ((string)(o.@value)));
-            this.WriteAttribute("valueType", "", this.Write1_MashupActionValueType(((global::FENVETIX.LS.UI.Core.Model.MashupActionValueType)(o.@valueType))));
-            // option uses the filter-option token set. An undefined value throws from Write2.
-            this.WriteAttribute("option", "", this.Write2_MashupActionFilterOptionType(((global::FENVETIX.LS.UI.Core.Model.MashupActionFilterOptionType)(o.@option))));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.@PropertyBag)), false, false);
-            this.WriteEndElement(o);
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("MashupActionReplaceValueCriteriaType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            WriteAttribute("id", "", ((string)o.@id));
+            if (((bool)o.@isOrphanSpecified)) {
+            WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.@isOrphan));
+            }
+            WriteAttribute("name", "", ((string)o.@name));
+            WriteAttribute("path", "", ((string)o.@path));
+            WriteAttribute("value", "", ((string)o.@value));
+            WriteAttribute("valueType", "", Write1_MashupActionValueType(((MashupActionValueType)o.@valueType)));
+            WriteAttribute("option", "", Write2_MashupActionFilterOptionType(((MashupActionFilterOptionType)o.@option)));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -601,32 +625,51 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// are written in list order.
         /// </summary>
         private void Write23_MashupActionTypeRenameField(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupActionTypeRenameField o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionTypeRenameField))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
-            }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("MashupActionTypeRenameField", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute("id", "", ((string)(o.@id)));
-            this.WriteAttribute("name", "", ((string)(o.@name)));
-            this.WriteAttribute("targetPlug", "", ((string)(o.@targetPlug)));
-            this.WriteAttribute("source", "", ((string)(o.@source)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.@PropertyBag)), false, false);
-            // A null Criteria list writes no children, and null entries are skipped.
-            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionRenameFieldCriteriaType> a3 = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionRenameFieldCriteriaType>)(o.@Criteria));
-            if ((a3 != null)) {
-                for (int ia3 = 0; (ia3 < a3.Count); ia3 = (ia3 + 1)) {
-                    this.Write22_Item("Criteria", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionRenameFieldCriteriaType)(a3[ia3])), false, false);
-                }
-            }
-            this.WriteEndElement(o);
+      if ((object)o == null) {
+        if (isNullable) WriteNullTagLiteral(n, ns);
+        return;
+      }
+      // When no xsi:type is requested, only the exact declared type may pass. A subclass instance
+      // throws here instead of being written as its base type, because nothing would record its
+      // real type.
+      if (!needType) {
+        System.Type t = o.GetType();
+        if (t != typeof(FENVETIX.LS.UI.Core.Model.MashupActionTypeRenameField)) {
+          throw CreateUnknownTypeException(o);
         }
+      }
+      
+      WriteStartElement(n, ns, o, false, null);
+      if (needType) WriteXsiType(@"MashupActionTypeRenameField", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+      // Attributes go in the empty namespace, so they are unqualified. The library's
+      // WriteAttribute writes nothing for a null string, so a null id, name or plug simply drops
+      // that attribute.
+      WriteAttribute("id", @"", ((System.String)o.id));
+      // isOrphan is written only when isOrphanSpecified is true. With the flag false, even an
+      // isOrphan of true is left out of the output.
+      if (((System.Boolean)o.isOrphanSpecified))
+      WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.isOrphan)));
+      WriteAttribute("name", @"", ((System.String)o.name));
+      WriteAttribute("targetPlug", @"", ((System.String)o.targetPlug));
+      WriteAttribute("source", @"", ((System.String)o.source));
+      // PropertyBag belongs to the base namespace, not the mashup namespace used by its siblings.
+      // Child elements follow a fixed order, and reordering these calls changes the element
+      // sequence in the document.
+      Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionRenameFieldCriteriaType> a = o.Criteria;
+        // The Criteria list has no wrapper element. A null list and an empty list both produce no
+        // Criteria elements, so the two cannot be told apart in the output.
+        if (a != null) {
+          {
+            for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+              Write22_Item(@"Criteria", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionRenameFieldCriteriaType)a[ia]), false, false);
+            }
+          }
+        }
+      }
+      WriteEndElement(o);
+    }
         
         /// <summary>
         /// Writes one rename criterion. path and header are written unchanged, and a null value
@@ -634,25 +677,26 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private void Write22_Item(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupActionRenameFieldCriteriaType o, bool isNullable, bool needType) {
             if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            // Only the exact MashupActionRenameFieldCriteriaType is accepted when needType is
-            // false.
             if (!needType) {
-                System.Type t = o.GetType();
-                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionRenameFieldCriteriaType))) {
-                    throw this.CreateUnknownTypeException(o);
+            System.Type t9 = o.GetType();
+                if (t9 == typeof(MashupActionRenameFieldCriteriaType)) {
                 }
+                else throw CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("MashupActionRenameFieldCriteriaType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute("id", "", ((string)(o.@id)));
-            this.WriteAttribute("name", "", ((string)(o.@name)));
-            this.WriteAttribute("path", "", ((string)(o.@path)));
-            this.WriteAttribute("header", "", ((string)(o.@header)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.@PropertyBag)), false, false);
-            this.WriteEndElement(o);
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("MashupActionRenameFieldCriteriaType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            WriteAttribute("id", "", ((string)o.@id));
+            if (((bool)o.@isOrphanSpecified)) {
+            WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.@isOrphan));
+            }
+            WriteAttribute("name", "", ((string)o.@name));
+            WriteAttribute("path", "", ((string)o.@path));
+            WriteAttribute("header", "", ((string)o.@header));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -664,27 +708,29 @@ namespace FENVETIX.LS.UI.Core.Model {
                 if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            // Only the exact MashupActionTypeConcatenateText passes when needType is false.
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionTypeConcatenateText))) {
+                if (t == typeof(MashupActionTypeConcatenateText)) {
+                }
+                else {
                     throw this.CreateUnknownTypeException(o);
                 }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("MashupActionTypeConcatenateText", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute("id", "", ((string)(o.@id)));
-            this.WriteAttribute("name", "", ((string)(o.@name)));
-            this.WriteAttribute("targetPlug", "", ((string)(o.@targetPlug)));
-            this.WriteAttribute("source", "", ((string)(o.@source)));
-            this.WriteAttribute("targetPath", "", ((string)(o.@targetPath)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.@PropertyBag)), false, false);
-            // A null Criteria list writes no children, and each entry goes through Write18_Item
-            // with isNullable false.
-            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType> a3 = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType>)(o.@Criteria));
-            if ((a3 != null)) {
-                for (int ia3 = 0; (ia3 < a3.Count); ia3 = (ia3 + 1)) {
-                    this.Write18_Item("Criteria", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType)(a3[ia3])), false, false);
+            if (needType) this.WriteXsiType(@"MashupActionTypeConcatenateText", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            this.WriteAttribute(@"id", @"", ((string)(o.id)));
+            if (((bool)(o.isOrphanSpecified))) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute(@"name", @"", ((string)(o.name)));
+            this.WriteAttribute(@"targetPlug", @"", ((string)(o.targetPlug)));
+            this.WriteAttribute(@"source", @"", ((string)(o.source)));
+            this.WriteAttribute(@"targetPath", @"", ((string)(o.targetPath)));
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<MashupActionConcatenateTextCriteriaType> concatenateCriteria = ((System.Collections.Generic.List<MashupActionConcatenateTextCriteriaType>)(o.Criteria));
+            if (concatenateCriteria != null) {
+                for (int i = 0; i < ((System.Collections.ICollection)(concatenateCriteria)).Count; i++) {
+                    this.Write18_Item(@"Criteria", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupActionConcatenateTextCriteriaType)(concatenateCriteria[i])), false, false);
                 }
             }
             this.WriteEndElement(o);

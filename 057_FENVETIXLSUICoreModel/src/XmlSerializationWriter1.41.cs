@@ -14,71 +14,69 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// xsi:type would tell a reader which type it is.
         /// </summary>
         void Write47_MashupActionTypeFetchFeed(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupActionTypeFetchFeed o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
-                return;
-            }
-            // A derived instance could only be read back correctly if an xsi:type were written,
-            // and that is written only when needType is true, so an exact type match is required
-            // here.
-            if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionTypeFetchFeed)) throw CreateUnknownTypeException(o);
-            }
-
-            // All attributes have to be written after the start tag and before any child element,
-            // so the WriteAttribute calls must stay ahead of PropertyBag and the other children.
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"MashupActionTypeFetchFeed", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            // A null string attribute produces no attribute, so these are optional in the output.
-            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
-            WriteAttribute(@"name", @"", ((global::System.String)o.@name));
-            WriteAttribute(@"targetPlug", @"", ((global::System.String)o.@targetPlug));
-            WriteAttribute(@"sourcePlug", @"", ((global::System.String)o.@sourcePlug));
-            WriteAttribute(@"targetService", @"", ((global::System.String)o.@targetService));
-            // Children are written in a fixed order, PropertyBag and then OnInit, which the
-            // reader's element sequence expects; reordering these calls changes the document.
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            Write41_MashupActionOnInitType(@"OnInit", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionOnInitType)o.@OnInit), false, false);
-            WriteEndElement(o);
+      if ((object)o == null) {
+        if (isNullable) WriteNullTagLiteral(n, ns);
+        return;
+      }
+      if (!needType) {
+        System.Type t = o.GetType();
+        if (t != typeof(FENVETIX.LS.UI.Core.Model.MashupActionTypeFetchFeed)) {
+          throw CreateUnknownTypeException(o);
         }
+      }
+      
+      WriteStartElement(n, ns, o, false, null);
+      if (needType) WriteXsiType(@"MashupActionTypeFetchFeed", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+      WriteAttribute("id", @"", ((System.String)o.id));
+      if (((System.Boolean)o.isOrphanSpecified))
+      WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.isOrphan)));
+      WriteAttribute("name", @"", ((System.String)o.name));
+      WriteAttribute("targetPlug", @"", ((System.String)o.targetPlug));
+      WriteAttribute("sourcePlug", @"", ((System.String)o.sourcePlug));
+      WriteAttribute("targetService", @"", ((System.String)o.targetService));
+      Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+      // OnInit is optional. A null value writes no element, because isNullable is false.
+      Write41_MashupActionOnInitType("OnInit", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.MashupActionOnInitType)o.OnInit), false, false);
+      WriteEndElement(o);
+    }
 
         /// <summary>
         /// Writes a direct-fetch action: the same attributes as a fetch-feed action plus uri, the
         /// response content type and the header and first-column offsets, then a Source text child.
         /// </summary>
         void Write46_MashupActionTypeDirectFetch(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupActionTypeDirectFetch o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionTypeDirectFetch)) throw CreateUnknownTypeException(o);
-            }
-
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"MashupActionTypeDirectFetch", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
-            WriteAttribute(@"name", @"", ((global::System.String)o.@name));
-            WriteAttribute(@"targetPlug", @"", ((global::System.String)o.@targetPlug));
-            WriteAttribute(@"sourcePlug", @"", ((global::System.String)o.@sourcePlug));
-            WriteAttribute(@"targetService", @"", ((global::System.String)o.@targetService));
-            WriteAttribute(@"uri", @"", ((global::System.String)o.@uri));
-            // The type attribute is always written because the enum has no Specified flag; a value
-            // outside the six named members makes Write45 throw and stops the whole write.
-            WriteAttribute(@"type", @"", Write45_MashupResponseContentType(((global::FENVETIX.LS.UI.Core.Model.MashupResponseContentType)o.@type)));
-            // The two offsets are kept as strings and written unchanged; nothing here checks that
-            // they are numbers.
-            WriteAttribute(@"headerRowStartsFrom", @"", ((global::System.String)o.@headerRowStartsFrom));
-            WriteAttribute(@"firstColumnStartsFrom", @"", ((global::System.String)o.@firstColumnStartsFrom));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            Write41_MashupActionOnInitType(@"OnInit", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionOnInitType)o.@OnInit), false, false);
-            // Source goes after OnInit; a null Source writes no element, because isNullable is
-            // false.
-            Write44_Item(@"Source", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeDirectFetchSource)o.@Source), false, false);
-            WriteEndElement(o);
+      if ((object)o == null) {
+        if (isNullable) WriteNullTagLiteral(n, ns);
+        return;
+      }
+      if (!needType) {
+        System.Type t = o.GetType();
+        if (t != typeof(FENVETIX.LS.UI.Core.Model.MashupActionTypeDirectFetch)) {
+          throw CreateUnknownTypeException(o);
         }
+      }
+      
+      WriteStartElement(n, ns, o, false, null);
+      if (needType) WriteXsiType(@"MashupActionTypeDirectFetch", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+      WriteAttribute("id", @"", ((System.String)o.id));
+      if (((System.Boolean)o.isOrphanSpecified))
+      WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.isOrphan)));
+      WriteAttribute("name", @"", ((System.String)o.name));
+      WriteAttribute("targetPlug", @"", ((System.String)o.targetPlug));
+      WriteAttribute("sourcePlug", @"", ((System.String)o.sourcePlug));
+      WriteAttribute("targetService", @"", ((System.String)o.targetService));
+      WriteAttribute("uri", @"", ((System.String)o.uri));
+      // The content type is always emitted, because an enum value is never absent.
+      WriteAttribute("type", @"", Write45_MashupResponseContentType(((FENVETIX.LS.UI.Core.Model.MashupResponseContentType)o.type)));
+      WriteAttribute("headerRowStartsFrom", @"", ((System.String)o.headerRowStartsFrom));
+      WriteAttribute("firstColumnStartsFrom", @"", ((System.String)o.firstColumnStartsFrom));
+      Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+      Write41_MashupActionOnInitType("OnInit", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.MashupActionOnInitType)o.OnInit), false, false);
+      // Source is written last, after OnInit. It is a text-only element whose string becomes the
+      // element content.
+      Write44_Item("Source", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionTypeDirectFetchSource)o.Source), false, false);
+      WriteEndElement(o);
+    }
 
         /// <summary>
         /// Writes the Source element of a direct-fetch action as plain text content with no
@@ -132,58 +130,60 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// action.
         /// </summary>
         void Write48_MashupActionTypeFetchContent(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupActionTypeFetchContent o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupActionTypeFetchContent)) throw CreateUnknownTypeException(o);
-            }
-
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"MashupActionTypeFetchContent", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
-            WriteAttribute(@"name", @"", ((global::System.String)o.@name));
-            WriteAttribute(@"targetPlug", @"", ((global::System.String)o.@targetPlug));
-            WriteAttribute(@"sourcePlug", @"", ((global::System.String)o.@sourcePlug));
-            WriteAttribute(@"targetService", @"", ((global::System.String)o.@targetService));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            Write41_MashupActionOnInitType(@"OnInit", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupActionOnInitType)o.@OnInit), false, false);
-            WriteEndElement(o);
+      if ((object)o == null) {
+        if (isNullable) WriteNullTagLiteral(n, ns);
+        return;
+      }
+      if (!needType) {
+        System.Type t = o.GetType();
+        if (t != typeof(FENVETIX.LS.UI.Core.Model.MashupActionTypeFetchContent)) {
+          throw CreateUnknownTypeException(o);
         }
+      }
+      
+      WriteStartElement(n, ns, o, false, null);
+      if (needType) WriteXsiType(@"MashupActionTypeFetchContent", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+      WriteAttribute("id", @"", ((System.String)o.id));
+      if (((System.Boolean)o.isOrphanSpecified))
+      WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.isOrphan)));
+      WriteAttribute("name", @"", ((System.String)o.name));
+      WriteAttribute("targetPlug", @"", ((System.String)o.targetPlug));
+      WriteAttribute("sourcePlug", @"", ((System.String)o.sourcePlug));
+      WriteAttribute("targetService", @"", ((System.String)o.targetService));
+      Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+      Write41_MashupActionOnInitType("OnInit", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.MashupActionOnInitType)o.OnInit), false, false);
+      WriteEndElement(o);
+    }
 
         /// <summary>
         /// Writes the services container: its id, PropertyBag and one Service element for each list
         /// entry, in list order.
         /// </summary>
         void Write246_MashupServicesType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupServicesType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
+            System.Type t = o.GetType();
             if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupServicesType)) throw CreateUnknownTypeException(o);
+                if (t != typeof(MashupServicesType)) throw this.CreateUnknownTypeException(o);
             }
-
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"MashupServicesType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"MashupServicesType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            if (((bool)o.isOrphanSpecified)) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
             {
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupServiceType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupServiceType>)((global::FENVETIX.LS.UI.Core.Model.MashupServicesType)o).@Service;
-                // A null list writes no Service elements and an empty list writes none either, so
-                // the reader cannot tell them apart.
-                if (a != null) {
-                    for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++) {
-                        // A null entry in the list is skipped without writing a tag, because
-                        // isNullable is false.
-                        Write218_MashupServiceType(@"Service", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupServiceType)a[ia]), false, false);
+                System.Collections.Generic.List<MashupServiceType> a = ((System.Collections.Generic.List<MashupServiceType>)o.Service);
+                if (((System.Collections.Generic.List<MashupServiceType>)a) != null) {
+                    for (int ia = 0; ia < ((System.Collections.Generic.List<MashupServiceType>)a).Count; ia++) {
+                        Write218_MashupServiceType(@"Service", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupServiceType)a[ia]), false, false);
                     }
                 }
             }
-            WriteEndElement(o);
+            this.WriteEndElement(o);
         }
 
         /// <summary>
@@ -192,68 +192,62 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// Response, in that order.
         /// </summary>
         void Write218_MashupServiceType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupServiceType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
+            System.Type t = o.GetType();
             if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupServiceType)) throw CreateUnknownTypeException(o);
+                if (t != typeof(MashupServiceType)) throw this.CreateUnknownTypeException(o);
             }
-
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"MashupServiceType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
-            // These three booleans have no Specified flag, so they are always written, with false
-            // written as "false".
-            WriteAttribute(@"isActive", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::FENVETIX.LS.UI.Core.Model.MashupServiceType)o).@isActive));
-            WriteAttribute(@"isModifiable", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::FENVETIX.LS.UI.Core.Model.MashupServiceType)o).@isModifiable));
-            WriteAttribute(@"isRemovable", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::FENVETIX.LS.UI.Core.Model.MashupServiceType)o).@isRemovable));
-            // Each xxxSpecified flag decides whether its value-type attribute appears at all; when
-            // a flag is false the attribute is dropped, even if the field holds a non-default
-            // value.
-            if (((global::FENVETIX.LS.UI.Core.Model.MashupServiceType)o).@isManageableSpecified) {
-                WriteAttribute(@"isManageable", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::FENVETIX.LS.UI.Core.Model.MashupServiceType)o).@isManageable));
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"MashupServiceType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            if (((bool)o.isOrphanSpecified)) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
             }
-            if (((global::FENVETIX.LS.UI.Core.Model.MashupServiceType)o).@createdOnSpecified) {
-                // FromDateTime turns createdOn into the XML date-time text; this runs only when
-                // createdOnSpecified is set, because a DateTime field always holds some value.
-                WriteAttribute(@"createdOn", @"", FromDateTime(((global::System.DateTime)((global::FENVETIX.LS.UI.Core.Model.MashupServiceType)o).@createdOn)));
+            this.WriteAttribute(@"isActive", @"", System.Xml.XmlConvert.ToString((bool)o.isActive));
+            this.WriteAttribute(@"isModifiable", @"", System.Xml.XmlConvert.ToString((bool)o.isModifiable));
+            this.WriteAttribute(@"isRemovable", @"", System.Xml.XmlConvert.ToString((bool)o.isRemovable));
+            if (((bool)o.isManageableSpecified)) {
+                this.WriteAttribute(@"isManageable", @"", System.Xml.XmlConvert.ToString((bool)o.isManageable));
             }
-            WriteAttribute(@"createdBy", @"", ((global::System.String)o.@createdBy));
-            WriteAttribute(@"createdByName", @"", ((global::System.String)o.@createdByName));
-            if (((global::FENVETIX.LS.UI.Core.Model.MashupServiceType)o).@lastChangedOnSpecified) {
-                WriteAttribute(@"lastChangedOn", @"", FromDateTime(((global::System.DateTime)((global::FENVETIX.LS.UI.Core.Model.MashupServiceType)o).@lastChangedOn)));
+            if (((bool)o.createdOnSpecified)) {
+                this.WriteAttribute(@"createdOn", @"", FromDateTime((System.DateTime)o.createdOn));
             }
-            WriteAttribute(@"lastChangedBy", @"", ((global::System.String)o.@lastChangedBy));
-            WriteAttribute(@"lastChangedByName", @"", ((global::System.String)o.@lastChangedByName));
-            WriteAttribute(@"name", @"", ((global::System.String)o.@name));
-            WriteAttribute(@"serviceProvider", @"", ((global::System.String)o.@serviceProvider));
-            // serviceType is written only when serviceTypeSpecified is set, so an unknown enum
-            // value can throw only on that path.
-            if (((global::FENVETIX.LS.UI.Core.Model.MashupServiceType)o).@serviceTypeSpecified) {
-                WriteAttribute(@"serviceType", @"", Write217_ServiceTypeCategories(((global::FENVETIX.LS.UI.Core.Model.MashupServiceType)o).@serviceType));
+            this.WriteAttribute(@"createdBy", @"", ((string)o.createdBy));
+            this.WriteAttribute(@"createdByName", @"", ((string)o.createdByName));
+            if (((bool)o.lastChangedOnSpecified)) {
+                this.WriteAttribute(@"lastChangedOn", @"", FromDateTime((System.DateTime)o.lastChangedOn));
             }
-            WriteAttribute(@"tags", @"", ((global::System.String)o.@tags));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            Write67_DependentPropertyType(@"DisplayName", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@DisplayName), false, false);
-            Write67_DependentPropertyType(@"Description", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Description), false, false);
+            this.WriteAttribute(@"lastChangedBy", @"", ((string)o.lastChangedBy));
+            this.WriteAttribute(@"lastChangedByName", @"", ((string)o.lastChangedByName));
+            this.WriteAttribute(@"name", @"", ((string)o.name));
+            this.WriteAttribute(@"serviceProvider", @"", ((string)o.serviceProvider));
+            // serviceType is optional. When its flag is false, no serviceType attribute appears,
+            // whatever the enum field holds.
+            if (((bool)o.serviceTypeSpecified)) {
+                this.WriteAttribute(@"serviceType", @"", this.Write217_ServiceTypeCategories(((ServiceTypeCategories)o.serviceType)));
+            }
+            this.WriteAttribute(@"tags", @"", ((string)o.tags));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            Write67_DependentPropertyType(@"DisplayName", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)o.DisplayName), false, false);
+            Write67_DependentPropertyType(@"Description", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)o.Description), false, false);
             {
-                // Metadata entries are written as repeated Metadata elements with no wrapper
-                // element; a null list writes none.
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PropertyType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PropertyType>)((global::FENVETIX.LS.UI.Core.Model.MashupServiceType)o).@Metadata;
-                if (a != null) {
-                    for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++) {
-                        Write595_PropertyType(@"Metadata", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyType)a[ia]), false, false);
+                System.Collections.Generic.List<PropertyType> a = ((System.Collections.Generic.List<PropertyType>)o.Metadata);
+                if (((System.Collections.Generic.List<PropertyType>)a) != null) {
+                    for (int ia = 0; ia < ((System.Collections.Generic.List<PropertyType>)a).Count; ia++) {
+                        Write595_PropertyType(@"Metadata", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((PropertyType)a[ia]), false, false);
                     }
                 }
             }
-            // Endpoint, Keys, Request and Response each write nothing when null.
-            Write205_MashupEndpointType(@"Endpoint", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupEndpointType)o.@Endpoint), false, false);
-            Write199_MashupKeysType(@"Keys", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupKeysType)o.@Keys), false, false);
-            Write215_MashupRequestType(@"Request", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupRequestType)o.@Request), false, false);
-            Write216_MashupResponseType(@"Response", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupResponseType)o.@Response), false, false);
-            WriteEndElement(o);
+            // Endpoint, Keys, Request and Response are each written at most once. A null one is
+            // simply absent from the output.
+            Write205_MashupEndpointType(@"Endpoint", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupEndpointType)o.Endpoint), false, false);
+            Write199_MashupKeysType(@"Keys", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupKeysType)o.Keys), false, false);
+            Write215_MashupRequestType(@"Request", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupRequestType)o.Request), false, false);
+            Write216_MashupResponseType(@"Response", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupResponseType)o.Response), false, false);
+            this.WriteEndElement(o);
         }
 
         /// <summary>
@@ -261,34 +255,35 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// entries, and the Structure that describes the returned data.
         /// </summary>
         void Write216_MashupResponseType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupResponseType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
+            System.Type t = o.GetType();
             if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupResponseType)) throw CreateUnknownTypeException(o);
+                if (t != typeof(MashupResponseType)) throw this.CreateUnknownTypeException(o);
             }
-
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"MashupResponseType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
-            // contentType is always written, unlike the request's content type, which has a
-            // Specified flag.
-            WriteAttribute(@"contentType", @"", Write45_MashupResponseContentType(((global::FENVETIX.LS.UI.Core.Model.MashupResponseContentType)o.@contentType)));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            Write67_DependentPropertyType(@"DisplayName", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@DisplayName), false, false);
-            Write67_DependentPropertyType(@"Description", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Description), false, false);
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"MashupResponseType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            if (((bool)o.isOrphanSpecified)) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
+            }
+            this.WriteAttribute(@"contentType", @"", this.Write45_MashupResponseContentType(((MashupResponseContentType)o.contentType)));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            Write67_DependentPropertyType(@"DisplayName", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)o.DisplayName), false, false);
+            Write67_DependentPropertyType(@"Description", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)o.Description), false, false);
             {
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PropertyType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PropertyType>)((global::FENVETIX.LS.UI.Core.Model.MashupResponseType)o).@Metadata;
-                if (a != null) {
-                    for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++) {
-                        Write595_PropertyType(@"Metadata", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyType)a[ia]), false, false);
+                System.Collections.Generic.List<PropertyType> a = ((System.Collections.Generic.List<PropertyType>)o.Metadata);
+                if (((System.Collections.Generic.List<PropertyType>)a) != null) {
+                    for (int ia = 0; ia < ((System.Collections.Generic.List<PropertyType>)a).Count; ia++) {
+                        Write595_PropertyType(@"Metadata", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((PropertyType)a[ia]), false, false);
                     }
                 }
             }
-            Write79_MashupDataStructureType(@"Structure", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupDataStructureType)o.@Structure), false, false);
-            WriteEndElement(o);
+            // Structure is the last child and describes the shape of the returned data.
+            Write79_MashupDataStructureType(@"Structure", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupDataStructureType)o.Structure), false, false);
+            this.WriteEndElement(o);
         }
 
         /// <summary>
@@ -296,22 +291,36 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// attribute is omitted.
         /// </summary>
         void Write79_MashupDataStructureType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupDataStructureType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            if (!needType) {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupDataStructureType)) throw CreateUnknownTypeException(o);
+                if ((t == typeof(global::FENVETIX.LS.UI.Core.Model.MashupDataStructureType))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
-
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"MashupDataStructureType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
-            WriteAttribute(@"name", @"", ((global::System.String)o.@name));
-            WriteAttribute(@"bind", @"", ((global::System.String)o.@bind));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            WriteEndElement(o);
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("MashupDataStructureType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            }
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute("name", "", ((string)(o.name)));
+            // bind is written as given, with no default check, so a null value is left out as an
+            // attribute by the base writer.
+            this.WriteAttribute("bind", "", ((string)(o.bind)));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            if ((o.isOrphanSpecified == true)) {
+            }
+            this.WriteEndElement(o);
         }
 
         /// <summary>
@@ -319,50 +328,54 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// parameters, list parameters and the body template, in that order.
         /// </summary>
         void Write215_MashupRequestType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupRequestType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
+            System.Type t = o.GetType();
             if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupRequestType)) throw CreateUnknownTypeException(o);
+                if (t != typeof(MashupRequestType)) throw this.CreateUnknownTypeException(o);
             }
-
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"MashupRequestType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
-            // method has no Specified flag, so it is always written; only get and post are
-            // accepted.
-            WriteAttribute(@"method", @"", Write212_MashupHttpMethodType(((global::FENVETIX.LS.UI.Core.Model.MashupHttpMethodType)o.@method)));
-            // The content type and the authentication method are optional and appear only when
-            // their Specified flags are set.
-            if (((global::FENVETIX.LS.UI.Core.Model.MashupRequestType)o).@contentTypeSpecified) {
-                WriteAttribute(@"contentType", @"", Write213_MashupHttpContentTypeType(((global::FENVETIX.LS.UI.Core.Model.MashupHttpContentTypeType)o.@contentType)));
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"MashupRequestType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            if (((bool)o.isOrphanSpecified)) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
             }
-            if (((global::FENVETIX.LS.UI.Core.Model.MashupRequestType)o).@authMethodSpecified) {
-                WriteAttribute(@"authMethod", @"", Write214_MashupAuthenticationMethodEnum(((global::FENVETIX.LS.UI.Core.Model.MashupAuthenticationMethodEnum)o.@authMethod)));
+            this.WriteAttribute(@"method", @"", this.Write212_MashupHttpMethodType(((MashupHttpMethodType)o.method)));
+            if (((bool)o.contentTypeSpecified)) {
+                this.WriteAttribute(@"contentType", @"", this.Write213_MashupHttpContentTypeType(((MashupHttpContentTypeType)o.contentType)));
             }
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (((bool)o.authMethodSpecified)) {
+                this.WriteAttribute(@"authMethod", @"", this.Write214_MashupAuthenticationMethodEnum(((MashupAuthenticationMethodEnum)o.authMethod)));
+            }
+            // exitClass is a string attribute. It is written straight through with no default
+            // check.
+            this.WriteAttribute(@"exitClass", @"", ((string)o.exitClass));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
             {
-                // Every single Parameter element comes before every ListParameter element,
-                // whatever order the caller built them in.
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupRequestParameterType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupRequestParameterType>)((global::FENVETIX.LS.UI.Core.Model.MashupRequestType)o).@Parameter;
-                if (a != null) {
-                    for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++) {
-                        Write209_MashupRequestParameterType(@"Parameter", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupRequestParameterType)a[ia]), false, false);
+                // All Parameter elements are written before all ListParameter elements. Any
+                // interleaving the caller had in mind is not kept, because the two kinds are held
+                // in separate lists.
+                System.Collections.Generic.List<MashupRequestParameterType> a = ((System.Collections.Generic.List<MashupRequestParameterType>)o.Parameter);
+                if (((System.Collections.Generic.List<MashupRequestParameterType>)a) != null) {
+                    for (int ia = 0; ia < ((System.Collections.Generic.List<MashupRequestParameterType>)a).Count; ia++) {
+                        Write209_MashupRequestParameterType(@"Parameter", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupRequestParameterType)a[ia]), false, false);
                     }
                 }
             }
             {
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupRequestListParameterType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupRequestListParameterType>)((global::FENVETIX.LS.UI.Core.Model.MashupRequestType)o).@ListParameter;
-                if (a != null) {
-                    for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++) {
-                        Write210_MashupRequestListParameterType(@"ListParameter", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupRequestListParameterType)a[ia]), false, false);
+                System.Collections.Generic.List<MashupRequestListParameterType> a = ((System.Collections.Generic.List<MashupRequestListParameterType>)o.ListParameter);
+                if (((System.Collections.Generic.List<MashupRequestListParameterType>)a) != null) {
+                    for (int ia = 0; ia < ((System.Collections.Generic.List<MashupRequestListParameterType>)a).Count; ia++) {
+                        Write210_MashupRequestListParameterType(@"ListParameter", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupRequestListParameterType)a[ia]), false, false);
                     }
                 }
             }
-            Write211_MashupRequestTypeBodyTemplate(@"BodyTemplate", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupRequestTypeBodyTemplate)o.@BodyTemplate), false, false);
-            WriteEndElement(o);
+            // BodyTemplate comes after both parameter lists, and its text is written as element
+            // content.
+            Write211_MashupRequestTypeBodyTemplate(@"BodyTemplate", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupRequestTypeBodyTemplate)o.BodyTemplate), false, false);
+            this.WriteEndElement(o);
         }
 
         /// <summary>
@@ -391,51 +404,54 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// the parameters it contains.
         /// </summary>
         void Write210_MashupRequestListParameterType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MashupRequestListParameterType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
+            System.Type t = o.GetType();
             if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupRequestListParameterType)) throw CreateUnknownTypeException(o);
+                if (t != typeof(MashupRequestListParameterType)) throw this.CreateUnknownTypeException(o);
             }
-
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"MashupRequestListParameterType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
-            WriteAttribute(@"name", @"", ((global::System.String)o.@name));
-            // lowerBound is left out when it equals the text "0", so a reader that treats an
-            // absent lowerBound as "0" sees the same value; any other value, including null,
-            // reaches WriteAttribute.
-            if (((global::System.String)o.@lowerBound) != @"0") {
-                WriteAttribute(@"lowerBound", @"", ((global::System.String)o.@lowerBound));
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"MashupRequestListParameterType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            if (((bool)o.isOrphanSpecified)) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
             }
-            // upperBound is left out when it equals the text "unbounded", the same way as
-            // lowerBound; for example "5" is written, while "unbounded" produces no attribute at
-            // all.
-            if (((global::System.String)o.@upperBound) != @"unbounded") {
-                WriteAttribute(@"upperBound", @"", ((global::System.String)o.@upperBound));
+            this.WriteAttribute(@"name", @"", ((string)o.name));
+            // The comparison is by string value, not by number, so "00" or " 0" counts as
+            // different from the default and is written out.
+            if ((((string)o.lowerBound) != @"0")) {
+                this.WriteAttribute(@"lowerBound", @"", ((string)o.lowerBound));
             }
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            Write67_DependentPropertyType(@"DisplayName", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@DisplayName), false, false);
-            Write67_DependentPropertyType(@"Description", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Description), false, false);
+            // "unbounded" must match exactly, including case. "Unbounded" would be written as an
+            // explicit attribute.
+            if ((((string)o.upperBound) != @"unbounded")) {
+                this.WriteAttribute(@"upperBound", @"", ((string)o.upperBound));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            Write67_DependentPropertyType(@"DisplayName", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)o.DisplayName), false, false);
+            Write67_DependentPropertyType(@"Description", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)o.Description), false, false);
             {
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PropertyType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PropertyType>)((global::FENVETIX.LS.UI.Core.Model.MashupRequestListParameterType)o).@Metadata;
-                if (a != null) {
-                    for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++) {
-                        Write595_PropertyType(@"Metadata", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyType)a[ia]), false, false);
+                System.Collections.Generic.List<PropertyType> a = ((System.Collections.Generic.List<PropertyType>)o.Metadata);
+                if (((System.Collections.Generic.List<PropertyType>)a) != null) {
+                    for (int ia = 0; ia < ((System.Collections.Generic.List<PropertyType>)a).Count; ia++) {
+                        Write595_PropertyType(@"Metadata", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((PropertyType)a[ia]), false, false);
                     }
                 }
             }
             {
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupRequestParameterType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupRequestParameterType>)((global::FENVETIX.LS.UI.Core.Model.MashupRequestListParameterType)o).@Parameter;
-                if (a != null) {
-                    for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++) {
-                        Write209_MashupRequestParameterType(@"Parameter", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupRequestParameterType)a[ia]), false, false);
+                // Nested Parameter elements follow the Metadata elements. These use the same
+                // writer as the top-level request parameters, so both carry the same element
+                // shape.
+                System.Collections.Generic.List<MashupRequestParameterType> a = ((System.Collections.Generic.List<MashupRequestParameterType>)o.Parameter);
+                if (((System.Collections.Generic.List<MashupRequestParameterType>)a) != null) {
+                    for (int ia = 0; ia < ((System.Collections.Generic.List<MashupRequestParameterType>)a).Count; ia++) {
+                        Write209_MashupRequestParameterType(@"Parameter", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupRequestParameterType)a[ia]), false, false);
                     }
                 }
             }
-            WriteEndElement(o);
+            this.WriteEndElement(o);
         }
 
         /// <summary>
@@ -447,55 +463,49 @@ namespace FENVETIX.LS.UI.Core.Model {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
+            System.Type t;
             if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupRequestParameterType)) throw CreateUnknownTypeException(o);
+                t = o.GetType();
+                if (t != typeof(MashupRequestParameterType)) throw CreateUnknownTypeException(o);
             }
-
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"MashupRequestParameterType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
-            WriteAttribute(@"name", @"", ((global::System.String)o.@name));
-            // isMandatory is written only when true, so false and an absent attribute read back
-            // the same; the text comes from XmlConvert, which gives lowercase "true".
-            if (((global::FENVETIX.LS.UI.Core.Model.MashupRequestParameterType)o).@isMandatory) {
-                WriteAttribute(@"isMandatory", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::FENVETIX.LS.UI.Core.Model.MashupRequestParameterType)o).@isMandatory));
+            if (needType) WriteXsiType("MashupRequestParameterType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified) {
+                WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.isOrphan)));
             }
-            WriteAttribute(@"context", @"", Write206_Item(((global::FENVETIX.LS.UI.Core.Model.MashupRequestParameterContextType)o.@context)));
-            WriteAttribute(@"type", @"", Write57_DataFieldTypes(((global::FENVETIX.LS.UI.Core.Model.DataFieldTypes)o.@type)));
-            WriteAttribute(@"constant", @"", ((global::System.String)o.@constant));
-            // isSecure follows the same rule as isMandatory: the attribute appears only when the
-            // flag is true.
-            if (((global::FENVETIX.LS.UI.Core.Model.MashupRequestParameterType)o).@isSecure) {
-                WriteAttribute(@"isSecure", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::FENVETIX.LS.UI.Core.Model.MashupRequestParameterType)o).@isSecure));
+            WriteAttribute("name", "", o.name);
+            if (o.isMandatory) {
+                WriteAttribute("isMandatory", "", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.isMandatory)));
             }
-            if (((global::FENVETIX.LS.UI.Core.Model.MashupRequestParameterType)o).@formatSpecified) {
-                WriteAttribute(@"format", @"", Write207_MashupCountryFormatType(((global::FENVETIX.LS.UI.Core.Model.MashupCountryFormatType)o.@format)));
+            WriteAttribute("context", "", Write206_Item(((FENVETIX.LS.UI.Core.Model.MashupRequestParameterContextType)o.context)));
+            WriteAttribute("type", "", Write57_DataFieldTypes(((FENVETIX.LS.UI.Core.Model.DataFieldTypes)o.type)));
+            WriteAttribute("constant", "", ((System.String)o.constant));
+            if (o.isSecure) {
+                WriteAttribute("isSecure", "", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.isSecure)));
             }
-            if (((global::FENVETIX.LS.UI.Core.Model.MashupRequestParameterType)o).@encodingSpecified) {
-                WriteAttribute(@"encoding", @"", Write208_MashupEncodingType(((global::FENVETIX.LS.UI.Core.Model.MashupEncodingType)o.@encoding)));
+            if (o.formatSpecified) {
+                WriteAttribute("format", "", Write207_MashupCountryFormatType(((FENVETIX.LS.UI.Core.Model.MashupCountryFormatType)o.format)));
             }
-            // A null relatedSOAPMessageElement writes no attribute.
-            WriteAttribute(@"relatedSOAPMessageElement", @"", ((global::System.String)o.@relatedSOAPMessageElement));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            Write67_DependentPropertyType(@"DisplayName", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@DisplayName), false, false);
-            Write67_DependentPropertyType(@"Description", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Description), false, false);
-            {
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PropertyType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PropertyType>)((global::FENVETIX.LS.UI.Core.Model.MashupRequestParameterType)o).@Metadata;
-                if (a != null) {
-                    for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++) {
-                        Write595_PropertyType(@"Metadata", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyType)a[ia]), false, false);
-                    }
+            if (o.encodingSpecified) {
+                WriteAttribute("encoding", "", Write208_MashupEncodingType(((FENVETIX.LS.UI.Core.Model.MashupEncodingType)o.encoding)));
+            }
+            WriteAttribute("relatedSOAPMessageElement", "", ((System.String)o.relatedSOAPMessageElement));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            Write67_DependentPropertyType("DisplayName", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.DisplayName), false, false);
+            Write67_DependentPropertyType("Description", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Description), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType> a436 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType>)o.Metadata);
+            if (a436 != null) {
+                int ca436 = ((System.Collections.ICollection)a436).Count;
+                for (int ia436 = 0; ia436 < ca436; ia436++) {
+                    Write595_PropertyType("Metadata", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyType)a436[ia436]), false, false);
                 }
             }
-            {
-                // Allowed values are written as repeated Enumeration elements after Metadata; a
-                // null list writes none.
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupValueEntity> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupValueEntity>)((global::FENVETIX.LS.UI.Core.Model.MashupRequestParameterType)o).@Enumeration;
-                if (a != null) {
-                    for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++) {
-                        Write194_MashupValueEntity(@"Enumeration", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupValueEntity)a[ia]), false, false);
-                    }
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupValueEntity> a437 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupValueEntity>)o.Enumeration);
+            if (a437 != null) {
+                int ca437 = ((System.Collections.ICollection)a437).Count;
+                for (int ia437 = 0; ia437 < ca437; ia437++) {
+                    Write194_MashupValueEntity("Enumeration", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.MashupValueEntity)a437[ia437]), false, false);
                 }
             }
             WriteEndElement(o);
@@ -596,16 +606,18 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupEndpointType)) throw CreateUnknownTypeException(o);
+                if (t != typeof(MashupEndpointType)) throw CreateUnknownTypeException(o);
             }
-
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"MashupEndpointType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
-            WriteAttribute(@"value", @"", ((global::System.String)o.@value));
-            WriteAttribute(@"soapPort", @"", ((global::System.String)o.@soapPort));
-            WriteAttribute(@"soapOperation", @"", ((global::System.String)o.@soapOperation));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (needType) WriteXsiType("MashupEndpointType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified) {
+                WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.isOrphan)));
+            }
+            WriteAttribute("value", "", ((System.String)o.value));
+            WriteAttribute("soapPort", "", ((System.String)o.soapPort));
+            WriteAttribute("soapOperation", "", ((System.String)o.soapOperation));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
             WriteEndElement(o);
         }
 
@@ -634,21 +646,23 @@ namespace FENVETIX.LS.UI.Core.Model {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
+            System.Type t;
             if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.MashupInputsType)) throw CreateUnknownTypeException(o);
+                t = o.GetType();
+                if (t != typeof(MashupInputsType)) throw CreateUnknownTypeException(o);
             }
-
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"MashupInputsType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            {
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupInputType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupInputType>)((global::FENVETIX.LS.UI.Core.Model.MashupInputsType)o).@UserInput;
-                if (a != null) {
-                    for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++) {
-                        Write195_MashupInputType(@"UserInput", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((global::FENVETIX.LS.UI.Core.Model.MashupInputType)a[ia]), false, false);
-                    }
+            if (needType) WriteXsiType("MashupInputsType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified) {
+                WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.isOrphan)));
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupInputType> a462 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupInputType>)o.UserInput);
+            if (a462 != null) {
+                int ca462 = ((System.Collections.ICollection)a462).Count;
+                for (int ia462 = 0; ia462 < ca462; ia462++) {
+                    Write195_MashupInputType("UserInput", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.MashupInputType)a462[ia462]), false, false);
                 }
             }
             WriteEndElement(o);

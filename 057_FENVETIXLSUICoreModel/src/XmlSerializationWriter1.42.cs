@@ -6,68 +6,51 @@ namespace FENVETIX.LS.UI.Core.Model
     {
         void Write195_MashupInputType(string n, string ns, FENVETIX.LS.UI.Core.Model.MashupInputType o, bool isNullable, bool needType)
         {
-            // A null object writes an xsi:nil element only when the caller allows nulls. Otherwise
-            // it writes nothing at all, so the element is simply absent from the output.
-            if ((object)o == null)
-            {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            System.Type t = o.GetType();
-            // This writer has no subclass dispatch. When needType is false, any object whose
-            // runtime type is not exactly MashupInputType is rejected rather than written with
-            // missing fields. When needType is true, the call comes from a base-type writer that
-            // has already matched the exact type.
-            if (!needType && t != typeof(FENVETIX.LS.UI.Core.Model.MashupInputType))
-            {
-                throw base.CreateUnknownTypeException(o);
+            System.Type t;
+            if (!needType) {
+                t = o.GetType();
+                if (t != typeof(MashupInputType)) throw CreateUnknownTypeException(o);
             }
-
-            // All attributes must be written after the start tag and before the first child
-            // element. Moving a WriteAttribute call below a child writer would make the XML writer
-            // fail, because attributes can no longer be added once content has started.
-            this.WriteStartElement(n, ns, o, false, null);
-            // xsi:type is emitted only when a base-type writer delegated here, so a plain
-            // MashupInputType in its declared position stays untyped.
-            if (needType) WriteXsiType(@"MashupInputType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            // A null string attribute is skipped by the base writer rather than written as an
-            // empty value, so a null id gives no id attribute.
-            this.WriteAttribute("id", @"", ((string)o.id));
-            this.WriteAttribute("name", @"", ((string)o.name));
-            this.WriteAttribute("type", @"", ((string)o.type));
-            this.WriteAttribute("default", @"", ((string)o.@default));
-            this.WriteAttribute("value", @"", ((string)o.value));
-            this.WriteAttribute("min", @"", ((string)o.min));
-            this.WriteAttribute("max", @"", ((string)o.max));
-            // PropertyBag is the only child in the base-1.0 namespace. The other children use the
-            // uxmashup namespace, so the namespace strings are not interchangeable.
-            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            Write67_DependentPropertyType("DisplayName", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.DisplayName), false, false);
-            Write67_DependentPropertyType("Description", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Description), false, false);
-            // Each list item becomes its own repeated Metadata element with no wrapping element. A
-            // null list and an empty list give the same output: nothing.
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType> metadata = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType>)o.Metadata);
-            if (metadata != null)
-            {
-                for (int i = 0; i < ((int)metadata.Count); i++)
-                {
-                    // Items are written with needType false, so an item whose runtime type is an
-                    // unregistered subclass of PropertyType can cause an exception rather than
-                    // being written.
-                    Write595_PropertyType("Metadata", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyType)metadata[i]), false, false);
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("MashupInputType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified) {
+                WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.isOrphan)));
+            }
+            WriteAttribute("name", "", ((System.String)o.name));
+            WriteAttribute("type", "", ((System.String)o.type));
+            WriteAttribute("default", "", ((System.String)o.@default));
+            WriteAttribute("value", "", ((System.String)o.value));
+            WriteAttribute("min", "", ((System.String)o.min));
+            WriteAttribute("max", "", ((System.String)o.max));
+            if (o.mandatorySpecified) {
+                WriteAttribute("mandatory", "", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.mandatory)));
+            }
+            if (o.dynamicSpecified) {
+                WriteAttribute("dynamic", "", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.dynamic)));
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            Write67_DependentPropertyType("DisplayName", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.DisplayName), false, false);
+            Write67_DependentPropertyType("Description", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Description), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType> a470 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType>)o.Metadata);
+            if (a470 != null) {
+                int ca470 = ((System.Collections.ICollection)a470).Count;
+                for (int ia470 = 0; ia470 < ca470; ia470++) {
+                    Write595_PropertyType("Metadata", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyType)a470[ia470]), false, false);
                 }
             }
-            // Option elements always follow all Metadata elements, whatever order the model holds
-            // them in.
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupValueEntity> options = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupValueEntity>)o.Option);
-            if (options != null)
-            {
-                for (int j = 0; j < ((int)options.Count); j++)
-                {
-                    Write194_MashupValueEntity("Option", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.MashupValueEntity)options[j]), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupValueEntity> a471 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupValueEntity>)o.Option);
+            if (a471 != null) {
+                int ca471 = ((System.Collections.ICollection)a471).Count;
+                for (int ia471 = 0; ia471 < ca471; ia471++) {
+                    Write194_MashupValueEntity("Option", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.MashupValueEntity)a471[ia471]), false, false);
                 }
             }
-            this.WriteEndElement(o);
+            WriteEndElement(o);
         }
 
         void Write634_MashupRequestTypeBodyTemplate(string n, string ns, FENVETIX.LS.UI.Core.Model.MashupRequestTypeBodyTemplate o, bool isNullable, bool needType)
@@ -97,282 +80,323 @@ namespace FENVETIX.LS.UI.Core.Model
         {
             if ((object)o == null)
             {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            // check whether the object is of a derived type
-            System.Type t = o.GetType();
-            if (!needType && t != typeof(FENVETIX.LS.UI.Core.Model.MashupAdminType))
+            System.Type type = o.GetType();
+            if (needType == false)
             {
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupServiceType))
+                System.Type actualType = type;
+                if (actualType != typeof(MashupAdminType))
                 {
-                    Write218_MashupServiceType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupServiceType)(object)o, isNullable, true);
-                    return;
+                    if (actualType == typeof(MashupServiceType))
+                    {
+                        Write218_MashupServiceType(n, ns, (MashupServiceType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupPipeType))
+                    {
+                        Write202_MashupPipeType(n, ns, (MashupPipeType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupCustomPipeType))
+                    {
+                        Write203_MashupCustomPipeType(n, ns, (MashupCustomPipeType)o, isNullable, true);
+                        return;
+                    }
+                    throw CreateUnknownTypeException(o);
                 }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupCustomPipeType))
-                {
-                    Write203_MashupCustomPipeType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupCustomPipeType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupPipeType))
-                {
-                    Write202_MashupPipeType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupPipeType)(object)o, isNullable, true);
-                    return;
-                }
-                throw base.CreateUnknownTypeException(o);
             }
 
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"MashupAdminType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute("id", @"", ((string)o.id));
-            // isActive, isModifiable and isRemovable are plain bools, so they are always written,
-            // as "true" or "false".
-            this.WriteAttribute("isActive", @"", System.Xml.XmlConvert.ToString(((bool)o.isActive)));
-            this.WriteAttribute("isModifiable", @"", System.Xml.XmlConvert.ToString(((bool)o.isModifiable)));
-            this.WriteAttribute("isRemovable", @"", System.Xml.XmlConvert.ToString(((bool)o.isRemovable)));
-            // isManageable, createdOn and lastChangedOn are value types that cannot be null. Their
-            // matching Specified flag alone decides whether the attribute appears, so setting the
-            // value without setting the flag leaves it out of the output.
-            if (o.isManageableSpecified) {
-                this.WriteAttribute("isManageable", @"", System.Xml.XmlConvert.ToString(((bool)o.isManageable)));
-            }
-            if (o.createdOnSpecified) {
-                // FromDateTime writes the value in the XML Schema dateTime format, not in the
-                // current culture's format.
-                this.WriteAttribute("createdOn", @"", System.Xml.Serialization.XmlSerializationWriter.FromDateTime(((System.DateTime)o.createdOn)));
-            }
-            this.WriteAttribute("createdBy", @"", ((string)o.createdBy));
-            this.WriteAttribute("createdByName", @"", ((string)o.createdByName));
-            if (o.lastChangedOnSpecified) {
-                this.WriteAttribute("lastChangedOn", @"", System.Xml.Serialization.XmlSerializationWriter.FromDateTime(((System.DateTime)o.lastChangedOn)));
-            }
-            this.WriteAttribute("lastChangedBy", @"", ((string)o.lastChangedBy));
-            this.WriteAttribute("lastChangedByName", @"", ((string)o.lastChangedByName));
-            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            Write67_DependentPropertyType("DisplayName", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.DisplayName), false, false);
-            Write67_DependentPropertyType("Description", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Description), false, false);
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType> metadata = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType>)o.Metadata);
-            if (metadata != null)
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("MashupAdminType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            WriteAttribute("id", @"", ((System.String)o.@id));
+            if (((bool)o.@isOrphanSpecified))
             {
-                for (int i = 0; i < ((int)metadata.Count); i++)
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@isOrphan)));
+            }
+            // isActive, isModifiable and isRemovable have no Specified flag and are always
+            // written, as "true" or "false" from System.Xml.XmlConvert.
+            WriteAttribute("isActive", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@isActive)));
+            WriteAttribute("isModifiable", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@isModifiable)));
+            WriteAttribute("isRemovable", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@isRemovable)));
+            if (((bool)o.@isManageableSpecified))
+            {
+                WriteAttribute("isManageable", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@isManageable)));
+            }
+            // createdOn and lastChangedOn are written only when their Specified flags are set.
+            // When written, FromDateTime turns them into XML Schema dateTime text.
+            if (((bool)o.@createdOnSpecified))
+            {
+                WriteAttribute("createdOn", @"", System.Xml.Serialization.XmlSerializationWriter.FromDateTime(((System.DateTime)o.@createdOn)));
+            }
+            WriteAttribute("createdBy", @"", ((System.String)o.@createdBy));
+            WriteAttribute("createdByName", @"", ((System.String)o.@createdByName));
+            if (((bool)o.@lastChangedOnSpecified))
+            {
+                WriteAttribute("lastChangedOn", @"", System.Xml.Serialization.XmlSerializationWriter.FromDateTime(((System.DateTime)o.@lastChangedOn)));
+            }
+            WriteAttribute("lastChangedBy", @"", ((System.String)o.@lastChangedBy));
+            WriteAttribute("lastChangedByName", @"", ((System.String)o.@lastChangedByName));
+            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            // DisplayName and Description come after PropertyBag and before Metadata. This child
+            // order is part of the element's expected layout, so keep it.
+            Write67_DependentPropertyType("DisplayName", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)o.@DisplayName), false, false);
+            Write67_DependentPropertyType("Description", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)o.@Description), false, false);
+            {
+                // Metadata is written as repeated sibling elements with no wrapper. A null list
+                // and an empty list both produce no Metadata elements, so a reader cannot tell
+                // them apart.
+                System.Collections.Generic.List<PropertyType> metadata = (System.Collections.Generic.List<PropertyType>)o.@Metadata;
+                if (metadata != null)
                 {
-                    Write595_PropertyType("Metadata", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyType)metadata[i]), false, false);
+                    for (int i = 0; i < ((System.Collections.ICollection)metadata).Count; i++)
+                    {
+                        Write595_PropertyType("Metadata", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((PropertyType)metadata[i]), false, false);
+                    }
                 }
             }
-            this.WriteEndElement(o);
+            WriteEndElement(o);
         }
 
         void Write242_MashupBaseViewType(string n, string ns, FENVETIX.LS.UI.Core.Model.MashupBaseViewType o, bool isNullable, bool needType)
         {
             if ((object)o == null)
             {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            // check whether the object is of a derived type
-            System.Type t = o.GetType();
-            // Nine view subclasses are routed here. Each one writes its own xsi:type, so this
-            // method's body only ever writes an exact MashupBaseViewType.
-            if (!needType && t != typeof(FENVETIX.LS.UI.Core.Model.MashupBaseViewType))
+            System.Type type = o.GetType();
+            if (needType == false)
             {
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupMediaRssViewType))
+                System.Type actualType = type;
+                if (actualType != typeof(MashupBaseViewType))
                 {
-                    Write241_MashupMediaRssViewType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupMediaRssViewType)(object)o, isNullable, true);
-                    return;
+                    if (actualType == typeof(MashupMediaRssViewType))
+                    {
+                        Write241_MashupMediaRssViewType(n, ns, (MashupMediaRssViewType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupRssViewType))
+                    {
+                        Write225_MashupRssViewType(n, ns, (MashupRssViewType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupRealTimeRssViewType))
+                    {
+                        Write222_MashupRealTimeRssViewType(n, ns, (MashupRealTimeRssViewType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupMapViewType))
+                    {
+                        Write240_MashupMapViewType(n, ns, (MashupMapViewType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupTreeViewType))
+                    {
+                        Write235_MashupTreeViewType(n, ns, (MashupTreeViewType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupTableViewType))
+                    {
+                        Write234_MashupTableViewType(n, ns, (MashupTableViewType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupFormViewType))
+                    {
+                        Write233_MashupFormViewType(n, ns, (MashupFormViewType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupChartViewType))
+                    {
+                        Write229_MashupChartViewType(n, ns, (MashupChartViewType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupTextViewType))
+                    {
+                        Write236_MashupTextViewType(n, ns, (MashupTextViewType)o, isNullable, true);
+                        return;
+                    }
+                    throw CreateUnknownTypeException(o);
                 }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupMapViewType))
-                {
-                    Write240_MashupMapViewType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupMapViewType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupTextViewType))
-                {
-                    Write236_MashupTextViewType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupTextViewType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupTreeViewType))
-                {
-                    Write235_MashupTreeViewType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupTreeViewType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupTableViewType))
-                {
-                    Write234_MashupTableViewType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupTableViewType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupFormViewType))
-                {
-                    Write233_MashupFormViewType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupFormViewType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupChartViewType))
-                {
-                    Write229_MashupChartViewType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupChartViewType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupRssViewType))
-                {
-                    Write225_MashupRssViewType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupRssViewType)(object)o, isNullable, true);
-                    return;
-                }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupRealTimeRssViewType))
-                {
-                    Write222_MashupRealTimeRssViewType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupRealTimeRssViewType)(object)o, isNullable, true);
-                    return;
-                }
-                throw base.CreateUnknownTypeException(o);
             }
 
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"MashupBaseViewType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute("id", @"", ((string)o.id));
-            // viewType is an ordinary string attribute, independent of the xsi:type chosen by
-            // dispatch. The two can disagree, and nothing here checks them against each other.
-            this.WriteAttribute("viewType", @"", ((string)o.viewType));
-            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            Write67_DependentPropertyType("DisplayName", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.DisplayName), false, false);
-            Write67_DependentPropertyType("Description", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Description), false, false);
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType> metadata = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType>)o.Metadata);
-            if (metadata != null)
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("MashupBaseViewType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            WriteAttribute("id", @"", ((System.String)o.@id));
+            if (((bool)o.@isOrphanSpecified))
             {
-                for (int i = 0; i < ((int)metadata.Count); i++)
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@isOrphan)));
+            }
+            WriteAttribute("viewType", @"", ((System.String)o.@viewType));
+            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            Write67_DependentPropertyType("DisplayName", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)o.@DisplayName), false, false);
+            Write67_DependentPropertyType("Description", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)o.@Description), false, false);
+            {
+                System.Collections.Generic.List<PropertyType> metadata = (System.Collections.Generic.List<PropertyType>)o.@Metadata;
+                if (metadata != null)
                 {
-                    Write595_PropertyType("Metadata", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyType)metadata[i]), false, false);
+                    for (int i = 0; i < ((System.Collections.ICollection)metadata).Count; i++)
+                    {
+                        Write595_PropertyType("Metadata", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((PropertyType)metadata[i]), false, false);
+                    }
                 }
             }
-            this.WriteEndElement(o);
+            WriteEndElement(o);
         }
 
         void Write197_MashupPreferenceType(string n, string ns, FENVETIX.LS.UI.Core.Model.MashupPreferenceType o, bool isNullable, bool needType)
         {
-            if ((object)o == null)
-            {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            System.Type t = o.GetType();
-            if (!needType && t != typeof(FENVETIX.LS.UI.Core.Model.MashupPreferenceType))
-            {
-                throw base.CreateUnknownTypeException(o);
+            System.Type t;
+            if (!needType) {
+                t = o.GetType();
+                if (t != typeof(MashupPreferenceType)) throw CreateUnknownTypeException(o);
             }
-
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"MashupPreferenceType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute("id", @"", ((string)o.id));
-            this.WriteAttribute("name", @"", ((string)o.name));
-            this.WriteAttribute("type", @"", ((string)o.type));
-            this.WriteAttribute("default", @"", ((string)o.@default));
-            this.WriteAttribute("value", @"", ((string)o.value));
-            this.WriteAttribute("min", @"", ((string)o.min));
-            this.WriteAttribute("max", @"", ((string)o.max));
-            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            Write67_DependentPropertyType("DisplayName", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.DisplayName), false, false);
-            Write67_DependentPropertyType("Description", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Description), false, false);
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType> metadata = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType>)o.Metadata);
-            if (metadata != null)
-            {
-                for (int i = 0; i < ((int)metadata.Count); i++)
-                {
-                    Write595_PropertyType("Metadata", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyType)metadata[i]), false, false);
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("MashupPreferenceType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified) {
+                WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.isOrphan)));
+            }
+            WriteAttribute("name", "", ((System.String)o.name));
+            WriteAttribute("type", "", ((System.String)o.type));
+            WriteAttribute("default", "", ((System.String)o.@default));
+            WriteAttribute("value", "", ((System.String)o.value));
+            WriteAttribute("min", "", ((System.String)o.min));
+            WriteAttribute("max", "", ((System.String)o.max));
+            if (o.mandatorySpecified) {
+                WriteAttribute("mandatory", "", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.mandatory)));
+            }
+            if (o.dynamicSpecified) {
+                WriteAttribute("dynamic", "", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.dynamic)));
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            Write67_DependentPropertyType("DisplayName", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.DisplayName), false, false);
+            Write67_DependentPropertyType("Description", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Description), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType> a483 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType>)o.Metadata);
+            if (a483 != null) {
+                int ca483 = ((System.Collections.ICollection)a483).Count;
+                for (int ia483 = 0; ia483 < ca483; ia483++) {
+                    Write595_PropertyType("Metadata", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyType)a483[ia483]), false, false);
                 }
             }
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupValueEntity> options = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupValueEntity>)o.Option);
-            if (options != null)
-            {
-                for (int j = 0; j < ((int)options.Count); j++)
-                {
-                    Write194_MashupValueEntity("Option", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.MashupValueEntity)options[j]), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupValueEntity> a484 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupValueEntity>)o.Option);
+            if (a484 != null) {
+                int ca484 = ((System.Collections.ICollection)a484).Count;
+                for (int ia484 = 0; ia484 < ca484; ia484++) {
+                    Write194_MashupValueEntity("Option", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.MashupValueEntity)a484[ia484]), false, false);
                 }
             }
-            this.WriteEndElement(o);
+            WriteEndElement(o);
         }
 
         void Write196_MashupBaseInputType(string n, string ns, FENVETIX.LS.UI.Core.Model.MashupBaseInputType o, bool isNullable, bool needType)
         {
             if ((object)o == null)
             {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            // check whether the object is of a derived type
-            System.Type t = o.GetType();
-            // MashupPreferenceType and MashupInputType share the same attribute and child layout
-            // as this base. They are still routed to their own writers so that the element records
-            // which of the two it is.
-            if (!needType && t != typeof(FENVETIX.LS.UI.Core.Model.MashupBaseInputType))
+            System.Type type = o.GetType();
+            if (needType == false)
             {
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupPreferenceType))
+                System.Type actualType = type;
+                if (actualType != typeof(MashupBaseInputType))
                 {
-                    Write197_MashupPreferenceType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupPreferenceType)(object)o, isNullable, true);
-                    return;
+                    if (actualType == typeof(MashupPreferenceType))
+                    {
+                        Write197_MashupPreferenceType(n, ns, (MashupPreferenceType)o, isNullable, true);
+                        return;
+                    }
+                    if (actualType == typeof(MashupInputType))
+                    {
+                        Write195_MashupInputType(n, ns, (MashupInputType)o, isNullable, true);
+                        return;
+                    }
+                    throw CreateUnknownTypeException(o);
                 }
-                if (t == typeof(FENVETIX.LS.UI.Core.Model.MashupInputType))
-                {
-                    Write195_MashupInputType(n, ns, (FENVETIX.LS.UI.Core.Model.MashupInputType)(object)o, isNullable, true);
-                    return;
-                }
-                throw base.CreateUnknownTypeException(o);
             }
 
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"MashupBaseInputType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute("id", @"", ((string)o.id));
-            this.WriteAttribute("name", @"", ((string)o.name));
-            this.WriteAttribute("type", @"", ((string)o.type));
-            this.WriteAttribute("default", @"", ((string)o.@default));
-            this.WriteAttribute("value", @"", ((string)o.value));
-            this.WriteAttribute("min", @"", ((string)o.min));
-            this.WriteAttribute("max", @"", ((string)o.max));
-            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            Write67_DependentPropertyType("DisplayName", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.DisplayName), false, false);
-            Write67_DependentPropertyType("Description", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Description), false, false);
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType> metadata = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType>)o.Metadata);
-            if (metadata != null)
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("MashupBaseInputType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            WriteAttribute("id", @"", ((System.String)o.@id));
+            if (((bool)o.@isOrphanSpecified))
             {
-                for (int i = 0; i < ((int)metadata.Count); i++)
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@isOrphan)));
+            }
+            WriteAttribute("name", @"", ((System.String)o.@name));
+            WriteAttribute("type", @"", ((System.String)o.@type));
+            WriteAttribute("default", @"", ((System.String)o.@default));
+            WriteAttribute("value", @"", ((System.String)o.@value));
+            WriteAttribute("min", @"", ((System.String)o.@min));
+            WriteAttribute("max", @"", ((System.String)o.@max));
+            // mandatory and dynamic are optional flags and appear only when their Specified flags
+            // are set.
+            if (((bool)o.@mandatorySpecified))
+            {
+                WriteAttribute("mandatory", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@mandatory)));
+            }
+            if (((bool)o.@dynamicSpecified))
+            {
+                WriteAttribute("dynamic", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@dynamic)));
+            }
+            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            Write67_DependentPropertyType("DisplayName", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)o.@DisplayName), false, false);
+            Write67_DependentPropertyType("Description", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((DependentPropertyType)o.@Description), false, false);
+            {
+                System.Collections.Generic.List<PropertyType> metadata = (System.Collections.Generic.List<PropertyType>)o.@Metadata;
+                if (metadata != null)
                 {
-                    Write595_PropertyType("Metadata", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyType)metadata[i]), false, false);
+                    for (int i = 0; i < ((System.Collections.ICollection)metadata).Count; i++)
+                    {
+                        Write595_PropertyType("Metadata", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((PropertyType)metadata[i]), false, false);
+                    }
                 }
             }
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupValueEntity> options = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupValueEntity>)o.Option);
-            if (options != null)
             {
-                for (int j = 0; j < ((int)options.Count); j++)
+                // Options follow Metadata as repeated "Option" elements. A null list writes none.
+                System.Collections.Generic.List<MashupValueEntity> options = (System.Collections.Generic.List<MashupValueEntity>)o.@Option;
+                if (options != null)
                 {
-                    Write194_MashupValueEntity("Option", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.MashupValueEntity)options[j]), false, false);
+                    for (int i = 0; i < ((System.Collections.ICollection)options).Count; i++)
+                    {
+                        Write194_MashupValueEntity("Option", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupValueEntity)options[i]), false, false);
+                    }
                 }
             }
-            this.WriteEndElement(o);
+            WriteEndElement(o);
         }
 
         void Write244_MashupPreferencesType(string n, string ns, FENVETIX.LS.UI.Core.Model.MashupPreferencesType o, bool isNullable, bool needType)
         {
-            if ((object)o == null)
-            {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            System.Type t = o.GetType();
-            if (!needType && t != typeof(FENVETIX.LS.UI.Core.Model.MashupPreferencesType))
-            {
-                throw base.CreateUnknownTypeException(o);
+            System.Type t;
+            if (!needType) {
+                t = o.GetType();
+                if (t != typeof(MashupPreferencesType)) throw CreateUnknownTypeException(o);
             }
-
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"MashupPreferencesType", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute("id", @"", ((string)o.id));
-            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            // Preferences are written through the exact-type writer with needType false, so a
-            // subclass of MashupPreferenceType in this list throws.
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupPreferenceType> preferences = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupPreferenceType>)o.Preference);
-            if (preferences != null)
-            {
-                for (int i = 0; i < ((int)preferences.Count); i++)
-                {
-                    Write197_MashupPreferenceType("Preference", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.MashupPreferenceType)preferences[i]), false, false);
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("MashupPreferencesType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified) {
+                WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.isOrphan)));
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupPreferenceType> a476 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupPreferenceType>)o.Preference);
+            if (a476 != null) {
+                int ca476 = ((System.Collections.ICollection)a476).Count;
+                for (int ia476 = 0; ia476 < ca476; ia476++) {
+                    Write197_MashupPreferenceType("Preference", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((FENVETIX.LS.UI.Core.Model.MashupPreferenceType)a476[ia476]), false, false);
                 }
             }
-            this.WriteEndElement(o);
+            WriteEndElement(o);
         }
 
         void Write254_MashupModelType(string n, string ns, FENVETIX.LS.UI.Core.Model.MashupModelType o, bool isNullable, bool needType)
@@ -597,97 +621,98 @@ namespace FENVETIX.LS.UI.Core.Model
 
         void Write192_CustomControllerExtensionType(string n, string ns, FENVETIX.LS.UI.Core.Model.CustomControllerExtensionType o, bool isNullable, bool needType)
         {
-            if ((object)o == null)
-            {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            System.Type t = o.GetType();
-            if (!needType && t != typeof(FENVETIX.LS.UI.Core.Model.CustomControllerExtensionType))
-            {
-                throw base.CreateUnknownTypeException(o);
+            System.Type t;
+            if (!needType) {
+                t = o.GetType();
+                if (t != typeof(CustomControllerExtensionType)) throw CreateUnknownTypeException(o);
             }
-
-            this.WriteStartElement(n, ns, o, false, null);
-            // Controller types use the uxcontroller namespace for xsi:type, unlike the mashup
-            // types above.
-            if (needType) WriteXsiType(@"CustomControllerExtensionType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            this.WriteAttribute("id", @"", ((string)o.id));
-            this.WriteAttribute("name", @"", ((string)o.name));
-            this.WriteAttribute("assemblyName", @"", ((string)o.assemblyName));
-            this.WriteAttribute("typeName", @"", ((string)o.typeName));
-            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            // Parameters are written as repeated Parameter elements in list order. Duplicates are
-            // written as they stand, with no check.
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ParameterType> parameters = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ParameterType>)o.Parameter);
-            if (parameters != null)
-            {
-                for (int i = 0; i < ((int)parameters.Count); i++)
-                {
-                    Write191_ParameterType("Parameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.ParameterType)parameters[i]), false, false);
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("CustomControllerExtensionType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified) {
+                WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.isOrphan)));
+            }
+            WriteAttribute("name", "", ((System.String)o.name));
+            WriteAttribute("assemblyName", "", ((System.String)o.assemblyName));
+            WriteAttribute("typeName", "", ((System.String)o.typeName));
+            if (((System.String)o.jsTypeName) != null && (((System.String)o.jsTypeName).Length != 0)) {
+                WriteAttribute("jsTypeName", "", ((System.String)o.jsTypeName));
+            }
+            if (((System.String)o.jsLibraryName) != null && (((System.String)o.jsLibraryName).Length != 0)) {
+                WriteAttribute("jsLibraryName", "", ((System.String)o.jsLibraryName));
+            }
+            if (((System.String)o.jsLibraryUrl) != null && (((System.String)o.jsLibraryUrl).Length != 0)) {
+                WriteAttribute("jsLibraryUrl", "", ((System.String)o.jsLibraryUrl));
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ParameterType> a503 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ParameterType>)o.Parameter);
+            if (a503 != null) {
+                int ca503 = ((System.Collections.ICollection)a503).Count;
+                for (int ia503 = 0; ia503 < ca503; ia503++) {
+                    Write191_ParameterType("Parameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.ParameterType)a503[ia503]), false, false);
                 }
             }
-            this.WriteEndElement(o);
+            WriteEndElement(o);
         }
 
         void Write193_CustomExtensionsType(string n, string ns, FENVETIX.LS.UI.Core.Model.CustomExtensionsType o, bool isNullable, bool needType)
         {
-            if ((object)o == null)
-            {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            System.Type t = o.GetType();
-            if (!needType && t != typeof(FENVETIX.LS.UI.Core.Model.CustomExtensionsType))
-            {
-                throw base.CreateUnknownTypeException(o);
+            System.Type t;
+            if (!needType) {
+                t = o.GetType();
+                if (t != typeof(CustomExtensionsType)) throw CreateUnknownTypeException(o);
             }
-
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"CustomExtensionsType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            this.WriteAttribute("id", @"", ((string)o.id));
-            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            // Extensions are written with needType false, so each item must be exactly
-            // CustomControllerExtensionType.
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.CustomControllerExtensionType> extensions = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.CustomControllerExtensionType>)o.CustomExtension);
-            if (extensions != null)
-            {
-                for (int i = 0; i < ((int)extensions.Count); i++)
-                {
-                    Write192_CustomControllerExtensionType("CustomExtension", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.CustomControllerExtensionType)extensions[i]), false, false);
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("CustomExtensionsType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified) {
+                WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.isOrphan)));
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.CustomControllerExtensionType> a494 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.CustomControllerExtensionType>)o.CustomExtension);
+            if (a494 != null) {
+                int ca494 = ((System.Collections.ICollection)a494).Count;
+                for (int ia494 = 0; ia494 < ca494; ia494++) {
+                    Write192_CustomControllerExtensionType("CustomExtension", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.CustomControllerExtensionType)a494[ia494]), false, false);
                 }
             }
-            this.WriteEndElement(o);
+            WriteEndElement(o);
         }
 
         void Write190_DefaultSetsType(string n, string ns, FENVETIX.LS.UI.Core.Model.DefaultSetsType o, bool isNullable, bool needType)
         {
-            if ((object)o == null)
-            {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            System.Type t = o.GetType();
-            if (!needType && t != typeof(FENVETIX.LS.UI.Core.Model.DefaultSetsType))
-            {
-                throw base.CreateUnknownTypeException(o);
+            System.Type t;
+            if (!needType) {
+                t = o.GetType();
+                if (t != typeof(DefaultSetsType)) throw CreateUnknownTypeException(o);
             }
-
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"DefaultSetsType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            this.WriteAttribute("id", @"", ((string)o.id));
-            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            // Default sets are written in list order as repeated DefaultSet elements. A null list
-            // and an empty list both give no DefaultSet elements.
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.DefaultSetType> defaultSets = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.DefaultSetType>)o.DefaultSet);
-            if (defaultSets != null)
-            {
-                for (int i = 0; i < ((int)defaultSets.Count); i++)
-                {
-                    Write189_DefaultSetType("DefaultSet", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.DefaultSetType)defaultSets[i]), false, false);
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("DefaultSetsType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified) {
+                WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.isOrphan)));
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.DefaultSetType> a514 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.DefaultSetType>)o.DefaultSet);
+            if (a514 != null) {
+                int ca514 = ((System.Collections.ICollection)a514).Count;
+                for (int ia514 = 0; ia514 < ca514; ia514++) {
+                    Write189_DefaultSetType("DefaultSet", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.DefaultSetType)a514[ia514]), false, false);
                 }
             }
-            this.WriteEndElement(o);
+            WriteEndElement(o);
         }
 
         void Write178_UXQueryResultField(string n, string ns, FENVETIX.LS.UI.Core.Model.UXQueryResultField o, bool isNullable, bool needType)

@@ -88,45 +88,77 @@
         }
             
             private void Write180_QueriesType(string n, string ns, FENVETIX.LS.UI.Core.Model.QueriesType o, bool isNullable, bool needType) {
-                if ((object)o == null) {
-                    if (isNullable) this.WriteNullTagLiteral(n, ns);
-                    return;
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
                 }
-                if (!needType){ 
-                    System.Type t = o.GetType();
-                    if (!((t == typeof(FENVETIX.LS.UI.Core.Model.QueriesType)))) throw this.CreateUnknownTypeException(o);
-                }
-                
-                this.WriteStartElement(n, ns, o, false, null);
-                if (needType) this.WriteXsiType(@"QueriesType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-                this.WriteAttribute("id", @"", ((string)o.id));
-                this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXQueryType> a_5 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXQueryType>)o.Query);
-                if ((object)(a_5) != null) {
-                    for (int ia_5 = 0; ia_5 < ((System.Collections.ICollection)a_5).Count; ia_5++) {
-                        this.Write179_UXQueryType("Query", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXQueryType)(a_5[ia_5])), false, false);
-                    }
-                }
-                this.WriteEndElement(o);
+				return;
+			}
+			System.Type t = null;
+			if ((needType == false)) {
+				t = o.GetType();
+				if ((t != typeof(FENVETIX.LS.UI.Core.Model.QueriesType))) {
+                    throw this.CreateUnknownTypeException(o);
+			}
+}
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("QueriesType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
             }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXQueryType> a1 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXQueryType>)(o.Query));
+            if ((a1 != null)) {
+                for (int ia = 0; (ia < a1.Count); ia = (ia + 1)) {
+                    this.Write179_UXQueryType("Query", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXQueryType)(a1[ia])), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
             
             private void Write173_Item(string n, string ns, FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationNotificationType o, bool isNullable, bool needType) {
-                if ((object)o == null) {
-                    if (isNullable) this.WriteNullTagLiteral(n, ns);
-                    return;
+            if (((object)o) == null) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
                 }
-                if (!needType){ 
-                    System.Type t = o.GetType();
-                    if (!((t == typeof(FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationNotificationType)))) throw this.CreateUnknownTypeException(o);
-                }
-                
-                this.WriteStartElement(n, ns, o, false, null);
-                if (needType) this.WriteXsiType(@"UXEventHandlerOperationNotificationType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-                this.WriteAttribute("id", @"", ((string)o.id));
-                this.WriteAttribute("name", @"", ((string)o.name));
-                this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-                this.WriteEndElement(o);
+                return;
             }
+            if (!needType) {
+                System.Type s = o.GetType();
+                if ((s != typeof(UXEventHandlerOperationNotificationType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            // When needType is true, the xsi:type carries the subtype's name, so a reader can
+            // rebuild the derived class from a base-typed element.
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) {
+                this.WriteXsiType("UXEventHandlerOperationNotificationType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            }
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute("name", "", ((string)(o.name)));
+            // This flag is written only when it is false. The true value is therefore treated as
+            // the default, and it leaves no attribute in the XML.
+            if (!o.relevantForWorkProtect) {
+                this.WriteAttribute("relevantForWorkProtect", "", System.Xml.XmlConvert.ToString(((bool)(o.relevantForWorkProtect))));
+            }
+            // A null string and an empty string are both omitted in the same way. As a result, a
+            // reader cannot tell them apart.
+            if (((o.associatedBusinessAction != null) 
+                        && (o.associatedBusinessAction.Length > 0))) {
+                this.WriteAttribute("associatedBusinessAction", "", ((string)(o.associatedBusinessAction)));
+            }
+            if (o.performClientSideKUTChecks) {
+                this.WriteAttribute("performClientSideKUTChecks", "", System.Xml.XmlConvert.ToString(((bool)(o.performClientSideKUTChecks))));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            bool isOrphanSpecified = o.isOrphanSpecified;
+            this.WriteEndElement(o);
+        }
             
             private void Write633_Item(string n, string ns, FENVETIX.LS.UI.Core.Model.ZZ_Deleted_UXEventHandlerOperationTypeScriptSource o, bool isNullable, bool needType) {
                 if ((object)o == null) {
@@ -259,27 +291,34 @@
             }
             
             private void Write177_EventHandlersType(string n, string ns, FENVETIX.LS.UI.Core.Model.EventHandlersType o, bool isNullable, bool needType) {
-                if ((object)o == null) {
-                    if (isNullable) this.WriteNullTagLiteral(n, ns);
-                    return;
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
                 }
-                if (!needType){ 
-                    System.Type t = o.GetType();
-                    if (!((t == typeof(FENVETIX.LS.UI.Core.Model.EventHandlersType)))) throw this.CreateUnknownTypeException(o);
-                }
-                
-                this.WriteStartElement(n, ns, o, false, null);
-                if (needType) this.WriteXsiType(@"EventHandlersType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-                this.WriteAttribute("id", @"", ((string)o.id));
-                this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXEventHandlerType> a_5 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXEventHandlerType>)o.EventHandler);
-                if ((object)(a_5) != null) {
-                    for (int ia_5 = 0; ia_5 < ((System.Collections.ICollection)a_5).Count; ia_5++) {
-                        this.Write176_UXEventHandlerType("EventHandler", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXEventHandlerType)(a_5[ia_5])), false, false);
-                    }
-                }
-                this.WriteEndElement(o);
+				return;
+			}
+			System.Type t = null;
+			if ((needType == false)) {
+				t = o.GetType();
+				if ((t != typeof(FENVETIX.LS.UI.Core.Model.EventHandlersType))) {
+                    throw this.CreateUnknownTypeException(o);
+			}
+}
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("EventHandlersType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
             }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXEventHandlerType> a1 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXEventHandlerType>)(o.EventHandler));
+            if ((a1 != null)) {
+                for (int ia = 0; (ia < a1.Count); ia = (ia + 1)) {
+                    this.Write176_UXEventHandlerType("EventHandler", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXEventHandlerType)(a1[ia])), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
             
             private string Write632_DataFieldCodelistTypeType(FENVETIX.LS.UI.Core.Model.DataFieldCodelistTypeType v) {
                 string s = null;
@@ -375,203 +414,270 @@
             }
             
             private void Write107_ServiceObjectRefType(string n, string ns, FENVETIX.LS.UI.Core.Model.ServiceObjectRefType o, bool isNullable, bool needType) {
-                if ((object)o == null) {
-                    if (isNullable) this.WriteNullTagLiteral(n, ns);
-                    return;
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
                 }
-                if (!needType){ 
-                    System.Type t = o.GetType();
-                    if (!((t == typeof(FENVETIX.LS.UI.Core.Model.ServiceObjectRefType)))) throw this.CreateUnknownTypeException(o);
-                }
-                
-                this.WriteStartElement(n, ns, o, false, null);
-                if (needType) this.WriteXsiType(@"ServiceObjectRefType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-                this.WriteAttribute("id", @"", ((string)o.id));
-                this.WriteAttribute("value", @"", ((string)o.value));
-                this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-                this.WriteEndElement(o);
+                return;
             }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(ServiceObjectRefType))) {
+                    throw this.CreateUnknownTypeException(o);
+			}
+}
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("ServiceObjectRefType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute("value", "", ((string)(o.value)));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.WriteEndElement(o);
+        }
             
             private void Write108_AuthorizationObjectsType(string n, string ns, FENVETIX.LS.UI.Core.Model.AuthorizationObjectsType o, bool isNullable, bool needType) {
-                if ((object)o == null) {
-                    if (isNullable) this.WriteNullTagLiteral(n, ns);
-                    return;
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
                 }
-                if (!needType){ 
-                    System.Type t = o.GetType();
-                    if (!((t == typeof(FENVETIX.LS.UI.Core.Model.AuthorizationObjectsType)))) throw this.CreateUnknownTypeException(o);
-                }
-                
-                this.WriteStartElement(n, ns, o, false, null);
-                if (needType) this.WriteXsiType(@"AuthorizationObjectsType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-                this.WriteAttribute("id", @"", ((string)o.id));
-                this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.BusinessObjectType> a_5 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.BusinessObjectType>)o.AuthorizationObject);
-                if ((object)(a_5) != null) {
-                    for (int ia_5 = 0; ia_5 < ((System.Collections.ICollection)a_5).Count; ia_5++) {
-                        this.Write106_BusinessObjectType("AuthorizationObject", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.BusinessObjectType)(a_5[ia_5])), false, false);
-                    }
-                }
-                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ServiceObjectRefType> a_6 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ServiceObjectRefType>)o.ServiceObjectRef);
-                if ((object)(a_6) != null) {
-                    for (int ia_6 = 0; ia_6 < ((System.Collections.ICollection)a_6).Count; ia_6++) {
-                        this.Write107_ServiceObjectRefType("ServiceObjectRef", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.ServiceObjectRefType)(a_6[ia_6])), false, false);
-                    }
-                }
-                this.WriteEndElement(o);
+				return;
+			}
+			System.Type t = null;
+			if ((needType == false)) {
+				t = o.GetType();
+				if ((t != typeof(FENVETIX.LS.UI.Core.Model.AuthorizationObjectsType))) {
+                    throw this.CreateUnknownTypeException(o);
+			}
+}
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("AuthorizationObjectsType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
             }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.BusinessObjectType> a1 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.BusinessObjectType>)(o.AuthorizationObject));
+            if ((a1 != null)) {
+                for (int ia = 0; (ia < a1.Count); ia = (ia + 1)) {
+                    this.Write106_BusinessObjectType("AuthorizationObject", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.BusinessObjectType)(a1[ia])), false, false);
+                }
+            }
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ServiceObjectRefType> a2 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ServiceObjectRefType>)(o.ServiceObjectRef));
+            if ((a2 != null)) {
+                for (int ib = 0; (ib < a2.Count); ib = (ib + 1)) {
+                    this.Write107_ServiceObjectRefType("ServiceObjectRef", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.ServiceObjectRefType)(a2[ib])), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
             
             private void Write105_PorTypesType(string n, string ns, FENVETIX.LS.UI.Core.Model.PorTypesType o, bool isNullable, bool needType) {
-                if ((object)o == null) {
-                    if (isNullable) this.WriteNullTagLiteral(n, ns);
-                    return;
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
                 }
-                if (!needType){ 
-                    System.Type t = o.GetType();
-                    if (!((t == typeof(FENVETIX.LS.UI.Core.Model.PorTypesType)))) throw this.CreateUnknownTypeException(o);
-                }
-                
-                this.WriteStartElement(n, ns, o, false, null);
-                if (needType) this.WriteXsiType(@"PorTypesType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-                this.WriteAttribute("id", @"", ((string)o.id));
-                this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXPortType> a_5 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXPortType>)o.PortType);
-                if ((object)(a_5) != null) {
-                    for (int ia_5 = 0; ia_5 < ((System.Collections.ICollection)a_5).Count; ia_5++) {
-                        this.Write93_UXPortType("PortType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXPortType)(a_5[ia_5])), false, false);
-                    }
-                }
-                this.WriteEndElement(o);
+                return;
             }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(PorTypesType))) {
+                    throw this.CreateUnknownTypeException(o);
+			}
+}
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("PorTypesType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXPortType> a1 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXPortType>)(o.PortType));
+            if ((a1 != null)) {
+                for (int ia = 0; (ia < a1.Count); ia = (ia + 1)) {
+                    this.Write93_UXPortType("PortType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXPortType)(a1[ia])), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
             
             private void Write93_UXPortType(string n, string ns, FENVETIX.LS.UI.Core.Model.UXPortType o, bool isNullable, bool needType) {
-                if ((object)o == null) {
-                    if (isNullable) this.WriteNullTagLiteral(n, ns);
-                    return;
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
                 }
-                if (!needType){ 
-                    System.Type t = o.GetType();
-                    if (!((t == typeof(FENVETIX.LS.UI.Core.Model.UXPortType)))) {
-                        if ((t == typeof(FENVETIX.LS.UI.Core.Model.UXInPortType))) {
-                            this.Write95_UXInPortType(n, ns, ((FENVETIX.LS.UI.Core.Model.UXInPortType)o), isNullable, true);
-                            return ;
-                        }
-                        else if ((t == typeof(FENVETIX.LS.UI.Core.Model.UXOutPortType))) {
-                            this.Write92_UXOutPortType(n, ns, ((FENVETIX.LS.UI.Core.Model.UXOutPortType)o), isNullable, true);
-                            return ;
-                        }
-                        throw this.CreateUnknownTypeException(o);
+				return;
+			}
+			System.Type t = null;
+			if ((needType == false)) {
+				t = o.GetType();
+				if ((t != typeof(UXPortType))) {
+                    // A derived object is written under the same element name n with needType
+                    // true. The resulting xsi:type tells a reader which subclass to create;
+                    // without it the derived attributes, such as broadcast, would be lost.
+                    if ((t == typeof(FENVETIX.LS.UI.Core.Model.UXInPortType))) {
+                        this.Write95_UXInPortType(n, ns, ((UXInPortType)(o)), isNullable, true);
+                        return;
                     }
-                }
-                
-                this.WriteStartElement(n, ns, o, false, null);
-                if (needType) this.WriteXsiType(@"UXPortType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-                this.WriteAttribute("id", @"", ((string)o.id));
-                this.WriteAttribute("name", @"", ((string)o.name));
-                this.WriteAttribute("portTypeReference", @"", ((string)o.portTypeReference));
-                this.WriteAttribute("portTypePackage", @"", ((string)o.portTypePackage));
-                this.WriteAttribute("localEventName", @"", ((string)o.localEventName));
-                this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a_7 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)o.StableAnchor);
-                if ((object)(a_7) != null) {
-                    int ia_7 = 0;
-                    for (; ia_7 < ((System.Collections.ICollection)a_7).Count; ia_7++) {
-                        this.Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)(a_7[ia_7])), false, false);
+                    if ((t == typeof(FENVETIX.LS.UI.Core.Model.UXOutPortType))) {
+                        this.Write92_UXOutPortType(n, ns, ((UXOutPortType)(o)), isNullable, true);
+                        return;
                     }
-                }
-                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a_8 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)o.ReferencedAnchor);
-                if ((object)(a_8) != null) {
-                    int ia_8 = 0;
-                    for (; ia_8 < ((System.Collections.ICollection)a_8).Count; ia_8++) {
-                        this.Write83_FlexBaseAnchorType("ReferencedAnchor", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)(a_8[ia_8])), false, false);
-                    }
-                }
-                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType> a_9 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType>)o.Parameter);
-                if ((object)(a_9) != null) {
-                    int ia_9 = 0;
-                    for (; ia_9 < ((System.Collections.ICollection)a_9).Count; ia_9++) {
-                        this.Write90_UXParameterType("Parameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXParameterType)(a_9[ia_9])), false, false);
-                    }
-                }
-                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXListParameterType> a_10 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXListParameterType>)o.ListParameter);
-                if ((object)(a_10) != null) {
-                    for (int ia_10 = 0; ia_10 < ((System.Collections.ICollection)a_10).Count; ia_10++) {
-                        this.Write91_UXListParameterType("ListParameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXListParameterType)(a_10[ia_10])), false, false);
-                    }
-                }
-                this.Write67_DependentPropertyType("Description", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Description), false, false);
-                this.WriteEndElement(o);
+                    throw this.CreateUnknownTypeException(o);
+			}
+}
+            // Only plain UXPortType objects get this far. Its children come in this order:
+            // PropertyBag, StableAnchor, ReferencedAnchor, Parameter, ListParameter, Description.
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("UXPortType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
             }
+            this.WriteAttribute("name", "", ((string)(o.name)));
+            this.WriteAttribute("portTypeReference", "", ((string)(o.portTypeReference)));
+            this.WriteAttribute("portTypePackage", "", ((string)(o.portTypePackage)));
+            this.WriteAttribute("localEventName", "", ((string)(o.localEventName)));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a1 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)(o.StableAnchor));
+            if ((a1 != null)) {
+                for (int ia = 0; (ia < a1.Count); ia = (ia + 1)) {
+                    this.Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)(a1[ia])), false, false);
+                }
+            }
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a2 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)(o.ReferencedAnchor));
+            if ((a2 != null)) {
+                for (int ib = 0; (ib < a2.Count); ib = (ib + 1)) {
+                    this.Write83_FlexBaseAnchorType("ReferencedAnchor", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)(a2[ib])), false, false);
+                }
+            }
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType> a3 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType>)(o.Parameter));
+            if ((a3 != null)) {
+                for (int ic = 0; (ic < a3.Count); ic = (ic + 1)) {
+                    this.Write90_UXParameterType("Parameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXParameterType)(a3[ic])), false, false);
+                }
+            }
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXListParameterType> a4 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXListParameterType>)(o.ListParameter));
+            if ((a4 != null)) {
+                for (int id = 0; (id < a4.Count); id = (id + 1)) {
+                    this.Write91_UXListParameterType("ListParameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXListParameterType)(a4[id])), false, false);
+                }
+            }
+            this.Write67_DependentPropertyType("Description", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Description)), false, false);
+            this.WriteEndElement(o);
+        }
             
             private void Write95_UXInPortType(string n, string ns, FENVETIX.LS.UI.Core.Model.UXInPortType o, bool isNullable, bool needType) {
-                if ((object)o == null) {
-                    if (isNullable) this.WriteNullTagLiteral(n, ns);
-                    return;
+            // A null object produces nothing unless isNullable is set. In that case it becomes an
+            // element marked with xsi:nil. All callers in this class pass false, so null list
+            // entries and null children simply disappear.
+            if (((object)o) == null) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
                 }
-                if (!needType){ 
-                    System.Type t = o.GetType();
-                    if (!((t == typeof(FENVETIX.LS.UI.Core.Model.UXInPortType)))) throw this.CreateUnknownTypeException(o);
-                }
-                
-                this.WriteStartElement(n, ns, o, false, null);
-                if (needType) this.WriteXsiType(@"UXInPortType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-                this.WriteAttribute("id", @"", ((string)o.id));
-                this.WriteAttribute("name", @"", ((string)o.name));
-                this.WriteAttribute("portTypeReference", @"", ((string)o.portTypeReference));
-                this.WriteAttribute("portTypePackage", @"", ((string)o.portTypePackage));
-                this.WriteAttribute("localEventName", @"", ((string)o.localEventName));
-                if (((bool)(o.@default)) != default(bool)) {
-                    this.WriteAttribute("default", @"", System.Xml.XmlConvert.ToString(((bool)o.@default)));
-                }
-                if (((bool)(o.significanceSpecified)) != default(bool)) {
-                    this.WriteAttribute("significance", @"", this.Write94_UXInPortSignificance(o.significance));
-                }
-                this.WriteAttribute("defaultSet", @"", ((string)o.defaultSet));
-                this.WriteAttribute("defaultSetBinding", @"", ((string)o.defaultSetBinding));
-                this.WriteAttribute("onFire", @"", ((string)o.onFire));
-                this.WriteAttribute("navBO", @"", ((string)o.navBO));
-                this.WriteAttribute("navBONS", @"", ((string)o.navBONS));
-                this.WriteAttribute("navBONode", @"", ((string)o.navBONode));
-                this.WriteAttribute("navOperation", @"", ((string)o.navOperation));
-                this.WriteAttribute("navContextAttribute", @"", ((string)o.navContextAttribute));
-                this.WriteAttribute("navExitClass", @"", ((string)o.navExitClass));
-                if (((bool)(o.requestAutoRefire)) != default(bool)) {
-                    this.WriteAttribute("requestAutoRefire", @"", System.Xml.XmlConvert.ToString(((bool)o.requestAutoRefire)));
-                }
-                if (((bool)(o.requestFireOnInitialization)) != default(bool)) {
-                    this.WriteAttribute("requestFireOnInitialization", @"", System.Xml.XmlConvert.ToString(((bool)o.requestFireOnInitialization)));
-                }
-                this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a_7 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)o.StableAnchor);
-                if ((object)(a_7) != null) {
-                    int ia_7 = 0;
-                    for (; ia_7 < ((System.Collections.ICollection)a_7).Count; ia_7++) {
-                        this.Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)(a_7[ia_7])), false, false);
-                    }
-                }
-                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a_8 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)o.ReferencedAnchor);
-                if ((object)(a_8) != null) {
-                    int ia_8 = 0;
-                    for (; ia_8 < ((System.Collections.ICollection)a_8).Count; ia_8++) {
-                        this.Write83_FlexBaseAnchorType("ReferencedAnchor", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)(a_8[ia_8])), false, false);
-                    }
-                }
-                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType> a_9 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType>)o.Parameter);
-                if ((object)(a_9) != null) {
-                    int ia_9 = 0;
-                    for (; ia_9 < ((System.Collections.ICollection)a_9).Count; ia_9++) {
-                        this.Write90_UXParameterType("Parameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXParameterType)(a_9[ia_9])), false, false);
-                    }
-                }
-                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXListParameterType> a_10 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXListParameterType>)o.ListParameter);
-                if ((object)(a_10) != null) {
-                    for (int ia_10 = 0; ia_10 < ((System.Collections.ICollection)a_10).Count; ia_10++) {
-                        this.Write91_UXListParameterType("ListParameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXListParameterType)(a_10[ia_10])), false, false);
-                    }
-                }
-                this.Write67_DependentPropertyType("Description", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Description), false, false);
-                this.WriteEndElement(o);
+                return;
             }
+            System.Type s;
+            // When no xsi:type is requested, the runtime type must match exactly. A subclass
+            // instance passed here throws instead of being written as the base type.
+            if (!needType) {
+                s = o.GetType();
+                if ((s != typeof(UXInPortType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) {
+                this.WriteXsiType("UXInPortType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            }
+            // XmlSerializationWriter leaves out string attributes whose value is null. Unset names
+            // and references therefore produce no attribute, rather than an empty one.
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            // isOrphan is written only when the companion isOrphanSpecified flag is true. This
+            // lets a false value be kept apart from an unset one.
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute("name", "", ((string)(o.name)));
+            this.WriteAttribute("portTypeReference", "", ((string)(o.portTypeReference)));
+            this.WriteAttribute("portTypePackage", "", ((string)(o.portTypePackage)));
+            this.WriteAttribute("localEventName", "", ((string)(o.localEventName)));
+            // These boolean flags are written only when they are true, so false is the implied
+            // default. Unlike isOrphan, these flags have no Specified companion.
+            if (o.@default) {
+                this.WriteAttribute("default", "", System.Xml.XmlConvert.ToString(((bool)(o.@default))));
+            }
+            // significance has a Specified companion, so its zero enum value can still be written
+            // when it is explicitly set.
+            if (o.significanceSpecified) {
+                this.WriteAttribute("significance", "", this.Write94_UXInPortSignificance(o.significance));
+            }
+            this.WriteAttribute("defaultSet", "", ((string)(o.defaultSet)));
+            this.WriteAttribute("defaultSetBinding", "", ((string)(o.defaultSetBinding)));
+            this.WriteAttribute("onBeforeFire", "", ((string)(o.onBeforeFire)));
+            this.WriteAttribute("onFire", "", ((string)(o.onFire)));
+            this.WriteAttribute("navBO", "", ((string)(o.navBO)));
+            this.WriteAttribute("navBONS", "", ((string)(o.navBONS)));
+            this.WriteAttribute("navBONode", "", ((string)(o.navBONode)));
+            this.WriteAttribute("navOperation", "", ((string)(o.navOperation)));
+            this.WriteAttribute("navContextAttribute", "", ((string)(o.navContextAttribute)));
+            this.WriteAttribute("navExitClass", "", ((string)(o.navExitClass)));
+            if (o.requestAutoRefire) {
+                this.WriteAttribute("requestAutoRefire", "", System.Xml.XmlConvert.ToString(((bool)(o.requestAutoRefire))));
+            }
+            if (o.requestFireOnInitialization) {
+                this.WriteAttribute("requestFireOnInitialization", "", System.Xml.XmlConvert.ToString(((bool)(o.requestFireOnInitialization))));
+            }
+            if (o.navOfflineEnabled) {
+                this.WriteAttribute("navOfflineEnabled", "", System.Xml.XmlConvert.ToString(((bool)(o.navOfflineEnabled))));
+            }
+            // The child elements must follow the attributes. WriteAttribute works only while the
+            // start tag is still open, so every attribute has to be written before the first child
+            // element.
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            // This local is read and never used. It has no effect on the output.
+            bool isOrphanSpecified = o.isOrphanSpecified;
+            // Each list is written as repeated sibling elements, not as a wrapper element. A null
+            // list and an empty list both produce no elements. The lists appear in a fixed order:
+            // StableAnchor, ReferencedAnchor, Parameter, ListParameter, then Description. A schema
+            // sequence would expect that same order.
+            System.Collections.Generic.List<FlexBaseAnchorType> stableAnchors = o.StableAnchor;
+            if ((stableAnchors != null)) {
+                // The count is read once before the loop. Adding to the list while it is being
+                // written would therefore not extend the loop.
+                int stableCount = ((System.Collections.ICollection)(stableAnchors)).Count;
+                for (int stableIndex = 0; (stableIndex < stableCount); stableIndex = (stableIndex + 1)) {
+                    this.Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", stableAnchors[stableIndex], false, false);
+                }
+            }
+            System.Collections.Generic.List<FlexBaseAnchorType> referencedAnchors = o.ReferencedAnchor;
+            if ((referencedAnchors != null)) {
+                int referencedCount = ((System.Collections.ICollection)(referencedAnchors)).Count;
+                for (int referencedIndex = 0; (referencedIndex < referencedCount); referencedIndex = (referencedIndex + 1)) {
+                    this.Write83_FlexBaseAnchorType("ReferencedAnchor", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", referencedAnchors[referencedIndex], false, false);
+                }
+            }
+            System.Collections.Generic.List<UXParameterType> parameters = o.Parameter;
+            if ((parameters != null)) {
+                int parameterCount = ((System.Collections.ICollection)(parameters)).Count;
+                for (int parameterIndex = 0; (parameterIndex < parameterCount); parameterIndex = (parameterIndex + 1)) {
+                    this.Write90_UXParameterType("Parameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", parameters[parameterIndex], false, false);
+                }
+            }
+            System.Collections.Generic.List<UXListParameterType> listParameters = o.ListParameter;
+            if ((listParameters != null)) {
+                int listParameterCount = ((System.Collections.ICollection)(listParameters)).Count;
+                for (int listParameterIndex = 0; (listParameterIndex < listParameterCount); listParameterIndex = (listParameterIndex + 1)) {
+                    this.Write91_UXListParameterType("ListParameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", listParameters[listParameterIndex], false, false);
+                }
+            }
+            // The description follows every list element, so it is written last, just before the
+            // end tag.
+            this.Write67_DependentPropertyType("Description", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", o.Description, false, false);
+            bool significanceSpecified = o.significanceSpecified;
+            this.WriteEndElement(o);
+        }
             
             private string Write94_UXInPortSignificance(FENVETIX.LS.UI.Core.Model.UXInPortSignificance v) {
                 string s = null;

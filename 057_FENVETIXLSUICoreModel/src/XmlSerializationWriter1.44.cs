@@ -6,46 +6,50 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// case an xsi:nil element is emitted.
         /// </summary>
         private void Write103_UXConfigParameterStructure(string n, string ns, UXConfigParameterStructure o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+            if (((object)o) == null) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            // Without an xsi:type marker a reader could only rebuild the declared type, so a
-            // derived instance is rejected instead of being written under the base name.
+            System.Type s;
             if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(UXConfigParameterStructure)) throw this.CreateUnknownTypeException(o);
+                s = o.GetType();
+                if ((s != typeof(UXConfigParameterStructure))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
-            // All attributes must be written before any child element, which is why PropertyBag
-            // and the lists come after them.
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("UXConfigParameterStructure", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            this.WriteAttribute("id", "", ((System.String)o.@id));
-            this.WriteAttribute("name", "", ((System.String)o.@name));
-            this.WriteAttribute("bindingExpression", "", ((System.String)o.@bindingExpression));
-            // minOccurs is left out when it equals "1" and maxOccurs when it equals "unbounded";
-            // these are treated as the defaults, so a reader must apply the same defaults when the
-            // attribute is absent. A null value differs from both and is passed on to
-            // WriteAttribute.
-            if (((System.String)o.@minOccurs) != (@"1")) {
-                this.WriteAttribute("minOccurs", "", ((System.String)o.@minOccurs));
+            if (needType) {
+                this.WriteXsiType("UXConfigParameterStructure", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
-            if (((System.String)o.@maxOccurs) != (@"unbounded")) {
-                this.WriteAttribute("maxOccurs", "", ((System.String)o.@maxOccurs));
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
             }
-            // isList is written only when true, formatted by XmlConvert as "true"; false is the
-            // omitted default.
-            if (((System.Boolean)o.@isList) != (System.Boolean)false) {
-                this.WriteAttribute("isList", "", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@isList)));
+            this.WriteAttribute("name", "", ((string)(o.name)));
+            this.WriteAttribute("bindingExpression", "", ((string)(o.bindingExpression)));
+            // "1" is treated as the default and is not written. An object with minOccurs "1" and
+            // one with the attribute absent serialize to the same XML. A null minOccurs is not
+            // equal to "1", so it still reaches WriteAttribute.
+            if ((o.minOccurs != "1")) {
+                this.WriteAttribute("minOccurs", "", ((string)(o.minOccurs)));
             }
-            // Child writers are called with isNullable false, so a null PropertyBag or null list
-            // item produces no element at all.
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
-            System.Collections.Generic.List<UXConfigParameter> a1 = ((System.Collections.Generic.List<UXConfigParameter>)o.@Parameter);
-            // A null list and an empty list give the same output: no Parameter elements.
-            if (a1 != null) {
-                for (int ia = 0; ia < ((System.Collections.Generic.List<UXConfigParameter>)a1).Count; ia++) {
-                    this.Write87_UXConfigParameter("Parameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXConfigParameter)a1[ia]), false, false);
+            // "unbounded" is the default that gets omitted. Any other value is written as it
+            // stands, and that includes numbers kept as strings.
+            if ((o.maxOccurs != "unbounded")) {
+                this.WriteAttribute("maxOccurs", "", ((string)(o.maxOccurs)));
+            }
+            if (o.isList) {
+                this.WriteAttribute("isList", "", System.Xml.XmlConvert.ToString(((bool)(o.isList))));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            bool isOrphanSpecified = o.isOrphanSpecified;
+            System.Collections.Generic.List<UXConfigParameter> parameters = o.Parameter;
+            if ((parameters != null)) {
+                int parameterCount = ((System.Collections.ICollection)(parameters)).Count;
+                for (int parameterIndex = 0; (parameterIndex < parameterCount); parameterIndex = (parameterIndex + 1)) {
+                    this.Write87_UXConfigParameter("Parameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", parameters[parameterIndex], false, false);
                 }
             }
             this.WriteEndElement(o);
@@ -56,28 +60,41 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// every ConfigurationStructure no matter how they were added.
         /// </summary>
         private void Write104_ConfigurationType(string n, string ns, ConfigurationType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+            if (((object)o) == null) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
+            System.Type s;
             if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(ConfigurationType)) throw this.CreateUnknownTypeException(o);
-            }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("ConfigurationType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            this.WriteAttribute("id", "", ((System.String)o.@id));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
-            System.Collections.Generic.List<UXConfigParameter> a3 = ((System.Collections.Generic.List<UXConfigParameter>)o.@Parameter);
-            if (a3 != null) {
-                for (int ia = 0; ia < ((System.Collections.Generic.List<UXConfigParameter>)a3).Count; ia++) {
-                    this.Write87_UXConfigParameter("Parameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXConfigParameter)a3[ia]), false, false);
+                s = o.GetType();
+                if ((s != typeof(ConfigurationType))) {
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-            System.Collections.Generic.List<UXConfigParameterStructure> a9 = ((System.Collections.Generic.List<UXConfigParameterStructure>)o.@ConfigurationStructure);
-            if (a9 != null) {
-                for (int ib = 0; ib < ((System.Collections.Generic.List<UXConfigParameterStructure>)a9).Count; ib++) {
-                    this.Write103_UXConfigParameterStructure("ConfigurationStructure", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXConfigParameterStructure)a9[ib]), false, false);
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) {
+                this.WriteXsiType("ConfigurationType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            }
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            bool isOrphanSpecified = o.isOrphanSpecified;
+            System.Collections.Generic.List<UXConfigParameter> parameters = o.Parameter;
+            if ((parameters != null)) {
+                int parameterCount = ((System.Collections.ICollection)(parameters)).Count;
+                for (int parameterIndex = 0; (parameterIndex < parameterCount); parameterIndex = (parameterIndex + 1)) {
+                    this.Write87_UXConfigParameter("Parameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", parameters[parameterIndex], false, false);
+                }
+            }
+            System.Collections.Generic.List<UXConfigParameterStructure> structures = o.ConfigurationStructure;
+            if ((structures != null)) {
+                int structureCount = ((System.Collections.ICollection)(structures)).Count;
+                for (int structureIndex = 0; (structureIndex < structureCount); structureIndex = (structureIndex + 1)) {
+                    this.Write103_UXConfigParameterStructure("ConfigurationStructure", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", structures[structureIndex], false, false);
                 }
             }
             this.WriteEndElement(o);
@@ -138,28 +155,39 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         private void Write100_UXParentBoundDataElementType(string n, string ns, UXParentBoundDataElementType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+            if (((object)o) == null) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
             if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(UXParentBoundDataElementType)) throw this.CreateUnknownTypeException(o);
+                System.Type s = o.GetType();
+                if ((s != typeof(UXParentBoundDataElementType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("UXParentBoundDataElementType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            this.WriteAttribute("id", "", ((System.String)o.@id));
-            this.WriteAttribute("name", "", ((System.String)o.@name));
-            this.WriteAttribute("bindingExpression", "", ((System.String)o.@bindingExpression));
-            // bindingStrictness is omitted when it is strict, so only "lax" ever appears in the
-            // output.
-            if (((UXParentBindingStrictnessType)o.@bindingStrictness) != ((UXParentBindingStrictnessType)UXParentBindingStrictnessType.strict)) {
-                this.WriteAttribute("bindingStrictness", "", this.Write98_UXParentBindingStrictnessType(((UXParentBindingStrictnessType)o.@bindingStrictness)));
+            if (needType) {
+                this.WriteXsiType("UXParentBoundDataElementType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
-            // bindingType is always written; an enum value outside the three named members throws
-            // from Write99_UXBindingTypes instead of producing an attribute.
-            this.WriteAttribute("bindingType", "", this.Write99_UXBindingTypes(((UXBindingTypes)o.@bindingType)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute("name", "", ((string)(o.name)));
+            this.WriteAttribute("bindingExpression", "", ((string)(o.bindingExpression)));
+            // strict is the omitted default, so only lax is written. bindingType just below has no
+            // such check and is always written.
+            if ((o.bindingStrictness != FENVETIX.LS.UI.Core.Model.UXParentBindingStrictnessType.strict)) {
+                this.WriteAttribute("bindingStrictness", "", this.Write98_UXParentBindingStrictnessType(((FENVETIX.LS.UI.Core.Model.UXParentBindingStrictnessType)(o.bindingStrictness))));
+            }
+            // This throws for any value outside FieldBinding, StructureBinding and ListBinding. An
+            // out-of-range cast enum stops the whole document, because nothing is silently
+            // dropped.
+            this.WriteAttribute("bindingType", "", this.Write99_UXBindingTypes(((FENVETIX.LS.UI.Core.Model.UXBindingTypes)(o.bindingType))));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            bool isOrphanSpecified = o.isOrphanSpecified;
             this.WriteEndElement(o);
         }
         
@@ -167,66 +195,102 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// ParentBoundElement children are written in list order after PropertyBag.
         /// </summary>
         private void Write101_InterfaceBindingType(string n, string ns, InterfaceBindingType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+            if (((object)o) == null) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
+            System.Type s;
             if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(InterfaceBindingType)) throw this.CreateUnknownTypeException(o);
+                s = o.GetType();
+                if ((s != typeof(InterfaceBindingType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("InterfaceBindingType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            this.WriteAttribute("id", "", ((System.String)o.@id));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
-            System.Collections.Generic.List<UXParentBoundDataElementType> a23 = ((System.Collections.Generic.List<UXParentBoundDataElementType>)o.@ParentBoundElement);
-            if (a23 != null) {
-                for (int ia = 0; ia < ((System.Collections.Generic.List<UXParentBoundDataElementType>)a23).Count; ia++) {
-                    this.Write100_UXParentBoundDataElementType("ParentBoundElement", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXParentBoundDataElementType)a23[ia]), false, false);
+            if (needType) {
+                this.WriteXsiType("InterfaceBindingType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            }
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            bool isOrphanSpecified = o.isOrphanSpecified;
+            System.Collections.Generic.List<UXParentBoundDataElementType> elements = o.ParentBoundElement;
+            if ((elements != null)) {
+                int elementCount = ((System.Collections.ICollection)(elements)).Count;
+                for (int elementIndex = 0; (elementIndex < elementCount); elementIndex = (elementIndex + 1)) {
+                    this.Write100_UXParentBoundDataElementType("ParentBoundElement", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", elements[elementIndex], false, false);
                 }
             }
             this.WriteEndElement(o);
         }
         
         private void Write97_OutPortsType(string n, string ns, OutPortsType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+            if (((object)o) == null) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
+            System.Type s;
             if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(OutPortsType)) throw this.CreateUnknownTypeException(o);
+                s = o.GetType();
+                if ((s != typeof(OutPortsType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("OutPortsType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            this.WriteAttribute("id", "", ((System.String)o.@id));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
-            System.Collections.Generic.List<UXOutPortType> a26 = ((System.Collections.Generic.List<UXOutPortType>)o.@OutPort);
-            if (a26 != null) {
-                for (int ia = 0; ia < ((System.Collections.Generic.List<UXOutPortType>)a26).Count; ia++) {
-                    this.Write92_UXOutPortType("OutPort", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXOutPortType)a26[ia]), false, false);
+            if (needType) {
+                this.WriteXsiType("OutPortsType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            }
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            bool isOrphanSpecified = o.isOrphanSpecified;
+            System.Collections.Generic.List<UXOutPortType> outPorts = o.OutPort;
+            if ((outPorts != null)) {
+                int outPortCount = ((System.Collections.ICollection)(outPorts)).Count;
+                for (int outPortIndex = 0; (outPortIndex < outPortCount); outPortIndex = (outPortIndex + 1)) {
+                    this.Write92_UXOutPortType("OutPort", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", outPorts[outPortIndex], false, false);
                 }
             }
             this.WriteEndElement(o);
         }
         
         private void Write96_InPortsType(string n, string ns, InPortsType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+            if (((object)o) == null) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
+            System.Type s;
             if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(InPortsType)) throw this.CreateUnknownTypeException(o);
+                s = o.GetType();
+                if ((s != typeof(InPortsType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("InPortsType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            this.WriteAttribute("id", "", ((System.String)o.@id));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
-            System.Collections.Generic.List<UXInPortType> a29 = ((System.Collections.Generic.List<UXInPortType>)o.@InPort);
-            if (a29 != null) {
-                for (int ia = 0; ia < ((System.Collections.Generic.List<UXInPortType>)a29).Count; ia++) {
-                    this.Write95_UXInPortType("InPort", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXInPortType)a29[ia]), false, false);
+            if (needType) {
+                this.WriteXsiType("InPortsType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            }
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            bool isOrphanSpecified = o.isOrphanSpecified;
+            System.Collections.Generic.List<UXInPortType> inPorts = o.InPort;
+            if ((inPorts != null)) {
+                int inPortCount = ((System.Collections.ICollection)(inPorts)).Count;
+                for (int inPortIndex = 0; (inPortIndex < inPortCount); inPortIndex = (inPortIndex + 1)) {
+                    this.Write95_UXInPortType("InPort", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", inPorts[inPortIndex], false, false);
                 }
             }
             this.WriteEndElement(o);
@@ -234,19 +298,32 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private void Write84_AssemblyType(string n, string ns, AssemblyType o, bool isNullable, bool needType) {
             if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(AssemblyType)) throw this.CreateUnknownTypeException(o);
-            }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("AssemblyType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            this.WriteAttribute("id", "", ((System.String)o.@id));
-            this.WriteAttribute("value", "", ((System.String)o.@value));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
-            this.WriteEndElement(o);
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.AssemblyType)) throw CreateUnknownTypeException(o);
+                }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("AssemblyType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+
+            WriteAttribute("id", @"", ((global::System.String)o.@id));
+
+            // The Specified flag controls output, as in the parent type.
+            if (o.@isOrphanSpecified) {
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+                }
+
+            WriteAttribute("value", @"", ((global::System.String)o.@value));
+
+            // priority defaults to -1 and is written only when it differs. For example, 0 writes
+            // priority="0", and -1 writes nothing.
+            if (o.@priority != -1) {
+                WriteAttribute("priority", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@priority)));
+                }
+            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -254,32 +331,44 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private void Write85_RequiredAssembliesType(string n, string ns, RequiredAssembliesType o, bool isNullable, bool needType) {
             if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
+            System.Type t = o.GetType();
             if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(RequiredAssembliesType)) throw this.CreateUnknownTypeException(o);
-            }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("RequiredAssembliesType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            this.WriteAttribute("id", "", ((System.String)o.@id));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
-            System.Collections.Generic.List<AssemblyType> a31 = ((System.Collections.Generic.List<AssemblyType>)o.@Assembly);
-            if (a31 != null) {
-                for (int ia = 0; ia < ((System.Collections.Generic.List<AssemblyType>)a31).Count; ia++) {
-                    this.Write84_AssemblyType("Assembly", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((AssemblyType)a31[ia]), false, false);
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.RequiredAssembliesType)) throw CreateUnknownTypeException(o);
                 }
-            }
-            // Assembly and Xap entries share AssemblyType and one writer, with only the element
-            // name telling them apart; all Assembly elements come before all Xap elements.
-            System.Collections.Generic.List<AssemblyType> a36 = ((System.Collections.Generic.List<AssemblyType>)o.@Xap);
-            if (a36 != null) {
-                for (int ib = 0; ib < ((System.Collections.Generic.List<AssemblyType>)a36).Count; ib++) {
-                    this.Write84_AssemblyType("Xap", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((AssemblyType)a36[ib]), false, false);
+            WriteStartElement(n, ns, o, false, null);
+            // This is a named type in the uxcontroller namespace, so xsi:type names
+            // RequiredAssembliesType there.
+            if (needType) WriteXsiType("RequiredAssembliesType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+
+            WriteAttribute("id", @"", ((global::System.String)o.@id));
+
+            // isOrphan is written only when isOrphanSpecified is true. Without the flag, even a
+            // true isOrphan is left out, so setters must also set the Specified flag.
+            if (o.@isOrphanSpecified) {
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
                 }
-            }
-            this.WriteEndElement(o);
+            // PropertyBag comes before the Assembly and Xap lists, following the schema sequence.
+            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            {
+                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.AssemblyType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.AssemblyType>)o.@Assembly;
+                if (a != null) {
+                    for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++) {
+                        Write84_AssemblyType("Assembly", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.AssemblyType)a[ia]), false, false);
+                        }
+                    }
+                }
+            {
+                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.AssemblyType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.AssemblyType>)o.@Xap;
+                if (a != null) {
+                    for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++) {
+                        Write84_AssemblyType("Xap", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.AssemblyType)a[ia]), false, false);
+                        }
+                    }
+                }
+            WriteEndElement(o);
         }
         
         /// <summary>
@@ -287,26 +376,33 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// on; reordering these calls changes the document layout. Null children are skipped.
         /// </summary>
         private void Write109_InterfaceType(string n, string ns, InterfaceType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            if (!needType) {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if (t != typeof(InterfaceType)) throw this.CreateUnknownTypeException(o);
-            }
+                if ((t != typeof(InterfaceType))) {
+                    throw this.CreateUnknownTypeException(o);
+			}
+}
             this.WriteStartElement(n, ns, o, false, null);
             if (needType) this.WriteXsiType("InterfaceType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            this.WriteAttribute("id", "", ((System.String)o.@id));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
-            this.Write85_RequiredAssembliesType("RequiredAssemblies", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((RequiredAssembliesType)o.@RequiredAssemblies), false, false);
-            this.Write96_InPortsType("InPorts", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((InPortsType)o.@InPorts), false, false);
-            this.Write97_OutPortsType("OutPorts", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((OutPortsType)o.@OutPorts), false, false);
-            this.Write101_InterfaceBindingType("Binding", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((InterfaceBindingType)o.@Binding), false, false);
-            this.Write102_NodeReferenceBindingType("NodeReferenceBinding", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((NodeReferenceBindingType)o.@NodeReferenceBinding), false, false);
-            this.Write104_ConfigurationType("Configuration", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((ConfigurationType)o.@Configuration), false, false);
-            this.Write105_PorTypesType("PortTypes", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((PorTypesType)o.@PortTypes), false, false);
-            this.Write108_AuthorizationObjectsType("AuthorizationObjects", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((AuthorizationObjectsType)o.@AuthorizationObjects), false, false);
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write85_RequiredAssembliesType("RequiredAssemblies", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.RequiredAssembliesType)(o.RequiredAssemblies)), false, false);
+            this.Write96_InPortsType("InPorts", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.InPortsType)(o.InPorts)), false, false);
+            this.Write97_OutPortsType("OutPorts", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.OutPortsType)(o.OutPorts)), false, false);
+            this.Write101_InterfaceBindingType("Binding", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.InterfaceBindingType)(o.Binding)), false, false);
+            this.Write102_NodeReferenceBindingType("NodeReferenceBinding", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.NodeReferenceBindingType)(o.NodeReferenceBinding)), false, false);
+            this.Write104_ConfigurationType("Configuration", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.ConfigurationType)(o.Configuration)), false, false);
+            this.Write105_PorTypesType("PortTypes", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.PorTypesType)(o.PortTypes)), false, false);
+            this.Write108_AuthorizationObjectsType("AuthorizationObjects", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.AuthorizationObjectsType)(o.AuthorizationObjects)), false, false);
             this.WriteEndElement(o);
         }
         
@@ -385,20 +481,25 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(MashupActionTypeRound)) throw this.CreateUnknownTypeException(o);
+                if (t == typeof(MashupActionTypeRound)) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("MashupActionTypeRound", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
-            this.WriteAttribute("id", "", ((System.String)o.@id));
-            this.WriteAttribute("name", "", ((System.String)o.@name));
-            this.WriteAttribute("targetPlug", "", ((System.String)o.@targetPlug));
-            this.WriteAttribute("source", "", ((System.String)o.@source));
-            this.WriteAttribute("sourcePath", "", ((System.String)o.@sourcePath));
-            // precision is a signed byte, so values run from -128 to 127 and are always written,
-            // e.g. 2 gives precision="2".
-            this.WriteAttribute("precision", "", System.Xml.XmlConvert.ToString((System.SByte)((System.SByte)o.@precision)));
-            this.WriteAttribute("targetPath", "", ((System.String)o.@targetPath));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            if (needType) this.WriteXsiType(@"MashupActionTypeRound", @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            this.WriteAttribute(@"id", @"", ((string)(o.id)));
+            if (((bool)(o.isOrphanSpecified))) {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute(@"name", @"", ((string)(o.name)));
+            this.WriteAttribute(@"targetPlug", @"", ((string)(o.targetPlug)));
+            this.WriteAttribute(@"source", @"", ((string)(o.source)));
+            this.WriteAttribute(@"sourcePath", @"", ((string)(o.sourcePath)));
+            this.WriteAttribute(@"precision", @"", System.Xml.XmlConvert.ToString(((int)(o.precision))));
+            this.WriteAttribute(@"targetPath", @"", ((string)(o.targetPath)));
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
             this.WriteEndElement(o);
         }
         

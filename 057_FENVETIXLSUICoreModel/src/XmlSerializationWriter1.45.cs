@@ -17,36 +17,32 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// TicketArea and the extended region as child elements, in that fixed order.
         /// </summary>
         private void Write609_IdentificationRegionType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.IdentificationRegionType o, bool isNullable, bool needType) {
-            // A null region writes nothing unless the caller allows nil, in which case an element
-            // with xsi:nil is emitted; every child call below passes false, so null children are
-            // simply omitted.
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+            if ((object)(o) == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            // When the caller does not ask for an xsi:type, the runtime type must be exactly
-            // IdentificationRegionType; a derived instance would lose its extra members silently,
-            // so it is rejected with an exception instead.
             if (!needType) {
-                System.Type t = o.GetType();
-                if ((object)t == (object)typeof(global::FENVETIX.LS.UI.Core.Model.IdentificationRegionType)) {
-                }
-                else {
-                    throw this.CreateUnknownTypeException(o);
-                }
+                global::System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.IdentificationRegionType)) throw CreateUnknownTypeException(o);
             }
-            // Attributes must be written after the start tag and before any child element, so the
-            // id attribute and the optional xsi:type come first and the child elements follow in
-            // schema order.
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("IdentificationRegionType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute("id", "", ((global::FENVETIX.LS.UI.Core.Model.IdentificationRegionType)o).id);
-            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentificationRegionType)o).PropertyBag, false, false);
-            Write67_DependentPropertyType("Title", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentificationRegionType)o).Title, false, false);
-            Write67_DependentPropertyType("WindowTitle", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentificationRegionType)o).WindowTitle, false, false);
-            Write607_TicketAreaType("TicketArea", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentificationRegionType)o).TicketArea, false, false);
-            Write608_Item("ExtendedIdentificationRegion", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentificationRegionType)o).ExtendedIdentificationRegion, false, false);
-            this.WriteEndElement(o);
+            WriteStartElement(n, ns, o, false, null);
+            if (needType)
+                WriteXsiType(@"IdentificationRegionType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((global::FENVETIX.LS.UI.Core.Model.IdentificationRegionType)o).@id);
+            if (((global::FENVETIX.LS.UI.Core.Model.IdentificationRegionType)o).@isOrphanSpecified)
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString(((global::FENVETIX.LS.UI.Core.Model.IdentificationRegionType)o).@isOrphan));
+            // None is the default image size and is omitted. Any other value goes through the
+            // swatch size converter, which may throw on an undefined value.
+            if (((global::FENVETIX.LS.UI.Core.Model.IdentificationRegionType)o).@imageSize != global::FENVETIX.LS.UI.Core.Model.SwatchImageSizeType.Small)
+                WriteAttribute("imageSize", @"", Write1583_SwatchImageSizeType(((global::FENVETIX.LS.UI.Core.Model.IdentificationRegionType)o).@imageSize));
+            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentificationRegionType)o).@PropertyBag, false, false);
+            Write67_DependentPropertyType("Title", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentificationRegionType)o).@Title, false, false);
+            Write67_DependentPropertyType("WindowTitle", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentificationRegionType)o).@WindowTitle, false, false);
+            Write607_TicketAreaType("TicketArea", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentificationRegionType)o).@TicketArea, false, false);
+            Write67_DependentPropertyType("Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentificationRegionType)o).@Visible, false, false);
+            Write608_Item("ExtendedIdentificationRegion", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentificationRegionType)o).@ExtendedIdentificationRegion, false, false);
+            Write67_DependentPropertyType("SwatchSource", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentificationRegionType)o).@SwatchSource, false, false);
+            WriteEndElement(o);
         }
 
         #endregion
@@ -58,50 +54,77 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// regions and panels follow as children in the order the schema sequence requires.
         /// </summary>
         private void Write615_UXViewType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.UXViewType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+            if ((object)(o) == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            // Same exact-type check as the other writers: a subclass is refused unless the caller
-            // requests xsi:type.
+            global::System.Type t;
             if (!needType) {
-                System.Type t = o.GetType();
-                if ((object)t == (object)typeof(global::FENVETIX.LS.UI.Core.Model.UXViewType)) {
+                t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UXViewType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType)
+                WriteXsiType(@"UXViewType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@id);
+            if (((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@isOrphanSpecified)
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString(((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@isOrphan));
+            // patternType is always written. It has no default, so an undefined enum value makes
+            // the whole view fail to serialize.
+            WriteAttribute("patternType", @"", Write612_PatternType(((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@patternType));
+            // The preferred sizes are strings and pass through unchanged. They are not checked
+            // here as numbers.
+            WriteAttribute("preferredWidth", @"", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@preferredWidth);
+            WriteAttribute("preferredHeight", @"", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@preferredHeight);
+            // Undefined is the default for both checkClassification and checkMode and is never
+            // written, so the Undefined converter cases are not reached from this method.
+            if (((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@checkClassification != global::FENVETIX.LS.UI.Core.Model.CheckClassificationType.Undefined)
+                WriteAttribute("checkClassification", @"", Write613_CheckClassificationType(((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@checkClassification));
+            if (((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@checkMode != global::FENVETIX.LS.UI.Core.Model.CheckModeType.Undefined)
+                WriteAttribute("checkMode", @"", Write614_CheckModeType(((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@checkMode));
+            if (((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@hasMessageArea)
+                WriteAttribute("hasMessageArea", @"", System.Xml.XmlConvert.ToString(((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@hasMessageArea));
+            // Dynamic_Display is the default edit mode, so only Dynamic_Edit and Static_Default
+            // are written.
+            if (((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@editMode != global::FENVETIX.LS.UI.Core.Model.EditModeType.Dynamic_Display)
+                WriteAttribute("editMode", @"", Write2421_EditModeType(((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@editMode));
+            // customStyle is skipped when it is null or empty, so an empty string does not appear
+            // in the output as customStyle="".
+            if (((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@customStyle != null && ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@customStyle.Length != 0)
+                WriteAttribute("customStyle", @"", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@customStyle);
+            if (((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@isFlexibleGuidedActivity)
+                WriteAttribute("isFlexibleGuidedActivity", @"", System.Xml.XmlConvert.ToString(((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@isFlexibleGuidedActivity));
+            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@PropertyBag, false, false);
+            Write609_IdentificationRegionType("IdentificationRegion", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@IdentificationRegion, false, false);
+            Write610_ContextualNavigationRegionType("ContextualNavigationRegion", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@ContextualNavigationRegion, false, false);
+            Write611_ViewContainerRegionType("ViewContainerRegion", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@ViewContainerRegion, false, false);
+            Write606_ActionFormsType("ActionForms", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@ActionForms, false, false);
+            Write605_ModalDialogsType("ModalDialogs", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@ModalDialogs, false, false);
+            Write604_SideCarViewPanelsType("SideCarViewPanels", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@SideCarViewPanels, false, false);
+            Write603_GridLayoutSnippets("GridLayoutSnippets", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@GridLayoutSnippets, false, false);
+            Write2405_ListModificationForms("ListModificationForms", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@ListModificationForms, false, false);
+            Write602_PlaceableFieldsType("PlaceableFields", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@PlaceableFields, false, false);
+            // ThingHeaderRegion comes after the dialog and field groups, not next to
+            // IdentificationRegion. The position follows the expected element sequence.
+            Write2417_ThingHeaderRegionType("ThingHeaderRegion", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@ThingHeaderRegion, false, false);
+            Write1957_DockViewRegionType("DockViewRegion", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@DockViewRegion, false, false);
+            Write67_DependentPropertyType("FollowFeedsEnabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@FollowFeedsEnabled, false, false);
+            Write67_DependentPropertyType("FeedsUpdateEnabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@FeedsUpdateEnabled, false, false);
+            Write67_DependentPropertyType("FeederEnabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@FeederEnabled, false, false);
+            Write67_DependentPropertyType("FeedsListEnabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@FeedsListEnabled, false, false);
+            Write2403_TileDataRegionType("TileDataRegion", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@TileDataRegion, false, false);
+            Write2402_PrintHeaderRegionType("PrintHeaderRegion", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@PrintHeaderRegion, false, false);
+            Write2401_PrintFooterRegionType("PrintFooterRegion", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@PrintFooterRegion, false, false);
+            // Each print style is written as its own PrintStyles element, using the same name for
+            // each entry and no wrapper.
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PrintStyleType> a534 = ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).@PrintStyles;
+            if (a534 != null) {
+                global::System.Int32 e534 = ((global::System.Collections.ICollection)a534).Count;
+                for (int i534 = 0; i534 < e534; i534++) {
+                    Write2272_PrintStyleType("PrintStyles", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", a534[i534], false, false);
                 }
-                else {
-                    throw this.CreateUnknownTypeException(o);
-                }
             }
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("UXViewType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute("id", "", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).id);
-            // Enum values go through their matching Write6xx helpers to get the schema string
-            // rather than the CLR enum name.
-            this.WriteAttribute("patternType", "", Write612_PatternType(((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).patternType));
-            this.WriteAttribute("preferredWidth", "", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).preferredWidth);
-            this.WriteAttribute("preferredHeight", "", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).preferredHeight);
-            // checkClassification, checkMode and hasMessageArea are left out when they hold their
-            // defaults (Not_CheckRelevant, Check, false), which keeps the document minimal; a
-            // reader must apply the same defaults when the attributes are absent.
-            if (((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).checkClassification != global::FENVETIX.LS.UI.Core.Model.CheckClassificationType.Undefined) {
-                this.WriteAttribute("checkClassification", "", Write613_CheckClassificationType(((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).checkClassification));
-            }
-            if (((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).checkMode != global::FENVETIX.LS.UI.Core.Model.CheckModeType.Undefined) {
-                this.WriteAttribute("checkMode", "", Write614_CheckModeType(((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).checkMode));
-            }
-            if (((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).hasMessageArea != false) {
-                this.WriteAttribute("hasMessageArea", "", System.Xml.XmlConvert.ToString(((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).hasMessageArea));
-            }
-            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).PropertyBag, false, false);
-            Write609_IdentificationRegionType("IdentificationRegion", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).IdentificationRegion, false, false);
-            Write610_ContextualNavigationRegionType("ContextualNavigationRegion", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).ContextualNavigationRegion, false, false);
-            Write611_ViewContainerRegionType("ViewContainerRegion", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).ViewContainerRegion, false, false);
-            Write606_ActionFormsType("ActionForms", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).ActionForms, false, false);
-            Write605_ModalDialogsType("ModalDialogs", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).ModalDialogs, false, false);
-            Write604_SideCarViewPanelsType("SideCarViewPanels", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).SideCarViewPanels, false, false);
-            Write603_GridLayoutSnippets("GridLayoutSnippets", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).GridLayoutSnippets, false, false);
-            Write602_PlaceableFieldsType("PlaceableFields", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).PlaceableFields, false, false);
-            this.WriteEndElement(o);
+            WriteEndElement(o);
         }
 
         #endregion

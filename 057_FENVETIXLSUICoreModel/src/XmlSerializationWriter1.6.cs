@@ -316,26 +316,46 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         void Write681_BuiltinSideCarPanelType(string n, string ns, BuiltinSideCarPanelType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(BuiltinSideCarPanelType)) throw CreateUnknownTypeException(o);
+                if ((t == typeof(global::FENVETIX.LS.UI.Core.Model.BuiltinSideCarPanelType))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
-            
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"BuiltinSideCarPanelType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
-            WriteAttribute(@"id", @"", ((System.String)o.@id));
-            // As in the custom panel, supportOnly is written only when true.
-            if (o.@supportOnly) {
-                WriteAttribute(@"supportOnly", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@supportOnly)));
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("BuiltinSideCarPanelType", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
+            this.WriteAttribute("id", @"", ((global::System.String)o.id));
+            if (o.supportOnly) {
+                this.WriteAttribute("supportOnly", @"", global::System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.supportOnly)));
             }
-            // The type attribute is always written. An undefined enum value throws here, after the
-            // start tag has already been written.
-            WriteAttribute(@"type", @"", Write680_BuiltinSideCarTypeTypes(((BuiltinSideCarTypeTypes)o.@type)));
-            WriteEndElement(o);
+            // sortIndex is always written, including 0, because it has no omitted default.
+            this.WriteAttribute("sortIndex", @"", global::System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.sortIndex)));
+            if (o.isModal) {
+                this.WriteAttribute("isModal", @"", global::System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.isModal)));
+            }
+            // The panel type is required. An undefined enum value throws after the start tag is
+            // opened.
+            this.WriteAttribute("type", @"", this.Write680_BuiltinSideCarTypeTypes(((global::FENVETIX.LS.UI.Core.Model.BuiltinSideCarTypeTypes)(o.type))));
+            if (o.isGlobal) {
+                this.WriteAttribute("isGlobal", @"", global::System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.isGlobal)));
+            }
+            if (o.isDevelopmentOnly) {
+                this.WriteAttribute("isDevelopmentOnly", @"", global::System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.isDevelopmentOnly)));
+            }
+            // refComponent is written only when it is non-null and non-empty. A null value and ""
+            // therefore both leave the attribute out, and a reader cannot tell them apart.
+            if ((((global::System.String)o.refComponent) != null)) {
+                if ((((global::System.String)o.refComponent).Length != 0)) {
+                    this.WriteAttribute("refComponent", @"", ((global::System.String)o.refComponent));
+                }
+            }
+            this.WriteEndElement(o);
         }
         
         /// <summary>
@@ -521,35 +541,39 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         void Write675_ApplicationBorderType(string n, string ns, ApplicationBorderType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((object)(o) == null) {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if (t != typeof(ApplicationBorderType)) throw CreateUnknownTypeException(o);
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.ApplicationBorderType)) throw CreateUnknownTypeException(o);
             }
-            
             WriteStartElement(n, ns, o, false, null);
             if (needType) WriteXsiType(@"ApplicationBorderType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
-            // ByDApplication is the default style and is left out. Any other defined style is
-            // written by name.
-            if (o.@style != ApplicationBorderStyleType.@ByDApplication) {
-                WriteAttribute(@"style", @"", Write674_ApplicationBorderStyleType(((ApplicationBorderStyleType)o.@style)));
+            // ByDApplication is the schema default and is left out; every other style, including
+            // None, is written explicitly.
+            if (((FENVETIX.LS.UI.Core.Model.ApplicationBorderStyleType)(o.style)) != FENVETIX.LS.UI.Core.Model.ApplicationBorderStyleType.ByDApplication) {
+                WriteAttribute(@"style", @"", Write674_ApplicationBorderStyleType(((FENVETIX.LS.UI.Core.Model.ApplicationBorderStyleType)(o.style))));
             }
-            WriteAttribute(@"assembly", @"", ((System.String)o.@assembly));
-            WriteAttribute(@"typeName", @"", ((System.String)o.@typeName));
-            
-            {
-                // ControlContainer entries are written in list order. Null entries write nothing
-                // because they are passed as non-nullable.
-                System.Collections.Generic.List<ApplicationBorderControlContainerType> a = (System.Collections.Generic.List<ApplicationBorderControlContainerType>)((System.Collections.Generic.List<ApplicationBorderControlContainerType>)o.@ControlContainer);
-                if (a != null) {
-                    {
-                        for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
-                            Write673_Item(@"ControlContainer", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((ApplicationBorderControlContainerType)a[ia]), false, false);
-                        }
-                    }
+            // Assembly and typeName are written without a null check; a null string is expected to
+            // make WriteAttribute skip the attribute rather than write an empty one.
+            WriteAttribute(@"assembly", @"", ((string)(o.assembly)));
+            WriteAttribute(@"typeName", @"", ((string)(o.typeName)));
+            // The Specified flag, not the value, decides whether the attribute appears, so a false
+            // or zero value can still be written when the flag is set.
+            if (((bool)(o.isWestContentCollapsedSpecified))) {
+                WriteAttribute(@"isWestContentCollapsed", @"", System.Xml.XmlConvert.ToString(((bool)(o.isWestContentCollapsed))));
+            }
+            if (((bool)(o.westWidthSpecified))) {
+                // The decimal goes through XmlConvert so the text is culture-invariant, for
+                // example 12.5 and never 12,5.
+                WriteAttribute(@"westWidth", @"", System.Xml.XmlConvert.ToString(((decimal)(o.westWidth))));
+            }
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerType> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerType>)o.ControlContainer);
+            if (((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerType>)a != null)) {
+                for (int ia = 0; ia < ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerType>)a).Count; ia++) {
+                    Write673_Item(@"ControlContainer", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerType)a[ia]), false, false);
                 }
             }
             WriteEndElement(o);
@@ -590,34 +614,41 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         void Write663_BuiltinShellControlType(string n, string ns, BuiltinShellControlType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if ((isNullable != false)) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            if (!needType) {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if (t != typeof(BuiltinShellControlType)) throw CreateUnknownTypeException(o);
+                if ((t == typeof(BuiltinShellControlType))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
-            
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"BuiltinShellControlType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
-            // The four margins default to 0 and are written only when non-zero. Negative values
-            // are written as they are.
-            if (o.@marginLeft != 0) {
-                WriteAttribute(@"marginLeft", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@marginLeft)));
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType != false)) {
+                this.WriteXsiType("BuiltinShellControlType", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
             }
-            if (o.@marginTop != 0) {
-                WriteAttribute(@"marginTop", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@marginTop)));
+            if ((o.marginLeft != 0)) {
+                this.WriteAttribute("marginLeft", "", System.Xml.XmlConvert.ToString(o.marginLeft));
             }
-            if (o.@marginRight != 0) {
-                WriteAttribute(@"marginRight", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@marginRight)));
+            if ((o.marginTop != 0)) {
+                this.WriteAttribute("marginTop", "", System.Xml.XmlConvert.ToString(o.marginTop));
             }
-            if (o.@marginBottom != 0) {
-                WriteAttribute(@"marginBottom", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@marginBottom)));
+            if ((o.marginRight != 0)) {
+                this.WriteAttribute("marginRight", "", System.Xml.XmlConvert.ToString(o.marginRight));
             }
-            // controlType is always written, and only the nine listed values are accepted.
-            WriteAttribute(@"controlType", @"", Write662_BuiltinShellControlsType(((BuiltinShellControlsType)o.@controlType)));
-            WriteEndElement(o);
+            if ((o.marginBottom != 0)) {
+                this.WriteAttribute("marginBottom", "", System.Xml.XmlConvert.ToString(o.marginBottom));
+            }
+            if ((o.isPrintable != true)) {
+                this.WriteAttribute("isPrintable", "", System.Xml.XmlConvert.ToString(o.isPrintable));
+            }
+            this.WriteAttribute("controlType", "", this.Write662_BuiltinShellControlsType(o.controlType));
+            this.WriteEndElement(o);
         }
         
         /// <summary>
@@ -638,33 +669,42 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         void Write670_CustomShellControlType(string n, string ns, CustomShellControlType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if ((isNullable != false)) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            if (!needType) {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if (t != typeof(CustomShellControlType)) throw CreateUnknownTypeException(o);
+                if ((t == typeof(CustomShellControlType))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
-            
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"CustomShellControlType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
-            // The margins follow the same rule as the built-in shell control: 0 is left out.
-            if (o.@marginLeft != 0) {
-                WriteAttribute(@"marginLeft", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@marginLeft)));
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType != false)) {
+                this.WriteXsiType("CustomShellControlType", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
             }
-            if (o.@marginTop != 0) {
-                WriteAttribute(@"marginTop", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@marginTop)));
+            if ((o.marginLeft != 0)) {
+                this.WriteAttribute("marginLeft", "", System.Xml.XmlConvert.ToString(o.marginLeft));
             }
-            if (o.@marginRight != 0) {
-                WriteAttribute(@"marginRight", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@marginRight)));
+            if ((o.marginTop != 0)) {
+                this.WriteAttribute("marginTop", "", System.Xml.XmlConvert.ToString(o.marginTop));
             }
-            if (o.@marginBottom != 0) {
-                WriteAttribute(@"marginBottom", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@marginBottom)));
+            if ((o.marginRight != 0)) {
+                this.WriteAttribute("marginRight", "", System.Xml.XmlConvert.ToString(o.marginRight));
             }
-            WriteAttribute(@"assemblyName", @"", ((System.String)o.@assemblyName));
-            WriteAttribute(@"typeName", @"", ((System.String)o.@typeName));
-            WriteEndElement(o);
+            if ((o.marginBottom != 0)) {
+                this.WriteAttribute("marginBottom", "", System.Xml.XmlConvert.ToString(o.marginBottom));
+            }
+            if ((o.isPrintable != true)) {
+                this.WriteAttribute("isPrintable", "", System.Xml.XmlConvert.ToString(o.isPrintable));
+            }
+            this.WriteAttribute("assemblyName", "", o.assemblyName);
+            this.WriteAttribute("typeName", "", o.typeName);
+            this.WriteEndElement(o);
         }
         
         /// <summary>

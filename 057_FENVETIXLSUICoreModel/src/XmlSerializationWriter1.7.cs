@@ -12,63 +12,48 @@ namespace FENVETIX.LS.UI.Core.Model
         /// </summary>
         private void Write665_GridPanelType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.GridPanelType o, bool isNullable, bool needType)
         {
-            if ((object)o == null)
-            {
-                if (isNullable) base.WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if ((isNullable != false)) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            // Without an xsi:type the reader can only rebuild the declared type. So when no type
-            // is requested, only an object whose runtime type is exactly GridPanelType is
-            // accepted, and a subclass instance throws instead of being written as its base.
-            if (!needType)
-            {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.GridPanelType))
-                {
-                    throw base.CreateUnknownTypeException(o);
+                if ((t == typeof(GridPanelType))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-
-            // Everything written after this point belongs inside this element. An exception thrown
-            // later leaves a start tag in the output with no end tag.
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"GridPanelType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
-            // Each margin is left out when it is 0, so a reader must treat a missing margin as 0.
-            // For example, margins of 0, 4, 0, 0 produce only marginTop="4".
-            if (o.@marginLeft != 0) {
-                base.WriteAttribute(@"marginLeft", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@marginLeft)));
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType != false)) {
+                this.WriteXsiType("GridPanelType", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
             }
-            if (o.@marginTop != 0) {
-                base.WriteAttribute(@"marginTop", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@marginTop)));
+            if ((o.marginLeft != 0)) {
+                this.WriteAttribute("marginLeft", "", System.Xml.XmlConvert.ToString(o.marginLeft));
             }
-            if (o.@marginRight != 0) {
-                base.WriteAttribute(@"marginRight", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@marginRight)));
+            if ((o.marginTop != 0)) {
+                this.WriteAttribute("marginTop", "", System.Xml.XmlConvert.ToString(o.marginTop));
             }
-            if (o.@marginBottom != 0) {
-                base.WriteAttribute(@"marginBottom", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@marginBottom)));
+            if ((o.marginRight != 0)) {
+                this.WriteAttribute("marginRight", "", System.Xml.XmlConvert.ToString(o.marginRight));
             }
-            // A null RowDefinitions or ColumDefinitions is passed with isNullable false, so no
-            // element is written at all, not even an xsi:nil one.
-            Write660_GridPanelTypeRowDefinitions(@"RowDefinitions", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((global::FENVETIX.LS.UI.Core.Model.GridPanelTypeRowDefinitions)o.@RowDefinitions), false, false);
-            Write661_GridPanelTypeColumDefinitions(@"ColumDefinitions", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((global::FENVETIX.LS.UI.Core.Model.GridPanelTypeColumDefinitions)o.@ColumDefinitions), false, false);
-            {
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.GridPanelTypeCell> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.GridPanelTypeCell>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.GridPanelTypeCell>)o.@Cell);
-                // A null Cell list writes nothing, and an empty list also writes no Cell elements.
-                // The two cases give the same XML.
-                if (a != null)
-                {
-                    for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++)
-                    {
-                        global::FENVETIX.LS.UI.Core.Model.GridPanelTypeCell d = (global::FENVETIX.LS.UI.Core.Model.GridPanelTypeCell)a[ia];
-                        // Null entries are dropped without a trace. A list of three cells with a
-                        // null in the middle writes two Cell elements, so a cell's list index
-                        // cannot be recovered from its position in the XML.
-                        if (d == null) continue;
-                        Write664_GridPanelTypeCell(@"Cell", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((global::FENVETIX.LS.UI.Core.Model.GridPanelTypeCell)d), false, false);
-                    }
+            if ((o.marginBottom != 0)) {
+                this.WriteAttribute("marginBottom", "", System.Xml.XmlConvert.ToString(o.marginBottom));
+            }
+            if ((o.isPrintable != true)) {
+                this.WriteAttribute("isPrintable", "", System.Xml.XmlConvert.ToString(o.isPrintable));
+            }
+            this.Write660_GridPanelTypeRowDefinitions("RowDefinitions", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", o.RowDefinitions, false, false);
+            this.Write661_GridPanelTypeColumDefinitions("ColumDefinitions", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", o.ColumDefinitions, false, false);
+            System.Collections.Generic.List<GridPanelTypeCell> a_5 = o.Cell;
+            if ((a_5 != null)) {
+                for (int ia = 0; (ia < a_5.Count); ia = (ia + 1)) {
+                    this.Write664_GridPanelTypeCell("Cell", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((GridPanelTypeCell)(a_5[ia])), false, false);
                 }
             }
-            base.WriteEndElement(o);
+            this.WriteEndElement(o);
         }
 
         /// <summary>
@@ -534,58 +519,63 @@ namespace FENVETIX.LS.UI.Core.Model
         /// </summary>
         private void Write659_AbstractALPPLayoutType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.AbstractALPPLayoutType o, bool isNullable, bool needType)
         {
-            if ((object)o == null)
-            {
-                if (isNullable) base.WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if ((isNullable != false)) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            if (!needType)
-            {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.AbstractALPPLayoutType))
-                {
-                    throw base.CreateUnknownTypeException(o);
+                if ((t == typeof(AbstractALPPLayoutType))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"AbstractALPPLayoutType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
-            if (o.@marginLeft != 0) {
-                base.WriteAttribute(@"marginLeft", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@marginLeft)));
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType != false)) {
+                this.WriteXsiType("AbstractALPPLayoutType", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
             }
-            if (o.@marginTop != 0) {
-                base.WriteAttribute(@"marginTop", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@marginTop)));
+            // Each margin is left out when it is 0, so a reader must treat a missing margin as 0
+            // or the layout shifts after a round trip.
+            if ((o.marginLeft != 0)) {
+                this.WriteAttribute("marginLeft", "", System.Xml.XmlConvert.ToString(o.marginLeft));
             }
-            if (o.@marginRight != 0) {
-                base.WriteAttribute(@"marginRight", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@marginRight)));
+            if ((o.marginTop != 0)) {
+                this.WriteAttribute("marginTop", "", System.Xml.XmlConvert.ToString(o.marginTop));
             }
-            if (o.@marginBottom != 0) {
-                base.WriteAttribute(@"marginBottom", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@marginBottom)));
+            if ((o.marginRight != 0)) {
+                this.WriteAttribute("marginRight", "", System.Xml.XmlConvert.ToString(o.marginRight));
             }
-            // Unlike the other attributes, name has no default check and is passed on every time.
-            base.WriteAttribute(@"name", @"", ((global::System.String)o.@name));
-            // showFilterIcon defaults to true, so only false is ever written. This is the reverse
-            // of the bool default used for sideCarInitiallyVisible.
-            if (o.@showFilterIcon != ((global::System.Boolean)true)) {
-                base.WriteAttribute(@"showFilterIcon", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@showFilterIcon)));
+            if ((o.marginBottom != 0)) {
+                this.WriteAttribute("marginBottom", "", System.Xml.XmlConvert.ToString(o.marginBottom));
             }
-            // The row and column definitions here use ALPP-specific types and their own writers,
-            // yet they are written under the same element names as in the plain grid.
-            Write651_Item(@"RowDefinitions", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((global::FENVETIX.LS.UI.Core.Model.ALPPGridPanelTypeRowDefinitions)o.@RowDefinitions), false, false);
-            Write652_Item(@"ColumDefinitions", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((global::FENVETIX.LS.UI.Core.Model.ALPPGridPanelTypeColumDefinitions)o.@ColumDefinitions), false, false);
-            {
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ALPPGridPanelTypeCell> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ALPPGridPanelTypeCell>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ALPPGridPanelTypeCell>)o.@Cell);
-                if (a != null)
-                {
-                    for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++)
-                    {
-                        global::FENVETIX.LS.UI.Core.Model.ALPPGridPanelTypeCell d = (global::FENVETIX.LS.UI.Core.Model.ALPPGridPanelTypeCell)a[ia];
-                        if (d == null) continue;
-                        Write657_ALPPGridPanelTypeCell(@"Cell", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((global::FENVETIX.LS.UI.Core.Model.ALPPGridPanelTypeCell)d), false, false);
-                    }
+            // isPrintable is written only when false. A missing attribute therefore means true,
+            // and a reader that defaults it to false would flip every layout.
+            if ((o.isPrintable != true)) {
+                this.WriteAttribute("isPrintable", "", System.Xml.XmlConvert.ToString(o.isPrintable));
+            }
+            // name is written on every call, with no default check, unlike the optional attributes
+            // around it.
+            this.WriteAttribute("name", "", o.name);
+            // showFilterIcon follows the same rule as isPrintable: it is written only when false.
+            if ((o.showFilterIcon != true)) {
+                this.WriteAttribute("showFilterIcon", "", System.Xml.XmlConvert.ToString(o.showFilterIcon));
+            }
+            // Row definitions, then column definitions, then cells. Schema-validating readers that
+            // expect this sequence depend on this order.
+            this.Write651_Item("RowDefinitions", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", o.RowDefinitions, false, false);
+            // The element name is spelled "ColumDefinitions" and must stay that way, because it is
+            // the XML name a reader matches on.
+            this.Write652_Item("ColumDefinitions", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", o.ColumDefinitions, false, false);
+            System.Collections.Generic.List<ALPPGridPanelTypeCell> a_4 = o.Cell;
+            if ((a_4 != null)) {
+                for (int ia = 0; (ia < a_4.Count); ia = (ia + 1)) {
+                    this.Write657_ALPPGridPanelTypeCell("Cell", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((ALPPGridPanelTypeCell)(a_4[ia])), false, false);
                 }
             }
-            base.WriteEndElement(o);
+            this.WriteEndElement(o);
         }
 
         /// <summary>
@@ -653,38 +643,43 @@ namespace FENVETIX.LS.UI.Core.Model
         /// </summary>
         private void Write654_BuiltinALPPControlType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.BuiltinALPPControlType o, bool isNullable, bool needType)
         {
-            if ((object)o == null)
-            {
-                if (isNullable) base.WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if ((isNullable != false)) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            if (!needType)
-            {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.BuiltinALPPControlType))
-                {
-                    throw base.CreateUnknownTypeException(o);
+                if ((t == typeof(BuiltinALPPControlType))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"BuiltinALPPControlType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
-            if (o.@marginLeft != 0) {
-                base.WriteAttribute(@"marginLeft", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@marginLeft)));
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType != false)) {
+                this.WriteXsiType("BuiltinALPPControlType", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
             }
-            if (o.@marginTop != 0) {
-                base.WriteAttribute(@"marginTop", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@marginTop)));
+            if ((o.marginLeft != 0)) {
+                this.WriteAttribute("marginLeft", "", System.Xml.XmlConvert.ToString(o.marginLeft));
             }
-            if (o.@marginRight != 0) {
-                base.WriteAttribute(@"marginRight", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@marginRight)));
+            if ((o.marginTop != 0)) {
+                this.WriteAttribute("marginTop", "", System.Xml.XmlConvert.ToString(o.marginTop));
             }
-            if (o.@marginBottom != 0) {
-                base.WriteAttribute(@"marginBottom", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@marginBottom)));
+            if ((o.marginRight != 0)) {
+                this.WriteAttribute("marginRight", "", System.Xml.XmlConvert.ToString(o.marginRight));
             }
-            // controlType has no default and is always written. An unnamed enum value throws from
-            // the mapper while the start tag is still open.
-            base.WriteAttribute(@"controlType", @"", Write653_BuiltinALPPControlsType(((global::FENVETIX.LS.UI.Core.Model.BuiltinALPPControlsType)o.@controlType)));
-            base.WriteEndElement(o);
+            if ((o.marginBottom != 0)) {
+                this.WriteAttribute("marginBottom", "", System.Xml.XmlConvert.ToString(o.marginBottom));
+            }
+            if ((o.isPrintable != true)) {
+                this.WriteAttribute("isPrintable", "", System.Xml.XmlConvert.ToString(o.isPrintable));
+            }
+            // controlType has no default check and is written on every call. An enum value outside
+            // the mapped set throws in Write1085.
+            this.WriteAttribute("controlType", "", this.Write653_BuiltinALPPControlsType(o.controlType));
+            this.WriteEndElement(o);
         }
 
         /// <summary>
@@ -714,39 +709,43 @@ namespace FENVETIX.LS.UI.Core.Model
         /// </summary>
         private void Write648_CustomAlppControlType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.CustomAlppControlType o, bool isNullable, bool needType)
         {
-            if ((object)o == null)
-            {
-                if (isNullable) base.WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if ((isNullable != false)) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            if (!needType)
-            {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.CustomAlppControlType))
-                {
-                    throw base.CreateUnknownTypeException(o);
+                if ((t == typeof(CustomAlppControlType))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"CustomAlppControlType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
-            if (o.@marginLeft != 0) {
-                base.WriteAttribute(@"marginLeft", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@marginLeft)));
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType != false)) {
+                this.WriteXsiType("CustomAlppControlType", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
             }
-            if (o.@marginTop != 0) {
-                base.WriteAttribute(@"marginTop", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@marginTop)));
+            if ((o.marginLeft != 0)) {
+                this.WriteAttribute("marginLeft", "", System.Xml.XmlConvert.ToString(o.marginLeft));
             }
-            if (o.@marginRight != 0) {
-                base.WriteAttribute(@"marginRight", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@marginRight)));
+            if ((o.marginTop != 0)) {
+                this.WriteAttribute("marginTop", "", System.Xml.XmlConvert.ToString(o.marginTop));
             }
-            if (o.@marginBottom != 0) {
-                base.WriteAttribute(@"marginBottom", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@marginBottom)));
+            if ((o.marginRight != 0)) {
+                this.WriteAttribute("marginRight", "", System.Xml.XmlConvert.ToString(o.marginRight));
             }
-            // assemblyName and typeName are always passed, with no default check. These two
-            // strings are the only way a reader can find the control.
-            base.WriteAttribute(@"assemblyName", @"", ((global::System.String)o.@assemblyName));
-            base.WriteAttribute(@"typeName", @"", ((global::System.String)o.@typeName));
-            base.WriteEndElement(o);
+            if ((o.marginBottom != 0)) {
+                this.WriteAttribute("marginBottom", "", System.Xml.XmlConvert.ToString(o.marginBottom));
+            }
+            if ((o.isPrintable != true)) {
+                this.WriteAttribute("isPrintable", "", System.Xml.XmlConvert.ToString(o.isPrintable));
+            }
+            // assemblyName and typeName are written on every call, with no default check.
+            this.WriteAttribute("assemblyName", "", o.assemblyName);
+            this.WriteAttribute("typeName", "", o.typeName);
+            this.WriteEndElement(o);
         }
 
         /// <summary>
@@ -755,75 +754,72 @@ namespace FENVETIX.LS.UI.Core.Model
         /// </summary>
         private void Write656_ALPPStackPanelType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.ALPPStackPanelType o, bool isNullable, bool needType)
         {
-            if ((object)o == null)
-            {
-                if (isNullable) base.WriteNullTagLiteral(n, ns);
+            if ((o == null)) {
+                if ((isNullable != false)) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            if (!needType)
-            {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.ALPPStackPanelType))
-                {
-                    throw base.CreateUnknownTypeException(o);
+                if ((t == typeof(ALPPStackPanelType))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"ALPPStackPanelType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
-            if (o.@marginLeft != 0) {
-                base.WriteAttribute(@"marginLeft", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@marginLeft)));
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType != false)) {
+                this.WriteXsiType("ALPPStackPanelType", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
             }
-            if (o.@marginTop != 0) {
-                base.WriteAttribute(@"marginTop", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@marginTop)));
+            if ((o.marginLeft != 0)) {
+                this.WriteAttribute("marginLeft", "", System.Xml.XmlConvert.ToString(o.marginLeft));
             }
-            if (o.@marginRight != 0) {
-                base.WriteAttribute(@"marginRight", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@marginRight)));
+            if ((o.marginTop != 0)) {
+                this.WriteAttribute("marginTop", "", System.Xml.XmlConvert.ToString(o.marginTop));
             }
-            if (o.@marginBottom != 0) {
-                base.WriteAttribute(@"marginBottom", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@marginBottom)));
+            if ((o.marginRight != 0)) {
+                this.WriteAttribute("marginRight", "", System.Xml.XmlConvert.ToString(o.marginRight));
             }
-            // Vertical is the default orientation and is never written. A missing orientation
-            // attribute must be read as Vertical.
-            if (o.@orientation != global::FENVETIX.LS.UI.Core.Model.StackPanelOrientationType.Vertical) {
-                base.WriteAttribute(@"orientation", @"", Write655_StackPanelOrientationType(((global::FENVETIX.LS.UI.Core.Model.StackPanelOrientationType)o.@orientation)));
+            if ((o.marginBottom != 0)) {
+                this.WriteAttribute("marginBottom", "", System.Xml.XmlConvert.ToString(o.marginBottom));
             }
-            {
-                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.AbstractLayoutableElement> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.AbstractLayoutableElement>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.AbstractLayoutableElement>)o.@Items);
-                if (a != null)
-                {
-                    for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++)
-                    {
-                        global::FENVETIX.LS.UI.Core.Model.AbstractLayoutableElement d = (global::FENVETIX.LS.UI.Core.Model.AbstractLayoutableElement)a[ia];
-                        // Null children are skipped, so the written children can be fewer than
-                        // Items.Count.
-                        if (d == null) continue;
-
-                        // The first matching type test wins. A child type that is not listed
-                        // throws partway through, after the earlier children have already been
-                        // written.
-                        if (d is global::FENVETIX.LS.UI.Core.Model.CustomAlppControlType) {
-                            Write648_CustomAlppControlType(@"CustomAlppControl", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((global::FENVETIX.LS.UI.Core.Model.CustomAlppControlType)d), false, false);
+            if ((o.isPrintable != true)) {
+                this.WriteAttribute("isPrintable", "", System.Xml.XmlConvert.ToString(o.isPrintable));
+            }
+            // Vertical is the orientation left out, so a missing attribute means Vertical.
+            if ((o.orientation != StackPanelOrientationType.Vertical)) {
+                this.WriteAttribute("orientation", "", this.Write655_StackPanelOrientationType(o.orientation));
+            }
+            System.Collections.Generic.List<AbstractLayoutableElement> a_6 = o.Items;
+            if ((a_6 != null)) {
+                for (int ia = 0; (ia < a_6.Count); ia = (ia + 1)) {
+                    AbstractLayoutableElement ai;
+                    ai = a_6[ia];
+                    // Null children are skipped and write no element, so they are lost on a round
+                    // trip. A child of an unlisted type throws.
+                    if ((ai != null)) {
+                        // The order of the checks decides the element name if the types are
+                        // related. Grid is tested first here, but the cell writer tests it last.
+                        if ((ai is ALPPGridPanelType)) {
+                            this.Write658_ALPPGridPanelType("Grid", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((ALPPGridPanelType)(ai)), false, false);
                         }
-                        else if (d is global::FENVETIX.LS.UI.Core.Model.BuiltinALPPControlType) {
-                            Write654_BuiltinALPPControlType(@"ALPPControl", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((global::FENVETIX.LS.UI.Core.Model.BuiltinALPPControlType)d), false, false);
+                        else if ((ai is ALPPStackPanelType)) {
+                            this.Write656_ALPPStackPanelType("StackPanel", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((ALPPStackPanelType)(ai)), false, false);
                         }
-                        else if (d is global::FENVETIX.LS.UI.Core.Model.ALPPGridPanelType) {
-                            Write658_ALPPGridPanelType(@"Grid", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((global::FENVETIX.LS.UI.Core.Model.ALPPGridPanelType)d), false, false);
+                        else if ((ai is CustomAlppControlType)) {
+                            this.Write648_CustomAlppControlType("CustomAlppControl", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((CustomAlppControlType)(ai)), false, false);
                         }
-                        else if (d is global::FENVETIX.LS.UI.Core.Model.ALPPStackPanelType) {
-                            // A stack panel can contain further stack panels, and the recursion
-                            // has no depth limit. A cycle in the model would recurse until the
-                            // stack overflows.
-                            Write656_ALPPStackPanelType(@"StackPanel", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((global::FENVETIX.LS.UI.Core.Model.ALPPStackPanelType)d), false, false);
+                        else if ((ai is BuiltinALPPControlType)) {
+                            this.Write654_BuiltinALPPControlType("ALPPControl", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((BuiltinALPPControlType)(ai)), false, false);
                         }
-                        else if (d != null) {
-                            throw base.CreateUnknownTypeException(d);
+                        else if ((ai != null)) {
+                            throw this.CreateUnknownTypeException(ai);
                         }
                     }
                 }
             }
-            base.WriteEndElement(o);
+            this.WriteEndElement(o);
         }
     }
 }

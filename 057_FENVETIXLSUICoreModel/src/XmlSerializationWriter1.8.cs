@@ -13,34 +13,31 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private void Write658_ALPPGridPanelType(string n, string ns, ALPPGridPanelType o, bool isNullable, bool needType) {
             if ((o == null)) {
-                if (isNullable) {
+                if ((isNullable != false)) {
                     this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            // When needType is false the caller expects exactly ALPPGridPanelType, so any other
-            // runtime type is either routed to the one writer listed here or rejected.
-            // AbstractALPPLayoutType is handed over with needType true so that its element carries
-            // an xsi:type.
+            // An instance whose runtime type is exactly AbstractALPPLayoutType goes to Write1088
+            // with needType true, so it is marked with xsi:type="AbstractALPPLayoutType" under the
+            // same element name. Any other type throws.
             if ((needType == false)) {
                 System.Type t = o.GetType();
-                if ((t != typeof(ALPPGridPanelType))) {
-                    if ((t == typeof(AbstractALPPLayoutType))) {
-                        this.Write659_AbstractALPPLayoutType(n, ns, ((AbstractALPPLayoutType)(o)), isNullable, true);
-                        return;
-                    }
-                    // Any other subclass is refused instead of being written with a partial set of
-                    // members.
+                if ((t == typeof(ALPPGridPanelType))) {
+                }
+                else
+                if ((t == typeof(AbstractALPPLayoutType))) {
+                    this.Write659_AbstractALPPLayoutType(n, ns, ((AbstractALPPLayoutType)(o)), isNullable, true);
+                    return;
+                }
+                else {
                     throw this.CreateUnknownTypeException(o);
                 }
             }
-            this.WriteStartElement(n, ns, o, false);
-            if (needType) {
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType != false)) {
                 this.WriteXsiType("ALPPGridPanelType", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
             }
-            // Margins equal to zero are left out, so an element with no margin attributes reads
-            // back as all margins zero. Changing this default means changing the test in the
-            // reader's schema as well.
             if ((o.marginLeft != 0)) {
                 this.WriteAttribute("marginLeft", "", System.Xml.XmlConvert.ToString(o.marginLeft));
             }
@@ -53,16 +50,17 @@ namespace FENVETIX.LS.UI.Core.Model {
             if ((o.marginBottom != 0)) {
                 this.WriteAttribute("marginBottom", "", System.Xml.XmlConvert.ToString(o.marginBottom));
             }
-            // Row definitions are written before column definitions, and both come before the
-            // cells. The child order follows the schema sequence, so reordering these calls yields
-            // documents a schema-checking reader can reject.
+            if ((o.isPrintable != true)) {
+                this.WriteAttribute("isPrintable", "", System.Xml.XmlConvert.ToString(o.isPrintable));
+            }
+            // Definitions come before cells here too, keeping the sequence the same as in
+            // Write1088.
             this.Write651_Item("RowDefinitions", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", o.RowDefinitions, false, false);
             this.Write652_Item("ColumDefinitions", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", o.ColumDefinitions, false, false);
-            // A null Cell list and an empty one give the same output: no Cell elements at all.
-            System.Collections.Generic.List<ALPPGridPanelTypeCell> a1 = o.Cell;
-            if ((a1 != null)) {
-                for (int ae = 0; (ae < a1.Count); ae = (ae + 1)) {
-                    this.Write657_ALPPGridPanelTypeCell("Cell", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", a1[ae], false, false);
+            System.Collections.Generic.List<ALPPGridPanelTypeCell> a_4 = o.Cell;
+            if ((a_4 != null)) {
+                for (int ia = 0; (ia < a_4.Count); ia = (ia + 1)) {
+                    this.Write657_ALPPGridPanelTypeCell("Cell", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((ALPPGridPanelTypeCell)(a_4[ia])), false, false);
                 }
             }
             this.WriteEndElement(o);
@@ -273,59 +271,56 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// type.
         /// </summary>
         private void Write666_AbstractPanelType(string n, string ns, AbstractPanelType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            // Each test compares exact types, not is-tests, so a subclass not listed here throws
-            // even when it derives from a listed one.
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(AbstractPanelType))) {
-                    if ((t == typeof(StackPanelType))) {
-                        this.Write667_StackPanelType(n, ns, ((StackPanelType)(o)), isNullable, true);
-                        return;
-                    }
-                    if ((t == typeof(GridPanelType))) {
-                        this.Write665_GridPanelType(n, ns, ((GridPanelType)(o)), isNullable, true);
-                        return;
-                    }
-                    if ((t == typeof(ALPPStackPanelType))) {
-                        this.Write656_ALPPStackPanelType(n, ns, ((ALPPStackPanelType)(o)), isNullable, true);
-                        return;
-                    }
-                    if ((t == typeof(ALPPGridPanelType))) {
-                        this.Write658_ALPPGridPanelType(n, ns, ((ALPPGridPanelType)(o)), isNullable, true);
-                        return;
-                    }
-                    if ((t == typeof(AbstractALPPLayoutType))) {
-                        this.Write659_AbstractALPPLayoutType(n, ns, ((AbstractALPPLayoutType)(o)), isNullable, true);
-                        return;
-                    }
-                    throw this.CreateUnknownTypeException(o);
+                if ((t == typeof(FENVETIX.LS.UI.Core.Model.AbstractPanelType))) {
+                }
+                else if ((t == typeof(FENVETIX.LS.UI.Core.Model.ALPPGridPanelType))) {
+                    this.Write658_ALPPGridPanelType(n, ns, ((FENVETIX.LS.UI.Core.Model.ALPPGridPanelType)(o)), isNullable, true);
+                    return;
+                }
+                else if ((t == typeof(FENVETIX.LS.UI.Core.Model.AbstractALPPLayoutType))) {
+                    this.Write659_AbstractALPPLayoutType(n, ns, ((FENVETIX.LS.UI.Core.Model.AbstractALPPLayoutType)(o)), isNullable, true);
+                    return;
+                }
+                else if ((t == typeof(FENVETIX.LS.UI.Core.Model.ALPPStackPanelType))) {
+                    this.Write656_ALPPStackPanelType(n, ns, ((FENVETIX.LS.UI.Core.Model.ALPPStackPanelType)(o)), isNullable, true);
+                    return;
+                }
+                else if ((t == typeof(FENVETIX.LS.UI.Core.Model.GridPanelType))) {
+                    this.Write665_GridPanelType(n, ns, ((FENVETIX.LS.UI.Core.Model.GridPanelType)(o)), isNullable, true);
+                    return;
+                }
+                else if ((t == typeof(FENVETIX.LS.UI.Core.Model.StackPanelType))) {
+                    this.Write667_StackPanelType(n, ns, ((FENVETIX.LS.UI.Core.Model.StackPanelType)(o)), isNullable, true);
+                    return;
+                }
+                else {
+                    throw CreateUnknownTypeException(o);
                 }
             }
-            // This is reached only for a plain AbstractPanelType, or when needType was already
-            // true. Only the four margins are written here, and no child elements.
-            this.WriteStartElement(n, ns, o, false);
-            if (needType) {
-                this.WriteXsiType("AbstractPanelType", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"AbstractPanelType", @"http://www.visualconfig.example/a1s/cd/oberon/visualconfig-1.0");
+            if ((o.@marginLeft != 0)) {
+                WriteAttribute(@"marginLeft", @"", System.Xml.XmlConvert.ToString(((int)(o.@marginLeft))));
             }
-            if ((o.marginLeft != 0)) {
-                this.WriteAttribute("marginLeft", "", System.Xml.XmlConvert.ToString(o.marginLeft));
+            if ((o.@marginTop != 0)) {
+                WriteAttribute(@"marginTop", @"", System.Xml.XmlConvert.ToString(((int)(o.@marginTop))));
             }
-            if ((o.marginTop != 0)) {
-                this.WriteAttribute("marginTop", "", System.Xml.XmlConvert.ToString(o.marginTop));
+            if ((o.@marginRight != 0)) {
+                WriteAttribute(@"marginRight", @"", System.Xml.XmlConvert.ToString(((int)(o.@marginRight))));
             }
-            if ((o.marginRight != 0)) {
-                this.WriteAttribute("marginRight", "", System.Xml.XmlConvert.ToString(o.marginRight));
+            if ((o.@marginBottom != 0)) {
+                WriteAttribute(@"marginBottom", @"", System.Xml.XmlConvert.ToString(((int)(o.@marginBottom))));
             }
-            if ((o.marginBottom != 0)) {
-                this.WriteAttribute("marginBottom", "", System.Xml.XmlConvert.ToString(o.marginBottom));
+            if ((o.@isPrintable != true)) {
+                WriteAttribute(@"isPrintable", @"", System.Xml.XmlConvert.ToString(((bool)(o.@isPrintable))));
             }
-            this.WriteEndElement(o);
+            WriteEndElement(o);
         }
 
         /// <summary>
@@ -669,47 +664,46 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// blocks.
         /// </summary>
         private void Write647_SkinConfig(string n, string ns, SkinConfig o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)(o) == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(SkinConfig))) {
-                    throw this.CreateUnknownTypeException(o);
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.SkinConfig)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(null, @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
+            WriteAttribute(@"id", @"", ((string)(o.id)));
+            if (((bool)(o.isOrphanSpecified))) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            // PropertyBag is written before the lists, so child order is PropertyBag,
+            // SkinResources, TextPool; with isNullable false a null bag writes nothing.
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ResourceCategoryType> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ResourceCategoryType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ResourceCategoryType>)o.SkinResources);
+            if (((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ResourceCategoryType>)a != null)) {
+                // The wrapper element appears whenever the list is not null, so an empty list
+                // gives an empty SkinResources element while a null list gives none; the two
+                // states stay distinguishable in the XML.
+                WriteStartElement(@"SkinResources", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", null, false);
+                for (int ia = 0; ia < ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ResourceCategoryType>)a).Count; ia++) {
+                    Write72_ResourceCategoryType(@"ResourceCategory", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((FENVETIX.LS.UI.Core.Model.ResourceCategoryType)a[ia]), false, false);
                 }
+                WriteEndElement();
             }
-            this.WriteStartElement(n, ns, o, false);
-            if (needType) {
-                this.WriteXsiType(null, "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
-            }
-            this.WriteAttribute("id", "", o.id);
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            System.Collections.Generic.List<ResourceCategoryType> a10 = o.SkinResources;
-            int ae;
-            // SkinResources and TextPool are bare wrappers written only when their lists are
-            // non-null. A null list leaves out the wrapper entirely, while an empty list writes an
-            // empty wrapper, so the two read back differently.
-            if ((a10 != null)) {
-                this.WriteStartElement("SkinResources", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", null, false);
-                for (ae = 0; (ae < a10.Count); ae = (ae + 1)) {
-                    this.Write72_ResourceCategoryType("ResourceCategory", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", a10[ae], false, false);
+            // Named ai rather than a because a already holds the resource list in this scope; the
+            // TextPool wrapper follows the same rule: null means no element, empty means an empty
+            // one.
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.TextBlockType> ai = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.TextBlockType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.TextBlockType>)o.TextPool);
+            if (((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.TextBlockType>)ai != null)) {
+                WriteStartElement(@"TextPool", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", null, false);
+                for (int ida = 0; ida < ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.TextBlockType>)ai).Count; ida++) {
+                    Write551_TextBlockType(@"TextBlock", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.TextBlockType)ai[ida]), false, false);
                 }
-                this.WriteEndElement();
+                WriteEndElement();
             }
-            System.Collections.Generic.List<TextBlockType> a11 = o.TextPool;
-            if ((a11 != null)) {
-                this.WriteStartElement("TextPool", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", null, false);
-                for (int ag = 0; (ag < a11.Count); ag = (ag + 1)) {
-                    // Text blocks belong to the base namespace while their TextPool wrapper stays
-                    // in the visualconfig namespace.
-                    this.Write551_TextBlockType("TextBlock", "http://www.sap.com/a1s/cd/oberon/base-1.0", a11[ag], false, false);
-                }
-                this.WriteEndElement();
-            }
-            this.WriteEndElement(o);
+            WriteEndElement(o);
         }
 
         /// <summary>

@@ -91,47 +91,51 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// reading side changes the meaning of existing output.
         /// </summary>
         private void Write286_BaseDateTimeCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.BaseDateTimeCCTSType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
-                return;
-            }
-            // A DateTimeCCTSType instance is handed to its own writer with needType true, so the
-            // element carries an xsi:type naming the derived type while keeping the same element
-            // name. Any other subclass throws.
-            if (!needType) {
-                System.Type t = o.GetType();
-                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.BaseDateTimeCCTSType)) {
-                }
-                else if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)) {
+        if ((object)o == null) {
+            if (isNullable) WriteNullTagLiteral(n, ns);
+            return;
+        }
+        if (!needType) {
+            System.Type t = o.GetType();
+            if (t != typeof(global::FENVETIX.LS.UI.Core.Model.BaseDateTimeCCTSType)) {
+                if (t == typeof(global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)) {
                     Write285_DateTimeCCTSType(n, ns, (global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)o, isNullable, true);
                     return;
                 }
-                else {
-                    throw CreateUnknownTypeException((object)o);
-                }
+                throw CreateUnknownTypeException(o);
             }
-            WriteStartElement(n, ns, (object)o, false, null);
-            if (needType) WriteXsiType(@"BaseDateTimeCCTSType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.id));
-            // Numeric is the default, so it is omitted. For example, UsingName writes
-            // dateFormat="UsingName", and Numeric writes no attribute.
-            if (((global::FENVETIX.LS.UI.Core.Model.DateFormatType)o.dateFormat) != global::FENVETIX.LS.UI.Core.Model.DateFormatType.Numeric) {
-                WriteAttribute(@"dateFormat", @"", Write274_DateFormatType(((global::FENVETIX.LS.UI.Core.Model.DateFormatType)o.dateFormat)));
-            }
-            if (((global::FENVETIX.LS.UI.Core.Model.TimeFormatType)o.timeFormat) != global::FENVETIX.LS.UI.Core.Model.TimeFormatType.HoursAndMinutes) {
-                WriteAttribute(@"timeFormat", @"", Write277_TimeFormatType(((global::FENVETIX.LS.UI.Core.Model.TimeFormatType)o.timeFormat)));
-            }
-            if (((global::FENVETIX.LS.UI.Core.Model.TimeZoneFormatType)o.timeZoneFormatType) != global::FENVETIX.LS.UI.Core.Model.TimeZoneFormatType.Code) {
-                WriteAttribute(@"timeZoneFormatType", @"", Write284_TimeZoneFormatType(((global::FENVETIX.LS.UI.Core.Model.TimeZoneFormatType)o.timeZoneFormatType)));
-            }
-            // Only true is written, as "true" via XmlConvert; false is the default and is left
-            // out.
-            if (((global::System.Boolean)o.isEndOfPeriod) != false) {
-                WriteAttribute(@"isEndOfPeriod", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.isEndOfPeriod)));
-            }
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            WriteEndElement((object)o);
         }
+
+        WriteStartElement(n, ns, o, false, null);
+        if (needType) WriteXsiType(@"BaseDateTimeCCTSType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
+        WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+        if (((global::System.Boolean)o.@isOrphanSpecified)) {
+            WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+        }
+        // Each format enum is compared with its own default: Numeric for the date, HoursAndMinutes
+        // for the time and Code for the time zone. Only differing values are written. For example,
+        // dateFormat UsingName with all other settings at their defaults yields a single
+        // dateFormat="UsingName" after id.
+        if (o.@dateFormat != @DateFormatType.Numeric) {
+            WriteAttribute(@"dateFormat", @"", Write274_DateFormatType(((global::FENVETIX.LS.UI.Core.Model.DateFormatType)o.@dateFormat)));
+        }
+        if (o.@timeFormat != @TimeFormatType.HoursAndMinutes) {
+            WriteAttribute(@"timeFormat", @"", Write277_TimeFormatType(((global::FENVETIX.LS.UI.Core.Model.TimeFormatType)o.@timeFormat)));
+        }
+        if (o.@timeZoneFormatType != @TimeZoneFormatType.Code) {
+            WriteAttribute(@"timeZoneFormatType", @"", Write284_TimeZoneFormatType(((global::FENVETIX.LS.UI.Core.Model.TimeZoneFormatType)o.@timeZoneFormatType)));
+        }
+        // The two boolean flags follow the rule that only true is written.
+        if (((global::System.Boolean)o.@isEndOfPeriod)) {
+            WriteAttribute(@"isEndOfPeriod", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isEndOfPeriod)));
+        }
+        if (((global::System.Boolean)o.@useCasualDateFormat)) {
+            WriteAttribute(@"useCasualDateFormat", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@useCasualDateFormat)));
+        }
+        Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+        System.Boolean has_PropertyBag = ((global::System.Boolean)o.@isOrphanSpecified);
+        WriteEndElement(o);
+    }
 
         /// <summary>
         /// Writes a property bag in this order: id and name attributes, an optional nested
@@ -146,39 +150,34 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.PropertyBagType)) {
-                }
-                else {
-                    throw CreateUnknownTypeException((object)o);
-                }
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.PropertyBagType)) throw CreateUnknownTypeException(o);
             }
-            WriteStartElement(n, ns, (object)o, false, null);
+            
+            WriteStartElement(n, ns, o, false, null);
             if (needType) WriteXsiType(@"PropertyBagType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
             WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((global::System.Boolean)o.isOrphanSpecified) != default(global::System.Boolean)) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.isOrphan));
+            }
             WriteAttribute(@"name", @"", ((global::System.String)o.name));
-            // A bag can carry its own single PropertyBag child, separate from the SubPropertyBag
-            // list. It is written before the lists so the element order stays fixed.
+            // The single nested bag is written before the Property and SubPropertyBag lists, and
+            // this order is fixed in the output.
             Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            // A null Property list writes nothing, and an empty list also writes nothing. A null
-            // entry inside the list is skipped, because the element writer returns early on null
-            // when isNullable is false.
-            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PropertyType> a2 = (System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PropertyType>)o.Property;
-            if (a2 != null) {
-                // Elements are written in list order. Duplicates are written once per occurrence,
-                // with no merging.
-                for (int ia2 = 0; ia2 < ((System.Collections.ICollection)a2).Count; ia2++) {
-                    Write595_PropertyType(@"Property", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyType)a2[((int)ia2)]), false, false);
+            global::System.Collections.Generic.List<PropertyType> properties = (global::System.Collections.Generic.List<PropertyType>)o.Property;
+            if (((global::System.Collections.ICollection)properties) != null) {
+                int i = 0;
+                for (i = 0; i < ((global::System.Collections.ICollection)properties).Count; i++) {
+                    Write595_PropertyType(@"Property", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyType)properties[i]), false, false);
                 }
             }
-            // SubPropertyBag entries reuse this same writer under a different element name, so
-            // each sub-bag may nest further bags of its own.
-            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PropertyBagType> a3 = (System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PropertyBagType>)o.SubPropertyBag;
-            if (a3 != null) {
-                for (int ia3 = 0; ia3 < ((System.Collections.ICollection)a3).Count; ia3++) {
-                    Write596_PropertyBagType(@"SubPropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)a3[((int)ia3)]), false, false);
+            global::System.Collections.Generic.List<PropertyBagType> subPropertyBags = (global::System.Collections.Generic.List<PropertyBagType>)o.SubPropertyBag;
+            if (((global::System.Collections.ICollection)subPropertyBags) != null) {
+                int i = 0;
+                for (i = 0; i < ((global::System.Collections.ICollection)subPropertyBags).Count; i++) {
+                    Write596_PropertyBagType(@"SubPropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)subPropertyBags[i]), false, false);
                 }
             }
-            WriteEndElement((object)o);
+            WriteEndElement(o);
         }
 
         /// <summary>
@@ -193,19 +192,19 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.PropertyType)) {
-                }
-                else {
-                    throw CreateUnknownTypeException((object)o);
-                }
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.PropertyType)) throw CreateUnknownTypeException(o);
             }
-            WriteStartElement(n, ns, (object)o, false, null);
+            
+            WriteStartElement(n, ns, o, false, null);
             if (needType) WriteXsiType(@"PropertyType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
             WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((global::System.Boolean)o.isOrphanSpecified) != default(global::System.Boolean)) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.isOrphan));
+            }
             WriteAttribute(@"name", @"", ((global::System.String)o.name));
             WriteAttribute(@"value", @"", ((global::System.String)o.value));
             Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            WriteEndElement((object)o);
+            WriteEndElement(o);
         }
 
         /// <summary>
@@ -259,36 +258,42 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// differ, while the child PropertyBag stays in the base namespace.
         /// </summary>
         private void Write285_DateTimeCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)) {
-                }
-                else {
-                    throw CreateUnknownTypeException((object)o);
-                }
-            }
-            WriteStartElement(n, ns, (object)o, false, null);
-            if (needType) WriteXsiType(@"DateTimeCCTSType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.id));
-            if (((global::FENVETIX.LS.UI.Core.Model.DateFormatType)o.dateFormat) != global::FENVETIX.LS.UI.Core.Model.DateFormatType.Numeric) {
-                WriteAttribute(@"dateFormat", @"", Write274_DateFormatType(((global::FENVETIX.LS.UI.Core.Model.DateFormatType)o.dateFormat)));
-            }
-            if (((global::FENVETIX.LS.UI.Core.Model.TimeFormatType)o.timeFormat) != global::FENVETIX.LS.UI.Core.Model.TimeFormatType.HoursAndMinutes) {
-                WriteAttribute(@"timeFormat", @"", Write277_TimeFormatType(((global::FENVETIX.LS.UI.Core.Model.TimeFormatType)o.timeFormat)));
-            }
-            if (((global::FENVETIX.LS.UI.Core.Model.TimeZoneFormatType)o.timeZoneFormatType) != global::FENVETIX.LS.UI.Core.Model.TimeZoneFormatType.Code) {
-                WriteAttribute(@"timeZoneFormatType", @"", Write284_TimeZoneFormatType(((global::FENVETIX.LS.UI.Core.Model.TimeZoneFormatType)o.timeZoneFormatType)));
-            }
-            if (((global::System.Boolean)o.isEndOfPeriod) != false) {
-                WriteAttribute(@"isEndOfPeriod", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.isEndOfPeriod)));
-            }
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            WriteEndElement((object)o);
+        if ((object)o == null) {
+            if (isNullable) WriteNullTagLiteral(n, ns);
+            return;
         }
+        if (!needType) {
+            System.Type t = o.GetType();
+            if (t != typeof(global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)) {
+                throw CreateUnknownTypeException(o);
+            }
+        }
+
+        WriteStartElement(n, ns, o, false, null);
+        if (needType) WriteXsiType(@"DateTimeCCTSType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+        WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+        if (((global::System.Boolean)o.@isOrphanSpecified)) {
+            WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+        }
+        if (o.@dateFormat != @DateFormatType.Numeric) {
+            WriteAttribute(@"dateFormat", @"", Write274_DateFormatType(((global::FENVETIX.LS.UI.Core.Model.DateFormatType)o.@dateFormat)));
+        }
+        if (o.@timeFormat != @TimeFormatType.HoursAndMinutes) {
+            WriteAttribute(@"timeFormat", @"", Write277_TimeFormatType(((global::FENVETIX.LS.UI.Core.Model.TimeFormatType)o.@timeFormat)));
+        }
+        if (o.@timeZoneFormatType != @TimeZoneFormatType.Code) {
+            WriteAttribute(@"timeZoneFormatType", @"", Write284_TimeZoneFormatType(((global::FENVETIX.LS.UI.Core.Model.TimeZoneFormatType)o.@timeZoneFormatType)));
+        }
+        if (((global::System.Boolean)o.@isEndOfPeriod)) {
+            WriteAttribute(@"isEndOfPeriod", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isEndOfPeriod)));
+        }
+        if (((global::System.Boolean)o.@useCasualDateFormat)) {
+            WriteAttribute(@"useCasualDateFormat", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@useCasualDateFormat)));
+        }
+        Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+        System.Boolean has_PropertyBag = ((global::System.Boolean)o.@isOrphanSpecified);
+        WriteEndElement(o);
+    }
 
         /// <summary>
         /// Duration settings have no default values to compare against. Each attribute is written
@@ -296,42 +301,42 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// silently dropped.
         /// </summary>
         private void Write283_BaseDurationCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.BaseDurationCCTSType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.BaseDurationCCTSType)) {
-                }
-                else if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)) {
-                    // The derived duration type goes to its own writer with needType true, so an
-                    // xsi:type is written for it.
+        if ((object)o == null) {
+            if (isNullable) WriteNullTagLiteral(n, ns);
+            return;
+        }
+        if (!needType) {
+            System.Type t = o.GetType();
+            if (t != typeof(global::FENVETIX.LS.UI.Core.Model.BaseDurationCCTSType)) {
+                if (t == typeof(global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)) {
                     Write282_DurationCCTSType(n, ns, (global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)o, isNullable, true);
                     return;
                 }
-                else {
-                    throw CreateUnknownTypeException((object)o);
-                }
+                throw CreateUnknownTypeException(o);
             }
-            WriteStartElement(n, ns, (object)o, false, null);
-            if (needType) WriteXsiType(@"BaseDurationCCTSType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.id));
-            // smallestVisibleUnitType is written only when smallestVisibleUnitTypeSpecified is
-            // true. The flag and the value must be set together.
-            if (o.smallestVisibleUnitTypeSpecified) {
-                WriteAttribute(@"smallestVisibleUnitType", @"", Write280_SmallestVisibleUnitType(((global::FENVETIX.LS.UI.Core.Model.SmallestVisibleUnitType)o.smallestVisibleUnitType)));
-            }
-            if (o.unitTypeSpecified) {
-                WriteAttribute(@"unitType", @"", Write281_DurationUnitType(((global::FENVETIX.LS.UI.Core.Model.DurationUnitType)o.unitType)));
-            }
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            {
-                var dummySmallestVisibleUnitTypeValueOnlyToAvoidWarning = o.smallestVisibleUnitTypeSpecified;
-                var dummyUnitTypeValueOnlyToAvoidWarning = o.unitTypeSpecified;
-            }
-            WriteEndElement((object)o);
         }
+
+        WriteStartElement(n, ns, o, false, null);
+        if (needType) WriteXsiType(@"BaseDurationCCTSType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
+        WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+        if (((global::System.Boolean)o.@isOrphanSpecified)) {
+            WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+        }
+        // Both duration enums are controlled by Specified flags, not by a default comparison. Any
+        // member, including the first one, is written when flagged. An unflagged value is dropped
+        // whatever it holds.
+        if (((global::System.Boolean)o.@smallestVisibleUnitTypeSpecified)) {
+            WriteAttribute(@"smallestVisibleUnitType", @"", Write280_SmallestVisibleUnitType(((global::FENVETIX.LS.UI.Core.Model.SmallestVisibleUnitType)o.@smallestVisibleUnitType)));
+        }
+        if (((global::System.Boolean)o.@unitTypeSpecified)) {
+            WriteAttribute(@"unitType", @"", Write281_DurationUnitType(((global::FENVETIX.LS.UI.Core.Model.DurationUnitType)o.@unitType)));
+        }
+        Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+        System.Boolean has_PropertyBag = ((global::System.Boolean)o.@isOrphanSpecified);
+        System.Boolean has_SmallestVisibleUnitType = ((global::System.Boolean)o.@smallestVisibleUnitTypeSpecified);
+        System.Boolean has_UnitType = ((global::System.Boolean)o.@unitTypeSpecified);
+        WriteEndElement(o);
+    }
 
         /// <summary>
         /// Maps duration units to XML text. Values outside the listed members throw instead of
@@ -376,68 +381,74 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// the xsi:type differs.
         /// </summary>
         private void Write282_DurationCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.DurationCCTSType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)) {
-                }
-                else {
-                    throw CreateUnknownTypeException((object)o);
-                }
-            }
-            WriteStartElement(n, ns, (object)o, false, null);
-            if (needType) WriteXsiType(@"DurationCCTSType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.id));
-            if (o.smallestVisibleUnitTypeSpecified) {
-                WriteAttribute(@"smallestVisibleUnitType", @"", Write280_SmallestVisibleUnitType(((global::FENVETIX.LS.UI.Core.Model.SmallestVisibleUnitType)o.smallestVisibleUnitType)));
-            }
-            if (o.unitTypeSpecified) {
-                WriteAttribute(@"unitType", @"", Write281_DurationUnitType(((global::FENVETIX.LS.UI.Core.Model.DurationUnitType)o.unitType)));
-            }
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            {
-                var dummySmallestVisibleUnitTypeValueOnlyToAvoidWarning = o.smallestVisibleUnitTypeSpecified;
-                var dummyUnitTypeValueOnlyToAvoidWarning = o.unitTypeSpecified;
-            }
-            WriteEndElement((object)o);
+        if ((object)o == null) {
+            if (isNullable) WriteNullTagLiteral(n, ns);
+            return;
         }
+        if (!needType) {
+            System.Type t = o.GetType();
+            if (t != typeof(global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)) {
+                throw CreateUnknownTypeException(o);
+            }
+        }
+
+        WriteStartElement(n, ns, o, false, null);
+        if (needType) WriteXsiType(@"DurationCCTSType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+        WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+        if (((global::System.Boolean)o.@isOrphanSpecified)) {
+            WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+        }
+        if (((global::System.Boolean)o.@smallestVisibleUnitTypeSpecified)) {
+            WriteAttribute(@"smallestVisibleUnitType", @"", Write280_SmallestVisibleUnitType(((global::FENVETIX.LS.UI.Core.Model.SmallestVisibleUnitType)o.@smallestVisibleUnitType)));
+        }
+        if (((global::System.Boolean)o.@unitTypeSpecified)) {
+            WriteAttribute(@"unitType", @"", Write281_DurationUnitType(((global::FENVETIX.LS.UI.Core.Model.DurationUnitType)o.@unitType)));
+        }
+        Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+        System.Boolean has_PropertyBag = ((global::System.Boolean)o.@isOrphanSpecified);
+        System.Boolean has_SmallestVisibleUnitType = ((global::System.Boolean)o.@smallestVisibleUnitTypeSpecified);
+        System.Boolean has_UnitType = ((global::System.Boolean)o.@unitTypeSpecified);
+        WriteEndElement(o);
+    }
 
         /// <summary>
         /// interpretAsInteger is written only when true, and presentationMode only when it is not
         /// IDAndDescription. The reader must treat absent attributes as exactly those defaults.
         /// </summary>
         private void Write289_BaseIdentifierCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.BaseIdentifierCCTSType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.BaseIdentifierCCTSType)) {
-                }
-                else if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)) {
+        if ((object)o == null) {
+            if (isNullable) WriteNullTagLiteral(n, ns);
+            return;
+        }
+        if (!needType) {
+            System.Type t = o.GetType();
+            if (t != typeof(global::FENVETIX.LS.UI.Core.Model.BaseIdentifierCCTSType)) {
+                if (t == typeof(global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)) {
                     Write288_IdentifierCCTSType(n, ns, (global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)o, isNullable, true);
                     return;
                 }
-                else {
-                    throw CreateUnknownTypeException((object)o);
-                }
+                throw CreateUnknownTypeException(o);
             }
-            WriteStartElement(n, ns, (object)o, false, null);
-            if (needType) WriteXsiType(@"BaseIdentifierCCTSType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.id));
-            if (((global::System.Boolean)o.interpretAsInteger) != false) {
-                WriteAttribute(@"interpretAsInteger", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.interpretAsInteger)));
-            }
-            if (((global::FENVETIX.LS.UI.Core.Model.IdentifierPresentationModeType)o.presentationMode) != global::FENVETIX.LS.UI.Core.Model.IdentifierPresentationModeType.IDAndDescription) {
-                WriteAttribute(@"presentationMode", @"", Write287_IdentifierPresentationModeType(((global::FENVETIX.LS.UI.Core.Model.IdentifierPresentationModeType)o.presentationMode)));
-            }
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            WriteEndElement((object)o);
         }
+
+        WriteStartElement(n, ns, o, false, null);
+        if (needType) WriteXsiType(@"BaseIdentifierCCTSType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
+        WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+        if (((global::System.Boolean)o.@isOrphanSpecified)) {
+            WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+        }
+        // Only true is written, and absence means false.
+        if (((global::System.Boolean)o.@interpretAsInteger)) {
+            WriteAttribute(@"interpretAsInteger", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@interpretAsInteger)));
+        }
+        // IDAndDescription is the implied presentation mode and is never written.
+        if (o.@presentationMode != @IdentifierPresentationModeType.IDAndDescription) {
+            WriteAttribute(@"presentationMode", @"", Write287_IdentifierPresentationModeType(((global::FENVETIX.LS.UI.Core.Model.IdentifierPresentationModeType)o.@presentationMode)));
+        }
+        Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+        System.Boolean has_PropertyBag = ((global::System.Boolean)o.@isOrphanSpecified);
+        WriteEndElement(o);
+    }
 
         /// <summary>
         /// An unlisted numeric value throws, carrying the number and the enum's full name.
@@ -458,60 +469,68 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// IDAndDescription.
         /// </summary>
         private void Write288_IdentifierCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)) {
-                }
-                else {
-                    throw CreateUnknownTypeException((object)o);
-                }
-            }
-            WriteStartElement(n, ns, (object)o, false, null);
-            if (needType) WriteXsiType(@"IdentifierCCTSType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.id));
-            if (((global::System.Boolean)o.interpretAsInteger) != false) {
-                WriteAttribute(@"interpretAsInteger", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.interpretAsInteger)));
-            }
-            if (((global::FENVETIX.LS.UI.Core.Model.IdentifierPresentationModeType)o.presentationMode) != global::FENVETIX.LS.UI.Core.Model.IdentifierPresentationModeType.IDAndDescription) {
-                WriteAttribute(@"presentationMode", @"", Write287_IdentifierPresentationModeType(((global::FENVETIX.LS.UI.Core.Model.IdentifierPresentationModeType)o.presentationMode)));
-            }
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            WriteEndElement((object)o);
+        if ((object)o == null) {
+            if (isNullable) WriteNullTagLiteral(n, ns);
+            return;
         }
+        if (!needType) {
+            System.Type t = o.GetType();
+            if (t != typeof(global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)) {
+                throw CreateUnknownTypeException(o);
+            }
+        }
+
+        WriteStartElement(n, ns, o, false, null);
+        if (needType) WriteXsiType(@"IdentifierCCTSType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+        WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+        if (((global::System.Boolean)o.@isOrphanSpecified)) {
+            WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+        }
+        if (((global::System.Boolean)o.@interpretAsInteger)) {
+            WriteAttribute(@"interpretAsInteger", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@interpretAsInteger)));
+        }
+        if (o.@presentationMode != @IdentifierPresentationModeType.IDAndDescription) {
+            WriteAttribute(@"presentationMode", @"", Write287_IdentifierPresentationModeType(((global::FENVETIX.LS.UI.Core.Model.IdentifierPresentationModeType)o.@presentationMode)));
+        }
+        Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+        System.Boolean has_PropertyBag = ((global::System.Boolean)o.@isOrphanSpecified);
+        WriteEndElement(o);
+    }
 
         /// <summary>
         /// Only timeFormat is written, and only when it is not HoursAndMinutes. Time configurations
         /// carry no date or time-zone attributes.
         /// </summary>
         private void Write279_BaseTimeCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.BaseTimeCCTSType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((object)(o) == null) {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
+            // With needType false the runtime type must match exactly; the one known subclass,
+            // TimeCCTSType, is handed to its own writer with needType true so the element carries
+            // an xsi:type, and any other subclass throws rather than losing its extra members.
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.BaseTimeCCTSType)) {
-                }
-                else if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)) {
-                    Write278_TimeCCTSType(n, ns, (global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)o, isNullable, true);
-                    return;
-                }
-                else {
-                    throw CreateUnknownTypeException((object)o);
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.BaseTimeCCTSType)) {
+                    if (t == typeof(FENVETIX.LS.UI.Core.Model.TimeCCTSType)) {
+                        Write278_TimeCCTSType(n, ns, ((FENVETIX.LS.UI.Core.Model.TimeCCTSType)(o)), isNullable, true);
+                        return;
+                    }
+                    throw CreateUnknownTypeException(o);
                 }
             }
-            WriteStartElement(n, ns, (object)o, false, null);
+            WriteStartElement(n, ns, o, false, null);
             if (needType) WriteXsiType(@"BaseTimeCCTSType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.id));
-            if (((global::FENVETIX.LS.UI.Core.Model.TimeFormatType)o.timeFormat) != global::FENVETIX.LS.UI.Core.Model.TimeFormatType.HoursAndMinutes) {
-                WriteAttribute(@"timeFormat", @"", Write277_TimeFormatType(((global::FENVETIX.LS.UI.Core.Model.TimeFormatType)o.timeFormat)));
+            WriteAttribute(@"id", @"", ((string)(o.id)));
+            if (((bool)(o.isOrphanSpecified))) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
             }
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            WriteEndElement((object)o);
+            // HoursAndMinutes is the default and is omitted; None is a real value and is written.
+            if (((FENVETIX.LS.UI.Core.Model.TimeFormatType)(o.timeFormat)) != FENVETIX.LS.UI.Core.Model.TimeFormatType.HoursAndMinutes) {
+                WriteAttribute(@"timeFormat", @"", Write277_TimeFormatType(((FENVETIX.LS.UI.Core.Model.TimeFormatType)(o.timeFormat))));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            WriteEndElement(o);
         }
 
         /// <summary>
@@ -519,114 +538,127 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// writer.
         /// </summary>
         private void Write278_TimeCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.TimeCCTSType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((object)(o) == null) {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)) {
-                }
-                else {
-                    throw CreateUnknownTypeException((object)o);
-                }
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.TimeCCTSType)) throw CreateUnknownTypeException(o);
             }
-            WriteStartElement(n, ns, (object)o, false, null);
+            WriteStartElement(n, ns, o, false, null);
+            // The xsi:type for this derived type names the uxview namespace, while its PropertyBag
+            // child stays in the base namespace, so a reader must resolve the two separately.
             if (needType) WriteXsiType(@"TimeCCTSType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.id));
-            if (((global::FENVETIX.LS.UI.Core.Model.TimeFormatType)o.timeFormat) != global::FENVETIX.LS.UI.Core.Model.TimeFormatType.HoursAndMinutes) {
-                WriteAttribute(@"timeFormat", @"", Write277_TimeFormatType(((global::FENVETIX.LS.UI.Core.Model.TimeFormatType)o.timeFormat)));
+            WriteAttribute(@"id", @"", ((string)(o.id)));
+            if (((bool)(o.isOrphanSpecified))) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
             }
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            WriteEndElement((object)o);
+            if (((FENVETIX.LS.UI.Core.Model.TimeFormatType)(o.timeFormat)) != FENVETIX.LS.UI.Core.Model.TimeFormatType.HoursAndMinutes) {
+                WriteAttribute(@"timeFormat", @"", Write277_TimeFormatType(((FENVETIX.LS.UI.Core.Model.TimeFormatType)(o.timeFormat))));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            WriteEndElement(o);
         }
 
         /// <summary>
         /// Only dateFormat is written, and only when it is not Numeric.
         /// </summary>
         private void Write276_BaseDateCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.BaseDateCCTSType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.BaseDateCCTSType)) {
-                }
-                else if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.DateCCTSType)) {
+        if ((object)o == null) {
+            if (isNullable) WriteNullTagLiteral(n, ns);
+            return;
+        }
+        if (!needType) {
+            System.Type t = o.GetType();
+            if (t != typeof(global::FENVETIX.LS.UI.Core.Model.BaseDateCCTSType)) {
+                if (t == typeof(global::FENVETIX.LS.UI.Core.Model.DateCCTSType)) {
                     Write275_DateCCTSType(n, ns, (global::FENVETIX.LS.UI.Core.Model.DateCCTSType)o, isNullable, true);
                     return;
                 }
-                else {
-                    throw CreateUnknownTypeException((object)o);
-                }
+                throw CreateUnknownTypeException(o);
             }
-            WriteStartElement(n, ns, (object)o, false, null);
-            if (needType) WriteXsiType(@"BaseDateCCTSType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.id));
-            if (((global::FENVETIX.LS.UI.Core.Model.DateFormatType)o.dateFormat) != global::FENVETIX.LS.UI.Core.Model.DateFormatType.Numeric) {
-                WriteAttribute(@"dateFormat", @"", Write274_DateFormatType(((global::FENVETIX.LS.UI.Core.Model.DateFormatType)o.dateFormat)));
-            }
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            WriteEndElement((object)o);
         }
+
+        WriteStartElement(n, ns, o, false, null);
+        if (needType) WriteXsiType(@"BaseDateCCTSType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
+        WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+        if (((global::System.Boolean)o.@isOrphanSpecified)) {
+            WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+        }
+        // Numeric is the implied date format and is omitted.
+        if (o.@dateFormat != @DateFormatType.Numeric) {
+            WriteAttribute(@"dateFormat", @"", Write274_DateFormatType(((global::FENVETIX.LS.UI.Core.Model.DateFormatType)o.@dateFormat)));
+        }
+        Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+        System.Boolean has_PropertyBag = ((global::System.Boolean)o.@isOrphanSpecified);
+        WriteEndElement(o);
+    }
 
         /// <summary>
         /// Writes the derived date type with the same defaulted dateFormat rule as the base writer.
         /// </summary>
         private void Write275_DateCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.DateCCTSType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.DateCCTSType)) {
-                }
-                else {
-                    throw CreateUnknownTypeException((object)o);
-                }
-            }
-            WriteStartElement(n, ns, (object)o, false, null);
-            if (needType) WriteXsiType(@"DateCCTSType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.id));
-            if (((global::FENVETIX.LS.UI.Core.Model.DateFormatType)o.dateFormat) != global::FENVETIX.LS.UI.Core.Model.DateFormatType.Numeric) {
-                WriteAttribute(@"dateFormat", @"", Write274_DateFormatType(((global::FENVETIX.LS.UI.Core.Model.DateFormatType)o.dateFormat)));
-            }
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            WriteEndElement((object)o);
+        if ((object)o == null) {
+            if (isNullable) WriteNullTagLiteral(n, ns);
+            return;
         }
+        if (!needType) {
+            System.Type t = o.GetType();
+            if (t != typeof(global::FENVETIX.LS.UI.Core.Model.DateCCTSType)) {
+                throw CreateUnknownTypeException(o);
+            }
+        }
+
+        WriteStartElement(n, ns, o, false, null);
+        if (needType) WriteXsiType(@"DateCCTSType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+        WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+        if (((global::System.Boolean)o.@isOrphanSpecified)) {
+            WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+        }
+        if (o.@dateFormat != @DateFormatType.Numeric) {
+            WriteAttribute(@"dateFormat", @"", Write274_DateFormatType(((global::FENVETIX.LS.UI.Core.Model.DateFormatType)o.@dateFormat)));
+        }
+        Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+        System.Boolean has_PropertyBag = ((global::System.Boolean)o.@isOrphanSpecified);
+        WriteEndElement(o);
+    }
 
         /// <summary>
         /// codePresentationMode is written only when it is not CodeAndValue. The derived
         /// CodeCCTSType adds sort order and switch flags that this base writer never emits.
         /// </summary>
         private void Write293_BaseCodeCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.BaseCodeCCTSType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.BaseCodeCCTSType)) {
-                }
-                else if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)) {
+        if ((object)o == null) {
+            if (isNullable) WriteNullTagLiteral(n, ns);
+            return;
+        }
+        if (!needType) {
+            System.Type t = o.GetType();
+            if (t != typeof(global::FENVETIX.LS.UI.Core.Model.BaseCodeCCTSType)) {
+                if (t == typeof(global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)) {
+                    // needType is forced to true so that the reader receives an xsi:type and can
+                    // rebuild the derived type with its extra attributes.
                     Write292_CodeCCTSType(n, ns, (global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)o, isNullable, true);
                     return;
                 }
-                else {
-                    throw CreateUnknownTypeException((object)o);
-                }
+                throw CreateUnknownTypeException(o);
             }
-            WriteStartElement(n, ns, (object)o, false, null);
-            if (needType) WriteXsiType(@"BaseCodeCCTSType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.id));
-            if (((global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType)o.codePresentationMode) != global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType.CodeAndValue) {
-                WriteAttribute(@"codePresentationMode", @"", Write290_CodePresentationModeType(((global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType)o.codePresentationMode)));
-            }
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            WriteEndElement((object)o);
         }
+
+        WriteStartElement(n, ns, o, false, null);
+        if (needType) WriteXsiType(@"BaseCodeCCTSType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
+        WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+        if (((global::System.Boolean)o.@isOrphanSpecified)) {
+            WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+        }
+        if (o.@codePresentationMode != @CodePresentationModeType.CodeAndValue) {
+            WriteAttribute(@"codePresentationMode", @"", Write290_CodePresentationModeType(((global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType)o.@codePresentationMode)));
+        }
+        Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+        System.Boolean has_PropertyBag = ((global::System.Boolean)o.@isOrphanSpecified);
+        WriteEndElement(o);
+    }
 
         /// <summary>
         /// Shared by the code and unit writers, so a change here affects both kinds of
@@ -648,33 +680,43 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// written only when true, to the base code attributes.
         /// </summary>
         private void Write292_CodeCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.CodeCCTSType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)) {
-                }
-                else {
-                    throw CreateUnknownTypeException((object)o);
-                }
-            }
-            WriteStartElement(n, ns, (object)o, false, null);
-            if (needType) WriteXsiType(@"CodeCCTSType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.id));
-            if (((global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType)o.codePresentationMode) != global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType.CodeAndValue) {
-                WriteAttribute(@"codePresentationMode", @"", Write290_CodePresentationModeType(((global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType)o.codePresentationMode)));
-            }
-            if (((global::FENVETIX.LS.UI.Core.Model.ValueHelpSortOrderType)o.valueHelpSortOrder) != global::FENVETIX.LS.UI.Core.Model.ValueHelpSortOrderType.Standard) {
-                WriteAttribute(@"valueHelpSortOrder", @"", Write291_ValueHelpSortOrderType(((global::FENVETIX.LS.UI.Core.Model.ValueHelpSortOrderType)o.valueHelpSortOrder)));
-            }
-            if (((global::System.Boolean)o.switchToInputOnEmptyCodes) != false) {
-                WriteAttribute(@"switchToInputOnEmptyCodes", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.switchToInputOnEmptyCodes)));
-            }
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            WriteEndElement((object)o);
+        if ((object)o == null) {
+            if (isNullable) WriteNullTagLiteral(n, ns);
+            return;
         }
+        if (!needType) {
+            System.Type t = o.GetType();
+            if (t != typeof(global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)) {
+                throw CreateUnknownTypeException(o);
+            }
+        }
+
+        WriteStartElement(n, ns, o, false, null);
+        if (needType) WriteXsiType(@"CodeCCTSType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+        WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+        if (((global::System.Boolean)o.@isOrphanSpecified)) {
+            WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+        }
+        if (o.@codePresentationMode != @CodePresentationModeType.CodeAndValue) {
+            WriteAttribute(@"codePresentationMode", @"", Write290_CodePresentationModeType(((global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType)o.@codePresentationMode)));
+        }
+        // Standard is the implied sort order and is omitted. Only the other four members appear in
+        // the XML.
+        if (o.@valueHelpSortOrder != @ValueHelpSortOrderType.Standard) {
+            WriteAttribute(@"valueHelpSortOrder", @"", Write291_ValueHelpSortOrderType(((global::FENVETIX.LS.UI.Core.Model.ValueHelpSortOrderType)o.@valueHelpSortOrder)));
+        }
+        // Unlike its neighbours, this attribute has no default test or Specified flag. It is
+        // passed to WriteAttribute whatever its value.
+        WriteAttribute(@"customOrderConfig", @"", ((global::System.String)o.@customOrderConfig));
+        // The boolean is emitted only when true, so an absent attribute means false. When present,
+        // the text is the XML Schema form, "true".
+        if (((global::System.Boolean)o.@switchToInputOnEmptyCodes)) {
+            WriteAttribute(@"switchToInputOnEmptyCodes", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@switchToInputOnEmptyCodes)));
+        }
+        Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+        System.Boolean has_PropertyBag = ((global::System.Boolean)o.@isOrphanSpecified);
+        WriteEndElement(o);
+    }
 
         /// <summary>
         /// Standard is the default and is never emitted by the caller. The other three values are
@@ -697,30 +739,35 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// have no sort order or switch flag.
         /// </summary>
         private void Write295_BaseUnitCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.BaseUnitCCTSType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+            if ((object)(o) == null) {
                 if (isNullable) WriteNullTagLiteral(n, ns);
                 return;
             }
+            // Same dispatch as the time config: an exact BaseUnitCCTSType is written here,
+            // UnitCCTSType is forwarded with needType true so xsi:type marks it, and any other
+            // derived type is rejected.
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.BaseUnitCCTSType)) {
-                }
-                else if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)) {
-                    Write296_UnitCCTSType(n, ns, (global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)o, isNullable, true);
-                    return;
-                }
-                else {
-                    throw CreateUnknownTypeException((object)o);
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.BaseUnitCCTSType)) {
+                    if (t == typeof(FENVETIX.LS.UI.Core.Model.UnitCCTSType)) {
+                        Write296_UnitCCTSType(n, ns, ((FENVETIX.LS.UI.Core.Model.UnitCCTSType)(o)), isNullable, true);
+                        return;
+                    }
+                    throw CreateUnknownTypeException(o);
                 }
             }
-            WriteStartElement(n, ns, (object)o, false, null);
+            WriteStartElement(n, ns, o, false, null);
             if (needType) WriteXsiType(@"BaseUnitCCTSType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.id));
-            if (((global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType)o.codePresentationMode) != global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType.CodeAndValue) {
-                WriteAttribute(@"codePresentationMode", @"", Write290_CodePresentationModeType(((global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType)o.codePresentationMode)));
+            WriteAttribute(@"id", @"", ((string)(o.id)));
+            if (((bool)(o.isOrphanSpecified))) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
             }
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            WriteEndElement((object)o);
+            // CodeOnly is the default presentation and is left out.
+            if (((FENVETIX.LS.UI.Core.Model.CodePresentationModeType)(o.codePresentationMode)) != FENVETIX.LS.UI.Core.Model.CodePresentationModeType.CodeOnly) {
+                WriteAttribute(@"codePresentationMode", @"", Write290_CodePresentationModeType(((FENVETIX.LS.UI.Core.Model.CodePresentationModeType)(o.codePresentationMode))));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            WriteEndElement(o);
         }
 
         /// <summary>
@@ -728,26 +775,40 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// xsi:type differs.
         /// </summary>
         private void Write296_UnitCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.UnitCCTSType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)) {
-                }
-                else {
-                    throw CreateUnknownTypeException((object)o);
-                }
-            }
-            WriteStartElement(n, ns, (object)o, false, null);
-            if (needType) WriteXsiType(@"UnitCCTSType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            WriteAttribute(@"id", @"", ((global::System.String)o.id));
-            if (((global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType)o.codePresentationMode) != global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType.CodeAndValue) {
-                WriteAttribute(@"codePresentationMode", @"", Write290_CodePresentationModeType(((global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType)o.codePresentationMode)));
-            }
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
-            WriteEndElement((object)o);
+        // For a null descriptor, an xsi:nil element is written only when the caller allows null.
+        // Otherwise nothing is emitted at all, so the element is simply absent.
+        if ((object)o == null) {
+            if (isNullable) WriteNullTagLiteral(n, ns);
+            return;
         }
+        if (!needType) {
+            System.Type t = o.GetType();
+            if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)) {
+                throw CreateUnknownTypeException(o);
+            }
+        }
+
+        WriteStartElement(n, ns, o, false, null);
+        // The type name goes in the uxview namespace, not base-1.0. A reader resolving xsi:type
+        // must find it there.
+        if (needType) WriteXsiType(@"UnitCCTSType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+        WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+        // The isOrphan attribute depends on the companion Specified flag, not on its own value.
+        // When the flag is set, false is written as well. When the flag is clear, the attribute is
+        // left out even if isOrphan is true.
+        if (((global::System.Boolean)o.@isOrphanSpecified)) {
+            WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+        }
+        // CodeAndValue is treated as the default and never written. A reader must therefore map a
+        // missing codePresentationMode to CodeAndValue, or the setting changes on the way back in.
+        if (o.@codePresentationMode != @CodePresentationModeType.CodeAndValue) {
+            WriteAttribute(@"codePresentationMode", @"", Write290_CodePresentationModeType(((global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType)o.@codePresentationMode)));
+        }
+        // The property bag is a child element, so it must come after every WriteAttribute call.
+        // Once element content has started, no further attributes can be added to the start tag.
+        Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+        System.Boolean has_PropertyBag = ((global::System.Boolean)o.@isOrphanSpecified);
+        WriteEndElement(o);
+    }
     }
 }

@@ -7144,7 +7144,7 @@ WriteEndElement(o);
             }
 
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"FarcasterDataKPITileType", @"http://ui.vendor.example/a1s/cd/oberon/uimodelchange-1.0");
+            if (needType) WriteXsiType(@"FarcasterDataKPITileType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
             WriteAttribute(@"id", @"", o.id);
             WriteAttribute(@"kpiId", @"", o.kpiId);
             if (o.indexSpecified) {
@@ -7164,7 +7164,7 @@ WriteEndElement(o);
             }
 
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"FarcasterDataCommonTaskTileType", @"http://ui.vendor.example/a1s/cd/oberon/uimodelchange-1.0");
+            if (needType) WriteXsiType(@"FarcasterDataCommonTaskTileType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
             WriteAttribute(@"id", @"", o.id);
             WriteAttribute(@"workCenterId", @"", o.workCenterId);
             WriteAttribute(@"workCenterViewId", @"", o.workCenterViewId);
@@ -7192,7 +7192,7 @@ WriteEndElement(o);
             }
 
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"FarcasterDataLinkTileType", @"http://ui.vendor.example/a1s/cd/oberon/uimodelchange-1.0");
+            if (needType) WriteXsiType(@"FarcasterDataLinkTileType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
             WriteAttribute(@"id", @"", o.id);
             WriteAttribute(@"imgSource", @"", o.imgSource);
             WriteAttribute(@"url", @"", o.url);
@@ -7216,7 +7216,7 @@ WriteEndElement(o);
             }
 
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"FarcasterDataQuicklinkTileType", @"http://ui.vendor.example/a1s/cd/oberon/uimodelchange-1.0");
+            if (needType) WriteXsiType(@"FarcasterDataQuicklinkTileType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
             WriteAttribute(@"id", @"", o.id);
             WriteAttribute(@"quicklinkHash", @"", o.quicklinkHash);
             WriteAttribute(@"owlPath", @"", o.owlPath);
@@ -7237,7 +7237,7 @@ WriteEndElement(o);
             }
 
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"FarcasterDataFioriTileType", @"http://ui.vendor.example/a1s/cd/oberon/uimodelchange-1.0");
+            if (needType) WriteXsiType(@"FarcasterDataFioriTileType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
             WriteAttribute(@"id", @"", o.id);
             WriteAttribute(@"tileFloorplanPath", @"", o.tileFloorplanPath);
             // index is written after id and tileFloorplanPath here but first in the group writer.
@@ -7327,7 +7327,7 @@ WriteEndElement(o);
             }
 
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"FarcasterDataNewsTileType", @"http://ui.vendor.example/a1s/cd/oberon/uimodelchange-1.0");
+            if (needType) WriteXsiType(@"FarcasterDataNewsTileType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
             WriteAttribute(@"id", @"", o.id);
             WriteAttribute(@"url", @"", o.url);
             if (o.indexSpecified) {
@@ -7966,14 +7966,14 @@ WriteEndElement(o);
             }
             this.WriteStartElement(n, ns, o, false, null);
             if ((needType == true)) {
-                this.WriteXsiType("DataElementType", "http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0");
+                this.WriteXsiType("DataElementType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
             this.WriteAttribute("id", "", o.id);
             if ((o.isOrphanSpecified == true)) {
                 this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
             }
             this.WriteAttribute("path", "", o.path);
-            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
             this.WriteEndElement(o);
         }
         
@@ -7993,22 +7993,22 @@ WriteEndElement(o);
             }
             this.WriteStartElement(n, ns, o, false, null);
             if ((needType == true)) {
-                this.WriteXsiType("DataElementsRefType", "http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0");
+                this.WriteXsiType("DataElementsRefType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
             this.WriteAttribute("id", "", o.id);
             if ((o.isOrphanSpecified == true)) {
                 this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
             }
-            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
             System.Collections.Generic.List<DataElementType> a = o.DataElement;
             if ((a != null)) {
                 for (int i = 0; (i < a.Count); i = (i + 1)) {
-                    this.Write2293_DataElementType("DataElement", "http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0", ((DataElementType)(a[i])), false, false);
+                    this.Write2293_DataElementType("DataElement", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((DataElementType)(a[i])), false, false);
                 }
             }
             // JScriptSource comes after all DataElement children. A null script writes no element,
             // but an empty string writes an empty element.
-            this.WriteElementString("JScriptSource", "http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0", o.JScriptSource);
+            this.WriteElementString("JScriptSource", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", o.JScriptSource);
             this.WriteEndElement(o);
         }
         
@@ -8027,7 +8027,7 @@ WriteEndElement(o);
             }
             this.WriteStartElement(n, ns, o, false, null);
             if ((needType == true)) {
-                this.WriteXsiType("ActionRefType", "http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0");
+                this.WriteXsiType("ActionRefType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
             this.WriteAttribute("id", "", o.id);
             if ((o.isOrphanSpecified == true)) {
@@ -8035,7 +8035,7 @@ WriteEndElement(o);
             }
             this.WriteAttribute("eventHandler", "", o.eventHandler);
             this.WriteAttribute("operation", "", o.operation);
-            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
             this.WriteEndElement(o);
         }
         
@@ -8055,17 +8055,17 @@ WriteEndElement(o);
             }
             this.WriteStartElement(n, ns, o, false, null);
             if ((needType == true)) {
-                this.WriteXsiType("ActionsRefType", "http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0");
+                this.WriteXsiType("ActionsRefType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
             this.WriteAttribute("id", "", o.id);
             if ((o.isOrphanSpecified == true)) {
                 this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
             }
-            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
             System.Collections.Generic.List<ActionRefType> a = o.Action;
             if ((a != null)) {
                 for (int i = 0; (i < a.Count); i = (i + 1)) {
-                    this.Write2295_ActionRefType("Action", "http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0", ((ActionRefType)(a[i])), false, false);
+                    this.Write2295_ActionRefType("Action", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((ActionRefType)(a[i])), false, false);
                 }
             }
             this.WriteEndElement(o);
@@ -8086,7 +8086,7 @@ WriteEndElement(o);
             }
             this.WriteStartElement(n, ns, o, false, null);
             if ((needType == true)) {
-                this.WriteXsiType("QueryRefType", "http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0");
+                this.WriteXsiType("QueryRefType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
             this.WriteAttribute("id", "", o.id);
             if ((o.isOrphanSpecified == true)) {
@@ -8094,7 +8094,7 @@ WriteEndElement(o);
             }
             this.WriteAttribute("query", "", o.query);
             this.WriteAttribute("defaultSet", "", o.defaultSet);
-            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
             this.WriteEndElement(o);
         }
         
@@ -8114,17 +8114,17 @@ WriteEndElement(o);
             }
             this.WriteStartElement(n, ns, o, false, null);
             if ((needType == true)) {
-                this.WriteXsiType("QueriesRefType", "http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0");
+                this.WriteXsiType("QueriesRefType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
             this.WriteAttribute("id", "", o.id);
             if ((o.isOrphanSpecified == true)) {
                 this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
             }
-            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
             System.Collections.Generic.List<QueryRefType> a = o.Query;
             if ((a != null)) {
                 for (int i = 0; (i < a.Count); i = (i + 1)) {
-                    this.Write2297_QueryRefType("Query", "http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0", ((QueryRefType)(a[i])), false, false);
+                    this.Write2297_QueryRefType("Query", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((QueryRefType)(a[i])), false, false);
                 }
             }
             this.WriteEndElement(o);
@@ -8145,7 +8145,7 @@ WriteEndElement(o);
             }
             this.WriteStartElement(n, ns, o, false, null);
             if ((needType == true)) {
-                this.WriteXsiType("KeyIdentificationType", "http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0");
+                this.WriteXsiType("KeyIdentificationType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
             this.WriteAttribute("id", "", o.id);
             if ((o.isOrphanSpecified == true)) {
@@ -8156,7 +8156,7 @@ WriteEndElement(o);
             this.WriteAttribute("Node", "", o.Node);
             this.WriteAttribute("Key", "", o.Key);
             this.WriteAttribute("fieldEsrNameSpace", "", o.fieldEsrNameSpace);
-            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
             this.WriteEndElement(o);
         }
         
@@ -8175,7 +8175,7 @@ WriteEndElement(o);
             }
             this.WriteStartElement(n, ns, o, false, null);
             if ((needType == true)) {
-                this.WriteXsiType("ReferenceAssociationType", "http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0");
+                this.WriteXsiType("ReferenceAssociationType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
             this.WriteAttribute("id", "", o.id);
             if ((o.isOrphanSpecified == true)) {
@@ -8185,7 +8185,7 @@ WriteEndElement(o);
             this.WriteAttribute("BO", "", o.BO);
             this.WriteAttribute("Node", "", o.Node);
             this.WriteAttribute("Association", "", o.Association);
-            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
             this.WriteEndElement(o);
         }
         
@@ -8204,7 +8204,7 @@ WriteEndElement(o);
             }
             this.WriteStartElement(n, ns, o, false, null);
             if ((needType == true)) {
-                this.WriteXsiType("TargetSpecializationType", "http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0");
+                this.WriteXsiType("TargetSpecializationType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
             this.WriteAttribute("id", "", o.id);
             if ((o.isOrphanSpecified == true)) {
@@ -8219,7 +8219,7 @@ WriteEndElement(o);
                         && (o.placeHolder.Length != 0))) {
                 this.WriteAttribute("placeHolder", "", o.placeHolder);
             }
-            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
             this.WriteEndElement(o);
         }
         
@@ -8238,7 +8238,7 @@ WriteEndElement(o);
             }
             this.WriteStartElement(n, ns, o, false, null);
             if ((needType == true)) {
-                this.WriteXsiType("OCMNodeIdentificationType", "http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0");
+                this.WriteXsiType("OCMNodeIdentificationType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
             this.WriteAttribute("id", "", o.id);
             if ((o.isOrphanSpecified == true)) {
@@ -8246,7 +8246,7 @@ WriteEndElement(o);
             }
             this.WriteAttribute("ocm", "", o.ocm);
             this.WriteAttribute("node", "", o.node);
-            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
             this.WriteEndElement(o);
         }
         
@@ -9564,7 +9564,7 @@ WriteEndElement(o);
             }
             WriteStartElement(n, ns, o, false, null);
             if (needType)
-                WriteXsiType(null, @"http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0");
+                WriteXsiType(null, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
             WriteAttribute("id", @"", ((global::FENVETIX.LS.UI.Core.Model.UISwitch)o).@id);
             WriteAttribute("nameTextPoolId", @"", ((global::FENVETIX.LS.UI.Core.Model.UISwitch)o).@nameTextPoolId);
             WriteAttribute("descriptionTextPoolId", @"", ((global::FENVETIX.LS.UI.Core.Model.UISwitch)o).@descriptionTextPoolId);
@@ -9579,10 +9579,10 @@ WriteEndElement(o);
                 // The TextPool wrapper is in the uimodelchange namespace, while each TextBlock
                 // inside it is written in the base namespace. Both namespaces must be kept as they
                 // are for the output to match what readers expect.
-                WriteStartElement("TextPool", @"http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0", null, false);
+                WriteStartElement("TextPool", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", null, false);
                 global::System.Int32 e415 = ((global::System.Collections.ICollection)a415).Count;
                 for (int i415 = 0; i415 < e415; i415++) {
-                    Write551_TextBlockType("TextBlock", @"http://www.vendor.example/a1s/cd/oberon/base-1.0", a415[i415], false, false);
+                    Write551_TextBlockType("TextBlock", @"http://www.sap.com/a1s/cd/oberon/base-1.0", a415[i415], false, false);
                 }
                 WriteEndElement();
             }
@@ -13226,5 +13226,1875 @@ WriteEndElement(o);
             this.TopLevelElement();
             this.Write1653_Item("MashupActionTypeODataServiceFetchSelectedEntity", @"", ((FENVETIX.LS.UI.Core.Model.MashupActionTypeODataServiceFetchSelectedEntity)(o)), true, false);
         }
+        private void Write1507_DateTimeInputFieldType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.DateTimeInputFieldType o, bool isNullable, bool needType)
+        {
+            if ((object)o == null)
+            {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            // Same exact-type check as above: without xsi:type a derived instance cannot be
+            // written faithfully, so it is rejected.
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.DateTimeInputFieldType))
+                    throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"DateTimeInputFieldType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            if (((bool)o.@isOrphanSpecified))
+            {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+            }
+            this.WriteAttribute(@"name", @"", ((global::System.String)o.@name));
+            if (((bool)o.@cctsTypeSpecified))
+            {
+                this.WriteAttribute(@"cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.@cctsType)));
+            }
+            this.WriteAttribute(@"fieldWidth", @"", ((global::System.String)o.@fieldWidth));
+            if (((global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.@editGroupMode) != global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType.Standard)
+            {
+                this.WriteAttribute(@"editGroupMode", @"", Write1490_EditGroupFieldType(((global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.@editGroupMode)));
+            }
+            this.WriteAttribute(@"groupId", @"", ((global::System.String)o.@groupId));
+            if (((global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.@InplaceEdit) != global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes.Standard)
+            {
+                this.WriteAttribute(@"InplaceEdit", @"", Write1491_InplaceEditTypes(((global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.@InplaceEdit)));
+            }
+            if (((global::System.String)o.@customStyle) != null && ((global::System.String)o.@customStyle).Length != 0)
+            {
+                this.WriteAttribute(@"customStyle", @"", ((global::System.String)o.@customStyle));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.HeaderTypes)o.@headerType) != global::FENVETIX.LS.UI.Core.Model.HeaderTypes.Primary)
+            {
+                this.WriteAttribute(@"headerType", @"", Write1492_HeaderTypes(((global::FENVETIX.LS.UI.Core.Model.HeaderTypes)o.@headerType)));
+            }
+            // onClick is written before the field-specific attributes only to keep one fixed
+            // output order; the order of attributes does not matter to XML readers.
+            this.WriteAttribute(@"onClick", @"", ((global::System.String)o.@onClick));
+            // disableOnValueValidationError appears only when true; false is left to the reader's
+            // default.
+            if (((bool)o.@disableOnValueValidationError))
+            {
+                this.WriteAttribute(@"disableOnValueValidationError", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@disableOnValueValidationError)));
+            }
+            // format and type are written only when their Specified flags are set, so an unset
+            // DateType never reaches Write1506_DateType.
+            if (((bool)o.@formatSpecified))
+            {
+                this.WriteAttribute(@"format", @"", Write321_FormatType(((global::FENVETIX.LS.UI.Core.Model.FormatType)o.@format)));
+            }
+            if (((bool)o.@typeSpecified))
+            {
+                this.WriteAttribute(@"type", @"", Write1506_DateType(((global::FENVETIX.LS.UI.Core.Model.DateType)o.@type)));
+            }
+           // Child elements must stay in schema sequence; the field-specific dependent properties
+           // at the end come after the shared control children.
+           Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            Write67_DependentPropertyType(@"Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Enabled), false, false);
+            Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+            Write67_DependentPropertyType(@"ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ToolTip), false, false);
+            Write67_DependentPropertyType(@"Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Explanation), false, false);
+            Write67_DependentPropertyType(@"BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@BackgroundColor), false, false);
+            Write67_DependentPropertyType(@"ForegroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ForegroundColor), false, false);
+            Write67_DependentPropertyType(@"MachineLearningContext", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@MachineLearningContext), false, false);
+            Write67_DependentPropertyType(@"MachineLearningIconColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@MachineLearningIconColor), false, false);
+            // Same choice dispatch as the swatch control: the first matching type decides the
+            // element name, and an unknown type throws.
+            if (((object)o.@Item) != null)
+            {
+                if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)
+                {
+                    Write1457_AmountCCTSType(@"AmountCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)((global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)
+                {
+                    Write1464_QuantityCCTSType(@"QuantityCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)((global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.ValueCCTSType)
+                {
+                    Write1462_ValueCCTSType(@"ValueCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ValueCCTSType)((global::FENVETIX.LS.UI.Core.Model.ValueCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)
+                {
+                    Write1461_NumericCCTSType(@"NumericCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)((global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType)
+                {
+                    Write1459_MeasureCCTSType(@"MeasureCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType)((global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)
+                {
+                    Write288_IdentifierCCTSType(@"IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)
+                {
+                    Write292_CodeCCTSType(@"CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.DateCCTSType)
+                {
+                    Write275_DateCCTSType(@"DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)
+                {
+                    Write282_DurationCCTSType(@"DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)
+                {
+                    Write285_DateTimeCCTSType(@"DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)
+                {
+                    Write1479_IndicatorCCTSType(@"IndicatorCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)((global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)
+                {
+                    Write278_TimeCCTSType(@"TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType)
+                {
+                    Write1454_PercentageCCTSType(@"PercentageCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType)((global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)
+                {
+                    Write296_UnitCCTSType(@"UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)o.@Item)), false, false);
+                }
+                else
+                {
+                    if (((object)o.@Item) != null)
+                        throw this.CreateUnknownTypeException(((object)o.@Item));
+                }
+            }
+            Write1484_UXDragDataContainerType(@"Drag", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDragDataContainerType)o.@Drag), false, false);
+            Write1488_UXDropTargetDefinitionsType(@"DropTargetDefinitions", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.@DropTargetDefinitions), false, false);
+            Write59_EventArgumentsType(@"EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.@EventArguments), false, false);
+            // Value, Readonly, Mandatory and ShadeText follow EventArguments in the sequence;
+            // moving them ahead would break the order the reader expects.
+            Write67_DependentPropertyType(@"Value", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Value), false, false);
+            Write67_DependentPropertyType(@"Readonly", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Readonly), false, false);
+            Write67_DependentPropertyType(@"Mandatory", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Mandatory), false, false);
+            Write67_DependentPropertyType(@"ShadeText", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ShadeText), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        private void Write1508_SelectType(string n, string ns, FENVETIX.LS.UI.Core.Model.SelectType o, bool isNullable, bool needType) {
+            if ((o == null)) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t == typeof(FENVETIX.LS.UI.Core.Model.SelectType)) == false) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("SelectType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute("name", "", ((string)(o.name)));
+            if (o.cctsTypeSpecified) {
+                this.WriteAttribute("cctsType", "", this.Write129_UXCCTSTypes(o.cctsType));
+            }
+            this.WriteAttribute("fieldWidth", "", ((string)(o.fieldWidth)));
+            if ((o.editGroupMode != FENVETIX.LS.UI.Core.Model.EditGroupFieldType.Standard)) {
+                this.WriteAttribute("editGroupMode", "", this.Write1490_EditGroupFieldType(o.editGroupMode));
+            }
+            this.WriteAttribute("groupId", "", ((string)(o.groupId)));
+            if ((o.InplaceEdit != FENVETIX.LS.UI.Core.Model.InplaceEditTypes.Standard)) {
+                this.WriteAttribute("InplaceEdit", "", this.Write1491_InplaceEditTypes(o.InplaceEdit));
+            }
+            if (((o.customStyle != null) 
+                        && (o.customStyle.Length != 0))) {
+                this.WriteAttribute("customStyle", "", ((string)(o.customStyle)));
+            }
+            if ((o.headerType != FENVETIX.LS.UI.Core.Model.HeaderTypes.Primary)) {
+                this.WriteAttribute("headerType", "", this.Write1492_HeaderTypes(o.headerType));
+            }
+            this.WriteAttribute("onClick", "", ((string)(o.onClick)));
+            // disableOnValueValidationError is written only when true. A missing attribute reads
+            // as false.
+            if (o.disableOnValueValidationError) {
+                this.WriteAttribute("disableOnValueValidationError", "", System.Xml.XmlConvert.ToString(((bool)(o.disableOnValueValidationError))));
+            }
+            // format has no default-value test. It is controlled only by formatSpecified, so any
+            // format value, including the enum's first member, is written whenever the flag is
+            // set.
+            if (o.formatSpecified) {
+                this.WriteAttribute("format", "", this.Write321_FormatType(o.format));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Enabled, false, false);
+            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Visible, false, false);
+            this.Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ToolTip, false, false);
+            this.Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Explanation, false, false);
+            this.Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.BackgroundColor, false, false);
+            this.Write67_DependentPropertyType("ForegroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ForegroundColor, false, false);
+            this.Write67_DependentPropertyType("MachineLearningContext", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.MachineLearningContext, false, false);
+            this.Write67_DependentPropertyType("MachineLearningIconColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.MachineLearningIconColor, false, false);
+            // The same data-type choice as in the other controls, with the same first-match rule
+            // and the same unknown-type error.
+            if ((o.Item != null)) {
+                if ((o.Item is FENVETIX.LS.UI.Core.Model.AmountCCTSType)) {
+                    this.Write1457_AmountCCTSType("AmountCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.AmountCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.QuantityCCTSType)) {
+                    this.Write1464_QuantityCCTSType("QuantityCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.QuantityCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.ValueCCTSType)) {
+                    this.Write1462_ValueCCTSType("ValueCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ValueCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.NumericCCTSType)) {
+                    this.Write1461_NumericCCTSType("NumericCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.NumericCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.MeasureCCTSType)) {
+                    this.Write1459_MeasureCCTSType("MeasureCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.MeasureCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)) {
+                    this.Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.CodeCCTSType)) {
+                    this.Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CodeCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.DateCCTSType)) {
+                    this.Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DateCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.DurationCCTSType)) {
+                    this.Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DurationCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)) {
+                    this.Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)) {
+                    this.Write1479_IndicatorCCTSType("IndicatorCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.TimeCCTSType)) {
+                    this.Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.TimeCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.PercentageCCTSType)) {
+                    this.Write1454_PercentageCCTSType("PercentageCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PercentageCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.UnitCCTSType)) {
+                    this.Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UnitCCTSType)(o.Item)), false, false);
+                }
+                else {
+                    if ((o.Item != null)) {
+                        throw this.CreateUnknownTypeException(o.Item);
+                    }
+                }
+            }
+            this.Write1484_UXDragDataContainerType("Drag", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Drag, false, false);
+            this.Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.DropTargetDefinitions, false, false);
+            this.Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.EventArguments, false, false);
+            this.Write67_DependentPropertyType("Value", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Value, false, false);
+            this.Write67_DependentPropertyType("Readonly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Readonly, false, false);
+            this.Write67_DependentPropertyType("Mandatory", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Mandatory, false, false);
+            this.Write67_DependentPropertyType("ShadeText", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ShadeText, false, false);
+            this.Write67_DependentPropertyType("PopoverTitle", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.PopoverTitle, false, false);
+            this.WriteEndElement(o);
+        }
+        
+        private void Write1510_OutportContextParameterType(string n, string ns, FENVETIX.LS.UI.Core.Model.OutportContextParameterType o, bool isNullable, bool needType)
+        {
+            if ((object)o == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.OutportContextParameterType))
+                {
+                    throw CreateUnknownTypeException(o);
+                }
+            }
+
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("OutportContextParameterType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            // The outportParamName and binding attributes are not checked. Null leaves either one
+            // out.
+            WriteAttribute("id", @"", ((System.String)o.@id));
+            if (((bool)o.@isOrphanSpecified))
+            {
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@isOrphan)));
+            }
+            WriteAttribute("outportParamName", @"", ((System.String)o.@outportParamName));
+            WriteAttribute("binding", @"", ((System.String)o.@binding));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            WriteEndElement(o);
+        }
+        
+        private void Write1513_MultiValueDropDownListBoxType(string n, string ns, MultiValueDropDownListBoxType o, bool isNullable, bool needType) {
+        if ((System.Object)(o) == null) {
+            if (isNullable) WriteNullTagLiteral(n, ns);
+            return;
+        }
+        if (!needType) {
+            System.Type t = o.GetType();
+            if ((object)(t) != typeof(MultiValueDropDownListBoxType)) {
+                throw CreateUnknownTypeException(o);
+            }
+        }
+        WriteStartElement(n, ns, o, false, null);
+        // Without this xsi:type, a reader that expects the base element type would materialize a
+        // plain DropDownListBoxType and lose the subtype.
+        if (needType) WriteXsiType(@"MultiValueDropDownListBoxType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+        WriteAttribute("id", @"", ((System.String)o.id));
+        if(((MultiValueDropDownListBoxType)o).isOrphanSpecified) {
+            WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((System.Boolean)((MultiValueDropDownListBoxType)o).isOrphan));
+        }
+        WriteAttribute("name", @"", ((System.String)o.name));
+        if(((MultiValueDropDownListBoxType)o).cctsTypeSpecified) {
+            WriteAttribute("cctsType", @"", Write129_UXCCTSTypes(((UXCCTSTypes)o.cctsType)));
+        }
+        WriteAttribute("fieldWidth", @"", ((System.String)o.fieldWidth));
+        if(((MultiValueDropDownListBoxType)o).editGroupMode != EditGroupFieldType.Standard) {
+            WriteAttribute("editGroupMode", @"", Write1490_EditGroupFieldType(((EditGroupFieldType)o.editGroupMode)));
+        }
+        WriteAttribute("groupId", @"", ((System.String)o.groupId));
+        if(((MultiValueDropDownListBoxType)o).InplaceEdit != InplaceEditTypes.Standard) {
+            WriteAttribute("InplaceEdit", @"", Write1491_InplaceEditTypes(((InplaceEditTypes)o.InplaceEdit)));
+        }
+        if(((MultiValueDropDownListBoxType)o).customStyle != null && ((MultiValueDropDownListBoxType)o).customStyle.Length > 0) {
+            WriteAttribute("customStyle", @"", ((System.String)o.customStyle));
+        }
+        if(((MultiValueDropDownListBoxType)o).headerType != HeaderTypes.Primary) {
+            WriteAttribute("headerType", @"", Write1492_HeaderTypes(((HeaderTypes)o.headerType)));
+        }
+        WriteAttribute("onClick", @"", ((System.String)o.onClick));
+        if(((MultiValueDropDownListBoxType)o).disableOnValueValidationError) {
+            WriteAttribute("disableOnValueValidationError", @"", System.Xml.XmlConvert.ToString((System.Boolean)((MultiValueDropDownListBoxType)o).disableOnValueValidationError));
+        }
+        if(((MultiValueDropDownListBoxType)o).formatSpecified) {
+            WriteAttribute("format", @"", Write321_FormatType(((FormatType)o.format)));
+        }
+        // This repeats the maxLengthSpecified mapping of the single-value drop-down, because the
+        // subtype writer writes every inherited attribute itself instead of calling the base
+        // writer.
+        if(((MultiValueDropDownListBoxType)o).maxLengthSpecified1) {
+            WriteAttribute("maxLengthSpecified", @"", System.Xml.XmlConvert.ToString((System.Boolean)((MultiValueDropDownListBoxType)o).maxLengthSpecified1));
+        }
+        Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+        Write67_DependentPropertyType(@"Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Enabled), false, false);
+        Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Visible), false, false);
+        Write67_DependentPropertyType(@"ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.ToolTip), false, false);
+        Write67_DependentPropertyType(@"Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Explanation), false, false);
+        Write67_DependentPropertyType(@"BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.BackgroundColor), false, false);
+        Write67_DependentPropertyType(@"ForegroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.ForegroundColor), false, false);
+        Write67_DependentPropertyType(@"MachineLearningContext", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.MachineLearningContext), false, false);
+        Write67_DependentPropertyType(@"MachineLearningIconColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.MachineLearningIconColor), false, false);
+        if (((MultiValueDropDownListBoxType)o).Item != null) {
+            // The dispatch list is the same as in the other writers. A configuration type added to
+            // one writer must be added to all three, or that writer will throw for it.
+            if (((MultiValueDropDownListBoxType)o).Item is AmountCCTSType) {
+                Write1457_AmountCCTSType(@"AmountCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((AmountCCTSType)((MultiValueDropDownListBoxType)o).Item), false, false);
+            }
+            else if (((MultiValueDropDownListBoxType)o).Item is QuantityCCTSType) {
+                Write1464_QuantityCCTSType(@"QuantityCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((QuantityCCTSType)((MultiValueDropDownListBoxType)o).Item), false, false);
+            }
+            else if (((MultiValueDropDownListBoxType)o).Item is ValueCCTSType) {
+                Write1462_ValueCCTSType(@"ValueCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ValueCCTSType)((MultiValueDropDownListBoxType)o).Item), false, false);
+            }
+            else if (((MultiValueDropDownListBoxType)o).Item is NumericCCTSType) {
+                Write1461_NumericCCTSType(@"NumericCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((NumericCCTSType)((MultiValueDropDownListBoxType)o).Item), false, false);
+            }
+            else if (((MultiValueDropDownListBoxType)o).Item is MeasureCCTSType) {
+                Write1459_MeasureCCTSType(@"MeasureCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MeasureCCTSType)((MultiValueDropDownListBoxType)o).Item), false, false);
+            }
+            else if (((MultiValueDropDownListBoxType)o).Item is IdentifierCCTSType) {
+                Write288_IdentifierCCTSType(@"IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IdentifierCCTSType)((MultiValueDropDownListBoxType)o).Item), false, false);
+            }
+            else if (((MultiValueDropDownListBoxType)o).Item is CodeCCTSType) {
+                Write292_CodeCCTSType(@"CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CodeCCTSType)((MultiValueDropDownListBoxType)o).Item), false, false);
+            }
+            else if (((MultiValueDropDownListBoxType)o).Item is DateCCTSType) {
+                Write275_DateCCTSType(@"DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateCCTSType)((MultiValueDropDownListBoxType)o).Item), false, false);
+            }
+            else if (((MultiValueDropDownListBoxType)o).Item is DurationCCTSType) {
+                Write282_DurationCCTSType(@"DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DurationCCTSType)((MultiValueDropDownListBoxType)o).Item), false, false);
+            }
+            else if (((MultiValueDropDownListBoxType)o).Item is DateTimeCCTSType) {
+                Write285_DateTimeCCTSType(@"DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateTimeCCTSType)((MultiValueDropDownListBoxType)o).Item), false, false);
+            }
+            else if (((MultiValueDropDownListBoxType)o).Item is IndicatorCCTSType) {
+                Write1479_IndicatorCCTSType(@"IndicatorCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IndicatorCCTSType)((MultiValueDropDownListBoxType)o).Item), false, false);
+            }
+            else if (((MultiValueDropDownListBoxType)o).Item is TimeCCTSType) {
+                Write278_TimeCCTSType(@"TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TimeCCTSType)((MultiValueDropDownListBoxType)o).Item), false, false);
+            }
+            else if (((MultiValueDropDownListBoxType)o).Item is PercentageCCTSType) {
+                Write1454_PercentageCCTSType(@"PercentageCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((PercentageCCTSType)((MultiValueDropDownListBoxType)o).Item), false, false);
+            }
+            else if (((MultiValueDropDownListBoxType)o).Item is UnitCCTSType) {
+                Write296_UnitCCTSType(@"UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UnitCCTSType)((MultiValueDropDownListBoxType)o).Item), false, false);
+            }
+            else if (((MultiValueDropDownListBoxType)o).Item != null) {
+                throw CreateUnknownTypeException(((MultiValueDropDownListBoxType)o).Item);
+            }
+        }
+        Write1484_UXDragDataContainerType(@"Drag", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UXDragDataContainerType)o.Drag), false, false);
+        Write1488_UXDropTargetDefinitionsType(@"DropTargetDefinitions", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UXDropTargetDefinitionsType)o.DropTargetDefinitions), false, false);
+        Write59_EventArgumentsType(@"EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((EventArgumentsType)o.EventArguments), false, false);
+        Write67_DependentPropertyType(@"Value", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Value), false, false);
+        Write67_DependentPropertyType(@"Readonly", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Readonly), false, false);
+        Write67_DependentPropertyType(@"Mandatory", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Mandatory), false, false);
+        Write67_DependentPropertyType(@"ShadeText", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.ShadeText), false, false);
+        // WriteEndElement closes the element opened above, and it is reached only if no child
+        // writer threw an exception.
+        WriteEndElement(o);
+    }
+        
+        private void Write1519_EnterpriseSearchControlType(string n, string ns, EnterpriseSearchControlType o, bool isNullable, bool needType) {
+        if ((System.Object)(o) == null) {
+            if (isNullable) WriteNullTagLiteral(n, ns);
+            return;
+        }
+        if (!needType) {
+            System.Type t = o.GetType();
+            if ((object)(t) != typeof(EnterpriseSearchControlType)) {
+                throw CreateUnknownTypeException(o);
+            }
+        }
+        // Attributes must all be written after the start element and before any child element.
+        // Moving an attribute write below the PropertyBag call would fail, because the writer is
+        // already positioned in element content.
+        WriteStartElement(n, ns, o, false, null);
+        if (needType) WriteXsiType(@"EnterpriseSearchControlType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+        WriteAttribute("id", @"", ((System.String)o.id));
+        // Value-type attributes follow the Specified pattern. isOrphan is written only when
+        // isOrphanSpecified is true, so a false isOrphan with the flag set still appears as
+        // isOrphan="false".
+        if(((EnterpriseSearchControlType)o).isOrphanSpecified) {
+            WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((System.Boolean)((EnterpriseSearchControlType)o).isOrphan));
+        }
+        WriteAttribute("name", @"", ((System.String)o.name));
+        if(((EnterpriseSearchControlType)o).cctsTypeSpecified) {
+            WriteAttribute("cctsType", @"", Write129_UXCCTSTypes(((UXCCTSTypes)o.cctsType)));
+        }
+        WriteAttribute("fieldWidth", @"", ((System.String)o.fieldWidth));
+        // Enum attributes are left out when they equal their default: readonly for editGroupMode,
+        // Standard for InplaceEdit and Primary for headerType. A reader must therefore treat a
+        // missing attribute as that default.
+        if(((EnterpriseSearchControlType)o).editGroupMode != EditGroupFieldType.Standard) {
+            WriteAttribute("editGroupMode", @"", Write1490_EditGroupFieldType(((EditGroupFieldType)o.editGroupMode)));
+        }
+        WriteAttribute("groupId", @"", ((System.String)o.groupId));
+        if(((EnterpriseSearchControlType)o).InplaceEdit != InplaceEditTypes.Standard) {
+            WriteAttribute("InplaceEdit", @"", Write1491_InplaceEditTypes(((InplaceEditTypes)o.InplaceEdit)));
+        }
+        // Both a null and an empty customStyle leave the attribute out, so an empty string does
+        // not survive a write and read cycle as empty.
+        if(((EnterpriseSearchControlType)o).customStyle != null && ((EnterpriseSearchControlType)o).customStyle.Length > 0) {
+            WriteAttribute("customStyle", @"", ((System.String)o.customStyle));
+        }
+        if(((EnterpriseSearchControlType)o).headerType != HeaderTypes.Primary) {
+            WriteAttribute("headerType", @"", Write1492_HeaderTypes(((HeaderTypes)o.headerType)));
+        }
+        WriteAttribute("onClick", @"", ((System.String)o.onClick));
+        // disableOnValueValidationError is written only when it is true, so its default is false.
+        if(((EnterpriseSearchControlType)o).disableOnValueValidationError) {
+            WriteAttribute("disableOnValueValidationError", @"", System.Xml.XmlConvert.ToString((System.Boolean)((EnterpriseSearchControlType)o).disableOnValueValidationError));
+        }
+        if(((EnterpriseSearchControlType)o).formatSpecified) {
+            WriteAttribute("format", @"", Write321_FormatType(((FormatType)o.format)));
+        }
+        // The child elements are written in a fixed order: property bag, dependent properties,
+        // typed configuration, drag and drop, event arguments, then the value-related dependent
+        // properties. A schema-validating reader expects this sequence, so new children must be
+        // inserted at the matching schema position. Children whose value is null are skipped,
+        // because every call passes isNullable false.
+        Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+        Write67_DependentPropertyType(@"Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Enabled), false, false);
+        Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Visible), false, false);
+        Write67_DependentPropertyType(@"ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.ToolTip), false, false);
+        Write67_DependentPropertyType(@"Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Explanation), false, false);
+        Write67_DependentPropertyType(@"BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.BackgroundColor), false, false);
+        Write67_DependentPropertyType(@"ForegroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.ForegroundColor), false, false);
+        Write67_DependentPropertyType(@"MachineLearningContext", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.MachineLearningContext), false, false);
+        Write67_DependentPropertyType(@"MachineLearningIconColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.MachineLearningIconColor), false, false);
+        // Item holds at most one typed value configuration. Its runtime type chooses the element
+        // name, for example an AmountCCTSType is written as AmountCCTSConfig.
+        if (((EnterpriseSearchControlType)o).Item != null) {
+            if (((EnterpriseSearchControlType)o).Item is AmountCCTSType) {
+                Write1457_AmountCCTSType(@"AmountCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((AmountCCTSType)((EnterpriseSearchControlType)o).Item), false, false);
+            }
+            else if (((EnterpriseSearchControlType)o).Item is QuantityCCTSType) {
+                Write1464_QuantityCCTSType(@"QuantityCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((QuantityCCTSType)((EnterpriseSearchControlType)o).Item), false, false);
+            }
+            else if (((EnterpriseSearchControlType)o).Item is ValueCCTSType) {
+                Write1462_ValueCCTSType(@"ValueCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ValueCCTSType)((EnterpriseSearchControlType)o).Item), false, false);
+            }
+            else if (((EnterpriseSearchControlType)o).Item is NumericCCTSType) {
+                Write1461_NumericCCTSType(@"NumericCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((NumericCCTSType)((EnterpriseSearchControlType)o).Item), false, false);
+            }
+            else if (((EnterpriseSearchControlType)o).Item is MeasureCCTSType) {
+                Write1459_MeasureCCTSType(@"MeasureCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MeasureCCTSType)((EnterpriseSearchControlType)o).Item), false, false);
+            }
+            else if (((EnterpriseSearchControlType)o).Item is IdentifierCCTSType) {
+                Write288_IdentifierCCTSType(@"IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IdentifierCCTSType)((EnterpriseSearchControlType)o).Item), false, false);
+            }
+            else if (((EnterpriseSearchControlType)o).Item is CodeCCTSType) {
+                Write292_CodeCCTSType(@"CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CodeCCTSType)((EnterpriseSearchControlType)o).Item), false, false);
+            }
+            else if (((EnterpriseSearchControlType)o).Item is DateCCTSType) {
+                Write275_DateCCTSType(@"DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateCCTSType)((EnterpriseSearchControlType)o).Item), false, false);
+            }
+            else if (((EnterpriseSearchControlType)o).Item is DurationCCTSType) {
+                Write282_DurationCCTSType(@"DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DurationCCTSType)((EnterpriseSearchControlType)o).Item), false, false);
+            }
+            else if (((EnterpriseSearchControlType)o).Item is DateTimeCCTSType) {
+                Write285_DateTimeCCTSType(@"DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateTimeCCTSType)((EnterpriseSearchControlType)o).Item), false, false);
+            }
+            else if (((EnterpriseSearchControlType)o).Item is IndicatorCCTSType) {
+                Write1479_IndicatorCCTSType(@"IndicatorCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IndicatorCCTSType)((EnterpriseSearchControlType)o).Item), false, false);
+            }
+            else if (((EnterpriseSearchControlType)o).Item is TimeCCTSType) {
+                Write278_TimeCCTSType(@"TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TimeCCTSType)((EnterpriseSearchControlType)o).Item), false, false);
+            }
+            else if (((EnterpriseSearchControlType)o).Item is PercentageCCTSType) {
+                Write1454_PercentageCCTSType(@"PercentageCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((PercentageCCTSType)((EnterpriseSearchControlType)o).Item), false, false);
+            }
+            else if (((EnterpriseSearchControlType)o).Item is UnitCCTSType) {
+                Write296_UnitCCTSType(@"UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UnitCCTSType)((EnterpriseSearchControlType)o).Item), false, false);
+            }
+            else if (((EnterpriseSearchControlType)o).Item != null) {
+                throw CreateUnknownTypeException(((EnterpriseSearchControlType)o).Item);
+            }
+        }
+        Write1484_UXDragDataContainerType(@"Drag", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UXDragDataContainerType)o.Drag), false, false);
+        Write1488_UXDropTargetDefinitionsType(@"DropTargetDefinitions", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UXDropTargetDefinitionsType)o.DropTargetDefinitions), false, false);
+        Write59_EventArgumentsType(@"EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((EventArgumentsType)o.EventArguments), false, false);
+        // Value, Readonly, Mandatory and ShadeText come after EventArguments, not with the other
+        // dependent properties. Keep this position, because it is part of the element order.
+        Write67_DependentPropertyType(@"Value", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Value), false, false);
+        Write67_DependentPropertyType(@"Readonly", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Readonly), false, false);
+        Write67_DependentPropertyType(@"Mandatory", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Mandatory), false, false);
+        Write67_DependentPropertyType(@"ShadeText", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.ShadeText), false, false);
+        WriteEndElement(o);
+    }
+        
+        private void Write1520_FeedEditControlType(string n, string ns, FeedEditControlType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) {
+                    WriteNullTagLiteral(n, ns);
+                }
+
+                return;
+            }
+            // Only the exact class is accepted when no xsi:type will be written.
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (!(t == typeof(FeedEditControlType))) {
+                    throw CreateUnknownTypeException(o);
+                }
+            }
+
+            WriteStartElement(n, ns, o, false, null);
+            if (needType)
+                WriteXsiType(@"FeedEditControlType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", o.id);
+            if (o.isOrphanSpecified) {
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString(((bool)o.isOrphan)));
+            }
+            WriteAttribute("name", @"", o.name);
+            if (o.cctsTypeSpecified) {
+                WriteAttribute("cctsType", @"", Write129_UXCCTSTypes(((UXCCTSTypes)o.cctsType)));
+            }
+            WriteAttribute("fieldWidth", @"", ((string)o.fieldWidth));
+            if (((EditGroupFieldType)o.editGroupMode) != EditGroupFieldType.Standard) {
+                WriteAttribute("editGroupMode", @"", Write1490_EditGroupFieldType(((EditGroupFieldType)o.editGroupMode)));
+            }
+            WriteAttribute("groupId", @"", ((string)o.groupId));
+            if (((InplaceEditTypes)o.InplaceEdit) != InplaceEditTypes.Standard) {
+                WriteAttribute("InplaceEdit", @"", Write1491_InplaceEditTypes(((InplaceEditTypes)o.InplaceEdit)));
+            }
+            if (o.customStyle != null && o.customStyle.Length > 0) {
+                WriteAttribute("customStyle", @"", ((string)o.customStyle));
+            }
+            if (((HeaderTypes)o.headerType) != HeaderTypes.Primary) {
+                WriteAttribute("headerType", @"", Write1492_HeaderTypes(((HeaderTypes)o.headerType)));
+            }
+            WriteAttribute("onClick", @"", ((string)o.onClick));
+            if (o.disableOnValueValidationError) {
+                WriteAttribute("disableOnValueValidationError", @"", System.Xml.XmlConvert.ToString(((bool)o.disableOnValueValidationError)));
+            }
+            if (o.formatSpecified) {
+                WriteAttribute("format", @"", Write321_FormatType(((FormatType)o.format)));
+            }
+            // rows is an int with no default check or Specified flag, so it is always written,
+            // including 0 (written as "0").
+            WriteAttribute("rows", @"", System.Xml.XmlConvert.ToString(((System.Int32)o.rows)));
+
+            // Child elements follow. The attribute list must be complete before this call.
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            bool isOrphanSpecified = o.isOrphanSpecified;
+            Write67_DependentPropertyType(@"Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Enabled), false, false);
+            Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Visible), false, false);
+            Write67_DependentPropertyType(@"ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.ToolTip), false, false);
+            Write67_DependentPropertyType(@"Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Explanation), false, false);
+            Write67_DependentPropertyType(@"BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.BackgroundColor), false, false);
+            Write67_DependentPropertyType(@"ForegroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.ForegroundColor), false, false);
+            Write67_DependentPropertyType(@"MachineLearningContext", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.MachineLearningContext), false, false);
+            Write67_DependentPropertyType(@"MachineLearningIconColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.MachineLearningIconColor), false, false);
+            // Same type dispatch as the other fields: the first match names the element, a null
+            // Item writes nothing, and an unlisted type throws.
+            if (((System.Object)o.Item) != null) {
+                if (((System.Object)o.Item) is AmountCCTSType) {
+                    Write1457_AmountCCTSType(@"AmountCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((AmountCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is QuantityCCTSType) {
+                    Write1464_QuantityCCTSType(@"QuantityCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((QuantityCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is ValueCCTSType) {
+                    Write1462_ValueCCTSType(@"ValueCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ValueCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is NumericCCTSType) {
+                    Write1461_NumericCCTSType(@"NumericCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((NumericCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is MeasureCCTSType) {
+                    Write1459_MeasureCCTSType(@"MeasureCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MeasureCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is IdentifierCCTSType) {
+                    Write288_IdentifierCCTSType(@"IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IdentifierCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is CodeCCTSType) {
+                    Write292_CodeCCTSType(@"CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CodeCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is DateCCTSType) {
+                    Write275_DateCCTSType(@"DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is DurationCCTSType) {
+                    Write282_DurationCCTSType(@"DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DurationCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is DateTimeCCTSType) {
+                    Write285_DateTimeCCTSType(@"DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateTimeCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is IndicatorCCTSType) {
+                    Write1479_IndicatorCCTSType(@"IndicatorCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IndicatorCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is TimeCCTSType) {
+                    Write278_TimeCCTSType(@"TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TimeCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is PercentageCCTSType) {
+                    Write1454_PercentageCCTSType(@"PercentageCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((PercentageCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else if (((System.Object)o.Item) is UnitCCTSType) {
+                    Write296_UnitCCTSType(@"UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UnitCCTSType)((System.Object)o.Item)), false, false);
+                }
+                else {
+                    throw CreateUnknownTypeException(((System.Object)o.Item));
+                }
+            }
+            Write1484_UXDragDataContainerType(@"Drag", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UXDragDataContainerType)o.Drag), false, false);
+            Write1488_UXDropTargetDefinitionsType(@"DropTargetDefinitions", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UXDropTargetDefinitionsType)o.DropTargetDefinitions), false, false);
+            Write59_EventArgumentsType(@"EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((EventArgumentsType)o.EventArguments), false, false);
+            bool cctsTypeSpecified = o.cctsTypeSpecified;
+            Write67_DependentPropertyType(@"Value", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Value), false, false);
+            Write67_DependentPropertyType(@"Readonly", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Readonly), false, false);
+            Write67_DependentPropertyType(@"Mandatory", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.Mandatory), false, false);
+            Write67_DependentPropertyType(@"ShadeText", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.ShadeText), false, false);
+            bool formatSpecified = o.formatSpecified;
+            // The row-count binding and default token close the element. Each is written only when
+            // not null.
+            Write67_DependentPropertyType(@"RowsCountDynamic", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.RowsCountDynamic), false, false);
+            Write67_DependentPropertyType(@"DefaultToken", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.DefaultToken), false, false);
+            WriteEndElement(o);
+        }
+        
+        private void Write1588_CardControlType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.CardControlType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            // Without xsi:type, a subclass of CardControlType is rejected rather than written as
+            // if it were the base type.
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.CardControlType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType)
+                this.WriteXsiType("CardControlType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", ((string)o.id));
+            if (((bool)o.isOrphanSpecified)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((bool)((bool)o.isOrphan)));
+            }
+            this.WriteAttribute("name", "", ((string)o.name));
+            if (((bool)o.cctsTypeSpecified)) {
+                this.WriteAttribute("cctsType", "", this.Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.cctsType)));
+            }
+            this.WriteAttribute("fieldWidth", "", ((string)o.fieldWidth));
+            if (((global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.editGroupMode) != global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType.Standard) {
+                this.WriteAttribute("editGroupMode", "", this.Write1490_EditGroupFieldType(((global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.editGroupMode)));
+            }
+            this.WriteAttribute("groupId", "", ((string)o.groupId));
+            if (((global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.InplaceEdit) != global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes.Standard) {
+                this.WriteAttribute("InplaceEdit", "", this.Write1491_InplaceEditTypes(((global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.InplaceEdit)));
+            }
+            if (((string)o.customStyle) != null && ((string)o.customStyle).Length > 0) {
+                this.WriteAttribute("customStyle", "", ((string)o.customStyle));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.HeaderTypes)o.headerType) != global::FENVETIX.LS.UI.Core.Model.HeaderTypes.Primary) {
+                this.WriteAttribute("headerType", "", this.Write1492_HeaderTypes(((global::FENVETIX.LS.UI.Core.Model.HeaderTypes)o.headerType)));
+            }
+            this.WriteAttribute("onClick", "", ((string)o.onClick));
+            if (((bool)o.semanticSpecified)) {
+                this.WriteAttribute("semantic", "", this.Write1418_ControlSemantics(((global::FENVETIX.LS.UI.Core.Model.ControlSemantics)o.semantic)));
+            }
+            if (((bool)o.isMassCreateRelevant)) {
+                this.WriteAttribute("isMassCreateRelevant", "", System.Xml.XmlConvert.ToString((bool)((bool)o.isMassCreateRelevant)));
+            }
+            // width and height are written only when their Specified flags are set. XmlConvert
+            // formats them the same in every culture: 12.5 becomes "12.5", and positive infinity
+            // becomes "INF".
+            if (((bool)o.widthSpecified)) {
+                this.WriteAttribute("width", "", System.Xml.XmlConvert.ToString((double)((double)o.width)));
+            }
+            if (((bool)o.heightSpecified)) {
+                this.WriteAttribute("height", "", System.Xml.XmlConvert.ToString((double)((double)o.height)));
+            }
+            // displayMode Standard, imageSize Small and headerLayout Layout1 are the defaults and
+            // are left out, so the reader has to supply them when the attribute is missing.
+            if (((global::FENVETIX.LS.UI.Core.Model.CardDislayType)o.displayMode) != global::FENVETIX.LS.UI.Core.Model.CardDislayType.Standard) {
+                this.WriteAttribute("displayMode", "", this.Write1586_CardDislayType(((global::FENVETIX.LS.UI.Core.Model.CardDislayType)o.displayMode)));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.SwatchImageSizeType)o.imageSize) != global::FENVETIX.LS.UI.Core.Model.SwatchImageSizeType.Small) {
+                this.WriteAttribute("imageSize", "", this.Write1583_SwatchImageSizeType(((global::FENVETIX.LS.UI.Core.Model.SwatchImageSizeType)o.imageSize)));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.HeaderLayoutType)o.headerLayout) != global::FENVETIX.LS.UI.Core.Model.HeaderLayoutType.Layout1) {
+                this.WriteAttribute("headerLayout", "", this.Write1587_HeaderLayoutType(((global::FENVETIX.LS.UI.Core.Model.HeaderLayoutType)o.headerLayout)));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            this.Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Enabled), false, false);
+            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Visible), false, false);
+            this.Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.ToolTip), false, false);
+            this.Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Explanation), false, false);
+            this.Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.BackgroundColor), false, false);
+            this.Write67_DependentPropertyType("ForegroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.ForegroundColor), false, false);
+            this.Write67_DependentPropertyType("MachineLearningContext", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.MachineLearningContext), false, false);
+            this.Write67_DependentPropertyType("MachineLearningIconColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.MachineLearningIconColor), false, false);
+            // The first matching "is" branch names the config element, so branch order matters for
+            // related types.
+            if (((object)o.Item) != null) {
+                if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.AmountCCTSType) {
+                    this.Write1457_AmountCCTSType("AmountCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType) {
+                    this.Write1464_QuantityCCTSType("QuantityCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.ValueCCTSType) {
+                    this.Write1462_ValueCCTSType("ValueCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ValueCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.NumericCCTSType) {
+                    this.Write1461_NumericCCTSType("NumericCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType) {
+                    this.Write1459_MeasureCCTSType("MeasureCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType) {
+                    this.Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType) {
+                    this.Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.DateCCTSType) {
+                    this.Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType) {
+                    this.Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType) {
+                    this.Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType) {
+                    this.Write1479_IndicatorCCTSType("IndicatorCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType) {
+                    this.Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType) {
+                    this.Write1454_PercentageCCTSType("PercentageCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType) {
+                    this.Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) != null) {
+                    throw this.CreateUnknownTypeException(((object)o.Item));
+                }
+            }
+            this.Write1484_UXDragDataContainerType("Drag", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDragDataContainerType)o.Drag), false, false);
+            this.Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.DropTargetDefinitions), false, false);
+            this.Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.EventArguments), false, false);
+            this.Write1412_ThingTypeRefFieldType("ThingType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ThingTypeRefFieldType)o.ThingType), false, false);
+            // The swatch source comes before the three text lines, and that order is part of the
+            // layout.
+            this.Write67_DependentPropertyType("SwatchSource", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.SwatchSource), false, false);
+            this.Write67_DependentPropertyType("PrimaryText", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.PrimaryText), false, false);
+            this.Write67_DependentPropertyType("SecondaryText", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.SecondaryText), false, false);
+            this.Write67_DependentPropertyType("AdditionalText", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.AdditionalText), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        private void Write1698_OcmActionParameterBindType(string n, string ns, OcmActionParameterBindType o, bool isNullable, bool needType) {
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(OcmActionParameterBindType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("OcmActionParameterBindType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            }
+            this.WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.WriteAttribute("ocm", "", o.ocm);
+            this.WriteAttribute("field", "", o.field);
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            System.Collections.Generic.List<AssocFilterType> filters = o.AssociationFilter;
+            if ((filters != null)) {
+                int i;
+                for (i = 0; (i < filters.Count); i = (i + 1)) {
+                    Write111_AssocFilterType("AssociationFilter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", filters[i], false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        private void Write1711_OCMIndexType(string n, string ns, OCMIndexType o, bool isNullable, bool needType) {
+            if ((o == null)) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(OCMIndexType))) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("OCMIndexType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute("name", "", ((string)(o.name)));
+            this.WriteAttribute("dataElement", "", ((string)(o.dataElement)));
+            if ((o.typeSpecified == true)) {
+                this.WriteAttribute("type", "", this.Write1710_IndexType(((FENVETIX.LS.UI.Core.Model.IndexType)(o.type))));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        private void Write1728_RALFieldGroupDataType(string n, string ns, RALFieldGroupDataType o, bool isNullable, bool needType) {
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(RALFieldGroupDataType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("RALFieldGroupDataType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            }
+            this.WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.WriteAttribute("fieldGroup", "", o.fieldGroup);
+            this.WriteAttribute("fieldGroupItem", "", o.fieldGroupItem);
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.WriteEndElement(o);
+        }
+        
+        private void Write1988_HierarchySearchTextBoxType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.HierarchySearchTextBoxType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t != (object)typeof(global::FENVETIX.LS.UI.Core.Model.HierarchySearchTextBoxType)) throw CreateUnknownTypeException(o);
+            }
+
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"HierarchySearchTextBoxType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((string)o.id));
+            if (o.isOrphanSpecified) {
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.isOrphan)));
+            }
+            WriteAttribute("findDefaultSet", @"", ((string)o.findDefaultSet));
+            WriteAttribute("suggestIDMapping", @"", ((string)o.suggestIDMapping));
+            WriteAttribute("suggestDescMapping", @"", ((string)o.suggestDescMapping));
+            WriteAttribute("searchTextBinding", @"", ((string)o.searchTextBinding));
+            WriteAttribute("locateEventHandler", @"", ((string)o.locateEventHandler));
+            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            WriteEndElement(o);
+        }
+        
+        void Write1999_AvailabilityCalendarListType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.AvailabilityCalendarListType o, bool isNullable, bool needType) {
+    // A null list writes an empty element marked xsi:nil only when the caller allows nulls.
+    // Otherwise it writes nothing at all, so an absent element and a nil element mean different
+    // things to a reader.
+    if ((object)o == null) {
+      if (isNullable) WriteNullTagLiteral(n, ns);
+      return;
+    }
+    // When no xsi:type is requested, the object must be exactly this type. A derived instance
+    // throws here instead of being written under the base element name, where it could not be read
+    // back as the derived type.
+    if (!needType) {
+      System.Type t = o.GetType();
+      if (t != typeof(global::FENVETIX.LS.UI.Core.Model.AvailabilityCalendarListType)) throw base.CreateUnknownTypeException(o);
+    }
+    // Attributes below may only be written until the first child element is started by the
+    // PropertyBag call.
+    WriteStartElement(n, ns, o, false, null);
+    // The type name and namespace must match the schema type, or a reader resolving xsi:type will
+    // not find the class.
+    if (needType) WriteXsiType("AvailabilityCalendarListType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+    // Attributes are written with an empty namespace, so they stay unqualified in the output. A
+    // null id is handled by WriteAttribute for string values.
+    WriteAttribute("id", "", ((string)o.id));
+    // A bool field cannot express "absent", so the paired Specified flag decides whether isOrphan
+    // is emitted. With the flag unset, even a true value is dropped.
+    if (o.isOrphanSpecified) {
+      WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
+    }
+    if (o.visibleRowsSpecified) {
+      WriteAttribute("visibleRows", "", System.Xml.XmlConvert.ToString((int)o.visibleRows));
+    }
+    if (o.selectOptionSpecified) {
+      WriteAttribute("selectOption", "", this.Write379_ListSelectionOptionType(((global::FENVETIX.LS.UI.Core.Model.ListSelectionOptionType)o.selectOption)));
+    }
+    if (o.positionOfCalcFieldsSpecified) {
+      WriteAttribute("positionOfCalcFields", "", this.Write380_ListCalculationFieldPositions(((global::FENVETIX.LS.UI.Core.Model.ListCalculationFieldPositions)o.positionOfCalcFields)));
+    }
+    // gridMode has no Specified flag. The value horizontal is left out, so the reader must default
+    // to horizontal. If the default changes here, it must change in the reader too.
+    if (((global::FENVETIX.LS.UI.Core.Model.ListGridModeType)o.gridMode) != ListGridModeType.horizontal) {
+      WriteAttribute("gridMode", "", this.Write381_ListGridModeType(((global::FENVETIX.LS.UI.Core.Model.ListGridModeType)o.gridMode)));
+    }
+    if (o.showFooterSpecified) {
+      WriteAttribute("showFooter", "", System.Xml.XmlConvert.ToString((bool)o.showFooter));
+    }
+    if (o.tableDesignSpecified) {
+      WriteAttribute("tableDesign", "", this.Write382_ListDesignType(((global::FENVETIX.LS.UI.Core.Model.ListDesignType)o.tableDesign)));
+    }
+    if (o.showHeaderRowSpecified) {
+      WriteAttribute("showHeaderRow", "", System.Xml.XmlConvert.ToString((bool)o.showHeaderRow));
+    }
+    if (o.showGroupCountSpecified) {
+      WriteAttribute("showGroupCount", "", System.Xml.XmlConvert.ToString((bool)o.showGroupCount));
+    }
+    // String attributes have no default check. Null is passed straight to WriteAttribute.
+    WriteAttribute("groupSelectorWidth", "", ((string)o.groupSelectorWidth));
+    if (o.startGroupExpandedSpecified) {
+      WriteAttribute("startGroupExpanded", "", System.Xml.XmlConvert.ToString((bool)o.startGroupExpanded));
+    }
+    if (o.showRowCreatorSpecified) {
+      WriteAttribute("showRowCreator", "", System.Xml.XmlConvert.ToString((bool)o.showRowCreator));
+    }
+    if (((global::FENVETIX.LS.UI.Core.Model.ListPaneFlavourType)o.visualization) != ListPaneFlavourType.standard) {
+      WriteAttribute("visualization", "", this.Write383_ListPaneFlavourType(((global::FENVETIX.LS.UI.Core.Model.ListPaneFlavourType)o.visualization)));
+    }
+    // Plain bool attributes whose default is false are written only when true. This keeps typical
+    // layouts short.
+    if (o.isHierarchical != false) {
+      WriteAttribute("isHierarchical", "", System.Xml.XmlConvert.ToString((bool)o.isHierarchical));
+    }
+    if (o.hideLeafIcon != false) {
+      WriteAttribute("hideLeafIcon", "", System.Xml.XmlConvert.ToString((bool)o.hideLeafIcon));
+    }
+    // This default is true, so the attribute appears only as groupLinesBeforeItems="false".
+    // backendALV below follows the same inverted rule.
+    if (o.groupLinesBeforeItems != true) {
+      WriteAttribute("groupLinesBeforeItems", "", System.Xml.XmlConvert.ToString((bool)o.groupLinesBeforeItems));
+    }
+    if (((global::FENVETIX.LS.UI.Core.Model.CheckListStyleType)o.checkClassification) != CheckListStyleType.Undefined) {
+      WriteAttribute("checkClassification", "", this.Write384_CheckListStyleType(((global::FENVETIX.LS.UI.Core.Model.CheckListStyleType)o.checkClassification)));
+    }
+    if (o.backendALV != true) {
+      WriteAttribute("backendALV", "", System.Xml.XmlConvert.ToString((bool)o.backendALV));
+    }
+    WriteAttribute("cutActionEvent", "", ((string)o.cutActionEvent));
+    if (o.countTableEntries != false) {
+      WriteAttribute("countTableEntries", "", System.Xml.XmlConvert.ToString((bool)o.countTableEntries));
+    }
+    if (o.collapseToIntermediateResults != false) {
+      WriteAttribute("collapseToIntermediateResults", "", System.Xml.XmlConvert.ToString((bool)o.collapseToIntermediateResults));
+    }
+    if (o.isCellMergingAllowedSpecified) {
+      WriteAttribute("isCellMergingAllowed", "", System.Xml.XmlConvert.ToString((bool)o.isCellMergingAllowed));
+    }
+    if (o.scrollToSelectedRowEnabled != false) {
+      WriteAttribute("scrollToSelectedRowEnabled", "", System.Xml.XmlConvert.ToString((bool)o.scrollToSelectedRowEnabled));
+    }
+    if (o.noBorder != false) {
+      WriteAttribute("noBorder", "", System.Xml.XmlConvert.ToString((bool)o.noBorder));
+    }
+    if (o.fixedHeight != false) {
+      WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString((bool)o.fixedHeight));
+    }
+    if (o.useDataPager != false) {
+      WriteAttribute("useDataPager", "", System.Xml.XmlConvert.ToString((bool)o.useDataPager));
+    }
+    if (((global::FENVETIX.LS.UI.Core.Model.DataPagerDisplayModeType)o.dataPagerDisplayMode) != DataPagerDisplayModeType.FirstLastNumeric) {
+      WriteAttribute("dataPagerDisplayMode", "", this.Write1996_DataPagerDisplayModeType(((global::FENVETIX.LS.UI.Core.Model.DataPagerDisplayModeType)o.dataPagerDisplayMode)));
+    }
+    if (o.exportOptionEnabled != false) {
+      WriteAttribute("exportOptionEnabled", "", System.Xml.XmlConvert.ToString((bool)o.exportOptionEnabled));
+    }
+    if (o.exportAllColumns != false) {
+      WriteAttribute("exportAllColumns", "", System.Xml.XmlConvert.ToString((bool)o.exportAllColumns));
+    }
+    if (((global::FENVETIX.LS.UI.Core.Model.ComplexFieldExportSettingType)o.complexFieldExportSetting) != ComplexFieldExportSettingType.single) {
+      WriteAttribute("complexFieldExportSetting", "", this.Write1997_ComplexFieldExportSettingType(((global::FENVETIX.LS.UI.Core.Model.ComplexFieldExportSettingType)o.complexFieldExportSetting)));
+    }
+    if (o.enableFilterOnIntegratedToolbar != false) {
+      WriteAttribute("enableFilterOnIntegratedToolbar", "", System.Xml.XmlConvert.ToString((bool)o.enableFilterOnIntegratedToolbar));
+    }
+    if (o.disableChunkViewDefaulting != false) {
+      WriteAttribute("disableChunkViewDefaulting", "", System.Xml.XmlConvert.ToString((bool)o.disableChunkViewDefaulting));
+    }
+    if (((global::FENVETIX.LS.UI.Core.Model.ImageContainerShapeType)o.thumbnailViewType) != ImageContainerShapeType.Square) {
+      WriteAttribute("thumbnailViewType", "", this.Write1998_ImageContainerShapeType(((global::FENVETIX.LS.UI.Core.Model.ImageContainerShapeType)o.thumbnailViewType)));
+    }
+    if (o.displayOnlyOnMobile != false) {
+      WriteAttribute("displayOnlyOnMobile", "", System.Xml.XmlConvert.ToString((bool)o.displayOnlyOnMobile));
+    }
+    WriteAttribute("onCellsSelectionChanged", "", ((string)o.onCellsSelectionChanged));
+    if (o.enableNavigationToPastDates != false) {
+      WriteAttribute("enableNavigationToPastDates", "", System.Xml.XmlConvert.ToString((bool)o.enableNavigationToPastDates));
+    }
+    // The PropertyBag lives in the base-1.0 namespace, unlike the uxview-1.0 children that follow.
+    // It is the first child, so every attribute must be written before this call.
+    Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+    if (((bool)o.isOrphanSpecified)) {
+    }
+    {
+      // A null StableAnchor list writes nothing, and so does an empty list. Items keep their list
+      // order, and each one is written with isNullable false, so a null entry produces no element.
+      System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexStableAnchorType> a594 = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexStableAnchorType>)o.StableAnchor);
+      if (a594 != null) {
+        for (int ira594 = 0; ira594 < a594.Count; ira594++) {
+          Write82_FlexStableAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexStableAnchorType)a594[ira594]), false, false);
+        }
+      }
+    }
+    Write67_DependentPropertyType("Binding", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Binding), false, false);
+    Write67_DependentPropertyType("ReadOnly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.ReadOnly), false, false);
+    Write67_DependentPropertyType("EnableGrouping", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.EnableGrouping), false, false);
+    Write378_AddtionalListHeaderType("AdditionalListHeader", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.AddtionalListHeaderType)o.AdditionalListHeader), false, false);
+    {
+      System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ListColumnType> a593 = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ListColumnType>)o.Column);
+      if (a593 != null) {
+        for (int ira593 = 0; ira593 < a593.Count; ira593++) {
+          Write346_ListColumnType("Column", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ListColumnType)a593[ira593]), false, false);
+        }
+      }
+    }
+    Write67_DependentPropertyType("ListHeader", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.ListHeader), false, false);
+    Write67_DependentPropertyType("EmptyTableText", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.EmptyTableText), false, false);
+    Write67_DependentPropertyType("SelectedCellFieldPath", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.SelectedCellFieldPath), false, false);
+    Write1988_HierarchySearchTextBoxType("FindAndLocate", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.HierarchySearchTextBoxType)o.FindAndLocate), false, false);
+    Write1484_UXDragDataContainerType("Drag", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDragDataContainerType)o.Drag), false, false);
+    Write67_DependentPropertyType("EnableMassCreation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.EnableMassCreation), false, false);
+    Write67_DependentPropertyType("AllowMassCreation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.AllowMassCreation), false, false);
+    Write67_DependentPropertyType("EnableCheckAndAdd", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.EnableCheckAndAdd), false, false);
+    Write67_DependentPropertyType("AllowCheckAndAdd", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.AllowCheckAndAdd), false, false);
+    Write1989_ButtonIdCollectionType("ButtonIdCollection", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ButtonIdCollectionType)o.ButtonIdCollection), false, false);
+    Write67_DependentPropertyType("EnableMassEdit", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.EnableMassEdit), false, false);
+    Write67_DependentPropertyType("AllowMassEdit", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.AllowMassEdit), false, false);
+    // The Specified flags were already used when the attributes were written. These checks add no
+    // output.
+    if (((bool)o.visibleRowsSpecified)) {
+    }
+    if (((bool)o.selectOptionSpecified)) {
+    }
+    if (((bool)o.positionOfCalcFieldsSpecified)) {
+    }
+    if (((bool)o.showFooterSpecified)) {
+    }
+    if (((bool)o.tableDesignSpecified)) {
+    }
+    if (((bool)o.showHeaderRowSpecified)) {
+    }
+    if (((bool)o.showGroupCountSpecified)) {
+    }
+    if (((bool)o.startGroupExpandedSpecified)) {
+    }
+    if (((bool)o.showRowCreatorSpecified)) {
+    }
+    if (((bool)o.isCellMergingAllowedSpecified)) {
+    }
+    // The calendar-specific children come after all the list children. Moving them changes the
+    // element sequence that schema-validating readers expect.
+    Write67_DependentPropertyType("FirstVisibleDate", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.FirstVisibleDate), false, false);
+    Write67_DependentPropertyType("CurrentView", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.CurrentView), false, false);
+    Write67_DependentPropertyType("DayInformationListBinding", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.DayInformationListBinding), false, false);
+    // Closes the element opened by WriteStartElement. Every exit path after that call must reach
+    // this line, or the document is left unbalanced.
+    WriteEndElement(o);
+  }
+        
+        private void Write2003_Item(string n, string ns, FENVETIX.LS.UI.Core.Model.SupportedAlternateVisualizationTypes o, bool isNullable, bool needType) {
+            if ((o == null)) {
+                if (isNullable) {
+                    WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            System.Type t = o.GetType();
+            if ((needType == false)) {
+                if ((t != typeof(FENVETIX.LS.UI.Core.Model.SupportedAlternateVisualizationTypes))) {
+                    throw CreateUnknownTypeException(o);
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("SupportedAlternateVisualizationTypes", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.AlternateVisualizationType> a602 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.AlternateVisualizationType>)(o.AlternateVisualization));
+            if ((a602 != null)) {
+                for (int ia = 0; (ia < a602.Count); ia = (ia + 1)) {
+                    // Each value is written as element text. A duplicate in the list produces a
+                    // duplicate element, because nothing is removed.
+                    WriteElementString("AlternateVisualization", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", Write2002_AlternateVisualizationType(a602[ia]));
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        private void Write2258_QLInfosType(string n, string ns, QLInfosType o, bool isNullable, bool needType) {
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((t != typeof(QLInfosType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("QLInfosType", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            this.WriteAttribute("contid", "", @o.@contid);
+            this.WriteAttribute("path", "", @o.@path);
+            this.WriteAttribute("qlhash", "", @o.@qlhash);
+            this.WriteAttribute("wocid", "", @o.@wocid);
+            this.WriteAttribute("worklisttitle", "", @o.@worklisttitle);
+            this.WriteEndElement(o);
+        }
+        
+        private string Write2264_PrintAlignmentType(PrintAlignmentType v) {
+            string s = null;
+            switch (v) {
+                case PrintAlignmentType.left: s = @"left"; break;
+                case PrintAlignmentType.center: s = @"center"; break;
+                case PrintAlignmentType.right: s = @"right"; break;
+                // Any other numeric value, such as one cast from an int, throws with the number
+                // and the enum name, so no invalid text reaches the output.
+                default: throw this.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.PrintAlignmentType");
+            }
+            return s;
+        }
+        
+        private void Write2269_PrintHeaderStyleType(string n, string ns, PrintHeaderStyleType o, bool isNullable, bool needType) {
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((t != typeof(PrintHeaderStyleType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("PrintHeaderStyleType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", @o.@id);
+            if (@o.@isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(@o.@isOrphan));
+            }
+            if (@o.@logoAlignmentSpecified) {
+                this.WriteAttribute("logoAlignment", "", this.Write2264_PrintAlignmentType(@o.@logoAlignment));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", @o.@PropertyBag, false, false);
+            this.Write2268_FontStyleType("FontStyle", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", @o.@FontStyle, false, false);
+            this.WriteEndElement(o);
+        }
+        
+        private void Write2270_PrintFooterStyleType(string n, string ns, PrintFooterStyleType o, bool isNullable, bool needType) {
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((t != typeof(PrintFooterStyleType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("PrintFooterStyleType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", @o.@id);
+            if (@o.@isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(@o.@isOrphan));
+            }
+            if (@o.@alignmentSpecified) {
+                this.WriteAttribute("alignment", "", this.Write2264_PrintAlignmentType(@o.@alignment));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", @o.@PropertyBag, false, false);
+            this.Write2268_FontStyleType("FontStyle", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", @o.@FontStyle, false, false);
+            this.Write2268_FontStyleType("SignatureNameFontStyle", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", @o.@SignatureNameFontStyle, false, false);
+            this.Write2268_FontStyleType("SignatureTitleFontStyle", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", @o.@SignatureTitleFontStyle, false, false);
+            this.WriteEndElement(o);
+        }
+        
+        private void Write2271_PrintBodyStyleType(string n, string ns, PrintBodyStyleType o, bool isNullable, bool needType) {
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((t != typeof(PrintBodyStyleType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("PrintBodyStyleType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", @o.@id);
+            if (@o.@isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(@o.@isOrphan));
+            }
+            // alignment is written only when alignmentSpecified is set. Conversion then throws for
+            // a value outside left, center and right.
+            if (@o.@alignmentSpecified) {
+                this.WriteAttribute("alignment", "", this.Write2264_PrintAlignmentType(@o.@alignment));
+            }
+            // showTableBorder defaults to true and is written only when false. A reader must treat
+            // its absence as true.
+            if ((@o.@showTableBorder != true)) {
+                this.WriteAttribute("showTableBorder", "", System.Xml.XmlConvert.ToString(@o.@showTableBorder));
+            }
+            // showSectionFrame defaults to true in the same way and is written only when false.
+            if ((@o.@showSectionFrame != true)) {
+                this.WriteAttribute("showSectionFrame", "", System.Xml.XmlConvert.ToString(@o.@showSectionFrame));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", @o.@PropertyBag, false, false);
+            // The same FontStyleType writer serves all five slots. Only the element name tells a
+            // reader which slot a font style fills.
+            this.Write2268_FontStyleType("SectionTitleFontStyle", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", @o.@SectionTitleFontStyle, false, false);
+            this.Write2268_FontStyleType("FieldLabelFontStyle", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", @o.@FieldLabelFontStyle, false, false);
+            this.Write2268_FontStyleType("FieldValueFontStyle", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", @o.@FieldValueFontStyle, false, false);
+            this.Write2268_FontStyleType("ListColumnHeaderFontStyle", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", @o.@ListColumnHeaderFontStyle, false, false);
+            this.Write2268_FontStyleType("ListColumnValueFontStyle", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", @o.@ListColumnValueFontStyle, false, false);
+            this.WriteEndElement(o);
+        }
+        
+        private void Write2272_PrintStyleType(string n, string ns, PrintStyleType o, bool isNullable, bool needType) {
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((t != typeof(PrintStyleType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            // The xsi:type here uses the uxview namespace, which differs from the namespace of the
+            // element that holds it.
+            if (needType) WriteXsiType("PrintStyleType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", @o.@id);
+            // isOrphan is a value type, so the isOrphanSpecified flag is the only way to leave it
+            // out. When the flag is false, no attribute is written, whatever value isOrphan holds.
+            if (@o.@isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(@o.@isOrphan));
+            }
+            // "EN" is treated as the default language and is never written. A missing language
+            // attribute therefore means "EN" to a reader, and a null language is written as no
+            // attribute at all.
+            if ((@o.@language != "EN")) {
+                this.WriteAttribute("language", "", @o.@language);
+            }
+            // PropertyBag lives in the base namespace while its siblings are in uxview. Each null
+            // child is omitted rather than written as nil.
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", @o.@PropertyBag, false, false);
+            this.Write2269_PrintHeaderStyleType("HeaderStyle", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", @o.@HeaderStyle, false, false);
+            this.Write2270_PrintFooterStyleType("FooterStyle", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", @o.@FooterStyle, false, false);
+            System.Collections.Generic.List<PrintBodyStyleType> a1 = @o.@BodyStyle;
+            // BodyStyle has no wrapper element, so each entry becomes a repeated BodyStyle sibling
+            // in list order. A null list and an empty list give the same output.
+            if (((object)(a1)) != null) {
+                for (int ia1 = 0; (ia1 < ((System.Collections.ICollection)(a1)).Count); ia1++) {
+                    this.Write2271_PrintBodyStyleType("BodyStyle", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((PrintBodyStyleType)(a1[((int)(ia1))])), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        private void Write2303_UXVirtualAssociationType(string n, string ns, UXVirtualAssociationType o, bool isNullable, bool needType) {
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            System.Type s;
+            if ((needType == false)) {
+                s = o.GetType();
+                if ((s != typeof(UXVirtualAssociationType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("UXVirtualAssociationType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            }
+            this.WriteAttribute("id", "", o.id);
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.WriteAttribute("name", "", o.name);
+            this.WriteAttribute("cardinality", "", this.Write1923_CardinalityType(o.cardinality));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            // The keys must be written before ReferenceAssociation, and the specializations come
+            // last. A null key or reference produces no element.
+            this.Write2300_KeyIdentificationType("SourceKey", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", o.SourceKey, false, false);
+            this.Write2300_KeyIdentificationType("TargetKey", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", o.TargetKey, false, false);
+            this.Write2301_ReferenceAssociationType("ReferenceAssociation", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", o.ReferenceAssociation, false, false);
+            // This list holds TargetSpecializationType, not the OCM variant, although it uses the
+            // same element name.
+            System.Collections.Generic.List<TargetSpecializationType> a = o.TargetSpecializiation;
+            if ((a != null)) {
+                for (int i = 0; (i < a.Count); i = (i + 1)) {
+                    this.Write2302_TargetSpecializationType("TargetSpecializiation", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((TargetSpecializationType)(a[i])), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        private void Write2315_GDTType(string n, string ns, FENVETIX.LS.UI.Core.Model.GDTType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.GDTType)) throw this.CreateUnknownTypeException(o);
+            }
+    
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("GDTType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((string)o.id));
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)o.isOrphan)));
+            }
+            this.WriteAttribute("name", "", ((string)o.name));
+            this.WriteAttribute("esrName", "", ((string)o.esrName));
+            this.WriteAttribute("esrNamespace", "", ((string)o.esrNamespace));
+            // maxLength, maxDigits and maxFractionDigits are written only when non-zero, so zero
+            // and "not set" look the same in the XML; a real limit of zero cannot be written.
+            if (o.maxLength != 0) {
+                this.WriteAttribute("maxLength", "", System.Xml.XmlConvert.ToString(((int)o.maxLength)));
+            }
+            if (o.maxDigits != 0) {
+                this.WriteAttribute("maxDigits", "", System.Xml.XmlConvert.ToString(((int)o.maxDigits)));
+            }
+            if (o.maxFractionDigits != 0) {
+                this.WriteAttribute("maxFractionDigits", "", System.Xml.XmlConvert.ToString(((int)o.maxFractionDigits)));
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            WriteEndElement(o);
+        }
+        
+        private void Write2320_DeterminationReferenceType(string n, string ns, FENVETIX.LS.UI.Core.Model.DeterminationReferenceType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.DeterminationReferenceType)) throw this.CreateUnknownTypeException(o);
+            }
+    
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("DeterminationReferenceType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((string)o.id));
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)o.isOrphan)));
+            }
+            this.WriteAttribute("name", "", ((string)o.name));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            WriteEndElement(o);
+        }
+        
+        private void Write2322_DeterminationType(string n, string ns, FENVETIX.LS.UI.Core.Model.DeterminationType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.DeterminationType)) throw this.CreateUnknownTypeException(o);
+            }
+    
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("DeterminationType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((string)o.id));
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)o.isOrphan)));
+            }
+            this.WriteAttribute("name", "", ((string)o.name));
+            this.WriteAttribute("path", "", ((string)o.path));
+            this.WriteAttribute("category", "",Write2321_DeterminationCategoryType(((FENVETIX.LS.UI.Core.Model.DeterminationCategoryType)o.category)));
+            this.WriteAttribute("className", "", ((string)o.className));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.DeterminationTriggerType> a_3 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.DeterminationTriggerType>)o.@Trigger);
+            if (a_3 != null) {
+                for (int ia_3 = 0; ia_3 < ((System.Collections.ICollection)a_3).Count; ia_3++) {
+                    Write2319_DeterminationTriggerType("Trigger", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.DeterminationTriggerType)a_3[ia_3]), false, false);
+                }
+            }
+            // Predecessor and successor lists share one element type and differ only by element
+            // name, so that name is the only thing telling the two apart in the output.
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.DeterminationReferenceType> a_4 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.DeterminationReferenceType>)o.@PredecessorDetermination);
+            if (a_4 != null) {
+                for (int ia_4 = 0; ia_4 < ((System.Collections.ICollection)a_4).Count; ia_4++) {
+                    Write2320_DeterminationReferenceType("PredecessorDetermination", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.DeterminationReferenceType)a_4[ia_4]), false, false);
+                }
+            }
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.DeterminationReferenceType> a_6 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.DeterminationReferenceType>)o.@SuccessorDetermination);
+            if (a_6 != null) {
+                for (int ia_6 = 0; ia_6 < ((System.Collections.ICollection)a_6).Count; ia_6++) {
+                    Write2320_DeterminationReferenceType("SuccessorDetermination", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.DeterminationReferenceType)a_6[ia_6]), false, false);
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        private void Write2323_DeterminationsType(string n, string ns, FENVETIX.LS.UI.Core.Model.DeterminationsType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(FENVETIX.LS.UI.Core.Model.DeterminationsType)) throw this.CreateUnknownTypeException(o);
+            }
+    
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("DeterminationsType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((string)o.id));
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)o.isOrphan)));
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.DeterminationType> a_1 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.DeterminationType>)o.@Determination);
+            if (a_1 != null) {
+                for (int ia_1 = 0; ia_1 < ((System.Collections.ICollection)a_1).Count; ia_1++) {
+                    Write2322_DeterminationType("Determination", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.DeterminationType)a_1[ia_1]), false, false);
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        private void Write2339_CheckConfigurationType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.CheckConfigurationType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            System.Type s = o.GetType();
+            if (!needType) {
+                if (s != typeof(global::FENVETIX.LS.UI.Core.Model.CheckConfigurationType)) throw CreateUnknownTypeException(o);
+            }
+
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"CheckConfigurationType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            if (o.@isOrphanSpecified) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@isOrphan));
+            }
+            if (((global::System.String)o.@name) != null) {
+                WriteAttribute(@"name", @"", ((global::System.String)o.@name));
+            }
+            if (((global::System.String)o.@description) != null) {
+                WriteAttribute(@"description", @"", ((global::System.String)o.@description));
+            }
+            // active is written only when false. A missing attribute must be read as true, or a
+            // disabled check would turn into an enabled one on reload.
+            if (((global::System.Boolean)o.@active) != true) {
+                WriteAttribute(@"active", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@active));
+            }
+            // A priority of 0 is omitted. A priority of 5 writes "5", and negative values are
+            // written too, because only zero counts as the default.
+            if (((global::System.Int32)o.@priority) != 0) {
+                WriteAttribute(@"priority", @"", System.Xml.XmlConvert.ToString((global::System.Int32)o.@priority));
+            }
+            if (((global::System.String)o.@messageId) != null) {
+                WriteAttribute(@"messageId", @"", ((global::System.String)o.@messageId));
+            }
+            if (((global::System.String)o.@triggeringEventHandlerId) != null) {
+                WriteAttribute(@"triggeringEventHandlerId", @"", ((global::System.String)o.@triggeringEventHandlerId));
+            }
+            if (((global::System.String)o.@conditionBindingExpression) != null) {
+                WriteAttribute(@"conditionBindingExpression", @"", ((global::System.String)o.@conditionBindingExpression));
+            }
+            // raiseMessageIfTrue appears only as "false". A missing attribute means the message is
+            // raised when the condition holds.
+            if (((global::System.Boolean)o.@raiseMessageIfTrue) != true) {
+                WriteAttribute(@"raiseMessageIfTrue", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@raiseMessageIfTrue));
+            }
+            // stopOnError appears only as "false", and a missing attribute means true.
+            if (((global::System.Boolean)o.@stopOnError) != true) {
+                WriteAttribute(@"stopOnError", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@stopOnError));
+            }
+            // The severity fallback and the severity binding expression are independent optional
+            // attributes. Either one, both or neither may be present.
+            if (((global::System.String)o.@severityFallbackValue) != null) {
+                WriteAttribute(@"severityFallbackValue", @"", ((global::System.String)o.@severityFallbackValue));
+            }
+            if (((global::System.String)o.@severityBindingExpression) != null) {
+                WriteAttribute(@"severityBindingExpression", @"", ((global::System.String)o.@severityBindingExpression));
+            }
+            // solution is the last attribute and is written whenever it is not null.
+            WriteAttribute(@"solution", @"", ((global::System.String)o.@solution));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (o.@isOrphanSpecified) {
+            }
+            WriteEndElement(o);
+        }
+        
+        private void Write2340_CheckConfigurationsType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.CheckConfigurationsType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            System.Type s = o.GetType();
+            if (!needType) {
+                if (s != typeof(global::FENVETIX.LS.UI.Core.Model.CheckConfigurationsType)) throw CreateUnknownTypeException(o);
+            }
+
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"CheckConfigurationsType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            if (o.@isOrphanSpecified) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@isOrphan));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (o.@isOrphanSpecified) {
+            }
+            {
+                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.CheckConfigurationType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.CheckConfigurationType>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.CheckConfigurationType>)o.@CheckConfiguration);
+                if (a != null) {
+                    for (int ib = 0; ib < ((global::System.Collections.ICollection)a).Count; ib++) {
+                        Write2339_CheckConfigurationType("CheckConfiguration", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.CheckConfigurationType)a[ib]), false, false);
+                    }
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        void Write2392_UXSystemMessageTypeMappingType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.UXSystemMessageTypeMappingType o, bool isNullable, bool needType)
+        {
+            if ((object)o == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UXSystemMessageTypeMappingType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"UXSystemMessageTypeMappingType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((string)o.@id));
+            if (o.@isOrphanSpecified)
+            {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@isOrphan)));
+            }
+            WriteAttribute(@"sourceMessageGroupKey", @"", ((string)o.@sourceMessageGroupKey));
+            WriteAttribute(@"sourceMessageKey", @"", ((string)o.@sourceMessageKey));
+            WriteAttribute(@"sourceMessageText", @"", ((string)o.@sourceMessageText));
+            WriteAttribute(@"location", @"", ((string)o.@location));
+            WriteAttribute(@"context", @"", ((string)o.@context));
+            WriteAttribute(@"contextValue", @"", ((string)o.@contextValue));
+            WriteAttribute(@"messageParameter", @"", ((string)o.@messageParameter));
+            WriteAttribute(@"messageParameterValue", @"", ((string)o.@messageParameterValue));
+            WriteAttribute(@"rule", @"", Write2390_Item(((global::FENVETIX.LS.UI.Core.Model.UXSystemMessageTypeMappingRules)o.@rule)));
+            WriteAttribute(@"targetMessageGroupKey", @"", ((string)o.@targetMessageGroupKey));
+            WriteAttribute(@"targetMessageKey", @"", ((string)o.@targetMessageKey));
+            WriteAttribute(@"targetMessageText", @"", ((string)o.@targetMessageText));
+            if (o.@severitySpecified)
+            {
+                WriteAttribute(@"severity", @"", Write2391_Item(((global::FENVETIX.LS.UI.Core.Model.UXSystemMessageTypeMappingSeverities)o.@severity)));
+            }
+            WriteAttribute(@"mappingEventHandler", @"", ((string)o.@mappingEventHandler));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (o.@isOrphanSpecified)
+            {
+            }
+            if (o.@severitySpecified)
+            {
+            }
+            WriteEndElement(o);
+        }
+        
+        void Write2396_StandardMarginType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.StandardMarginType o, bool isNullable, bool needType)
+        {
+            if ((object)o == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.StandardMarginType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"StandardMarginType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((string)o.@id));
+            if (o.@isOrphanSpecified)
+            {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@isOrphan)));
+            }
+            if (((string)o.@value) != ((string)@"M"))
+            {
+                WriteAttribute(@"value", @"", ((string)o.@value));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (o.@isOrphanSpecified)
+            {
+            }
+            WriteEndElement(o);
+        }
+        
+        void Write2397_CustomMarginType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.CustomMarginType o, bool isNullable, bool needType)
+        {
+            if ((object)o == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.CustomMarginType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"CustomMarginType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((string)o.@id));
+            if (o.@isOrphanSpecified)
+            {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@isOrphan)));
+            }
+            if (((int)o.@value) != 0)
+            {
+                WriteAttribute(@"value", @"", System.Xml.XmlConvert.ToString((int)((int)o.@value)));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (o.@isOrphanSpecified)
+            {
+            }
+            WriteEndElement(o);
+        }
+        
+        void Write2399_PrintLogoType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.PrintLogoType o, bool isNullable, bool needType)
+        {
+            if ((object)o == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.PrintLogoType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"PrintLogoType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((string)o.@id));
+            if (o.@isOrphanSpecified)
+            {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@isOrphan)));
+            }
+            WriteAttribute(@"source", @"", ((string)o.@source));
+            if (o.@useCompanyLogo != true)
+            {
+                WriteAttribute(@"useCompanyLogo", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@useCompanyLogo)));
+            }
+            if (o.@alignment != global::FENVETIX.LS.UI.Core.Model.PrintAlignmentType.right)
+            {
+                WriteAttribute(@"alignment", @"", Write2264_PrintAlignmentType((global::FENVETIX.LS.UI.Core.Model.PrintAlignmentType)o.@alignment));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (o.@isOrphanSpecified)
+            {
+            }
+            WriteEndElement(o);
+        }
+        
+        void Write2402_PrintHeaderRegionType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.PrintHeaderRegionType o, bool isNullable, bool needType)
+        {
+            if ((object)o == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.PrintHeaderRegionType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"PrintHeaderRegionType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((string)o.@id));
+            if (o.@isOrphanSpecified)
+            {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@isOrphan)));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (o.@isOrphanSpecified)
+            {
+            }
+            Write67_DependentPropertyType(@"Title", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Title), false, false);
+            Write2399_PrintLogoType(@"Logo", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PrintLogoType)o.@Logo), false, false);
+            System.Collections.Generic.List<FlexBaseAnchorType> a_13 = ((System.Collections.Generic.List<FlexBaseAnchorType>)o.@StableAnchor);
+            if (a_13 != null)
+            {
+                for (int i = 0; i < ((System.Collections.ICollection)a_13).Count; i++)
+                {
+                    Write83_FlexBaseAnchorType(@"StableAnchor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)a_13[i]), false, false);
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        void Write2405_ListModificationForms(string n, string ns, global::FENVETIX.LS.UI.Core.Model.ListModificationForms o, bool isNullable, bool needType)
+        {
+            if ((object)o == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.ListModificationForms)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"ListModificationForms", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((string)o.@id));
+            if (o.@isOrphanSpecified)
+            {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@isOrphan)));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            if (o.@isOrphanSpecified)
+            {
+            }
+            System.Collections.Generic.List<ListModificationFormType> a_13 = ((System.Collections.Generic.List<ListModificationFormType>)o.@ListModificationForm);
+            if (a_13 != null)
+            {
+                for (int i = 0; i < ((System.Collections.ICollection)a_13).Count; i++)
+                {
+                    Write1955_ListModificationFormType(@"ListModificationForm", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ListModificationFormType)a_13[i]), false, false);
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        private string Write2415_ThingHeaderPlacementType(global::FENVETIX.LS.UI.Core.Model.ThingHeaderPlacementType v) {
+            string s = null;
+            switch (v) {
+                case global::FENVETIX.LS.UI.Core.Model.ThingHeaderPlacementType.Left: s = @"Left"; break;
+                case global::FENVETIX.LS.UI.Core.Model.ThingHeaderPlacementType.Top: s = @"Top"; break;
+                default: throw CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.ThingHeaderPlacementType");
+            }
+            return s;
+        }
+        
+        private void Write2417_ThingHeaderRegionType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.ThingHeaderRegionType o, bool isNullable, bool needType) {
+            if ((object)(o) == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                global::System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.ThingHeaderRegionType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType)
+                WriteXsiType(@"ThingHeaderRegionType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((global::FENVETIX.LS.UI.Core.Model.ThingHeaderRegionType)o).@id);
+            if (((global::FENVETIX.LS.UI.Core.Model.ThingHeaderRegionType)o).@isOrphanSpecified)
+                WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString(((global::FENVETIX.LS.UI.Core.Model.ThingHeaderRegionType)o).@isOrphan));
+            WriteAttribute("onSaveClick", @"", ((global::FENVETIX.LS.UI.Core.Model.ThingHeaderRegionType)o).@onSaveClick);
+            if (((global::FENVETIX.LS.UI.Core.Model.ThingHeaderRegionType)o).@isPrimaryEditEnabled)
+                WriteAttribute("isPrimaryEditEnabled", @"", System.Xml.XmlConvert.ToString(((global::FENVETIX.LS.UI.Core.Model.ThingHeaderRegionType)o).@isPrimaryEditEnabled));
+            if (((global::FENVETIX.LS.UI.Core.Model.ThingHeaderRegionType)o).@isSecondaryEditEnabled)
+                WriteAttribute("isSecondaryEditEnabled", @"", System.Xml.XmlConvert.ToString(((global::FENVETIX.LS.UI.Core.Model.ThingHeaderRegionType)o).@isSecondaryEditEnabled));
+            // Left is treated as the default placement and is never written. Only Top reaches the
+            // converter.
+            if (((global::FENVETIX.LS.UI.Core.Model.ThingHeaderRegionType)o).@placedAt != global::FENVETIX.LS.UI.Core.Model.ThingHeaderPlacementType.Left)
+                WriteAttribute("placedAt", @"", Write2415_ThingHeaderPlacementType(((global::FENVETIX.LS.UI.Core.Model.ThingHeaderRegionType)o).@placedAt));
+            // Normal is the implied appearance, so only Slim is emitted.
+            if (((global::FENVETIX.LS.UI.Core.Model.ThingHeaderRegionType)o).@appearanceType != global::FENVETIX.LS.UI.Core.Model.ThingHeaderAppearanceType.Normal)
+                WriteAttribute("appearanceType", @"", Write2416_ThingHeaderAppearanceType(((global::FENVETIX.LS.UI.Core.Model.ThingHeaderRegionType)o).@appearanceType));
+            // The PropertyBag here is in the base namespace, while the other children of the
+            // header use the uxview namespace.
+            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.ThingHeaderRegionType)o).@PropertyBag, false, false);
+            Write67_DependentPropertyType("Title", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ThingHeaderRegionType)o).@Title, false, false);
+            Write1588_CardControlType("CardControl", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ThingHeaderRegionType)o).@CardControl, false, false);
+            Write348_ControlUsageType("PrimaryEditControl", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ThingHeaderRegionType)o).@PrimaryEditControl, false, false);
+            Write348_ControlUsageType("SecondaryEditControl", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ThingHeaderRegionType)o).@SecondaryEditControl, false, false);
+            Write1601_HeaderActionBarType("ToolBar", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ThingHeaderRegionType)o).@ToolBar, false, false);
+            Write444_GridLayoutType("ExtendedContentRegion", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ThingHeaderRegionType)o).@ExtendedContentRegion, false, false);
+            WriteEndElement(o);
+        }
+        
+        private string Write2509_Modes(global::FENVETIX.LS.UI.Core.Model.Modes v) {
+            string s = null;
+            switch (v) {
+                case global::FENVETIX.LS.UI.Core.Model.Modes.allmodes: s = @"allmodes"; break;
+                case global::FENVETIX.LS.UI.Core.Model.Modes.adoptation: s = @"adoptation"; break;
+                case global::FENVETIX.LS.UI.Core.Model.Modes.nonadopation: s = @"nonadopation"; break;
+                // A value outside the defined members, for example (Modes)7, throws with "7" in
+                // the message. Nothing is written for that value.
+                default: throw this.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.Modes");
+            }
+            return s;
+        }
+        
     }
 }

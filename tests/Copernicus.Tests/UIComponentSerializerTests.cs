@@ -54,17 +54,36 @@ namespace Copernicus.Tests
         }
 
         [Fact]
-        public void TheContractsSerializersForTypesOnlyTheSecondGenerationHadReadBackWhatTheyWrite()
+        public void TheContractsSerializersReadBackWhatTheyWriteForTypesOnlyTheSecondGenerationHandled()
         {
             XmlSerializerContract contract = new XmlSerializerContract();
-            foreach (object value in new object[] { new SplitPaneType { id = "SPL1" }, DisplayBehaviorOnZeroType.DisplayValue })
+            UXViewType view = new UXViewType
             {
-                System.Xml.Serialization.XmlSerializer serializer = contract.GetSerializer(value.GetType());
-                string written = Write(serializer, value);
+                id = "V1",
+                PrintStyles = new List<PrintStyleType> { new PrintStyleType { id = "PS1", HeaderStyle = new PrintHeaderStyleType { id = "PH1" } } },
+                ThingHeaderRegion = new ThingHeaderRegionType { id = "TH1" },
+            };
+            var cases = new List<KeyValuePair<System.Type, object>>
+            {
+                new KeyValuePair<System.Type, object>(typeof(SplitPaneType), new SplitPaneType { id = "SPL1" }),
+                new KeyValuePair<System.Type, object>(typeof(DisplayBehaviorOnZeroType), DisplayBehaviorOnZeroType.DisplayValue),
+                new KeyValuePair<System.Type, object>(typeof(EditControlType), new SelectType { id = "S1" }),
+                new KeyValuePair<System.Type, object>(typeof(EditControlType), new EnterpriseSearchControlType { id = "E1" }),
+                new KeyValuePair<System.Type, object>(typeof(UXViewType), view),
+            };
+            object reread = null;
+            foreach (KeyValuePair<System.Type, object> item in cases)
+            {
+                System.Xml.Serialization.XmlSerializer serializer = contract.GetSerializer(item.Key);
+                string written = Write(serializer, item.Value);
+                reread = serializer.Deserialize(new StringReader(written));
 
-                Assert.True(contract.CanSerialize(value.GetType()));
-                Assert.Equal(written, Write(serializer, serializer.Deserialize(new StringReader(written))));
+                Assert.True(contract.CanSerialize(item.Key));
+                Assert.IsType(item.Value.GetType(), reread);
+                Assert.Equal(written, Write(serializer, reread));
             }
+            Assert.Equal("PH1", ((UXViewType)reread).PrintStyles[0].HeaderStyle.id);
+            Assert.Equal("TH1", ((UXViewType)reread).ThingHeaderRegion.id);
         }
 
         private static string Write(System.Xml.Serialization.XmlSerializer serializer, object value)
