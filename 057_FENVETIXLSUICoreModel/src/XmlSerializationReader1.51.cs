@@ -90,7 +90,7 @@ namespace FENVETIX.LS.UI.Core.Model
                     paramsRead[14] = true;
                 }
                 else if (((paramsRead[15] == false) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id2_Item)))
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1362_Item)))
                             && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
                     o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                     paramsRead[15] = true;

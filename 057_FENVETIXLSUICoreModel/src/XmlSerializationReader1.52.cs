@@ -463,12 +463,9 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[14] = true;
                 }
                 else if (((paramsRead[15] == false) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id2_Item) 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1362_Item) 
                             && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))
                 {
-                    // The attribute name is matched through id2_Item, whose field name does not
-                    // reflect alawysShowPrimaryHelpExplanation; the listed expected names show
-                    // that it is that attribute.
                     o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                     paramsRead[15] = true;
                 }

@@ -64,7 +64,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             o.persDisabled = System.Xml.XmlConvert.ToBoolean(Reader.Value);
             paramsRead[14] = true;
                 }
-            else if (!paramsRead[15] && ((object)Reader.LocalName == (object)id2_Item && (object)Reader.NamespaceURI == (object)id2_Item)) {
+            else if (!paramsRead[15] && ((object)Reader.LocalName == (object)id1362_Item && (object)Reader.NamespaceURI == (object)id2_Item)) {
             o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(Reader.Value);
             paramsRead[15] = true;
                 }
@@ -280,7 +280,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 } else if (!paramsRead[14] && ((object)this.Reader.LocalName == (object)(id1360_persDisabled) && (object)this.Reader.NamespaceURI == (object)(id2_Item))) {
                     o.persDisabled = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                     paramsRead[14] = true;
-                } else if (!paramsRead[15] && ((object)this.Reader.LocalName == (object)(id2_Item) && (object)this.Reader.NamespaceURI == (object)(id2_Item))) {
+                } else if (!paramsRead[15] && ((object)this.Reader.LocalName == (object)(id1362_Item) && (object)this.Reader.NamespaceURI == (object)(id2_Item))) {
                     o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                     paramsRead[15] = true;
                 } else if (!paramsRead[16] && ((object)this.Reader.LocalName == (object)(id3002_isCollapsible) && (object)this.Reader.NamespaceURI == (object)(id2_Item))) {

@@ -160,10 +160,8 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[15] = true;
                 }
                 else if ((!paramsRead[16] 
-                            && (((object)(this.Reader.LocalName) == (object)(this.id2_Item)) 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id1362_Item)) 
                             && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                    // The name field for this attribute carries a generic suffix, but the
-                    // expected-names list below confirms it is alwaysShowPrimaryHelpExplanation.
                     o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                     paramsRead[16] = true;
                 }
@@ -554,10 +552,8 @@ namespace FENVETIX.LS.UI.Core.Model {
                     o.persDisabled = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     paramsRead[14] = true;
                 }
-                else if (!paramsRead[15] && ((object)Reader.LocalName == (object)id2_Item && (object)Reader.NamespaceURI == (object)id2_Item))
+                else if (!paramsRead[15] && ((object)Reader.LocalName == (object)id1362_Item && (object)Reader.NamespaceURI == (object)id2_Item))
                 {
-                    // This attribute's name field is id2_Item. The listed name in UnknownNode
-                    // shows it is alwaysShowPrimaryHelpExplanation.
                     o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     paramsRead[15] = true;
                 }

@@ -80,7 +80,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     ((TabType)o).bodyStyle = Read273_PaneBodyStyleType(Reader.Value);
                     paramsRead[15] = true;
                 }
-                else if (!paramsRead[16] && ((object) Reader.LocalName == (object)id2_Item && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                else if (!paramsRead[16] && ((object) Reader.LocalName == (object)id1362_Item && (object) Reader.NamespaceURI == (object)id2_Item)) {
                     ((TabType)o).alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     paramsRead[16] = true;
                 }
@@ -248,7 +248,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     o.persDisabled = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     paramsRead[14] = true;
                 }
-                else if (!paramsRead[15] && ((object)(Reader.LocalName) == (object)(id2_Item)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                else if (!paramsRead[15] && ((object)(Reader.LocalName) == (object)(id1362_Item)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
                     o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     paramsRead[15] = true;
                 }
@@ -502,7 +502,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                                     }
                                     else {
                                         if (((!(paramsRead[15]) 
-                                                    && (((object)(this.Reader.LocalName) == (object)(this.id2_Item)) 
+                                                    && (((object)(this.Reader.LocalName) == (object)(this.id1362_Item)) 
                                                     && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
                                                     && ((bool)(true)))) {
                                             o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);

@@ -68,7 +68,7 @@ namespace FENVETIX.LS.UI.Core.Model
                     o.persDisabled = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     paramsRead[14] = true;
                 }
-                else if (!paramsRead[15] && ((object)Reader.LocalName == (object)this.id2_Item) 
+                else if (!paramsRead[15] && ((object)Reader.LocalName == (object)this.id1362_Item) 
                             && ((object)Reader.NamespaceURI == (object)this.id2_Item)) {
                     o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     paramsRead[15] = true;

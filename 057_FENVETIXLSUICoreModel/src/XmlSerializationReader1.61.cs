@@ -81,11 +81,8 @@ namespace FENVETIX.LS.UI.Core.Model {
             paramsRead[14] = true;
             }
             else {
-            // The attribute is located through the constant id2_Item, but it is stored into
-            // alwaysShowPrimaryHelpExplanation. The expected-name list below names it the same
-            // way, so keep both in step.
             if (((paramsRead[15] == false) 
-                        && (((object)(Reader.LocalName) == (object)(id2_Item)) 
+                        && (((object)(Reader.LocalName) == (object)(id1362_Item)) 
                         && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
             o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(Reader.Value);
             paramsRead[15] = true;

@@ -453,7 +453,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     o.persDisabled = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                     paramsRead[14] = true;
                 }
-                else if (!paramsRead[15] && ((object)this.Reader.LocalName == (object)this.id2_Item) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                else if (!paramsRead[15] && ((object)this.Reader.LocalName == (object)this.id1362_Item) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
                     o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                     paramsRead[15] = true;
                 }
@@ -662,7 +662,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     o.persDisabled = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                     paramsRead[14] = true;
                 }
-                else if (((!paramsRead[15] && ((object)(this.Reader.LocalName) == (object)(this.id2_Item))) 
+                else if (((!paramsRead[15] && ((object)(this.Reader.LocalName) == (object)(this.id1362_Item))) 
                             && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
                     o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                     paramsRead[15] = true;

@@ -112,7 +112,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                                         // alwaysShowPrimaryHelpExplanation attribute. The name
                                         // appears in the expected-attribute list passed to
                                         // UnknownNode below.
-                                        if (!paramsRead[15] && ((object)(this.Reader.LocalName) == (object)(this.id2_Item)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                        if (!paramsRead[15] && ((object)(this.Reader.LocalName) == (object)(this.id1362_Item)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
                                             o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                                             paramsRead[15] = true;
                                         }
@@ -442,7 +442,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                                     }
                                     else {
                                         if (((!(paramsRead[15]) 
-                                                    && ((object)(Reader.LocalName) == (object)(this.id2_Item))) 
+                                                    && ((object)(Reader.LocalName) == (object)(this.id1362_Item))) 
                                                     && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
                                             o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                                             paramsRead[15] = true;

@@ -405,7 +405,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[14] = true;
                 }
                 else if (((paramsRead[15] == false) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id2_Item)))
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1362_Item)))
                             && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
                     o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                     paramsRead[15] = true;
@@ -744,13 +744,8 @@ namespace FENVETIX.LS.UI.Core.Model {
                                                         }
                                                         else {
                                                             if (((paramsRead2[16] == false) 
-                                                                        && ((object)(this.Reader.LocalName) == (object)(this.id2_Item)) 
+                                                                        && ((object)(this.Reader.LocalName) == (object)(this.id1362_Item)) 
                                                                         && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                                                                // This attribute is matched through id2_Item
-                                                                // rather than a field named after it. The field must
-                                                                // hold the atomized
-                                                                // "alwaysShowPrimaryHelpExplanation" local name for
-                                                                // the match to succeed.
                                                                 o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                                                                 paramsRead2[16] = true;
                                                             }

@@ -72,7 +72,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     ((ActionFormType)o).bodyStyle = Read273_PaneBodyStyleType(Reader.Value);
                     paramsRead[15] = true;
                 }
-                else if (!paramsRead[16] && ((object) Reader.LocalName == (object)id2_Item && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                else if (!paramsRead[16] && ((object) Reader.LocalName == (object)id1362_Item && (object) Reader.NamespaceURI == (object)id2_Item)) {
                     ((ActionFormType)o).alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     paramsRead[16] = true;
                 }
@@ -290,7 +290,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                                                         }
                                                         else {
                                                             if (((paramsRead4[16] == false) 
-                                                                        && ((object)(this.Reader.LocalName) == (object)(this.id2_Item)) 
+                                                                        && ((object)(this.Reader.LocalName) == (object)(this.id1362_Item)) 
                                                                         && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
                                                                 o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                                                                 paramsRead4[16] = true;
@@ -602,7 +602,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                                                         }
                                                         else {
                                                             if (((paramsRead[16] == false) 
-                                                                        && (((object)(this.Reader.LocalName) == (object)(this.id2_Item)) 
+                                                                        && (((object)(this.Reader.LocalName) == (object)(this.id1362_Item)) 
                                                                         && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
                                                                 o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                                                                 paramsRead[16] = true;
@@ -869,7 +869,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     ((MasterVisualizationType)o).bodyStyle = Read273_PaneBodyStyleType(Reader.Value);
                     paramsRead[15] = true;
                 }
-                else if (!paramsRead[16] && ((object) Reader.LocalName == (object)id2_Item) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                else if (!paramsRead[16] && ((object) Reader.LocalName == (object)id1362_Item) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
                     ((MasterVisualizationType)o).alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     paramsRead[16] = true;
                 }

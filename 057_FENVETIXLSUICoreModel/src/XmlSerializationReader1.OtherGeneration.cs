@@ -18219,7 +18219,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     paramsRead[15] = true;
                 }
                 else if ((!paramsRead[16] 
-                            && (((object)(this.Reader.LocalName) == (object)(this.id2_Item)) 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id1362_Item)) 
                             && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
                     o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                     paramsRead[16] = true;
@@ -18465,7 +18465,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                                                         }
                                                         else {
                                                             if (((paramsRead3[16] == false) 
-                                                                        && ((object)(this.Reader.LocalName) == (object)(this.id2_Item)) 
+                                                                        && ((object)(this.Reader.LocalName) == (object)(this.id1362_Item)) 
                                                                         && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
                                                                 o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                                                                 paramsRead3[16] = true;
@@ -18731,7 +18731,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     ((DockViewRegionType)o).bodyStyle = Read273_PaneBodyStyleType(Reader.Value);
                     paramsRead[15] = true;
                 }
-                else if (!paramsRead[16] && ((object) Reader.LocalName == (object)id2_Item && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                else if (!paramsRead[16] && ((object) Reader.LocalName == (object)id1362_Item && (object) Reader.NamespaceURI == (object)id2_Item)) {
                     ((DockViewRegionType)o).alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     paramsRead[16] = true;
                 }
@@ -18898,7 +18898,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                                         paramsRead[14] = true;
                                     }
                                     else {
-                                        if (!paramsRead[15] && ((object)(this.Reader.LocalName) == (object)(this.id2_Item)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                        if (!paramsRead[15] && ((object)(this.Reader.LocalName) == (object)(this.id1362_Item)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
                                             o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                                             paramsRead[15] = true;
                                         }
@@ -19908,7 +19908,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     o.persDisabled = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                     paramsRead[14] = true;
                 }
-                else if (((!paramsRead[15] && ((object)(this.Reader.LocalName) == (object)(this.id2_Item))) 
+                else if (((!paramsRead[15] && ((object)(this.Reader.LocalName) == (object)(this.id1362_Item))) 
                             && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
                     o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                     paramsRead[15] = true;
@@ -20321,7 +20321,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     o.persDisabled = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     paramsRead[14] = true;
                 }
-                else if (!paramsRead[15] && ((object)Reader.LocalName == (object)id2_Item) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                else if (!paramsRead[15] && ((object)Reader.LocalName == (object)id1362_Item) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
                     o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     paramsRead[15] = true;
                 }
@@ -20631,7 +20631,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     o.persDisabled = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     paramsRead[14] = true;
                 }
-                else if (!paramsRead[15] && ((object)Reader.LocalName == (object)id2_Item && (object)Reader.NamespaceURI == (object)id2_Item))
+                else if (!paramsRead[15] && ((object)Reader.LocalName == (object)id1362_Item && (object)Reader.NamespaceURI == (object)id2_Item))
                 {
                     o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     paramsRead[15] = true;
@@ -20834,7 +20834,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     o.persDisabled = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                     paramsRead[14] = true;
                 }
-                else if (!paramsRead[15] && ((object)this.Reader.LocalName == (object)this.id2_Item) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                else if (!paramsRead[15] && ((object)this.Reader.LocalName == (object)this.id1362_Item) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
                     o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                     paramsRead[15] = true;
                 }
@@ -21070,7 +21070,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                                     }
                                     else {
                                         if (((!(paramsRead[15]) 
-                                                    && (((object)(this.Reader.LocalName) == (object)(this.id2_Item)) 
+                                                    && (((object)(this.Reader.LocalName) == (object)(this.id1362_Item)) 
                                                     && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
                                                     && ((bool)(true)))) {
                                             o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
@@ -21430,7 +21430,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                                     }
                                     else {
                                         if ((((paramsRead[15] == false) 
-                                                    && ((object)(this.Reader.LocalName) == (object)(this.id2_Item))) 
+                                                    && ((object)(this.Reader.LocalName) == (object)(this.id1362_Item))) 
                                                     && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
                                             o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                                             paramsRead[15] = true;
@@ -22040,7 +22040,7 @@ namespace FENVETIX.LS.UI.Core.Model {
 					o.persDisabled = System.Xml.XmlConvert.ToBoolean(Reader.Value);
 					paramsRead[14] = true;
 				}
-				else if (!paramsRead[15] && ((object)Reader.LocalName == (object)(id2_Item) && (object)Reader.NamespaceURI == (object)(id2_Item))) {
+				else if (!paramsRead[15] && ((object)Reader.LocalName == (object)(id1362_Item) && (object)Reader.NamespaceURI == (object)(id2_Item))) {
 					o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(Reader.Value);
 					paramsRead[15] = true;
 				}
@@ -22331,7 +22331,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     o.persDisabled = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     paramsRead[14] = true;
                 }
-                else if (!paramsRead[15] && ((object)Reader.LocalName == (object)id2_Item) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                else if (!paramsRead[15] && ((object)Reader.LocalName == (object)id1362_Item) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
                     o.alwaysShowPrimaryHelpExplanation = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     paramsRead[15] = true;
                 }
@@ -36569,7 +36569,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             object o = null;
             Reader.MoveToContent();
             if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                if (((object)(Reader.LocalName) == (object)(this.id637_Item) 
+                if (((object)(Reader.LocalName) == (object)(this.id3962_EnterpriseSearchContextType) 
                             && (object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
                     o = this.Read2572_EnterpriseSearchContextType(true, true);
                 }

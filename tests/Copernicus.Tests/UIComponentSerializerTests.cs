@@ -22,7 +22,7 @@ namespace Copernicus.Tests
             DetailVisualizationType detail = new DetailVisualizationType { id = "DV1", sideBySide = true };
             AlternativeListVisualizationType visualization = new AlternativeListVisualizationType { id = "AV1", DetailVisualization = detail };
             AdvancedListPaneVariantType variant = new AdvancedListPaneVariantType { id = "ALV1", AlternativeVisualizations = new List<AlternativeListVisualizationType> { visualization } };
-            AdvancedListPaneType list = new AdvancedListPaneType { id = "ALP1", PaneVariant = new List<AdvancedListPaneVariantType> { variant } };
+            AdvancedListPaneType list = new AdvancedListPaneType { id = "ALP1", alwaysShowPrimaryHelpExplanation = true, PaneVariant = new List<AdvancedListPaneVariantType> { variant } };
             LayoutContainerPaneType root = new LayoutContainerPaneType { id = "LR1", LayoutContainerRoot = new LayoutStackPanelType { id = "SP1", Items = new List<LayoutElementType>() } };
             PaneContainerType container = new PaneContainerType { id = "PC1", Items = new List<ModelEntity> { new SplitPaneType { id = "SPL1" }, root, list } };
             GridLayoutType grid = new GridLayoutType { id = "G1", PaneContainer = new List<PaneContainerType> { container } };
@@ -42,6 +42,7 @@ namespace Copernicus.Tests
             Assert.IsType<LayoutStackPanelType>(((LayoutContainerPaneType)rereadContainer.Items[1]).LayoutContainerRoot);
             DetailVisualizationType rereadDetail = ((AdvancedListPaneType)rereadContainer.Items[2]).PaneVariant[0].AlternativeVisualizations[0].DetailVisualization;
             Assert.True(rereadDetail.sideBySide);
+            Assert.True(((AdvancedListPaneType)rereadContainer.Items[2]).alwaysShowPrimaryHelpExplanation);
             Assert.Equal(written, Write(reread));
         }
 
