@@ -526,95 +526,74 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <param name="checkType">Flag indicating if type attributes should be checked.</param>
         /// <returns>Returns the deserialized object.</returns>
         private MenuServiceType Read73_MenuServiceType(bool isNullable, bool checkType) {
-            // Only the exact MenuServiceType in the section namespace is accepted as xsi:type. Any
-            // other name throws before anything is read.
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? base.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = this.ReadNull();
-            }
+            if (isNullable) isNull = base.ReadNull();
             if (checkType) {
-                	if (!(xsiType == null)) {
-                    	if ((((object)(xsiType.Name) != (object)(this.id27_MenuServiceType)) 
-                                    || ((object)(xsiType.Namespace) != (object)(this.id637_Item)))) {
-                            throw this.CreateUnknownTypeException(xsiType);
-                    	}
-                	}
+                if (((object)(xsiType) != null) && (((object)(xsiType.Name) != this.id27_MenuServiceType) || ((object)(xsiType.Namespace) != this.id637_Item))) throw base.CreateUnknownTypeException(xsiType);
             }
-            if (isNull) {
-                return null;
-            }
-            MenuServiceType o;
-            o = new MenuServiceType();
-            // Slot 0 is PropertyBag and 1 to 4 are id, name, typeName and assemblyName. Each value
-            // is taken from its first occurrence only.
-            bool[] paramsRead = new bool[5];
-            while (this.Reader.MoveToNextAttribute()) {
-                // All four attributes are plain strings copied without any checks. A missing
-                // attribute leaves its property at its default.
-                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.@id = this.Reader.Value;
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.MenuServiceType o = new global::FENVETIX.LS.UI.Core.Model.MenuServiceType();
+            // Slot 0 is the PropertyBag child and slots 1 to 5 are the attributes, in the order
+            // they are tested below.
+            bool[] paramsRead = new bool[6];
+            while (base.Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)(base.Reader.LocalName) == (object)(this.id681_id)) && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.id = base.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id698_name) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                        o.@name = this.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id684_typeName) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                            o.@typeName = this.Reader.Value;
-                            paramsRead[3] = true;
-                        }
-                        else {
-                            if (!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(this.id683_assemblyName) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                                o.@assemblyName = this.Reader.Value;
-                                paramsRead[4] = true;
-                            }
-                            else {
-                                // An attribute that is not a namespace declaration and not one of
-                                // the four names is reported, not stored.
-                                if (!(this.IsXmlnsAttribute(this.Reader.Name))) {
-                                    this.UnknownNode(((object)(o)), ":id, :name, :typeName, :assemblyName");
-                                }
-                            }
-                        }
-                    }
+                else if (!paramsRead[2] && ((object)(base.Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(base.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)(base.Reader.LocalName) == (object)(this.id698_name)) && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.name = base.Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object)(base.Reader.LocalName) == (object)(this.id684_typeName)) && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.typeName = base.Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object)(base.Reader.LocalName) == (object)(this.id683_assemblyName)) && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.assemblyName = base.Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
+                    base.UnknownNode((object)o, ":id, :isOrphan, :name, :typeName, :assemblyName");
                 }
             }
-            this.Reader.MoveToElement();
-            // A self-closing MenuService carries only its attributes and returns without a
-            // PropertyBag.
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
+            base.Reader.MoveToElement();
+            // An empty MenuService element returns with only its attributes set, and PropertyBag
+            // stays unset.
+            if (base.Reader.IsEmptyElement) {
+                base.Reader.Skip();
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations52 = 0;
-            int readerCount53 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    // PropertyBag is the only child element accepted. A second one, or any other
-                    // element or text, goes to UnknownNode.
-                    if ((!(paramsRead[0]) && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag) && (object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
-                        o.@PropertyBag = this.Read596_PropertyBagType(false, true);
+            base.Reader.ReadStartElement();
+            base.Reader.MoveToContent();
+            int whileIterations9 = 0;
+            int readerCount9 = base.ReaderCount;
+            while ((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement)
+                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None)) {
+                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    // Any child other than the first PropertyBag is reported as unknown, including
+                    // a second PropertyBag.
+                    if (!paramsRead[0] && ((object)(base.Reader.LocalName) == (object)(this.id742_PropertyBag)) && ((object)(base.Reader.NamespaceURI) == (object)(this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        this.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                        base.UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                    base.UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations52, ref readerCount53);
+                base.Reader.MoveToContent();
+                base.CheckReaderCount(ref whileIterations9, ref readerCount9);
             }
-            // This consumes the MenuService end tag so that the caller's loop resumes on the next
-            // sibling.
-            this.ReadEndElement();
+            base.ReadEndElement();
             return o;
         }
         

@@ -273,74 +273,59 @@ namespace FENVETIX.LS.UI.Core.Model {
         private InvalidationTriggerType Read54_InvalidationTriggerType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = base.ReadNull();
-            }
-            if ((checkType && (!(xsiType == null)))) {
-                if (((object)(xsiType.Name) != (object)(this.id176_InvalidationTriggerType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id820_Item))) {
-                    throw base.CreateUnknownTypeException(xsiType);
-                }
-            }
-            if ((isNull == true)) {
-                return null;
-            }
-            InvalidationTriggerType o = new InvalidationTriggerType();
-            // Slot 0 is PropertyBag, 1 is id and 2 is bindingExpression. A repeated name goes to
-            // UnknownNode.
-            bool[] paramsRead = new bool[3];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (((!paramsRead[1] 
-                            && ((object)(base.Reader.LocalName) == (object)(this.id681_id))) 
-                            && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.id = base.Reader.Value;
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType)
+            	if (xsiType != null)
+            	if ((((object)(xsiType.Name) != (object)(this.id176_InvalidationTriggerType)) || ((object)(xsiType.Namespace) != (object)(this.id820_Item)))) throw this.CreateUnknownTypeException(xsiType);
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.InvalidationTriggerType o = new global::FENVETIX.LS.UI.Core.Model.InvalidationTriggerType();
+            // The highest index in use is 3, so the array needs 4 slots.
+            bool[] paramsRead = new bool[4];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((!paramsRead[2] 
-                                && ((object)(base.Reader.LocalName) == (object)(this.id821_bindingExpression))) 
-                                && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        o.bindingExpression = base.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                            base.UnknownNode(((object)(o)), ":id, :bindingExpression");
-                        }
-                    }
+                else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id821_bindingExpression) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.bindingExpression = this.Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :bindingExpression");
                 }
             }
-            base.Reader.MoveToElement();
-            // A self-closing trigger returns with no PropertyBag. The object still carries any
-            // attributes read above.
-            if ((base.Reader.IsEmptyElement == true)) {
-                base.Reader.Skip();
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
             int whileIterations9 = 0;
-            int readerCount9 = base.ReaderCount;
-            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((!paramsRead[0] 
-                                && ((object)(base.Reader.LocalName) == (object)(this.id742_PropertyBag))) 
-                                && ((object)(base.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
+            int readerCount9 = this.ReaderCount;
+            while (((System.Xml.XmlNodeType.EndElement != this.Reader.NodeType) 
+                        && (System.Xml.XmlNodeType.None != this.Reader.NodeType))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag) && (object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        base.UnknownNode(((object)(o)), "http://ui-schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    base.UnknownNode(((object)(o)), "http://ui-schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations9, ref readerCount9);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations9, ref readerCount9);
             }
-            base.ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
         
@@ -397,58 +382,44 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// raw text and is not converted here.
         /// </summary>
         private ConfigType Read53_ConfigType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? base.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = base.ReadNull();
+            if (isNullable) isNull = base.ReadNull();
+            if (checkType) {
+                if (((object)(xsiType) != null) && (((object)(xsiType.Name) != this.id22_ConfigType) || ((object)(xsiType.Namespace) != this.id637_Item))) throw base.CreateUnknownTypeException(xsiType);
             }
-            if ((checkType && (!(xsiType == null)))) {
-                // A config entry is checked against its own namespace, which differs from the
-                // calculation rule's.
-                if (((object)(xsiType.Name) != (object)(this.id22_ConfigType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id637_Item))) {
-                    throw base.CreateUnknownTypeException(xsiType);
-                }
-            }
-            if ((isNull == true)) {
-                return null;
-            }
-            ConfigType o = new ConfigType();
-            // Slot 0 is PropertyBag, 1 is id, 2 is name and 3 is value.
-            bool[] paramsRead = new bool[4];
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.ConfigType o = new global::FENVETIX.LS.UI.Core.Model.ConfigType();
+            // Slot 0 is the PropertyBag child, and slots 1 to 4 are the id, isOrphan, name and
+            // value attributes.
+            bool[] paramsRead = new bool[5];
             while (base.Reader.MoveToNextAttribute()) {
-                if (((!paramsRead[1] 
-                            && ((object)(base.Reader.LocalName) == (object)(this.id681_id))) 
-                            && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                if (!paramsRead[1] && ((object)(base.Reader.LocalName) == (object)(this.id681_id)) && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item))) {
                     o.id = base.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((!paramsRead[2] 
-                                && ((object)(base.Reader.LocalName) == (object)(this.id698_name))) 
-                                && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        o.name = base.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (((!paramsRead[3] 
-                                    && ((object)(base.Reader.LocalName) == (object)(this.id722_value))) 
-                                    && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                            o.value = base.Reader.Value;
-                            paramsRead[3] = true;
-                        }
-                        else {
-                            if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                                base.UnknownNode(((object)(o)), ":id, :name, :value");
-                            }
-                        }
-                    }
+                else if (!paramsRead[2] && ((object)(base.Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(base.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)(base.Reader.LocalName) == (object)(this.id698_name)) && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.name = base.Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object)(base.Reader.LocalName) == (object)(this.id722_value)) && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // The value attribute is kept as raw text with no conversion, so an empty
+                    // attribute yields an empty string rather than null.
+                    o.value = base.Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
+                    base.UnknownNode((object)o, ":id, :isOrphan, :name, :value");
                 }
             }
             base.Reader.MoveToElement();
-            // An empty config element still keeps its id, name and value, because attributes are
-            // read before this check.
-            if ((base.Reader.IsEmptyElement == true)) {
+            // An empty Config element returns with only its attributes set.
+            if (base.Reader.IsEmptyElement) {
                 base.Reader.Skip();
                 return o;
             }
@@ -456,21 +427,19 @@ namespace FENVETIX.LS.UI.Core.Model {
             base.Reader.MoveToContent();
             int whileIterations11 = 0;
             int readerCount11 = base.ReaderCount;
-            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((!paramsRead[0] 
-                                && ((object)(base.Reader.LocalName) == (object)(this.id742_PropertyBag))) 
-                                && ((object)(base.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
+            while ((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement)
+                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None)) {
+                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object)(base.Reader.LocalName) == (object)(this.id742_PropertyBag)) && ((object)(base.Reader.NamespaceURI) == (object)(this.id743_Item))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        base.UnknownNode(((object)(o)), "http://ui-schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                        base.UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    base.UnknownNode(((object)(o)), "http://ui-schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                    base.UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
                 base.Reader.MoveToContent();
                 base.CheckReaderCount(ref whileIterations11, ref readerCount11);
@@ -657,83 +626,104 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// PropertyBag. componentType and layoutName are kept as raw text.
         /// </summary>
         private ViewLayoutMappingType Read625_ViewLayoutMappingType(bool isNullable, bool checkType) {
+            // xsi:type is read only when checkType is set. Nested calls pass true, so a typed
+            // child element is still validated.
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = base.ReadNull();
+            // xsi:nil is honoured only when the caller allows null. Otherwise a nil element is
+            // read as an ordinary, empty object.
+            if (isNullable)
+            {
+                isNull = this.ReadNull();
             }
-            if ((checkType && (!(xsiType == null)))) {
-                if (((object)(xsiType.Name) != (object)(this.id605_ViewLayoutMappingType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id637_Item))) {
-                    throw base.CreateUnknownTypeException(xsiType);
-                }
-            }
-            if ((isNull == true)) {
+            // The names are compared by reference, not by value. This works only because the
+            // reader's name table atomizes names, and the id fields must be strings from that same
+            // table. A string equal in value but built elsewhere would never match.
+            bool flag = !checkType || xsiType == null || (((object) xsiType.Name == (object)this.id605_ViewLayoutMappingType && (object) xsiType.Namespace == (object)this.id637_Item));
+            // Null is returned only after the type is accepted, so a nil element with a foreign
+            // xsi:type still throws below.
+            if (flag && isNull)
+            {
                 return null;
             }
+            if (!flag && xsiType != null) {
+                throw this.CreateUnknownTypeException(xsiType);
+            }
             ViewLayoutMappingType o = new ViewLayoutMappingType();
-            // Slot 0 is PropertyBag, 1 is id, 2 is componentType and 3 is layoutName.
-            bool[] paramsRead = new bool[4];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (((!paramsRead[1] 
-                            && ((object)(base.Reader.LocalName) == (object)(this.id681_id))) 
-                            && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.id = base.Reader.Value;
+            // Slot 0 tracks the PropertyBag child element and slots 1 to 4 track the attributes.
+            // Once a slot is set, a repeated attribute or element of that name fails its test and
+            // is reported as unknown rather than overwriting the first value.
+            bool[] paramsRead = new bool[5];
+            while (this.Reader.MoveToNextAttribute())
+            {
+                if (!paramsRead[1] && ((object)this.Reader.LocalName == (object)this.id681_id && (object)this.Reader.NamespaceURI == (object)this.id2_Item))
+                {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((!paramsRead[2] 
-                                && ((object)(base.Reader.LocalName) == (object)(this.id826_componentType))) 
-                                && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        o.componentType = base.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (((!paramsRead[3] 
-                                    && ((object)(base.Reader.LocalName) == (object)(this.id827_layoutName))) 
-                                    && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                            o.layoutName = base.Reader.Value;
-                            paramsRead[3] = true;
-                        }
-                        else {
-                            if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                                base.UnknownNode(((object)(o)), ":id, :componentType, :layoutName");
-                            }
-                        }
-                    }
+                else if (!paramsRead[2] && ((object)this.Reader.LocalName == (object)this.id3001_isOrphan && (object)this.Reader.NamespaceURI == (object)this.id2_Item))
+                {
+                    // XmlConvert accepts only "true", "false", "1" or "0" and throws
+                    // FormatException for anything else, which aborts the whole read.
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    // The Specified flag records that the attribute was present, so a missing
+                    // attribute stays distinguishable from an explicit false.
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)this.Reader.LocalName == (object)this.id826_componentType && (object)this.Reader.NamespaceURI == (object)this.id2_Item))
+                {
+                    o.componentType = this.Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object)this.Reader.LocalName == (object)this.id827_layoutName && (object)this.Reader.NamespaceURI == (object)this.id2_Item))
+                {
+                    o.layoutName = this.Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name))
+                {
+                    this.UnknownNode(o, ":id, :isOrphan, :componentType, :layoutName");
                 }
             }
-            base.Reader.MoveToElement();
-            // A mapping is normally self-closing, and that path returns here without reading any
-            // content.
-            if ((base.Reader.IsEmptyElement == true)) {
-                base.Reader.Skip();
+            // The reader must return from the last attribute to the element before IsEmptyElement
+            // and Skip can act on the element itself.
+            this.Reader.MoveToElement();
+            // A self-closing element has no end tag. Calling ReadStartElement followed by
+            // ReadEndElement here would fail, so the object is returned with only its attributes
+            // filled.
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations15 = 0;
-            int readerCount15 = base.ReaderCount;
-            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((!paramsRead[0] 
-                                && ((object)(base.Reader.LocalName) == (object)(this.id742_PropertyBag))) 
-                                && ((object)(base.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations0 = 0;
+            // The start count lets CheckReaderCount detect an iteration that consumed no input,
+            // which stops the loop from spinning forever on a node the branches do not advance
+            // past.
+            int readerCount0 = base.ReaderCount;
+            while (this.Reader.NodeType != System.Xml.XmlNodeType.EndElement && this.Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (this.Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object)this.Reader.LocalName == (object)this.id742_PropertyBag && (object)this.Reader.NamespaceURI == (object)this.id743_Item)) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        base.UnknownNode(((object)(o)), "http://ui-schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    base.UnknownNode(((object)(o)), "http://ui-schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations15, ref readerCount15);
+                // Comments, whitespace and processing instructions are skipped so that the loop
+                // test sees the next element or the end tag.
+                this.Reader.MoveToContent();
+                base.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            base.ReadEndElement();
+            // This consumes the matching end tag. It is reached only for non-empty elements, which
+            // keeps the reader balanced for the caller.
+            ReadEndElement();
             return o;
         }
         
@@ -857,73 +847,70 @@ namespace FENVETIX.LS.UI.Core.Model {
         private MenuServiceUsageType Read75_MenuServiceUsageType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = base.ReadNull();
+            if (isNullable)
+            {
+                isNull = this.ReadNull();
             }
-            if ((checkType && (!(xsiType == null)))) {
-                if (((object)(xsiType.Name) != (object)(this.id30_MenuServiceUsageType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id637_Item))) {
-                    throw base.CreateUnknownTypeException(xsiType);
-                }
-            }
-            if ((isNull == true)) {
+            bool flag = !checkType || xsiType == null || (((object)xsiType.Name == (object)this.id30_MenuServiceUsageType && (object)xsiType.Namespace == (object)this.id637_Item));
+            if (flag && isNull)
+            {
                 return null;
             }
+            if (!flag && xsiType != null) {
+                throw this.CreateUnknownTypeException(xsiType);
+            }
             MenuServiceUsageType o = new MenuServiceUsageType();
-            // Slot 0 is PropertyBag, 1 is id and 2 is name. A duplicate attribute is reported, not
-            // overwritten.
-            bool[] paramsRead = new bool[3];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (((!paramsRead[1] 
-                            && ((object)(base.Reader.LocalName) == (object)(this.id681_id))) 
-                            && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.id = base.Reader.Value;
+            // Slot 0 is PropertyBag and slots 1 to 3 are the attributes.
+            bool[] paramsRead = new bool[4];
+            while (this.Reader.MoveToNextAttribute())
+            {
+                if (!paramsRead[1] && ((object)this.Reader.LocalName == (object)this.id681_id && (object)this.Reader.NamespaceURI == (object)this.id2_Item))
+                {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((!paramsRead[2] 
-                                && ((object)(base.Reader.LocalName) == (object)(this.id698_name))) 
-                                && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        o.name = base.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                            base.UnknownNode(((object)(o)), ":id, :name");
-                        }
-                    }
+                else if (!paramsRead[2] && ((object)this.Reader.LocalName == (object)this.id3001_isOrphan && (object)this.Reader.NamespaceURI == (object)this.id2_Item))
+                {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)this.Reader.LocalName == (object)this.id698_name && (object)this.Reader.NamespaceURI == (object)this.id2_Item))
+                {
+                    o.name = this.Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name))
+                {
+                    this.UnknownNode(o, ":id, :isOrphan, :name");
                 }
             }
-            base.Reader.MoveToElement();
-            if ((base.Reader.IsEmptyElement == true)) {
-                // A self-closing usage is consumed whole here and has no PropertyBag.
-                base.Reader.Skip();
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations19 = 0;
-            int readerCount19 = base.ReaderCount;
-            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((!paramsRead[0] 
-                                && ((object)(base.Reader.LocalName) == (object)(this.id742_PropertyBag))) 
-                                && ((object)(base.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations6 = 0;
+            int readerCount6 = base.ReaderCount;
+            while (this.Reader.NodeType != System.Xml.XmlNodeType.EndElement && this.Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (this.Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object)this.Reader.LocalName == (object)this.id742_PropertyBag && (object)this.Reader.NamespaceURI == (object)this.id743_Item)) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        base.UnknownNode(((object)(o)), "http://ui-schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    base.UnknownNode(((object)(o)), "http://ui-schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations19, ref readerCount19);
+                this.Reader.MoveToContent();
+                base.CheckReaderCount(ref whileIterations6, ref readerCount6);
             }
-            base.ReadEndElement();
+            ReadEndElement();
             return o;
         }
         
@@ -932,75 +919,104 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// against its own xsi:type name.
         /// </summary>
         private SideCarPanelUsageType Read74_SideCarPanelUsageType(bool isNullable, bool checkType) {
+            // The xsi:type is read only when the caller asks for type checking. Child reads here
+            // pass checkType true, so a mismatched xsi:type on a nested element throws.
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
             if (isNullable) {
-                isNull = base.ReadNull();
+                // ReadNull consumes an element marked xsi:nil. The type check below still runs
+                // first, so a nil element carrying a foreign xsi:type throws rather than returning
+                // null.
+                isNull = this.ReadNull();
             }
-            if ((checkType && (!(xsiType == null)))) {
-                // The type names differ even though the two usage shapes match. An xsi:type for
-                // the menu service usage throws here.
-                if (((object)(xsiType.Name) != (object)(this.id29_SideCarPanelUsageType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id637_Item))) {
-                    throw base.CreateUnknownTypeException(xsiType);
-                }
+            // Names and namespaces are compared by reference, not by string value. This works only
+            // because the reader's name table atomizes both sides to the same instance. Comparing
+            // against a string that was not added to that table would never match.
+            if (((checkType && (xsiType != null)) 
+                        && (((object)(xsiType.Name) != (object)(this.id29_SideCarPanelUsageType)) 
+                        || ((object)(xsiType.Namespace) != (object)(this.id637_Item))))) {
+                throw this.CreateUnknownTypeException(xsiType);
             }
-            if ((isNull == true)) {
+            if (isNull) {
                 return null;
             }
-            SideCarPanelUsageType o = new SideCarPanelUsageType();
-            // Slot 0 is PropertyBag, 1 is id and 2 is name.
-            bool[] paramsRead = new bool[3];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (((!paramsRead[1] 
-                            && ((object)(base.Reader.LocalName) == (object)(this.id681_id))) 
-                            && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.id = base.Reader.Value;
+            FENVETIX.LS.UI.Core.Model.SideCarPanelUsageType o = new FENVETIX.LS.UI.Core.Model.SideCarPanelUsageType();
+            // Slot 0 tracks the single child element and slots 1 and up track attributes, so each
+            // attribute or child is taken at most once. A second occurrence fails the check and
+            // goes to UnknownNode instead of overwriting the first value.
+            bool[] paramsRead = new bool[4];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((!paramsRead[2] 
-                                && ((object)(base.Reader.LocalName) == (object)(this.id698_name))) 
-                                && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        o.name = base.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                            base.UnknownNode(((object)(o)), ":id, :name");
-                        }
-                    }
+                else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // XmlConvert accepts only the XML Schema boolean forms "true", "false", "1"
+                    // and "0", and throws a FormatException on anything else, such as "True" or
+                    // "yes".
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    // The Specified flag lets a later writer tell an explicit isOrphan="false"
+                    // apart from an absent attribute. Without it, a false value would look the
+                    // same as never having been set.
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id698_name)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.name = this.Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    // Unknown attributes do not abort the read. UnknownNode passes them to
+                    // whatever unknown-node handling the serializer was set up with, and parsing
+                    // goes on.
+                    UnknownNode(((object)(o)), ":id, :isOrphan, :name");
                 }
             }
-            base.Reader.MoveToElement();
-            if ((base.Reader.IsEmptyElement == true)) {
-                base.Reader.Skip();
+            // This returns the reader from the last attribute back to the element node.
+            // IsEmptyElement is meaningful only when the reader is positioned there.
+            this.Reader.MoveToElement();
+            // A self-closing element has no end tag, so calling ReadStartElement and then
+            // ReadEndElement on it would read past the element. Skip consumes it in one step
+            // instead.
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations21 = 0;
-            int readerCount21 = base.ReaderCount;
-            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((!paramsRead[0] 
-                                && ((object)(base.Reader.LocalName) == (object)(this.id742_PropertyBag))) 
-                                && ((object)(base.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            // The counters feed CheckReaderCount, which guards against a loop pass that does not
+            // advance the reader. A pass that consumes nothing would otherwise loop forever.
+            int whileIterations0 = 0;
+            int readerCount0 = this.ReaderCount;
+            // The None check stops the loop at the end of input. On truncated XML the read fails
+            // at ReadEndElement instead of spinning.
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // The PropertyBag child is matched in its own namespace, which is different
+                    // from the empty namespace used for the attributes. An element named
+                    // PropertyBag in any other namespace falls through to UnknownNode.
+                    if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
+                        // The nested read passes isNullable false and checkType true. An xsi:nil
+                        // on PropertyBag is therefore not treated as null here, while an xsi:type
+                        // on it is still checked.
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        base.UnknownNode(((object)(o)), "http://ui-schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    base.UnknownNode(((object)(o)), "http://ui-schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                    // Text, comments and other non-element content between children are also
+                    // reported as unknown and then passed over.
+                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations21, ref readerCount21);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            base.ReadEndElement();
+            // This consumes the closing tag so that the caller resumes at the next sibling.
+            this.ReadEndElement();
             return o;
         }
     }

@@ -300,135 +300,233 @@ namespace FENVETIX.LS.UI.Core.Model {
             return o;
         }
         private CalendarEntryListType Read390_CalendarEntryListType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
+            // ReadNull checks xsi:nil only when the caller allows null. It runs after the type has
+            // been taken but before the type comparison, so even a nil element with a mismatched
+            // xsi:type still throws.
+            if (isNullable) isNull = ReadNull();
             if (checkType) {
-            if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id408_CalendarEntryListType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
+            if (((object)(xsiType) != null)) {
+            // The type names are compared by reference, not by string value. A match happens only
+            // when both strings are the same instance, which is what the reader's shared name
+            // table provides. If you replace a constant with a new string literal built elsewhere,
+            // the check can fail even when the text looks equal.
+            if (((((object)(xsiType.Name) != (object)(id408_CalendarEntryListType)) 
+                        || ((object)(xsiType.Namespace) != (object)(id768_Item))))) {
+            throw CreateUnknownTypeException(xsiType);
             }
-            else
-                throw this.CreateUnknownTypeException(((System.Xml.XmlQualifiedName)xsiType));
             }
-            if (isNull) return null;
-            FENVETIX.LS.UI.Core.Model.CalendarEntryListType o = new FENVETIX.LS.UI.Core.Model.CalendarEntryListType();
-            // The column list is created up front, so EntryListColumn is an empty list, never
-            // null, even when the element has no children or is self-closing.
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.EntryListColumnType> entryListColumns = o.EntryListColumn;
-            if (((object)(entryListColumns)) == null) {
-                o.EntryListColumn = entryListColumns = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.EntryListColumnType>();
             }
-
-            // Slot 2 is never set because the columns are a repeating element with no once-only
-            // flag. Every EntryListColumn child is appended in document order.
-            System.Boolean[] paramsRead = new System.Boolean[4];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object) this.Reader.LocalName == (object)id681_id && (object) this.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.id = Reader.Value;
-                    paramsRead[1] = true;
-                }
-                else if (!paramsRead[3] && ((object) this.Reader.LocalName == (object)id1179_visibleRows && (object) this.Reader.NamespaceURI == (object)id2_Item)) {
-                    // visibleRows is parsed as an Int32 and flagged through visibleRowsSpecified.
-                    // A value outside the Int32 range or not a number throws an OverflowException
-                    // or a FormatException.
-                    o.visibleRows = System.Xml.XmlConvert.ToInt32(Reader.Value);
-                    o.visibleRowsSpecified = true;
-                    paramsRead[3] = true;
-                }
-                else if (!IsXmlnsAttribute(this.Reader.Name)) {
-                    UnknownNode((object)o, ":id, :visibleRows");
-                }
+            if ((isNull == true)) return null;
+            CalendarEntryListType o = new CalendarEntryListType();
+            // The list is created before reading starts, so the returned object always has a
+            // non-null EntryListColumn, even with no children or an empty element.
+            if ((o.EntryListColumn == null)) {
+                o.EntryListColumn = new System.Collections.Generic.List<EntryListColumnType>();
             }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
-                return o;
+            System.Collections.Generic.List<EntryListColumnType> entryListColumns = ((System.Collections.Generic.List<EntryListColumnType>)(o.EntryListColumn));
+            // The array has five slots, indexed 0 to 4. Any new member needs its own unused index,
+            // and the array size must grow to cover it, or setting the flag throws
+            // IndexOutOfRangeException.
+            bool[] paramsRead = new bool[5];
+            while (Reader.MoveToNextAttribute()) {
+            // Each attribute and each single-valued child has its own fixed slot in paramsRead.
+            // Once a slot is set, a second attribute or element with the same name skips this
+            // branch and reaches UnknownNode, so the first value wins and is never overwritten.
+            // Slot 3 is never set here because EntryListColumn is a list: repeated columns are
+            // expected and are appended instead of being flagged.
+            if (((paramsRead[1] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id681_id)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.id = Reader.Value;
+            paramsRead[1] = true;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations23 = 0;
-            int readerCount23 = base.ReaderCount;
-            while (this.Reader.NodeType != System.Xml.XmlNodeType.EndElement && this.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (this.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object) this.Reader.LocalName == (object)id742_PropertyBag && (object) this.Reader.NamespaceURI == (object)id743_Item)) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
-                    }
-                    else if ((object) this.Reader.LocalName == (object)id1420_EntryListColumn && (object) this.Reader.NamespaceURI == (object)id768_Item) {
-                        // The null check is always false here, because the list was assigned
-                        // earlier in this method. Every column is therefore appended.
-                        if ((object)(entryListColumns) == null) Reader.Skip(); else entryListColumns.Add(Read389_EntryListColumnType(false, true));
-                    }
-                    else {
-                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:EntryListColumn");
-                    }
-                }
-                else {
-                    UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:EntryListColumn");
-                }
-                this.Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations23, ref readerCount23);
+            else {
+            if (((paramsRead[2] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id3001_isOrphan)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with surrounding
+            // whitespace allowed. Any other text, such as "yes" or "True", throws FormatException
+            // and stops the whole read. isOrphanSpecified becomes true only when the attribute is
+            // present, so an absent attribute and isOrphan="false" can be told apart.
+            o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+            o.isOrphanSpecified = true;
+            paramsRead[2] = true;
             }
+            else {
+            if (((paramsRead[4] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1179_visibleRows)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            // System.Xml.XmlConvert.ToInt32 parses the invariant decimal form only. For example,
+            // visibleRows="12" gives 12 and sets visibleRowsSpecified. Values like "12.0" or
+            // "0x0C" throw FormatException, and "3000000000" throws OverflowException because it
+            // is above Int32.MaxValue.
+            o.visibleRows = System.Xml.XmlConvert.ToInt32(Reader.Value);
+            o.visibleRowsSpecified = true;
+            paramsRead[4] = true;
+            }
+            else {
+            // Namespace declarations are attributes too, so they are skipped silently here. Every
+            // other unmatched attribute is passed to UnknownNode together with the list of
+            // expected names.
+            if (IsXmlnsAttribute(Reader.Name)==false) {
+            UnknownNode(((object)(o)), @":id, :isOrphan, :visibleRows");
+            }
+            }
+            }
+            }
+            }
+            // The attribute loop leaves the reader on the last attribute. It must return to the
+            // owning element before IsEmptyElement is read, because on an attribute node that
+            // property is not the element's.
+            Reader.MoveToElement();
+            // A self-closing element such as <EntryList id="a"/> has no children and no end tag.
+            // Skip consumes it, and the object is returned with only its attributes set.
+            // EntryListColumn is then an empty list, not null.
+            if (Reader.IsEmptyElement) {
+            Reader.Skip();
+            return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            // CheckReaderCount compares the reader position with the previous pass. It stops a
+            // loop in which a branch failed to advance the reader, which would otherwise spin
+            // forever on the same node.
+            int whileIterations0 = 0;
+            int readerCount0 = ReaderCount;
+            // The loop ends at this element's end tag, or when the input runs out (NodeType None).
+            // Truncated input therefore leaves the loop, and the failure surfaces at
+            // ReadEndElement.
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+            if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+            if (((paramsRead[0] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id742_PropertyBag)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id743_Item))))) {
+            o.PropertyBag = Read596_PropertyBagType(false, true);
+            paramsRead[0] = true;
+            }
+            else {
+            // List children carry no paramsRead flag, so any number of EntryListColumn elements
+            // are appended in document order.
+            if ((((object)(Reader.LocalName) == (object)(id1420_EntryListColumn)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id768_Item)))) {
+            if ((entryListColumns == null)) {
+                Reader.Skip();
+            }
+            else {
+            // The column reader is called with isNullable false, so an xsi:nil on a column is not
+            // honoured as null. Each call returns a new object that is then added.
+            entryListColumns.Add(Read389_EntryListColumnType(false, true));
+            }
+            }
+            else {
+            UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:EntryListColumn");
+            }
+            }
+            }
+            else {
+            // Text, CDATA or other non-element content between children is not stored. It is
+            // reported through UnknownNode with the same expected-name list as an unrecognised
+            // element.
+            UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:EntryListColumn");
+            }
+            // MoveToContent skips whitespace, comments and processing instructions, so formatting
+            // between child elements never reaches the branches above.
+            Reader.MoveToContent();
+            CheckReaderCount(ref whileIterations0, ref readerCount0);
+            }
+            // This consumes the closing tag, so the caller's loop resumes on the next sibling.
             ReadEndElement();
             return o;
         }
         private EntryListColumnType Read389_EntryListColumnType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
+            if (isNullable) isNull = ReadNull();
             if (checkType) {
-            if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id409_EntryListColumnType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
+            if (((object)(xsiType) != null)) {
+            if (((((object)(xsiType.Name) != (object)(id409_EntryListColumnType)) 
+                        || ((object)(xsiType.Namespace) != (object)(id768_Item))))) {
+            throw CreateUnknownTypeException(xsiType);
             }
-            else
-                throw this.CreateUnknownTypeException(((System.Xml.XmlQualifiedName)xsiType));
             }
-            if (isNull) return null;
-            FENVETIX.LS.UI.Core.Model.EntryListColumnType o = new FENVETIX.LS.UI.Core.Model.EntryListColumnType();
-            // Only id is an attribute. Label and Value are child elements, each taken at most
-            // once.
-            System.Boolean[] paramsRead = new System.Boolean[4];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object) this.Reader.LocalName == (object)id681_id && (object) this.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.id = Reader.Value;
-                    paramsRead[1] = true;
-                }
-                else if (!IsXmlnsAttribute(this.Reader.Name)) {
-                    UnknownNode((object)o, ":id");
-                }
             }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
-                return o;
+            if ((isNull == true)) return null;
+            EntryListColumnType o = new EntryListColumnType();
+            // Slots 0, 3 and 4 track the child elements and slots 1 and 2 track the attributes.
+            // The attribute loop and the element loop share the one array.
+            bool[] paramsRead = new bool[5];
+            while (Reader.MoveToNextAttribute()) {
+            if (((paramsRead[1] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id681_id)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.id = Reader.Value;
+            paramsRead[1] = true;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations24 = 0;
-            int readerCount24 = base.ReaderCount;
-            while (this.Reader.NodeType != System.Xml.XmlNodeType.EndElement && this.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (this.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object) this.Reader.LocalName == (object)id742_PropertyBag && (object) this.Reader.NamespaceURI == (object)id743_Item)) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
-                    }
-                    else if (!paramsRead[2] && ((object) this.Reader.LocalName == (object)id1072_Label && (object) this.Reader.NamespaceURI == (object)id768_Item)) {
-                        // Label and Value are read with the same DependentPropertyType reader;
-                        // only the element name tells them apart.
-                        o.Label = Read67_DependentPropertyType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else if (!paramsRead[3] && ((object) this.Reader.LocalName == (object)id1236_Value && (object) this.Reader.NamespaceURI == (object)id768_Item)) {
-                        o.Value = Read67_DependentPropertyType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else {
-                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Label, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Value");
-                    }
-                }
-                else {
-                    UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Label, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Value");
-                }
-                this.Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations24, ref readerCount24);
+            else {
+            if (((paramsRead[2] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id3001_isOrphan)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+            o.isOrphanSpecified = true;
+            paramsRead[2] = true;
+            }
+            else {
+            if (IsXmlnsAttribute(Reader.Name)==false) {
+            UnknownNode(((object)(o)), @":id, :isOrphan");
+            }
+            }
+            }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+            Reader.Skip();
+            return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations1 = 0;
+            int readerCount1 = ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+            if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+            if (((paramsRead[0] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id742_PropertyBag)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id743_Item))))) {
+            o.PropertyBag = Read596_PropertyBagType(false, true);
+            paramsRead[0] = true;
+            }
+            else {
+            // Label and Value use the same reader, so they differ only by element name. Swapping
+            // their names in the document swaps the properties.
+            if (((paramsRead[3] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1072_Label)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id768_Item))))) {
+            o.Label = Read67_DependentPropertyType(false, true);
+            paramsRead[3] = true;
+            }
+            else {
+            if (((paramsRead[4] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1236_Value)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id768_Item))))) {
+            o.Value = Read67_DependentPropertyType(false, true);
+            paramsRead[4] = true;
+            }
+            else {
+            UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Label, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Value");
+            }
+            }
+            }
+            }
+            else {
+            UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Label, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Value");
+            }
+            // Comments and whitespace between Label and Value are skipped here, so element order
+            // among the three children is free.
+            Reader.MoveToContent();
+            CheckReaderCount(ref whileIterations1, ref readerCount1);
             }
             ReadEndElement();
             return o;
@@ -447,72 +545,110 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
         }
         private CalendarYearViewType Read392_CalendarYearViewType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
+            if (isNullable) isNull = ReadNull();
             if (checkType) {
-            if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id407_CalendarYearViewType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
+            if (((object)(xsiType) != null)) {
+            if (((((object)(xsiType.Name) != (object)(id407_CalendarYearViewType)) 
+                        || ((object)(xsiType.Namespace) != (object)(id768_Item))))) {
+            throw CreateUnknownTypeException(xsiType);
             }
-            else
-                throw this.CreateUnknownTypeException(((System.Xml.XmlQualifiedName)xsiType));
             }
-            if (isNull) return null;
-            FENVETIX.LS.UI.Core.Model.CalendarYearViewType o = new FENVETIX.LS.UI.Core.Model.CalendarYearViewType();
-            // Slot 3 is again reserved for EntryList, so visibleMonths and
-            // moreIconNavigationOption use indexes 4 and 5.
-            System.Boolean[] paramsRead = new System.Boolean[6];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object) this.Reader.LocalName == (object)id681_id && (object) this.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.id = Reader.Value;
-                    paramsRead[1] = true;
-                }
-                else if (!paramsRead[2] && ((object) this.Reader.LocalName == (object)id698_name && (object) this.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.name = Reader.Value;
-                    paramsRead[2] = true;
-                }
-                else if (!paramsRead[4] && ((object) this.Reader.LocalName == (object)id1421_visibleMonths && (object) this.Reader.NamespaceURI == (object)id2_Item)) {
-                    // visibleMonths has no range check here, so 0 or a negative count passes
-                    // through as read, with visibleMonthsSpecified set to true.
-                    o.visibleMonths = System.Xml.XmlConvert.ToInt32(Reader.Value);
-                    o.visibleMonthsSpecified = true;
-                    paramsRead[4] = true;
-                }
-                else if (!paramsRead[5] && ((object) this.Reader.LocalName == (object)id1418_moreIconNavigationOption && (object) this.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.moreIconNavigationOption = Read391_CalendarMoreNavigationType(Reader.Value);
-                    paramsRead[5] = true;
-                }
-                else if (!IsXmlnsAttribute(this.Reader.Name)) {
-                    UnknownNode((object)o, ":id, :name, :visibleMonths, :moreIconNavigationOption");
-                }
             }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
-                return o;
+            if ((isNull == true)) return null;
+            CalendarYearViewType o = new CalendarYearViewType();
+            bool[] paramsRead = new bool[7];
+            while (Reader.MoveToNextAttribute()) {
+            if (((paramsRead[1] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id681_id)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.id = Reader.Value;
+            paramsRead[1] = true;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations25 = 0;
-            int readerCount25 = base.ReaderCount;
-            while (this.Reader.NodeType != System.Xml.XmlNodeType.EndElement && this.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (this.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object) this.Reader.LocalName == (object)id742_PropertyBag && (object) this.Reader.NamespaceURI == (object)id743_Item)) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
-                    }
-                    else if (!paramsRead[3] && ((object) this.Reader.LocalName == (object)id1419_EntryList && (object) this.Reader.NamespaceURI == (object)id768_Item)) {
-                        o.EntryList = Read390_CalendarEntryListType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else {
-                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:EntryList");
-                    }
-                }
-                else {
-                    UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:EntryList");
-                }
-                this.Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations25, ref readerCount25);
+            else {
+            if (((paramsRead[2] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id3001_isOrphan)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+            o.isOrphanSpecified = true;
+            paramsRead[2] = true;
+            }
+            else {
+            if (((paramsRead[3] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id698_name)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            o.name = Reader.Value;
+            paramsRead[3] = true;
+            }
+            else {
+            if (((paramsRead[5] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1421_visibleMonths)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            // visibleMonths="3" yields 3 with visibleMonthsSpecified true. Negative values parse
+            // without any range check here.
+            o.visibleMonths = System.Xml.XmlConvert.ToInt32(Reader.Value);
+            o.visibleMonthsSpecified = true;
+            paramsRead[5] = true;
+            }
+            else {
+            if (((paramsRead[6] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1418_moreIconNavigationOption)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item))))) {
+            // An unlisted navigation value throws CreateUnknownConstantException, which aborts the
+            // whole document rather than skipping this attribute. Unlike visibleMonths, this
+            // member has no Specified flag, so an absent attribute leaves the enum's default
+            // member.
+            o.moreIconNavigationOption = Read391_CalendarMoreNavigationType(Reader.Value);
+            paramsRead[6] = true;
+            }
+            else {
+            if (IsXmlnsAttribute(Reader.Name)==false) {
+            UnknownNode(((object)(o)), @":id, :isOrphan, :name, :visibleMonths, :moreIconNavigationOption");
+            }
+            }
+            }
+            }
+            }
+            }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+            Reader.Skip();
+            return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations2 = 0;
+            int readerCount2 = ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+            if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+            if (((paramsRead[0] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id742_PropertyBag)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id743_Item))))) {
+            o.PropertyBag = Read596_PropertyBagType(false, true);
+            paramsRead[0] = true;
+            }
+            else {
+            if (((paramsRead[4] == false) 
+                        && (((object)(Reader.LocalName) == (object)(id1419_EntryList)) 
+                        && ((object)(Reader.NamespaceURI) == (object)(id768_Item))))) {
+            // EntryList is single-valued here. A second EntryList element is reported through
+            // UnknownNode, and the first one is kept.
+            o.EntryList = Read390_CalendarEntryListType(false, true);
+            paramsRead[4] = true;
+            }
+            else {
+            UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:EntryList");
+            }
+            }
+            }
+            else {
+            UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:EntryList");
+            }
+            Reader.MoveToContent();
+            CheckReaderCount(ref whileIterations2, ref readerCount2);
             }
             ReadEndElement();
             return o;

@@ -624,62 +624,82 @@ namespace FENVETIX.LS.UI.Core.Model {
         {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if (checkType)
-            {
-            if (xsiType == null || ((object)((System.Xml.XmlQualifiedName)xsiType).Name == (object)this.id272_UXDataFieldBindingType && (object)((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)this.id820_Item))
-            {}
-            else
-                throw this.CreateUnknownTypeException(((System.Xml.XmlQualifiedName)xsiType));
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            if (isNull) return null;
-            UXDataFieldBindingType o = new UXDataFieldBindingType();
-            // Index 0 is PropertyBag, 1 is id, 2 is name and 3 is bindingExpression.
-            bool[] paramsRead = new bool[4];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)base.Reader.LocalName == (object)id681_id && (object)base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = base.Reader.Value;
+            if (((checkType 
+                        && (xsiType != null)) 
+                        && (((object)(xsiType.Name) != (object)(this.id272_UXDataFieldBindingType)) 
+                        || ((object)(xsiType.Namespace) != (object)(this.id820_Item))))) {
+                throw this.CreateUnknownTypeException(xsiType);
+            }
+            if (isNull) {
+                return null;
+            }
+            FENVETIX.LS.UI.Core.Model.UXDataFieldBindingType o = new FENVETIX.LS.UI.Core.Model.UXDataFieldBindingType();
+            // Unlike the structure and list readers, bindingExpression uses slot 4 here, and slot
+            // 5 does not exist.
+            bool[] paramsRead = new bool[5];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (((!paramsRead[1] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object)base.Reader.LocalName == (object)id698_name && (object)base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@name = base.Reader.Value;
+                else if (((!paramsRead[2] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (!paramsRead[3] && ((object)base.Reader.LocalName == (object)id821_bindingExpression && (object)base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@bindingExpression = base.Reader.Value;
+                else if (((!paramsRead[3] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id698_name)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                    o.name = this.Reader.Value;
                     paramsRead[3] = true;
                 }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                    base.UnknownNode((object)o, ":id, :name, :bindingExpression");
+                else if (((!paramsRead[4] 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id821_bindingExpression)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                    o.bindingExpression = this.Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if ((IsXmlnsAttribute(this.Reader.Name) == false) 
+                            && ((object.ReferenceEquals(o, null) == false))) {
+                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :name, :bindingExpression");
                 }
             }
-            base.Reader.MoveToElement();
-            if (base.Reader.IsEmptyElement) {
-                // A self-closing field binding is complete once its attributes are read.
-                base.Reader.Skip();
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations20 = 0;
-            int readerCount20 = base.ReaderCount;
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object)base.Reader.LocalName == (object)id742_PropertyBag && (object)base.Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations18 = 0;
+            int readerCount18 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (((!paramsRead[0] 
+                                && (((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        base.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    base.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations20, ref readerCount20);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations18, ref readerCount18);
             }
-            base.ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
         /// <summary>

@@ -131,35 +131,91 @@ namespace FENVETIX.LS.UI.Core.Model {
         private BuiltinSideCarPanelType Read681_BuiltinSideCarPanelType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if ((checkType && (xsiType != null))) {
-                if ((((object)(xsiType.Name) != (object)(this.id676_BuiltinSideCarPanelType)) || ((object)(xsiType.Namespace) != (object)(this.id637_Item)))) {
+            if ((isNullable == true)) {
+                isNull = this.ReadNull();
+            }
+            if (((checkType == true) 
+                        && (xsiType != null))) {
+                if ((((object)(xsiType.Name) != (object)this.id676_BuiltinSideCarPanelType) 
+                            || ((object)(xsiType.Namespace) != (object)this.id637_Item))) {
                     throw this.CreateUnknownTypeException(xsiType);
                 }
             }
-            if ((isNull == true)) return null;
+            if ((isNull == true)) {
+                return null;
+            }
             BuiltinSideCarPanelType o = new BuiltinSideCarPanelType();
-            bool[] paramsRead = new bool[3];
-            while ((this.Reader.MoveToNextAttribute() == true)) {
-                if (((paramsRead[0] == false) && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+            bool[] paramsRead = new bool[8];
+            // Reading is_attribute
+            while (this.Reader.MoveToNextAttribute()) {
+                if (((!paramsRead[0] 
+                            && ((object)(this.Reader.LocalName) == (object)this.id681_id)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
                     o.id = this.Reader.Value;
                     paramsRead[0] = true;
                 }
                 else {
-                    if (((paramsRead[1] == false) && ((object)(this.Reader.LocalName) == (object)(this.id682_supportOnly)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    if (((!paramsRead[1] 
+                                && ((object)(this.Reader.LocalName) == (object)this.id682_supportOnly)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
                         o.supportOnly = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                         paramsRead[1] = true;
                     }
                     else {
-                        if (((paramsRead[2] == false) && ((object)(this.Reader.LocalName) == (object)(this.id686_type)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                            // An unrecognized type value throws here, not in UnknownNode. Unlike
-                            // an unknown attribute name, an unknown value is fatal.
-                            o.type = this.Read680_BuiltinSideCarTypeTypes(this.Reader.Value);
+                        if (((!paramsRead[2] 
+                                    && ((object)(this.Reader.LocalName) == (object)this.id3987_sortIndex)) 
+                                    && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
+                            // System.Xml.XmlConvert.ToInt32 rejects non-integer text, and rejects values
+                            // outside the 32-bit range such as "2147483648", by throwing.
+                            o.sortIndex = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
                             paramsRead[2] = true;
                         }
                         else {
-                            if ((base.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                                this.UnknownNode(((object)(o)), ":id, :supportOnly, :type");
+                            if (((!paramsRead[3] 
+                                        && ((object)(this.Reader.LocalName) == (object)this.id3823_isModal)) 
+                                        && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
+                                o.isModal = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                paramsRead[3] = true;
+                            }
+                            else {
+                                if (((!paramsRead[4] 
+                                            && ((object)(this.Reader.LocalName) == (object)this.id686_type)) 
+                                            && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
+                                    // The type text must be one of the nine panel type names, or
+                                    // the read throws.
+                                    o.type = this.Read680_BuiltinSideCarTypeTypes(this.Reader.Value);
+                                    paramsRead[4] = true;
+                                }
+                                else {
+                                    if (((!paramsRead[5] 
+                                                && ((object)(this.Reader.LocalName) == (object)this.id3988_isGlobal)) 
+                                                && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
+                                        o.isGlobal = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                        paramsRead[5] = true;
+                                    }
+                                    else {
+                                        if (((!paramsRead[6] 
+                                                    && ((object)(this.Reader.LocalName) == (object)this.id3989_isDevelopmentOnly)) 
+                                                    && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
+                                            o.isDevelopmentOnly = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                            paramsRead[6] = true;
+                                        }
+                                        else {
+                                            if (((!paramsRead[7] 
+                                                        && ((object)(this.Reader.LocalName) == (object)this.id3683_refComponent)) 
+                                                        && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
+                                                o.refComponent = this.Reader.Value;
+                                                paramsRead[7] = true;
+                                            }
+                                            else {
+                                                if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
+                                                    this.UnknownNode(((object)(o)), ":id, :supportOnly, :sortIndex, :isModal, :type, :isGlobal, :isDevelopmentOnly, :" +
+                                                            "refComponent");
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
                             }
                         }
                     }
@@ -172,18 +228,21 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations = 0;
-            int readerCount = base.ReaderCount;
+            int whileIterations0 = 0;
+            int readerCount0 = this.ReaderCount;
             while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
                         && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
                 if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // This type defines no child elements. Every child element is reported as
+                    // unknown, so the empty expected list is passed.
                     this.UnknownNode(((object)(o)), "");
                 }
                 else {
+                    // Text content is likewise reported. The loop ends only at the end tag.
                     this.UnknownNode(((object)(o)), "");
                 }
                 this.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations, ref readerCount);
+                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
             this.ReadEndElement();
             return o;
@@ -813,77 +872,77 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// name one of the builtin controls.
         /// </summary>
         private BuiltinShellControlType Read663_BuiltinShellControlType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
-            bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if ((checkType && (xsiType != null))) {
-                if ((((object)(xsiType.Name) != (object)(this.id662_BuiltinShellControlType)) || ((object)(xsiType.Namespace) != (object)(this.id637_Item)))) {
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
-            }
-            if ((isNull == true)) return null;
-            BuiltinShellControlType o = new BuiltinShellControlType();
-            bool[] paramsRead = new bool[5];
-            while ((this.Reader.MoveToNextAttribute() == true)) {
-                if (((paramsRead[0] == false) && ((object)(this.Reader.LocalName) == (object)(this.id708_marginLeft)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.marginLeft = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
-                    paramsRead[0] = true;
-                }
-                else {
-                    if (((paramsRead[1] == false) && ((object)(this.Reader.LocalName) == (object)(this.id709_marginTop)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        o.marginTop = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
-                        paramsRead[1] = true;
-                    }
-                    else {
-                        if (((paramsRead[2] == false) && ((object)(this.Reader.LocalName) == (object)(this.id710_marginRight)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                            o.marginRight = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
-                            paramsRead[2] = true;
-                        }
-                        else {
-                            if (((paramsRead[3] == false) && ((object)(this.Reader.LocalName) == (object)(this.id711_marginBottom)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                                o.marginBottom = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
-                                paramsRead[3] = true;
-                            }
-                            else {
-                                if (((paramsRead[4] == false) && ((object)(this.Reader.LocalName) == (object)(this.id712_controlType)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                                    // An unlisted controlType value throws here and stops the
-                                    // read.
-                                    o.controlType = this.Read662_BuiltinShellControlsType(this.Reader.Value);
-                                    paramsRead[4] = true;
-                                }
-                                else {
-                                    if ((base.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                                        this.UnknownNode(((object)(o)), ":marginLeft, :marginTop, :marginRight, :marginBottom, :controlType");
-                                    }
-                                }
-                            }
-                        }
-                    }
-                }
-            }
-            this.Reader.MoveToElement();
-            if ((this.Reader.IsEmptyElement == true)) {
-                this.Reader.Skip();
-                return o;
-            }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations = 0;
-            int readerCount = base.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    this.UnknownNode(((object)(o)), "");
-                }
-                else {
-                    this.UnknownNode(((object)(o)), "");
-                }
-                this.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations, ref readerCount);
-            }
-            this.ReadEndElement();
-            return o;
+        System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+        bool isNull = false;
+        if (isNullable) isNull = this.ReadNull();
+        if (checkType) {
+        if (((object)(xsiType) == null) || (((object)(xsiType.Name) == (object)(this.id662_BuiltinShellControlType)) 
+                    && ((object)(xsiType.Namespace) == (object)(this.id637_Item))))
+        	{
+        	}
+        else {
+            throw this.CreateUnknownTypeException(xsiType);
         }
+        }
+        if (isNull) return null;
+        // Six flags, one per attribute. The element carries no child elements.
+        FENVETIX.LS.UI.Core.Model.BuiltinShellControlType o = new FENVETIX.LS.UI.Core.Model.BuiltinShellControlType();
+        bool[] paramsRead = new bool[6];
+        while (this.Reader.MoveToNextAttribute()) {
+            if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id708_marginLeft) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                o.marginLeft = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                paramsRead[0] = true;
+            }
+            else if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id709_marginTop) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                o.marginTop = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                paramsRead[1] = true;
+            }
+            else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id710_marginRight) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                o.marginRight = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                paramsRead[2] = true;
+            }
+            else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id711_marginBottom) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                o.marginBottom = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                paramsRead[3] = true;
+            }
+            else if (!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(this.id3992_isPrintable) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                o.isPrintable = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                paramsRead[4] = true;
+            }
+            else if (!paramsRead[5] && ((object)(this.Reader.LocalName) == (object)(this.id712_controlType) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                // Same exact, case-sensitive enum mapping as for the control types above.
+                o.controlType = this.Read662_BuiltinShellControlsType(this.Reader.Value);
+                paramsRead[5] = true;
+            }
+            else if (!IsXmlnsAttribute(this.Reader.Name)) {
+                this.UnknownNode((object)o, @":marginLeft, :marginTop, :marginRight, :marginBottom, :isPrintable, :controlType");
+            }
+        }
+        this.Reader.MoveToElement();
+        if (this.Reader.IsEmptyElement)
+                    {
+                        this.Reader.Skip();
+                        return o;
+                    }
+        this.Reader.ReadStartElement();
+        this.Reader.MoveToContent();
+        int whileIterations = 0;
+        int readerCount = this.ReaderCount;
+        while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+            if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    
+                this.UnknownNode((object)o, @"");
+            }
+            else {
+                this.UnknownNode((object)o, @"");
+            }
+            this.Reader.MoveToContent();
+            this.CheckReaderCount(ref whileIterations, ref readerCount);
+        }
+
+        this.ReadEndElement();
+        return o;
+    }
 
         /// <summary>
         /// Only these nine exact, case-sensitive names are accepted. Adding an enum member also

@@ -922,121 +922,102 @@ namespace FENVETIX.LS.UI.Core.Model
         /// </summary>
         private BuiltinALPPControlType Read654_BuiltinALPPControlType(bool isNullable, bool checkType)
         {
-            System.Xml.XmlQualifiedName xsiType = checkType ? base.GetXsiType() : null;
-            bool isNull = false;
-            if (isNullable)
-            {
-                isNull = base.ReadNull();
-            }
-            if (checkType)
-            {
-                if (((xsiType == null) 
-                            == false))
-                {
-                    if (((object.ReferenceEquals(xsiType.Name, this.id652_BuiltinALPPControlType) 
-                                == false) 
-                                || (object.ReferenceEquals(xsiType.Namespace, this.id637_Item) == false)))
-                    {
-                        throw base.CreateUnknownTypeException(xsiType);
-                    }
-                }
-            }
-            if (isNull)
-            {
-                return null;
-            }
-            BuiltinALPPControlType o = new BuiltinALPPControlType();
-            bool[] paramsRead = new bool[5];
-            while (base.Reader.MoveToNextAttribute())
-            {
-                if (((paramsRead[0] == false) 
-                            && (object.ReferenceEquals(base.Reader.LocalName, this.id708_marginLeft) 
-                                && object.ReferenceEquals(base.Reader.NamespaceURI, this.id2_Item))))
-                {
-                    o.marginLeft = System.Xml.XmlConvert.ToInt32(base.Reader.Value);
-                    paramsRead[0] = true;
-                }
-                else
-                {
-                    if (((paramsRead[1] == false) 
-                                && (object.ReferenceEquals(base.Reader.LocalName, this.id709_marginTop) 
-                                    && object.ReferenceEquals(base.Reader.NamespaceURI, this.id2_Item))))
-                    {
-                        o.marginTop = System.Xml.XmlConvert.ToInt32(base.Reader.Value);
-                        paramsRead[1] = true;
-                    }
-                    else
-                    {
-                        if (((paramsRead[2] == false) 
-                                    && (object.ReferenceEquals(base.Reader.LocalName, this.id710_marginRight) 
-                                        && object.ReferenceEquals(base.Reader.NamespaceURI, this.id2_Item))))
-                        {
-                            o.marginRight = System.Xml.XmlConvert.ToInt32(base.Reader.Value);
-                            paramsRead[2] = true;
-                        }
-                        else
-                        {
-                            if (((paramsRead[3] == false) 
-                                        && (object.ReferenceEquals(base.Reader.LocalName, this.id711_marginBottom) 
-                                            && object.ReferenceEquals(base.Reader.NamespaceURI, this.id2_Item))))
-                            {
-                                o.marginBottom = System.Xml.XmlConvert.ToInt32(base.Reader.Value);
-                                paramsRead[3] = true;
-                            }
-                            else
-                            {
-                                if (((paramsRead[4] == false) 
-                                            && (object.ReferenceEquals(base.Reader.LocalName, this.id712_controlType) 
-                                                && object.ReferenceEquals(base.Reader.NamespaceURI, this.id2_Item))))
-                                {
-                                    // The controlType text is mapped by
-                                    // Read653_BuiltinALPPControlsType. An unrecognised name throws
-                                    // instead of being reported through UnknownNode, so it stops
-                                    // the whole read.
-                                    o.controlType = this.Read653_BuiltinALPPControlsType(base.Reader.Value);
-                                    paramsRead[4] = true;
-                                }
-                                else
-                                {
-                                    if ((base.IsXmlnsAttribute(base.Reader.Name) == false))
-                                    {
-                                        base.UnknownNode(((object)(o)), ":marginLeft, :marginTop, :marginRight, :marginBottom, :controlType");
-                                    }
-                                }
-                            }
-                        }
-                    }
-                }
-            }
-            base.Reader.MoveToElement();
-            if (base.Reader.IsEmptyElement)
-            {
-                base.Reader.Skip();
-                return o;
-            }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations22 = 0;
-            int readerCount22 = base.ReaderCount;
-            // This element allows no children. Any element or text found inside is passed to
-            // UnknownNode with an empty expected list and then skipped.
-            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None)))
-            {
-                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element))
-                {
-                    base.UnknownNode(((object)(o)), "");
-                }
-                else
-                {
-                    base.UnknownNode(((object)(o)), "");
-                }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations22, ref readerCount22);
-            }
-            base.ReadEndElement();
-            return o;
+        System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+        bool isNull = false;
+        if (isNullable) isNull = this.ReadNull();
+        if (checkType) {
+        // The type check compares names by reference, not by value. It matches only when the id
+        // fields hold the same string instances that the reader's name table returns. A string
+        // that is equal in value but was built separately would fail here and throw.
+        if (((object)(xsiType) == null) || (((object)(xsiType.Name) == (object)(this.id652_BuiltinALPPControlType)) 
+                    && ((object)(xsiType.Namespace) == (object)(this.id637_Item))))
+        	{
+        	}
+        else {
+            throw this.CreateUnknownTypeException(xsiType);
         }
+        }
+        if (isNull) return null;
+        // The object is created only after the type and nil checks pass. Attributes that are
+        // missing leave its defaults untouched.
+        FENVETIX.LS.UI.Core.Model.BuiltinALPPControlType o = new FENVETIX.LS.UI.Core.Model.BuiltinALPPControlType();
+        bool[] paramsRead = new bool[6];
+        while (this.Reader.MoveToNextAttribute()) {
+            // Each flag lets an attribute be assigned once. A second match is not assigned again
+            // and goes to the UnknownNode branch instead.
+            if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id708_marginLeft) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                // System.Xml.XmlConvert.ToInt32 throws FormatException for text that is not an integer and
+                // OverflowException outside the Int32 range. "2147483648" overflows, and "-5" is
+                // accepted as is, so the range is not checked here.
+                o.marginLeft = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                paramsRead[0] = true;
+            }
+            else if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id709_marginTop) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                o.marginTop = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                paramsRead[1] = true;
+            }
+            else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id710_marginRight) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                o.marginRight = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                paramsRead[2] = true;
+            }
+            else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id711_marginBottom) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                o.marginBottom = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                paramsRead[3] = true;
+            }
+            else if (!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(this.id3992_isPrintable) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", after trimming
+                // whitespace. Any other value, such as "True", throws FormatException.
+                o.isPrintable = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                paramsRead[4] = true;
+            }
+            else if (!paramsRead[5] && ((object)(this.Reader.LocalName) == (object)(this.id712_controlType) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                // The enum value is matched case-sensitively. An unlisted or differently cased
+                // value makes the whole read fail with an exception.
+                o.controlType = this.Read653_BuiltinALPPControlsType(this.Reader.Value);
+                paramsRead[5] = true;
+            }
+            else if (!IsXmlnsAttribute(this.Reader.Name)) {
+                // An attribute that is absent leaves the field at its constructor default. An
+                // unexpected attribute is reported through UnknownNode with the list of expected
+                // names, and reading continues.
+                this.UnknownNode((object)o, @":marginLeft, :marginTop, :marginRight, :marginBottom, :isPrintable, :controlType");
+            }
+        }
+        // Moves the reader back from the last attribute to the element itself. IsEmptyElement and
+        // ReadStartElement below need that position.
+        this.Reader.MoveToElement();
+        // A self-closing element has no end tag. Skip consumes it, and the method returns before
+        // ReadEndElement, which would otherwise fail on an end tag that is not there.
+        if (this.Reader.IsEmptyElement)
+                    {
+                        this.Reader.Skip();
+                        return o;
+                    }
+        this.Reader.ReadStartElement();
+        this.Reader.MoveToContent();
+        // whileIterations and readerCount let CheckReaderCount detect a pass of the loop that did
+        // not advance the reader. This keeps malformed input from looping forever.
+        int whileIterations = 0;
+        int readerCount = this.ReaderCount;
+        // This element has no child elements. Any child element or text inside it is handed to
+        // UnknownNode and discarded, and the loop runs until the matching end tag.
+        while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+            if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    
+                this.UnknownNode((object)o, @"");
+            }
+            else {
+                this.UnknownNode((object)o, @"");
+            }
+            this.Reader.MoveToContent();
+            // Throws if this iteration consumed nothing, instead of spinning on the same node.
+            this.CheckReaderCount(ref whileIterations, ref readerCount);
+        }
+
+        // Consumes the closing tag, so the caller continues at the next sibling.
+        this.ReadEndElement();
+        return o;
+    }
 
         /// <summary>
         /// Maps controlType text to the enum. The match is exact and case-sensitive, so
@@ -1075,131 +1056,81 @@ namespace FENVETIX.LS.UI.Core.Model
         /// </summary>
         private CustomAlppControlType Read648_CustomAlppControlType(bool isNullable, bool checkType)
         {
-            System.Xml.XmlQualifiedName xsiType = checkType ? base.GetXsiType() : null;
-            bool isNull = false;
-            if (isNullable)
-            {
-                isNull = base.ReadNull();
-            }
-            if (checkType)
-            {
-                if (((xsiType == null) 
-                            == false))
-                {
-                    if (((object.ReferenceEquals(xsiType.Name, this.id654_CustomAlppControlType) 
-                                == false) 
-                                || (object.ReferenceEquals(xsiType.Namespace, this.id637_Item) == false)))
-                    {
-                        throw base.CreateUnknownTypeException(xsiType);
-                    }
-                }
-            }
-            if (isNull)
-            {
-                return null;
-            }
-            CustomAlppControlType o = new CustomAlppControlType();
-            bool[] paramsRead = new bool[6];
-            while (base.Reader.MoveToNextAttribute())
-            {
-                if (((paramsRead[0] == false) 
-                            && (object.ReferenceEquals(base.Reader.LocalName, this.id708_marginLeft) 
-                                && object.ReferenceEquals(base.Reader.NamespaceURI, this.id2_Item))))
-                {
-                    o.marginLeft = System.Xml.XmlConvert.ToInt32(base.Reader.Value);
-                    paramsRead[0] = true;
-                }
-                else
-                {
-                    if (((paramsRead[1] == false) 
-                                && (object.ReferenceEquals(base.Reader.LocalName, this.id709_marginTop) 
-                                    && object.ReferenceEquals(base.Reader.NamespaceURI, this.id2_Item))))
-                    {
-                        o.marginTop = System.Xml.XmlConvert.ToInt32(base.Reader.Value);
-                        paramsRead[1] = true;
-                    }
-                    else
-                    {
-                        if (((paramsRead[2] == false) 
-                                    && (object.ReferenceEquals(base.Reader.LocalName, this.id710_marginRight) 
-                                        && object.ReferenceEquals(base.Reader.NamespaceURI, this.id2_Item))))
-                        {
-                            o.marginRight = System.Xml.XmlConvert.ToInt32(base.Reader.Value);
-                            paramsRead[2] = true;
-                        }
-                        else
-                        {
-                            if (((paramsRead[3] == false) 
-                                        && (object.ReferenceEquals(base.Reader.LocalName, this.id711_marginBottom) 
-                                            && object.ReferenceEquals(base.Reader.NamespaceURI, this.id2_Item))))
-                            {
-                                o.marginBottom = System.Xml.XmlConvert.ToInt32(base.Reader.Value);
-                                paramsRead[3] = true;
-                            }
-                            else
-                            {
-                                if (((paramsRead[4] == false) 
-                                            && (object.ReferenceEquals(base.Reader.LocalName, this.id683_assemblyName) 
-                                                && object.ReferenceEquals(base.Reader.NamespaceURI, this.id2_Item))))
-                                {
-                                    // assemblyName and typeName are taken verbatim, and nothing
-                                    // here checks that they name a loadable type. A missing
-                                    // attribute leaves the field at the value the constructor
-                                    // gives it.
-                                    o.assemblyName = base.Reader.Value;
-                                    paramsRead[4] = true;
-                                }
-                                else
-                                {
-                                    if (((paramsRead[5] == false) 
-                                                && (object.ReferenceEquals(base.Reader.LocalName, this.id684_typeName) 
-                                                    && object.ReferenceEquals(base.Reader.NamespaceURI, this.id2_Item))))
-                                    {
-                                        o.typeName = base.Reader.Value;
-                                        paramsRead[5] = true;
-                                    }
-                                    else
-                                    {
-                                        if ((base.IsXmlnsAttribute(base.Reader.Name) == false))
-                                        {
-                                            base.UnknownNode(((object)(o)), "" +
-                                                    ":marginLeft, :marginTop, :marginRight, :marginBottom, :assemblyName, :typeName");
-                                        }
-                                    }
-                                }
-                            }
-                        }
-                    }
-                }
-            }
-            base.Reader.MoveToElement();
-            if (base.Reader.IsEmptyElement)
-            {
-                base.Reader.Skip();
-                return o;
-            }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations23 = 0;
-            int readerCount23 = base.ReaderCount;
-            // As with the built-in control, any content inside this element is reported and
-            // skipped rather than stored.
-            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None)))
-            {
-                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element))
-                {
-                    base.UnknownNode(((object)(o)), "");
-                }
-                else
-                {
-                    base.UnknownNode(((object)(o)), "");
-                }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations23, ref readerCount23);
-            }
-            base.ReadEndElement();
-            return o;
+        System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+        bool isNull = false;
+        if (isNullable) isNull = this.ReadNull();
+        if (checkType) {
+        if (((object)(xsiType) == null) || (((object)(xsiType.Name) == (object)(this.id654_CustomAlppControlType)) 
+                    && ((object)(xsiType.Namespace) == (object)(this.id637_Item))))
+        	{
+        	}
+        else {
+            throw this.CreateUnknownTypeException(xsiType);
         }
+        }
+        if (isNull) return null;
+        // Seven flags, one per accepted attribute. This element has no child elements to track.
+        FENVETIX.LS.UI.Core.Model.CustomAlppControlType o = new FENVETIX.LS.UI.Core.Model.CustomAlppControlType();
+        bool[] paramsRead = new bool[7];
+        while (this.Reader.MoveToNextAttribute()) {
+            if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id708_marginLeft) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                o.marginLeft = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                paramsRead[0] = true;
+            }
+            else if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id709_marginTop) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                o.marginTop = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                paramsRead[1] = true;
+            }
+            else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id710_marginRight) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                o.marginRight = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                paramsRead[2] = true;
+            }
+            else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id711_marginBottom) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                o.marginBottom = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                paramsRead[3] = true;
+            }
+            else if (!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(this.id3992_isPrintable) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                o.isPrintable = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                paramsRead[4] = true;
+            }
+            else if (!paramsRead[5] && ((object)(this.Reader.LocalName) == (object)(this.id683_assemblyName) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                // assemblyName and typeName are stored as raw text with no check. When either
+                // attribute is absent, its field keeps the constructor default.
+                o.assemblyName = this.Reader.Value;
+                paramsRead[5] = true;
+            }
+            else if (!paramsRead[6] && ((object)(this.Reader.LocalName) == (object)(this.id684_typeName) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                o.typeName = this.Reader.Value;
+                paramsRead[6] = true;
+            }
+            else if (!IsXmlnsAttribute(this.Reader.Name)) {
+                this.UnknownNode((object)o, @":marginLeft, :marginTop, :marginRight, :marginBottom, :isPrintable, :assemblyName, :typeName");
+            }
+        }
+        this.Reader.MoveToElement();
+        if (this.Reader.IsEmptyElement)
+                    {
+                        this.Reader.Skip();
+                        return o;
+                    }
+        this.Reader.ReadStartElement();
+        this.Reader.MoveToContent();
+        int whileIterations = 0;
+        int readerCount = this.ReaderCount;
+        while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+            if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    
+                this.UnknownNode((object)o, @"");
+            }
+            else {
+                this.UnknownNode((object)o, @"");
+            }
+            this.Reader.MoveToContent();
+            this.CheckReaderCount(ref whileIterations, ref readerCount);
+        }
+
+        this.ReadEndElement();
+        return o;
+    }
     }
 }

@@ -524,73 +524,101 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// language booleans default to false when absent.
         /// </summary>
         private TextBlockType Read551_TextBlockType(bool isNullable, bool checkType) {
-            XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = ReadNull();
-            }
-            if (checkType && xsiType != null) {
-                // Unlike the anonymous visualconfig types, this named base type checks xsi:type
-                // against its own name, TextBlockType, in the base namespace.
-                if ((object)xsiType.Name != (object)id12_TextBlockType || (object)xsiType.Namespace != (object)id743_Item) {
-                    throw CreateUnknownTypeException(xsiType);
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+            if (((object)(xsiType) != null)) {
+                // Names are compared by reference, not by value. This works only because the
+                // reader's name table atomizes LocalName, NamespaceURI and the xsi:type parts, and
+                // the id fields come from that same table. A string built any other way would
+                // never match, even with equal text.
+                if (((object)(xsiType.Name) != (object)(this.id12_TextBlockType)) 
+                            || ((object)(xsiType.Namespace) != (object)(this.id743_Item))) {
+                    throw this.CreateUnknownTypeException(xsiType);
                 }
             }
-            if (isNull) {
+            }
+            if ((isNull == true)) {
                 return null;
             }
-            TextBlockType block = new TextBlockType();
-            if (block.TextPoolEntry == null) {
-                block.TextPoolEntry = new List<TextPoolEntryType>();
+            TextBlockType o = new TextBlockType();
+            if ((o.TextPoolEntry == null)) {
+                o.TextPoolEntry = new System.Collections.Generic.List<TextPoolEntryType>();
             }
-            List<TextPoolEntryType> entries = block.TextPoolEntry;
-            // Slot 0 stays unused because TextPoolEntry repeats, and slots 1–3 are the attributes.
-            bool[] seen = new bool[4];
+            System.Collections.Generic.List<TextPoolEntryType> a_0_0 = o.TextPoolEntry;
+            // Each slot records whether one member has been read. A repeated attribute fails the
+            // !paramsRead test and falls through to UnknownNode, so the first occurrence wins.
+            // Slot 0 is unused here because this type has no PropertyBag.
+            bool[] paramsRead = new bool[4];
             while (Reader.MoveToNextAttribute()) {
-                string localName = Reader.LocalName;
-                string namespaceUri = Reader.NamespaceURI;
-                if (!seen[1] && (object)localName == (object)id748_language && (object)namespaceUri == (object)id2_Item) {
-                    block.language = Reader.Value;
-                    seen[1] = true;
-                } else if (!seen[2] && (object)localName == (object)id749_masterLanguage && (object)namespaceUri == (object)id2_Item) {
-                    block.masterLanguage = XmlConvert.ToBoolean(Reader.Value);
-                    seen[2] = true;
-                } else if (!seen[3] && (object)localName == (object)id750_currentLanguage && (object)namespaceUri == (object)id2_Item) {
-                    block.currentLanguage = XmlConvert.ToBoolean(Reader.Value);
-                    seen[3] = true;
-                } else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode(block, ":language, :masterLanguage, :currentLanguage");
+                // Attributes are matched in the id2_Item namespace, while child elements use
+                // id743_Item. The two must stay distinct, or qualified and unqualified names
+                // would be confused.
+                if (!paramsRead[1] && ((object)(Reader.LocalName) == (object)(this.id748_language)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.language = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object)(Reader.LocalName) == (object)(this.id749_masterLanguage)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
+                    // surrounding whitespace allowed. Any other text, such as "True" or "yes",
+                    // throws a FormatException and aborts the whole read.
+                    o.masterLanguage = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)(Reader.LocalName) == (object)(this.id750_currentLanguage)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.currentLanguage = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[3] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode(((object)(o)), @":language, :masterLanguage, :currentLanguage");
                 }
             }
+            // The reader must return from the last attribute to the element itself before
+            // IsEmptyElement is meaningful.
             Reader.MoveToElement();
+            // A self-closing element has no end tag. Skip consumes it, and the method returns
+            // before ReadStartElement and ReadEndElement, which would otherwise look for a closing
+            // tag that isn't there. The list stays empty rather than null.
             if (Reader.IsEmptyElement) {
                 Reader.Skip();
-                return block;
+                return o;
             }
             Reader.ReadStartElement();
             Reader.MoveToContent();
-            const string expectedElements = "http://www.sap.com/a1s/cd/oberon/base-1.0:TextPoolEntry";
-            int whileIterations = 0;
-            int readerCount = ReaderCount;
-            while (Reader.NodeType != XmlNodeType.EndElement && Reader.NodeType != XmlNodeType.None) {
-                if (Reader.NodeType == XmlNodeType.Element) {
-                    if ((object)Reader.LocalName == (object)id751_TextPoolEntry && (object)Reader.NamespaceURI == (object)id743_Item) {
-                        if (entries == null) {
+            int whileIterations0 = 0;
+            int readerCount0 = base.ReaderCount;
+            // The loop stops at the parent's end tag or at the end of input. Text,
+            // comments-as-content and unexpected elements are all handed to UnknownNode, which
+            // reports them and moves past them.
+            while ((Reader.NodeType != System.Xml.XmlNodeType.EndElement) && (Reader.NodeType != System.Xml.XmlNodeType.None)) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (((object)(Reader.LocalName) == (object)(this.id751_TextPoolEntry)) && ((object)(Reader.NamespaceURI) == (object)(this.id743_Item))) {
+                        if ((a_0_0 == null)) {
                             Reader.Skip();
-                        } else {
-                            entries.Add(Read465_TextPoolEntryType(false, true));
                         }
-                    } else {
-                        UnknownNode(block, expectedElements);
+                        else {
+                            // Entries are appended in document order. Duplicates are kept, because
+                            // nothing here checks ids.
+                            a_0_0.Add(this.Read465_TextPoolEntryType(false, true));
+                        }
                     }
-                } else {
-                    UnknownNode(block, expectedElements);
+                    else {
+                        UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:TextPoolEntry");
+                    }
+                }
+                else {
+                    UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:TextPoolEntry");
                 }
                 Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations, ref readerCount);
+                // This guards against a loop iteration that fails to advance the reader. Without
+                // it, a branch that leaves the position unchanged would spin forever.
+                base.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
+            // This consumes the closing tag that matches the ReadStartElement above. Each
+            // non-empty read must pair the two, or the caller's position ends up one level off.
             ReadEndElement();
-            return block;
+            return o;
         }
 
         /// <summary>
@@ -598,97 +626,109 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// optional PropertyBag and any number of Placeholder elements, kept in order.
         /// </summary>
         private TextPoolEntryType Read465_TextPoolEntryType(bool isNullable, bool checkType) {
-            XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = ReadNull();
-            }
-            if (checkType && xsiType != null) {
-                if ((object)xsiType.Name != (object)id13_TextPoolEntryType || (object)xsiType.Namespace != (object)id743_Item) {
-                    throw CreateUnknownTypeException(xsiType);
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+            if (((object)(xsiType) != null)) {
+                if (((object)(xsiType.Name) != (object)(this.id13_TextPoolEntryType)) 
+                            || ((object)(xsiType.Namespace) != (object)(this.id743_Item))) {
+                    throw this.CreateUnknownTypeException(xsiType);
                 }
             }
-            if (isNull) {
+            }
+            if ((isNull == true)) {
                 return null;
             }
-            TextPoolEntryType entry = new TextPoolEntryType();
-            if (entry.Placeholder == null) {
-                entry.Placeholder = new List<TextPlaceholderType>();
+            TextPoolEntryType o = new TextPoolEntryType();
+            if ((o.Placeholder == null)) {
+                o.Placeholder = new System.Collections.Generic.List<TextPlaceholderType>();
             }
-            List<TextPlaceholderType> placeholders = entry.Placeholder;
-            // Slot 0 is PropertyBag and slot 2 is the Placeholder list, which stays unused because
-            // Placeholder repeats. Slots 1 and 3–8 are the attributes.
-            bool[] seen = new bool[9];
+            System.Collections.Generic.List<TextPlaceholderType> a_0_0 = o.Placeholder;
+            // Slot 0 tracks the single PropertyBag element. Slot 3 is not used by any member of
+            // this type, and the other slots follow the attribute order.
+            bool[] paramsRead = new bool[10];
             while (Reader.MoveToNextAttribute()) {
-                string localName = Reader.LocalName;
-                string namespaceUri = Reader.NamespaceURI;
-                if (!seen[1] && (object)localName == (object)id681_id && (object)namespaceUri == (object)id2_Item) {
-                    entry.id = Reader.Value;
-                    seen[1] = true;
-                } else if (!seen[3] && (object)localName == (object)id752_textUuid && (object)namespaceUri == (object)id2_Item) {
-                    entry.textUuid = Reader.Value;
-                    seen[3] = true;
-                } else if (!seen[4] && (object)localName == (object)id753_text && (object)namespaceUri == (object)id2_Item) {
-                    entry.text = Reader.Value;
-                    seen[4] = true;
-                } else if (!seen[5] && (object)localName == (object)id754_esrTextId && (object)namespaceUri == (object)id2_Item) {
-                    entry.esrTextId = Reader.Value;
-                    seen[5] = true;
-                } else if (!seen[6] && (object)localName == (object)id755_esrTextCategory && (object)namespaceUri == (object)id2_Item) {
-                    entry.esrTextCategory = Read463_ESRTextCategoryType(Reader.Value);
-                    // Only esrTextCategory has a Specified flag, so callers can tell "absent"
-                    // apart from its first enum value, DOCTITLE. textCategory has no such flag, so
-                    // an absent value reads as Title.
-                    entry.esrTextCategorySpecified = true;
-                    seen[6] = true;
-                } else if (!seen[7] && (object)localName == (object)id756_textCategory && (object)namespaceUri == (object)id2_Item) {
-                    // An unknown category name throws here just as it does for the ESR category,
-                    // which aborts the whole entry and the document.
-                    entry.textCategory = Read464_TextCategoryType(Reader.Value);
-                    seen[7] = true;
-                } else if (!seen[8] && (object)localName == (object)id757_xrepPath && (object)namespaceUri == (object)id2_Item) {
-                    entry.xrepPath = Reader.Value;
-                    seen[8] = true;
-                } else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode(entry, ":id, :textUuid, :text, :esrTextId, :esrTextCategory, :textCategory, :xrepPath");
+                if (!paramsRead[1] && ((object)(Reader.LocalName) == (object)(this.id681_id)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.id = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object)(Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    // The Specified flag records that the attribute was present, so false read
+                    // from the document differs from false by default. Members without such a
+                    // flag, like textCategory, can't tell absence from the default value.
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id752_textUuid)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.textUuid = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object)(Reader.LocalName) == (object)(this.id753_text)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.text = Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object)(Reader.LocalName) == (object)(this.id754_esrTextId)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.esrTextId = Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else if (!paramsRead[7] && ((object)(Reader.LocalName) == (object)(this.id755_esrTextCategory)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // An unknown category string throws from the converter instead of being
+                    // reported, unlike an unknown attribute name.
+                    o.esrTextCategory = this.Read463_ESRTextCategoryType(Reader.Value);
+                    o.esrTextCategorySpecified = true;
+                    paramsRead[7] = true;
+                }
+                else if (!paramsRead[8] && ((object)(Reader.LocalName) == (object)(this.id756_textCategory)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.textCategory = this.Read464_TextCategoryType(Reader.Value);
+                    paramsRead[8] = true;
+                }
+                else if (!paramsRead[9] && ((object)(Reader.LocalName) == (object)(this.id757_xrepPath)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.xrepPath = Reader.Value;
+                    paramsRead[9] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode(((object)(o)), @":id, :isOrphan, :textUuid, :text, :esrTextId, :esrTextCategory, :textCategory, :xrepPath");
                 }
             }
             Reader.MoveToElement();
             if (Reader.IsEmptyElement) {
                 Reader.Skip();
-                return entry;
+                return o;
             }
             Reader.ReadStartElement();
             Reader.MoveToContent();
-            const string expectedElements = "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/base-1.0:Placeholder";
-            int whileIterations = 0;
-            int readerCount = ReaderCount;
-            while (Reader.NodeType != XmlNodeType.EndElement && Reader.NodeType != XmlNodeType.None) {
-                if (Reader.NodeType == XmlNodeType.Element) {
-                    string localName = Reader.LocalName;
-                    string namespaceUri = Reader.NamespaceURI;
-                    // PropertyBag is read at most once. A second PropertyBag goes to UnknownNode
-                    // and the first one is kept.
-                    if (!seen[0] && (object)localName == (object)id742_PropertyBag && (object)namespaceUri == (object)id743_Item) {
-                        entry.PropertyBag = Read596_PropertyBagType(false, true);
-                        seen[0] = true;
-                    } else if ((object)localName == (object)id758_Placeholder && (object)namespaceUri == (object)id743_Item) {
-                        if (placeholders == null) {
-                            Reader.Skip();
-                        } else {
-                            placeholders.Add(Read462_TextPlaceholderType(false, true));
-                        }
-                    } else {
-                        UnknownNode(entry, expectedElements);
+            int whileIterations1 = 0;
+            int readerCount1 = base.ReaderCount;
+            while ((Reader.NodeType != System.Xml.XmlNodeType.EndElement) && (Reader.NodeType != System.Xml.XmlNodeType.None)) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // Only the first PropertyBag is taken. A second one fails the !paramsRead[0]
+                    // test and is reported as unknown instead of overwriting the first.
+                    if (!paramsRead[0] && ((object)(Reader.LocalName) == (object)(this.id742_PropertyBag)) && ((object)(Reader.NamespaceURI) == (object)(this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
                     }
-                } else {
-                    UnknownNode(entry, expectedElements);
+                    else if (((object)(Reader.LocalName) == (object)(this.id758_Placeholder)) && ((object)(Reader.NamespaceURI) == (object)(this.id743_Item))) {
+                        if ((a_0_0 == null)) {
+                            Reader.Skip();
+                        }
+                        else {
+                            a_0_0.Add(this.Read462_TextPlaceholderType(false, true));
+                        }
+                    }
+                    else {
+                        UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/base-1.0:Placeholder");
+                    }
+                }
+                else {
+                    UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/base-1.0:Placeholder");
                 }
                 Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations, ref readerCount);
+                base.CheckReaderCount(ref whileIterations1, ref readerCount1);
             }
             ReadEndElement();
-            return entry;
+            return o;
         }
     }
 }

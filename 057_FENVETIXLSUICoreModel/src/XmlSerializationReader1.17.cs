@@ -195,91 +195,82 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         private BaseDateCCTSType Read276_BaseDateCCTSType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
-            bool isNull = false;
-            if ((isNullable == true)) {
-                isNull = this.ReadNull();
-            }
-            if (((checkType == true) 
-                        && (xsiType != null))) {
-                if ((((object)(xsiType.Name) != (object)(this.id301_BaseDateCCTSType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id743_Item)))) {
-                    // A BaseDateCCTSType slot may hold the derived DateCCTSType when xsi:type
-                    // names it in the id768_Item namespace. Control then passes over entirely,
-                    // with checkType false so the type is not checked a second time.
-                    if ((((object)(xsiType.Name) == (object)(this.id302_DateCCTSType)) 
-                                && ((object)(xsiType.Namespace) == (object)(this.id768_Item)))) {
-                        // ReadNull has already run above, so the nil flag has been consumed at
-                        // this point. The derived reader gets isNullable only to repeat the same
-                        // decision for its own element.
-                        return this.Read275_DateCCTSType(isNullable, false);
-                    }
-                    // Any other xsi:type is neither this type nor its known subtype and is
-                    // rejected with an exception.
-                    throw this.CreateUnknownTypeException(xsiType);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = isNullable && ReadNull();
+            if (checkType && xsiType != null)
+            {
+                // The base type sits in a different namespace from its derived type. The base name
+                // must therefore match in id743_Item, while the derived name must match in
+                // id768_Item.
+                if ((object)xsiType.Name != (object)id301_BaseDateCCTSType || (object)xsiType.Namespace != (object)id743_Item)
+                {
+                    // The derived reader is called with checkType false, because xsi:type has
+                    // already been matched here. isNullable is passed through, so that reader
+                    // performs the nil check itself.
+                    if ((object)xsiType.Name == (object)id302_DateCCTSType && (object)xsiType.Namespace == (object)id768_Item)
+                        return Read275_DateCCTSType(isNullable, false);
+                    throw CreateUnknownTypeException(xsiType);
                 }
             }
-            if ((isNull == true)) {
+            // This point is reached only for the base type itself. The derived branch above
+            // returns before any object is built.
+            if (isNull)
                 return null;
-            }
-            BaseDateCCTSType o = new BaseDateCCTSType();
-            bool[] paramsRead = new bool[3];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((paramsRead[1] == false) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.id = this.Reader.Value;
+
+            BaseDateCCTSType result = new BaseDateCCTSType();
+            bool[] paramsRead = new bool[4];
+            while (Reader.MoveToNextAttribute())
+            {
+                string localName = Reader.LocalName;
+                bool inDefaultNamespace = (object)Reader.NamespaceURI == (object)id2_Item;
+                if (!paramsRead[1] && (object)localName == (object)id681_id && inDefaultNamespace)
+                {
+                    result.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((paramsRead[2] == false) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id769_dateFormat)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        // dateFormat is converted right away. A value outside the accepted
-                        // constants throws at this attribute and stops the read, so nothing
-                        // partial is returned.
-                        o.dateFormat = this.Read274_DateFormatType(this.Reader.Value);
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                            this.UnknownNode(((object)(o)), ":id, :dateFormat");
-                        }
-                    }
+                else if (!paramsRead[2] && (object)localName == (object)id3001_isOrphan && inDefaultNamespace)
+                {
+                    result.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    result.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && (object)localName == (object)id769_dateFormat && inDefaultNamespace)
+                {
+                    result.dateFormat = Read274_DateFormatType(Reader.Value);
+                    paramsRead[3] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name))
+                {
+                    UnknownNode(result, ":id, :isOrphan, :dateFormat");
                 }
             }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
-                return o;
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement)
+            {
+                Reader.Skip();
+                return result;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations497 = 0;
-            int readerCount517 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead[0] == false) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
-                    }
-                    else {
-                        // Only one PropertyBag child is taken. A second one, or any other element,
-                        // is reported and not stored.
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
-                    }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations = 0;
+            int readerCount = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element && !paramsRead[0]
+                    && (object)Reader.LocalName == (object)id742_PropertyBag && (object)Reader.NamespaceURI == (object)id743_Item)
+                {
+                    result.PropertyBag = Read596_PropertyBagType(false, true);
+                    paramsRead[0] = true;
                 }
-                else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                else
+                {
+                    UnknownNode(result, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations497, ref readerCount517);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations, ref readerCount);
             }
-            this.ReadEndElement();
-            return o;
+            ReadEndElement();
+            return result;
         }
         
         /// <summary>
@@ -420,51 +411,35 @@ namespace FENVETIX.LS.UI.Core.Model {
         private PropertyType Read595_PropertyType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if ((isNullable == true)) {
-                isNull = this.ReadNull();
-            }
-            if (((checkType == true) 
-                        && (xsiType != null))) {
-                if ((((object)(xsiType.Name) != (object)(this.id19_PropertyType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id743_Item)))) {
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
-            }
-            if ((isNull == true)) {
-                return null;
-            }
-            PropertyType o = new PropertyType();
-            bool[] paramsRead = new bool[4];
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType)
+            	if (xsiType != null)
+            	if ((((object)(xsiType.Name) != (object)(this.id19_PropertyType)) || ((object)(xsiType.Namespace) != (object)(this.id743_Item)))) throw this.CreateUnknownTypeException(xsiType);
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.PropertyType o = new global::FENVETIX.LS.UI.Core.Model.PropertyType();
+            bool[] paramsRead = new bool[5];
             while (this.Reader.MoveToNextAttribute()) {
-                if (((paramsRead[1] == false) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
                     o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((paramsRead[2] == false) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id698_name)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        o.name = this.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (((paramsRead[3] == false) 
-                                    && ((object)(this.Reader.LocalName) == (object)(this.id722_value)) 
-                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                            // An absent value attribute leaves value at the type's default. An
-                            // empty value="" gives an empty string, so the two cases stay
-                            // distinguishable.
-                            o.value = this.Reader.Value;
-                            paramsRead[3] = true;
-                        }
-                        else {
-                            if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                                this.UnknownNode(((object)(o)), ":id, :name, :value");
-                            }
-                        }
-                    }
+                else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id698_name) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.name = this.Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(this.id722_value) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // The value stays a string. Any typing has to be applied by whoever consumes
+                    // the property.
+                    o.value = this.Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :name, :value");
                 }
             }
             this.Reader.MoveToElement();
@@ -474,14 +449,12 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations499 = 0;
-            int readerCount519 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+            int whileIterations11 = 0;
+            int readerCount11 = this.ReaderCount;
+            while (((System.Xml.XmlNodeType.EndElement != this.Reader.NodeType) 
+                        && (System.Xml.XmlNodeType.None != this.Reader.NodeType))) {
                 if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead[0] == false) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
+                    if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag) && (object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
@@ -493,7 +466,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
                 this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations499, ref readerCount519);
+                this.CheckReaderCount(ref whileIterations11, ref readerCount11);
             }
             this.ReadEndElement();
             return o;
@@ -519,76 +492,72 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// It reads the same id and dateFormat attributes and PropertyBag child as the base type.
         /// </summary>
         private DateCCTSType Read275_DateCCTSType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
-            bool isNull = false;
-            if ((isNullable == true)) {
-                isNull = this.ReadNull();
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = isNullable && ReadNull();
+            if (checkType && xsiType != null)
+            {
+                // When called from Read42, checkType is false, so this block is skipped and
+                // xsiType stays null.
+                if ((object)xsiType.Name != (object)id302_DateCCTSType || (object)xsiType.Namespace != (object)id768_Item)
+                    throw CreateUnknownTypeException(xsiType);
             }
-            if (((checkType == true) 
-                        && (xsiType != null))) {
-                // The subtype lives in the id768_Item namespace, not in the namespace used for the
-                // base types, so both parts of the name must match.
-                if ((((object)(xsiType.Name) != (object)(this.id302_DateCCTSType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id768_Item)))) {
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
-            }
-            if ((isNull == true)) {
+            if (isNull)
                 return null;
-            }
-            DateCCTSType o = new DateCCTSType();
-            bool[] paramsRead = new bool[3];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((paramsRead[1] == false) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.id = this.Reader.Value;
+
+            DateCCTSType result = new DateCCTSType();
+            bool[] paramsRead = new bool[4];
+            while (Reader.MoveToNextAttribute())
+            {
+                string localName = Reader.LocalName;
+                bool inDefaultNamespace = (object)Reader.NamespaceURI == (object)id2_Item;
+                if (!paramsRead[1] && (object)localName == (object)id681_id && inDefaultNamespace)
+                {
+                    result.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((paramsRead[2] == false) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id769_dateFormat)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        o.dateFormat = this.Read274_DateFormatType(this.Reader.Value);
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                            this.UnknownNode(((object)(o)), ":id, :dateFormat");
-                        }
-                    }
+                else if (!paramsRead[2] && (object)localName == (object)id3001_isOrphan && inDefaultNamespace)
+                {
+                    result.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    result.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && (object)localName == (object)id769_dateFormat && inDefaultNamespace)
+                {
+                    result.dateFormat = Read274_DateFormatType(Reader.Value);
+                    paramsRead[3] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name))
+                {
+                    UnknownNode(result, ":id, :isOrphan, :dateFormat");
                 }
             }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
-                return o;
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement)
+            {
+                Reader.Skip();
+                return result;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations500 = 0;
-            int readerCount520 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead[0] == false) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
-                    }
-                    else {
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
-                    }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations = 0;
+            int readerCount = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element && !paramsRead[0]
+                    && (object)Reader.LocalName == (object)id742_PropertyBag && (object)Reader.NamespaceURI == (object)id743_Item)
+                {
+                    result.PropertyBag = Read596_PropertyBagType(false, true);
+                    paramsRead[0] = true;
                 }
-                else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                else
+                {
+                    UnknownNode(result, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations500, ref readerCount520);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations, ref readerCount);
             }
-            this.ReadEndElement();
-            return o;
+            ReadEndElement();
+            return result;
         }
         
         private BaseCodeCCTSType Read293_BaseCodeCCTSType(bool isNullable, bool checkType) {
@@ -800,82 +769,75 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         private BaseUnitCCTSType Read295_BaseUnitCCTSType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
-            bool isNull = false;
-            if ((isNullable == true)) {
-                isNull = this.ReadNull();
-            }
-            if (((checkType == true) 
-                        && (xsiType != null))) {
-                if ((((object)(xsiType.Name) != (object)(this.id317_BaseUnitCCTSType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id743_Item)))) {
-                    // A unit configuration switches to UnitCCTSType when xsi:type names it in the
-                    // id768_Item namespace. Any other foreign type throws.
-                    if ((((object)(xsiType.Name) == (object)(this.id318_UnitCCTSType)) 
-                                && ((object)(xsiType.Namespace) == (object)(this.id768_Item)))) {
-                        return this.Read296_UnitCCTSType(isNullable, false);
-                    }
-                    throw this.CreateUnknownTypeException(xsiType);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = isNullable && ReadNull();
+            if (checkType && xsiType != null)
+            {
+                if ((object)xsiType.Name != (object)id317_BaseUnitCCTSType || (object)xsiType.Namespace != (object)id743_Item)
+                {
+                    if ((object)xsiType.Name == (object)id318_UnitCCTSType && (object)xsiType.Namespace == (object)id768_Item)
+                        return Read296_UnitCCTSType(isNullable, false);
+                    throw CreateUnknownTypeException(xsiType);
                 }
             }
-            if ((isNull == true)) {
+            if (isNull)
                 return null;
-            }
-            BaseUnitCCTSType o = new BaseUnitCCTSType();
-            bool[] paramsRead = new bool[3];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((paramsRead[1] == false) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.id = this.Reader.Value;
+
+            BaseUnitCCTSType result = new BaseUnitCCTSType();
+            bool[] paramsRead = new bool[4];
+            while (Reader.MoveToNextAttribute())
+            {
+                string localName = Reader.LocalName;
+                bool inDefaultNamespace = (object)Reader.NamespaceURI == (object)id2_Item;
+                if (!paramsRead[1] && (object)localName == (object)id681_id && inDefaultNamespace)
+                {
+                    result.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((paramsRead[2] == false) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id772_codePresentationMode)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        // Units reuse the code presentation modes, so the same three constants and
-                        // the same exception apply here.
-                        o.codePresentationMode = this.Read290_CodePresentationModeType(this.Reader.Value);
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                            this.UnknownNode(((object)(o)), ":id, :codePresentationMode");
-                        }
-                    }
+                else if (!paramsRead[2] && (object)localName == (object)id3001_isOrphan && inDefaultNamespace)
+                {
+                    result.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    result.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && (object)localName == (object)id772_codePresentationMode && inDefaultNamespace)
+                {
+                    // Read43 throws on any value other than its three exact names.
+                    result.codePresentationMode = Read290_CodePresentationModeType(Reader.Value);
+                    paramsRead[3] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name))
+                {
+                    UnknownNode(result, ":id, :isOrphan, :codePresentationMode");
                 }
             }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
-                return o;
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement)
+            {
+                Reader.Skip();
+                return result;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations503 = 0;
-            int readerCount523 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead[0] == false) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
-                    }
-                    else {
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
-                    }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations = 0;
+            int readerCount = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element && !paramsRead[0]
+                    && (object)Reader.LocalName == (object)id742_PropertyBag && (object)Reader.NamespaceURI == (object)id743_Item)
+                {
+                    result.PropertyBag = Read596_PropertyBagType(false, true);
+                    paramsRead[0] = true;
                 }
-                else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                else
+                {
+                    UnknownNode(result, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations503, ref readerCount523);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations, ref readerCount);
             }
-            this.ReadEndElement();
-            return o;
+            ReadEndElement();
+            return result;
         }
         
         /// <summary>
@@ -883,78 +845,70 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// only in the xsi:type it accepts and the class it creates.
         /// </summary>
         private UnitCCTSType Read296_UnitCCTSType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
-            bool isNull = false;
-            if ((isNullable == true)) {
-                isNull = this.ReadNull();
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = isNullable && ReadNull();
+            if (checkType && xsiType != null)
+            {
+                if ((object)xsiType.Name != (object)id318_UnitCCTSType || (object)xsiType.Namespace != (object)id768_Item)
+                    throw CreateUnknownTypeException(xsiType);
             }
-            if (((checkType == true) 
-                        && (xsiType != null))) {
-                if ((((object)(xsiType.Name) != (object)(this.id318_UnitCCTSType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id768_Item)))) {
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
-            }
-            if ((isNull == true)) {
+            if (isNull)
                 return null;
-            }
-            UnitCCTSType o = new UnitCCTSType();
-            bool[] paramsRead = new bool[3];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((paramsRead[1] == false) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.id = this.Reader.Value;
+
+            UnitCCTSType result = new UnitCCTSType();
+            bool[] paramsRead = new bool[4];
+            while (Reader.MoveToNextAttribute())
+            {
+                string localName = Reader.LocalName;
+                bool inDefaultNamespace = (object)Reader.NamespaceURI == (object)id2_Item;
+                if (!paramsRead[1] && (object)localName == (object)id681_id && inDefaultNamespace)
+                {
+                    result.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((paramsRead[2] == false) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id772_codePresentationMode)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        o.codePresentationMode = this.Read290_CodePresentationModeType(this.Reader.Value);
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                            this.UnknownNode(((object)(o)), ":id, :codePresentationMode");
-                        }
-                    }
+                else if (!paramsRead[2] && (object)localName == (object)id3001_isOrphan && inDefaultNamespace)
+                {
+                    result.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    result.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && (object)localName == (object)id772_codePresentationMode && inDefaultNamespace)
+                {
+                    result.codePresentationMode = Read290_CodePresentationModeType(Reader.Value);
+                    paramsRead[3] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name))
+                {
+                    UnknownNode(result, ":id, :isOrphan, :codePresentationMode");
                 }
             }
-            this.Reader.MoveToElement();
-            // As in every reader here, a self-closing element returns immediately with only its
-            // attributes applied and no PropertyBag.
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
-                return o;
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement)
+            {
+                Reader.Skip();
+                return result;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations504 = 0;
-            int readerCount524 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead[0] == false) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
-                    }
-                    else {
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
-                    }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations = 0;
+            int readerCount = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element && !paramsRead[0]
+                    && (object)Reader.LocalName == (object)id742_PropertyBag && (object)Reader.NamespaceURI == (object)id743_Item)
+                {
+                    result.PropertyBag = Read596_PropertyBagType(false, true);
+                    paramsRead[0] = true;
                 }
-                else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                else
+                {
+                    UnknownNode(result, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                // The counters are local to this loop, so the guard for nested bags is tracked
-                // separately for each element level.
-                this.CheckReaderCount(ref whileIterations504, ref readerCount524);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations, ref readerCount);
             }
-            this.ReadEndElement();
-            return o;
+            ReadEndElement();
+            return result;
         }
     }
 }

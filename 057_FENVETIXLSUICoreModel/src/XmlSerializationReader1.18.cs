@@ -4,107 +4,77 @@ namespace FENVETIX.LS.UI.Core.Model {
     public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
         
         private BaseTimeCCTSType Read279_BaseTimeCCTSType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
-            bool isNull = false;
-            if (isNullable) {
-                isNull = this.ReadNull();
-            }
-            if ((checkType && (xsiType != null))) {
-                // Names are compared by reference, which works only because the reader interns
-                // names through its name table, and the idNNN fields hold those interned strings.
-                // Comparing a string not from that table this way would never match.
-                if ((((object)(xsiType.Name) != (object)(this.id315_BaseTimeCCTSType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id743_Item)))) {
-                    // The only derived type accepted here is TimeCCTSType, in the id768_Item
-                    // namespace, not the base namespace. Any other xsi:type throws, so a new
-                    // subtype must be added to this branch.
-                    if ((((object)(xsiType.Name) == (object)(this.id316_TimeCCTSType)) 
-                                && ((object)(xsiType.Namespace) == (object)(this.id768_Item)))) {
-                        // checkType is passed as false because the xsi:type has already been
-                        // resolved. The derived reader must not check it again.
-                        return this.Read278_TimeCCTSType(isNullable, false);
-                    }
-                    else {
-                        throw this.CreateUnknownTypeException(xsiType);
-                    }
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = isNullable && ReadNull();
+            if (checkType && xsiType != null)
+            {
+                if ((object)xsiType.Name != (object)id315_BaseTimeCCTSType || (object)xsiType.Namespace != (object)id743_Item)
+                {
+                    // TimeCCTSType is resolved in id768_Item, while the base type is matched in
+                    // id743_Item.
+                    if ((object)xsiType.Name == (object)id316_TimeCCTSType && (object)xsiType.Namespace == (object)id768_Item)
+                        return Read278_TimeCCTSType(isNullable, false);
+                    throw CreateUnknownTypeException(xsiType);
                 }
             }
-            // The null check comes after type resolution, so an element marked nil with a derived
-            // xsi:type is handed to the derived reader, which returns null itself.
-            if (isNull) {
+            if (isNull)
                 return null;
-            }
-            BaseTimeCCTSType o = new BaseTimeCCTSType();
-            // Slot 0 marks the PropertyBag child and slots 1 and 2 mark the id and timeFormat
-            // attributes. Once a slot is set, a repeat of that item skips its match and goes to
-            // UnknownNode, so the first occurrence wins.
-            bool[] paramsRead = new bool[3];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((paramsRead[1] == false) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.id = this.Reader.Value;
+
+            BaseTimeCCTSType result = new BaseTimeCCTSType();
+            bool[] paramsRead = new bool[4];
+            while (Reader.MoveToNextAttribute())
+            {
+                string localName = Reader.LocalName;
+                bool inDefaultNamespace = (object)Reader.NamespaceURI == (object)id2_Item;
+                if (!paramsRead[1] && (object)localName == (object)id681_id && inDefaultNamespace)
+                {
+                    result.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((paramsRead[2] == false) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id775_timeFormat)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        // An unrecognised timeFormat value throws instead of falling back to a
-                        // default.
-                        o.timeFormat = this.Read277_TimeFormatType(this.Reader.Value);
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        // Namespace declarations arrive as attributes, and they are skipped here
-                        // so they are not reported as unknown.
-                        if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                            this.UnknownNode(((object)(o)), ":id, :timeFormat");
-                        }
-                    }
+                else if (!paramsRead[2] && (object)localName == (object)id3001_isOrphan && inDefaultNamespace)
+                {
+                    result.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    result.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && (object)localName == (object)id775_timeFormat && inDefaultNamespace)
+                {
+                    // An unknown timeFormat text throws inside Read46, which aborts the read.
+                    result.timeFormat = Read277_TimeFormatType(Reader.Value);
+                    paramsRead[3] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name))
+                {
+                    UnknownNode(result, ":id, :isOrphan, :timeFormat");
                 }
             }
-            // MoveToElement must come before IsEmptyElement, because after the attribute loop the
-            // reader sits on an attribute, where IsEmptyElement is false.
-            this.Reader.MoveToElement();
-            // A self-closing element has no end tag, so Skip is used instead of ReadStartElement
-            // and ReadEndElement. Calling ReadEndElement here would consume the parent's end tag.
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
-                return o;
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement)
+            {
+                Reader.Skip();
+                return result;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations10 = 0;
-            int readerCount10 = this.ReaderCount;
-            // NodeType None means end of input. It stops the loop on truncated documents instead
-            // of spinning.
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead[0] == false) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
-                    }
-                    else {
-                        // A second PropertyBag, or any other element, is passed to UnknownNode
-                        // with the expected name for diagnostics. By default UnknownNode skips the
-                        // node rather than failing.
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
-                    }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations = 0;
+            int readerCount = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element && !paramsRead[0]
+                    && (object)Reader.LocalName == (object)id742_PropertyBag && (object)Reader.NamespaceURI == (object)id743_Item)
+                {
+                    result.PropertyBag = Read596_PropertyBagType(false, true);
+                    paramsRead[0] = true;
                 }
-                else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                else
+                {
+                    UnknownNode(result, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                // CheckReaderCount guards against a loop pass that does not advance the reader,
-                // which would otherwise loop forever on unexpected content.
-                this.CheckReaderCount(ref whileIterations10, ref readerCount10);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations, ref readerCount);
             }
-            this.ReadEndElement();
-            return o;
+            ReadEndElement();
+            return result;
         }
         
         /// <summary>
@@ -205,109 +175,91 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// three more attributes.
         /// </summary>
         private BaseDateTimeCCTSType Read286_BaseDateTimeCCTSType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = this.ReadNull();
-            }
-            if ((checkType && (xsiType != null))) {
-                if ((((object)(xsiType.Name) != (object)(this.id304_BaseDateTimeCCTSType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id743_Item)))) {
-                    // DateTimeCCTSType is the only subtype accepted, and it is found in the
-                    // id768_Item namespace.
-                    if ((((object)(xsiType.Name) == (object)(this.id305_DateTimeCCTSType)) 
-                                && ((object)(xsiType.Namespace) == (object)(this.id768_Item)))) {
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+            if (((object)(xsiType) != null)) {
+                if (((object)(xsiType.Name) != (object)(this.id304_BaseDateTimeCCTSType)) 
+                            || ((object)(xsiType.Namespace) != (object)(this.id743_Item))) {
+                    if (((object)(xsiType.Name) == (object)(this.id305_DateTimeCCTSType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id768_Item))) {
                         return this.Read285_DateTimeCCTSType(isNullable, false);
                     }
-                    else {
-                        throw this.CreateUnknownTypeException(xsiType);
-                    }
+                    throw this.CreateUnknownTypeException(xsiType);
                 }
             }
-            if (isNull) {
+            }
+            if ((isNull == true)) {
                 return null;
             }
             BaseDateTimeCCTSType o = new BaseDateTimeCCTSType();
-            // Slot 0 is PropertyBag, and slots 1 to 5 are id, dateFormat, timeFormat,
-            // timeZoneFormatType and isEndOfPeriod in that order.
-            bool[] paramsRead = new bool[6];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((paramsRead[1] == false) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.id = this.Reader.Value;
+            bool[] paramsRead = new bool[8];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)(Reader.LocalName) == (object)(this.id681_id)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((paramsRead[2] == false) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id769_dateFormat)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        o.dateFormat = this.Read274_DateFormatType(this.Reader.Value);
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (((paramsRead[3] == false) 
-                                    && ((object)(this.Reader.LocalName) == (object)(this.id775_timeFormat)) 
-                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                            o.timeFormat = this.Read277_TimeFormatType(this.Reader.Value);
-                            paramsRead[3] = true;
-                        }
-                        else {
-                            if (((paramsRead[4] == false) 
-                                        && ((object)(this.Reader.LocalName) == (object)(this.id776_timeZoneFormatType)) 
-                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                                o.timeZoneFormatType = this.Read284_TimeZoneFormatType(this.Reader.Value);
-                                paramsRead[4] = true;
-                            }
-                            else {
-                                if (((paramsRead[5] == false) 
-                                            && ((object)(this.Reader.LocalName) == (object)(this.id777_isEndOfPeriod)) 
-                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                                    // XmlConvert.ToBoolean accepts "true", "false", "1" and "0",
-                                    // with surrounding whitespace. Any other value throws a
-                                    // FormatException.
-                                    o.isEndOfPeriod = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                    paramsRead[5] = true;
-                                }
-                                else {
-                                    if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                                        this.UnknownNode(((object)(o)), ":id, :dateFormat, :timeFormat, :timeZoneFormatType, :isEndOfPeriod");
-                                    }
-                                }
-                            }
-                        }
-                    }
+                else if (!paramsRead[2] && ((object)(Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)(Reader.LocalName) == (object)(this.id769_dateFormat)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // dateFormat, timeFormat and timeZoneFormatType have no Specified flag. When
+                    // the attribute is absent, each keeps whatever value the constructor gives it.
+                    o.dateFormat = this.Read274_DateFormatType(Reader.Value);
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id775_timeFormat)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.timeFormat = this.Read277_TimeFormatType(Reader.Value);
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object)(Reader.LocalName) == (object)(this.id776_timeZoneFormatType)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.timeZoneFormatType = this.Read284_TimeZoneFormatType(Reader.Value);
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object)(Reader.LocalName) == (object)(this.id777_isEndOfPeriod)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // isEndOfPeriod and useCasualDateFormat likewise have no Specified flag, so a
+                    // missing attribute can't be told apart from an explicit "false", assuming
+                    // false is the constructor default.
+                    o.isEndOfPeriod = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[6] = true;
+                }
+                else if (!paramsRead[7] && ((object)(Reader.LocalName) == (object)(this.id3996_useCasualDateFormat)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.useCasualDateFormat = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[7] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode(((object)(o)), @":id, :isOrphan, :dateFormat, :timeFormat, :timeZoneFormatType, :isEndOfPeriod, :useCasualDateFormat");
                 }
             }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations12 = 0;
-            int readerCount12 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead[0] == false) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5 = 0;
+            int readerCount5 = base.ReaderCount;
+            while ((Reader.NodeType != System.Xml.XmlNodeType.EndElement) && (Reader.NodeType != System.Xml.XmlNodeType.None)) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (!paramsRead[0] && ((object)(Reader.LocalName) == (object)(this.id742_PropertyBag)) && ((object)(Reader.NamespaceURI) == (object)(this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations12, ref readerCount12);
+                Reader.MoveToContent();
+                base.CheckReaderCount(ref whileIterations5, ref readerCount5);
             }
-            this.ReadEndElement();
+            ReadEndElement();
             return o;
         }
         
@@ -332,97 +284,127 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// base date-time reader.
         /// </summary>
         private DateTimeCCTSType Read285_DateTimeCCTSType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
-            bool isNull = false;
-            if (isNullable) {
-                isNull = this.ReadNull();
+            // The xsi:type attribute has to be fetched before ReadNull runs. With checkType false,
+            // the caller has already resolved the type, so it is not read again here.
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = isNullable && ReadNull();
+            // The names are compared by reference, not by value. This works only because the idNNN
+            // fields and Reader.LocalName come from the same name table. Two equal strings from
+            // different tables would fail the test.
+            if (checkType && xsiType != null)
+            {
+                // This type has no derived types mapped here, so any xsi:type other than
+                // DateTimeCCTSType in its namespace throws.
+                if ((object)xsiType.Name != (object)id305_DateTimeCCTSType || (object)xsiType.Namespace != (object)id768_Item)
+                    throw CreateUnknownTypeException(xsiType);
             }
-            if ((checkType && (xsiType != null))) {
-                if ((((object)(xsiType.Name) != (object)(this.id305_DateTimeCCTSType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id768_Item)))) {
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
-            }
-            if (isNull) {
+            // With isNullable false, ReadNull is never called, so an xsi:nil element is read as a
+            // normal object instead.
+            if (isNull)
                 return null;
-            }
-            DateTimeCCTSType o = new DateTimeCCTSType();
-            bool[] paramsRead = new bool[6];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((paramsRead[1] == false) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.id = this.Reader.Value;
+
+            DateTimeCCTSType result = new DateTimeCCTSType();
+            // There are eight flags: index 0 for the PropertyBag element and 1 to 7 for the seven
+            // attributes. Adding an attribute means growing this array and taking the next free
+            // index.
+            bool[] paramsRead = new bool[8];
+            while (Reader.MoveToNextAttribute())
+            {
+                string localName = Reader.LocalName;
+                bool inDefaultNamespace = (object)Reader.NamespaceURI == (object)id2_Item;
+                // The first occurrence of each attribute wins. If the same name appears again, the
+                // flag is already set, so the repeat falls through to UnknownNode.
+                if (!paramsRead[1] && (object)localName == (object)id681_id && inDefaultNamespace)
+                {
+                    result.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((paramsRead[2] == false) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id769_dateFormat)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        o.dateFormat = this.Read274_DateFormatType(this.Reader.Value);
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (((paramsRead[3] == false) 
-                                    && ((object)(this.Reader.LocalName) == (object)(this.id775_timeFormat)) 
-                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                            o.timeFormat = this.Read277_TimeFormatType(this.Reader.Value);
-                            paramsRead[3] = true;
-                        }
-                        else {
-                            if (((paramsRead[4] == false) 
-                                        && ((object)(this.Reader.LocalName) == (object)(this.id776_timeZoneFormatType)) 
-                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                                o.timeZoneFormatType = this.Read284_TimeZoneFormatType(this.Reader.Value);
-                                paramsRead[4] = true;
-                            }
-                            else {
-                                if (((paramsRead[5] == false) 
-                                            && ((object)(this.Reader.LocalName) == (object)(this.id777_isEndOfPeriod)) 
-                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                                    o.isEndOfPeriod = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                    paramsRead[5] = true;
-                                }
-                                else {
-                                    if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                                        this.UnknownNode(((object)(o)), ":id, :dateFormat, :timeFormat, :timeZoneFormatType, :isEndOfPeriod");
-                                    }
-                                }
-                            }
-                        }
-                    }
+                else if (!paramsRead[2] && (object)localName == (object)id3001_isOrphan && inDefaultNamespace)
+                {
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", allowing
+                    // surrounding whitespace. Any other text throws a FormatException, which
+                    // aborts the whole read.
+                    result.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    // isOrphanSpecified is set only when the attribute is present. When absent,
+                    // the flag stays false, so a default false can be told apart from an explicit
+                    // one.
+                    result.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && (object)localName == (object)id769_dateFormat && inDefaultNamespace)
+                {
+                    // An unknown enumeration text throws here. No default is used for it.
+                    result.dateFormat = Read274_DateFormatType(Reader.Value);
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && (object)localName == (object)id775_timeFormat && inDefaultNamespace)
+                {
+                    result.timeFormat = Read277_TimeFormatType(Reader.Value);
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && (object)localName == (object)id776_timeZoneFormatType && inDefaultNamespace)
+                {
+                    result.timeZoneFormatType = Read284_TimeZoneFormatType(Reader.Value);
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && (object)localName == (object)id777_isEndOfPeriod && inDefaultNamespace)
+                {
+                    // isEndOfPeriod and useCasualDateFormat have no Specified companion. When
+                    // either is missing, its value is whatever the DateTimeCCTSType constructor
+                    // leaves.
+                    result.isEndOfPeriod = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[6] = true;
+                }
+                else if (!paramsRead[7] && (object)localName == (object)id3996_useCasualDateFormat && inDefaultNamespace)
+                {
+                    result.useCasualDateFormat = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[7] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name))
+                {
+                    UnknownNode(result, ":id, :isOrphan, :dateFormat, :timeFormat, :timeZoneFormatType, :isEndOfPeriod, :useCasualDateFormat");
                 }
             }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
-                return o;
+            // Returns from the attribute list to the element node. IsEmptyElement and
+            // ReadStartElement are valid only there.
+            Reader.MoveToElement();
+            // For a self-closing element, Skip consumes it whole. ReadStartElement followed by
+            // ReadEndElement would fail on it, because no separate end tag exists.
+            if (Reader.IsEmptyElement)
+            {
+                Reader.Skip();
+                return result;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations13 = 0;
-            int readerCount13 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead[0] == false) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
-                    }
-                    else {
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
-                    }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations = 0;
+            // ReaderCount is taken as a snapshot before the loop. CheckReaderCount compares
+            // against it to detect an iteration that did not advance the reader, which would
+            // otherwise loop forever.
+            int readerCount = ReaderCount;
+            // Stopping on None as well as EndElement ends the loop at an unexpected end of input,
+            // instead of spinning.
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+                // Only the first PropertyBag in the base namespace is taken. A second one, or any
+                // other child, goes to UnknownNode, which consumes it so the loop can advance.
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element && !paramsRead[0]
+                    && (object)Reader.LocalName == (object)id742_PropertyBag && (object)Reader.NamespaceURI == (object)id743_Item)
+                {
+                    // PropertyBag is read as not nullable, and its own xsi:type is checked.
+                    result.PropertyBag = Read596_PropertyBagType(false, true);
+                    paramsRead[0] = true;
                 }
-                else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                else
+                {
+                    UnknownNode(result, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations13, ref readerCount13);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations, ref readerCount);
             }
-            this.ReadEndElement();
-            return o;
+            // Consumes this element's end tag, so the reader is left on the node that follows it.
+            ReadEndElement();
+            return result;
         }
         
         /// <summary>
@@ -430,95 +412,82 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// have matching Specified flags.
         /// </summary>
         private BaseDurationCCTSType Read283_BaseDurationCCTSType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = this.ReadNull();
-            }
-            if ((checkType && (xsiType != null))) {
-                if ((((object)(xsiType.Name) != (object)(this.id308_BaseDurationCCTSType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id743_Item)))) {
-                    if ((((object)(xsiType.Name) == (object)(this.id309_DurationCCTSType)) 
-                                && ((object)(xsiType.Namespace) == (object)(this.id768_Item)))) {
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+            if (((object)(xsiType) != null)) {
+                if (((object)(xsiType.Name) != (object)(this.id308_BaseDurationCCTSType)) 
+                            || ((object)(xsiType.Namespace) != (object)(this.id743_Item))) {
+                    // The derived reader is called with checkType false because the xsi:type has
+                    // already been read and validated here. isNullable is passed on, so it
+                    // performs the nil check itself; this method's own isNull value is not used on
+                    // that path.
+                    if (((object)(xsiType.Name) == (object)(this.id309_DurationCCTSType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id768_Item))) {
                         return this.Read282_DurationCCTSType(isNullable, false);
                     }
-                    else {
-                        throw this.CreateUnknownTypeException(xsiType);
-                    }
+                    throw this.CreateUnknownTypeException(xsiType);
                 }
             }
-            if (isNull) {
+            }
+            if ((isNull == true)) {
                 return null;
             }
             BaseDurationCCTSType o = new BaseDurationCCTSType();
-            // Slot 0 is PropertyBag, and slots 1 to 3 are id, smallestVisibleUnitType and
-            // unitType.
-            bool[] paramsRead = new bool[4];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((paramsRead[1] == false) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.id = this.Reader.Value;
+            bool[] paramsRead = new bool[5];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)(Reader.LocalName) == (object)(this.id681_id)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((paramsRead[2] == false) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id778_smallestVisibleUnitType)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        o.smallestVisibleUnitType = this.Read280_SmallestVisibleUnitType(this.Reader.Value);
-                        // The Specified flag records that the attribute was present. When the
-                        // attribute is absent, the enum keeps its default value and the flag stays
-                        // false, so the two cases can be told apart.
-                        o.smallestVisibleUnitTypeSpecified = true;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (((paramsRead[3] == false) 
-                                    && ((object)(this.Reader.LocalName) == (object)(this.id779_unitType)) 
-                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                            o.unitType = this.Read281_DurationUnitType(this.Reader.Value);
-                            // As with smallestVisibleUnitType, unitTypeSpecified is set only when
-                            // the attribute appears.
-                            o.unitTypeSpecified = true;
-                            paramsRead[3] = true;
-                        }
-                        else {
-                            if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                                this.UnknownNode(((object)(o)), ":id, :smallestVisibleUnitType, :unitType");
-                            }
-                        }
-                    }
+                else if (!paramsRead[2] && ((object)(Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)(Reader.LocalName) == (object)(this.id778_smallestVisibleUnitType)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // An unrecognized unit text throws here, in the middle of the attribute loop.
+                    // Attributes already read are discarded along with the object.
+                    o.smallestVisibleUnitType = this.Read280_SmallestVisibleUnitType(Reader.Value);
+                    o.smallestVisibleUnitTypeSpecified = true;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id779_unitType)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.unitType = this.Read281_DurationUnitType(Reader.Value);
+                    o.unitTypeSpecified = true;
+                    paramsRead[4] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode(((object)(o)), @":id, :isOrphan, :smallestVisibleUnitType, :unitType");
                 }
             }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations14 = 0;
-            int readerCount14 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead[0] == false) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations3 = 0;
+            int readerCount3 = base.ReaderCount;
+            while ((Reader.NodeType != System.Xml.XmlNodeType.EndElement) && (Reader.NodeType != System.Xml.XmlNodeType.None)) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (!paramsRead[0] && ((object)(Reader.LocalName) == (object)(this.id742_PropertyBag)) && ((object)(Reader.NamespaceURI) == (object)(this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations14, ref readerCount14);
+                Reader.MoveToContent();
+                base.CheckReaderCount(ref whileIterations3, ref readerCount3);
             }
-            this.ReadEndElement();
+            ReadEndElement();
             return o;
         }
         
@@ -576,82 +545,74 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// including the Specified flags.
         /// </summary>
         private DurationCCTSType Read282_DurationCCTSType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = this.ReadNull();
-            }
-            if ((checkType && (xsiType != null))) {
-                if ((((object)(xsiType.Name) != (object)(this.id309_DurationCCTSType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id768_Item)))) {
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+            if (((object)(xsiType) != null)) {
+                // When it is reached through the base reader, checkType is false and this block is
+                // skipped, so the xsi:type is never read twice.
+                if (((object)(xsiType.Name) != (object)(this.id309_DurationCCTSType)) 
+                            || ((object)(xsiType.Namespace) != (object)(this.id768_Item))) {
                     throw this.CreateUnknownTypeException(xsiType);
                 }
             }
-            if (isNull) {
+            }
+            if ((isNull == true)) {
                 return null;
             }
             DurationCCTSType o = new DurationCCTSType();
-            bool[] paramsRead = new bool[4];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((paramsRead[1] == false) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.id = this.Reader.Value;
+            bool[] paramsRead = new bool[5];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)(Reader.LocalName) == (object)(this.id681_id)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((paramsRead[2] == false) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id778_smallestVisibleUnitType)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        o.smallestVisibleUnitType = this.Read280_SmallestVisibleUnitType(this.Reader.Value);
-                        o.smallestVisibleUnitTypeSpecified = true;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (((paramsRead[3] == false) 
-                                    && ((object)(this.Reader.LocalName) == (object)(this.id779_unitType)) 
-                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                            o.unitType = this.Read281_DurationUnitType(this.Reader.Value);
-                            o.unitTypeSpecified = true;
-                            paramsRead[3] = true;
-                        }
-                        else {
-                            if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                                this.UnknownNode(((object)(o)), ":id, :smallestVisibleUnitType, :unitType");
-                            }
-                        }
-                    }
+                else if (!paramsRead[2] && ((object)(Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)(Reader.LocalName) == (object)(this.id778_smallestVisibleUnitType)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.smallestVisibleUnitType = this.Read280_SmallestVisibleUnitType(Reader.Value);
+                    o.smallestVisibleUnitTypeSpecified = true;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id779_unitType)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.unitType = this.Read281_DurationUnitType(Reader.Value);
+                    o.unitTypeSpecified = true;
+                    paramsRead[4] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode(((object)(o)), @":id, :isOrphan, :smallestVisibleUnitType, :unitType");
                 }
             }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations15 = 0;
-            int readerCount15 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead[0] == false) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations4 = 0;
+            int readerCount4 = base.ReaderCount;
+            while ((Reader.NodeType != System.Xml.XmlNodeType.EndElement) && (Reader.NodeType != System.Xml.XmlNodeType.None)) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (!paramsRead[0] && ((object)(Reader.LocalName) == (object)(this.id742_PropertyBag)) && ((object)(Reader.NamespaceURI) == (object)(this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations15, ref readerCount15);
+                Reader.MoveToContent();
+                base.CheckReaderCount(ref whileIterations4, ref readerCount4);
             }
-            this.ReadEndElement();
+            ReadEndElement();
             return o;
         }
         

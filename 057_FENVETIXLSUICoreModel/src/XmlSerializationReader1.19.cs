@@ -264,79 +264,114 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// stay as raw strings, so no numeric or unit check happens at this point.
         /// </summary>
         private CCTSDefaultWidthConfigurationType Read600_Item(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
-            bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if (checkType) {
-            if (((object)(xsiType) != null) && (((object)(xsiType.Name) != ((object) (this.id606_Item) )) || ((object)(xsiType.Namespace) != ((object) (this.id637_Item) )))) throw this.CreateUnknownTypeException(xsiType) ;
+        // The xsi:type attribute is read before ReadNull. An absent xsi:type is accepted as the
+        // declared type, and any other type name throws.
+        System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+        bool isNull = false;
+        if (isNullable) isNull = this.ReadNull();
+        if (checkType)
+        {
+            if ((object)(xsiType) == null) {}
+            else if (((object)xsiType.Name != (object)this.id606_Item || (object)xsiType.Namespace != (object)this.id637_Item)) throw this.CreateUnknownTypeException(xsiType);
+        }
+        // A nil element yields null only after the type check, so a nil element that carries a
+        // wrong xsi:type still throws.
+        if (isNull) return null;
+        CCTSDefaultWidthConfigurationType o;
+        o = new CCTSDefaultWidthConfigurationType();
+        // Slot 0 tracks the PropertyBag child and slots 1 to 8 track the eight attributes. Once a
+        // slot is set, a second attribute with the same name is routed to UnknownNode instead of
+        // overwriting the first value.
+        bool[] paramsRead = new bool[9];
+        while (Reader.MoveToNextAttribute()) {
+            if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id && (object)Reader.NamespaceURI == (object)id2_Item)) {
+                o.id = Reader.Value;
+                paramsRead[1] = true;
             }
-            if (isNull) return null;
-            CCTSDefaultWidthConfigurationType o;
-            o = new CCTSDefaultWidthConfigurationType();
-            bool[] paramsRead = new bool[8];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.id = this.Reader.Value;
-                    paramsRead[1] = true;
-                }
-                else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id792_cctsType) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    // The three enum attributes are converted as soon as they are seen. An unknown
-                    // value throws and stops the read instead of being reported.
-                    o.cctsType = Read129_UXCCTSTypes(this.Reader.Value);
-                    paramsRead[2] = true;
-                }
-                else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id793_usage) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.usage = Read597_UsageType(this.Reader.Value);
-                    paramsRead[3] = true;
-                }
-                else if (!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(this.id794_particle) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.particle = Read599_ControlParticleType(this.Reader.Value);
-                    paramsRead[4] = true;
-                }
-                else if (!paramsRead[5] && ((object)(this.Reader.LocalName) == (object)(this.id795_formattingOption) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.formattingOption = this.Reader.Value;
-                    paramsRead[5] = true;
-                }
-                else if (!paramsRead[6] && ((object)(this.Reader.LocalName) == (object)(this.id796_minWidth) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.minWidth = this.Reader.Value;
-                    paramsRead[6] = true;
-                }
-                else if (!paramsRead[7] && ((object)(this.Reader.LocalName) == (object)(this.id797_defaultWidth) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.defaultWidth = this.Reader.Value;
-                    paramsRead[7] = true;
-                } else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, ":id, :cctsType, :usage, :particle, :formattingOption, :minWidth, :defaultWidth");
-                }
+            else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan && (object)Reader.NamespaceURI == (object)id2_Item)) {
+                // XmlConvert accepts only "true", "false", "1" or "0". Any other text throws a
+                // FormatException and aborts the whole read.
+                o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                // The Specified flag is set only when the attribute is present, so when isOrphan
+                // is absent a writer leaves it out rather than emitting false.
+                o.isOrphanSpecified = true;
+                paramsRead[2] = true;
             }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
-                return o;
+            else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id792_cctsType && (object)Reader.NamespaceURI == (object)id2_Item)) {
+                // The enum readers throw for any text outside their fixed list, so a misspelled
+                // cctsType, usage or particle fails the read instead of falling back to a default.
+                o.cctsType = Read129_UXCCTSTypes(Reader.Value);
+                paramsRead[3] = true;
             }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations4 = 0;
-            int readerCount4 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
-                    }
-                    else {
-                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
-                    }
-                }
-                else {
-                    UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
-                }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations4, ref readerCount4);
+            else if (!paramsRead[4] && ((object)Reader.LocalName == (object)id793_usage && (object)Reader.NamespaceURI == (object)id2_Item)) {
+                o.usage = Read597_UsageType(Reader.Value);
+                paramsRead[4] = true;
             }
-            
-            ReadEndElement();
+            else if (!paramsRead[5] && ((object)Reader.LocalName == (object)id794_particle && (object)Reader.NamespaceURI == (object)id2_Item)) {
+                o.particle = Read599_ControlParticleType(Reader.Value);
+                paramsRead[5] = true;
+            }
+            else if (!paramsRead[6] && ((object)Reader.LocalName == (object)id795_formattingOption && (object)Reader.NamespaceURI == (object)id2_Item)) {
+                o.formattingOption = Reader.Value;
+                paramsRead[6] = true;
+            }
+            else if (!paramsRead[7] && ((object)Reader.LocalName == (object)id796_minWidth && (object)Reader.NamespaceURI == (object)id2_Item)) {
+                // The width values stay strings and are not parsed here, so their format is
+                // checked by whatever consumes them, not by this reader.
+                o.minWidth = Reader.Value;
+                paramsRead[7] = true;
+            }
+            else if (!paramsRead[8] && ((object)Reader.LocalName == (object)id797_defaultWidth && (object)Reader.NamespaceURI == (object)id2_Item)) {
+                o.defaultWidth = Reader.Value;
+                paramsRead[8] = true;
+            }
+            else if (!IsXmlnsAttribute(((string)Reader.Name))) UnknownNode((object)o, @":id, :isOrphan, :cctsType, :usage, :particle, :formattingOption, :minWidth, :defaultWidth");
+        }
+        // Attribute iteration leaves the reader on the last attribute. It must return to the
+        // element before IsEmptyElement and ReadStartElement give correct results.
+        Reader.MoveToElement();
+        // A self-closing element has no end tag, so calling ReadEndElement on it would fail. Such
+        // an element returns with attributes only and PropertyBag left null.
+        if (Reader.IsEmptyElement) {
+            Reader.Skip();
             return o;
         }
+        Reader.ReadStartElement();
+        Reader.MoveToContent();
+        int whileIterations0 = 0;
+        // CheckReaderCount compares the reader position on every pass and throws if a pass
+        // consumed nothing. This keeps a malformed child from looping forever.
+        int readerCount0 = base.ReaderCount;
+        // The None test ends the loop at end of input, so truncated XML does not spin here.
+        // ReadEndElement below then reports the missing end tag.
+        while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element)
+            {
+                if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag && (object)Reader.NamespaceURI == (object)id743_Item))
+                {
+                    // A PropertyBag is read with isNullable false, so xsi:nil on it is not treated
+                    // as null. Only the first PropertyBag is stored; a repeated one reaches
+                    // UnknownNode below.
+                    o.PropertyBag = Read596_PropertyBagType(false, true);
+                    paramsRead[0] = true;
+                }
+                else
+                {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+            }
+            else
+            {
+                // Text and other non-element content inside the element are also passed to
+                // UnknownNode, with the same expected-element list.
+                UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+            }
+            Reader.MoveToContent();
+            CheckReaderCount(ref whileIterations0, ref readerCount0);
+        }
+        ReadEndElement();
+        return o;
+    }
         
         /// <summary>
         /// Matching is exact and case-sensitive. "Value" or " value" throws rather than mapping to
@@ -403,130 +438,148 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// attributes are tested, not the order they appear in the document.
         /// </summary>
         private ControlDefaultWidthConfigurationType Read598_Item(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
-            bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if (checkType) {
-            if (((object)(xsiType) != null) && (((object)(xsiType.Name) != ((object) (this.id602_Item) )) || ((object)(xsiType.Namespace) != ((object) (this.id637_Item) )))) throw this.CreateUnknownTypeException(xsiType) ;
+        System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+        bool isNull = false;
+        if (isNullable) isNull = this.ReadNull();
+        if (checkType)
+        {
+            if ((object)(xsiType) == null) {}
+            else if (((object)xsiType.Name != (object)this.id602_Item || (object)xsiType.Namespace != (object)this.id637_Item)) throw this.CreateUnknownTypeException(xsiType);
+        }
+        if (isNull) return null;
+        ControlDefaultWidthConfigurationType o;
+        o = new ControlDefaultWidthConfigurationType();
+        bool[] paramsRead = new bool[7];
+        while (Reader.MoveToNextAttribute()) {
+            if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id && (object)Reader.NamespaceURI == (object)id2_Item)) {
+                o.id = Reader.Value;
+                paramsRead[1] = true;
             }
-            if (isNull) return null;
-            ControlDefaultWidthConfigurationType o;
-            o = new ControlDefaultWidthConfigurationType();
-            bool[] paramsRead = new bool[6];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.id = this.Reader.Value;
-                    paramsRead[1] = true;
-                }
-                else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id712_controlType) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.controlType = this.Reader.Value;
-                    paramsRead[2] = true;
-                }
-                else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id793_usage) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.usage = Read597_UsageType(this.Reader.Value);
-                    paramsRead[3] = true;
-                }
-                else if (!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(this.id797_defaultWidth) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.defaultWidth = this.Reader.Value;
-                    paramsRead[4] = true;
-                }
-                else if (!paramsRead[5] && ((object)(this.Reader.LocalName) == (object)(this.id796_minWidth) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.minWidth = this.Reader.Value;
-                    paramsRead[5] = true;
-                } else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, ":id, :controlType, :usage, :defaultWidth, :minWidth");
-                }
+            else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan && (object)Reader.NamespaceURI == (object)id2_Item)) {
+                o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                o.isOrphanSpecified = true;
+                paramsRead[2] = true;
             }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
-                return o;
+            else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id712_controlType && (object)Reader.NamespaceURI == (object)id2_Item)) {
+                o.controlType = Reader.Value;
+                paramsRead[3] = true;
             }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations5 = 0;
-            int readerCount5 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
-                    }
-                    else {
-                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
-                    }
-                }
-                else {
-                    UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
-                }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations5, ref readerCount5);
+            else if (!paramsRead[4] && ((object)Reader.LocalName == (object)id793_usage && (object)Reader.NamespaceURI == (object)id2_Item)) {
+                o.usage = Read597_UsageType(Reader.Value);
+                paramsRead[4] = true;
             }
-            
-            ReadEndElement();
+            else if (!paramsRead[5] && ((object)Reader.LocalName == (object)id797_defaultWidth && (object)Reader.NamespaceURI == (object)id2_Item)) {
+                o.defaultWidth = Reader.Value;
+                paramsRead[5] = true;
+            }
+            else if (!paramsRead[6] && ((object)Reader.LocalName == (object)id796_minWidth && (object)Reader.NamespaceURI == (object)id2_Item)) {
+                o.minWidth = Reader.Value;
+                paramsRead[6] = true;
+            }
+            else if (!IsXmlnsAttribute(((string)Reader.Name))) UnknownNode((object)o, @":id, :isOrphan, :controlType, :usage, :defaultWidth, :minWidth");
+        }
+        Reader.MoveToElement();
+        if (Reader.IsEmptyElement) {
+            Reader.Skip();
             return o;
         }
+        Reader.ReadStartElement();
+        Reader.MoveToContent();
+        int whileIterations1 = 0;
+        int readerCount1 = base.ReaderCount;
+        while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element)
+            {
+                if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag && (object)Reader.NamespaceURI == (object)id743_Item))
+                {
+                    o.PropertyBag = Read596_PropertyBagType(false, true);
+                    paramsRead[0] = true;
+                }
+                else
+                {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+            }
+            else
+            {
+                UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+            }
+            Reader.MoveToContent();
+            CheckReaderCount(ref whileIterations1, ref readerCount1);
+        }
+        ReadEndElement();
+        return o;
+    }
         
         /// <summary>
         /// Reads one named width value. alias and defaultWidth are kept as given, with no parsing,
         /// so a value such as "10ex" passes through unchanged.
         /// </summary>
         private WidthValueConfigurationType Read601_WidthValueConfigurationType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
-            bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if (checkType) {
-            if (((object)(xsiType) != null) && (((object)(xsiType.Name) != ((object) (this.id608_WidthValueConfigurationType) )) || ((object)(xsiType.Namespace) != ((object) (this.id637_Item) )))) throw this.CreateUnknownTypeException(xsiType) ;
+        System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+        bool isNull = false;
+        if (isNullable) isNull = this.ReadNull();
+        if (checkType)
+        {
+            if ((object)(xsiType) == null) {}
+            else if (((object)xsiType.Name != (object)this.id608_WidthValueConfigurationType || (object)xsiType.Namespace != (object)this.id637_Item)) throw this.CreateUnknownTypeException(xsiType);
+        }
+        if (isNull) return null;
+        WidthValueConfigurationType o;
+        o = new WidthValueConfigurationType();
+        bool[] paramsRead = new bool[5];
+        while (Reader.MoveToNextAttribute()) {
+            if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id && (object)Reader.NamespaceURI == (object)id2_Item)) {
+                o.id = Reader.Value;
+                paramsRead[1] = true;
             }
-            if (isNull) return null;
-            WidthValueConfigurationType o;
-            o = new WidthValueConfigurationType();
-            bool[] paramsRead = new bool[4];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.id = this.Reader.Value;
-                    paramsRead[1] = true;
-                }
-                else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id798_alias) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.alias = this.Reader.Value;
-                    paramsRead[2] = true;
-                }
-                else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id797_defaultWidth) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.defaultWidth = this.Reader.Value;
-                    paramsRead[3] = true;
-                } else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, ":id, :alias, :defaultWidth");
-                }
+            else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan && (object)Reader.NamespaceURI == (object)id2_Item)) {
+                o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                o.isOrphanSpecified = true;
+                paramsRead[2] = true;
             }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
-                return o;
+            else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id798_alias && (object)Reader.NamespaceURI == (object)id2_Item)) {
+                o.alias = Reader.Value;
+                paramsRead[3] = true;
             }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations6 = 0;
-            int readerCount6 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
-                    }
-                    else {
-                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
-                    }
-                }
-                else {
-                    UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
-                }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations6, ref readerCount6);
+            else if (!paramsRead[4] && ((object)Reader.LocalName == (object)id797_defaultWidth && (object)Reader.NamespaceURI == (object)id2_Item)) {
+                o.defaultWidth = Reader.Value;
+                paramsRead[4] = true;
             }
-            
-            ReadEndElement();
+            else if (!IsXmlnsAttribute(((string)Reader.Name))) UnknownNode((object)o, @":id, :isOrphan, :alias, :defaultWidth");
+        }
+        Reader.MoveToElement();
+        if (Reader.IsEmptyElement) {
+            Reader.Skip();
             return o;
         }
+        Reader.ReadStartElement();
+        Reader.MoveToContent();
+        int whileIterations2 = 0;
+        int readerCount2 = base.ReaderCount;
+        while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element)
+            {
+                if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag && (object)Reader.NamespaceURI == (object)id743_Item))
+                {
+                    o.PropertyBag = Read596_PropertyBagType(false, true);
+                    paramsRead[0] = true;
+                }
+                else
+                {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+            }
+            else
+            {
+                UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+            }
+            Reader.MoveToContent();
+            CheckReaderCount(ref whileIterations2, ref readerCount2);
+        }
+        ReadEndElement();
+        return o;
+    }
         
         /// <summary>
         /// Reads the skin list together with the default and active skin names. Neither name is

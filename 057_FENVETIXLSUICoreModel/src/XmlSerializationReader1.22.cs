@@ -401,63 +401,62 @@ namespace FENVETIX.LS.UI.Core.Model {
         private PassParameterType Read268_PassParameterType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if ((isNullable == true)) {
+            if (isNullable) {
                 isNull = this.ReadNull();
             }
-            if (((checkType == true) 
-                        && (xsiType != null))) {
-                // The accepted xsi:type namespace here differs from the one used by the change
-                // types in this file.
-                if (((object)(xsiType.Name) != (object)(this.id281_PassParameterType))
-                            || ((object)(xsiType.Namespace) != (object)(this.id820_Item))) {
+            if (checkType)  {
+                if (((object)xsiType == null)
+                           || ((((object)xsiType.Name == (object)this.id281_PassParameterType)
+                           && ((object)xsiType.Namespace == (object)this.id820_Item)))) {
+                }
+                else {
                     throw this.CreateUnknownTypeException(xsiType);
                 }
             }
-            if ((isNull == true)) {
+            if (isNull) {
                 return null;
             }
-            FENVETIX.LS.UI.Core.Model.PassParameterType o = new PassParameterType();
-            // Slot 0 is used by the PropertyBag element and slots 1 to 3 by the attributes, so a
-            // second PropertyBag child is reported as unknown instead of replacing the first.
-            bool[] paramsRead = new bool[4];
+            PassParameterType o = new PassParameterType();
+            // This element has no repeatable children. Besides the four attributes, only one
+            // PropertyBag is accepted, and any further PropertyBag is reported as unknown.
+            bool[] paramsRead = new bool[5];
             while (this.Reader.MoveToNextAttribute()) {
-                if (((paramsRead[1] == false) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)))
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                if (!paramsRead[1] && ((object)((object)this.Reader.LocalName) == (object)this.id681_id) && ((object)((object)this.Reader.NamespaceURI) == (object)this.id2_Item)) {
                     o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (((paramsRead[2] == false) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id908_outParamName)))
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.outParamName = this.Reader.Value;
+                else if (!paramsRead[2] && ((object)((object)this.Reader.LocalName) == (object)this.id3001_isOrphan) && ((object)((object)this.Reader.NamespaceURI) == (object)this.id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (((paramsRead[3] == false) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id909_inParamName)))
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.inParamName = this.Reader.Value;
+                else if (!paramsRead[3] && ((object)((object)this.Reader.LocalName) == (object)this.id908_outParamName) && ((object)((object)this.Reader.NamespaceURI) == (object)this.id2_Item)) {
+                    o.outParamName = this.Reader.Value;
                     paramsRead[3] = true;
                 }
-                else if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                    this.UnknownNode(((object)(o)), ":id, :outParamName, :inParamName");
+                else if (!paramsRead[4] && ((object)((object)this.Reader.LocalName) == (object)this.id909_inParamName) && ((object)((object)this.Reader.NamespaceURI) == (object)this.id2_Item)) {
+                    o.inParamName = this.Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else {
+                    if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                        this.UnknownNode(((object)(o)), ":id, :isOrphan, :outParamName, :inParamName");
+                    }
                 }
             }
             this.Reader.MoveToElement();
-            if ((this.Reader.IsEmptyElement == true)) {
+            if (this.Reader.IsEmptyElement) {
                 this.Reader.Skip();
                 return o;
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations14 = 0;
-            int readerCount14 = this.ReaderCount;
+            int whileIterations = 0;
+            int readerCount = this.ReaderCount;
             while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
                         && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
                 if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead[0] == false) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
+                    if (!paramsRead[0] && ((object)((object)this.Reader.LocalName) == (object)this.id742_PropertyBag) && ((object)((object)this.Reader.NamespaceURI) == (object)this.id743_Item)) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
@@ -469,7 +468,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
                 this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations14, ref readerCount14);
+                this.CheckReaderCount(ref whileIterations, ref readerCount);
             }
             this.ReadEndElement();
             return o;
@@ -657,42 +656,56 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// This reads a change to a control's editability, naming the control by controlModelId.
         /// </summary>
         private FlexChangeControlType Read541_FlexChangeControlType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = (checkType ? this.GetXsiType() : null);
             bool isNull = false;
             if ((isNullable == true)) {
                 isNull = this.ReadNull();
             }
             if (((checkType == true) 
                         && (xsiType != null))) {
-                if (((object)(xsiType.Name) != (object)(this.id553_FlexChangeControlType))
-                            || ((object)(xsiType.Namespace) != (object)(this.id634_Item))) {
+                if (((object)(xsiType.Name) != (object)this.id553_FlexChangeControlType) 
+                            || ((object)(xsiType.Namespace) != (object)this.id634_Item)) {
                     throw this.CreateUnknownTypeException(xsiType);
                 }
             }
             if ((isNull == true)) {
                 return null;
             }
-            FENVETIX.LS.UI.Core.Model.FlexChangeControlType o = new FlexChangeControlType();
-            bool[] paramsRead = new bool[2];
+            FlexChangeControlType o = new FlexChangeControlType();
+            bool[] paramsRead = new bool[3];
             while (this.Reader.MoveToNextAttribute()) {
                 if (((paramsRead[0] == false) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id912_controlModelId)))
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.controlModelId = this.Reader.Value;
-                    paramsRead[0] = true;
+                            && ((object)(this.Reader.LocalName) == (object)this.id912_controlModelId))) {
+                    if (((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)) {
+                        o.controlModelId = this.Reader.Value;
+                        paramsRead[0] = true;
+                        continue;
+                    }
                 }
-                else if (((paramsRead[1] == false) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id686_type)))
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.type = this.Read540_FlexControlType(this.Reader.Value);
-                    // typeSpecified is set only when the attribute is present. Without it, type
-                    // keeps the enum default, and the false flag tells a consumer that no value
-                    // was given.
-                    o.typeSpecified = true;
-                    paramsRead[1] = true;
+                if (((paramsRead[1] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)this.id686_type))) {
+                    if (((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)) {
+                        // A type value other than DisplayOnly or Editable throws and aborts the
+                        // read.
+                        o.type = this.Read540_FlexControlType(this.Reader.Value);
+                        paramsRead[1] = true;
+                        continue;
+                    }
                 }
-                else if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                    this.UnknownNode(((object)(o)), ":controlModelId, :type");
+                if (((paramsRead[2] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)this.id4005_linkStyle))) {
+                    if (((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)) {
+                        o.linkStyle = this.Read328_LinkStyleType(this.Reader.Value);
+                        // linkStyleSpecified is set only when the attribute is present. An absent
+                        // linkStyle leaves it false, so that case stays distinct from the enum's
+                        // default value.
+                        o.linkStyleSpecified = true;
+                        paramsRead[2] = true;
+                        continue;
+                    }
+                }
+                if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
+                    this.UnknownNode(((object)(o)), ":controlModelId, :type, :linkStyle");
                 }
             }
             this.Reader.MoveToElement();
@@ -702,8 +715,8 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations18 = 0;
-            int readerCount18 = this.ReaderCount;
+            int whileIterations = 0;
+            int readerCount = this.ReaderCount;
             while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
                         && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
                 if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
@@ -713,7 +726,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     this.UnknownNode(((object)(o)), "");
                 }
                 this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations18, ref readerCount18);
+                this.CheckReaderCount(ref whileIterations, ref readerCount);
             }
             this.ReadEndElement();
             return o;

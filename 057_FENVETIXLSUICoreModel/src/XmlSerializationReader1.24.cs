@@ -649,82 +649,99 @@ namespace FENVETIX.LS.UI.Core.Model {
                 isNull = this.ReadNull();
             }
             if ((checkType && (xsiType != null))) {
-                if ((((object)xsiType.Name != (object)this.id134_LockSettingType) 
-                            || ((object)xsiType.Namespace != (object)this.id820_Item))) {
+                if (((xsiType.Name != this.id134_LockSettingType) 
+                            || (xsiType.Namespace != this.id820_Item))) {
                     throw this.CreateUnknownTypeException(xsiType);
                 }
             }
             if (isNull) {
                 return null;
             }
-            LockSettingType o = new LockSettingType();
-            // Slot 0 is PropertyBag and slots 1 to 3 are the attributes. The size must cover the
-            // highest index used.
-            bool[] paramsRead = new bool[4];
+            FENVETIX.LS.UI.Core.Model.LockSettingType ret = new FENVETIX.LS.UI.Core.Model.LockSettingType();
+            // Index 0 is PropertyBag and indices 1 to 4 are the four attributes.
+            bool[] paramsRead = new bool[5];
+            // Read all the attributes
             while (this.Reader.MoveToNextAttribute()) {
-                if (((!paramsRead[1] 
-                            && (object)this.Reader.LocalName == (object)this.id681_id) 
-                            && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    o.id = this.Reader.Value;
+                if ((!paramsRead[1] 
+                            && (this.Reader.LocalName == this.id681_id))
+                            && (this.Reader.NamespaceURI == this.id2_Item)) {
+                    ret.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
                 else {
-                    if (((!paramsRead[2] 
-                                && (object)this.Reader.LocalName == (object)this.id910_path) 
-                                && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                        o.path = this.Reader.Value;
+                    if ((!paramsRead[2] 
+                                && (this.Reader.LocalName == this.id3001_isOrphan))
+                                && (this.Reader.NamespaceURI == this.id2_Item)) {
+                        // A value other than true, false, 1 or 0 throws a FormatException.
+                        ret.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        // Keeps an explicit isOrphan="false" apart from a missing attribute.
+                        ret.isOrphanSpecified = true;
                         paramsRead[2] = true;
                     }
                     else {
-                        if (((!paramsRead[3] 
-                                    && (object)this.Reader.LocalName == (object)this.id962_behavior) 
-                                    && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                            // The behavior attribute goes through the same strict mapping as the
-                            // list's lockBehavior.
-                            o.behavior = this.Read112_LockBehaviorType(this.Reader.Value);
+                        if ((!paramsRead[3] 
+                                    && (this.Reader.LocalName == this.id910_path))
+                                    && (this.Reader.NamespaceURI == this.id2_Item)) {
+                            ret.path = this.Reader.Value;
                             paramsRead[3] = true;
                         }
                         else {
-                            if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                                this.UnknownNode(((object)(o))
-                                            , ":id, :path, :behavior");
+                            if ((!paramsRead[4] 
+                                        && (this.Reader.LocalName == this.id962_behavior))
+                                        && (this.Reader.NamespaceURI == this.id2_Item)) {
+                                // The behavior text must match one of the enum names exactly.
+                                // Anything else throws from Read112_LockBehaviorType.
+                                ret.behavior = this.Read112_LockBehaviorType(this.Reader.Value);
+                                paramsRead[4] = true;
+                            }
+                            else {
+                                // Skips xmlns declarations so that only real unexpected attributes
+                                // are reported.
+                                if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                                    this.UnknownNode(((object)(ret)), ":id, :isOrphan, :path, :behavior");
+                                }
                             }
                         }
                     }
                 }
             }
+            // The reader must be on the element again before its emptiness is checked.
             this.Reader.MoveToElement();
+            // A self-closing lock setting has no children. It is returned after only its
+            // attributes have been read.
             if (this.Reader.IsEmptyElement) {
                 this.Reader.Skip();
-                return o;
+                return ret;
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations17 = 0;
-            int readerCount19 = this.ReaderCount;
+            int whileIterations91 = 0;
+            // Snapshot that lets CheckReaderCount stop a loop that makes no progress.
+            int readerCount91 = this.ReaderCount;
             while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
                         && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
                 if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((!paramsRead[0] 
-                                && (object)this.Reader.LocalName == (object)this.id742_PropertyBag) 
-                                && (object)this.Reader.NamespaceURI == (object)this.id743_Item)) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                    // Only one PropertyBag is stored. Any further child, including a second
+                    // PropertyBag, is reported as unknown.
+                    if ((!paramsRead[0] 
+                                && (this.Reader.LocalName == this.id742_PropertyBag))
+                                && (this.Reader.NamespaceURI == this.id743_Item)) {
+                        ret.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        this.UnknownNode(((object)(o))
-                                    , "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        this.UnknownNode(((object)(ret)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o))
-                                , "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    this.UnknownNode(((object)(ret)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
                 this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations17, ref readerCount19);
+                this.CheckReaderCount(ref whileIterations91, ref readerCount91);
             }
+            // Consumes the end tag of the lock setting.
             this.ReadEndElement();
-            return o;
+            return ret;
         }
         
         /// <summary>
@@ -755,89 +772,85 @@ namespace FENVETIX.LS.UI.Core.Model {
             if (isNullable) {
                 isNull = this.ReadNull();
             }
-            if ((checkType && (xsiType != null))) {
-                if ((((object)xsiType.Name != (object)this.id132_AssocFilterType) 
-                            || ((object)xsiType.Namespace != (object)this.id820_Item))) {
-                    throw this.CreateUnknownTypeException(xsiType);
+            if (checkType) {
+                if (((object)(xsiType) == null)) {
+                }
+                else {
+                    if ((((object)xsiType.Name != (object)this.id132_AssocFilterType) 
+                                || ((object)xsiType.Namespace != (object)this.id820_Item))) {
+                        throw this.CreateUnknownTypeException(xsiType);
+                    }
                 }
             }
-            if (isNull) {
+            if ((isNull == true)) {
                 return null;
             }
-            AssocFilterType o = new AssocFilterType();
-            if ((o.FilterParam == null)) {
-                o.FilterParam = new System.Collections.Generic.List<FilterParamContextType>();
+            AssocFilterType ret = new AssocFilterType();
+            if (ret.FilterParam == null) {
+                ret.FilterParam = new System.Collections.Generic.List<FilterParamContextType>();
             }
-            System.Collections.Generic.List<FilterParamContextType> a_2_0 = o.FilterParam;
-            // Slot 2 is never used here. Slot 3 holds path and slot 1 holds id.
-            bool[] paramsRead = new bool[4];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((!paramsRead[1] 
-                            && (object)this.Reader.LocalName == (object)this.id681_id) 
-                            && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    o.id = this.Reader.Value;
+            System.Collections.Generic.List<FilterParamContextType> a_3_0 = ret.FilterParam;
+            // Slot 4 tracks path; FilterParam repeats and has no slot.
+            bool[] paramsRead = new bool[5];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)((object)Reader.LocalName) == (object)((object)this.id681_id)) && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id2_Item))) {
+                    ret.id = Reader.Value;
                     paramsRead[1] = true;
                 }
+                else if (!paramsRead[2] && ((object)((object)Reader.LocalName) == (object)((object)this.id3001_isOrphan)) && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id2_Item))) {
+                    ret.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    ret.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[4] && ((object)((object)Reader.LocalName) == (object)((object)this.id910_path)) && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id2_Item))) {
+                    // path is kept as raw text. An absent path leaves the field null, while an
+                    // empty attribute gives an empty string.
+                    ret.path = Reader.Value;
+                    paramsRead[4] = true;
+                }
                 else {
-                    if (((!paramsRead[3] 
-                                && (object)this.Reader.LocalName == (object)this.id910_path) 
-                                && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                        o.path = this.Reader.Value;
-                        paramsRead[3] = true;
-                    }
-                    else {
-                        if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                            this.UnknownNode(((object)(o))
-                                        , ":id, :path");
-                        }
+                    if (!IsXmlnsAttribute(Reader.Name)) {
+                        UnknownNode(((object)(ret)), @":id, :isOrphan, :path");
                     }
                 }
             }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
-                return o;
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return ret;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations18 = 0;
-            int readerCount20 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((!paramsRead[0] 
-                                && (object)this.Reader.LocalName == (object)this.id742_PropertyBag) 
-                                && (object)this.Reader.NamespaceURI == (object)this.id743_Item)) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations6 = 0;
+            int readerCount6 = ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (!paramsRead[0] && ((object)((object)Reader.LocalName) == (object)((object)this.id742_PropertyBag)) && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id743_Item))) {
+                        ret.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else {
-                        // FilterParam may repeat. Every occurrence is appended in the order it
-                        // appears.
-                        if ((((object)this.Reader.LocalName == (object)this.id963_FilterParam) 
-                                    && (object)this.Reader.NamespaceURI == (object)this.id820_Item)) {
-                            if ((a_2_0 == null)) {
-                                this.Reader.Skip();
-                            }
-                            else {
-                                a_2_0.Add(this.Read110_FilterParamContextType(false, true));
-                            }
+                    else if (((object)((object)Reader.LocalName) == (object)((object)this.id963_FilterParam)) 
+                                && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id820_Item))) {
+                        if ((a_3_0 == null)) {
+                            Reader.Skip();
                         }
                         else {
-                            this.UnknownNode(((object)(o))
-                                        , "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:FilterParam");
+                            a_3_0.Add(this.Read110_FilterParamContextType(false, true));
                         }
+                    }
+                    else {
+                        UnknownNode(((object)(ret)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:FilterParam");
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o))
-                                , "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:FilterParam");
+                    UnknownNode(((object)(ret)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:FilterParam");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations18, ref readerCount20);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations6, ref readerCount6);
             }
-            this.ReadEndElement();
-            return o;
+            ReadEndElement();
+            return ret;
         }
         
         /// <summary>
@@ -850,88 +863,88 @@ namespace FENVETIX.LS.UI.Core.Model {
             if (isNullable) {
                 isNull = this.ReadNull();
             }
-            if ((checkType && (xsiType != null))) {
-                if ((((object)xsiType.Name != (object)this.id133_FilterParamContextType) 
-                            || ((object)xsiType.Namespace != (object)this.id820_Item))) {
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
-            }
-            if (isNull) {
-                return null;
-            }
-            FilterParamContextType o = new FilterParamContextType();
-            // Slots 1 to 4 are the attributes and slot 0 is PropertyBag.
-            bool[] paramsRead = new bool[5];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((!paramsRead[1] 
-                            && (object)this.Reader.LocalName == (object)this.id681_id) 
-                            && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    o.id = this.Reader.Value;
-                    paramsRead[1] = true;
+            if (checkType) {
+                if (((object)(xsiType) == null)) {
                 }
                 else {
-                    if (((!paramsRead[2] 
-                                && (object)this.Reader.LocalName == (object)this.id698_name) 
-                                && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                        o.name = this.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (((!paramsRead[3] 
-                                    && (object)this.Reader.LocalName == (object)this.id964_bind) 
-                                    && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                            o.bind = this.Reader.Value;
-                            paramsRead[3] = true;
-                        }
-                        else {
-                            if (((!paramsRead[4] 
-                                        && (object)this.Reader.LocalName == (object)this.id965_constant) 
-                                        && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                                o.constant = this.Reader.Value;
-                                paramsRead[4] = true;
-                            }
-                            else {
-                                if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                                    this.UnknownNode(((object)(o))
-                                                , ":id, :name, :bind, :constant");
-                                }
-                            }
-                        }
+                    if ((((object)xsiType.Name != (object)this.id133_FilterParamContextType) 
+                                || ((object)xsiType.Namespace != (object)this.id820_Item))) {
+                        throw this.CreateUnknownTypeException(xsiType);
                     }
                 }
             }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
-                return o;
+            if ((isNull == true)) {
+                return null;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations19 = 0;
-            int readerCount21 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((!paramsRead[0] 
-                                && (object)this.Reader.LocalName == (object)this.id742_PropertyBag) 
-                                && (object)this.Reader.NamespaceURI == (object)this.id743_Item)) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+            FilterParamContextType ret = new FilterParamContextType();
+            // Slots 3 to 6 cover name, bind, constant and placeHolder.
+            bool[] paramsRead = new bool[7];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)((object)Reader.LocalName) == (object)((object)this.id681_id)) && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id2_Item))) {
+                    ret.id = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object)((object)Reader.LocalName) == (object)((object)this.id3001_isOrphan)) && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id2_Item))) {
+                    ret.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    ret.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)((object)Reader.LocalName) == (object)((object)this.id698_name)) && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id2_Item))) {
+                    ret.name = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object)((object)Reader.LocalName) == (object)((object)this.id964_bind)) && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id2_Item))) {
+                    ret.bind = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object)((object)Reader.LocalName) == (object)((object)this.id965_constant)) && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id2_Item))) {
+                    // constant is stored as text with no type conversion, whatever value it is
+                    // later used as.
+                    ret.constant = Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object)((object)Reader.LocalName) == (object)((object)this.id3324_placeHolder)) && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id2_Item))) {
+                    // placeHolder is stored as raw text; it is kept separate from constant and
+                    // bind, and none of them overrides another here.
+                    ret.placeHolder = Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else {
+                    if (!IsXmlnsAttribute(Reader.Name)) {
+                        UnknownNode(((object)(ret)), @":id, :isOrphan, :name, :bind, :constant, :placeHolder");
+                    }
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return ret;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations7 = 0;
+            int readerCount7 = ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (!paramsRead[0] && ((object)((object)Reader.LocalName) == (object)((object)this.id742_PropertyBag)) && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id743_Item))) {
+                        ret.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        this.UnknownNode(((object)(o))
-                                    , "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode(((object)(ret)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o))
-                                , "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    // Any text content inside a filter parameter is reported as an unknown node
+                    // and not stored.
+                    UnknownNode(((object)(ret)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations19, ref readerCount21);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations7, ref readerCount7);
             }
-            this.ReadEndElement();
-            return o;
+            ReadEndElement();
+            return ret;
         }
         
         /// <summary>

@@ -112,72 +112,70 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// Reads a DataFieldRefType: id and ref attributes plus an optional PropertyBag child.
         /// </summary>
         private DataFieldRefType Read122_DataFieldRefType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
             bool isNull = false;
             if (isNullable) {
-                isNull = this.ReadNull();
+                isNull = ReadNull();
             }
-            if ((checkType && (xsiType != null))) {
-                if ((((object)(xsiType.Name) != (object)(this.id123_DataFieldRefType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id820_Item)))) {
-                    throw this.CreateUnknownTypeException(xsiType);
+            if (checkType && !(xsiType == (System.Xml.XmlQualifiedName)null)) {
+                if ((object)xsiType.Name != (object)id123_DataFieldRefType || (object)xsiType.Namespace != (object)id820_Item) {
+                    throw CreateUnknownTypeException(xsiType);
                 }
             }
             if (isNull) {
                 return null;
             }
-            DataFieldRefType o = new DataFieldRefType();
-            // Slot 0 is PropertyBag, slot 1 is id and slot 2 is ref. A second id or ref attribute
-            // is reported, not stored.
-            bool[] paramsRead = new bool[3];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((!paramsRead[1]) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.id = this.Reader.Value;
-                    paramsRead[1] = true;
+            DataFieldRefType result = new DataFieldRefType();
+            bool[] readFlags = new bool[4];
+            while (Reader.MoveToNextAttribute()) {
+                if (!readFlags[1] && (object)Reader.LocalName == (object)id681_id && (object)Reader.NamespaceURI == (object)id2_Item) {
+                    result.id = Reader.Value;
+                    readFlags[1] = true;
                 }
-                else if (((!paramsRead[2]) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id990_ref)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    // The '@' escapes the C# keyword; the member name is ref.
-                    o.@ref = this.Reader.Value;
-                    paramsRead[2] = true;
+                else if (!readFlags[2] && (object)Reader.LocalName == (object)id3001_isOrphan && (object)Reader.NamespaceURI == (object)id2_Item) {
+                    result.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    result.isOrphanSpecified = true;
+                    readFlags[2] = true;
                 }
-                else if ((false == this.IsXmlnsAttribute(this.Reader.Name))) {
-                    this.UnknownNode(((object)(o)), ":id, :ref");
+                else if (!readFlags[3] && (object)Reader.LocalName == (object)id990_ref && (object)Reader.NamespaceURI == (object)id2_Item) {
+                    // The property is named with @ because ref is a C# keyword. An absent ref
+                    // attribute leaves it at its default.
+                    result.@ref = Reader.Value;
+                    readFlags[3] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)result, ":id, :isOrphan, :ref");
                 }
             }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
-                return o;
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return result;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations1 = 0;
-            int readerCount1 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((!paramsRead[0]) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int loopIndex = 0;
+            int readerCount = ReaderCount;
+            // Any child other than the first PropertyBag is reported through UnknownNode, so the
+            // element's content otherwise contributes nothing to the result.
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!readFlags[0] && (object)Reader.LocalName == (object)id742_PropertyBag && (object)Reader.NamespaceURI == (object)id743_Item) {
+                        result.PropertyBag = Read596_PropertyBagType(false, true);
+                        readFlags[0] = true;
                     }
                     else {
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode((object)result, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode((object)result, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations1, ref readerCount1);
+                Reader.MoveToContent();
+                CheckReaderCount(ref loopIndex, ref readerCount);
             }
-            this.ReadEndElement();
-            return o;
+            ReadEndElement();
+            return result;
         }
         
         /// <summary>
@@ -191,77 +189,102 @@ namespace FENVETIX.LS.UI.Core.Model {
                 isNull = this.ReadNull();
             }
             if ((checkType && (xsiType != null))) {
-                if ((((object)(xsiType.Name) != (object)(this.id139_ActionParameterBindType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id820_Item)))) {
+                if (((xsiType.Name != this.id139_ActionParameterBindType) 
+                            || (xsiType.Namespace != this.id820_Item))) {
                     throw this.CreateUnknownTypeException(xsiType);
                 }
             }
             if (isNull) {
                 return null;
             }
-            ActionParameterBindType o = new ActionParameterBindType();
-            // Slot 0 is PropertyBag, and slots 1 to 4 follow the attribute order tested below.
-            bool[] paramsRead = new bool[5];
+            FENVETIX.LS.UI.Core.Model.ActionParameterBindType ret = new FENVETIX.LS.UI.Core.Model.ActionParameterBindType();
+            // Index 0 is PropertyBag and indices 1 to 5 are the attributes.
+            bool[] paramsRead = new bool[6];
+            // Read all the attributes
             while (this.Reader.MoveToNextAttribute()) {
-                if (((!paramsRead[1]) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.id = this.Reader.Value;
+                if ((!paramsRead[1] 
+                            && (this.Reader.LocalName == this.id681_id))
+                            && (this.Reader.NamespaceURI == this.id2_Item)) {
+                    ret.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (((!paramsRead[2]) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id991_actionName)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.actionName = this.Reader.Value;
-                    paramsRead[2] = true;
-                }
-                else if (((!paramsRead[3]) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id992_eventHandler)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.eventHandler = this.Reader.Value;
-                    paramsRead[3] = true;
-                }
-                else if (((!paramsRead[4]) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id993_parameterName)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.parameterName = this.Reader.Value;
-                    paramsRead[4] = true;
-                }
-                else if ((false == this.IsXmlnsAttribute(this.Reader.Name))) {
-                    this.UnknownNode(((object)(o)), ":id, :actionName, :eventHandler, :parameterName");
+                else {
+                    if ((!paramsRead[2] 
+                                && (this.Reader.LocalName == this.id3001_isOrphan))
+                                && (this.Reader.NamespaceURI == this.id2_Item)) {
+                        // Throws on text other than true, false, 1 or 0.
+                        ret.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        // Keeps an explicit false apart from an absent isOrphan.
+                        ret.isOrphanSpecified = true;
+                        paramsRead[2] = true;
+                    }
+                    else {
+                        if ((!paramsRead[3] 
+                                    && (this.Reader.LocalName == this.id991_actionName))
+                                    && (this.Reader.NamespaceURI == this.id2_Item)) {
+                            ret.actionName = this.Reader.Value;
+                            paramsRead[3] = true;
+                        }
+                        else {
+                            if ((!paramsRead[4] 
+                                        && (this.Reader.LocalName == this.id992_eventHandler))
+                                        && (this.Reader.NamespaceURI == this.id2_Item)) {
+                                ret.eventHandler = this.Reader.Value;
+                                paramsRead[4] = true;
+                            }
+                            else {
+                                if ((!paramsRead[5] 
+                                            && (this.Reader.LocalName == this.id993_parameterName))
+                                            && (this.Reader.NamespaceURI == this.id2_Item)) {
+                                    ret.parameterName = this.Reader.Value;
+                                    paramsRead[5] = true;
+                                }
+                                else {
+                                    // xmlns attributes are skipped and not reported.
+                                    if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                                        this.UnknownNode(((object)(ret)), ":id, :isOrphan, :actionName, :eventHandler, :parameterName");
+                                    }
+                                }
+                            }
+                        }
+                    }
                 }
             }
+            // The reader must return to the element before IsEmptyElement is checked.
             this.Reader.MoveToElement();
-            // With only attributes, the object returns with PropertyBag left null.
+            // A self-closing element is returned with its attributes only.
             if (this.Reader.IsEmptyElement) {
                 this.Reader.Skip();
-                return o;
+                return ret;
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations2 = 0;
-            int readerCount2 = this.ReaderCount;
+            int whileIterations99 = 0;
+            // Baseline for CheckReaderCount's no-progress check.
+            int readerCount99 = this.ReaderCount;
             while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
                         && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
                 if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((!paramsRead[0]) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                    // Only the first PropertyBag is kept.
+                    if ((!paramsRead[0] 
+                                && (this.Reader.LocalName == this.id742_PropertyBag))
+                                && (this.Reader.NamespaceURI == this.id743_Item)) {
+                        ret.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        this.UnknownNode(((object)(ret)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    this.UnknownNode(((object)(ret)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
                 this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations2, ref readerCount2);
+                this.CheckReaderCount(ref whileIterations99, ref readerCount99);
             }
+            // Consumes the end tag.
             this.ReadEndElement();
-            return o;
+            return ret;
         }
         
         /// <summary>
@@ -275,70 +298,103 @@ namespace FENVETIX.LS.UI.Core.Model {
                 isNull = this.ReadNull();
             }
             if ((checkType && (xsiType != null))) {
-                if ((((object)(xsiType.Name) != (object)(this.id138_QueryParameterBindType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id820_Item)))) {
+                if (((xsiType.Name != this.id138_QueryParameterBindType) 
+                            || (xsiType.Namespace != this.id820_Item))) {
                     throw this.CreateUnknownTypeException(xsiType);
                 }
             }
             if (isNull) {
                 return null;
             }
-            QueryParameterBindType o = new QueryParameterBindType();
-            // Slot 0 is PropertyBag, and slots 1 to 3 are id, queryName and parameterName.
-            bool[] paramsRead = new bool[4];
+            FENVETIX.LS.UI.Core.Model.QueryParameterBindType ret = new FENVETIX.LS.UI.Core.Model.QueryParameterBindType();
+            // Index 0 is PropertyBag and indices 1 to 5 are the attributes.
+            bool[] paramsRead = new bool[6];
+            // Read all the attributes
             while (this.Reader.MoveToNextAttribute()) {
-                if (((!paramsRead[1]) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.id = this.Reader.Value;
+                if ((!paramsRead[1] 
+                            && (this.Reader.LocalName == this.id681_id))
+                            && (this.Reader.NamespaceURI == this.id2_Item)) {
+                    ret.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (((!paramsRead[2]) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id994_queryName)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.queryName = this.Reader.Value;
-                    paramsRead[2] = true;
-                }
-                else if (((!paramsRead[3]) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id993_parameterName)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.parameterName = this.Reader.Value;
-                    paramsRead[3] = true;
-                }
-                else if ((false == this.IsXmlnsAttribute(this.Reader.Name))) {
-                    this.UnknownNode(((object)(o)), ":id, :queryName, :parameterName");
+                else {
+                    if ((!paramsRead[2] 
+                                && (this.Reader.LocalName == this.id3001_isOrphan))
+                                && (this.Reader.NamespaceURI == this.id2_Item)) {
+                        // A value other than true, false, 1 or 0 throws a FormatException.
+                        ret.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        // Marks isOrphan as given, so that false is kept apart from a missing
+                        // attribute.
+                        ret.isOrphanSpecified = true;
+                        paramsRead[2] = true;
+                    }
+                    else {
+                        if ((!paramsRead[3] 
+                                    && (this.Reader.LocalName == this.id994_queryName))
+                                    && (this.Reader.NamespaceURI == this.id2_Item)) {
+                            ret.queryName = this.Reader.Value;
+                            paramsRead[3] = true;
+                        }
+                        else {
+                            if ((!paramsRead[4] 
+                                        && (this.Reader.LocalName == this.id993_parameterName))
+                                        && (this.Reader.NamespaceURI == this.id2_Item)) {
+                                ret.parameterName = this.Reader.Value;
+                                paramsRead[4] = true;
+                            }
+                            else {
+                                if ((!paramsRead[5] 
+                                            && (this.Reader.LocalName == this.id3990_extensionNamespace))
+                                            && (this.Reader.NamespaceURI == this.id2_Item)) {
+                                    ret.extensionNamespace = this.Reader.Value;
+                                    paramsRead[5] = true;
+                                }
+                                else {
+                                    // Namespace declarations are not reported as unknown.
+                                    if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                                        this.UnknownNode(((object)(ret)), ":id, :isOrphan, :queryName, :parameterName, :extensionNamespace");
+                                    }
+                                }
+                            }
+                        }
+                    }
                 }
             }
+            // Moves back to the element before its emptiness is checked.
             this.Reader.MoveToElement();
+            // A self-closing element has no content or end tag to read.
             if (this.Reader.IsEmptyElement) {
                 this.Reader.Skip();
-                return o;
+                return ret;
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations3 = 0;
-            int readerCount3 = this.ReaderCount;
+            int whileIterations100 = 0;
+            // Baseline for CheckReaderCount to stop a loop that makes no progress.
+            int readerCount100 = this.ReaderCount;
             while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
                         && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
                 if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((!paramsRead[0]) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                    // The first PropertyBag is stored. A repeat is reported.
+                    if ((!paramsRead[0] 
+                                && (this.Reader.LocalName == this.id742_PropertyBag))
+                                && (this.Reader.NamespaceURI == this.id743_Item)) {
+                        ret.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        this.UnknownNode(((object)(ret)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    this.UnknownNode(((object)(ret)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
                 this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations3, ref readerCount3);
+                this.CheckReaderCount(ref whileIterations100, ref readerCount100);
             }
+            // Consumes the closing tag, which leaves the reader after this element.
             this.ReadEndElement();
-            return o;
+            return ret;
         }
         
         /// <summary>

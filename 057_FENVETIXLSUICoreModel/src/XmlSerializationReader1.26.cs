@@ -546,68 +546,94 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// exclude each other.
         /// </summary>
         private EventArgumentType Read58_EventArgumentType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName n = checkType ? base.GetXsiType() : null;
-            bool o = false;
-            if (isNullable) o = base.ReadNull();
-            if (checkType) {
-                if (!((n == null) || ((((object)(n.Name)) == ((object)(id293_EventArgumentType))) && (((object)(n.Namespace)) == ((object)(id820_Item)))))) throw base.CreateUnknownTypeException(n);
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            if (o) return null;
-            EventArgumentType o627_o = new EventArgumentType();
-            // Attributes use slots 1 to 4, and the PropertyBag element uses slot 0.
-            bool[] b31 = new bool[5];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (!b31[1] && (((object)(base.Reader.LocalName)) == ((object)(id681_id))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o627_o.id = base.Reader.Value;
-                    b31[1] = true;
-                }
-                else if (!b31[2] && (((object)(base.Reader.LocalName)) == ((object)(id1016_argumentName))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o627_o.argumentName = base.Reader.Value;
-                    b31[2] = true;
-                }
-                else if (!b31[3] && (((object)(base.Reader.LocalName)) == ((object)(id964_bind))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o627_o.bind = base.Reader.Value;
-                    b31[3] = true;
-                }
-                else if (!b31[4] && (((object)(base.Reader.LocalName)) == ((object)(id965_constant))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o627_o.constant = base.Reader.Value;
-                    b31[4] = true;
-                }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                    base.UnknownNode((object)o627_o, ":id, :argumentName, :bind, :constant");
+            if ((checkType && (xsiType != null))) {
+                if (((object)(xsiType.Name) != (object)(this.id293_EventArgumentType)) 
+                            || ((object)(xsiType.Namespace) != (object)(this.id820_Item))) {
+                    throw this.CreateUnknownTypeException(xsiType);
                 }
             }
-            base.Reader.MoveToElement();
-            // Most arguments are written as empty elements, and they return here without entering
-            // the content loop.
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
-                return o627_o;
+            if (isNull) {
+                return null;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int b42 = 0;
-            int b43 = base.ReaderCount;
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                // Only a PropertyBag child is accepted. Any other child element is reported and
-                // skipped, so unexpected content does not stop the read.
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!b31[0] && (((object)(base.Reader.LocalName)) == ((object)(id742_PropertyBag))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id743_Item)))) {
-                        o627_o.PropertyBag = Read596_PropertyBagType(false, true);
-                        b31[0] = true;
+            EventArgumentType o = new EventArgumentType();
+            bool[] paN = new bool[6];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (!paN[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.id = this.Reader.Value;
+                    paN[1] = true;
+                }
+                else {
+                    if (!paN[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        o.isOrphanSpecified = true;
+                        paN[2] = true;
                     }
                     else {
-                        base.UnknownNode((object)o627_o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        if (!paN[3] && ((object)(this.Reader.LocalName) == (object)(this.id1016_argumentName)) 
+                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                            o.argumentName = this.Reader.Value;
+                            paN[3] = true;
+                        }
+                        else {
+                            if (!paN[4] && ((object)(this.Reader.LocalName) == (object)(this.id964_bind)) 
+                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                o.bind = this.Reader.Value;
+                                paN[4] = true;
+                            }
+                            else {
+                                // constant is kept as raw text with no conversion, so its type is
+                                // decided wherever it is used.
+                                if (!paN[5] && ((object)(this.Reader.LocalName) == (object)(this.id965_constant)) 
+                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                    o.constant = this.Reader.Value;
+                                    paN[5] = true;
+                                }
+                                else {
+                                    if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                                        this.UnknownNode(((object)(o)), ":id, :isOrphan, :argumentName, :bind, :constant");
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
+                return o;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations32 = 0;
+            int readerCount32 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if ((!paN[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paN[0] = true;
+                    }
+                    else {
+                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    base.UnknownNode((object)o627_o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref b42, ref b43);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations32, ref readerCount32);
             }
-            base.ReadEndElement();
-            return o627_o;
+            this.ReadEndElement();
+            return o;
         }
         
         /// <summary>
@@ -616,87 +642,147 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// the base reader, and the same slot layout is used.
         /// </summary>
         private ViewSwitchNavigationType Read61_ViewSwitchNavigationType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName n = checkType ? base.GetXsiType() : null;
-            bool o = false;
-            if (isNullable) o = base.ReadNull();
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = this.ReadNull();
             if (checkType) {
-                // When called from the base reader, checkType is false and this check does not
-                // run. It matters only for direct callers.
-                if (!((n == null) || ((((object)(n.Name)) == ((object)(id296_ViewSwitchNavigationType))) && (((object)(n.Namespace)) == ((object)(id768_Item)))))) throw base.CreateUnknownTypeException(n);
-            }
-            if (o) return null;
-            ViewSwitchNavigationType o664_o = new ViewSwitchNavigationType();
-            if (o664_o.NavigationItem == null) o664_o.NavigationItem = new System.Collections.Generic.List<NavigationItemType>();
-            System.Collections.Generic.List<NavigationItemType> o664_o_NavigationItem_a = o664_o.NavigationItem;
-            // This uses the same slot indices as the base NavigationType reader. Changing one
-            // layout without the others would break duplicate detection for that variant alone.
-            bool[] b36 = new bool[9];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (!b36[1] && (((object)(base.Reader.LocalName)) == ((object)(id681_id))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o664_o.id = base.Reader.Value;
-                    b36[1] = true;
-                }
-                else if (!b36[4] && (((object)(base.Reader.LocalName)) == ((object)(id985_listBinding))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o664_o.listBinding = base.Reader.Value;
-                    b36[4] = true;
-                }
-                else if (!b36[5] && (((object)(base.Reader.LocalName)) == ((object)(id1000_titleField))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o664_o.titleField = base.Reader.Value;
-                    b36[5] = true;
-                }
-                else if (!b36[6] && (((object)(base.Reader.LocalName)) == ((object)(id1001_enabledField))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o664_o.enabledField = base.Reader.Value;
-                    b36[6] = true;
-                }
-                else if (!b36[7] && (((object)(base.Reader.LocalName)) == ((object)(id1002_navigationItemIdField))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o664_o.navigationItemIdField = base.Reader.Value;
-                    b36[7] = true;
-                }
-                else if (!b36[8] && (((object)(base.Reader.LocalName)) == ((object)(id1003_onClick))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o664_o.onClick = base.Reader.Value;
-                    b36[8] = true;
-                }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                    base.UnknownNode((object)o664_o, ":id, :listBinding, :titleField, :enabledField, :navigationItemIdField, :onClick");
+            if (((xsiType != null) 
+                        && (((object)(xsiType.Name) != (object)(this.id296_ViewSwitchNavigationType)) 
+                        || ((object)(xsiType.Namespace) != (object)(this.id768_Item))))) {
+                    throw this.CreateUnknownTypeException(xsiType);
                 }
             }
-            base.Reader.MoveToElement();
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
-                return o664_o;
+            if ((isNull == true)) return null;
+            FENVETIX.LS.UI.Core.Model.ViewSwitchNavigationType o = new FENVETIX.LS.UI.Core.Model.ViewSwitchNavigationType();
+            if ((o.NavigationItem == null)) {
+                o.NavigationItem = new System.Collections.Generic.List<NavigationItemType>();
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int b44 = 0;
-            int b45 = base.ReaderCount;
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!b36[0] && (((object)(base.Reader.LocalName)) == ((object)(id742_PropertyBag))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id743_Item)))) {
-                        o664_o.PropertyBag = Read596_PropertyBagType(false, true);
-                        b36[0] = true;
+            System.Collections.Generic.List<NavigationItemType> a_1_0 = o.NavigationItem;
+            // Like NavigationItem, StableAnchor starts as an empty list, so callers can iterate it
+            // without a null check when no anchors are present.
+            if ((o.StableAnchor == null)) {
+                o.StableAnchor = new System.Collections.Generic.List<FlexBaseAnchorType>();
+            }
+            System.Collections.Generic.List<FlexBaseAnchorType> a_5_0 = o.StableAnchor;
+            bool[] paramsRead = new bool[14];
+            while (this.Reader.MoveToNextAttribute()) {
+                if ((paramsRead[1] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.id = this.Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if ((paramsRead[2] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if ((paramsRead[5] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id985_listBinding))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.listBinding = this.Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if ((paramsRead[6] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1000_titleField))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.titleField = this.Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else if ((paramsRead[7] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1001_enabledField))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.enabledField = this.Reader.Value;
+                    paramsRead[7] = true;
+                }
+                else if ((paramsRead[8] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3786_visibleField))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.visibleField = this.Reader.Value;
+                    paramsRead[8] = true;
+                }
+                else if ((paramsRead[9] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1002_navigationItemIdField))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.navigationItemIdField = this.Reader.Value;
+                    paramsRead[9] = true;
+                }
+                else if ((paramsRead[10] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3788_onBeforeMenuOpen))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.onBeforeMenuOpen = this.Reader.Value;
+                    paramsRead[10] = true;
+                }
+                else if ((paramsRead[11] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1003_onClick))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.onClick = this.Reader.Value;
+                    paramsRead[11] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    UnknownNode(((object)(o)), @":id, :isOrphan, :listBinding, :titleField, :enabledField, :visibleField, :navigationItemIdField, :onBeforeMenuOpen, :onClick");
+                }
+            }
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
+                return o;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations0 = 0;
+            int readerCount0 = base.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if ((paramsRead[0] == false)
+                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
                     }
-                    else if ((((object)(base.Reader.LocalName)) == ((object)(id1004_NavigationItem))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id768_Item)))) {
-                        if (o664_o_NavigationItem_a == null) {
-                            base.Reader.Skip();
+                    else if (((object)(this.Reader.LocalName) == (object)(this.id1004_NavigationItem))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        if ((a_1_0 == null)) {
+                            this.Reader.Skip();
                         }
-                        else o664_o_NavigationItem_a.Add(Read60_NavigationItemType(false, true));
+                        else a_1_0.Add(this.Read60_NavigationItemType(false, true));
                     }
-                    else if (!b36[3] && (((object)(base.Reader.LocalName)) == ((object)(id1005_SelectedNavigationItemId))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id768_Item)))) {
-                        o664_o.SelectedNavigationItemId = Read67_DependentPropertyType(false, true);
-                        b36[3] = true;
+                    else if ((paramsRead[4] == false)
+                                && ((object)(this.Reader.LocalName) == (object)(this.id1005_SelectedNavigationItemId))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.SelectedNavigationItemId = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (((object)(this.Reader.LocalName) == (object)(this.id633_StableAnchor))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        if ((a_5_0 == null)) {
+                            this.Reader.Skip();
+                        }
+                        else a_5_0.Add(this.Read83_FlexBaseAnchorType(false, true));
+                    }
+                    else if ((paramsRead[13] == false)
+                                && ((object)(this.Reader.LocalName) == (object)(this.id4047_SelectedReferenceFacetId))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        // The slot at index 13 limits SelectedReferenceFacetId to its first
+                        // occurrence.
+                        o.SelectedReferenceFacetId = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[13] = true;
                     }
                     else {
-                        base.UnknownNode((object)o664_o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NavigationItem, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SelectedNavigationItemId");
+                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NavigationItem, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SelectedNavigationItemId, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SelectedReferenceFacetId");
                     }
                 }
                 else {
-                    base.UnknownNode((object)o664_o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NavigationItem, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SelectedNavigationItemId");
+                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NavigationItem, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SelectedNavigationItemId, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SelectedReferenceFacetId");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref b44, ref b45);
+                this.Reader.MoveToContent();
+                base.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            base.ReadEndElement();
-            return o664_o;
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>
@@ -704,177 +790,246 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// slot layout as the base and view-switch readers.
         /// </summary>
         private RoadmapNavigationType Read62_RoadmapNavigationType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName n = checkType ? base.GetXsiType() : null;
-            bool o = false;
-            if (isNullable) o = base.ReadNull();
-            if (checkType) {
-                // The accepted type name is only the roadmap type. A nested derived type is not
-                // dispatched further.
-                if (!((n == null) || ((((object)(n.Name)) == ((object)(id295_RoadmapNavigationType))) && (((object)(n.Namespace)) == ((object)(id768_Item)))))) throw base.CreateUnknownTypeException(n);
-            }
-            if (o) return null;
-            RoadmapNavigationType o662_o = new RoadmapNavigationType();
-            if (o662_o.NavigationItem == null) o662_o.NavigationItem = new System.Collections.Generic.List<NavigationItemType>();
-            System.Collections.Generic.List<NavigationItemType> o662_o_NavigationItem_a = o662_o.NavigationItem;
-            bool[] b36 = new bool[9];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (!b36[1] && (((object)(base.Reader.LocalName)) == ((object)(id681_id))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o662_o.id = base.Reader.Value;
-                    b36[1] = true;
-                }
-                else if (!b36[4] && (((object)(base.Reader.LocalName)) == ((object)(id985_listBinding))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o662_o.listBinding = base.Reader.Value;
-                    b36[4] = true;
-                }
-                else if (!b36[5] && (((object)(base.Reader.LocalName)) == ((object)(id1000_titleField))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o662_o.titleField = base.Reader.Value;
-                    b36[5] = true;
-                }
-                else if (!b36[6] && (((object)(base.Reader.LocalName)) == ((object)(id1001_enabledField))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o662_o.enabledField = base.Reader.Value;
-                    b36[6] = true;
-                }
-                else if (!b36[7] && (((object)(base.Reader.LocalName)) == ((object)(id1002_navigationItemIdField))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o662_o.navigationItemIdField = base.Reader.Value;
-                    b36[7] = true;
-                }
-                else if (!b36[8] && (((object)(base.Reader.LocalName)) == ((object)(id1003_onClick))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o662_o.onClick = base.Reader.Value;
-                    b36[8] = true;
-                }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                    base.UnknownNode((object)o662_o, ":id, :listBinding, :titleField, :enabledField, :navigationItemIdField, :onClick");
-                }
-            }
-            base.Reader.MoveToElement();
-            // An empty roadmap element returns with attributes only and an empty item list.
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
-                return o662_o;
-            }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int b44 = 0;
-            int b45 = base.ReaderCount;
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!b36[0] && (((object)(base.Reader.LocalName)) == ((object)(id742_PropertyBag))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id743_Item)))) {
-                        o662_o.PropertyBag = Read596_PropertyBagType(false, true);
-                        b36[0] = true;
-                    }
-                    else if ((((object)(base.Reader.LocalName)) == ((object)(id1004_NavigationItem))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id768_Item)))) {
-                        if (o662_o_NavigationItem_a == null) {
-                            base.Reader.Skip();
-                        }
-                        else o662_o_NavigationItem_a.Add(Read60_NavigationItemType(false, true));
-                    }
-                    else if (!b36[3] && (((object)(base.Reader.LocalName)) == ((object)(id1005_SelectedNavigationItemId))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id768_Item)))) {
-                        o662_o.SelectedNavigationItemId = Read67_DependentPropertyType(false, true);
-                        b36[3] = true;
-                    }
-                    else {
-                        base.UnknownNode((object)o662_o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NavigationItem, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SelectedNavigationItemId");
-                    }
-                }
-                else {
-                    base.UnknownNode((object)o662_o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NavigationItem, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SelectedNavigationItemId");
-                }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref b44, ref b45);
-            }
-            base.ReadEndElement();
-            return o662_o;
-        }
+			System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+			bool isNull = false;
+			if (isNullable) isNull = ReadNull();
+			if (checkType) {
+				if (xsiType != null) { 
+					if (((object) xsiType.Name != (object)id295_RoadmapNavigationType || (object) xsiType.Namespace != (object)id768_Item)) throw CreateUnknownTypeException(xsiType);
+				} 
+			} 
+
+			if (isNull) return null;
+			RoadmapNavigationType o = new RoadmapNavigationType();
+			// Both repeating lists are created up front, so neither is null after a read, even
+			// from an empty element.
+			if (o.NavigationItem == null) o.NavigationItem = new System.Collections.Generic.List<NavigationItemType>();
+			System.Collections.Generic.List<NavigationItemType> a_30 = o.NavigationItem;
+			if (o.StableAnchor == null) o.StableAnchor = new System.Collections.Generic.List<FlexBaseAnchorType>();
+			System.Collections.Generic.List<FlexBaseAnchorType> a_41 = o.StableAnchor;
+			// Slots 0 and 4 are for PropertyBag and SelectedNavigationItemId. Slot 3 is never set,
+			// because NavigationItem repeats without a flag.
+			bool[] paramsRead = new bool[13];
+			while (Reader.MoveToNextAttribute()) {
+				if (!paramsRead[1] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+					o.id = Reader.Value;
+					paramsRead[1] = true; // id
+				}
+				else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id3001_isOrphan && (object) Reader.NamespaceURI == (object)id2_Item)) {
+					o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+					o.isOrphanSpecified = true;
+					paramsRead[2] = true; // isOrphan
+				}
+				else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id985_listBinding && (object) Reader.NamespaceURI == (object)id2_Item)) {
+					o.listBinding = Reader.Value;
+					paramsRead[5] = true; // listBinding
+				}
+				else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id1000_titleField && (object) Reader.NamespaceURI == (object)id2_Item)) {
+					o.titleField = Reader.Value;
+					paramsRead[6] = true; // titleField
+				}
+				else if (!paramsRead[7] && ((object) Reader.LocalName == (object)id1001_enabledField && (object) Reader.NamespaceURI == (object)id2_Item)) {
+					o.enabledField = Reader.Value;
+					paramsRead[7] = true; // enabledField
+				}
+				else if (!paramsRead[8] && ((object) Reader.LocalName == (object)id3786_visibleField && (object) Reader.NamespaceURI == (object)id2_Item)) {
+					o.visibleField = Reader.Value;
+					paramsRead[8] = true; // visibleField
+				}
+				else if (!paramsRead[9] && ((object) Reader.LocalName == (object)id1002_navigationItemIdField && (object) Reader.NamespaceURI == (object)id2_Item)) {
+					o.navigationItemIdField = Reader.Value;
+					paramsRead[9] = true; // navigationItemIdField
+				}
+				else if (!paramsRead[10] && ((object) Reader.LocalName == (object)id3788_onBeforeMenuOpen && (object) Reader.NamespaceURI == (object)id2_Item)) {
+					o.onBeforeMenuOpen = Reader.Value;
+					paramsRead[10] = true; // onBeforeMenuOpen
+				}
+				else if (!paramsRead[11] && ((object) Reader.LocalName == (object)id1003_onClick && (object) Reader.NamespaceURI == (object)id2_Item)) {
+					o.onClick = Reader.Value;
+					paramsRead[11] = true; // onClick
+				}
+				else if (!IsXmlnsAttribute(Reader.Name)) {
+					// The expected-name list covers only the attributes this type knows.
+					// Attributes that the action item reads, such as width, are reported as
+					// unknown here.
+					UnknownNode((object)o, ":id, :isOrphan, :listBinding, :titleField, :enabledField, :visibleField, :navigationItemIdField, :onBeforeMenuOpen, :onClick");
+				}
+			}
+			Reader.MoveToElement();
+			if (Reader.IsEmptyElement) {
+				Reader.Skip();
+				return o;
+			}
+			Reader.ReadStartElement();
+			Reader.MoveToContent();
+			int whileIterations25 = 0;
+			int readerCount25 = ReaderCount;
+			while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+				if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+					if (!paramsRead[0] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+						o.PropertyBag = Read596_PropertyBagType(false, true);
+						paramsRead[0] = true;
+					}
+					else if ((object) Reader.LocalName == (object)id1004_NavigationItem && (object) Reader.NamespaceURI == (object)id768_Item) {
+						if (a_30 == null) Reader.Skip(); else a_30.Add(Read60_NavigationItemType(false, true));
+					}
+					else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1005_SelectedNavigationItemId && (object) Reader.NamespaceURI == (object)id768_Item)) {
+						o.SelectedNavigationItemId = Read67_DependentPropertyType(false, true);
+						paramsRead[4] = true;
+					}
+					else if ((object) Reader.LocalName == (object)id633_StableAnchor && (object) Reader.NamespaceURI == (object)id768_Item) {
+						// Each StableAnchor goes through the base-anchor reader with checkType
+						// set, so an xsi:type of the stable-anchor subtype yields that subtype
+						// inside this list.
+						if (a_41 == null) Reader.Skip(); else a_41.Add(Read83_FlexBaseAnchorType(false, true));
+					}
+					else {
+						UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NavigationItem, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SelectedNavigationItemId, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor");
+					}
+				}
+				else {
+					UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NavigationItem, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SelectedNavigationItemId, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor");
+				}
+				Reader.MoveToContent();
+				CheckReaderCount(ref whileIterations25, ref readerCount25);
+			}
+
+			ReadEndElement();
+			return o;
+		}
         
         /// <summary>
         /// Reads the tab variant of a navigation bar. It has the same structure and the same slot
         /// layout as the other navigation bar readers.
         /// </summary>
         private TabNavigationType Read63_TabNavigationType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName n = checkType ? base.GetXsiType() : null;
-            bool o = false;
-            if (isNullable) o = base.ReadNull();
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = this.ReadNull();
             if (checkType) {
-                // This check only matters when the method is called directly with checkType true.
-                if (!((n == null) || ((((object)(n.Name)) == ((object)(id294_TabNavigationType))) && (((object)(n.Namespace)) == ((object)(id768_Item)))))) throw base.CreateUnknownTypeException(n);
-            }
-            if (o) return null;
-            TabNavigationType o665_o = new TabNavigationType();
-            if (o665_o.NavigationItem == null) o665_o.NavigationItem = new System.Collections.Generic.List<NavigationItemType>();
-            System.Collections.Generic.List<NavigationItemType> o665_o_NavigationItem = o665_o.NavigationItem;
-            bool[] b38 = new bool[9];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (!b38[1] && (((object)(base.Reader.LocalName)) == ((object)(id681_id))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o665_o.id = base.Reader.Value;
-                    b38[1] = true;
-                }
-                else if (!b38[4] && (((object)(base.Reader.LocalName)) == ((object)(id985_listBinding))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o665_o.listBinding = base.Reader.Value;
-                    b38[4] = true;
-                }
-                else if (!b38[5] && (((object)(base.Reader.LocalName)) == ((object)(id1000_titleField))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o665_o.titleField = base.Reader.Value;
-                    b38[5] = true;
-                }
-                else if (!b38[6] && (((object)(base.Reader.LocalName)) == ((object)(id1001_enabledField))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o665_o.enabledField = base.Reader.Value;
-                    b38[6] = true;
-                }
-                else if (!b38[7] && (((object)(base.Reader.LocalName)) == ((object)(id1002_navigationItemIdField))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o665_o.navigationItemIdField = base.Reader.Value;
-                    b38[7] = true;
-                }
-                else if (!b38[8] && (((object)(base.Reader.LocalName)) == ((object)(id1003_onClick))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
-                    o665_o.onClick = base.Reader.Value;
-                    b38[8] = true;
-                }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                    base.UnknownNode((object)o665_o, ":id, :listBinding, :titleField, :enabledField, :navigationItemIdField, :onClick");
+            if (((xsiType != null) 
+                        && (((object)(xsiType.Name) != (object)(this.id294_TabNavigationType)) 
+                        || ((object)(xsiType.Namespace) != (object)(this.id768_Item))))) {
+                    throw this.CreateUnknownTypeException(xsiType);
                 }
             }
-            base.Reader.MoveToElement();
-            // An empty tab element returns without reading any children, so its NavigationItem
-            // list stays empty but not null.
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
-                return o665_o;
+            if ((isNull == true)) return null;
+            FENVETIX.LS.UI.Core.Model.TabNavigationType o = new FENVETIX.LS.UI.Core.Model.TabNavigationType();
+            if ((o.NavigationItem == null)) {
+                o.NavigationItem = new System.Collections.Generic.List<NavigationItemType>();
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int b46 = 0;
-            int b47 = base.ReaderCount;
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!b38[0] && (((object)(base.Reader.LocalName)) == ((object)(id742_PropertyBag))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id743_Item)))) {
-                        o665_o.PropertyBag = Read596_PropertyBagType(false, true);
-                        b38[0] = true;
+            System.Collections.Generic.List<NavigationItemType> a_1_0 = o.NavigationItem;
+            bool[] paramsRead = new bool[12];
+            while (this.Reader.MoveToNextAttribute()) {
+                if ((paramsRead[1] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.id = this.Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if ((paramsRead[2] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // Same boolean rules as readOnly: only true/false/1/0, otherwise a
+                    // FormatException.
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if ((paramsRead[5] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id985_listBinding))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.listBinding = this.Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if ((paramsRead[6] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1000_titleField))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.titleField = this.Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else if ((paramsRead[7] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1001_enabledField))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.enabledField = this.Reader.Value;
+                    paramsRead[7] = true;
+                }
+                else if ((paramsRead[8] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3786_visibleField))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.visibleField = this.Reader.Value;
+                    paramsRead[8] = true;
+                }
+                else if ((paramsRead[9] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1002_navigationItemIdField))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.navigationItemIdField = this.Reader.Value;
+                    paramsRead[9] = true;
+                }
+                else if ((paramsRead[10] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3788_onBeforeMenuOpen))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.onBeforeMenuOpen = this.Reader.Value;
+                    paramsRead[10] = true;
+                }
+                else if ((paramsRead[11] == false)
+                            && ((object)(this.Reader.LocalName) == (object)(this.id1003_onClick))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.onClick = this.Reader.Value;
+                    paramsRead[11] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    UnknownNode(((object)(o)), @":id, :isOrphan, :listBinding, :titleField, :enabledField, :visibleField, :navigationItemIdField, :onBeforeMenuOpen, :onClick");
+                }
+            }
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
+                return o;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations0 = 0;
+            int readerCount0 = base.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // PropertyBag belongs to the id743_Item namespace, while NavigationItem and
+                    // SelectedNavigationItemId belong to id768_Item. A PropertyBag in the wrong
+                    // namespace is reported as unknown, not read.
+                    if ((paramsRead[0] == false)
+                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
                     }
-                    else if ((((object)(base.Reader.LocalName)) == ((object)(id1004_NavigationItem))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id768_Item)))) {
-                        if (o665_o_NavigationItem == null) {
-                            base.Reader.Skip();
+                    else if (((object)(this.Reader.LocalName) == (object)(this.id1004_NavigationItem))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        if ((a_1_0 == null)) {
+                            this.Reader.Skip();
                         }
-                        else o665_o_NavigationItem.Add(Read60_NavigationItemType(false, true));
+                        else a_1_0.Add(this.Read60_NavigationItemType(false, true));
                     }
-                    else if (!b38[3] && (((object)(base.Reader.LocalName)) == ((object)(id1005_SelectedNavigationItemId))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id768_Item)))) {
-                        // Only the first SelectedNavigationItemId is kept. A second one is
-                        // reported through UnknownNode and does not replace the first.
-                        o665_o.SelectedNavigationItemId = Read67_DependentPropertyType(false, true);
-                        b38[3] = true;
+                    else if ((paramsRead[4] == false)
+                                && ((object)(this.Reader.LocalName) == (object)(this.id1005_SelectedNavigationItemId))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        // Only the first SelectedNavigationItemId is kept. Later ones go to
+                        // UnknownNode.
+                        o.SelectedNavigationItemId = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[4] = true;
                     }
                     else {
-                        base.UnknownNode((object)o665_o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NavigationItem, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SelectedNavigationItemId");
+                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NavigationItem, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SelectedNavigationItemId");
                     }
                 }
                 else {
-                    base.UnknownNode((object)o665_o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NavigationItem, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SelectedNavigationItemId");
+                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NavigationItem, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SelectedNavigationItemId");
                 }
-                base.Reader.MoveToContent();
-                // This guards against an iteration that fails to move the reader, in the same way
-                // as the other readers' loops.
-                base.CheckReaderCount(ref b46, ref b47);
+                this.Reader.MoveToContent();
+                base.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            base.ReadEndElement();
-            return o665_o;
+            ReadEndElement();
+            return o;
         }
     }
 }

@@ -352,53 +352,119 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// PropertyBag child.
         /// </summary>
         private UXEventHandlerOperationTypeALVPaging Read161_Item(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = (checkType ? this.GetXsiType() : null);
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if (((checkType && (xsiType != null)) 
-                        && ((((object)(xsiType.Name) != (object)(this.id146_Item)) 
-                        || ((object)(xsiType.Namespace) != (object)(this.id820_Item)))))) {
-                throw this.CreateUnknownTypeException(xsiType);
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            if (isNull) return null;
+            if (checkType) {
+                if (!((xsiType == null) 
+                            || (((object)(xsiType.Name) == (object)(this.id146_Item)) 
+                            && ((object)(xsiType.Namespace) == (object)(this.id820_Item))))) {
+                    throw this.CreateUnknownTypeException(xsiType);
+                }
+            }
+            if ((isNull == true)) {
+                return null;
+            }
             UXEventHandlerOperationTypeALVPaging o = new UXEventHandlerOperationTypeALVPaging();
-            bool[] paramsRead = new bool[5];
+            // Slot 0 is PropertyBag. Slots 1 to 6 are the shared id, isOrphan, name,
+            // relevantForWorkProtect, associatedBusinessAction and performClientSideKUTChecks.
+            // Slots 7 and 8 are startIndex and pageSize.
+            bool[] paramsRead = new bool[9];
             while (this.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                if ((!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
                     o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id698_name)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.name = this.Reader.Value;
-                    paramsRead[2] = true;
-                }
-                else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id1056_startIndex)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    // startIndex and pageSize are kept as strings with their whitespace collapsed;
-                    // no numeric range is checked here. For example, " 1  0 " becomes "1 0".
-                    o.startIndex = base.CollapseWhitespace(this.Reader.Value);
-                    paramsRead[3] = true;
-                }
-                else if (!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(this.id1057_pageSize)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.pageSize = base.CollapseWhitespace(this.Reader.Value);
-                    paramsRead[4] = true;
-                }
-                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                    this.UnknownNode(((object)(o)), ":id, :name, :startIndex, :pageSize");
+                else {
+                    if ((!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
+                    }
+                    else {
+                        if ((!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id698_name)) 
+                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                            o.name = this.Reader.Value;
+                            paramsRead[3] = true;
+                        }
+                        else {
+                            if ((!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(this.id3584_relevantForWorkProtect)) 
+                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                                // Unlike isOrphan, this flag has no Specified companion. An absent
+                                // attribute just leaves the property's default value.
+                                o.relevantForWorkProtect = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                paramsRead[4] = true;
+                            }
+                            else {
+                                if ((!paramsRead[5] && ((object)(this.Reader.LocalName) == (object)(this.id3585_associatedBusinessAction)) 
+                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                                    o.associatedBusinessAction = this.Reader.Value;
+                                    paramsRead[5] = true;
+                                }
+                                else {
+                                    if ((!paramsRead[6] && ((object)(this.Reader.LocalName) == (object)(this.id3586_performClientSideKUTChecks)) 
+                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                                        // Same as relevantForWorkProtect: any text other than the
+                                        // four accepted boolean forms throws, and an absence
+                                        // cannot be detected afterwards.
+                                        o.performClientSideKUTChecks = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                        paramsRead[6] = true;
+                                    }
+                                    else {
+                                        if ((!paramsRead[7] && ((object)(this.Reader.LocalName) == (object)(this.id1056_startIndex)) 
+                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                                            // startIndex is kept as a string, not parsed as a
+                                            // number, so it may hold a binding or expression.
+                                            // CollapseWhitespace trims it and folds inner runs of
+                                            // whitespace, so " 0  " is stored as "0" and "a \t b"
+                                            // as "a b".
+                                            o.startIndex = this.CollapseWhitespace(this.Reader.Value);
+                                            paramsRead[7] = true;
+                                        }
+                                        else {
+                                            if ((!paramsRead[8] && ((object)(this.Reader.LocalName) == (object)(this.id1057_pageSize)) 
+                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                                                // pageSize gets the same treatment: " 20 " becomes
+                                                // "20". The value is not range-checked, so zero,
+                                                // negative or non-numeric text passes through
+                                                // unchanged.
+                                                o.pageSize = this.CollapseWhitespace(this.Reader.Value);
+                                                paramsRead[8] = true;
+                                            }
+                                            else {
+                                                if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                                                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :name, :relevantForWorkProtect, :associatedBusinessAction, :performClientSideKUTChecks, :startIndex, :pageSize");
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
                 }
             }
             this.Reader.MoveToElement();
+            // A self-closing paging element returns with only its attributes set.
             if (this.Reader.IsEmptyElement) {
                 this.Reader.Skip();
                 return o;
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations3 = 0;
-            int readerCount3 = base.ReaderCount;
+            int whileIterations94 = 0;
+            int readerCount94 = this.ReaderCount;
             while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
                         && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
                 if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
+                    // Only the first PropertyBag in the base namespace is read. Later ones fall to
+                    // the unknown-node branch.
+                    if ((!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
@@ -410,9 +476,10 @@ namespace FENVETIX.LS.UI.Core.Model {
                     this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
                 this.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations3, ref readerCount3);
+                // Guards against a loop pass that consumes nothing.
+                this.CheckReaderCount(ref whileIterations94, ref readerCount94);
             }
-            ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
 

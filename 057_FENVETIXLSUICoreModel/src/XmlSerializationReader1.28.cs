@@ -349,80 +349,90 @@ namespace FENVETIX.LS.UI.Core.Model {
                 isNull = this.ReadNull();
             }
             if ((checkType && (xsiType != null))) {
-                if (((xsiType.Name != this.id148_Item) 
-                            || (xsiType.Namespace != this.id820_Item))) {
+                if (((((object)(id148_Item)) != ((object)(xsiType.Name))) 
+                            || (((object)(id820_Item)) != ((object)(xsiType.Namespace))))) {
                     throw this.CreateUnknownTypeException(xsiType);
                 }
             }
             if (isNull) {
                 return null;
             }
-            UXEventHandlerOperationTypeMessageBoxOnClickEventHandlerType o = new UXEventHandlerOperationTypeMessageBoxOnClickEventHandlerType();
-            // Index 0 is PropertyBag, 1 is id, 2 is buttonName, 3 is eventName; this handler has
-            // no name attribute, so a name attribute is reported as unknown.
-            bool[] paramsRead = new bool[4];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((!paramsRead[1] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) 
-                            || (!paramsRead[2] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1073_buttonName) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) 
-                            || (!paramsRead[3] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1074_eventName) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))))) {
-                    if ((!paramsRead[1] 
-                                && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                        o.id = this.Reader.Value;
-                        paramsRead[1] = true;
+            UXEventHandlerOperationTypeMessageBoxOnClickEventHandlerType o157s = new UXEventHandlerOperationTypeMessageBoxOnClickEventHandlerType();
+            bool[] paramsRead = new bool[5];
+            // Read attributes
+            while ((Reader.MoveToNextAttribute() == true)) {
+                if ((paramsRead[1] == false) 
+                            && ((((object)(Reader.LocalName)) == ((object)(id681_id))) 
+                            && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item))))) {
+                    // Read o157s.id
+                    o157s.id = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else {
+                    if ((paramsRead[2] == false) 
+                                && ((((object)(Reader.LocalName)) == ((object)(id3001_isOrphan))) 
+                                && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item))))) {
+                        // Read o157s.isOrphan
+                        o157s.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                        o157s.isOrphanSpecified = true;
+                        paramsRead[2] = true;
                     }
                     else {
-                        if ((!paramsRead[2] 
-                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1073_buttonName) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                            o.buttonName = this.Reader.Value;
-                            paramsRead[2] = true;
+                        if ((paramsRead[3] == false) 
+                                    && ((((object)(Reader.LocalName)) == ((object)(id1073_buttonName))) 
+                                    && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item))))) {
+                            // Read o157s.buttonName
+                            o157s.buttonName = Reader.Value;
+                            paramsRead[3] = true;
                         }
                         else {
-                            if ((!paramsRead[3] 
-                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1074_eventName) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                                o.eventName = this.Reader.Value;
-                                paramsRead[3] = true;
+                            if ((paramsRead[4] == false) 
+                                        && ((((object)(Reader.LocalName)) == ((object)(id1074_eventName))) 
+                                        && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item))))) {
+                                // Read o157s.eventName
+                                o157s.eventName = Reader.Value;
+                                paramsRead[4] = true;
+                            }
+                            else {
+                                if (!IsXmlnsAttribute(Reader.Name)) {
+                                    UnknownNode(((object)(o157s)), ":id, :isOrphan, :buttonName, :eventName");
+                                }
                             }
                         }
                     }
                 }
-                else {
-                    if (!base.IsXmlnsAttribute(this.Reader.Name)) {
-                        base.UnknownNode(((object)(o)), ":id, :buttonName, :eventName");
-                    }
-                }
             }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
-                return o;
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o157s;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations = 0;
-            int readerCount = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((!paramsRead[0] 
-                                && (object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item)))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations11 = 0;
+            int readerCount11 = this.ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if ((paramsRead[0] == false) 
+                                && ((((object)(Reader.LocalName)) == ((object)(id742_PropertyBag))) 
+                                && (((object)(Reader.NamespaceURI)) == ((object)(id743_Item))))) {
+                        // Read o157s.PropertyBag
+                        o157s.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode(((object)(o157s)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode(((object)(o157s)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations, ref readerCount);
+                Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations11, ref readerCount11);
             }
-            base.ReadEndElement();
-            return o;
+            ReadEndElement();
+            return o157s;
         }
         
         /// <summary>
@@ -811,90 +821,127 @@ namespace FENVETIX.LS.UI.Core.Model {
             if (isNullable) {
                 isNull = this.ReadNull();
             }
-            if ((checkType && (xsiType != null))) {
-                if (((xsiType.Name != this.id161_Item) 
-                            || (xsiType.Namespace != this.id820_Item))) {
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
+            // The xsi:type must name this type in the namespace held in id820_Item, otherwise
+            // this throws.
+            if (((checkType && (xsiType != null)) 
+                        && (((object)(xsiType.Name) != (object)(this.id161_Item)) 
+                        || ((object)(xsiType.Namespace) != (object)(this.id820_Item))))) {
+                throw this.CreateUnknownTypeException(xsiType);
             }
             if (isNull) {
                 return null;
             }
             UXEventHandlerOperationTypeCustomControllerExtensionAction o = new UXEventHandlerOperationTypeCustomControllerExtensionAction();
-            // Index 0 is PropertyBag, and 1 to 4 are id, name, extensionName and action.
-            bool[] paramsRead = new bool[5];
-            while (this.Reader.MoveToNextAttribute()) {
+            // Slot 0 is PropertyBag, and slots 1 to 8 are the eight attributes.
+            bool[] paramsRead = new bool[9];
+            // Read all the attributes
+            while (Reader.MoveToNextAttribute()) {
                 if (((!paramsRead[1] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) 
-                            || (!paramsRead[2] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id698_name) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) 
-                            || (!paramsRead[3] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1083_extensionName) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) 
-                            || (!paramsRead[4] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1075_action) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))))) {
-                    if ((!paramsRead[1] 
-                                && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                        o.id = this.Reader.Value;
-                        paramsRead[1] = true;
+                            && ((object)(Reader.LocalName) == (object)(this.id681_id)))
+                            && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.id = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else {
+                    if (((!paramsRead[2] 
+                                && ((object)(Reader.LocalName) == (object)(this.id3001_isOrphan)))
+                                && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
                     }
                     else {
-                        if ((!paramsRead[2] 
-                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id698_name) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                            o.name = this.Reader.Value;
-                            paramsRead[2] = true;
+                        if (((!paramsRead[3] 
+                                    && ((object)(Reader.LocalName) == (object)(this.id698_name)))
+                                    && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                            o.name = Reader.Value;
+                            paramsRead[3] = true;
                         }
                         else {
-                            if ((!paramsRead[3] 
-                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1083_extensionName) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                                o.extensionName = this.Reader.Value;
-                                paramsRead[3] = true;
+                            if (((!paramsRead[4] 
+                                        && ((object)(Reader.LocalName) == (object)(this.id3584_relevantForWorkProtect)))
+                                        && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                                o.relevantForWorkProtect = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                                paramsRead[4] = true;
                             }
                             else {
-                                if ((!paramsRead[4] 
-                                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1075_action) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                                    // The action name is stored as given and no enum mapping is
-                                    // applied, so any text is accepted.
-                                    o.action = this.Reader.Value;
-                                    paramsRead[4] = true;
+                                if (((!paramsRead[5] 
+                                            && ((object)(Reader.LocalName) == (object)(this.id3585_associatedBusinessAction)))
+                                            && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                                    o.associatedBusinessAction = Reader.Value;
+                                    paramsRead[5] = true;
+                                }
+                                else {
+                                    if (((!paramsRead[6] 
+                                                && ((object)(Reader.LocalName) == (object)(this.id3586_performClientSideKUTChecks)))
+                                                && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                                        o.performClientSideKUTChecks = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                                        paramsRead[6] = true;
+                                    }
+                                    else {
+                                        if (((!paramsRead[7] 
+                                                    && ((object)(Reader.LocalName) == (object)(this.id1083_extensionName)))
+                                                    && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                                            o.extensionName = Reader.Value;
+                                            paramsRead[7] = true;
+                                        }
+                                        else {
+                                            if (((!paramsRead[8] 
+                                                        && ((object)(Reader.LocalName) == (object)(this.id1075_action)))
+                                                        && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                                                // action is kept as free text, with no enumeration
+                                                // check, unlike the operation value of a controller
+                                                // operation.
+                                                o.action = Reader.Value;
+                                                paramsRead[8] = true;
+                                            }
+                                            else {
+                                                // Namespace declarations are ignored, and all other
+                                                // unlisted attributes go to UnknownNode.
+                                                if (!this.IsXmlnsAttribute(Reader.Name)) {
+                                                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :name, :relevantForWorkProtect, :associatedBusinessAction, :performClientSideKUTChecks, :extensionName, :action");
+                                                }
+                                            }
+                                        }
+                                    }
                                 }
                             }
                         }
                     }
                 }
-                else {
-                    if (!base.IsXmlnsAttribute(this.Reader.Name)) {
-                        base.UnknownNode(((object)(o)), ":id, :name, :extensionName, :action");
-                    }
-                }
             }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
+            Reader.MoveToElement();
+            // A self-closing element returns with attribute values only.
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations = 0;
-            int readerCount = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((!paramsRead[0] 
-                                && (object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item)))) {
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations6 = 0;
+            int readerCount6 = ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // Only one PropertyBag is taken, and only from the PropertyBag namespace.
+                    if (((!paramsRead[0] 
+                                && ((object)(Reader.LocalName) == (object)(this.id742_PropertyBag)))
+                                && ((object)(Reader.NamespaceURI) == (object)(this.id743_Item)))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations, ref readerCount);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations6, ref readerCount6);
             }
-            base.ReadEndElement();
+            // This consumes the element's end tag.
+            ReadEndElement();
             return o;
         }
         

@@ -232,74 +232,129 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// attributes and an optional PropertyBag child.
         /// </summary>
         private UXEventHandlerOperationTypeList Read153_Item(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = (checkType ? this.GetXsiType() : null);
-            bool flag = false;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
             if (isNullable) {
-                flag = this.ReadNull();
+                isNull = this.ReadNull();
             }
-            if (((checkType 
-                        && (xsiType != null)) 
-                        && (((object)(xsiType.Name) != (object)((object)(this.id169_Item))) 
-                        || ((object)(xsiType.Namespace) != (object)((object)(this.id820_Item)))))) {
-                throw this.CreateUnknownTypeException(xsiType);
+            if ((checkType && (xsiType != null))) {
+                if (((((object)(id146_Item)) != ((object)(xsiType.Name))) 
+                            || (((object)(id820_Item)) != ((object)(xsiType.Namespace))))) {
+                    throw this.CreateUnknownTypeException(xsiType);
+                }
             }
-            if (flag) {
+            if (isNull) {
                 return null;
             }
-            UXEventHandlerOperationTypeList o = new UXEventHandlerOperationTypeList();
-            // Slot 0 is PropertyBag, and slots 1 to 6 follow the attribute tests in order: id,
-            // name, operation, targetList, blocking, key.
-            bool[] paramsRead = new bool[7];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (((!paramsRead[1] 
-                            && ((object)(base.Reader.LocalName) == (object)((object)(this.id681_id)))) 
-                            && ((object)(base.Reader.NamespaceURI) == (object)((object)(this.id2_Item))))) {
-                    o.id = base.Reader.Value;
+            UXEventHandlerOperationTypeList o172s = new UXEventHandlerOperationTypeList();
+            bool[] paramsRead = new bool[13];
+            // Read attributes
+            while ((Reader.MoveToNextAttribute() == true)) {
+                if ((paramsRead[1] == false) 
+                            && ((((object)(Reader.LocalName)) == ((object)(id681_id))) 
+                            && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item))))) {
+                    // Read o172s.id
+                    o172s.id = Reader.Value;
                     paramsRead[1] = true;
                 }
                 else {
-                    if (((!paramsRead[2] 
-                                && ((object)(base.Reader.LocalName) == (object)((object)(this.id698_name)))) 
-                                && ((object)(base.Reader.NamespaceURI) == (object)((object)(this.id2_Item))))) {
-                        o.name = base.Reader.Value;
+                    if ((paramsRead[2] == false) 
+                                && ((((object)(Reader.LocalName)) == ((object)(id3001_isOrphan))) 
+                                && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item))))) {
+                        // Read o172s.isOrphan
+                        o172s.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                        o172s.isOrphanSpecified = true;
                         paramsRead[2] = true;
                     }
                     else {
-                        if (((!paramsRead[3] 
-                                    && ((object)(base.Reader.LocalName) == (object)((object)(this.id1079_operation)))) 
-                                    && ((object)(base.Reader.NamespaceURI) == (object)((object)(this.id2_Item))))) {
-                            // The operation text is mapped to an enum value. An unrecognised value
-                            // throws from Read152_UXListOperationType and aborts the read of this
-                            // element.
-                            o.operation = this.Read152_UXListOperationType(base.Reader.Value);
+                        if ((paramsRead[3] == false) 
+                                    && ((((object)(Reader.LocalName)) == ((object)(id698_name))) 
+                                    && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item))))) {
+                            // Read o172s.name
+                            o172s.name = Reader.Value;
                             paramsRead[3] = true;
                         }
                         else {
-                            if (((!paramsRead[4] 
-                                        && ((object)(base.Reader.LocalName) == (object)((object)(this.id1087_targetList)))) 
-                                        && ((object)(base.Reader.NamespaceURI) == (object)((object)(this.id2_Item))))) {
-                                o.targetList = base.Reader.Value;
+                            if ((paramsRead[4] == false) 
+                                        && ((((object)(Reader.LocalName)) == ((object)(id3584_relevantForWorkProtect))) 
+                                        && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item))))) {
+                                // Read o172s.relevantForWorkProtect
+                                o172s.relevantForWorkProtect = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                                 paramsRead[4] = true;
                             }
                             else {
-                                if (((!paramsRead[5] 
-                                            && ((object)(base.Reader.LocalName) == (object)((object)(this.id1088_blocking)))) 
-                                            && ((object)(base.Reader.NamespaceURI) == (object)((object)(this.id2_Item))))) {
-                                    // Only "true", "false", "1" or "0" are accepted here. Other
-                                    // text throws a FormatException.
-                                    o.blocking = System.Xml.XmlConvert.ToBoolean(base.Reader.Value);
+                                if ((paramsRead[5] == false) 
+                                            && ((((object)(Reader.LocalName)) == ((object)(id3585_associatedBusinessAction))) 
+                                            && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item))))) {
+                                    // Read o172s.associatedBusinessAction
+                                    o172s.associatedBusinessAction = Reader.Value;
                                     paramsRead[5] = true;
                                 }
                                 else {
-                                    if (((!paramsRead[6] 
-                                                && ((object)(base.Reader.LocalName) == (object)((object)(this.id997_key)))) 
-                                                && ((object)(base.Reader.NamespaceURI) == (object)((object)(this.id2_Item))))) {
-                                        o.key = base.Reader.Value;
+                                    if ((paramsRead[6] == false) 
+                                                && ((((object)(Reader.LocalName)) == ((object)(id3586_performClientSideKUTChecks))) 
+                                                && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item))))) {
+                                        // Read o172s.performClientSideKUTChecks
+                                        o172s.performClientSideKUTChecks = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                                         paramsRead[6] = true;
                                     }
                                     else {
-                                        if ((!base.IsXmlnsAttribute(base.Reader.Name))) {
-                                            base.UnknownNode(((object)(o)), ":id, :name, :operation, :targetList, :blocking, :key");
+                                        if ((paramsRead[7] == false) 
+                                                    && ((((object)(Reader.LocalName)) == ((object)(id1079_operation))) 
+                                                    && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item))))) {
+                                            // Read o172s.operation
+                                            o172s.operation = this.Read152_UXListOperationType(Reader.Value);
+                                            paramsRead[7] = true;
+                                        }
+                                        else {
+                                            if ((paramsRead[8] == false) 
+                                                        && ((((object)(Reader.LocalName)) == ((object)(id1087_targetList))) 
+                                                        && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item))))) {
+                                                // Read o172s.targetList
+                                                o172s.targetList = Reader.Value;
+                                                paramsRead[8] = true;
+                                            }
+                                            else {
+                                                if ((paramsRead[9] == false) 
+                                                            && ((((object)(Reader.LocalName)) == ((object)(id1088_blocking))) 
+                                                            && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item))))) {
+                                                    // Read o172s.blocking
+                                                    o172s.blocking = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                                                    paramsRead[9] = true;
+                                                }
+                                                else {
+                                                    if ((paramsRead[10] == false) 
+                                                                && ((((object)(Reader.LocalName)) == ((object)(id997_key))) 
+                                                                && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item))))) {
+                                                        // Read o172s.key
+                                                        o172s.key = Reader.Value;
+                                                        paramsRead[10] = true;
+                                                    }
+                                                    else {
+                                                        if ((paramsRead[11] == false) 
+                                                                    && ((((object)(Reader.LocalName)) == ((object)(id4010_keepClientTableStatus))) 
+                                                                    && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item))))) {
+                                                            // Read o172s.keepClientTableStatus
+                                                            o172s.keepClientTableStatus = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                                                            paramsRead[11] = true;
+                                                        }
+                                                        else {
+                                                            if ((paramsRead[12] == false) 
+                                                                        && ((((object)(Reader.LocalName)) == ((object)(id3369_authorityCheckUIComponent))) 
+                                                                        && (((object)(Reader.NamespaceURI)) == ((object)(id2_Item))))) {
+                                                                // Read o172s.authorityCheckUIComponent
+                                                                o172s.authorityCheckUIComponent = Reader.Value;
+                                                                paramsRead[12] = true;
+                                                            }
+                                                            else {
+                                                                if (!IsXmlnsAttribute(Reader.Name)) {
+                                                                    UnknownNode(((object)(o172s)), ":id, :isOrphan, :name, :relevantForWorkProtect, :associatedBusinessAction, :performClientSideKUTChecks, :operation, :targetList, :blocking, :key, :keepClientTableStatus, :authorityCheckUIComponent");
+                                                                }
+                                                            }
+                                                        }
+                                                    }
+                                                }
+                                            }
                                         }
                                     }
                                 }
@@ -308,42 +363,37 @@ namespace FENVETIX.LS.UI.Core.Model {
                     }
                 }
             }
-            // The reader returns to the element after the attribute loop so that the empty-element
-            // test sees the element itself.
-            base.Reader.MoveToElement();
-            // A self-closing list step is complete once its attributes are read.
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
-                return o;
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o172s;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations10 = 0;
-            // The reader-count snapshot guards this loop against spinning without progress.
-            int readerCount10 = base.ReaderCount;
-            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    // Only the first PropertyBag is stored, and later ones are reported.
-                    if (((!paramsRead[0] 
-                                && ((object)(base.Reader.LocalName) == (object)((object)(this.id742_PropertyBag)))) 
-                                && ((object)(base.Reader.NamespaceURI) == (object)((object)(this.id743_Item))))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations12 = 0;
+            int readerCount12 = this.ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if ((paramsRead[0] == false) 
+                                && ((((object)(Reader.LocalName)) == ((object)(id742_PropertyBag))) 
+                                && (((object)(Reader.NamespaceURI)) == ((object)(id743_Item))))) {
+                        // Read o172s.PropertyBag
+                        o172s.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        base.UnknownNode(((object)(o)), "http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode(((object)(o172s)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    base.UnknownNode(((object)(o)), "http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode(((object)(o172s)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations10, ref readerCount10);
+                Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations12, ref readerCount12);
             }
-            // This consumes the list step's end tag.
-            base.ReadEndElement();
-            return o;
+            ReadEndElement();
+            return o172s;
         }
         
         /// <summary>
@@ -565,171 +615,100 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// optional PropertyBag child.
         /// </summary>
         private UXEventHandlerOperationTypeExecuteDefaultSet Read164_Item(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = (checkType ? this.GetXsiType() : null);
-            bool flag = false;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
             if (isNullable) {
-                flag = this.ReadNull();
+                isNull = this.ReadNull();
             }
-            if (((checkType 
-                        && (xsiType != null)) 
-                        && (((object)(xsiType.Name) != (object)((object)(this.id166_Item))) 
-                        || ((object)(xsiType.Namespace) != (object)((object)(this.id820_Item)))))) {
+            // The xsi:type check happens before the nil check, so a nil element with the wrong
+            // type still throws.
+            if (((checkType && (xsiType != null)) 
+                        && (((object)(xsiType.Name) != (object)(this.id181_Item)) 
+                        || ((object)(xsiType.Namespace) != (object)(this.id820_Item))))) {
                 throw this.CreateUnknownTypeException(xsiType);
             }
-            if (flag) {
+            if (isNull) {
                 return null;
             }
             UXEventHandlerOperationTypeExecuteDefaultSet o = new UXEventHandlerOperationTypeExecuteDefaultSet();
-            // Slot 0 is PropertyBag, and slots 1 to 3 are id, name and blocking.
-            bool[] paramsRead = new bool[4];
-            while (base.Reader.MoveToNextAttribute()) {
+            // Slot 0 is PropertyBag, slots 1 to 6 are the common attributes, and slots 7 to 9 are
+            // blocking, asynchronous and disableDataListScope.
+            bool[] paramsRead = new bool[10];
+            // Read all the attributes
+            while (Reader.MoveToNextAttribute()) {
                 if (((!paramsRead[1] 
-                            && ((object)(base.Reader.LocalName) == (object)((object)(this.id681_id)))) 
-                            && ((object)(base.Reader.NamespaceURI) == (object)((object)(this.id2_Item))))) {
-                    o.id = base.Reader.Value;
+                            && ((object)(Reader.LocalName) == (object)(this.id681_id)))
+                            && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
                 else {
                     if (((!paramsRead[2] 
-                                && ((object)(base.Reader.LocalName) == (object)((object)(this.id698_name)))) 
-                                && ((object)(base.Reader.NamespaceURI) == (object)((object)(this.id2_Item))))) {
-                        o.name = base.Reader.Value;
+                                && ((object)(Reader.LocalName) == (object)(this.id3001_isOrphan)))
+                                && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                        o.isOrphanSpecified = true;
                         paramsRead[2] = true;
                     }
                     else {
                         if (((!paramsRead[3] 
-                                    && ((object)(base.Reader.LocalName) == (object)((object)(this.id1088_blocking)))) 
-                                    && ((object)(base.Reader.NamespaceURI) == (object)((object)(this.id2_Item))))) {
-                            // blocking accepts only the four XML Schema boolean spellings and
-                            // throws on anything else. If the attribute is absent, the field keeps
-                            // its constructor value.
-                            o.blocking = System.Xml.XmlConvert.ToBoolean(base.Reader.Value);
-                            paramsRead[3] = true;
-                        }
-                        else {
-                            if ((!base.IsXmlnsAttribute(base.Reader.Name))) {
-                                base.UnknownNode(((object)(o)), ":id, :name, :blocking");
-                            }
-                        }
-                    }
-                }
-            }
-            // The reader returns to the element before testing whether it is empty.
-            base.Reader.MoveToElement();
-            // A self-closing step returns with only its attributes set.
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
-                return o;
-            }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations13 = 0;
-            // The snapshot lets CheckReaderCount end a loop that does not advance.
-            int readerCount13 = base.ReaderCount;
-            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    // A repeated PropertyBag is reported, not stored.
-                    if (((!paramsRead[0] 
-                                && ((object)(base.Reader.LocalName) == (object)((object)(this.id742_PropertyBag)))) 
-                                && ((object)(base.Reader.NamespaceURI) == (object)((object)(this.id743_Item))))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
-                    }
-                    else {
-                        base.UnknownNode(((object)(o)), "http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
-                    }
-                }
-                else {
-                    base.UnknownNode(((object)(o)), "http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
-                }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations13, ref readerCount13);
-            }
-            // This consumes the step's end tag.
-            base.ReadEndElement();
-            return o;
-        }
-        
-        /// <summary>
-        /// Reads an exit step. It takes the id, name, path, action, blocking, requiresSaveBefore
-        /// and requiresSaveAfter attributes and an optional PropertyBag child. path and action are
-        /// kept as raw text.
-        /// </summary>
-        private UXEventHandlerOperationContainerExit Read162_Item(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = (checkType ? this.GetXsiType() : null);
-            bool flag = false;
-            if (isNullable) {
-                flag = this.ReadNull();
-            }
-            if (((checkType 
-                        && (xsiType != null)) 
-                        && (((object)(xsiType.Name) != (object)((object)(this.id165_Item))) 
-                        || ((object)(xsiType.Namespace) != (object)((object)(this.id820_Item)))))) {
-                throw this.CreateUnknownTypeException(xsiType);
-            }
-            if (flag) {
-                return null;
-            }
-            UXEventHandlerOperationContainerExit o = new UXEventHandlerOperationContainerExit();
-            // Slot 0 is PropertyBag, and slots 1 to 7 follow the attribute order below. This is
-            // eight slots in all.
-            bool[] paramsRead = new bool[8];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (((!paramsRead[1] 
-                            && ((object)(base.Reader.LocalName) == (object)((object)(this.id681_id)))) 
-                            && ((object)(base.Reader.NamespaceURI) == (object)((object)(this.id2_Item))))) {
-                    o.id = base.Reader.Value;
-                    paramsRead[1] = true;
-                }
-                else {
-                    if (((!paramsRead[2] 
-                                && ((object)(base.Reader.LocalName) == (object)((object)(this.id698_name)))) 
-                                && ((object)(base.Reader.NamespaceURI) == (object)((object)(this.id2_Item))))) {
-                        o.name = base.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (((!paramsRead[3] 
-                                    && ((object)(base.Reader.LocalName) == (object)((object)(this.id910_path)))) 
-                                    && ((object)(base.Reader.NamespaceURI) == (object)((object)(this.id2_Item))))) {
-                            o.path = base.Reader.Value;
+                                    && ((object)(Reader.LocalName) == (object)(this.id698_name)))
+                                    && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                            o.name = Reader.Value;
                             paramsRead[3] = true;
                         }
                         else {
                             if (((!paramsRead[4] 
-                                        && ((object)(base.Reader.LocalName) == (object)((object)(this.id1075_action)))) 
-                                        && ((object)(base.Reader.NamespaceURI) == (object)((object)(this.id2_Item))))) {
-                                o.action = base.Reader.Value;
+                                        && ((object)(Reader.LocalName) == (object)(this.id3584_relevantForWorkProtect)))
+                                        && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                                o.relevantForWorkProtect = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                                 paramsRead[4] = true;
                             }
                             else {
                                 if (((!paramsRead[5] 
-                                            && ((object)(base.Reader.LocalName) == (object)((object)(this.id1088_blocking)))) 
-                                            && ((object)(base.Reader.NamespaceURI) == (object)((object)(this.id2_Item))))) {
-                                    o.blocking = System.Xml.XmlConvert.ToBoolean(base.Reader.Value);
+                                            && ((object)(Reader.LocalName) == (object)(this.id3585_associatedBusinessAction)))
+                                            && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                                    o.associatedBusinessAction = Reader.Value;
                                     paramsRead[5] = true;
                                 }
                                 else {
                                     if (((!paramsRead[6] 
-                                                && ((object)(base.Reader.LocalName) == (object)((object)(this.id1089_requiresSaveBefore)))) 
-                                                && ((object)(base.Reader.NamespaceURI) == (object)((object)(this.id2_Item))))) {
-                                        // Both save flags are parsed independently. The reader
-                                        // does not reject a step that sets requiresSaveBefore and
-                                        // requiresSaveAfter together.
-                                        o.requiresSaveBefore = System.Xml.XmlConvert.ToBoolean(base.Reader.Value);
+                                                && ((object)(Reader.LocalName) == (object)(this.id3586_performClientSideKUTChecks)))
+                                                && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                                        o.performClientSideKUTChecks = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                                         paramsRead[6] = true;
                                     }
                                     else {
                                         if (((!paramsRead[7] 
-                                                    && ((object)(base.Reader.LocalName) == (object)((object)(this.id1090_requiresSaveAfter)))) 
-                                                    && ((object)(base.Reader.NamespaceURI) == (object)((object)(this.id2_Item))))) {
-                                            o.requiresSaveAfter = System.Xml.XmlConvert.ToBoolean(base.Reader.Value);
+                                                    && ((object)(Reader.LocalName) == (object)(this.id1088_blocking)))
+                                                    && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                                            // These three booleans have no Specified flag. Absent
+                                            // and "false" read the same, and text that is not a
+                                            // valid boolean throws.
+                                            o.blocking = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                                             paramsRead[7] = true;
                                         }
                                         else {
-                                            if ((!base.IsXmlnsAttribute(base.Reader.Name))) {
-                                                base.UnknownNode(((object)(o)), ":id, :name, :path, :action, :blocking, :requiresSaveBefore, :requiresSaveAfter");
+                                            if (((!paramsRead[8] 
+                                                        && ((object)(Reader.LocalName) == (object)(this.id4006_asynchronous)))
+                                                        && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                                                o.asynchronous = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                                                paramsRead[8] = true;
+                                            }
+                                            else {
+                                                if (((!paramsRead[9] 
+                                                            && ((object)(Reader.LocalName) == (object)(this.id4007_disableDataListScope)))
+                                                            && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                                                    o.disableDataListScope = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                                                    paramsRead[9] = true;
+                                                }
+                                                else {
+                                                    // Unlisted attributes are reported, except namespace
+                                                    // declarations.
+                                                    if (!this.IsXmlnsAttribute(Reader.Name)) {
+                                                        this.UnknownNode(((object)(o)), ":id, :isOrphan, :name, :relevantForWorkProtect, :associatedBusinessAction, :performClientSideKUTChecks, :blocking, :asynchronous, :disableDataListScope");
+                                                    }
+                                                }
                                             }
                                         }
                                     }
@@ -739,41 +718,197 @@ namespace FENVETIX.LS.UI.Core.Model {
                     }
                 }
             }
-            // The reader moves back to the element after the attribute scan so that IsEmptyElement
-            // refers to it.
-            base.Reader.MoveToElement();
-            // A self-closing exit step returns here.
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
+            Reader.MoveToElement();
+            // A self-closing element keeps only its attribute values.
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations14 = 0;
-            // The reader-count snapshot guards the content loop.
-            int readerCount14 = base.ReaderCount;
-            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    // Only the first PropertyBag is taken.
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations6 = 0;
+            int readerCount6 = ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // Only the first PropertyBag in the PropertyBag namespace is stored.
                     if (((!paramsRead[0] 
-                                && ((object)(base.Reader.LocalName) == (object)((object)(this.id742_PropertyBag)))) 
-                                && ((object)(base.Reader.NamespaceURI) == (object)((object)(this.id743_Item))))) {
+                                && ((object)(Reader.LocalName) == (object)(this.id742_PropertyBag)))
+                                && ((object)(Reader.NamespaceURI) == (object)(this.id743_Item)))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        base.UnknownNode(((object)(o)), "http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    base.UnknownNode(((object)(o)), "http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations14, ref readerCount14);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations6, ref readerCount6);
             }
-            // This consumes the exit step's end tag.
-            base.ReadEndElement();
+            // This consumes the default-set element's end tag.
+            ReadEndElement();
+            return o;
+        }
+        
+        /// <summary>
+        /// Reads an exit step. It takes the id, name, path, action, blocking, requiresSaveBefore
+        /// and requiresSaveAfter attributes and an optional PropertyBag child. path and action are
+        /// kept as raw text.
+        /// </summary>
+        private UXEventHandlerOperationContainerExit Read162_Item(bool isNullable, bool checkType) {
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) {
+                isNull = this.ReadNull();
+            }
+            // A present xsi:type must match this type exactly, otherwise the read throws.
+            if ((checkType && ((xsiType != null) 
+                        && (((object)xsiType.Name != (object)this.id165_Item) || ((object)xsiType.Namespace != (object)this.id820_Item))))) {
+                throw this.CreateUnknownTypeException(xsiType);
+            }
+            if (isNull) {
+                return null;
+            }
+            UXEventHandlerOperationContainerExit o = new UXEventHandlerOperationContainerExit();
+            // Slot 0 is the PropertyBag child and slots 1 to 12 are the attributes, each taken
+            // only at its first occurrence.
+            bool[] paramsRead = new bool[13];
+            while (Reader.MoveToNextAttribute()) {
+                if (((!paramsRead[1] && ((object)Reader.LocalName == (object)this.id681_id)) 
+                            && ((object)Reader.NamespaceURI == (object)this.id2_Item))) {
+                    o.id = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else {
+                    if (((!paramsRead[2] && ((object)Reader.LocalName == (object)this.id3001_isOrphan)) 
+                                && ((object)Reader.NamespaceURI == (object)this.id2_Item))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
+                    }
+                    else {
+                        if (((!paramsRead[3] && ((object)Reader.LocalName == (object)this.id698_name)) 
+                                    && ((object)Reader.NamespaceURI == (object)this.id2_Item))) {
+                            o.name = Reader.Value;
+                            paramsRead[3] = true;
+                        }
+                        else {
+                            if (((!paramsRead[4] && ((object)Reader.LocalName == (object)this.id3584_relevantForWorkProtect)) 
+                                        && ((object)Reader.NamespaceURI == (object)this.id2_Item))) {
+                                o.relevantForWorkProtect = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                                paramsRead[4] = true;
+                            }
+                            else {
+                                if (((!paramsRead[5] && ((object)Reader.LocalName == (object)this.id3585_associatedBusinessAction)) 
+                                            && ((object)Reader.NamespaceURI == (object)this.id2_Item))) {
+                                    o.associatedBusinessAction = Reader.Value;
+                                    paramsRead[5] = true;
+                                }
+                                else {
+                                    if (((!paramsRead[6] && ((object)Reader.LocalName == (object)this.id3586_performClientSideKUTChecks)) 
+                                                && ((object)Reader.NamespaceURI == (object)this.id2_Item))) {
+                                        o.performClientSideKUTChecks = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                                        paramsRead[6] = true;
+                                    }
+                                    else {
+                                        if (((!paramsRead[7] && ((object)Reader.LocalName == (object)this.id910_path)) 
+                                                    && ((object)Reader.NamespaceURI == (object)this.id2_Item))) {
+                                            o.path = Reader.Value;
+                                            paramsRead[7] = true;
+                                        }
+                                        else {
+                                            if (((!paramsRead[8] && ((object)Reader.LocalName == (object)this.id1075_action)) 
+                                                        && ((object)Reader.NamespaceURI == (object)this.id2_Item))) {
+                                                o.action = Reader.Value;
+                                                paramsRead[8] = true;
+                                            }
+                                            else {
+                                                if (((!paramsRead[9] && ((object)Reader.LocalName == (object)this.id1088_blocking)) 
+                                                            && ((object)Reader.NamespaceURI == (object)this.id2_Item))) {
+                                                    // blocking, requiresSaveBefore, requiresSaveAfter
+                                                    // and syncRequired have no Specified flag. When one
+                                                    // is absent it keeps its default, indistinguishable
+                                                    // from an explicit false.
+                                                    o.blocking = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                                                    paramsRead[9] = true;
+                                                }
+                                                else {
+                                                    if (((!paramsRead[10] && ((object)Reader.LocalName == (object)this.id1089_requiresSaveBefore)) 
+                                                                && ((object)Reader.NamespaceURI == (object)this.id2_Item))) {
+                                                        o.requiresSaveBefore = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                                                        paramsRead[10] = true;
+                                                    }
+                                                    else {
+                                                        if (((!paramsRead[11] && ((object)Reader.LocalName == (object)this.id1090_requiresSaveAfter)) 
+                                                                    && ((object)Reader.NamespaceURI == (object)this.id2_Item))) {
+                                                            o.requiresSaveAfter = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                                                            paramsRead[11] = true;
+                                                        }
+                                                        else {
+                                                            if (((!paramsRead[12] && ((object)Reader.LocalName == (object)this.id3609_syncRequired)) 
+                                                                        && ((object)Reader.NamespaceURI == (object)this.id2_Item))) {
+                                                                o.syncRequired = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                                                                paramsRead[12] = true;
+                                                            }
+                                                            else {
+                                                                // xmlns declarations pass silently. Any other
+                                                                // attribute is reported along with the accepted
+                                                                // names.
+                                                                if ((IsXmlnsAttribute(Reader.Name) == false)) {
+                                                                    UnknownNode(((object)(o)), ":id, :isOrphan, :name, :relevantForWorkProtect, :associatedBusinessAction, :performClientSideKUTChecks, :path, :action, :blocking, :requiresSaveBefore, :requiresSaveAfter, :syncRequired");
+                                                                }
+                                                            }
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            // The reader must go back from the last attribute to the element before testing for
+            // empty content.
+            Reader.MoveToElement();
+            // For an empty element, the result carries only its attributes and no PropertyBag.
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations13 = 0;
+            // These counters guard the content loop against a pass that does not advance the
+            // reader.
+            int readerCount13 = ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (((!paramsRead[0] && ((object)Reader.LocalName == (object)this.id742_PropertyBag)) 
+                                && ((object)Reader.NamespaceURI == (object)this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else {
+                        // Any element other than the first PropertyBag is reported, including a
+                        // second PropertyBag.
+                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    }
+                }
+                else {
+                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+                Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations13, ref readerCount13);
+            }
+            // Consumes the end tag so the caller continues after this element.
+            ReadEndElement();
             return o;
         }
         
@@ -783,94 +918,120 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// value is accepted.
         /// </summary>
         private UXEventHandlerOperationDocumentOutput Read160_Item(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = (checkType ? this.GetXsiType() : null);
-            bool flag = false;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
             if (isNullable) {
-                flag = this.ReadNull();
+                isNull = this.ReadNull();
             }
-            if (((checkType 
-                        && (xsiType != null)) 
-                        && (((object)(xsiType.Name) != (object)((object)(this.id164_Item))) 
-                        || ((object)(xsiType.Namespace) != (object)((object)(this.id820_Item)))))) {
+            if ((checkType && ((xsiType != null) 
+                        && (((object)xsiType.Name != (object)this.id164_Item) || ((object)xsiType.Namespace != (object)this.id820_Item))))) {
                 throw this.CreateUnknownTypeException(xsiType);
             }
-            if (flag) {
+            if (isNull) {
                 return null;
             }
             UXEventHandlerOperationDocumentOutput o = new UXEventHandlerOperationDocumentOutput();
-            // Slot 0 is PropertyBag, and slots 1 to 4 are id, name, groupId and typeCode.
-            bool[] paramsRead = new bool[5];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (((!paramsRead[1] 
-                            && ((object)(base.Reader.LocalName) == (object)((object)(this.id681_id)))) 
-                            && ((object)(base.Reader.NamespaceURI) == (object)((object)(this.id2_Item))))) {
-                    o.id = base.Reader.Value;
+            // Slot 0 is PropertyBag and slots 1 to 8 are the attributes, groupId and typeCode
+            // included.
+            bool[] paramsRead = new bool[9];
+            while (Reader.MoveToNextAttribute()) {
+                if (((!paramsRead[1] && ((object)Reader.LocalName == (object)this.id681_id)) 
+                            && ((object)Reader.NamespaceURI == (object)this.id2_Item))) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
                 else {
-                    if (((!paramsRead[2] 
-                                && ((object)(base.Reader.LocalName) == (object)((object)(this.id698_name)))) 
-                                && ((object)(base.Reader.NamespaceURI) == (object)((object)(this.id2_Item))))) {
-                        o.name = base.Reader.Value;
+                    if (((!paramsRead[2] && ((object)Reader.LocalName == (object)this.id3001_isOrphan)) 
+                                && ((object)Reader.NamespaceURI == (object)this.id2_Item))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                        o.isOrphanSpecified = true;
                         paramsRead[2] = true;
                     }
                     else {
-                        if (((!paramsRead[3] 
-                                    && ((object)(base.Reader.LocalName) == (object)((object)(this.id1091_groupId)))) 
-                                    && ((object)(base.Reader.NamespaceURI) == (object)((object)(this.id2_Item))))) {
-                            o.groupId = base.Reader.Value;
+                        if (((!paramsRead[3] && ((object)Reader.LocalName == (object)this.id698_name)) 
+                                    && ((object)Reader.NamespaceURI == (object)this.id2_Item))) {
+                            o.name = Reader.Value;
                             paramsRead[3] = true;
                         }
                         else {
-                            if (((!paramsRead[4] 
-                                        && ((object)(base.Reader.LocalName) == (object)((object)(this.id1092_typeCode)))) 
-                                        && ((object)(base.Reader.NamespaceURI) == (object)((object)(this.id2_Item))))) {
-                                o.typeCode = base.Reader.Value;
+                            if (((!paramsRead[4] && ((object)Reader.LocalName == (object)this.id3584_relevantForWorkProtect)) 
+                                        && ((object)Reader.NamespaceURI == (object)this.id2_Item))) {
+                                o.relevantForWorkProtect = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                                 paramsRead[4] = true;
                             }
                             else {
-                                if ((!base.IsXmlnsAttribute(base.Reader.Name))) {
-                                    base.UnknownNode(((object)(o)), ":id, :name, :groupId, :typeCode");
+                                if (((!paramsRead[5] && ((object)Reader.LocalName == (object)this.id3585_associatedBusinessAction)) 
+                                            && ((object)Reader.NamespaceURI == (object)this.id2_Item))) {
+                                    o.associatedBusinessAction = Reader.Value;
+                                    paramsRead[5] = true;
+                                }
+                                else {
+                                    if (((!paramsRead[6] && ((object)Reader.LocalName == (object)this.id3586_performClientSideKUTChecks)) 
+                                                && ((object)Reader.NamespaceURI == (object)this.id2_Item))) {
+                                        o.performClientSideKUTChecks = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                                        paramsRead[6] = true;
+                                    }
+                                    else {
+                                        if (((!paramsRead[7] && ((object)Reader.LocalName == (object)this.id1091_groupId)) 
+                                                    && ((object)Reader.NamespaceURI == (object)this.id2_Item))) {
+                                            o.groupId = Reader.Value;
+                                            paramsRead[7] = true;
+                                        }
+                                        else {
+                                            // typeCode is kept as the raw attribute text, with no
+                                            // conversion or check.
+                                            if (((!paramsRead[8] && ((object)Reader.LocalName == (object)this.id1092_typeCode)) 
+                                                        && ((object)Reader.NamespaceURI == (object)this.id2_Item))) {
+                                                o.typeCode = Reader.Value;
+                                                paramsRead[8] = true;
+                                            }
+                                            else {
+                                                // Apart from namespace declarations, every unlisted
+                                                // attribute is reported.
+                                                if ((IsXmlnsAttribute(Reader.Name) == false)) {
+                                                    UnknownNode(((object)(o)), ":id, :isOrphan, :name, :relevantForWorkProtect, :associatedBusinessAction, :performClientSideKUTChecks, :groupId, :typeCode");
+                                                }
+                                            }
+                                        }
+                                    }
                                 }
                             }
                         }
                     }
                 }
             }
-            // The reader must be on the element before the empty-element test.
-            base.Reader.MoveToElement();
-            // A self-closing output step returns here.
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
+            Reader.MoveToElement();
+            // A self-closing element returns right away, with attributes only.
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations15 = 0;
-            // The snapshot guards against a loop that makes no progress.
-            int readerCount15 = base.ReaderCount;
-            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    // A second PropertyBag is reported as unknown.
-                    if (((!paramsRead[0] 
-                                && ((object)(base.Reader.LocalName) == (object)((object)(this.id742_PropertyBag)))) 
-                                && ((object)(base.Reader.NamespaceURI) == (object)((object)(this.id743_Item))))) {
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations14 = 0;
+            int readerCount14 = ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // Only the first PropertyBag is taken. Later ones, and any other child, go to
+                    // UnknownNode.
+                    if (((!paramsRead[0] && ((object)Reader.LocalName == (object)this.id742_PropertyBag)) 
+                                && ((object)Reader.NamespaceURI == (object)this.id743_Item))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        base.UnknownNode(((object)(o)), "http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    base.UnknownNode(((object)(o)), "http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations15, ref readerCount15);
+                Reader.MoveToContent();
+                // This stops the loop when a pass leaves the reader where it was.
+                this.CheckReaderCount(ref whileIterations14, ref readerCount14);
             }
-            // This consumes the output step's end tag.
-            base.ReadEndElement();
+            ReadEndElement();
             return o;
         }
         

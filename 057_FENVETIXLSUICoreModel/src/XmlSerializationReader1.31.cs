@@ -10,113 +10,113 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// and the element carries xsi:nil.
         /// </summary>
         private UXEventHandlerOperationCreateSupportRequest Read175_Item(bool isNullable, bool checkType) {
-            // Read xsi:type before ReadNull and before the attribute loop, while the reader is
-            // still on the start element.
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
             if (isNullable) {
                 isNull = this.ReadNull();
             }
-
-            if (checkType)
-            {
-                // A missing xsi:type is accepted as the declared type. Only an explicit, different
-                // type is rejected.
-                if ((object) xsiType == null)
-                {
-                }
-                else
-                {
-                    // Reference comparison is intended: the reader's names are atomized in its
-                    // NameTable, and the id fields hold the same atomized strings. A string that
-                    // is equal but not atomized would never match here.
-                    if ((((object) xsiType.Name != (object) this.id160_Item) 
-                                || ((object) xsiType.Namespace != (object) this.id820_Item))) {
-                        throw this.CreateUnknownTypeException(xsiType);
-                    }
-                }
+            if (((checkType && (xsiType != null)) 
+                        && (((object)(xsiType.Name) != (object)(this.id160_Item)) 
+                        || ((object)(xsiType.Namespace) != (object)(this.id820_Item))))) {
+                throw this.CreateUnknownTypeException(xsiType);
             }
-            // The type check runs even for a nil element, so a nil element with a foreign xsi:type
-            // still throws.
             if (isNull) {
                 return null;
             }
-            UXEventHandlerOperationCreateSupportRequest result = new UXEventHandlerOperationCreateSupportRequest();
-            // Slot 0 tracks the PropertyBag child, and slots 1 and 2 track the id and name
-            // attributes. Each slot lets its member be taken only once, so a repeated attribute or
-            // a second PropertyBag goes to UnknownNode instead of overwriting the first.
-            bool[] paramsRead = new bool[3];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] 
-                            && ((object) this.Reader.LocalName == (object) this.id681_id) 
-                            && ((object) this.Reader.NamespaceURI == (object) this.id2_Item)) {
-                    result.id = this.Reader.Value;
+            UXEventHandlerOperationCreateSupportRequest o = new UXEventHandlerOperationCreateSupportRequest();
+            // Slot 0 is PropertyBag, and slots 1 to 6 are the attributes.
+            bool[] paramsRead = new bool[7];
+            // Read all the attributes
+            while (Reader.MoveToNextAttribute()) {
+                if (((!paramsRead[1] 
+                            && ((object)(Reader.LocalName) == (object)(this.id681_id)))
+                            && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
                 else {
-                    if (!paramsRead[2] 
-                                && ((object) this.Reader.LocalName == (object) this.id698_name) 
-                                && ((object) this.Reader.NamespaceURI == (object) this.id2_Item)) {
-                        result.name = this.Reader.Value;
+                    if (((!paramsRead[2] 
+                                && ((object)(Reader.LocalName) == (object)(this.id3001_isOrphan)))
+                                && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                        // isOrphanSpecified is set only when the attribute is present.
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                        o.isOrphanSpecified = true;
                         paramsRead[2] = true;
                     }
                     else {
-                        // xmlns declarations show up as attributes but are not data, so they are
-                        // not reported.
-                        if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                            // UnknownNode reports the node through the serializer's unknown-node
-                            // handling and does not throw. The string lists the expected names for
-                            // that report.
-                            this.UnknownNode(((object) (result)), ":id, :name");
+                        if (((!paramsRead[3] 
+                                    && ((object)(Reader.LocalName) == (object)(this.id698_name)))
+                                    && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                            o.name = Reader.Value;
+                            paramsRead[3] = true;
+                        }
+                        else {
+                            if (((!paramsRead[4] 
+                                        && ((object)(Reader.LocalName) == (object)(this.id3584_relevantForWorkProtect)))
+                                        && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                                o.relevantForWorkProtect = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                                paramsRead[4] = true;
+                            }
+                            else {
+                                if (((!paramsRead[5] 
+                                            && ((object)(Reader.LocalName) == (object)(this.id3585_associatedBusinessAction)))
+                                            && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                                    o.associatedBusinessAction = Reader.Value;
+                                    paramsRead[5] = true;
+                                }
+                                else {
+                                    if (((!paramsRead[6] 
+                                                && ((object)(Reader.LocalName) == (object)(this.id3586_performClientSideKUTChecks)))
+                                                && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                                        o.performClientSideKUTChecks = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                                        paramsRead[6] = true;
+                                    }
+                                    else {
+                                        // Every attribute beyond the common six, except xmlns
+                                        // declarations, is reported as unknown.
+                                        if (!this.IsXmlnsAttribute(Reader.Name)) {
+                                            this.UnknownNode(((object)(o)), ":id, :isOrphan, :name, :relevantForWorkProtect, :associatedBusinessAction, :performClientSideKUTChecks");
+                                        }
+                                    }
+                                }
+                            }
                         }
                     }
                 }
             }
-            // The attribute loop leaves the reader on the last attribute. It has to return to the
-            // element before IsEmptyElement can be checked and before content is read.
-            this.Reader.MoveToElement();
-            // A self-closing element has no end tag. Skip consumes it, and ReadEndElement must not
-            // be called.
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
-                return result;
+            Reader.MoveToElement();
+            // An empty element returns the object with only its attributes set.
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
             }
-            this.Reader.ReadStartElement();
-            // MoveToContent skips whitespace, comments and processing instructions, so the loop
-            // only sees elements, text or the end tag.
-            this.Reader.MoveToContent();
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
             int whileIterations6 = 0;
-            // CheckReaderCount compares these counters on every pass and throws if the reader
-            // stops advancing. This keeps malformed input from looping forever.
-            int readerCount6 = this.ReaderCount;
-            // None means the input ended before the end tag. The loop stops there instead of
-            // spinning, and ReadEndElement then reports the truncation.
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (!paramsRead[0] 
-                                && ((object) this.Reader.LocalName == (object) this.id742_PropertyBag) 
-                                && ((object) this.Reader.NamespaceURI == (object) this.id743_Item)) {
-                        // PropertyBag lives in a different namespace (id743_Item) from the step's
-                        // own children (id820_Item), and both parts of the name must match.
-                        result.PropertyBag = this.Read596_PropertyBagType(false, true);
+            int readerCount6 = ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // A second PropertyBag or any other child goes to UnknownNode.
+                    if (((!paramsRead[0] 
+                                && ((object)(Reader.LocalName) == (object)(this.id742_PropertyBag)))
+                                && ((object)(Reader.NamespaceURI) == (object)(this.id743_Item)))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        this.UnknownNode(((object) (result)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    // Text or CDATA directly inside the element is not part of the model and is
-                    // reported like an unknown element.
-                    this.UnknownNode(((object) (result)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations6, ref readerCount6);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations6, ref readerCount6);
             }
-            // Consumes the closing tag so the caller resumes at the next sibling.
-            this.ReadEndElement();
-            return result;
+            // This consumes the support request's end tag.
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>
@@ -526,68 +526,72 @@ namespace FENVETIX.LS.UI.Core.Model {
             if (isNullable) {
                 isNull = this.ReadNull();
             }
-
-            if (checkType)
-            {
-                if ((object) xsiType == null)
-                {
-                }
-                else
-                {
-                    // Only UXActionParameter itself is accepted as xsi:type. No derived types are
-                    // dispatched here.
-                    if ((((object) xsiType.Name != (object) this.id156_UXActionParameter) 
-                                || ((object) xsiType.Namespace != (object) this.id820_Item))) {
-                        throw this.CreateUnknownTypeException(xsiType);
-                    }
+            if (checkType) {
+                if (!((xsiType == null) 
+                            || (((object)(xsiType.Name) == (object)(this.id156_UXActionParameter)) 
+                            && ((object)(xsiType.Namespace) == (object)(this.id820_Item))))) {
+                    throw this.CreateUnknownTypeException(xsiType);
                 }
             }
-            if (isNull) {
+            if ((isNull == true)) {
                 return null;
             }
-            UXActionParameter result = new UXActionParameter();
-            // Slot 0 is PropertyBag, and slots 1 to 5 are the five attributes.
-            bool[] paramsRead = new bool[6];
+            FENVETIX.LS.UI.Core.Model.UXActionParameter o = new FENVETIX.LS.UI.Core.Model.UXActionParameter();
+            // Slot 0 is the PropertyBag child. Slots 1 to 7 are id, isOrphan, name, constant,
+            // bind, bindList and ocmBind, in that order.
+            bool[] paramsRead = new bool[8];
             while (this.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] 
-                            && ((object) this.Reader.LocalName == (object) this.id681_id) 
-                            && ((object) this.Reader.NamespaceURI == (object) this.id2_Item)) {
-                    result.id = this.Reader.Value;
+                if ((!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
                 else {
-                    if (!paramsRead[2] 
-                                && ((object) this.Reader.LocalName == (object) this.id698_name) 
-                                && ((object) this.Reader.NamespaceURI == (object) this.id2_Item)) {
-                        result.name = this.Reader.Value;
+                    if ((!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        // Keeps "not given" distinguishable from false for isOrphan.
+                        o.isOrphanSpecified = true;
                         paramsRead[2] = true;
                     }
                     else {
-                        if (!paramsRead[3] 
-                                    && ((object) this.Reader.LocalName == (object) this.id965_constant) 
-                                    && ((object) this.Reader.NamespaceURI == (object) this.id2_Item)) {
-                            // The value is stored as raw text. No conversion or trimming takes
-                            // place.
-                            result.constant = this.Reader.Value;
+                        if ((!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id698_name)) 
+                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                            // String attributes are stored verbatim, including whitespace. Only
+                            // isOrphan is converted, so constant, bind, bindList and ocmBind can
+                            // hold any text, including empty.
+                            o.name = this.Reader.Value;
                             paramsRead[3] = true;
                         }
                         else {
-                            if (!paramsRead[4] 
-                                        && ((object) this.Reader.LocalName == (object) this.id964_bind) 
-                                        && ((object) this.Reader.NamespaceURI == (object) this.id2_Item)) {
-                                result.bind = this.Reader.Value;
+                            if ((!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(this.id965_constant)) 
+                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                                o.constant = this.Reader.Value;
                                 paramsRead[4] = true;
                             }
                             else {
-                                if (!paramsRead[5] 
-                                            && ((object) this.Reader.LocalName == (object) this.id1018_bindList) 
-                                            && ((object) this.Reader.NamespaceURI == (object) this.id2_Item)) {
-                                    result.bindList = this.Reader.Value;
+                                if ((!paramsRead[5] && ((object)(this.Reader.LocalName) == (object)(this.id964_bind)) 
+                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                                    o.bind = this.Reader.Value;
                                     paramsRead[5] = true;
                                 }
                                 else {
-                                    if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                                        this.UnknownNode(((object) (result)), ":id, :name, :constant, :bind, :bindList");
+                                    if ((!paramsRead[6] && ((object)(this.Reader.LocalName) == (object)(this.id1018_bindList)) 
+                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                                        o.bindList = this.Reader.Value;
+                                        paramsRead[6] = true;
+                                    }
+                                    else {
+                                        if ((!paramsRead[7] && ((object)(this.Reader.LocalName) == (object)(this.id4008_ocmBind)) 
+                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                                            o.ocmBind = this.Reader.Value;
+                                            paramsRead[7] = true;
+                                        }
+                                        else {
+                                            if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                                                this.UnknownNode(((object)(o)), ":id, :isOrphan, :name, :constant, :bind, :bindList, :ocmBind");
+                                            }
+                                        }
                                     }
                                 }
                             }
@@ -595,40 +599,43 @@ namespace FENVETIX.LS.UI.Core.Model {
                     }
                 }
             }
-            // Leaves the attributes so IsEmptyElement reflects the element.
+            // Return to the element before testing for emptiness, because the attribute loop ends
+            // on an attribute node.
             this.Reader.MoveToElement();
             if (this.Reader.IsEmptyElement) {
+                // An empty element yields a parameter with only its attributes filled and
+                // PropertyBag left unset.
                 this.Reader.Skip();
-                return result;
+                return o;
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations9 = 0;
-            int readerCount9 = this.ReaderCount;
+            int whileIterations92 = 0;
+            int readerCount92 = this.ReaderCount;
             while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
                         && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
                 if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (!paramsRead[0] 
-                                && ((object) this.Reader.LocalName == (object) this.id742_PropertyBag) 
-                                && ((object) this.Reader.NamespaceURI == (object) this.id743_Item)) {
-                        // Only the first PropertyBag is kept. A later one fails the flag test and
-                        // is reported.
-                        result.PropertyBag = this.Read596_PropertyBagType(false, true);
+                    if ((!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        this.UnknownNode(((object) (result)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        // A second PropertyBag, or any other child, is reported rather than read,
+                        // so the first PropertyBag is kept.
+                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    this.UnknownNode(((object) (result)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
                 this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations9, ref readerCount9);
+                // Throws if the loop body made no progress, so malformed content cannot loop
+                // forever.
+                this.CheckReaderCount(ref whileIterations92, ref readerCount92);
             }
-            // Consumes the end tag. A truncated document fails here.
             this.ReadEndElement();
-            return result;
+            return o;
         }
         
         private UXBoActionType Read155_UXBoActionType(string s) {
@@ -982,112 +989,93 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// file.
         /// </summary>
         private FlexBaseAnchorType Read83_FlexBaseAnchorType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
-            bool isNull = false;
-            if (isNullable) {
-                isNull = this.ReadNull();
-            }
-            if (checkType) {
-                if ((xsiType == null)) {
-                }
-                else {
-                    // Any xsi:type other than the base type is rejected except the one derived
-                    // type below.
-                    if ((((object) xsiType.Name != (object) this.id84_FlexBaseAnchorType) 
-                                || ((object) xsiType.Namespace != (object) this.id634_Item))) {
-                        if ((((object) xsiType.Name == (object) this.id87_FlexStableAnchorType) 
-                                    && ((object) xsiType.Namespace == (object) this.id634_Item))) {
-                            // Passes checkType false because the type is already settled.
-                            // isNullable is passed on, so the nil handling happens there and the
-                            // method returns before reaching the base-type path.
-                            return this.Read82_FlexStableAnchorType(isNullable, false);
-                        }
-                        // Any other derived or foreign type throws, so a new anchor subtype needs
-                        // its own branch here.
-                        throw this.CreateUnknownTypeException(xsiType);
-                    }
-                }
-            }
-            if (isNull) {
-                return null;
-            }
-            FlexBaseAnchorType result = new FlexBaseAnchorType();
-            // Created up front, so an anchor with no TargetFile children gets an empty list.
-            if ((result.TargetFile == null)) {
-                result.TargetFile = new System.Collections.Generic.List<FlexTargetFileType>();
-            }
-            System.Collections.Generic.List<FlexTargetFileType> arrayOfTargetFiles = ((System.Collections.Generic.List<FlexTargetFileType>)(result.TargetFile));
-            // Slot 1 is type, slot 2 is xrepPath and slot 3 is release. Slot 0 is never used
-            // because there is no PropertyBag here.
-            bool[] paramsRead = new bool[4];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] 
-                            && ((object) this.Reader.LocalName == (object) this.id686_type) 
-                            && ((object) this.Reader.NamespaceURI == (object) this.id2_Item)) {
-                    // The anchor type string is converted by Read81_FlexAnchorEnumType.
-                    result.type = this.Read81_FlexAnchorEnumType(this.Reader.Value);
-                    paramsRead[1] = true;
-                }
-                else {
-                    if (!paramsRead[2] 
-                                && ((object) this.Reader.LocalName == (object) this.id757_xrepPath) 
-                                && ((object) this.Reader.NamespaceURI == (object) this.id2_Item)) {
-                        result.xrepPath = this.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (!paramsRead[3] 
-                                    && ((object) this.Reader.LocalName == (object) this.id1128_release) 
-                                    && ((object) this.Reader.NamespaceURI == (object) this.id2_Item)) {
-                            result.release = this.Reader.Value;
-                            paramsRead[3] = true;
-                        }
-                        else {
-                            if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                                this.UnknownNode(((object) (result)), ":type, :xrepPath, :release");
-                            }
-                        }
-                    }
-                }
-            }
-            // Must leave the attributes before the emptiness test.
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
-                return result;
-            }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations12 = 0;
-            int readerCount12 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    // TargetFile is matched in the anchor namespace (id634_Item). Each occurrence
-                    // is appended in document order.
-                    if (((object) this.Reader.LocalName == (object) this.id835_TargetFile) 
-                                && ((object) this.Reader.NamespaceURI == (object) this.id634_Item)) {
-                        if ((arrayOfTargetFiles == null)) {
-                            this.Reader.Skip();
-                        }
-                        else {
-                            arrayOfTargetFiles.Add(this.Read80_FlexTargetFileType(false, true));
-                        }
-                    }
-                    else {
-                        this.UnknownNode(((object) (result)), "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:TargetFile");
-                    }
-                }
-                else {
-                    this.UnknownNode(((object) (result)), "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:TargetFile");
-                }
-                this.Reader.MoveToContent();
-                // Throws if the reader did not advance in this pass.
-                this.CheckReaderCount(ref whileIterations12, ref readerCount12);
-            }
-            // Consumes the anchor's end tag so the caller's loop resumes at the next sibling.
-            this.ReadEndElement();
-            return result;
-        }
+			System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+			bool isNull = false;
+			if (isNullable) isNull = ReadNull();
+			if (checkType) {
+				if (xsiType != null) { 
+					if (((object) xsiType.Name != (object)id84_FlexBaseAnchorType || (object) xsiType.Namespace != (object)id634_Item)) {
+						// checkType is passed as false because the type has already been decided.
+						// Checking it again would reject the subtype against its own expected
+						// name.
+						if (((object) xsiType.Name == (object)id87_FlexStableAnchorType && (object) xsiType.Namespace == (object)id634_Item)) return Read82_FlexStableAnchorType(isNullable, false);
+						throw CreateUnknownTypeException(xsiType);
+					}
+				} 
+			} 
+
+			if (isNull) return null;
+			FlexBaseAnchorType o = new FlexBaseAnchorType();
+			// TargetFile is created before reading, so an anchor with no TargetFile children holds
+			// an empty list.
+			if (o.TargetFile == null) o.TargetFile = new System.Collections.Generic.List<FlexTargetFileType>();
+			System.Collections.Generic.List<FlexTargetFileType> a_7 = o.TargetFile;
+			// Slot 1 is never set, because TargetFile repeats without a flag.
+			bool[] paramsRead = new bool[8];
+			while (Reader.MoveToNextAttribute()) {
+				// The type attribute goes through Read25, so an unlisted anchor kind throws
+				// instead of defaulting.
+				if (!paramsRead[3] && ((object) Reader.LocalName == (object)id686_type && (object) Reader.NamespaceURI == (object)id2_Item)) {
+					o.type = Read81_FlexAnchorEnumType(Reader.Value);
+					paramsRead[3] = true; // type
+				}
+				else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id757_xrepPath && (object) Reader.NamespaceURI == (object)id2_Item)) {
+					o.xrepPath = Reader.Value;
+					paramsRead[4] = true; // xrepPath
+				}
+				else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id1128_release && (object) Reader.NamespaceURI == (object)id2_Item)) {
+					o.release = Reader.Value;
+					paramsRead[5] = true; // release
+				}
+				else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id3834_embeddedContext && (object) Reader.NamespaceURI == (object)id2_Item)) {
+					o.embeddedContext = Reader.Value;
+					paramsRead[6] = true; // embeddedContext
+				}
+				else if (!paramsRead[7] && ((object) Reader.LocalName == (object)id3835_originalAnchorPath && (object) Reader.NamespaceURI == (object)id2_Item)) {
+					o.originalAnchorPath = Reader.Value;
+					paramsRead[7] = true; // originalAnchorPath
+				}
+				else if (!IsXmlnsAttribute(Reader.Name)) {
+					UnknownNode((object)o, ":type, :xrepPath, :release, :embeddedContext, :originalAnchorPath");
+				}
+			}
+			Reader.MoveToElement();
+			if (Reader.IsEmptyElement) {
+				Reader.Skip();
+				return o;
+			}
+			Reader.ReadStartElement();
+			Reader.MoveToContent();
+			int whileIterations27 = 0;
+			int readerCount27 = ReaderCount;
+			while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+				if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+					// Unlike the navigation readers, all children here, including PropertyBag, are
+					// matched in the same namespace that the type check uses.
+					if (!paramsRead[0] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id634_Item)) {
+						o.PropertyBag = Read596_PropertyBagType(false, true);
+						paramsRead[0] = true;
+					}
+					else if ((object) Reader.LocalName == (object)id835_TargetFile && (object) Reader.NamespaceURI == (object)id634_Item) {
+						if (a_7 == null) Reader.Skip(); else a_7.Add(Read80_FlexTargetFileType(false, true));
+					}
+					else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id998_Description && (object) Reader.NamespaceURI == (object)id634_Item)) {
+						o.Description = Read67_DependentPropertyType(false, true);
+						paramsRead[2] = true;
+					}
+					else {
+						UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:TargetFile, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:Description");
+					}
+				}
+				else {
+					UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:TargetFile, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:Description");
+				}
+				Reader.MoveToContent();
+				CheckReaderCount(ref whileIterations27, ref readerCount27);
+			}
+
+			ReadEndElement();
+			return o;
+		}
     }
 }

@@ -413,159 +413,235 @@ namespace FENVETIX.LS.UI.Core.Model {
         private FENVETIX.LS.UI.Core.Model.QuickLinkGroupType Read386_QuickLinkGroupType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-        
-            if (checkType)
-            {
-                if (xsiType == null || (((object)xsiType.Name == (object)this.id429_QuickLinkGroupType) && ((object)xsiType.Namespace == (object)this.id768_Item))) {}
-                else
-                    throw this.CreateUnknownTypeException(xsiType);
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-        
-            if (isNull) return null;
-            FENVETIX.LS.UI.Core.Model.QuickLinkGroupType a0 = new FENVETIX.LS.UI.Core.Model.QuickLinkGroupType();
-            // Link always ends up non-null, so a group without links gives an empty list, not
-            // null.
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.LinkType> a1_Link = a0.Link; if ((object)(a1_Link) == null) a0.Link = a1_Link = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.LinkType>();
-            bool[] paramsRead = new bool[8];
+            // A group with an xsi:type other than QuickLinkGroupType in the expected namespace
+            // throws.
+            if ((checkType && (xsiType != null))) {
+                if (((object)(xsiType.Name) != (object)(this.id429_QuickLinkGroupType))
+                            || ((object)(xsiType.Namespace) != (object)(this.id768_Item))) {
+                    throw this.CreateUnknownTypeException(xsiType);
+                }
+            }
+            if (isNull) {
+                return null;
+            }
+            FENVETIX.LS.UI.Core.Model.QuickLinkGroupType o = new FENVETIX.LS.UI.Core.Model.QuickLinkGroupType();
+            // The Link list is pre-created so that a group with no Link children has an empty
+            // list, never a null one.
+            if ((o.Link == null)) {
+                o.Link = new System.Collections.Generic.List<LinkType>();
+            }
+            System.Collections.Generic.List<LinkType> a_0_0_loc_1 = o.Link;
+            // There are nine member slots. Slot 4 belongs to the repeatable Link list, so it is
+            // never set.
+            bool[] paramsRead = new bool[9];
             while (this.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)this.Reader.LocalName == (object)this.id681_id) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    a0.id = this.Reader.Value;
+                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[5] && ((object)this.Reader.LocalName == (object)this.id1134_onTitleClick) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    a0.onTitleClick = this.Reader.Value;
-                    paramsRead[5] = true;
-                }
-                else if (!paramsRead[6] && ((object)this.Reader.LocalName == (object)this.id1135_persHidden) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0" after
-                    // trimming whitespace. Any other value throws a FormatException and stops the
-                    // read.
-                    a0.persHidden = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                    // persHiddenSpecified records whether the attribute was present, so that an
-                    // absent flag can be told apart from an explicit false.
-                    a0.persHiddenSpecified = true;
-                    paramsRead[6] = true;
-                }
-                else if (!paramsRead[7] && ((object)this.Reader.LocalName == (object)this.id1136_wocpersHidden) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    // wocpersHidden has no Specified flag to set, so an absent attribute cannot be
-                    // told apart from false.
-                    a0.wocpersHidden = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                    paramsRead[7] = true;
-                }
-                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                    UnknownNode((object)a0, ":id, :onTitleClick, :persHidden, :wocpersHidden");
+                else {
+                    if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
+                    }
+                    else {
+                        // onTitleClick is kept as raw text, and no conversion is applied to it.
+                        if (!paramsRead[6] && ((object)(this.Reader.LocalName) == (object)(this.id1134_onTitleClick)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                            o.onTitleClick = this.Reader.Value;
+                            paramsRead[6] = true;
+                        }
+                        else {
+                            // wocpersHidden has no Specified flag, so absence reads as false.
+                            if (!paramsRead[7] && ((object)(this.Reader.LocalName) == (object)(this.id1136_wocpersHidden)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                o.wocpersHidden = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                paramsRead[7] = true;
+                            }
+                            else {
+                                if (!paramsRead[8] && ((object)(this.Reader.LocalName) == (object)(this.id1135_persHidden)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                    // Unlike in the pane types, persHidden here records
+                                    // persHiddenSpecified. A group can therefore tell an absent
+                                    // value from an explicit false.
+                                    o.persHidden = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                    o.persHiddenSpecified = true;
+                                    paramsRead[8] = true;
+                                }
+                                else {
+                                    // Namespace declarations are skipped. Every other unmatched or
+                                    // repeated attribute is reported.
+                                    if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                                        this.UnknownNode(((object)(o)), ":id, :isOrphan, :onTitleClick, :wocpersHidden, :persHidden");
+                                    }
+                                }
+                            }
+                        }
+                    }
                 }
             }
-
             this.Reader.MoveToElement();
+            // A self-closing group returns with its attributes and an empty Link list.
             if (this.Reader.IsEmptyElement) {
                 this.Reader.Skip();
-                return a0;
+                return o;
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations73 = 0;
-            int readerCount73 = this.ReaderCount;
-            while (this.Reader.NodeType != System.Xml.XmlNodeType.EndElement && this.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (this.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    // PropertyBag belongs to the base namespace, while the other children belong
-                    // to uxview. A PropertyBag in the wrong namespace is reported as unknown.
-                    if (!paramsRead[0] && ((object)this.Reader.LocalName == (object)this.id742_PropertyBag) && ((object)this.Reader.NamespaceURI == (object)this.id743_Item)) {
-                        a0.PropertyBag = Read596_PropertyBagType(false, true);
+            int whileIterations = 0;
+            // Snapshot for CheckReaderCount's no-progress detection in the loop below.
+            int readerCount = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (!paramsRead[2] && ((object)this.Reader.LocalName == (object)this.id915_Title) && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                        a0.Title = Read67_DependentPropertyType(false, true);
-                        paramsRead[2] = true;
+                    else {
+                        if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id915_Title)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                            o.Title = this.Read67_DependentPropertyType(false, true);
+                            paramsRead[3] = true;
+                        }
+                        else {
+                            // Link has no paramsRead guard. Every Link child is appended in
+                            // document order.
+                            if (((object)(this.Reader.LocalName) == (object)(this.id1137_Link)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                                if ((a_0_0_loc_1 == null)) {
+                                    this.Reader.Skip();
+                                }
+                                else {
+                                    a_0_0_loc_1.Add(this.Read329_LinkType(false, true));
+                                }
+                            }
+                            else {
+                                // LoadRules is single-valued. A second LoadRules element is
+                                // reported as unknown, not merged.
+                                if (!paramsRead[5] && ((object)(this.Reader.LocalName) == (object)(this.id1138_LoadRules)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                                    o.LoadRules = this.Read188_LoadRulesType(false, true);
+                                    paramsRead[5] = true;
+                                }
+                                else {
+                                    // Elements that are unknown or repeated where single are
+                                    // reported and skipped.
+                                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Title, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LoadRules");
+                                }
+                            }
+                        }
                     }
-                    else if (((object)this.Reader.LocalName == (object)this.id1137_Link) && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                        // Links accumulate in document order with no duplicate check. Two links
-                        // with the same id are both kept.
-                        if ((object)(a1_Link) == null) this.Reader.Skip(); else a1_Link.Add(Read329_LinkType(false, true));
-                    }
-                    else if (!paramsRead[4] && ((object)this.Reader.LocalName == (object)this.id1138_LoadRules) && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                        a0.LoadRules = Read188_LoadRulesType(false, true);
-                        paramsRead[4] = true;
-                    }
-                    else UnknownNode((object)a0, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Title, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LoadRules");
                 }
                 else {
-                    UnknownNode((object)a0, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Title, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LoadRules");
+                    // Text or other non-element content inside a group is reported the same way.
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Title, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LoadRules");
                 }
-
                 this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations73, ref readerCount73);
+                this.CheckReaderCount(ref whileIterations, ref readerCount);
             }
-
+            // Consumes the group's end tag.
             this.ReadEndElement();
-
-            return a0;
+            return o;
         }
         
         /// <remarks/>
         private FENVETIX.LS.UI.Core.Model.LoadRulesType Read188_LoadRulesType(bool isNullable, bool checkType) {
+            // xsi:type is optional. When it is absent the declared type is assumed. When it is
+            // present, it must name exactly this type in this namespace. Any other value throws,
+            // so documents cannot substitute a different type here.
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
+            // Only when isNullable is true is xsi:nil honoured. The nested reads in this class all
+            // pass false, so nil on those child elements is not turned into null.
             if (isNullable) isNull = this.ReadNull();
-        
-            if (checkType)
-            {
-                if (xsiType == null || (((object)xsiType.Name == (object)this.id198_LoadRulesType) && ((object)xsiType.Namespace == (object)this.id820_Item))) {}
-                else
+            if (checkType) {
+            if (((object)xsiType == null)) {
+            }
+            else
+            if ((((object)xsiType.Name == (object)this.id198_LoadRulesType) && ((object)xsiType.Namespace == (object)this.id820_Item))) {
+            }
+            else {
+                    // Reached only when checkType is true and the document names some other
+                    // xsi:type.
                     throw this.CreateUnknownTypeException(xsiType);
             }
-        
+            }
+            // The nil check comes after the type check, so a nil element with a foreign xsi:type
+            // still throws rather than returning null.
             if (isNull) return null;
-            FENVETIX.LS.UI.Core.Model.LoadRulesType a0 = new FENVETIX.LS.UI.Core.Model.LoadRulesType();
-            // The LoadRule list is created up front, so an empty or self-closing LoadRules element
-            // still yields an empty list.
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.LoadRuleType> a1_LoadRule = a0.LoadRule; if ((object)(a1_LoadRule) == null) a0.LoadRule = a1_LoadRule = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.LoadRuleType>();
-            bool[] paramsRead = new bool[3];
+            LoadRulesType o = new LoadRulesType();
+            // The list is created before anything is read. A LoadRules element with no LoadRule
+            // children therefore yields an empty list, never a null one.
+            if (((LoadRulesType)o).LoadRule == null) ((LoadRulesType)o).LoadRule = new System.Collections.Generic.List<LoadRuleType>();
+            System.Collections.Generic.List<LoadRuleType> a_0_0 = ((LoadRulesType)o).LoadRule;
+            // Four slots, of which 0 to 2 are used: 0 for PropertyBag, 1 for id and 2 for
+            // isOrphan.
+            bool[] paramsRead = new bool[4];
             while (this.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)this.Reader.LocalName == (object)this.id681_id) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    a0.id = this.Reader.Value;
+                // Names are compared by reference, not by string contents. This works only because
+                // the reader's name table atomizes LocalName and NamespaceURI, and the id* fields
+                // were added to that same table. A string built anywhere else would never match,
+                // even with equal text.
+                if (!paramsRead[1] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id681_id) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LoadRulesType)o).id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                    UnknownNode((object)a0, ":id");
+                else if (!paramsRead[2] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3001_isOrphan) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LoadRulesType)o).isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    ((LoadRulesType)o).isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!this.IsXmlnsAttribute(((System.Xml.XmlReader)this.Reader).Name)) {
+                    // Unrecognised attributes are reported, not rejected. The string lists the
+                    // expected names for the UnknownNode handler and does not restrict what is
+                    // accepted. Namespace declarations are excluded, because every element may
+                    // carry them.
+                    this.UnknownNode((object)o, ":id, :isOrphan");
                 }
             }
-
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
+            ((System.Xml.XmlReader)this.Reader).MoveToElement();
+            // A self-closing element has no end tag. Skip consumes it, and ReadEndElement must not
+            // be called, or it would consume the parent's end tag.
+            if (((System.Xml.XmlReader)this.Reader).IsEmptyElement) {
                 this.Reader.Skip();
-                return a0;
+                return o;
             }
             this.Reader.ReadStartElement();
+            // MoveToContent skips whitespace, comments and processing instructions, so the loop
+            // only ever sees elements, text or the closing tag.
             this.Reader.MoveToContent();
-            int whileIterations75 = 0;
-            int readerCount75 = this.ReaderCount;
-            while (this.Reader.NodeType != System.Xml.XmlNodeType.EndElement && this.Reader.NodeType != System.Xml.XmlNodeType.None) {
+            int whileIterations0 = 0;
+            int readerCount0 = base.ReaderCount;
+            // The loop also stops at None, which is end of input. For a truncated document,
+            // ReadEndElement below then fails instead of the loop spinning forever.
+            while ((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement)&&(this.Reader.NodeType != System.Xml.XmlNodeType.None)) {
                 if (this.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object)this.Reader.LocalName == (object)this.id742_PropertyBag) && ((object)this.Reader.NamespaceURI == (object)this.id743_Item)) {
-                        a0.PropertyBag = Read596_PropertyBagType(false, true);
+                    if (!paramsRead[0] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id742_PropertyBag) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id743_Item)) {
+                        ((LoadRulesType)o).PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (((object)this.Reader.LocalName == (object)this.id1139_LoadRule) && ((object)this.Reader.NamespaceURI == (object)this.id820_Item)) {
-                        // Every LoadRule element is appended in document order. Repeated rules are
-                        // not merged.
-                        if ((object)(a1_LoadRule) == null) this.Reader.Skip(); else a1_LoadRule.Add(Read187_LoadRuleType(false, true));
+                    else if (((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1139_LoadRule) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id820_Item)) {
+                        if (((object)a_0_0) == null) this.Reader.Skip(); else a_0_0.Add(Read187_LoadRuleType(false, true));
                     }
-                    else
-                        UnknownNode((object)a0, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:LoadRule");
+                    else {
+                        // Child elements are matched on local name and namespace together. A
+                        // PropertyBag or LoadRule in any other namespace is treated as unknown.
+                        this.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:LoadRule");
+                    }
                 }
                 else {
-                    UnknownNode((object)a0, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:LoadRule");
+                    this.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:LoadRule");
                 }
-
+                // Moves past insignificant nodes left after the child reader returned, so the loop
+                // condition tests real content.
                 this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations75, ref readerCount75);
+                // Compares the reader position with the previous iteration to detect a pass that
+                // consumed nothing. Without it, a node that no branch advances past would loop
+                // endlessly.
+                base.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-
-            this.ReadEndElement();
-
-            return a0;
+            // Consumes this element's end tag, leaving the reader on the node that follows, which
+            // is what the caller's loop expects.
+            ReadEndElement();
+            return o;
         }
         
         /// <remarks/>
@@ -573,62 +649,71 @@ namespace FENVETIX.LS.UI.Core.Model {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
             if (isNullable) isNull = this.ReadNull();
-        
-            if (checkType)
-            {
-                if (xsiType == null || (((object)xsiType.Name == (object)this.id199_LoadRuleType) && ((object)xsiType.Namespace == (object)this.id820_Item))) {}
-                else
+            if (checkType) {
+            if (((object)xsiType == null)) {
+            }
+            else
+            if ((((object)xsiType.Name == (object)this.id199_LoadRuleType) && ((object)xsiType.Namespace == (object)this.id820_Item))) {
+            }
+            else {
                     throw this.CreateUnknownTypeException(xsiType);
             }
-        
+            }
             if (isNull) return null;
-            FENVETIX.LS.UI.Core.Model.LoadRuleType a0 = new FENVETIX.LS.UI.Core.Model.LoadRuleType();
-            bool[] paramsRead = new bool[3];
+            LoadRuleType o = new LoadRuleType();
+            // Four slots: 0 for PropertyBag, then 1 to 3 for id, isOrphan and value.
+            bool[] paramsRead = new bool[4];
             while (this.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)this.Reader.LocalName == (object)this.id681_id) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    a0.id = this.Reader.Value;
+                if (!paramsRead[1] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id681_id) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LoadRuleType)o).id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object)this.Reader.LocalName == (object)this.id722_value) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    // An absent value attribute leaves the value as the type's default. It is not
-                    // set to an empty string.
-                    a0.value = this.Reader.Value;
+                else if (!paramsRead[2] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id3001_isOrphan) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LoadRuleType)o).isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    ((LoadRuleType)o).isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                    UnknownNode((object)a0, ":id, :value");
+                else if (!paramsRead[3] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id722_value) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id2_Item)) {
+                    ((LoadRuleType)o).value = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!this.IsXmlnsAttribute(((System.Xml.XmlReader)this.Reader).Name)) {
+                    this.UnknownNode((object)o, ":id, :isOrphan, :value");
                 }
             }
-
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
+            ((System.Xml.XmlReader)this.Reader).MoveToElement();
+            // A LoadRule is usually self-closing, and that case returns here with only its
+            // attributes filled in.
+            if (((System.Xml.XmlReader)this.Reader).IsEmptyElement) {
                 this.Reader.Skip();
-                return a0;
+                return o;
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations77 = 0;
-            int readerCount77 = this.ReaderCount;
-            while (this.Reader.NodeType != System.Xml.XmlNodeType.EndElement && this.Reader.NodeType != System.Xml.XmlNodeType.None) {
+            int whileIterations3 = 0;
+            int readerCount3 = base.ReaderCount;
+            while ((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement)&&(this.Reader.NodeType != System.Xml.XmlNodeType.None)) {
                 if (this.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object)this.Reader.LocalName == (object)this.id742_PropertyBag) && ((object)this.Reader.NamespaceURI == (object)this.id743_Item)) {
-                        a0.PropertyBag = Read596_PropertyBagType(false, true);
+                    if (!paramsRead[0] && ((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id742_PropertyBag) && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id743_Item)) {
+                        ((LoadRuleType)o).PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else
-                        UnknownNode((object)a0, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    else {
+                        // LoadRule has no child elements other than PropertyBag. Anything else,
+                        // including a second PropertyBag, is reported.
+                        this.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    }
                 }
                 else {
-                    UnknownNode((object)a0, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    this.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-
                 this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations77, ref readerCount77);
+                // Same progress check as in the other loops, with its own counters so each loop
+                // level tracks its own position.
+                base.CheckReaderCount(ref whileIterations3, ref readerCount3);
             }
-
-            this.ReadEndElement();
-
-            return a0;
+            ReadEndElement();
+            return o;
         }
     }
 }

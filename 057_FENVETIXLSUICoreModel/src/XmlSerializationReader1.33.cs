@@ -390,77 +390,90 @@ namespace FENVETIX.LS.UI.Core.Model {
         private FENVETIX.LS.UI.Core.Model.ScopeRuleType Read185_ScopeRuleType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = this.ReadNull();
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType)
+            {
+            // Names are compared by reference, not by string content. That works only because the
+            // id fields hold strings atomized in the reader's name table, so a name built any
+            // other way would never match. A missing xsi:type is accepted as this type, and any
+            // other type name throws.
+            if (((object) xsiType == null) || ((((object)xsiType.Name == (object)this.id197_ScopeRuleType) && ((object)xsiType.Namespace == (object)this.id820_Item))))
+            {
             }
-            if (checkType){
-            if (((object)(xsiType) != (object)(null))) {
-                if (((object)(xsiType.Name) != (object)(this.id197_ScopeRuleType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id820_Item))) {
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
+            else
+                throw this.CreateUnknownTypeException(xsiType);
             }
-            }
-            if (isNull) {
-                return null;
-            }
-            // The scope rule reads only id and value as attributes, and an optional PropertyBag as
-            // its child.
+            // The type check runs before the nil check, so a nil element with a foreign xsi:type
+            // still throws rather than returning null.
+            if (isNull) return null;
             FENVETIX.LS.UI.Core.Model.ScopeRuleType o = new FENVETIX.LS.UI.Core.Model.ScopeRuleType();
-            bool[] paramsRead = new bool[3];
+            // Slot 0 tracks the PropertyBag child and slots 1 to 3 track the attributes. A
+            // repeated attribute or child skips its branch and falls through to UnknownNode, so
+            // the first occurrence wins.
+            bool[] paramsRead = new bool[4];
             while (this.Reader.MoveToNextAttribute()) {
-                if ((!(paramsRead[1]) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                if (!paramsRead[1] && ((object) this.Reader.LocalName == (object)this.id681_id) && ((object) this.Reader.NamespaceURI == (object)this.id2_Item)) {
                     o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if ((!(paramsRead[2]) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id722_value)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        o.value = this.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (!(this.IsXmlnsAttribute(this.Reader.Name))) {
-                            this.UnknownNode(((object)(o))
-                                            , ":id, :value");
-                        }
-                    }
+                else if (!paramsRead[2] && ((object) this.Reader.LocalName == (object)this.id3001_isOrphan) && ((object) this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    // isOrphanSpecified is set only when the attribute is present, which keeps an
+                    // absent isOrphan apart from an explicit false. A value that is not an XML
+                    // boolean makes ToBoolean throw a FormatException.
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) this.Reader.LocalName == (object)this.id722_value) && ((object) this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.value = this.Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    // Namespace declarations are skipped silently; every other unexpected
+                    // attribute is reported through UnknownNode and then ignored.
+                    this.UnknownNode((object)o, ":id, :isOrphan, :value");
                 }
             }
+            // The reader must return from the attribute list to the element before IsEmptyElement
+            // or ReadStartElement can be used.
             this.Reader.MoveToElement();
+            // A self-closing element has no end tag, so it is skipped and returned here. Calling
+            // ReadEndElement on it would fail.
             if (this.Reader.IsEmptyElement) {
                 this.Reader.Skip();
                 return o;
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations0 = 0;
-            int readerCount0 = base.ReaderCount;
+            int whileIterations11 = 0;
+            // CheckReaderCount compares the iteration count with the reader's progress so that a
+            // loop body which consumes nothing cannot spin forever.
+            int readerCount11 = this.ReaderCount;
+            // The None test stops the loop at end of input, so a truncated document does not loop
+            // forever.
             while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
                         && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
                 if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((!(paramsRead[0]) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
+                    if (!paramsRead[0] && ((object) this.Reader.LocalName == (object)this.id742_PropertyBag) && ((object) this.Reader.NamespaceURI == (object)this.id743_Item)) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
-                    }
-                    else {
-                        this.UnknownNode(((object)(o))
-                                        , "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    } else {
+                        // Any other child element, or a second PropertyBag, is passed to
+                        // UnknownNode, which is expected to consume it so the loop can move on.
+                        this.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o))
-                                    , "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    // Text, comments and other non-element nodes inside the element take this path
+                    // as well.
+                    this.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
                 this.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations0, ref readerCount0);
+                this.CheckReaderCount(ref whileIterations11, ref readerCount11);
             }
-            this.ReadEndElement();
+            // Consumes the closing tag of the element that ReadStartElement opened, leaving the
+            // reader at the following sibling.
+            ReadEndElement();
             return o;
         }
         

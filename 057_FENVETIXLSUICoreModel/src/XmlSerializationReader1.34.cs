@@ -242,86 +242,88 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// per-language Change entries.
         /// </summary>
         private FlexColumnLabelType Read508_FlexColumnLabelType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? base.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
             bool isNull = false;
             if (isNullable) {
-                isNull = base.ReadNull();
+                isNull = ReadNull();
             }
-            if (checkType && (xsiType != null)) {
-                if (((object)xsiType.Name != (object)this.id523_FlexColumnLabelType) 
-                            || ((object)xsiType.Namespace != (object)this.id634_Item)) {
-                    throw base.CreateUnknownTypeException(xsiType);
+            if (((checkType == true) 
+                        && (xsiType != null))) {
+                if (((object)(xsiType.Name) != (object)(this.id523_FlexColumnLabelType)) 
+                            || ((object)(xsiType.Namespace) != (object)(this.id634_Item))) {
+                    throw CreateUnknownTypeException(xsiType);
                 }
             }
             if (isNull) {
                 return null;
             }
-            FENVETIX.LS.UI.Core.Model.FlexColumnLabelType o = new FENVETIX.LS.UI.Core.Model.FlexColumnLabelType();
-            // The list is created before any reading, so an element with no Change children, even
-            // a self-closing one, yields an empty list rather than null.
+            FlexColumnLabelType o = new FlexColumnLabelType();
+            // The list is created before reading. An element with no Change children still gives
+            // an empty list, never null.
             if ((o.Change == null)) {
-                o.Change = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexLabelBaseTypeChange>();
+                o.Change = new System.Collections.Generic.List<FlexLabelBaseTypeChange>();
             }
-            // The local copy always refers to the list created just above, so the null branch in
-            // the loop is never taken in this method.
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexLabelBaseTypeChange> a_1 = o.Change;
-            // Slot 0 belongs to the Change list and is never set. Only slots 1 and 2 track the two
-            // attributes.
-            bool[] paramsRead = new bool[3];
-            while (base.Reader.MoveToNextAttribute()) {
-                if ((paramsRead[1] == false) 
-                            && ((object)base.Reader.LocalName == (object)this.id1155_newLabel) 
-                            && ((object)base.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    o.newLabel = base.Reader.Value;
+            System.Collections.Generic.List<FlexLabelBaseTypeChange> a_1_0 = o.Change;
+            // Slot 0 is never set in this method. Slots follow member order, with the Change list
+            // holding index 0, so the attribute slots start at 1.
+            bool[] paramsRead = new bool[4];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)(Reader.LocalName) == (object)(this.id1155_newLabel)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.newLabel = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if ((paramsRead[2] == false) 
-                            && ((object)base.Reader.LocalName == (object)this.id1156_columnModelId) 
-                            && ((object)base.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    o.columnModelId = base.Reader.Value;
+                else if (!paramsRead[2] && ((object)(Reader.LocalName) == (object)(this.id748_language)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.language = Reader.Value;
                     paramsRead[2] = true;
                 }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                    base.UnknownNode(((object)(o)), ":newLabel, :columnModelId");
+                else if (!paramsRead[3] && ((object)(Reader.LocalName) == (object)(this.id1156_columnModelId)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.columnModelId = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode(((object)(o)), ":newLabel, :language, :columnModelId");
                 }
             }
-            base.Reader.MoveToElement();
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
+            Reader.MoveToElement();
+            // For a self-closing element the object returns with an empty Change list.
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations53 = 0;
-            int readerCount53 = base.ReaderCount;
-            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    // Change children are not limited by a flag. Every one is appended in document
-                    // order, so duplicates for the same language are kept side by side.
-                    if (((object)base.Reader.LocalName == (object)this.id1157_Change) 
-                                && ((object)base.Reader.NamespaceURI == (object)this.id634_Item)) {
-                        if ((a_1 == null)) {
-                            base.Reader.Skip();
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations88 = 0;
+            int readerCount88 = ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // Only Change elements in the id634_Item namespace are collected. A Change in
+                    // any other namespace is reported as unknown, not added.
+                    if (((object)(Reader.LocalName) == (object)(this.id1157_Change)) 
+                                && ((object)(Reader.NamespaceURI) == (object)(this.id634_Item))) {
+                        if ((a_1_0 == null)) {
+                            Reader.Skip();
                         }
                         else {
-                            // The child is read without nil support and with type checking, so
-                            // xsi:nil on a Change element is not recognised and a foreign xsi:type
-                            // throws.
-                            a_1.Add(this.Read507_FlexLabelBaseTypeChange(false, true));
+                            // Nested entries are read with isNullable false, so xsi:nil on a
+                            // Change is not honoured. Each entry still gets its own xsi:type
+                            // check.
+                            a_1_0.Add(Read507_FlexLabelBaseTypeChange(false, true));
                         }
                     }
                     else {
-                        base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:Change");
+                        // Text and unexpected elements alike go to UnknownNode, which also moves
+                        // the reader past them.
+                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:Change");
                     }
                 }
                 else {
-                    base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:Change");
+                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:Change");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations53, ref readerCount53);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations88, ref readerCount88);
             }
-            base.ReadEndElement();
+            ReadEndElement();
             return o;
         }
 

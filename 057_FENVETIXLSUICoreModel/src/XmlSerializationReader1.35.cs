@@ -571,65 +571,82 @@ namespace FENVETIX.LS.UI.Core.Model {
         private FlexGroupLabelType Read509_FlexGroupLabelType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if (checkType) {
-            if ((object)(xsiType) == null ||
-                  ((object)xsiType.Name == id524_FlexGroupLabelType && (object)xsiType.Namespace == id634_Item)) {}
-            else
-                throw this.CreateUnknownTypeException(xsiType);
+            if ((isNullable == true)) {
+                isNull = this.ReadNull();
             }
-            if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.FlexGroupLabelType o = new global::FENVETIX.LS.UI.Core.Model.FlexGroupLabelType();
-            // The list is created up front, so a label element without Change children still
-            // yields an empty list.
-            if ((object)(o.Change) == null) o.Change = new System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexLabelBaseTypeChange>(); 
-            var changes = o.@Change;
-            bool[] paramsRead = new bool[3];
+            if ((checkType == true)) {
+                if (((xsiType == null) 
+                            == false)) {
+                    if ((((object)(xsiType.Name) == (object)this.id524_FlexGroupLabelType) 
+                                && ((object)(xsiType.Namespace) == (object)this.id634_Item)) == false) {
+                        throw this.CreateUnknownTypeException(xsiType);
+                    }
+                }
+            }
+            if ((isNull == true)) {
+                return null;
+            }
+            FlexGroupLabelType o = new FlexGroupLabelType();
+            if ((o.Change == null)) {
+                o.Change = new System.Collections.Generic.List<FlexLabelBaseTypeChange>();
+            }
+            System.Collections.Generic.List<FlexLabelBaseTypeChange> a_0_0 = o.Change;
+            bool[] paramsRead = new bool[4];
             while (this.Reader.MoveToNextAttribute()) {
-                // Slot 0 is never used here; newLabel and groupModelId take slots 1 and 2.
-                if (!paramsRead[1] && ((object)this.Reader.LocalName == (object)(id1155_newLabel) && (object)this.Reader.NamespaceURI == (object)(id2_Item))){
+                if (((paramsRead[1] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)this.id1155_newLabel) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
                     o.newLabel = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object)this.Reader.LocalName == (object)(id1183_groupModelId) && (object)this.Reader.NamespaceURI == (object)(id2_Item))){
-                    o.groupModelId = this.Reader.Value;
+                else if (((paramsRead[2] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)this.id748_language) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
+                    o.language = this.Reader.Value;
                     paramsRead[2] = true;
                 }
-                else {
-                    if (!IsXmlnsAttribute(Reader.Name)) {
-                        UnknownNode((object)o, @":newLabel, :groupModelId");
-                    }
+                else if (((paramsRead[3] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)this.id1183_groupModelId) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
+                    o.groupModelId = this.Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if ((base.IsXmlnsAttribute(this.Reader.Name) == false)) {
+                    base.UnknownNode(((object)(o)), ":newLabel, :language, :groupModelId");
                 }
             }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
                 return o;
             }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations38 = 0;
-            int readerCount39 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if ((object)(Reader.LocalName) == (object)(id1157_Change) && (object)(Reader.NamespaceURI) == (object)(id634_Item)) {
-                        // Each nested Change must carry the matching xsi:type or none at all, and
-                        // xsi:nil is not honoured here.
-                        if (changes == null) Reader.Skip(); else changes.Add(Read507_FlexLabelBaseTypeChange(false, true));
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations9 = 0;
+            int readerCount9 = this.ReaderCount;
+            while ((((this.Reader.NodeType == System.Xml.XmlNodeType.EndElement) == false) 
+                        && ((this.Reader.NodeType == System.Xml.XmlNodeType.None) == false))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if ((((object)(this.Reader.LocalName) == (object)this.id1157_Change) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)this.id634_Item))) {
+                        if ((a_0_0 == null)) {
+                            this.Reader.Skip();
+                        }
+                        else {
+                            a_0_0.Add(this.Read507_FlexLabelBaseTypeChange(false, true));
+                        }
                     }
                     else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:Change");
+                        base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:Change");
                     }
-                    
                 }
                 else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:Change");
+                    base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:Change");
                 }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations38, ref readerCount39);
+                this.Reader.MoveToContent();
+                base.CheckReaderCount(ref whileIterations9, ref readerCount9);
             }
-
-            ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
         /// <summary>
@@ -639,64 +656,82 @@ namespace FENVETIX.LS.UI.Core.Model {
         private FlexFieldLabelType Read511_FlexFieldLabelType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if (checkType) {
-            if ((object)(xsiType) == null ||
-                  ((object)xsiType.Name == id521_FlexFieldLabelType && (object)xsiType.Namespace == id634_Item)) {}
-            else
-                throw this.CreateUnknownTypeException(xsiType);
+            if ((isNullable == true)) {
+                isNull = this.ReadNull();
             }
-            if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.FlexFieldLabelType o = new global::FENVETIX.LS.UI.Core.Model.FlexFieldLabelType();
-            // The list is created up front, so a label element without Change children still
-            // yields an empty list.
-            if ((object)(o.Change) == null) o.Change = new System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexLabelBaseTypeChange>(); 
-            var changes = o.@Change;
-            bool[] paramsRead = new bool[3];
+            if ((checkType == true)) {
+                if (((xsiType == null) 
+                            == false)) {
+                    if ((((object)(xsiType.Name) == (object)this.id521_FlexFieldLabelType) 
+                                && ((object)(xsiType.Namespace) == (object)this.id634_Item)) == false) {
+                        throw this.CreateUnknownTypeException(xsiType);
+                    }
+                }
+            }
+            if ((isNull == true)) {
+                return null;
+            }
+            FlexFieldLabelType o = new FlexFieldLabelType();
+            if ((o.Change == null)) {
+                o.Change = new System.Collections.Generic.List<FlexLabelBaseTypeChange>();
+            }
+            System.Collections.Generic.List<FlexLabelBaseTypeChange> a_0_0 = o.Change;
+            bool[] paramsRead = new bool[4];
             while (this.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)this.Reader.LocalName == (object)(id1155_newLabel) && (object)this.Reader.NamespaceURI == (object)(id2_Item))){
+                if (((paramsRead[1] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)this.id1155_newLabel) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
                     o.newLabel = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object)this.Reader.LocalName == (object)(id1184_fieldModelId) && (object)this.Reader.NamespaceURI == (object)(id2_Item))){
-                    o.fieldModelId = this.Reader.Value;
+                else if (((paramsRead[2] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)this.id748_language) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
+                    o.language = this.Reader.Value;
                     paramsRead[2] = true;
                 }
-                else {
-                    if (!IsXmlnsAttribute(Reader.Name)) {
-                        UnknownNode((object)o, @":newLabel, :fieldModelId");
-                    }
+                else if (((paramsRead[3] == false) 
+                            && ((object)(this.Reader.LocalName) == (object)this.id1184_fieldModelId) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
+                    o.fieldModelId = this.Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if ((base.IsXmlnsAttribute(this.Reader.Name) == false)) {
+                    base.UnknownNode(((object)(o)), ":newLabel, :language, :fieldModelId");
                 }
             }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
                 return o;
             }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations40 = 0;
-            int readerCount41 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if ((object)(Reader.LocalName) == (object)(id1157_Change) && (object)(Reader.NamespaceURI) == (object)(id634_Item)) {
-                        // Each nested Change must carry the matching xsi:type or none at all, and
-                        // xsi:nil is not honoured here.
-                        if (changes == null) Reader.Skip(); else changes.Add(Read507_FlexLabelBaseTypeChange(false, true));
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations10 = 0;
+            int readerCount10 = this.ReaderCount;
+            while ((((this.Reader.NodeType == System.Xml.XmlNodeType.EndElement) == false) 
+                        && ((this.Reader.NodeType == System.Xml.XmlNodeType.None) == false))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if ((((object)(this.Reader.LocalName) == (object)this.id1157_Change) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)this.id634_Item))) {
+                        if ((a_0_0 == null)) {
+                            this.Reader.Skip();
+                        }
+                        else {
+                            a_0_0.Add(this.Read507_FlexLabelBaseTypeChange(false, true));
+                        }
                     }
                     else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:Change");
+                        base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:Change");
                     }
-                    
                 }
                 else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:Change");
+                    base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:Change");
                 }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations40, ref readerCount41);
+                this.Reader.MoveToContent();
+                base.CheckReaderCount(ref whileIterations10, ref readerCount10);
             }
-
-            ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
 

@@ -596,69 +596,96 @@ public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSeria
     /// Read316_TriStateCheckBoxType, with id337_Item as the expected type name.
     /// </summary>
     private FENVETIX.LS.UI.Core.Model.TriStateCheckBoxStateMappingType Read315_Item(bool isNullable, bool checkType) {
-        System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
-        bool isNull = false;
-        if (isNullable) isNull = ReadNull();
-        if (checkType) {
-        if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object) id337_Item && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object) id768_Item)) {
-        }
-        else
-         throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
-        }
-        if (isNull) return null;
-        FENVETIX.LS.UI.Core.Model.TriStateCheckBoxStateMappingType o = new FENVETIX.LS.UI.Core.Model.TriStateCheckBoxStateMappingType();
-        // Slot 0 is for PropertyBag and slots 1 to 3 are for the attributes. This matches the
-        // single child and the three attributes handled below.
-        bool[] paramsRead = new bool[4];
-        while (Reader.MoveToNextAttribute()) {
-            if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id && (object)Reader.NamespaceURI == (object)id2_Item)) {
-                o.id = Reader.Value;
-                paramsRead[1] = true;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id722_value && (object)Reader.NamespaceURI == (object)id2_Item)) {
-                o.value = Reader.Value;
-                paramsRead[2] = true;
+            if ((checkType && ((xsiType != null) 
+                        && (((object)(xsiType.Name) != (object)this.id337_Item) || ((object)(xsiType.Namespace) != (object)this.id768_Item))))) {
+                throw this.CreateUnknownTypeException(xsiType);
             }
-            else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id1240_state && (object)Reader.NamespaceURI == (object)id2_Item)) {
-                // The state text has to be exactly one of the three constant names. Any other
-                // value, including a different case or an empty string, throws.
-                o.state = Read314_TriStateCheckBoxStatesType(Reader.Value);
-                paramsRead[3] = true;
+            if (isNull) {
+                return null;
             }
-            else if (!IsXmlnsAttribute(Reader.Name)) {
-                UnknownNode((object)o, ":id, :value, :state");
-            }
-        }
-        Reader.MoveToElement();
-        // A mapping written as a self-closing element ends here with only its attribute values
-        // set.
-        if (Reader.IsEmptyElement) {
-            Reader.Skip();
-            return o;
-        }
-        Reader.ReadStartElement();
-        Reader.MoveToContent();
-        int whileIterations2 = 0;
-        int readerCount2 = ReaderCount;
-        while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag && (object)Reader.NamespaceURI == (object)id743_Item)) {
-                    o.PropertyBag = Read596_PropertyBagType(false, true);
-                    paramsRead[0] = true;
+            FENVETIX.LS.UI.Core.Model.TriStateCheckBoxStateMappingType o = new FENVETIX.LS.UI.Core.Model.TriStateCheckBoxStateMappingType();
+            // Slot 0 is for the PropertyBag child, and slots 1 to 4 are for the id, isOrphan,
+            // value and state attributes.
+            bool[] paramsRead = new bool[5];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (((!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)this.id681_id)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
+                    o.id = this.Reader.Value;
+                    paramsRead[1] = true;
                 }
                 else {
-                    UnknownNode((object)o, "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                    if (((!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)this.id3001_isOrphan)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
+                    }
+                    else {
+                        if (((!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)this.id722_value)) 
+                                    && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
+                            // value is kept as raw text. No check ties it to the state, and two
+                            // mappings may carry the same value or the same state.
+                            o.value = this.Reader.Value;
+                            paramsRead[3] = true;
+                        }
+                        else {
+                            if (((!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)this.id1240_state)) 
+                                        && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
+                                // The state text must be exactly one of the three names. Any other
+                                // text throws through Read314_TriStateCheckBoxStatesType and ends
+                                // the whole read.
+                                o.state = this.Read314_TriStateCheckBoxStatesType(this.Reader.Value);
+                                paramsRead[4] = true;
+                            }
+                            else {
+                                if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
+                                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :value, :state");
+                                }
+                            }
+                        }
+                    }
                 }
             }
-            else {
-                UnknownNode((object)o, "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag");
+            // This returns from the attributes to the element before the empty check, for the same
+            // reason as in the check box reader.
+            this.Reader.MoveToElement();
+            // A self-closing mapping, the usual form, returns here with only its attributes set.
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
+                return o;
             }
-            Reader.MoveToContent();
-            CheckReaderCount(ref whileIterations2, ref readerCount2);
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations1 = 0;
+            int readerCount1 = ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // PropertyBag is the only child a mapping accepts. A second PropertyBag, or
+                    // any other element, is reported as unknown.
+                    if (((!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)this.id742_PropertyBag)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else {
+                        this.UnknownNode(((object)(o)), "http://www.uxmodel.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                    }
+                }
+                else {
+                    this.UnknownNode(((object)(o)), "http://www.uxmodel.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+                this.Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations1, ref readerCount1);
+            }
+            ReadEndElement();
+            return o;
         }
-        ReadEndElement();
-        return o;
-    }
     
     /// <summary>
     /// Maps the XML text of a state to the enum by exact, case-sensitive match. For example,

@@ -133,67 +133,74 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// other members keep their default values.
         /// </summary>
         private ContextParameterType Read304_ContextParameterType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
             bool isNull = false;
             if (isNullable) isNull = ReadNull();
             if (checkType) {
-                if (!(xsiType == null)) {
-                    if ((((object)xsiType.Name != (object)this.id325_ContextParameterType) || ((object)xsiType.Namespace != (object)this.id768_Item))) throw CreateUnknownTypeException(xsiType);
-                }
+            if (((object)(xsiType) == null) || (((object)xsiType.Name == (object)this.id325_ContextParameterType) && ((object)xsiType.Namespace == (object)this.id768_Item)))
+            {
+            }
+            else
+                throw CreateUnknownTypeException(xsiType);
             }
             if (isNull) return null;
-            FENVETIX.LS.UI.Core.Model.ContextParameterType contextParameterType = new FENVETIX.LS.UI.Core.Model.ContextParameterType();
-            // Slot 0 holds PropertyBag, slot 1 id, and slots 2 to 4 hold Name, Value and Visible.
-            // Adding a member means adding a slot and enlarging the array.
-            bool[] paramsRead = new bool[5];
+            ContextParameterType o = new ContextParameterType();
+            var t1267 = new bool[6];
             while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    contextParameterType.id = Reader.Value;
-                    paramsRead[1] = true;
+                if (!t1267[1] && ((object)(Reader.LocalName) == (object)(this.id681_id) && (object)(Reader.NamespaceURI) == (object)(this.id2_Item)))
+                {
+                    o.id = Reader.Value;
+                    t1267[1] = true;
+                }
+                else if (!t1267[2] && ((object)(Reader.LocalName) == (object)(this.id3001_isOrphan) && (object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    t1267[2] = true;
                 }
                 else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)contextParameterType, ":id");
+                    UnknownNode(o, @":id, :isOrphan");
                 }
             }
             Reader.MoveToElement();
             if (Reader.IsEmptyElement) {
                 Reader.Skip();
-                return contextParameterType;
+                return o;
             }
             Reader.ReadStartElement();
             Reader.MoveToContent();
-            int whileIterations1 = 0;
-            int readerCount1 = ReaderCount;
+            int whileIterations95 = 0;
+            int readerCount96 = ReaderCount;
             while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
                 if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag) && ((object)Reader.NamespaceURI == (object)id743_Item)) {
-                        contextParameterType.PropertyBag = this.Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
+                    if (!t1267[0] && ((object)(Reader.LocalName) == (object)(this.id742_PropertyBag) && (object)(Reader.NamespaceURI) == (object)(this.id743_Item)))
+                    {
+                        o.PropertyBag = Read596_PropertyBagType(false, true);
+                        t1267[0] = true;
                     }
-                    else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id1268_Name) && ((object)Reader.NamespaceURI == (object)id768_Item)) {
-                        contextParameterType.Name = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[2] = true;
+                    else if (!t1267[3] && ((object)(Reader.LocalName) == (object)(this.id1268_Name) && (object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Name = Read67_DependentPropertyType(false, true);
+                        t1267[3] = true;
                     }
-                    else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id1236_Value) && ((object)Reader.NamespaceURI == (object)id768_Item)) {
-                        contextParameterType.Value = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[3] = true;
+                    else if (!t1267[4] && ((object)(Reader.LocalName) == (object)(this.id1236_Value) && (object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Value = Read67_DependentPropertyType(false, true);
+                        t1267[4] = true;
                     }
-                    else if (!paramsRead[4] && ((object)Reader.LocalName == (object)id1013_Visible) && ((object)Reader.NamespaceURI == (object)id768_Item)) {
-                        contextParameterType.Visible = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[4] = true;
+                    else if (!t1267[5] && ((object)(Reader.LocalName) == (object)(this.id1013_Visible) && (object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Visible = Read67_DependentPropertyType(false, true);
+                        t1267[5] = true;
                     }
                     else {
-                        UnknownNode((object)contextParameterType, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Name, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Value, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible");
+                        UnknownNode(o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Name, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Value, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible");
                     }
                 }
                 else {
-                    UnknownNode((object)contextParameterType, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Name, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Value, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible");
+                    UnknownNode(o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Name, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Value, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible");
                 }
                 Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations1, ref readerCount1);
+                CheckReaderCount(ref whileIterations95, ref readerCount96);
             }
             ReadEndElement();
-            return contextParameterType;
+            return o;
         }
 
         /// <summary>

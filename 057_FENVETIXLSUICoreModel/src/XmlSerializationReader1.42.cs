@@ -10,105 +10,111 @@ namespace FENVETIX.LS.UI.Core.Model
         /// </summary>
         private IconMappingType Read325_IconMappingType(bool isNullable, bool checkType)
         {
-            // The xsi:type is read before ReadNull so that an element marked nil still has its
-            // declared type checked. A nil element with a foreign type throws instead of returning
-            // null.
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if (checkType)
-            {
-                // A missing xsi:type is accepted as this type. The names are compared by
-                // reference, not by value. This relies on the reader's name table returning the
-                // same string instance for equal names. The id fields hold strings taken from that
-                // table, so a string built any other way would never match.
-                if (xsiType == null || ((object)((System.Xml.XmlQualifiedName)xsiType).Name == (object)this.id297_IconMappingType && (object)((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)this.id768_Item))
-                {
-                }
-                else
-                    throw this.CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            if ((isNullable == true)) {
+                isNull = this.ReadNull();
             }
-            // The type check above runs before this point, so a nil element with a wrong type
-            // never reaches this return.
-            if (isNull) return null;
-            FENVETIX.LS.UI.Core.Model.IconMappingType o;
-            o = new FENVETIX.LS.UI.Core.Model.IconMappingType();
-            // Each slot records whether one member was already read, so only the first occurrence
-            // of an attribute or child counts. A repeated one fails its check and falls through to
-            // UnknownNode. Slot 0 is the PropertyBag child, and slots 1 to 3 are the attributes.
-            bool[] paramsRead = new bool[4];
-            while (this.Reader.MoveToNextAttribute())
-            {
-                // The attribute namespace is checked as well as the local name, so an attribute
-                // with the same local name in another namespace is reported as unknown.
-                if (!paramsRead[1] && ((object)this.Reader.LocalName == (object)this.id681_id && (object)this.Reader.NamespaceURI == (object)this.id2_Item))
-                {
+            if ((checkType == true)) {
+                if (((xsiType == null) 
+                            == false)) {
+                    // Only the exact type name in the button child namespace passes. Any other
+                    // xsi:type throws.
+                    if (((((object)(xsiType.Name) != (object)(this.id297_IconMappingType)) 
+                                || ((object)(xsiType.Namespace) != (object)(this.id768_Item))) 
+                                == false)) {
+                    }
+                    else {
+                        throw this.CreateUnknownTypeException(xsiType);
+                    }
+                }
+            }
+            if ((isNull == true)) {
+                return null;
+            }
+            IconMappingType o = new IconMappingType();
+            // Index 0 is PropertyBag and 1 to 4 are attributes. As with buttons, a repeated
+            // attribute reaches UnknownNode instead of overwriting the first.
+            bool[] b = new bool[5];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (((b[1] == false) 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
                     o.id = this.Reader.Value;
-                    paramsRead[1] = true;
+                    b[1] = true;
                 }
-                else if (!paramsRead[2] && ((object)this.Reader.LocalName == (object)this.id722_value && (object)this.Reader.NamespaceURI == (object)this.id2_Item))
-                {
-                    o.value = this.Reader.Value;
-                    paramsRead[2] = true;
+                else {
+                    if (((b[2] == false) 
+                                && (((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        o.isOrphanSpecified = true;
+                        b[2] = true;
+                    }
+                    else {
+                        if (((b[3] == false) 
+                                    && (((object)(this.Reader.LocalName) == (object)(this.id722_value)) 
+                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                            // value and iconResource are stored as raw text. Nothing here checks
+                            // that an icon resource exists or that values are unique across
+                            // mappings.
+                            o.value = this.Reader.Value;
+                            b[3] = true;
+                        }
+                        else {
+                            if (((b[4] == false) 
+                                        && (((object)(this.Reader.LocalName) == (object)(this.id1273_iconResource)) 
+                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                                o.iconResource = this.Reader.Value;
+                                b[4] = true;
+                            }
+                            else {
+                                // Namespace declarations are skipped. Everything else that is not
+                                // recognised is reported with the accepted attribute list.
+                                if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
+                                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :value, :iconResource");
+                                }
+                            }
+                        }
+                    }
                 }
-                else if (!paramsRead[3] && ((object)this.Reader.LocalName == (object)this.id1273_iconResource && (object)this.Reader.NamespaceURI == (object)this.id2_Item))
-                {
-                    o.iconResource = this.Reader.Value;
-                    paramsRead[3] = true;
-                }
-                else if (!base.IsXmlnsAttribute(this.Reader.Name))
-                    UnknownNode((object)o, ":id, :value, :iconResource");
             }
-            // The attribute loop leaves the reader on the last attribute. It must go back to the
-            // element before IsEmptyElement and ReadStartElement can give correct results.
+            // Returns to the element so the empty-element check and ReadStartElement act on the
+            // element itself, not on an attribute.
             this.Reader.MoveToElement();
-            // A self-closing element has no end tag. Skip consumes it whole, while
-            // ReadStartElement followed by ReadEndElement would read past it into the parent's
-            // content.
-            if (this.Reader.IsEmptyElement)
-            {
+            // `<IconMapping ... />` is the common form; it is skipped and returned with attributes
+            // only.
+            if ((this.Reader.IsEmptyElement == true)) {
                 this.Reader.Skip();
                 return o;
             }
-
             this.Reader.ReadStartElement();
-            // Whitespace, comments and processing instructions are skipped, so the loop starts on
-            // real content.
             this.Reader.MoveToContent();
-            int whileIterations0 = 0;
-            // The iteration counter and the reader-count snapshot feed CheckReaderCount. It raises
-            // an error if a pass through the loop does not move the reader, which guards against
-            // an endless loop.
-            int readerCount0 = base.ReaderCount;
-            // The None test stops the loop at end of input when the closing tag is missing.
-            // ReadEndElement then reports the error.
-            while (this.Reader.NodeType != System.Xml.XmlNodeType.EndElement && this.Reader.NodeType != System.Xml.XmlNodeType.None)
-            {
-                if (this.Reader.NodeType == System.Xml.XmlNodeType.Element)
-                {
-                    // PropertyBag is matched in its own namespace id, which is separate from the
-                    // one used for the element's xsi:type.
-                    if (!paramsRead[0] && ((object)this.Reader.LocalName == (object)this.id742_PropertyBag && (object)this.Reader.NamespaceURI == (object)this.id743_Item))
-                    {
+            int whileIterations33 = 0;
+            int readerCount33 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // PropertyBag is the only child accepted, and only once. Any other element, a
+                    // second PropertyBag or stray text is reported.
+                    if (((b[0] == false) 
+                                && (((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
+                        b[0] = true;
                     }
-                    else
-                    {
-                        UnknownNode((object)o, "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                    else {
+                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
-                else
-                {
-                    // Text or CDATA directly inside the element is also reported as unknown, since
-                    // this type takes no mixed content.
-                    UnknownNode((object)o, "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                else {
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
                 this.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations0, ref readerCount0);
+                // Guards the loop against not advancing, in the same way as in the button reader.
+                this.CheckReaderCount(ref whileIterations33, ref readerCount33);
             }
-
-            // This consumes the closing tag, so the caller's reader sits just after this element.
+            // Consumes the IconMapping end tag.
             this.ReadEndElement();
             return o;
         }

@@ -9,102 +9,97 @@ namespace FENVETIX.LS.UI.Core.Model {
     public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
         
         private ParameterType Read191_ParameterType(bool isNullable, bool checkType) {
-            // The xsi:type is read before ReadNull moves the reader. If the reader is asked to
-            // check types, any xsi:type other than exactly ParameterType in its own namespace
-            // throws, derived types included.
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if ((isNullable == true)) {
+            if (isNullable) {
                 isNull = this.ReadNull();
             }
-            if (((checkType == true) 
-                        && ((xsiType == null) == false))) {
-                if (((((object)(xsiType.Name)) == ((object)(this.id202_ParameterType))) 
-                            && (((object)(xsiType.Namespace)) == ((object)(this.id743_Item))))) {
-                }
-                else {
+            if ((checkType && (xsiType != null))) {
+                if ((((object)xsiType.Name != (object)id202_ParameterType) 
+                            || ((object)xsiType.Namespace != (object)id743_Item))) {
                     throw this.CreateUnknownTypeException(xsiType);
                 }
             }
-            // A null is returned only when isNullable is true and the element carried xsi:nil.
-            // Otherwise an object is always built, even for an empty element.
-            if ((isNull == true)) {
+            if (isNull) {
                 return null;
             }
-            ParameterType o6 = new ParameterType();
-            // paramsRead108 has one slot per member. Slot 0 is the PropertyBag child element, and
-            // slots 1 to 3 are the id, name and value attributes. Once a slot is set, a repeat of
-            // that attribute or element matches no branch, so the first occurrence wins and later
-            // ones go to UnknownNode.
-            System.Boolean[] paramsRead108 = new System.Boolean[4];
-            // Attributes are read before the element's content. They live on the start tag, and
-            // the reader loses them once ReadStartElement moves past it.
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((paramsRead108[1] == false) 
-                            && ((((object)(this.Reader.LocalName)) == ((object)(this.id681_id))) 
-                            && (((object)(this.Reader.NamespaceURI)) == ((object)(this.id2_Item)))))) {
-                    o6.id = this.Reader.Value;
-                    paramsRead108[1] = true;
+            ParameterType o = new ParameterType();
+            bool[] paramsRead = new bool[5];
+            while (Reader.MoveToNextAttribute()) {
+                if (((paramsRead[1] == false) 
+                            && ((object)(Reader.LocalName) == (object)(id681_id)))
+                            && ((object)(Reader.NamespaceURI) == (object)(id2_Item)))
+                {
+                    o.id = Reader.Value;
+                    paramsRead[1] = true;
                 }
-                else if (((paramsRead108[2] == false) 
-                            && ((((object)(this.Reader.LocalName)) == ((object)(this.id698_name))) 
-                            && (((object)(this.Reader.NamespaceURI)) == ((object)(this.id2_Item)))))) {
-                    o6.name = this.Reader.Value;
-                    paramsRead108[2] = true;
-                }
-                else if (((paramsRead108[3] == false) 
-                            && ((((object)(this.Reader.LocalName)) == ((object)(this.id722_value))) 
-                            && (((object)(this.Reader.NamespaceURI)) == ((object)(this.id2_Item)))))) {
-                    o6.value = this.Reader.Value;
-                    paramsRead108[3] = true;
-                }
-                else if ((IsXmlnsAttribute(this.Reader.Name) == false)) {
-                    UnknownNode(((object)(o6)), ":id, :name, :value");
-                }
-            }
-            // MoveToElement returns the reader from the last attribute to the element node.
-            // IsEmptyElement and ReadStartElement give correct results only when the reader is
-            // positioned on the element itself.
-            this.Reader.MoveToElement();
-            // A self-closing element has no end tag. Skip steps past it, because calling
-            // ReadStartElement followed by ReadEndElement here would fail.
-            if ((this.Reader.IsEmptyElement == true)) {
-                this.Reader.Skip();
-                return o6;
-            }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations108 = 0;
-            // ReaderCount is taken as a baseline before the loop. On each pass, CheckReaderCount
-            // compares it against the current count and fails if an iteration did not advance the
-            // reader, so a node that neither branch consumes cannot spin the loop forever.
-            int readerCount108 = ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                // Text, comments and whitespace that survive MoveToContent are not Elements, so
-                // they are handed to UnknownNode. That call also consumes them, which lets the
-                // loop advance.
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead108[0] == false) 
-                                && ((((object)(this.Reader.LocalName)) == ((object)(this.id742_PropertyBag))) 
-                                && (((object)(this.Reader.NamespaceURI)) == ((object)(this.id743_Item)))))) {
-                        o6.PropertyBag = ((PropertyBagType)(this.Read596_PropertyBagType(false, true)));
-                        paramsRead108[0] = true;
+                else {
+                    if (((paramsRead[2] == false) 
+                                && ((object)(Reader.LocalName) == (object)(id3001_isOrphan)))
+                                && ((object)(Reader.NamespaceURI) == (object)(id2_Item)))
+                    {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
                     }
                     else {
-                        UnknownNode(((object)(o6)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        if (((paramsRead[3] == false) 
+                                    && ((object)(Reader.LocalName) == (object)(id698_name)))
+                                    && ((object)(Reader.NamespaceURI) == (object)(id2_Item)))
+                        {
+                            o.name = Reader.Value;
+                            paramsRead[3] = true;
+                        }
+                        else {
+                            if (((paramsRead[4] == false) 
+                                        && ((object)(Reader.LocalName) == (object)(id722_value)))
+                                        && ((object)(Reader.NamespaceURI) == (object)(id2_Item)))
+                            {
+                                // The value is kept as raw text. No type conversion happens here,
+                                // so interpreting it is left to whoever consumes the parameter.
+                                o.value = Reader.Value;
+                                paramsRead[4] = true;
+                            }
+                            else {
+                                if (!IsXmlnsAttribute(Reader.Name)) {
+                                    UnknownNode(((object)(o)), ":id, :isOrphan, :name, :value");
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations39 = 0;
+            int readerCount39 = base.ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (((paramsRead[0] == false) 
+                                && ((object)(Reader.LocalName) == (object)(id742_PropertyBag)))
+                                && ((object)(Reader.NamespaceURI) == (object)(id743_Item)))
+                    {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else {
+                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    UnknownNode(((object)(o6)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations108, ref readerCount108);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations39, ref readerCount39);
             }
-            // The loop stops at the parent's EndElement, or at None if the input ends early.
-            // ReadEndElement then consumes the closing tag or throws when it is missing.
             ReadEndElement();
-            return o6;
+            return o;
         }
         
         /// <summary>

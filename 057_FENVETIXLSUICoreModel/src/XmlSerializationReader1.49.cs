@@ -425,76 +425,150 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// parsing or range check.
         /// </summary>
         private FENVETIX.LS.UI.Core.Model.SelectOptionType Read183_SelectOptionType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType =checkType ? base.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = base.ReadNull();
+            if (isNullable) isNull = this.ReadNull();
             if (checkType) {
-                if (((xsiType == null) || ((((object)xsiType.Name == (object)this.id193_SelectOptionType)) && (((object)xsiType.Namespace == (object)this.id820_Item))))) {
+                if (((object)(xsiType) != null)) {
+                    if ((((object)(xsiType.Name) != (object)(this.id193_SelectOptionType))
+                                || ((object)(xsiType.Namespace) != (object)(this.id820_Item)))) {
+                        throw this.CreateUnknownTypeException(xsiType);
+                    }
                 }
-                else
-                    throw base.CreateUnknownTypeException(xsiType);
             }
             if (isNull) return null;
-            FENVETIX.LS.UI.Core.Model.SelectOptionType o = new FENVETIX.LS.UI.Core.Model.SelectOptionType();
-            System.Boolean[] paramsRead = new System.Boolean[7];
+            SelectOptionType o = new SelectOptionType();
+            bool[] paramsRead = new bool[12];
             while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id && (object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = Reader.Value;
+                if (((!paramsRead[1]
+                            && (((object)(this.Reader.LocalName) == (object)(this.id681_id))
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id1313_option && (object)Reader.NamespaceURI == (object)id2_Item)) {
-                    // An option value outside the nine listed names throws, which ends the whole
-                    // read rather than being reported and skipped like an unknown node.
-                    o.@option = ((SelectOptionOptionType)(Read181_SelectOptionOptionType(Reader.Value)));
-                    paramsRead[2] = true;
-                }
-                else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id1314_low && (object)Reader.NamespaceURI == (object)id2_Item)) {
-                    // low and high are stored independently. Nothing here requires high for a
-                    // between option or compares the two values.
-                    o.@low = Reader.Value;
-                    paramsRead[3] = true;
-                }
-                else if (!paramsRead[4] && ((object)Reader.LocalName == (object)id1315_high && (object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@high = Reader.Value;
-                    paramsRead[4] = true;
-                }
-                else if (!paramsRead[5] && ((object)Reader.LocalName == (object)id1316_sign && (object)Reader.NamespaceURI == (object)id2_Item)) {
-                    // The sign must be exactly "include" or "exclude". Any other value throws.
-                    o.@sign = ((SelectOptionSignType)(Read182_SelectOptionSignType(Reader.Value)));
-                    paramsRead[5] = true;
-                }
-                else if (!paramsRead[6] && ((object)Reader.LocalName == (object)id1317_transformationId && (object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@transformationId = Reader.Value;
-                    paramsRead[6] = true;
-                }
-                else if (!(IsXmlnsAttribute(Reader.Name))) {
-                    UnknownNode(o, ":id, :option, :low, :high, :sign, :transformationId");
+                else {
+                    if (((!paramsRead[2]
+                                && (((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
+                    }
+                    else {
+                        if (((!paramsRead[3]
+                                    && (((object)(this.Reader.LocalName) == (object)(this.id1313_option))
+                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                            // option and sign go through the exact-string converters at the end of
+                            // this class. An unrecognised value throws and aborts the whole
+                            // document read. An unrecognised attribute name, by contrast, is only
+                            // reported and reading continues.
+                            o.option = this.Read181_SelectOptionOptionType(this.Reader.Value);
+                            paramsRead[3] = true;
+                        }
+                        else {
+                            if (((!paramsRead[4]
+                                        && (((object)(this.Reader.LocalName) == (object)(this.id1314_low))
+                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                                // low and high are raw text. No conversion, and no check that low
+                                // does not exceed high, happens here, whatever the operator.
+                                o.low = this.Reader.Value;
+                                paramsRead[4] = true;
+                            }
+                            else {
+                                if (((!paramsRead[5]
+                                            && (((object)(this.Reader.LocalName) == (object)(this.id1315_high))
+                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                                    o.high = this.Reader.Value;
+                                    paramsRead[5] = true;
+                                }
+                                else {
+                                    if (((!paramsRead[6]
+                                                && (((object)(this.Reader.LocalName) == (object)(this.id1316_sign))
+                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                                        o.sign = this.Read182_SelectOptionSignType(this.Reader.Value);
+                                        paramsRead[6] = true;
+                                    }
+                                    else {
+                                        if (((!paramsRead[7]
+                                                    && (((object)(this.Reader.LocalName) == (object)(this.id1317_transformationId))
+                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                                            o.transformationId = this.Reader.Value;
+                                            paramsRead[7] = true;
+                                        }
+                                        else {
+                                            if (((!paramsRead[8]
+                                                        && (((object)(this.Reader.LocalName) == (object)(this.id3998_isBackendSelectOptionClass))
+                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                                                // Same ToBoolean rules as isOrphan: anything other
+                                                // than "true", "false", "1" or "0" throws.
+                                                o.isBackendSelectOptionClass = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                paramsRead[8] = true;
+                                            }
+                                            else {
+                                                if (((!paramsRead[9]
+                                                            && (((object)(this.Reader.LocalName) == (object)(this.id3999_descriptionLow))
+                                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                                                    o.descriptionLow = this.Reader.Value;
+                                                    paramsRead[9] = true;
+                                                }
+                                                else {
+                                                    if (((!paramsRead[10]
+                                                                && (((object)(this.Reader.LocalName) == (object)(this.id4000_descriptionHigh))
+                                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                                                        o.descriptionHigh = this.Reader.Value;
+                                                        paramsRead[10] = true;
+                                                    }
+                                                    else {
+                                                        if (((!paramsRead[11]
+                                                                    && (((object)(this.Reader.LocalName) == (object)(this.id4001_backendSelectOption))
+                                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                                                            o.backendSelectOption = this.Reader.Value;
+                                                            paramsRead[11] = true;
+                                                        }
+                                                        else {
+                                                            if ((!this.IsXmlnsAttribute(Reader.Name))) {
+                                                                this.UnknownNode(o, ":id, :isOrphan, :option, :low, :high, :sign, :transformationId, :isBackendSelectOp" +
+                                                                        "tionClass, :descriptionLow, :descriptionHigh, :backendSelectOption");
+                                                            }
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
                 }
             }
             Reader.MoveToElement();
             if (Reader.IsEmptyElement) {
-                Reader.Skip();
+                this.Reader.Skip();
                 return o;
             }
-            Reader.ReadStartElement();
+            this.Reader.ReadStartElement();
             Reader.MoveToContent();
-            int whileIterations = 0;
-            int readerCount = base.ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag && (object)Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+            int whileIterations0 = 0;
+            int readerCount0 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement)
+                        && ((System.Xml.XmlNodeType.None != this.Reader.NodeType)))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (((!paramsRead[0]
+                                && (((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag))
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        UnknownNode(o, "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                        this.UnknownNode(o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    UnknownNode(o, "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                    this.UnknownNode(o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
                 Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations, ref readerCount);
+                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
             ReadEndElement();
             return o;
@@ -878,65 +952,71 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// PropertyBag. Every attribute is kept as raw text.
         /// </summary>
         private FENVETIX.LS.UI.Core.Model.NameValueEntity Read77_NameValueEntity(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType =checkType ? base.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = base.ReadNull();
-            if (checkType) {
-                if (((xsiType == null) || ((((object)xsiType.Name == (object)this.id31_NameValueEntity)) && (((object)xsiType.Namespace == (object)this.id634_Item))))) {
-                }
-                else
-                    throw base.CreateUnknownTypeException(xsiType);
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            if (isNull) return null;
+            if (((checkType && (xsiType != null)) 
+                        && (((object)(xsiType.Name) != (object)(this.id31_NameValueEntity)) 
+                        || ((object)(xsiType.Namespace) != (object)(this.id634_Item))))) {
+                throw this.CreateUnknownTypeException(xsiType);
+            }
+            if (isNull) {
+                return null;
+            }
             FENVETIX.LS.UI.Core.Model.NameValueEntity o = new FENVETIX.LS.UI.Core.Model.NameValueEntity();
-            // Slot 0 is the PropertyBag element and slots 1 to 3 are the attributes. A repeated
-            // attribute or PropertyBag after the first is reported, and the first value is kept.
-            System.Boolean[] paramsRead = new System.Boolean[4];
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id && (object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = Reader.Value;
+            // Five slots are used: 0 for PropertyBag, and 1 to 4 for id, isOrphan, name and value.
+            bool[] paramsRead = new bool[5];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id698_name && (object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@name = Reader.Value;
+                else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id722_value && (object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@value = Reader.Value;
+                else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id698_name)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.name = this.Reader.Value;
                     paramsRead[3] = true;
                 }
-                else if (!(IsXmlnsAttribute(Reader.Name))) {
-                    UnknownNode(o, ":id, :name, :value");
+                else if (!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(this.id722_value)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.value = this.Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    UnknownNode(((object)(o)), ":id, :isOrphan, :name, :value");
                 }
             }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
                 return o;
             }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations = 0;
-            int readerCount = base.ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    // A second PropertyBag fails the slot check and goes to UnknownNode, so it
-                    // cannot overwrite the first.
-                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag && (object)Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations0 = 0;
+            int readerCount0 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        UnknownNode(o, "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    UnknownNode(o, "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations, ref readerCount);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
     }

@@ -656,77 +656,87 @@ namespace FENVETIX.LS.UI.Core.Model {
         FENVETIX.LS.UI.Core.Model.PaneContainerMemberCollectionType Read456_Item(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = ReadNull();
+            if (isNullable) {
+                isNull = ReadNull();
+            }
             if (checkType) {
-            if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object) id478_Item && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object) id768_Item)) {
+                if (((object)(xsiType) != (object)(null))) {
+                    if ((((object)(xsiType.Name) != (object)(id478_Item)) 
+                                || ((object)(xsiType.Namespace) != (object)(id768_Item)))) {
+                        throw CreateUnknownTypeException(xsiType);
+                    }
+                }
             }
-            else
-                throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            if (isNull) {
+                return null;
             }
+            // Member is created up front, so a collection with no Member children returns an empty
+            // list.
+            PaneContainerMemberCollectionType o = new PaneContainerMemberCollectionType();
+            if (o.Member == null) {
+                o.Member = new System.Collections.Generic.List<PaneContainerMemberType>();
+            }
+            System.Collections.Generic.List<PaneContainerMemberType> member = o.Member;
             
-            if (isNull) return null;
-            FENVETIX.LS.UI.Core.Model.PaneContainerMemberCollectionType o;
-            o = new FENVETIX.LS.UI.Core.Model.PaneContainerMemberCollectionType();
-            // Member is created before reading, so a collection without Member elements has an
-            // empty list, not null.
-            if ((object) o.Member == null) o.Member = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PaneContainerMemberType>();
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PaneContainerMemberType> a_2 = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PaneContainerMemberType>)o.Member;
-            // Slots used: 0 is PropertyBag, 1 is id, 3 is separator. Slot 2 is never set. A
-            // repeated one of these falls through to UnknownNode.
-            bool[] paramsRead = new bool[4];
+            // Slot 3 is never used; duplicate attributes and a second PropertyBag go to
+            // UnknownNode.
+            bool[] paramsRead = new bool[5];
             while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                if (!paramsRead[1] && ((object)(Reader.LocalName) == (object)(id681_id)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
                     o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1356_separator && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    // XmlConvert.ToBoolean accepts "true", "false", "1" and "0", and throws
-                    // FormatException for other text such as "yes". separator has no Specified
-                    // flag, so an absent attribute cannot be told apart from false.
-                    o.separator = System.Xml.XmlConvert.ToBoolean(Reader.Value);
-                    paramsRead[3] = true;
+                else if (!paramsRead[2] && ((object)(Reader.LocalName) == (object)(id3001_isOrphan)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, ":id, :separator");
+                else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(id1356_separator)) && ((object)(Reader.NamespaceURI) == (object)(id2_Item))) {
+                    // separator has no Specified flag, so absence leaves the default.
+                    o.separator = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[4] = true;
+                }
+                else {
+                    if (!IsXmlnsAttribute(Reader.Name)) {
+                        UnknownNode(((object)(o)), @":id, :isOrphan, :separator");
+                    }
                 }
             }
-            
-            // This returns the reader from the attribute to the element before the empty-element
-            // test.
             Reader.MoveToElement();
+            // An empty element returns with attributes set and Member empty.
             if (Reader.IsEmptyElement) {
                 Reader.Skip();
                 return o;
             }
-            
             Reader.ReadStartElement();
             Reader.MoveToContent();
-            int whileIterations13 = 0;
-            int readerCount14 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+            int whileIterations0 = 0;
+            int readerCount0 = ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (!paramsRead[0] && ((object)(Reader.LocalName) == (object)(id742_PropertyBag)) && ((object)(Reader.NamespaceURI) == (object)(id743_Item))) {
                         o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (((object) Reader.LocalName == (object)id1357_Member && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        if ((object) ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PaneContainerMemberType>)a_2) == null) Reader.Skip();
-                        else ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PaneContainerMemberType>)a_2).Add(Read455_PaneContainerMemberType(false, true));
+                    else if (((object)(Reader.LocalName) == (object)(id1357_Member)) && ((object)(Reader.NamespaceURI) == (object)(id768_Item))) {
+                        if ((member == null)) {
+                            Reader.Skip();
+                        }
+                        else {
+                            member.Add(Read455_PaneContainerMemberType(false, true));
+                        }
                     }
                     else {
-                        // Only PropertyBag and Member are accepted inside a collection. Panes
-                        // placed directly here are reported as unknown.
-                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Member");
+                        UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Member");
                     }
                 }
                 else {
-                    UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Member");
+                    UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Member");
                 }
                 Reader.MoveToContent();
-                // Guards against a pass that does not advance the reader.
-                CheckReaderCount(ref whileIterations13, ref readerCount14);
+                CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            
             ReadEndElement();
             return o;
         }

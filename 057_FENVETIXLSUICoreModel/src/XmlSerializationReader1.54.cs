@@ -451,71 +451,63 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// children.
         /// </summary>
         private AlternativeDefaultSetSelectorType Read436_Item(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? base.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = base.ReadNull();
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType) {
+                if (xsiType == null) { }
+                else if ((object)xsiType.Name != id439_Item || (object)xsiType.Namespace != id768_Item) throw this.CreateUnknownTypeException(xsiType);
             }
-
-            if (checkType && !(xsiType == null)) {
-                if ((object)xsiType.Name != (object)id439_Item || (object)xsiType.Namespace != (object)id768_Item) {
-                    throw base.CreateUnknownTypeException(xsiType);
-                }
-            }
-
             if (isNull) return null;
-            FENVETIX.LS.UI.Core.Model.AlternativeDefaultSetSelectorType o = new FENVETIX.LS.UI.Core.Model.AlternativeDefaultSetSelectorType();
-            // Four slots: 0 and 2 for the child elements, 1 and 3 for the attributes.
-            bool[] paramsRead = new bool[4];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)base.Reader.LocalName == (object)id681_id && (object)base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.id = base.Reader.Value;
+            AlternativeDefaultSetSelectorType o = new AlternativeDefaultSetSelectorType();
+            // Slots 1, 2 and 4 are attributes and slots 0 and 3 are elements, following schema
+            // order. Five slots cover indexes 0 to 4.
+            bool[] paramsRead = new bool[5];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)this.Reader.LocalName == (object)(id681_id) && (object)this.Reader.NamespaceURI == (object)(id2_Item))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
+                } else if (!paramsRead[2] && ((object)this.Reader.LocalName == (object)(id3001_isOrphan) && (object)this.Reader.NamespaceURI == (object)(id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                } else if (!paramsRead[4] && ((object)this.Reader.LocalName == (object)(id821_bindingExpression) && (object)this.Reader.NamespaceURI == (object)(id2_Item))) {
+                    o.bindingExpression = this.Reader.Value;
+                    paramsRead[4] = true;
                 }
-                else if (!paramsRead[3] && ((object)base.Reader.LocalName == (object)id821_bindingExpression && (object)base.Reader.NamespaceURI == (object)id2_Item)) {
-                    // The binding expression is kept as the raw attribute text and is not parsed
-                    // here.
-                    o.bindingExpression = base.Reader.Value;
-                    paramsRead[3] = true;
-                }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                    base.UnknownNode((object)o, ":id, :bindingExpression");
-                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name))
+                    UnknownNode((object)o, ":id, :isOrphan, :bindingExpression");
             }
-
-            base.Reader.MoveToElement();
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
+            this.Reader.MoveToElement();
+            // An empty selector element returns with only its attributes set, and CodeCCTSConfig
+            // stays null.
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
                 return o;
             }
-
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations5 = 0;
-            int readerCount5 = base.ReaderCount;
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object)base.Reader.LocalName == (object)id742_PropertyBag && (object)base.Reader.NamespaceURI == (object)id743_Item)) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations120 = 0;
+            int readerCount120 = base.ReaderCount;
+            while (this.Reader.NodeType != System.Xml.XmlNodeType.EndElement && this.Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (this.Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object)this.Reader.LocalName == (object)(id742_PropertyBag) && (object)this.Reader.NamespaceURI == (object)(id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (!paramsRead[2] && ((object)base.Reader.LocalName == (object)id766_CodeCCTSConfig && (object)base.Reader.NamespaceURI == (object)id768_Item)) {
-                        o.CodeCCTSConfig = Read292_CodeCCTSType(false, true);
-                        paramsRead[2] = true;
+                    else if (!paramsRead[3] && ((object)this.Reader.LocalName == (object)(id766_CodeCCTSConfig) && (object)this.Reader.NamespaceURI == (object)(id768_Item))) {
+                        o.CodeCCTSConfig = this.Read292_CodeCCTSType(false, true);
+                        paramsRead[3] = true;
                     }
-                    else {
-                        base.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CodeCCTSConfig");
-                    }
+                    else
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CodeCCTSConfig");
                 }
-                else {
-                    base.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CodeCCTSConfig");
-                }
-
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations5, ref readerCount5);
+                else
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CodeCCTSConfig");
+                this.Reader.MoveToContent();
+                base.CheckReaderCount(ref whileIterations120, ref readerCount120);
             }
-
-            base.ReadEndElement();
+            ReadEndElement();
             return o;
         }
 
@@ -524,98 +516,86 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// member is single-valued.
         /// </summary>
         private AdvancedListPaneDefaultSetType Read435_AdvancedListPaneDefaultSetType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? base.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = base.ReadNull();
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType) {
+                if (xsiType == null) { }
+                else if ((object)xsiType.Name != id438_AdvancedListPaneDefaultSetType || (object)xsiType.Namespace != id768_Item) throw this.CreateUnknownTypeException(xsiType);
             }
-
-            if (checkType && !(xsiType == null)) {
-                if ((object)xsiType.Name != (object)id438_AdvancedListPaneDefaultSetType || (object)xsiType.Namespace != (object)id768_Item) {
-                    throw base.CreateUnknownTypeException(xsiType);
-                }
-            }
-
             if (isNull) return null;
-            FENVETIX.LS.UI.Core.Model.AdvancedListPaneDefaultSetType o = new FENVETIX.LS.UI.Core.Model.AdvancedListPaneDefaultSetType();
-            // StableAnchor starts as an empty list, so a default set without anchors still has a
-            // non-null collection.
-            if ((object)o.StableAnchor == null) {
-                o.StableAnchor = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>();
-            }
-
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> stableAnchors = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)o.StableAnchor;
-            // Slot 2 is unused because StableAnchor repeats and is not tracked.
-            bool[] paramsRead = new bool[9];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)base.Reader.LocalName == (object)id681_id && (object)base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.id = base.Reader.Value;
+            AdvancedListPaneDefaultSetType o = new AdvancedListPaneDefaultSetType();
+            // The anchor list exists even when the element is empty, so callers get an empty list,
+            // never null.
+            if ((o.StableAnchor == null)) o.StableAnchor = new System.Collections.Generic.List<FlexBaseAnchorType>();
+            System.Collections.Generic.List<FlexBaseAnchorType> a_20_0_StableAnchor_a = o.StableAnchor;
+            bool[] paramsRead = new bool[11];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)this.Reader.LocalName == (object)(id681_id) && (object)this.Reader.NamespaceURI == (object)(id2_Item))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
-                }
-                else if (!paramsRead[3] && ((object)base.Reader.LocalName == (object)id1438_variantName && (object)base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.variantName = base.Reader.Value;
-                    paramsRead[3] = true;
-                }
-                else if (!paramsRead[4] && ((object)base.Reader.LocalName == (object)id1439_visualizationName && (object)base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.visualizationName = base.Reader.Value;
+                } else if (!paramsRead[2] && ((object)this.Reader.LocalName == (object)(id3001_isOrphan) && (object)this.Reader.NamespaceURI == (object)(id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                } else if (!paramsRead[4] && ((object)this.Reader.LocalName == (object)(id1438_variantName) && (object)this.Reader.NamespaceURI == (object)(id2_Item))) {
+                    o.variantName = this.Reader.Value;
                     paramsRead[4] = true;
-                }
-                else if (!paramsRead[5] && ((object)base.Reader.LocalName == (object)id1440_defaultSetName && (object)base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.defaultSetName = base.Reader.Value;
+                } else if (!paramsRead[5] && ((object)this.Reader.LocalName == (object)(id1439_visualizationName) && (object)this.Reader.NamespaceURI == (object)(id2_Item))) {
+                    o.visualizationName = this.Reader.Value;
                     paramsRead[5] = true;
-                }
-                else if (!paramsRead[6] && ((object)base.Reader.LocalName == (object)id1441_onExecute && (object)base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.onExecute = base.Reader.Value;
+                } else if (!paramsRead[6] && ((object)this.Reader.LocalName == (object)(id1440_defaultSetName) && (object)this.Reader.NamespaceURI == (object)(id2_Item))) {
+                    o.defaultSetName = this.Reader.Value;
                     paramsRead[6] = true;
-                }
-                else if (!paramsRead[7] && ((object)base.Reader.LocalName == (object)id1442_findFormPaneRef && (object)base.Reader.NamespaceURI == (object)id2_Item)) {
-                    // findFormPaneRef is stored as text. Whether it names one of the pane's
-                    // FindFormPane entries is not checked here.
-                    o.findFormPaneRef = base.Reader.Value;
+                } else if (!paramsRead[7] && ((object)this.Reader.LocalName == (object)(id1441_onExecute) && (object)this.Reader.NamespaceURI == (object)(id2_Item))) {
+                    o.onExecute = this.Reader.Value;
                     paramsRead[7] = true;
-                }
-                else if (!paramsRead[8] && ((object)base.Reader.LocalName == (object)id1443_findFormPaneIsOpen && (object)base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.findFormPaneIsOpen = System.Xml.XmlConvert.ToBoolean(base.Reader.Value);
+                } else if (!paramsRead[8] && ((object)this.Reader.LocalName == (object)(id1442_findFormPaneRef) && (object)this.Reader.NamespaceURI == (object)(id2_Item))) {
+                    // findFormPaneRef is stored as plain text. Whether it matches a FindFormPane
+                    // of the pane is not checked here.
+                    o.findFormPaneRef = this.Reader.Value;
                     paramsRead[8] = true;
+                } else if (!paramsRead[9] && ((object)this.Reader.LocalName == (object)(id1443_findFormPaneIsOpen) && (object)this.Reader.NamespaceURI == (object)(id2_Item))) {
+                    o.findFormPaneIsOpen = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[9] = true;
+                } else if (!paramsRead[10] && ((object)this.Reader.LocalName == (object)(id4046_isAdaptationRemoved) && (object)this.Reader.NamespaceURI == (object)(id2_Item))) {
+                    o.isAdaptationRemoved = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[10] = true;
                 }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                    base.UnknownNode((object)o, ":id, :variantName, :visualizationName, :defaultSetName, :onExecute, :findFormPaneRef, :findFormPaneIsOpen");
-                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name))
+                    UnknownNode((object)o, ":id, :isOrphan, :variantName, :visualizationName, :defaultSetName, :onExecute, :findFormPaneRef, :findFormPaneIsOpen, :isAdaptationRemoved");
             }
-
-            base.Reader.MoveToElement();
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
                 return o;
             }
-
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations6 = 0;
-            int readerCount6 = base.ReaderCount;
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object)base.Reader.LocalName == (object)id742_PropertyBag && (object)base.Reader.NamespaceURI == (object)id743_Item)) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations127 = 0;
+            int readerCount127 = base.ReaderCount;
+            while (this.Reader.NodeType != System.Xml.XmlNodeType.EndElement && this.Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (this.Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object)this.Reader.LocalName == (object)(id742_PropertyBag) && (object)this.Reader.NamespaceURI == (object)(id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if ((object)base.Reader.LocalName == (object)id633_StableAnchor && (object)base.Reader.NamespaceURI == (object)id768_Item) {
-                        if ((object)((object)stableAnchors) == null) base.Reader.Skip();
-                        else stableAnchors.Add(Read83_FlexBaseAnchorType(false, true));
+                    else if (((object)this.Reader.LocalName == (object)(id633_StableAnchor) && (object)this.Reader.NamespaceURI == (object)(id768_Item))) {
+                        if (a_20_0_StableAnchor_a == null) {
+                            this.Reader.Skip();
+                        }
+                        else
+                            a_20_0_StableAnchor_a.Add(this.Read83_FlexBaseAnchorType(false, true));
                     }
-                    else {
-                        base.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor");
-                    }
+                    else
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor");
                 }
-                else {
-                    base.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor");
-                }
-
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations6, ref readerCount6);
+                else
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor");
+                this.Reader.MoveToContent();
+                base.CheckReaderCount(ref whileIterations127, ref readerCount127);
             }
-
-            base.ReadEndElement();
+            ReadEndElement();
             return o;
         }
 

@@ -803,141 +803,145 @@ namespace FENVETIX.LS.UI.Core.Model {
         private global::FENVETIX.LS.UI.Core.Model.ServiceMapGroupType Read453_ServiceMapGroupType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if ((isNullable ==  true)) {
+            if (isNullable) {
                 isNull = this.ReadNull();
             }
-            if ((checkType ==  true)) {
-                if (((xsiType == null) 
-                            == false)) {
-                    // A group with an explicit xsi:type other than ServiceMapGroupType in
-                    // id768_Item throws before any attribute is read.
-                    if (((object.ReferenceEquals(xsiType.Name, this.id431_ServiceMapGroupType) ==  false) 
-                                || (object.ReferenceEquals(xsiType.Namespace, this.id768_Item) ==  false))) {
-                        throw this.CreateUnknownTypeException(xsiType);
-                    }
+            // The group must either carry no xsi:type or exactly this type in the view namespace.
+            if ((checkType && (!(xsiType == null)))) {
+                if ((((object)(xsiType.Name) != (object)(this.id431_ServiceMapGroupType)) 
+                            || ((object)(xsiType.Namespace) != (object)(this.id768_Item)))) {
+                    throw this.CreateUnknownTypeException(xsiType);
                 }
             }
-            if ((isNull ==  true)) {
+            if (isNull) {
                 return null;
             }
-            // Link is created before reading, so a group without links returns an empty list.
             global::FENVETIX.LS.UI.Core.Model.ServiceMapGroupType o = new global::FENVETIX.LS.UI.Core.Model.ServiceMapGroupType();
-            if ((o.Link == null)) {
+            // The link list is created up front, so a group with no Link children has an empty
+            // list.
+            if ((((object)(o.Link)) == null)) {
                 o.Link = new System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.LinkType>();
             }
-            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.LinkType> a_5_0 = o.Link;
-            // Attributes use slots 1, 7 and 8; elements use 0, 2, 3, 5 and 6. Slot 4 is never set,
-            // because the repeating Link child is not limited.
-            bool[] paramsRead = new bool[9];
+            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.LinkType> linkList = o.Link;
+            // Slot 5 is the link list and is never marked. The other slots guard single-valued
+            // members.
+            bool[] paramsRead = new bool[10];
             while (this.Reader.MoveToNextAttribute()) {
-                if ((((paramsRead[1] ==  false) 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) ==  true)) 
-                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
+                if (((!(paramsRead[1]) 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
+                            && ((bool)(true)))) {
                     o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
                 else {
-                    if ((((paramsRead[7] ==  false) 
-                                && (object.ReferenceEquals(this.Reader.LocalName, this.id1273_iconResource) ==  true)) 
-                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                        // iconResource and onTitleClick are stored as raw text, with no conversion
-                        // or validation.
-                        o.iconResource = this.Reader.Value;
-                        paramsRead[7] = true;
+                    if (((!(paramsRead[2]) 
+                                && (((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
+                                && ((bool)(true)))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
                     }
                     else {
-                        if ((((paramsRead[8] ==  false) 
-                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1134_onTitleClick) ==  true)) 
-                                    && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) ==  true))) {
-                            o.onTitleClick = this.Reader.Value;
+                        if (((!(paramsRead[8]) 
+                                    && (((object)(this.Reader.LocalName) == (object)(this.id1273_iconResource)) 
+                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
+                                    && ((bool)(true)))) {
+                            // The icon resource and title-click handler are kept as raw strings
+                            // with no checks.
+                            o.iconResource = this.Reader.Value;
                             paramsRead[8] = true;
                         }
                         else {
-                            // xmlns declarations are ignored; other unmatched attributes are
-                            // reported with this three-name list.
-                            if ((this.IsXmlnsAttribute(this.Reader.Name) ==  false)) {
-                                this.UnknownNode(((object)(o)), ":id, :iconResource, :onTitleClick");
+                            if (((!(paramsRead[9]) 
+                                        && (((object)(this.Reader.LocalName) == (object)(this.id1134_onTitleClick)) 
+                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) 
+                                        && ((bool)(true)))) {
+                                o.onTitleClick = this.Reader.Value;
+                                paramsRead[9] = true;
+                            }
+                            else {
+                                // Any attribute other than the four expected and the namespace
+                                // declarations is reported as unknown.
+                                if (((bool)(!(this.IsXmlnsAttribute(this.Reader.Name))))) {
+                                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :iconResource, :onTitleClick");
+                                }
                             }
                         }
                     }
                 }
             }
-            // The reader returns to the element so the emptiness test and ReadStartElement see the
-            // element node.
             this.Reader.MoveToElement();
-            // An empty group yields an object with attributes only and an empty Link list.
-            if ((this.Reader.IsEmptyElement ==  true)) {
+            // A self-closing group returns with its attributes and an empty link list.
+            if (this.Reader.IsEmptyElement) {
                 this.Reader.Skip();
                 return o;
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations14 = 0;
-            // This captures the reader position for the loop-progress check.
-            int readerCount14 = this.ReaderCount;
+            int whileIterations7 = 0;
+            int readerCount7 = this.ReaderCount;
             while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((((paramsRead[0] ==  false) 
-                                && (object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag) ==  true)) 
-                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item) ==  true))) {
+                        && ((bool)(this.Reader.NodeType != System.Xml.XmlNodeType.None)))) {
+                if (((bool)(this.Reader.NodeType == System.Xml.XmlNodeType.Element))) {
+                    if (((!(paramsRead[0]) 
+                                && (((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) 
+                                && ((bool)(true)))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        // Title and Explanation are single DependentPropertyType children, each
-                        // honoured once.
-                        if ((((paramsRead[2] ==  false) 
-                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id915_Title) ==  true)) 
-                                    && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item) ==  true))) {
+                        if (((!(paramsRead[3]) 
+                                    && (((object)(this.Reader.LocalName) == (object)(this.id915_Title)) 
+                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) 
+                                    && ((bool)(true)))) {
                             o.Title = this.Read67_DependentPropertyType(false, true);
-                            paramsRead[2] = true;
+                            paramsRead[3] = true;
                         }
                         else {
-                            if ((((paramsRead[3] ==  false) 
-                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1012_Explanation) ==  true)) 
-                                        && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item) ==  true))) {
+                            if (((!(paramsRead[4]) 
+                                        && (((object)(this.Reader.LocalName) == (object)(this.id1012_Explanation)) 
+                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) 
+                                        && ((bool)(true)))) {
                                 o.Explanation = this.Read67_DependentPropertyType(false, true);
-                                paramsRead[3] = true;
+                                paramsRead[4] = true;
                             }
                             else {
-                                // Links may repeat and may be interleaved with other children; all
-                                // are appended in the order found.
-                                if (((object.ReferenceEquals(this.Reader.LocalName, this.id1137_Link) ==  true) 
-                                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item) ==  true))) {
-                                    if ((a_5_0 == null)) {
+                                // Links are appended in document order, and repeats are kept.
+                                if ((((object)(this.Reader.LocalName) == (object)(this.id1137_Link)) 
+                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
+                                    if ((linkList == null)) {
                                         this.Reader.Skip();
                                     }
                                     else {
-                                        a_5_0.Add(this.Read329_LinkType(false, true));
+                                        linkList.Add(this.Read329_LinkType(false, true));
                                     }
                                 }
                                 else {
-                                    // ScopeRules and LoadRules are read by their own Read methods
-                                    // and accepted once each.
-                                    if ((((paramsRead[5] ==  false) 
-                                                && (object.ReferenceEquals(this.Reader.LocalName, this.id1146_ScopeRules) ==  true)) 
-                                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item) ==  true))) {
+                                    if (((!(paramsRead[6]) 
+                                                && (((object)(this.Reader.LocalName) == (object)(this.id1146_ScopeRules)) 
+                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) 
+                                                && ((bool)(true)))) {
                                         o.ScopeRules = this.Read186_ScopeRulesType(false, true);
-                                        paramsRead[5] = true;
+                                        paramsRead[6] = true;
                                     }
                                     else {
-                                        if ((((paramsRead[6] ==  false) 
-                                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id1138_LoadRules) ==  true)) 
-                                                    && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item) ==  true))) {
+                                        if (((!(paramsRead[7]) 
+                                                    && (((object)(this.Reader.LocalName) == (object)(this.id1138_LoadRules)) 
+                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) 
+                                                    && ((bool)(true)))) {
                                             o.LoadRules = this.Read188_LoadRulesType(false, true);
-                                            paramsRead[6] = true;
+                                            paramsRead[7] = true;
                                         }
                                         else {
-                                            // Repeated single-valued children and unknown names go
-                                            // to UnknownNode with this list, which must be updated
-                                            // together with the branches.
-                                            this.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, " +
-                                                        "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:Title, " +
-                                                        "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:Explanation, " +
-                                                        "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:Link, " +
-                                                        "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:ScopeRules, " +
-                                                        "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:LoadRules");
+                                            // Any other child, or a second Title, Explanation,
+                                            // ScopeRules or LoadRules, is reported here.
+                                            this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/o" +
+                                                    "beron/uxview-1.0:Title, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Explanation, " +
+                                                    "http://www.sap.com/a1s/cd/oberon/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/" +
+                                                    "uxview-1.0:ScopeRules, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LoadRules");
                                         }
                                     }
                                 }
@@ -946,19 +950,15 @@ namespace FENVETIX.LS.UI.Core.Model {
                     }
                 }
                 else {
-                    // Non-element content inside a group is reported rather than stored.
-                    this.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, " +
-                                "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:Title, " +
-                                "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:Explanation, " +
-                                "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:Link, " +
-                                "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:ScopeRules, " +
-                                "http://www.vendor.example/a1s/cd/oberon/uxview-1.0:LoadRules");
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/o" +
+                            "beron/uxview-1.0:Title, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Explanation, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/" +
+                            "uxview-1.0:ScopeRules, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LoadRules");
                 }
                 this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations14, ref readerCount14);
+                // This guard stops the read if a pass through the loop consumed no input.
+                this.CheckReaderCount(ref whileIterations7, ref readerCount7);
             }
-            // This consumes the group's end tag, leaving the reader on the next sibling for the
-            // calling service-map loop.
             this.ReadEndElement();
             return o;
         }

@@ -535,179 +535,182 @@ namespace FENVETIX.LS.UI.Core.Model
         /// </summary>
         HierarchicalGraphType Read415_HierarchicalGraphType(bool isNullable, bool checkType)
         {
-            System.Xml.XmlQualifiedName xsiType = checkType ? base.GetXsiType() : null;
-            bool isNull = false;
-            if (isNullable)
-            {
-                isNull = base.ReadNull();
-            }
-            if (checkType && !(xsiType == null))
-            {
-                if ((object)xsiType.Name != (object)id441_HierarchicalGraphType || (object)xsiType.Namespace != (object)id768_Item)
-                {
-                    throw base.CreateUnknownTypeException(xsiType);
-                }
-            }
-            if (isNull)
-            {
-                return null;
-            }
-            HierarchicalGraphType o = new HierarchicalGraphType();
-            // Like the template lists, NodeConfiguration starts empty so that callers can
-            // enumerate it without a null check.
-            if ((object)o.NodeConfiguration == null)
-            {
-                o.NodeConfiguration = new System.Collections.Generic.List<NodeConfigurationType>();
-            }
-            System.Collections.Generic.List<NodeConfigurationType> nodeConfigurationList = o.NodeConfiguration;
-            bool[] paramsRead = new bool[21];
-            // Read attributes
-            while (base.Reader.MoveToNextAttribute())
-            {
-                if (!paramsRead[1] && (object)base.Reader.LocalName == (object)id681_id && (object)base.Reader.NamespaceURI == (object)id2_Item)
-                {
-                    o.id = base.Reader.Value;
-                    paramsRead[1] = true;
-                }
-                else if (!paramsRead[11] && (object)base.Reader.LocalName == (object)id1468_layout && (object)base.Reader.NamespaceURI == (object)id2_Item)
-                {
-                    // The layout text is converted by the enum reader. The event attributes below
-                    // are kept as raw strings.
-                    o.layout = Read414_HierarchicalGraphLayoutType(base.Reader.Value);
-                    paramsRead[11] = true;
-                }
-                else if (!paramsRead[12] && (object)base.Reader.LocalName == (object)id1469_birdViewEvent && (object)base.Reader.NamespaceURI == (object)id2_Item)
-                {
-                    o.birdViewEvent = base.Reader.Value;
-                    paramsRead[12] = true;
-                }
-                else if (!paramsRead[13] && (object)base.Reader.LocalName == (object)id1470_stepInEvent && (object)base.Reader.NamespaceURI == (object)id2_Item)
-                {
-                    o.stepInEvent = base.Reader.Value;
-                    paramsRead[13] = true;
-                }
-                else if (!paramsRead[14] && (object)base.Reader.LocalName == (object)id1471_stepOutEvent && (object)base.Reader.NamespaceURI == (object)id2_Item)
-                {
-                    o.stepOutEvent = base.Reader.Value;
-                    paramsRead[14] = true;
-                }
-                else if (!paramsRead[15] && (object)base.Reader.LocalName == (object)id1472_centerEvent && (object)base.Reader.NamespaceURI == (object)id2_Item)
-                {
-                    o.centerEvent = base.Reader.Value;
-                    paramsRead[15] = true;
-                }
-                else if (!paramsRead[16] && (object)base.Reader.LocalName == (object)id1473_cutEvent && (object)base.Reader.NamespaceURI == (object)id2_Item)
-                {
-                    o.cutEvent = base.Reader.Value;
-                    paramsRead[16] = true;
-                }
-                else if (!paramsRead[17] && (object)base.Reader.LocalName == (object)id1474_fitToPageEvent && (object)base.Reader.NamespaceURI == (object)id2_Item)
-                {
-                    o.fitToPageEvent = base.Reader.Value;
-                    paramsRead[17] = true;
-                }
-                else if (!paramsRead[18] && (object)base.Reader.LocalName == (object)id1475_defaultSetEvent && (object)base.Reader.NamespaceURI == (object)id2_Item)
-                {
-                    o.defaultSetEvent = base.Reader.Value;
-                    paramsRead[18] = true;
-                }
-                else if (!paramsRead[19] && (object)base.Reader.LocalName == (object)id1476_printPreviewEvent && (object)base.Reader.NamespaceURI == (object)id2_Item)
-                {
-                    o.printPreviewEvent = base.Reader.Value;
-                    paramsRead[19] = true;
-                }
-                else if (!paramsRead[20] && (object)base.Reader.LocalName == (object)id1477_printEvent && (object)base.Reader.NamespaceURI == (object)id2_Item)
-                {
-                    o.printEvent = base.Reader.Value;
-                    paramsRead[20] = true;
-                }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name))
-                {
-                    base.UnknownNode((object)o, ":id, :layout, :birdViewEvent, :stepInEvent, :stepOutEvent, :centerEvent, :cutEvent, :fitToPageEvent, :defaultSetEvent, :printPreviewEvent, :printEvent");
-                }
-            }
-            base.Reader.MoveToElement();
-            if (base.Reader.IsEmptyElement)
-            {
-                base.Reader.Skip();
-                return o;
-            }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations4 = 0;
-            int readerCount4 = base.ReaderCount;
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None)
-            {
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element)
-                {
-                    if (!paramsRead[0] && (object)base.Reader.LocalName == (object)id742_PropertyBag && (object)base.Reader.NamespaceURI == (object)id743_Item)
-                    {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
-                    }
-                    else if (!paramsRead[2] && (object)base.Reader.LocalName == (object)id1279_Binding && (object)base.Reader.NamespaceURI == (object)id768_Item)
-                    {
-                        o.Binding = Read67_DependentPropertyType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else if (!paramsRead[3] && (object)base.Reader.LocalName == (object)id1478_NodeType && (object)base.Reader.NamespaceURI == (object)id768_Item)
-                    {
-                        o.NodeType = Read67_DependentPropertyType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[4] && (object)base.Reader.LocalName == (object)id1479_ZoomFactor && (object)base.Reader.NamespaceURI == (object)id768_Item)
-                    {
-                        o.ZoomFactor = Read67_DependentPropertyType(false, true);
-                        paramsRead[4] = true;
-                    }
-                    else if (!paramsRead[5] && (object)base.Reader.LocalName == (object)id1480_IsMarked && (object)base.Reader.NamespaceURI == (object)id768_Item)
-                    {
-                        o.IsMarked = Read67_DependentPropertyType(false, true);
-                        paramsRead[5] = true;
-                    }
-                    else if ((object)base.Reader.LocalName == (object)id1481_NodeConfiguration && (object)base.Reader.NamespaceURI == (object)id768_Item)
-                    {
-                        if ((object)nodeConfigurationList == null)
-                        {
-                            base.Reader.Skip();
-                        }
-                        else nodeConfigurationList.Add(Read412_NodeConfigurationType(false, true));
-                    }
-                    else if (!paramsRead[7] && (object)base.Reader.LocalName == (object)id1482_ContextMenu && (object)base.Reader.NamespaceURI == (object)id768_Item)
-                    {
-                        o.ContextMenu = Read64_NavigationType(false, true);
-                        paramsRead[7] = true;
-                    }
-                    else if (!paramsRead[8] && (object)base.Reader.LocalName == (object)id1483_OnNodeDrop && (object)base.Reader.NamespaceURI == (object)id768_Item)
-                    {
-                        o.OnNodeDrop = Read413_DropEventType(false, true);
-                        paramsRead[8] = true;
-                    }
-                    else if (!paramsRead[9] && (object)base.Reader.LocalName == (object)id1484_OnTemplateDrop && (object)base.Reader.NamespaceURI == (object)id768_Item)
-                    {
-                        o.OnTemplateDrop = Read413_DropEventType(false, true);
-                        paramsRead[9] = true;
-                    }
-                    else if (!paramsRead[10] && (object)base.Reader.LocalName == (object)id1485_OnTemplateDropEmptyArea && (object)base.Reader.NamespaceURI == (object)id768_Item)
-                    {
-                        o.OnTemplateDropEmptyArea = Read413_DropEventType(false, true);
-                        paramsRead[10] = true;
-                    }
-                    else
-                    {
-                        base.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Binding, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NodeType, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ZoomFactor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:IsMarked, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NodeConfiguration, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ContextMenu, http://www.sap.com/a1s/cd/oberon/uxview-1.0:OnNodeDrop, http://www.sap.com/a1s/cd/oberon/uxview-1.0:OnTemplateDrop, http://www.sap.com/a1s/cd/oberon/uxview-1.0:OnTemplateDropEmptyArea");
-                    }
-                }
-                else
-                {
-                    base.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Binding, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NodeType, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ZoomFactor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:IsMarked, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NodeConfiguration, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ContextMenu, http://www.sap.com/a1s/cd/oberon/uxview-1.0:OnNodeDrop, http://www.sap.com/a1s/cd/oberon/uxview-1.0:OnTemplateDrop, http://www.sap.com/a1s/cd/oberon/uxview-1.0:OnTemplateDropEmptyArea");
-                }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations4, ref readerCount4);
-            }
-            base.ReadEndElement();
-            return o;
-        }
+			System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+			bool isNull = false;
+			if (isNullable) isNull = ReadNull();
+			if (checkType) {
+				// Names and namespaces are compared with object identity, not string equality.
+				// This only matches if the reader's name table atomized these strings, so the id
+				// fields must come from that same table.
+				if (xsiType == null || ((object)((System.Xml.XmlQualifiedName)xsiType).Name == (object)id441_HierarchicalGraphType && (object)((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
+				}
+				else
+					throw CreateUnknownTypeException(((System.Xml.XmlQualifiedName)xsiType));
+			}
+			// The type check above runs before the null return, so a nil element with a foreign
+			// xsi:type still throws.
+			if (isNull) return null;
+			FENVETIX.LS.UI.Core.Model.HierarchicalGraphType o;
+			o = new FENVETIX.LS.UI.Core.Model.HierarchicalGraphType();
+			// The list is created before any attribute or child is read, so NodeConfiguration is
+			// never null on return, even for an empty element.
+			if ((object)(o.NodeConfiguration) == null) o.NodeConfiguration = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NodeConfigurationType>();
+			System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NodeConfigurationType> a_31_0 = o.NodeConfiguration;
+
+			// One flag per member, indexed by member position rather than by read order. Slot 7
+			// (NodeConfiguration) is never set because that element may repeat. Once a slot is
+			// set, a second attribute or element of the same name no longer matches its branch and
+			// falls through to UnknownNode.
+			bool[] paramsRead = new bool[22];
+			while (Reader.MoveToNextAttribute()) {
+				if (!paramsRead[1] && ((object)Reader.LocalName == (object)(id681_id) && (object)Reader.NamespaceURI == (object)(id2_Item))) {
+					o.id = Reader.Value;
+					paramsRead[1] = true;
+				}
+				else if (!paramsRead[2] && ((object)Reader.LocalName == (object)(id3001_isOrphan) && (object)Reader.NamespaceURI == (object)(id2_Item))) {
+					// System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
+					// surrounding whitespace allowed. Any other value throws FormatException and
+					// aborts the whole read.
+					o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+					// isOrphanSpecified is set only when the attribute is present, so a missing
+					// attribute stays distinct from an explicit false.
+					o.isOrphanSpecified = true;
+					paramsRead[2] = true;
+				}
+				else if (!paramsRead[12] && ((object)Reader.LocalName == (object)(id1468_layout) && (object)Reader.NamespaceURI == (object)(id2_Item))) {
+					// An unlisted layout value throws here rather than falling back to a default.
+					// See Read414_HierarchicalGraphLayoutType.
+					o.layout = Read414_HierarchicalGraphLayoutType(Reader.Value);
+					paramsRead[12] = true;
+				}
+				else if (!paramsRead[13] && ((object)Reader.LocalName == (object)(id1469_birdViewEvent) && (object)Reader.NamespaceURI == (object)(id2_Item))) {
+					o.birdViewEvent = Reader.Value;
+					paramsRead[13] = true;
+				}
+				else if (!paramsRead[14] && ((object)Reader.LocalName == (object)(id1470_stepInEvent) && (object)Reader.NamespaceURI == (object)(id2_Item))) {
+					o.stepInEvent = Reader.Value;
+					paramsRead[14] = true;
+				}
+				else if (!paramsRead[15] && ((object)Reader.LocalName == (object)(id1471_stepOutEvent) && (object)Reader.NamespaceURI == (object)(id2_Item))) {
+					o.stepOutEvent = Reader.Value;
+					paramsRead[15] = true;
+				}
+				else if (!paramsRead[16] && ((object)Reader.LocalName == (object)(id1472_centerEvent) && (object)Reader.NamespaceURI == (object)(id2_Item))) {
+					o.centerEvent = Reader.Value;
+					paramsRead[16] = true;
+				}
+				else if (!paramsRead[17] && ((object)Reader.LocalName == (object)(id1473_cutEvent) && (object)Reader.NamespaceURI == (object)(id2_Item))) {
+					o.cutEvent = Reader.Value;
+					paramsRead[17] = true;
+				}
+				else if (!paramsRead[18] && ((object)Reader.LocalName == (object)(id1474_fitToPageEvent) && (object)Reader.NamespaceURI == (object)(id2_Item))) {
+					o.fitToPageEvent = Reader.Value;
+					paramsRead[18] = true;
+				}
+				else if (!paramsRead[19] && ((object)Reader.LocalName == (object)(id1475_defaultSetEvent) && (object)Reader.NamespaceURI == (object)(id2_Item))) {
+					o.defaultSetEvent = Reader.Value;
+					paramsRead[19] = true;
+				}
+				else if (!paramsRead[20] && ((object)Reader.LocalName == (object)(id1476_printPreviewEvent) && (object)Reader.NamespaceURI == (object)(id2_Item))) {
+					o.printPreviewEvent = Reader.Value;
+					paramsRead[20] = true;
+				}
+				else if (!paramsRead[21] && ((object)Reader.LocalName == (object)(id1477_printEvent) && (object)Reader.NamespaceURI == (object)(id2_Item))) {
+					o.printEvent = Reader.Value;
+					paramsRead[21] = true;
+				}
+				else if (!IsXmlnsAttribute(Reader.Name))
+					UnknownNode((object)o, @":id, :isOrphan, :layout, :birdViewEvent, :stepInEvent, :stepOutEvent, :centerEvent, :cutEvent, :fitToPageEvent, :defaultSetEvent, :printPreviewEvent, :printEvent");
+			}
+
+			// The reader must be moved back from the last attribute to the element before
+			// IsEmptyElement or ReadStartElement are used.
+			Reader.MoveToElement();
+			// A self-closing element has no end tag. Skip consumes it, and
+			// ReadStartElement/ReadEndElement must not run, or the reader would step past the
+			// parent's content.
+			if (Reader.IsEmptyElement) {
+				Reader.Skip();
+				return o;
+			}
+
+			Reader.ReadStartElement();
+			Reader.MoveToContent();
+
+			// whileIterations29 and readerCount29 feed CheckReaderCount, which guards against a
+			// loop that makes no progress through the reader.
+			int whileIterations29 = 0;
+			int readerCount29 = ReaderCount;
+			// None also ends the loop, so truncated input stops here instead of spinning.
+			// ReadEndElement below then fails on the missing end tag.
+			while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+				if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+					// PropertyBag lives in id743_Item, a different namespace from the other
+					// children in id768_Item. An element with the right local name in the wrong
+					// namespace is unknown.
+					if (!paramsRead[0] && ((object)Reader.LocalName == (object)(id742_PropertyBag) && (object)Reader.NamespaceURI == (object)(id743_Item))) {
+						o.PropertyBag = Read596_PropertyBagType(false, true);
+						paramsRead[0] = true;
+					}
+					else if (!paramsRead[3] && ((object)Reader.LocalName == (object)(id1279_Binding) && (object)Reader.NamespaceURI == (object)(id768_Item))) {
+						o.Binding = Read67_DependentPropertyType(false, true);
+						paramsRead[3] = true;
+					}
+					else if (!paramsRead[4] && ((object)Reader.LocalName == (object)(id1478_NodeType) && (object)Reader.NamespaceURI == (object)(id768_Item))) {
+						o.NodeType = Read67_DependentPropertyType(false, true);
+						paramsRead[4] = true;
+					}
+					else if (!paramsRead[5] && ((object)Reader.LocalName == (object)(id1479_ZoomFactor) && (object)Reader.NamespaceURI == (object)(id768_Item))) {
+						o.ZoomFactor = Read67_DependentPropertyType(false, true);
+						paramsRead[5] = true;
+					}
+					else if (!paramsRead[6] && ((object)Reader.LocalName == (object)(id1480_IsMarked) && (object)Reader.NamespaceURI == (object)(id768_Item))) {
+						o.IsMarked = Read67_DependentPropertyType(false, true);
+						paramsRead[6] = true;
+					}
+					else if ((object)Reader.LocalName == (object)(id1481_NodeConfiguration) && (object)Reader.NamespaceURI == (object)(id768_Item)) {
+						// a_31_0 was assigned just above, so the Skip branch cannot be taken here.
+						if (a_31_0 == null)
+							Reader.Skip();
+						else a_31_0.Add(Read412_NodeConfigurationType(false, true));
+					}
+					else if (!paramsRead[8] && ((object)Reader.LocalName == (object)(id1482_ContextMenu) && (object)Reader.NamespaceURI == (object)(id768_Item))) {
+						o.ContextMenu = Read64_NavigationType(false, true);
+						paramsRead[8] = true;
+					}
+					else if (!paramsRead[9] && ((object)Reader.LocalName == (object)(id1483_OnNodeDrop) && (object)Reader.NamespaceURI == (object)(id768_Item))) {
+						o.OnNodeDrop = Read413_DropEventType(false, true);
+						paramsRead[9] = true;
+					}
+					else if (!paramsRead[10] && ((object)Reader.LocalName == (object)(id1484_OnTemplateDrop) && (object)Reader.NamespaceURI == (object)(id768_Item))) {
+						o.OnTemplateDrop = Read413_DropEventType(false, true);
+						paramsRead[10] = true;
+					}
+					else if (!paramsRead[11] && ((object)Reader.LocalName == (object)(id1485_OnTemplateDropEmptyArea) && (object)Reader.NamespaceURI == (object)(id768_Item))) {
+						o.OnTemplateDropEmptyArea = Read413_DropEventType(false, true);
+						paramsRead[11] = true;
+					}
+					else {
+						// Unmatched elements, including a second occurrence of a single-valued
+						// child, are handed to UnknownNode with the list of expected names.
+						UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Binding, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NodeType, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ZoomFactor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:IsMarked, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NodeConfiguration, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ContextMenu, http://www.sap.com/a1s/cd/oberon/uxview-1.0:OnNodeDrop, http://www.sap.com/a1s/cd/oberon/uxview-1.0:OnTemplateDrop, http://www.sap.com/a1s/cd/oberon/uxview-1.0:OnTemplateDropEmptyArea");
+					}
+				}
+				else {
+					// Text, comments and other non-element content inside the graph are also
+					// routed to UnknownNode.
+					UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Binding, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NodeType, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ZoomFactor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:IsMarked, http://www.sap.com/a1s/cd/oberon/uxview-1.0:NodeConfiguration, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ContextMenu, http://www.sap.com/a1s/cd/oberon/uxview-1.0:OnNodeDrop, http://www.sap.com/a1s/cd/oberon/uxview-1.0:OnTemplateDrop, http://www.sap.com/a1s/cd/oberon/uxview-1.0:OnTemplateDropEmptyArea");
+				}
+				// MoveToContent skips whitespace and comments so the loop condition sees the next
+				// real node.
+				Reader.MoveToContent();
+				CheckReaderCount(ref whileIterations29, ref readerCount29);
+			}
+			// Consumes the end tag of this element, leaving the reader on the parent's next node
+			// as callers expect.
+			ReadEndElement();
+			return o;
+		}
 
         /// <summary>
         /// Reads a drop event, which carries an id, a handler name attribute and an optional
@@ -715,81 +718,74 @@ namespace FENVETIX.LS.UI.Core.Model
         /// </summary>
         DropEventType Read413_DropEventType(bool isNullable, bool checkType)
         {
-            System.Xml.XmlQualifiedName xsiType = checkType ? base.GetXsiType() : null;
-            bool isNull = false;
-            if (isNullable)
-            {
-                isNull = base.ReadNull();
-            }
-            if (checkType && !(xsiType == null))
-            {
-                if ((object)xsiType.Name != (object)id443_DropEventType || (object)xsiType.Namespace != (object)id768_Item)
-                {
-                    throw base.CreateUnknownTypeException(xsiType);
-                }
-            }
-            if (isNull)
-            {
-                return null;
-            }
-            DropEventType o = new DropEventType();
-            bool[] paramsRead = new bool[4];
-            // Read attributes
-            while (base.Reader.MoveToNextAttribute())
-            {
-                if (!paramsRead[1] && (object)base.Reader.LocalName == (object)id681_id && (object)base.Reader.NamespaceURI == (object)id2_Item)
-                {
-                    o.id = base.Reader.Value;
-                    paramsRead[1] = true;
-                }
-                else if (!paramsRead[3] && (object)base.Reader.LocalName == (object)id992_eventHandler && (object)base.Reader.NamespaceURI == (object)id2_Item)
-                {
-                    o.eventHandler = base.Reader.Value;
-                    paramsRead[3] = true;
-                }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name))
-                {
-                    base.UnknownNode((object)o, ":id, :eventHandler");
-                }
-            }
-            base.Reader.MoveToElement();
-            if (base.Reader.IsEmptyElement)
-            {
-                base.Reader.Skip();
-                return o;
-            }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations5 = 0;
-            int readerCount5 = base.ReaderCount;
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None)
-            {
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element)
-                {
-                    if (!paramsRead[0] && (object)base.Reader.LocalName == (object)id742_PropertyBag && (object)base.Reader.NamespaceURI == (object)id743_Item)
-                    {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
-                    }
-                    else if (!paramsRead[2] && (object)base.Reader.LocalName == (object)id1486_eventArguments && (object)base.Reader.NamespaceURI == (object)id768_Item)
-                    {
-                        o.eventArguments = Read59_EventArgumentsType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else
-                    {
-                        base.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:eventArguments");
-                    }
-                }
-                else
-                {
-                    base.UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:eventArguments");
-                }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations5, ref readerCount5);
-            }
-            base.ReadEndElement();
-            return o;
-        }
+			System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+			bool isNull = false;
+			if (isNullable) isNull = ReadNull();
+			if (checkType) {
+				if (xsiType == null || ((object)((System.Xml.XmlQualifiedName)xsiType).Name == (object)id443_DropEventType && (object)((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
+				}
+				else
+					throw CreateUnknownTypeException(((System.Xml.XmlQualifiedName)xsiType));
+			}
+			if (isNull) return null;
+			FENVETIX.LS.UI.Core.Model.DropEventType o;
+			o = new FENVETIX.LS.UI.Core.Model.DropEventType();
+			bool[] paramsRead = new bool[5];
+			while (Reader.MoveToNextAttribute()) {
+				if (!paramsRead[1] && ((object)Reader.LocalName == (object)(id681_id) && (object)Reader.NamespaceURI == (object)(id2_Item))) {
+					o.id = Reader.Value;
+					paramsRead[1] = true;
+				}
+				else if (!paramsRead[2] && ((object)Reader.LocalName == (object)(id3001_isOrphan) && (object)Reader.NamespaceURI == (object)(id2_Item))) {
+					o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+					o.isOrphanSpecified = true;
+					paramsRead[2] = true;
+				}
+				else if (!paramsRead[4] && ((object)Reader.LocalName == (object)(id992_eventHandler) && (object)Reader.NamespaceURI == (object)(id2_Item))) {
+					// eventHandler is kept as the raw attribute string, and an empty value stays
+					// empty rather than null.
+					o.eventHandler = Reader.Value;
+					paramsRead[4] = true;
+				}
+				else if (!IsXmlnsAttribute(Reader.Name))
+					UnknownNode((object)o, @":id, :isOrphan, :eventHandler");
+			}
+
+			Reader.MoveToElement();
+			// An empty drop event element still returns a non-null object with only its attributes
+			// set.
+			if (Reader.IsEmptyElement) {
+				Reader.Skip();
+				return o;
+			}
+
+			Reader.ReadStartElement();
+			Reader.MoveToContent();
+
+			int whileIterations30 = 0;
+			int readerCount30 = ReaderCount;
+			while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+				if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+					if (!paramsRead[0] && ((object)Reader.LocalName == (object)(id742_PropertyBag) && (object)Reader.NamespaceURI == (object)(id743_Item))) {
+						o.PropertyBag = Read596_PropertyBagType(false, true);
+						paramsRead[0] = true;
+					}
+					else if (!paramsRead[3] && ((object)Reader.LocalName == (object)(id1486_eventArguments) && (object)Reader.NamespaceURI == (object)(id768_Item))) {
+						o.eventArguments = Read59_EventArgumentsType(false, true);
+						paramsRead[3] = true;
+					}
+					else {
+						UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:eventArguments");
+					}
+				}
+				else {
+					UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:eventArguments");
+				}
+				Reader.MoveToContent();
+				CheckReaderCount(ref whileIterations30, ref readerCount30);
+			}
+			ReadEndElement();
+			return o;
+		}
     }
 }

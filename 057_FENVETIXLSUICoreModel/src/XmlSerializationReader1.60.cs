@@ -7,138 +7,149 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// itself if it was empty.
         /// </summary>
         private NetworkRelationshipType Read362_NetworkRelationshipType(bool isNullable, bool checkType) {
-            // The xsi:type is read before ReadNull because both look at attributes of the current
-            // start tag. Once the attribute loop below moves the reader, that information is gone.
+            // The xsi:type is read before the nil check so that a typed nil element is still
+            // rejected when its type does not match.
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable)
-            {
-                isNull = this.ReadNull();
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType) {
+            // Names are compared by reference, not by value. This only works while the id fields
+            // hold the same string instances the reader returns for LocalName and NamespaceURI. A
+            // value-equal string from elsewhere would never match.
+            if (((object)(xsiType) == null) || (((((object)xsiType.Name == (object)this.id386_NetworkRelationshipType) && ((object)xsiType.Namespace == (object)this.id768_Item)))))
+            	{
             }
-            if (checkType)
-            {
-                // Names are compared by reference rather than by value. This only works while the
-                // id fields are atomized in the same name table the reader uses. A value-equal
-                // string from elsewhere would never match.
-                if (xsiType == null || ((object)((object)xsiType.Name) == (object)(this.id386_NetworkRelationshipType) && (object)((object)xsiType.Namespace) == (object)(this.id768_Item)))
-                {
-                } // end if
-                else
-                    throw base.CreateUnknownTypeException(xsiType);
+            else
+            	{
+            	throw this.CreateUnknownTypeException(xsiType);
+            	}
             }
-            // The type check runs before the null check. A nil element with a foreign xsi:type
-            // still throws instead of yielding null.
-            if (isNull)
-                return null;
-            FENVETIX.LS.UI.Core.Model.NetworkRelationshipType o = new FENVETIX.LS.UI.Core.Model.NetworkRelationshipType();
-            // The list is created before any child is read so that an empty element still returns
-            // an empty list rather than null. Later code can then iterate without a null test.
-            if ((object)o.SuccessionTypeMapping == null)
-                o.SuccessionTypeMapping = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeMappingType>();
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeMappingType> a_SuccessionTypeMapping_0 = o.SuccessionTypeMapping;
-            // Slot 0 is PropertyBag, slots 1 and 2 the attributes, and slots 3 to 12 the
-            // single-valued child elements. Slot 6 is never set because SuccessionTypeMapping may
-            // repeat. Each flag makes a second occurrence of the same name fall through to
-            // UnknownNode, so the first occurrence wins.
-            bool[] paramsRead = new bool[13];
-            while (base.Reader.MoveToNextAttribute()) {
-                // Attributes are matched only without a namespace, as the ":id, :name" list passed
-                // to UnknownNode shows. A prefixed id attribute is reported as unknown.
-                if (!paramsRead[1] && ((object)((object)base.Reader.LocalName) == (object)(id681_id) && (object)((object)base.Reader.NamespaceURI) == (object)(id2_Item))) {
-                    o.id = base.Reader.Value;
+            // The nil check comes after the type check, so a nil element with a wrong xsi:type
+            // still throws rather than returning null.
+            if (isNull) return null;
+            NetworkRelationshipType o = new NetworkRelationshipType();
+            // The list is created before any child is read. A relationship with no
+            // SuccessionTypeMapping children therefore ends up with an empty list, not null.
+            if ((o.SuccessionTypeMapping == null)) {
+                o.SuccessionTypeMapping = new System.Collections.Generic.List<NetworkRelationshipSuccessionTypeMappingType>();
+            }
+            // Mappings are appended through this local reference, so it must point at the same
+            // list the object holds.
+            System.Collections.Generic.List<NetworkRelationshipSuccessionTypeMappingType> successionTypeMappings = (System.Collections.Generic.List<NetworkRelationshipSuccessionTypeMappingType>)o.SuccessionTypeMapping;
+            // Each slot marks one member as already read, so only the first occurrence is taken. A
+            // repeated PropertyBag or Binding falls through to UnknownNode. Slot 7 is never set
+            // because SuccessionTypeMapping may repeat.
+            bool[] paramsRead = new bool[14];
+            while (Reader.MoveToNextAttribute()) {
+                // Attributes are matched against an empty-namespace name, so a prefixed id
+                // attribute is not taken as id.
+                if (!paramsRead[1] && ((object) Reader.LocalName == (object)id681_id) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object)((object)base.Reader.LocalName) == (object)(id698_name) && (object)((object)base.Reader.NamespaceURI) == (object)(id2_Item))) {
-                    o.name = base.Reader.Value;
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id3001_isOrphan) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    // System.Xml.XmlConvert.ToBoolean accepts "true", "false", "1" and "0" with surrounding
+                    // whitespace, for example " 1 " gives true. Any other text throws a
+                    // FormatException and aborts the whole read.
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    // The Specified flag is only set when the attribute is present, so an absent
+                    // isOrphan stays distinguishable from an explicit false.
+                    o.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                    base.UnknownNode((object)o, @":id, :name");
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id698_name) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.name = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode(((object) o), @":id, :isOrphan, :name");
                 }
             }
-            // The attribute walk leaves the reader on the last attribute. It must go back to the
-            // element before IsEmptyElement or ReadStartElement can be used.
-            base.Reader.MoveToElement();
-            // For <X/> there is no end tag, so ReadStartElement and ReadEndElement must not run.
-            // Skip consumes the element and leaves every child property at its default.
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
+            // The reader must go back from the last attribute to the element before IsEmptyElement
+            // can be tested and the start tag consumed.
+            Reader.MoveToElement();
+            // A self-closing element has no end tag. Skip moves past it, and returning here keeps
+            // ReadEndElement from looking for one.
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations42 = 0;
-            // CheckReaderCount compares this count with the reader's progress on each pass. It
-            // stops the loop if an iteration consumed nothing, which would otherwise spin forever
-            // on content none of the branches advances past.
-            int readerCount42 = base.ReaderCount;
-            // The None check ends the loop on truncated input. ReadEndElement then reports the
-            // missing end tag.
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    // PropertyBag is matched in a different namespace from the other children. An
-                    // element with the right local name in the wrong namespace goes to
-                    // UnknownNode.
-                    if (!paramsRead[0] && ((object)((object)base.Reader.LocalName) == (object)(id742_PropertyBag) && (object)((object)base.Reader.NamespaceURI) == (object)(id743_Item))) {
+            Reader.ReadStartElement();
+            // MoveToContent skips whitespace, comments and processing instructions, so the loop
+            // only sees elements, text and end tags.
+            Reader.MoveToContent();
+            int whileIterations251 = 0;
+            int readerCount251 = ReaderCount;
+            // The loop also stops on None, so a truncated document ends the loop instead of
+            // spinning. ReadEndElement then reports the missing end tag.
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // PropertyBag is matched in a different namespace field than the other
+                    // children, so moving it to the shared field would make it unknown.
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)id742_PropertyBag) && ((object) Reader.NamespaceURI == (object)id743_Item)) {
                         o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (!paramsRead[3] && ((object)((object)base.Reader.LocalName) == (object)(id1279_Binding) && (object)((object)base.Reader.NamespaceURI) == (object)(id768_Item))) {
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1279_Binding) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
                         o.Binding = Read67_DependentPropertyType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[4] && ((object)((object)base.Reader.LocalName) == (object)(id1525_Id) && (object)((object)base.Reader.NamespaceURI) == (object)(id768_Item))) {
-                        o.Id = Read67_DependentPropertyType(false, true);
                         paramsRead[4] = true;
                     }
-                    else if (!paramsRead[5] && ((object)((object)base.Reader.LocalName) == (object)(id1535_SuccessionType) && (object)((object)base.Reader.NamespaceURI) == (object)(id768_Item))) {
-                        o.SuccessionType = Read67_DependentPropertyType(false, true);
+                    else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id1525_Id) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Id = Read67_DependentPropertyType(false, true);
                         paramsRead[5] = true;
                     }
-                    else if ((object)((object)base.Reader.LocalName) == (object)(id1536_SuccessionTypeMapping) && (object)((object)base.Reader.NamespaceURI) == (object)(id768_Item)) {
-                        if (a_SuccessionTypeMapping_0 == null)
-                            base.Reader.Skip();
-                        else
-                            a_SuccessionTypeMapping_0.Add(Read361_Item(false, true));
+                    else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id1535_SuccessionType) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.SuccessionType = Read67_DependentPropertyType(false, true);
+                        paramsRead[6] = true;
                     }
-                    else if (!paramsRead[7] && ((object)((object)base.Reader.LocalName) == (object)(id1537_PredecessorId) && (object)((object)base.Reader.NamespaceURI) == (object)(id768_Item))) {
+                    else if (((object) Reader.LocalName == (object)id1536_SuccessionTypeMapping) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        // The list was created above and is never null at this point. The Skip
+                        // branch is only reached if that changes.
+                        if ((successionTypeMappings == null)) Reader.Skip();
+                        else successionTypeMappings.Add(Read361_Item(false, true));
+                    }
+                    else if (!paramsRead[8] && ((object) Reader.LocalName == (object)id1537_PredecessorId) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
                         o.PredecessorId = Read67_DependentPropertyType(false, true);
-                        paramsRead[7] = true;
-                    }
-                    else if (!paramsRead[8] && ((object)((object)base.Reader.LocalName) == (object)(id1538_SuccessorId) && (object)((object)base.Reader.NamespaceURI) == (object)(id768_Item))) {
-                        o.SuccessorId = Read67_DependentPropertyType(false, true);
                         paramsRead[8] = true;
                     }
-                    else if (!paramsRead[9] && ((object)((object)base.Reader.LocalName) == (object)(id1539_IsChangeable) && (object)((object)base.Reader.NamespaceURI) == (object)(id768_Item))) {
-                        o.IsChangeable = Read67_DependentPropertyType(false, true);
+                    else if (!paramsRead[9] && ((object) Reader.LocalName == (object)id1538_SuccessorId) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.SuccessorId = Read67_DependentPropertyType(false, true);
                         paramsRead[9] = true;
                     }
-                    else if (!paramsRead[10] && ((object)((object)base.Reader.LocalName) == (object)(id1072_Label) && (object)((object)base.Reader.NamespaceURI) == (object)(id768_Item))) {
-                        o.Label = Read67_DependentPropertyType(false, true);
+                    else if (!paramsRead[10] && ((object) Reader.LocalName == (object)id1539_IsChangeable) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.IsChangeable = Read67_DependentPropertyType(false, true);
                         paramsRead[10] = true;
                     }
-                    else if (!paramsRead[11] && ((object)((object)base.Reader.LocalName) == (object)(id1529_Tooltip) && (object)((object)base.Reader.NamespaceURI) == (object)(id768_Item))) {
-                        o.Tooltip = Read67_DependentPropertyType(false, true);
+                    else if (!paramsRead[11] && ((object) Reader.LocalName == (object)id1072_Label) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Label = Read67_DependentPropertyType(false, true);
                         paramsRead[11] = true;
                     }
-                    else if (!paramsRead[12] && ((object)((object)base.Reader.LocalName) == (object)(id1482_ContextMenu) && (object)((object)base.Reader.NamespaceURI) == (object)(id768_Item))) {
-                        o.ContextMenu = Read64_NavigationType(false, true);
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1529_Tooltip) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Tooltip = Read67_DependentPropertyType(false, true);
                         paramsRead[12] = true;
                     }
+                    else if (!paramsRead[13] && ((object) Reader.LocalName == (object)id1482_ContextMenu) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.ContextMenu = Read64_NavigationType(false, true);
+                        paramsRead[13] = true;
+                    }
                     else {
-                        base.UnknownNode((object)o, @"http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag, http://schemas.example/a1s/cd/oberon/uxview-1.0:Binding, http://schemas.example/a1s/cd/oberon/uxview-1.0:Id, http://schemas.example/a1s/cd/oberon/uxview-1.0:SuccessionType, http://schemas.example/a1s/cd/oberon/uxview-1.0:SuccessionTypeMapping, http://schemas.example/a1s/cd/oberon/uxview-1.0:PredecessorId, http://schemas.example/a1s/cd/oberon/uxview-1.0:SuccessorId, http://schemas.example/a1s/cd/oberon/uxview-1.0:IsChangeable, http://schemas.example/a1s/cd/oberon/uxview-1.0:Label, http://schemas.example/a1s/cd/oberon/uxview-1.0:Tooltip, http://schemas.example/a1s/cd/oberon/uxview-1.0:ContextMenu");
+                        // An unexpected element is handed to UnknownNode with the list of expected
+                        // names. UnknownNode moves past it, so the loop keeps advancing.
+                        UnknownNode(((object) o), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Binding, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Id, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SuccessionType, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SuccessionTypeMapping, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PredecessorId, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SuccessorId, http://www.sap.com/a1s/cd/oberon/uxview-1.0:IsChangeable, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Label, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Tooltip, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ContextMenu");
                     }
                 }
                 else {
-                    base.UnknownNode((object)o, @"http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag, http://schemas.example/a1s/cd/oberon/uxview-1.0:Binding, http://schemas.example/a1s/cd/oberon/uxview-1.0:Id, http://schemas.example/a1s/cd/oberon/uxview-1.0:SuccessionType, http://schemas.example/a1s/cd/oberon/uxview-1.0:SuccessionTypeMapping, http://schemas.example/a1s/cd/oberon/uxview-1.0:PredecessorId, http://schemas.example/a1s/cd/oberon/uxview-1.0:SuccessorId, http://schemas.example/a1s/cd/oberon/uxview-1.0:IsChangeable, http://schemas.example/a1s/cd/oberon/uxview-1.0:Label, http://schemas.example/a1s/cd/oberon/uxview-1.0:Tooltip, http://schemas.example/a1s/cd/oberon/uxview-1.0:ContextMenu");
+                    // Non-element content such as stray text between children is reported the same
+                    // way as an unknown element.
+                    UnknownNode(((object) o), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Binding, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Id, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SuccessionType, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SuccessionTypeMapping, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PredecessorId, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SuccessorId, http://www.sap.com/a1s/cd/oberon/uxview-1.0:IsChangeable, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Label, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Tooltip, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ContextMenu");
                 }
-                // MoveToContent skips whitespace and comments so the next test sees an element or
-                // the end tag.
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations42, ref readerCount42);
+                Reader.MoveToContent();
+                // This throws if an iteration left the reader in place, which would otherwise loop
+                // forever.
+                CheckReaderCount(ref whileIterations251, ref readerCount251);
             }
-            // This consumes the closing tag so the caller's loop resumes on the following sibling.
-            base.ReadEndElement();
+            // This consumes this element's end tag, so the caller resumes at the next sibling.
+            ReadEndElement();
             return o;
         }
 
@@ -332,77 +343,81 @@ namespace FENVETIX.LS.UI.Core.Model {
         private FENVETIX.LS.UI.Core.Model.NetworkChartTemplateType Read358_NetworkChartTemplateType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable)
-            {
-                isNull = this.ReadNull();
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType) {
+            if (((object)(xsiType) == null) || (((((object)xsiType.Name == (object)this.id380_NetworkChartTemplateType) && ((object)xsiType.Namespace == (object)this.id768_Item)))))
+            	{
             }
-            if (checkType)
-            {
-                if (xsiType == null || ((object)((object)xsiType.Name) == (object)(this.id380_NetworkChartTemplateType) && (object)((object)xsiType.Namespace) == (object)(this.id768_Item)))
-                {
-                } // end if
-                else
-                    throw base.CreateUnknownTypeException(xsiType);
+            else
+            	{
+            	throw this.CreateUnknownTypeException(xsiType);
+            	}
             }
-            if (isNull)
-                return null;
-            FENVETIX.LS.UI.Core.Model.NetworkChartTemplateType o = new FENVETIX.LS.UI.Core.Model.NetworkChartTemplateType();
-            if ((object)o.TemplateNodeDefinition == null)
-                o.TemplateNodeDefinition = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NetworkChartTemplateNodeType>();
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NetworkChartTemplateNodeType> a_TemplateNodeDefinition_0 = o.TemplateNodeDefinition;
-            // Slot 3 is never set because TemplateNodeDefinition repeats; width uses slot 4.
-            bool[] paramsRead = new bool[5];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)((object)base.Reader.LocalName) == (object)(id681_id) && (object)((object)base.Reader.NamespaceURI) == (object)(id2_Item))) {
-                    o.id = base.Reader.Value;
+            if (isNull) return null;
+            NetworkChartTemplateType o = new NetworkChartTemplateType();
+            // This guarantees a non-null, possibly empty, list even for a self-closing template
+            // element.
+            if ((o.TemplateNodeDefinition == null)) {
+                o.TemplateNodeDefinition = new System.Collections.Generic.List<NetworkChartTemplateNodeType>();
+            }
+            System.Collections.Generic.List<NetworkChartTemplateNodeType> templateNodeDefinitions = (System.Collections.Generic.List<NetworkChartTemplateNodeType>)o.TemplateNodeDefinition;
+            // Slot 4 is never set because TemplateNodeDefinition may repeat and is appended
+            // without a guard.
+            bool[] paramsRead = new bool[6];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object) Reader.LocalName == (object)id681_id) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object)((object)base.Reader.LocalName) == (object)(id698_name) && (object)((object)base.Reader.NamespaceURI) == (object)(id2_Item))) {
-                    o.name = base.Reader.Value;
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id3001_isOrphan) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (!paramsRead[4] && ((object)((object)base.Reader.LocalName) == (object)(id691_width) && (object)((object)base.Reader.NamespaceURI) == (object)(id2_Item))) {
-                    // Width is kept as a string with whitespace collapsed, not parsed as a number.
-                    // Any text is accepted here.
-                    o.width = base.CollapseWhitespace(base.Reader.Value);
-                    paramsRead[4] = true;
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id698_name) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.name = Reader.Value;
+                    paramsRead[3] = true;
                 }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                    base.UnknownNode((object)o, @":id, :name, :width");
+                else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id691_width) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    // The width is kept as text after collapsing whitespace. For example "  12
+                    // px " becomes "12 px". It is not parsed as a number here.
+                    o.width = CollapseWhitespace(Reader.Value);
+                    paramsRead[5] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode(((object) o), @":id, :isOrphan, :name, :width");
                 }
             }
-            base.Reader.MoveToElement();
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations46 = 0;
-            int readerCount46 = base.ReaderCount;
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object)((object)base.Reader.LocalName) == (object)(id742_PropertyBag) && (object)((object)base.Reader.NamespaceURI) == (object)(id743_Item))) {
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations254 = 0;
+            int readerCount254 = ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)id742_PropertyBag) && ((object) Reader.NamespaceURI == (object)id743_Item)) {
                         o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if ((object)((object)base.Reader.LocalName) == (object)(id1542_TemplateNodeDefinition) && (object)((object)base.Reader.NamespaceURI) == (object)(id768_Item)) {
-                        if (a_TemplateNodeDefinition_0 == null)
-                            base.Reader.Skip();
-                        else
-                            a_TemplateNodeDefinition_0.Add(Read357_NetworkChartTemplateNodeType(false, true));
+                    else if (((object) Reader.LocalName == (object)id1542_TemplateNodeDefinition) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        if ((templateNodeDefinitions == null)) Reader.Skip();
+                        else templateNodeDefinitions.Add(Read357_NetworkChartTemplateNodeType(false, true));
                     }
                     else {
-                        base.UnknownNode((object)o, @"http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag, http://schemas.example/a1s/cd/oberon/uxview-1.0:TemplateNodeDefinition");
+                        UnknownNode(((object) o), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TemplateNodeDefinition");
                     }
                 }
                 else {
-                    base.UnknownNode((object)o, @"http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag, http://schemas.example/a1s/cd/oberon/uxview-1.0:TemplateNodeDefinition");
+                    UnknownNode(((object) o), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TemplateNodeDefinition");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations46, ref readerCount46);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations254, ref readerCount254);
             }
-            base.ReadEndElement();
+            ReadEndElement();
             return o;
         }
 

@@ -13,118 +13,72 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// the element carries xsi:nil.
         /// </summary>
         private GanttChartBarConstraintMappingType Read371_Item(bool isNullable, bool checkType) {
-            // The xsi:type is read before ReadNull and before any attribute loop, while the reader
-            // is still on the element's own attributes.
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            // An element with no xsi:type is accepted as this type. A present xsi:type must match
-            // both name and namespace exactly, so a derived or misspelled type name throws instead
-            // of being read as the base type.
-            if ((checkType && (!(xsiType == null)))) {
-                if (((xsiType.Name != this.id397_Item) 
-                            || (xsiType.Namespace != this.id768_Item))) {
-                    throw this.CreateUnknownTypeException(xsiType);
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+            if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id397_Item && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
+            }
+            else
+                throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintMappingType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintMappingType();
+            bool[] paramsRead = new bool[5];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((global::FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintMappingType)o).@id = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id3001_isOrphan && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((global::FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintMappingType)o).@isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    ((global::FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintMappingType)o).@isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id722_value && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((global::FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintMappingType)o).@value = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1566_barConstraint && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((global::FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintMappingType)o).@barConstraint = Read370_GanttChartBarConstraintType(Reader.Value);
+                    paramsRead[4] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    // The expected list for this element contains value and barConstraint rather
+                    // than name.
+                    UnknownNode((object)o, @":id, :isOrphan, :value, :barConstraint");
                 }
             }
-            // A nil element returns null without creating an object or reading its attributes. Any
-            // attributes it carries are ignored.
-            if ((isNull == true)) {
-                return null;
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return (global::FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintMappingType)o;
             }
-            GanttChartBarConstraintMappingType o = new GanttChartBarConstraintMappingType();
-            // One flag per member, shared by attributes and child elements. Slot 0 is PropertyBag,
-            // 1 is id, 2 is value and 3 is barConstraint. Once a flag is set, a second occurrence
-            // no longer matches and is reported through UnknownNode instead of overwriting the
-            // first value.
-            bool[] paramsRead = new bool[4];
-            while (this.Reader.MoveToNextAttribute()) {
-                // Names are compared with ReferenceEquals rather than string equality. The id
-                // fields hold strings atomized in the reader's name table, and the reader returns
-                // that same instance for a matching name. A name string built any other way would
-                // never match here.
-                if (((!paramsRead[1] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))
-                            || (!paramsRead[2] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id722_value) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))))
-                            || (!paramsRead[3] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1566_barConstraint) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                    if ((!paramsRead[1] 
-                                && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                        o.id = this.Reader.Value;
-                        paramsRead[1] = true;
-                    }
-                    else {
-                        if ((!paramsRead[2] 
-                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id722_value) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                            o.value = this.Reader.Value;
-                            paramsRead[2] = true;
-                        }
-                        else {
-                            if ((!paramsRead[3] 
-                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1566_barConstraint) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                                // The attribute text must be one of the exact, case-sensitive
-                                // constant names. Anything else, including an empty value, throws
-                                // rather than falling back to a default.
-                                o.barConstraint = this.Read370_GanttChartBarConstraintType(this.Reader.Value);
-                                paramsRead[3] = true;
-                            }
-                        }
-                    }
-                }
-                else {
-                    // xmlns declarations are attributes to the reader too, so they are skipped
-                    // here to keep them out of the unknown-node reports.
-                    if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                        // The string lists the expected attribute names for the unknown-node
-                        // event. It does not change how parsing continues.
-                        this.UnknownNode(((object)(o)), ":id, :value, :barConstraint");
-                    }
-                }
-            }
-            // The reader must be moved back from the last attribute to the element before
-            // IsEmptyElement and ReadStartElement can be used.
-            this.Reader.MoveToElement();
-            // A self-closing element has no children. Skip moves past it, so the caller sees the
-            // same reader position as after ReadEndElement.
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
-                return o;
-            }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            // CheckReaderCount compares these counters with the reader's progress on each pass. It
-            // stops a loop that stops advancing, such as one stuck on a node nothing consumes.
-            int whileIterations0 = 0;
-            int readerCount0 = this.ReaderCount;
-            // None means the input ended before the matching end tag. The loop stops, and
-            // ReadEndElement then fails on the truncated document.
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    // Only PropertyBag in its own namespace is a known child. Note that it uses
-                    // id743_Item, not the id768_Item namespace used for the xsi:type check.
-                    if ((!paramsRead[0] 
-                                && (object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item)))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations96 = 0;
+            int readerCount96 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        ((global::FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintMappingType)o).@PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        // PropertyBag is the only child accepted here. Any other element, or a
+                        // second PropertyBag, is reported and skipped.
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    // Text, CDATA and other non-element content inside the element are reported
-                    // the same way as unknown elements.
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                // MoveToContent skips whitespace, comments and processing instructions, so they
-                // never reach the unknown-node branch.
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations96, ref readerCount96);
             }
-            this.ReadEndElement();
-            return o;
+            ReadEndElement();
+            return (global::FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintMappingType)o;
         }
         
         /// <summary>
@@ -151,84 +105,68 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// barConstraint.
         /// </summary>
         private GanttChartBarTypeMappingType Read369_GanttChartBarTypeMappingType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if ((checkType && (!(xsiType == null)))) {
-                if (((xsiType.Name != this.id395_GanttChartBarTypeMappingType) 
-                            || (xsiType.Namespace != this.id768_Item))) {
-                    throw this.CreateUnknownTypeException(xsiType);
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+            if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id395_GanttChartBarTypeMappingType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
+            }
+            else
+                throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.GanttChartBarTypeMappingType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.GanttChartBarTypeMappingType();
+            bool[] paramsRead = new bool[5];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((global::FENVETIX.LS.UI.Core.Model.GanttChartBarTypeMappingType)o).@id = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id3001_isOrphan && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((global::FENVETIX.LS.UI.Core.Model.GanttChartBarTypeMappingType)o).@isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    ((global::FENVETIX.LS.UI.Core.Model.GanttChartBarTypeMappingType)o).@isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id722_value && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((global::FENVETIX.LS.UI.Core.Model.GanttChartBarTypeMappingType)o).@value = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1567_barType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((global::FENVETIX.LS.UI.Core.Model.GanttChartBarTypeMappingType)o).@barType = Read368_GanttChartBarTypeType(Reader.Value);
+                    paramsRead[4] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :isOrphan, :value, :barType");
                 }
             }
-            if ((isNull == true)) {
-                return null;
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return (global::FENVETIX.LS.UI.Core.Model.GanttChartBarTypeMappingType)o;
             }
-            GanttChartBarTypeMappingType o = new GanttChartBarTypeMappingType();
-            bool[] paramsRead = new bool[4];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((!paramsRead[1] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))
-                            || (!paramsRead[2] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id722_value) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))))
-                            || (!paramsRead[3] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1567_barType) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                    if ((!paramsRead[1] 
-                                && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                        o.id = this.Reader.Value;
-                        paramsRead[1] = true;
-                    }
-                    else {
-                        if ((!paramsRead[2] 
-                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id722_value) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                            o.value = this.Reader.Value;
-                            paramsRead[2] = true;
-                        }
-                        else {
-                            if ((!paramsRead[3] 
-                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1567_barType) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                                // An unlisted bar type throws here and stops the whole read. It is
-                                // not reported as an unknown node.
-                                o.barType = this.Read368_GanttChartBarTypeType(this.Reader.Value);
-                                paramsRead[3] = true;
-                            }
-                        }
-                    }
-                }
-                else {
-                    if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                        this.UnknownNode(((object)(o)), ":id, :value, :barType");
-                    }
-                }
-            }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
-                return o;
-            }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations1 = 0;
-            int readerCount1 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((!paramsRead[0] 
-                                && (object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item)))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations97 = 0;
+            int readerCount97 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        ((global::FENVETIX.LS.UI.Core.Model.GanttChartBarTypeMappingType)o).@PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations1, ref readerCount1);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations97, ref readerCount97);
             }
-            this.ReadEndElement();
-            return o;
+            ReadEndElement();
+            return (global::FENVETIX.LS.UI.Core.Model.GanttChartBarTypeMappingType)o;
         }
         
         /// <summary>
@@ -266,112 +204,87 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// once-only flag.
         /// </summary>
         private GanttChartItemListVariantType Read367_GanttChartItemListVariantType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if ((checkType && (!(xsiType == null)))) {
-                if (((xsiType.Name != this.id393_GanttChartItemListVariantType) 
-                            || (xsiType.Namespace != this.id768_Item))) {
-                    throw this.CreateUnknownTypeException(xsiType);
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+            if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id393_GanttChartItemListVariantType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
+            }
+            else
+                throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType();
+            // The StableAnchor and Column lists exist before reading. An empty or child-less
+            // variant returns them empty.
+            if ((object)(((global::FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType)o).StableAnchor) == null) ((global::FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType)o).StableAnchor = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>();
+            global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> stableAnchors = (global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)((global::FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType)o).@StableAnchor;
+            if ((object)(((global::FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType)o).Column) == null) ((global::FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType)o).Column = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ListColumnType>();
+            global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ListColumnType> columns = (global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ListColumnType>)((global::FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType)o).@Column;
+            bool[] paramsRead = new bool[8];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((global::FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType)o).@id = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id3001_isOrphan && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((global::FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType)o).@isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    ((global::FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType)o).@isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id698_name && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    ((global::FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType)o).@name = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :isOrphan, :name");
                 }
             }
-            if ((isNull == true)) {
-                return null;
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return (global::FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType)o;
             }
-            GanttChartItemListVariantType o = new GanttChartItemListVariantType();
-            // The list is created before any attribute is read, so an empty or self-closing
-            // variant still returns a non-null, empty Column list.
-            if ((o.Column == null)) {
-                o.Column = new System.Collections.Generic.List<ListColumnType>();
-            }
-            // Column children are appended to this local alias, which refers to the same list held
-            // by o.Column.
-            System.Collections.Generic.List<ListColumnType> a_1_0 = ((System.Collections.Generic.List<ListColumnType>)(o.Column));
-            bool[] paramsRead = new bool[6];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((!paramsRead[1] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))
-                            || (!paramsRead[2] 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id698_name) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))))) {
-                    if ((!paramsRead[1] 
-                                && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                        o.id = this.Reader.Value;
-                        paramsRead[1] = true;
-                    }
-                    else {
-                        if ((!paramsRead[2] 
-                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id698_name) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                            o.name = this.Reader.Value;
-                            paramsRead[2] = true;
-                        }
-                    }
-                }
-                else {
-                    if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                        this.UnknownNode(((object)(o)), ":id, :name");
-                    }
-                }
-            }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
-                return o;
-            }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations2 = 0;
-            int readerCount2 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((!paramsRead[0] 
-                                && (object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item)))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations98 = 0;
+            int readerCount98 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        ((global::FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType)o).@PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
+                    else if ((object) Reader.LocalName == (object)id633_StableAnchor && (object) Reader.NamespaceURI == (object)id768_Item) {
+                        // Anchors are appended in document order, and any number is accepted.
+                        if (stableAnchors == null) Reader.Skip(); else ((global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)stableAnchors).Add(Read83_FlexBaseAnchorType(false, true));
+                    }
+                    else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id915_Title && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        ((global::FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType)o).@Title = Read67_DependentPropertyType(false, true);
+                        paramsRead[5] = true;
+                    }
+                    else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id1568_TreeColumnIcon && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        ((global::FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType)o).@TreeColumnIcon = Read326_IconType(false, true);
+                        paramsRead[6] = true;
+                    }
+                    else if ((object) Reader.LocalName == (object)id1294_Column && (object) Reader.NamespaceURI == (object)id768_Item) {
+                        // Columns keep their document order, which the layout relies on for column
+                        // sequence.
+                        if (columns == null) Reader.Skip(); else ((global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ListColumnType>)columns).Add(Read346_ListColumnType(false, true));
+                    }
                     else {
-                        if ((!paramsRead[3] 
-                                    && (object.ReferenceEquals(this.Reader.LocalName, this.id915_Title) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item)))) {
-                            o.Title = this.Read67_DependentPropertyType(false, true);
-                            paramsRead[3] = true;
-                        }
-                        else {
-                            if ((!paramsRead[4] 
-                                        && (object.ReferenceEquals(this.Reader.LocalName, this.id1568_TreeColumnIcon) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item)))) {
-                                o.TreeColumnIcon = this.Read326_IconType(false, true);
-                                paramsRead[4] = true;
-                            }
-                            else {
-                                // Column has no paramsRead check, so every Column element is added
-                                // in document order and repeats are expected. Because this test
-                                // comes after the once-only members, a Column name never conflicts
-                                // with them.
-                                if ((object.ReferenceEquals(this.Reader.LocalName, this.id1294_Column) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item))) {
-                                    if ((a_1_0 == null)) {
-                                        this.Reader.Skip();
-                                    }
-                                    else {
-                                        a_1_0.Add(this.Read346_ListColumnType(false, true));
-                                    }
-                                }
-                                else {
-                                    // Reached for any element that is not a known child, and also
-                                    // for a second PropertyBag, Title or TreeColumnIcon, since
-                                    // their flags are already set.
-                                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Title, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TreeColumnIcon, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Column");
-                                }
-                            }
-                        }
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Title, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TreeColumnIcon, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Column");
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Title, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TreeColumnIcon, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Column");
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Title, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TreeColumnIcon, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Column");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations2, ref readerCount2);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations98, ref readerCount98);
             }
-            this.ReadEndElement();
-            return o;
+            ReadEndElement();
+            return (global::FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType)o;
         }
         
         /// <summary>

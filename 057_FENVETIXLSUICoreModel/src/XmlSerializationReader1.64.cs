@@ -144,90 +144,110 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// the same type check, nil handling and loop guard as the row reader above.
         /// </summary>
         private MatrixLayoutColumnDefinitionsType Read421_Item(bool isNullable, bool checkType) {
+            // The xsi:type is read only when checkType is set. An absent xsi:type is accepted, and
+            // so is one that names this exact type in the view namespace. Any other type name
+            // throws, so derived types cannot be substituted here.
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = this.ReadNull();
-            }
+            // The xsi:nil check runs only for nullable callers. Every caller in this reader passes
+            // false, so isNull stays false along these paths.
+            if (isNullable) isNull = this.ReadNull();
             if (checkType) {
-                if (((xsiType == null) 
-                            == false)) {
-                    if (((object.ReferenceEquals(xsiType.Name, this.id451_Item) 
-                                    == false) 
-                                || (object.ReferenceEquals(xsiType.Namespace, this.id768_Item) == false))) {
-                        throw this.CreateUnknownTypeException(xsiType);
-                    }
-                }
+            if (((object)xsiType == null) || ((((object)xsiType.Name == (object)this.id451_Item) 
+                        && ((object)xsiType.Namespace == (object)this.id768_Item)))) {
             }
-            if ((isNull == true)) {
-                return null;
+            else throw this.CreateUnknownTypeException(xsiType);
             }
+            // The null return happens before the object is built, so a nil element yields null
+            // rather than an empty object with an empty list.
+            if (isNull) return null;
             FENVETIX.LS.UI.Core.Model.MatrixLayoutColumnDefinitionsType o = new FENVETIX.LS.UI.Core.Model.MatrixLayoutColumnDefinitionsType();
-            // A definitions element with no ColumnDefinition children still yields an empty,
-            // non-null list.
+            // The list is created before any child is read. Even an empty or self-closing element
+            // therefore gives a non-null, empty ColumnDefinition list.
             if ((o.ColumnDefinition == null)) {
                 o.ColumnDefinition = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MatrixLayoutColumnDefinitionType>();
             }
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MatrixLayoutColumnDefinitionType> columnDefinitionList = o.ColumnDefinition;
-            // Slot 0 is PropertyBag and slot 1 is id. ColumnDefinition is repeatable and so has no
-            // slot.
-            bool[] paramsRead = new bool[3];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((paramsRead[1] == false) 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                    o.id = this.Reader.Value;
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MatrixLayoutColumnDefinitionType> a_3 = o.ColumnDefinition;
+            // Each slot records that a single-valued member has already been read. Slot 0 is
+            // PropertyBag, 1 is id and 2 is isOrphan. A second occurrence of the same attribute or
+            // element skips its branch and is reported through UnknownNode instead of overwriting
+            // the first value.
+            bool[] paramsRead = new bool[4];
+            while (Reader.MoveToNextAttribute()) {
+                // Names are compared by object reference, not by string content. This works only
+                // because the reader's name table atomizes both sides, so the order of the &&
+                // operands does not matter, but equal strings from elsewhere would not match.
+                if (!paramsRead[1] && ((object)Reader.LocalName == (object)this.id681_id) 
+                            && ((object)Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                        this.UnknownNode(((object)(o)), ":id");
-                    }
+                else if (!paramsRead[2] && ((object)Reader.LocalName == (object)this.id3001_isOrphan) 
+                            && ((object)Reader.NamespaceURI == (object)this.id2_Item)) {
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
+                    // surrounding whitespace allowed. Any other text, such as "True" or "yes",
+                    // throws a FormatException and aborts the whole read.
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    // The Specified flag is raised only when the attribute is actually present. An
+                    // absent isOrphan leaves both isOrphan and isOrphanSpecified false, so a
+                    // missing attribute can be told apart from an explicit "false".
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!this.IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode(((object)(o)), ":id, :isOrphan");
                 }
             }
-            // Return from the attribute to the element before testing for a self-closing tag.
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
+            // The reader is still positioned on the last attribute here. It must return to the
+            // element before IsEmptyElement is meaningful and before the start tag is consumed.
+            Reader.MoveToElement();
+            // A self-closing element has no end tag. Skip consumes it, and ReadEndElement below
+            // must not run, because no end tag exists to match.
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
             int whileIterations1 = 0;
-            int readerCount1 = this.ReaderCount;
-            while ((((this.Reader.NodeType == System.Xml.XmlNodeType.EndElement) 
-                        == false) 
-                        && ((this.Reader.NodeType == System.Xml.XmlNodeType.None) 
-                        == false))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead[0] == false) 
-                                && (object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item)))) {
+            int readerCount1 = ReaderCount;
+            // The loop stops at the parent's end tag or when the input runs out (NodeType None). A
+            // truncated document therefore falls through to ReadEndElement, which then fails
+            // instead of looping forever.
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && ((int)(Reader.NodeType) != (int)(System.Xml.XmlNodeType.None)))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)this.id742_PropertyBag) 
+                                && ((object)Reader.NamespaceURI == (object)this.id743_Item)) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
+                    else if (((object)Reader.LocalName == (object)this.id1579_ColumnDefinition) 
+                                && ((object)Reader.NamespaceURI == (object)this.id768_Item)) {
+                        if ((a_3 == null)) Reader.Skip();
+                        else a_3.Add(this.Read420_Item(false, true));
+                    }
                     else {
-                        if ((object.ReferenceEquals(this.Reader.LocalName, this.id1579_ColumnDefinition) 
-                                        && object.ReferenceEquals(this.Reader.NamespaceURI, this.id768_Item))) {
-                            if ((columnDefinitionList == null)) {
-                                this.Reader.Skip();
-                            }
-                            else {
-                                // Each child is read with the type check on, so a ColumnDefinition
-                                // carrying a different xsi:type throws instead of being added.
-                                columnDefinitionList.Add(this.Read420_Item(false, true));
-                            }
-                        }
-                        else {
-                            this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ColumnDefinition");
-                        }
+                        // Unexpected child elements are handed to UnknownNode, which consumes them
+                        // so that the loop can advance. The string lists what would have been
+                        // accepted.
+                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ColumnDefinition");
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ColumnDefinition");
+                    // Text, CDATA and other non-element content between children are likewise
+                    // reported and consumed here.
+                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ColumnDefinition");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations1, ref readerCount1);
+                Reader.MoveToContent();
+                // This call guards against a loop body that does not move the reader. Every path
+                // above must consume at least one node, or this check will end the read.
+                CheckReaderCount(ref whileIterations1, ref readerCount1);
             }
-            this.ReadEndElement();
+            // This consumes the closing tag of this element so that the caller resumes at the
+            // following sibling.
+            ReadEndElement();
             return o;
         }
         
@@ -238,78 +258,73 @@ namespace FENVETIX.LS.UI.Core.Model {
         private MatrixLayoutColumnDefinitionType Read420_Item(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = this.ReadNull();
-            }
+            if (isNullable) isNull = this.ReadNull();
             if (checkType) {
-                if (((xsiType == null) 
-                            == false)) {
-                    if (((object.ReferenceEquals(xsiType.Name, this.id452_Item) 
-                                    == false) 
-                                || (object.ReferenceEquals(xsiType.Namespace, this.id768_Item) == false))) {
-                        throw this.CreateUnknownTypeException(xsiType);
-                    }
-                }
+            if (((object)xsiType == null) || ((((object)xsiType.Name == (object)this.id452_Item) 
+                        && ((object)xsiType.Namespace == (object)this.id768_Item)))) {
             }
-            if ((isNull == true)) {
-                return null;
+            else throw this.CreateUnknownTypeException(xsiType);
             }
+            if (isNull) return null;
             FENVETIX.LS.UI.Core.Model.MatrixLayoutColumnDefinitionType o = new FENVETIX.LS.UI.Core.Model.MatrixLayoutColumnDefinitionType();
-            // Slot 0 is PropertyBag, 1 is id and 2 is width.
-            bool[] paramsRead = new bool[3];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((paramsRead[1] == false) 
-                            && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                    o.id = this.Reader.Value;
+            bool[] paramsRead = new bool[4];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)Reader.LocalName == (object)this.id681_id) 
+                            && ((object)Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((paramsRead[2] == false) 
-                                && (object.ReferenceEquals(this.Reader.LocalName, this.id691_width) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item)))) {
-                        // The width is stored as the raw attribute text with no parsing. Any unit
-                        // or format check happens wherever width is used, not here.
-                        o.width = this.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                            this.UnknownNode(((object)(o)), ":id, :width");
-                        }
-                    }
+                else if (!paramsRead[2] && ((object)Reader.LocalName == (object)this.id3001_isOrphan) 
+                            && ((object)Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)Reader.LocalName == (object)this.id691_width) 
+                            && ((object)Reader.NamespaceURI == (object)this.id2_Item)) {
+                    // The width is kept as the raw attribute text with no numeric parsing, so any
+                    // unit or format stored in the XML passes through unchanged.
+                    o.width = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!this.IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode(((object)(o)), ":id, :isOrphan, :width");
                 }
             }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
+            Reader.MoveToElement();
+            // Columns are often self-closing. In that case the column returns with PropertyBag
+            // null.
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations1 = 0;
-            int readerCount1 = this.ReaderCount;
-            while ((((this.Reader.NodeType == System.Xml.XmlNodeType.EndElement) 
-                        == false) 
-                        && ((this.Reader.NodeType == System.Xml.XmlNodeType.None) 
-                        == false))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead[0] == false) 
-                                && (object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag) && object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item)))) {
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations2 = 0;
+            int readerCount2 = ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && ((int)(Reader.NodeType) != (int)(System.Xml.XmlNodeType.None)))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // PropertyBag is matched in the base namespace, while the other children of
+                    // these types are matched in the view namespace. An element with the right
+                    // local name in the wrong namespace falls to UnknownNode.
+                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)this.id742_PropertyBag) 
+                                && ((object)Reader.NamespaceURI == (object)this.id743_Item)) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        // Any child element other than the first PropertyBag, including a second
-                        // PropertyBag, is reported as unknown.
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations1, ref readerCount1);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations2, ref readerCount2);
             }
-            this.ReadEndElement();
+            ReadEndElement();
             return o;
         }
         

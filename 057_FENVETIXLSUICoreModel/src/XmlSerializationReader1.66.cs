@@ -445,101 +445,112 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// PropertyBag, and three repeatable lists.
         /// </summary>
         private RBAMDataType Read590_RBAMDataType(bool isNullable, bool checkType) {
-            XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
-            bool isNull = false;
+            System.Xml.XmlQualifiedName n = checkType ? GetXsiType() : null;
+            bool o = false;
             if (isNullable) {
-                isNull = this.ReadNull();
+                o = ReadNull();
             }
-            if (checkType && xsiType != null) {
-                // This type and its children are checked against namespace id820, not id768 as
-                // used by the dialog and panel readers.
-                if ((object)xsiType.Name != (object)this.id598_RBAMDataType || (object)xsiType.Namespace != (object)this.id820_Item) {
-                    throw this.CreateUnknownTypeException(xsiType);
+            if (checkType && !(n == (System.Xml.XmlQualifiedName)null)) {
+                if ((object)n.Name != (object)id598_RBAMDataType || (object)n.Namespace != (object)id820_Item) {
+                    throw CreateUnknownTypeException(n);
                 }
             }
-            if (isNull) {
+            if (o) {
                 return null;
             }
-            RBAMDataType o = new RBAMDataType();
-            // All three lists are created before reading, so each is non-null on return even when
-            // none of its elements appear.
-            if (o.AccessControlledBusinessObject == null) {
-                o.AccessControlledBusinessObject = new System.Collections.Generic.List<BusinessObjectType>();
+            RBAMDataType s = new RBAMDataType();
+            // The lists are created before any reading. A present but empty element, or one
+            // without these children, therefore yields empty lists rather than null.
+            if (s.AccessControlledBusinessObject == null) {
+                s.AccessControlledBusinessObject = new System.Collections.Generic.List<BusinessObjectType>();
             }
-            System.Collections.Generic.List<BusinessObjectType> a_2_0 = (System.Collections.Generic.List<BusinessObjectType>)o.AccessControlledBusinessObject;
-            if (o.ScheduledMDRO == null) {
-                o.ScheduledMDRO = new System.Collections.Generic.List<BusinessObjectType>();
+            // The locals alias the lists held by s. Adding to them fills the object directly.
+            System.Collections.Generic.List<BusinessObjectType> v = s.AccessControlledBusinessObject;
+            if (s.ScheduledMDRO == null) {
+                s.ScheduledMDRO = new System.Collections.Generic.List<BusinessObjectType>();
             }
-            System.Collections.Generic.List<BusinessObjectType> a_3_0 = (System.Collections.Generic.List<BusinessObjectType>)o.ScheduledMDRO;
-            if (o.ExternalUIApplication == null) {
-                o.ExternalUIApplication = new System.Collections.Generic.List<ExternalUIApplicationType>();
+            System.Collections.Generic.List<BusinessObjectType> @as = s.ScheduledMDRO;
+            if (s.ExternalUIApplication == null) {
+                s.ExternalUIApplication = new System.Collections.Generic.List<ExternalUIApplicationType>();
             }
-            System.Collections.Generic.List<ExternalUIApplicationType> a_4_0 = (System.Collections.Generic.List<ExternalUIApplicationType>)o.ExternalUIApplication;
-            // Six slots are allocated. Slot 1 is id, slot 5 is accessCheckMode and slot 0 is
-            // PropertyBag. The repeatable list children do not use the flags.
-            Boolean[] paramsRead = new Boolean[6];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && (object)this.Reader.LocalName == (object)this.id681_id && (object)this.Reader.NamespaceURI == (object)this.id2_Item) {
-                    o.id = this.Reader.Value;
-                    paramsRead[1] = true;
+            System.Collections.Generic.List<ExternalUIApplicationType> ay = s.ExternalUIApplication;
+            // Only indices 0, 1, 2 and 6 are used. The list children repeat freely, so they have
+            // no seen flag.
+            bool[] az = new bool[7];
+            while (Reader.MoveToNextAttribute()) {
+                if (!az[1] && (object)Reader.LocalName == (object)id681_id && (object)Reader.NamespaceURI == (object)id2_Item) {
+                    s.id = Reader.Value;
+                    az[1] = true;
                 }
-                else if (!paramsRead[5] && (object)this.Reader.LocalName == (object)this.id1649_accessCheckMode && (object)this.Reader.NamespaceURI == (object)this.id2_Item) {
-                    o.accessCheckMode = this.Read589_AccessCheckModeType(this.Reader.Value);
-                    // Set only when the attribute is present. With the attribute absent,
-                    // accessCheckMode keeps its default and this flag stays false, so callers can
-                    // tell the two cases apart.
-                    o.accessCheckModeSpecified = true;
-                    paramsRead[5] = true;
+                else if (!az[2] && (object)Reader.LocalName == (object)id3001_isOrphan && (object)Reader.NamespaceURI == (object)id2_Item) {
+                    s.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    s.isOrphanSpecified = true;
+                    az[2] = true;
                 }
-                else if (this.IsXmlnsAttribute(this.Reader.Name)) {
+                else if (!az[6] && (object)Reader.LocalName == (object)id1649_accessCheckMode && (object)Reader.NamespaceURI == (object)id2_Item) {
+                    // The enum text must match a member name exactly, case included. Anything else
+                    // throws from Read589_AccessCheckModeType.
+                    s.accessCheckMode = Read589_AccessCheckModeType(Reader.Value);
+                    s.accessCheckModeSpecified = true;
+                    az[6] = true;
                 }
-                else {
-                    // The expected-names text lists both accepted attributes as unqualified.
-                    this.UnknownNode(((object)(o)), ":id, :accessCheckMode");
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)s, ":id, :isOrphan, :accessCheckMode");
                 }
             }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
-                return o;
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return s;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations6 = 0;
-            int readerCount6 = this.ReaderCount;
-            while (this.Reader.NodeType != System.Xml.XmlNodeType.EndElement && this.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (this.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && (object)this.Reader.LocalName == (object)this.id742_PropertyBag && (object)this.Reader.NamespaceURI == (object)this.id743_Item) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int ba = 0;
+            int bb = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && (int)Reader.NodeType != (int)System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!az[0] && (object)Reader.LocalName == (object)id742_PropertyBag && (object)Reader.NamespaceURI == (object)id743_Item) {
+                        s.PropertyBag = Read596_PropertyBagType(false, true);
+                        az[0] = true;
                     }
-                    else if ((object)this.Reader.LocalName == (object)this.id1650_AccessControlledBusinessObject && (object)this.Reader.NamespaceURI == (object)this.id820_Item) {
-                        if (a_2_0 == null) this.Reader.Skip();
-                        else a_2_0.Add(this.Read106_BusinessObjectType(false, true));
+                    else if ((object)Reader.LocalName == (object)id1650_AccessControlledBusinessObject && (object)Reader.NamespaceURI == (object)id820_Item) {
+                        if (v == null) {
+                            Reader.Skip();
+                        }
+                        else {
+                            // The item reader is called as non-nullable, so xsi:nil on an item is
+                            // not turned into a null entry.
+                            v.Add(Read106_BusinessObjectType(false, true));
+                        }
                     }
-                    else if ((object)this.Reader.LocalName == (object)this.id1651_ScheduledMDRO && (object)this.Reader.NamespaceURI == (object)this.id820_Item) {
-                        if (a_3_0 == null) this.Reader.Skip();
-                        else a_3_0.Add(this.Read106_BusinessObjectType(false, true));
+                    else if ((object)Reader.LocalName == (object)id1651_ScheduledMDRO && (object)Reader.NamespaceURI == (object)id820_Item) {
+                        if (@as == null) {
+                            Reader.Skip();
+                        }
+                        else {
+                            @as.Add(Read106_BusinessObjectType(false, true));
+                        }
                     }
-                    else if ((object)this.Reader.LocalName == (object)this.id1652_ExternalUIApplication && (object)this.Reader.NamespaceURI == (object)this.id820_Item) {
-                        if (a_4_0 == null) this.Reader.Skip();
-                        else a_4_0.Add(this.Read575_ExternalUIApplicationType(false, true));
+                    else if ((object)Reader.LocalName == (object)id1652_ExternalUIApplication && (object)Reader.NamespaceURI == (object)id820_Item) {
+                        if (ay == null) {
+                            Reader.Skip();
+                        }
+                        else {
+                            ay.Add(Read575_ExternalUIApplicationType(false, true));
+                        }
                     }
                     else {
-                        // Reported when an element matches none of the four expected names. The
-                        // first PropertyBag in the wrong namespace and a second PropertyBag both
-                        // end up here.
-                        this.UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:AccessControlledBusinessObject, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ScheduledMDRO, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ExternalUIApplication");
+                        UnknownNode((object)s, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:AccessControlledBusinessObject, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ScheduledMDRO, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ExternalUIApplication");
                     }
                 }
                 else {
-                    this.UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:AccessControlledBusinessObject, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ScheduledMDRO, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ExternalUIApplication");
+                    UnknownNode((object)s, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:AccessControlledBusinessObject, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ScheduledMDRO, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ExternalUIApplication");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations6, ref readerCount6);
+                Reader.MoveToContent();
+                CheckReaderCount(ref ba, ref bb);
             }
-            this.ReadEndElement();
-            return o;
+            ReadEndElement();
+            return s;
         }
         
         /// <summary>
@@ -547,75 +558,66 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// PropertyBag. There is no list content.
         /// </summary>
         private FENVETIX.LS.UI.Core.Model.ExternalUIApplicationType Read575_ExternalUIApplicationType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
-            bool isNull = false;
+            System.Xml.XmlQualifiedName n = checkType ? GetXsiType() : null;
+            bool o = false;
             if (isNullable) {
-                isNull = this.ReadNull();
+                o = ReadNull();
             }
-            if ((checkType && (xsiType != null))) {
-                if ((((object)(xsiType.Name) != (object)(this.id586_ExternalUIApplicationType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id820_Item)))) {
-                    throw this.CreateUnknownTypeException(xsiType);
+            if (checkType && !(n == (System.Xml.XmlQualifiedName)null)) {
+                if ((object)n.Name != (object)id586_ExternalUIApplicationType || (object)n.Namespace != (object)id820_Item) {
+                    throw CreateUnknownTypeException(n);
                 }
             }
-            if (isNull) {
+            if (o) {
                 return null;
             }
-            FENVETIX.LS.UI.Core.Model.ExternalUIApplicationType o = new FENVETIX.LS.UI.Core.Model.ExternalUIApplicationType();
-            // Slot 1 is id, slot 2 is reference and slot 0 is PropertyBag. A repeated attribute
-            // keeps its first value, and the repeat is reported as unknown.
-            bool[] paramsRead = new bool[3];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((paramsRead[1] == false) 
-                            && (((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                    o.id = this.Reader.Value;
-                    paramsRead[1] = true;
+            ExternalUIApplicationType s = new ExternalUIApplicationType();
+            bool[] v = new bool[4];
+            while (Reader.MoveToNextAttribute()) {
+                if (!v[1] && (object)Reader.LocalName == (object)id681_id && (object)Reader.NamespaceURI == (object)id2_Item) {
+                    s.id = Reader.Value;
+                    v[1] = true;
                 }
-                else if (((paramsRead[2] == false) 
-                            && (((object)(this.Reader.LocalName) == (object)(this.id1653_reference)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                    // The reference text is stored as given, without validation. An empty
-                    // attribute gives an empty string, not null.
-                    o.reference = this.Reader.Value;
-                    paramsRead[2] = true;
+                else if (!v[2] && (object)Reader.LocalName == (object)id3001_isOrphan && (object)Reader.NamespaceURI == (object)id2_Item) {
+                    s.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    s.isOrphanSpecified = true;
+                    v[2] = true;
                 }
-                else if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                    this.UnknownNode(((object)(o)), ":id, :reference");
+                else if (!v[3] && (object)Reader.LocalName == (object)id1653_reference && (object)Reader.NamespaceURI == (object)id2_Item) {
+                    s.reference = Reader.Value;
+                    v[3] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)s, ":id, :isOrphan, :reference");
                 }
             }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
-                return o;
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return s;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations7 = 0;
-            int readerCount7 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead[0] == false) 
-                                && (((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int @as = 0;
+            int ay = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && (int)Reader.NodeType != (int)System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!v[0] && (object)Reader.LocalName == (object)id742_PropertyBag && (object)Reader.NamespaceURI == (object)id743_Item) {
+                        s.PropertyBag = Read596_PropertyBagType(false, true);
+                        v[0] = true;
                     }
                     else {
-                        // PropertyBag is the only child accepted. Any other element, or a second
-                        // PropertyBag, is reported.
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode((object)s, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode((object)s, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations7, ref readerCount7);
+                Reader.MoveToContent();
+                CheckReaderCount(ref @as, ref ay);
             }
-            this.ReadEndElement();
-            return o;
+            ReadEndElement();
+            return s;
         }
         
         /// <summary>
@@ -623,89 +625,76 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// and ScheduledMDRO elements.
         /// </summary>
         private BusinessObjectType Read106_BusinessObjectType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
-            bool isNull = false;
+            System.Xml.XmlQualifiedName n = checkType ? GetXsiType() : null;
+            bool o = false;
             if (isNullable) {
-                isNull = this.ReadNull();
+                o = ReadNull();
             }
-            if ((checkType && (xsiType != null))) {
-                if ((((object)(xsiType.Name) != (object)(this.id113_BusinessObjectType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id820_Item)))) {
-                    throw this.CreateUnknownTypeException(xsiType);
+            if (checkType && !(n == (System.Xml.XmlQualifiedName)null)) {
+                if ((object)n.Name != (object)id113_BusinessObjectType || (object)n.Namespace != (object)id820_Item) {
+                    throw CreateUnknownTypeException(n);
                 }
             }
-            if (isNull) {
+            if (o) {
                 return null;
             }
-            FENVETIX.LS.UI.Core.Model.BusinessObjectType o = new FENVETIX.LS.UI.Core.Model.BusinessObjectType();
-            // Slots 1 to 4 are the attributes id, BO, BONS and unrestrictedAccess; slot 0 is
-            // PropertyBag.
-            bool[] paramsRead = new bool[5];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((paramsRead[1] == false) 
-                            && (((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                    o.id = this.Reader.Value;
-                    paramsRead[1] = true;
+            BusinessObjectType s = new BusinessObjectType();
+            bool[] v = new bool[6];
+            while (Reader.MoveToNextAttribute()) {
+                if (!v[1] && (object)Reader.LocalName == (object)id681_id && (object)Reader.NamespaceURI == (object)id2_Item) {
+                    s.id = Reader.Value;
+                    v[1] = true;
                 }
-                else if (((paramsRead[2] == false) 
-                            && (((object)(this.Reader.LocalName) == (object)(this.id1654_BO)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                    o.BO = this.Reader.Value;
-                    paramsRead[2] = true;
+                else if (!v[2] && (object)Reader.LocalName == (object)id3001_isOrphan && (object)Reader.NamespaceURI == (object)id2_Item) {
+                    s.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    s.isOrphanSpecified = true;
+                    v[2] = true;
                 }
-                else if (((paramsRead[3] == false) 
-                            && (((object)(this.Reader.LocalName) == (object)(this.id1655_BONS)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                    o.BONS = this.Reader.Value;
-                    paramsRead[3] = true;
+                else if (!v[3] && (object)Reader.LocalName == (object)id1654_BO && (object)Reader.NamespaceURI == (object)id2_Item) {
+                    s.BO = Reader.Value;
+                    v[3] = true;
                 }
-                else if (((paramsRead[4] == false) 
-                            && (((object)(this.Reader.LocalName) == (object)(this.id1656_unrestrictedAccess)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                    // XmlConvert.ToBoolean accepts "true", "false", "1" and "0", with surrounding
-                    // whitespace trimmed. Any other text, such as "True" or "yes", throws a
-                    // FormatException. Unlike the optional attributes in other readers, this one
-                    // has no Specified flag, so a missing attribute cannot be told apart from
-                    // "false".
-                    o.unrestrictedAccess = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                    paramsRead[4] = true;
+                else if (!v[4] && (object)Reader.LocalName == (object)id1655_BONS && (object)Reader.NamespaceURI == (object)id2_Item) {
+                    s.BONS = Reader.Value;
+                    v[4] = true;
                 }
-                else if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                    // The four accepted attribute names are listed as unqualified.
-                    this.UnknownNode(((object)(o)), ":id, :BO, :BONS, :unrestrictedAccess");
+                else if (!v[5] && (object)Reader.LocalName == (object)id1656_unrestrictedAccess && (object)Reader.NamespaceURI == (object)id2_Item) {
+                    // unrestrictedAccess is stored without a Specified flag. When the attribute is
+                    // absent, the property keeps its default.
+                    s.unrestrictedAccess = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    v[5] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)s, ":id, :isOrphan, :BO, :BONS, :unrestrictedAccess");
                 }
             }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
-                return o;
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return s;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations8 = 0;
-            int readerCount8 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead[0] == false) 
-                                && (((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int @as = 0;
+            int ay = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && (int)Reader.NodeType != (int)System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!v[0] && (object)Reader.LocalName == (object)id742_PropertyBag && (object)Reader.NamespaceURI == (object)id743_Item) {
+                        s.PropertyBag = Read596_PropertyBagType(false, true);
+                        v[0] = true;
                     }
                     else {
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode((object)s, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode((object)s, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations8, ref readerCount8);
+                Reader.MoveToContent();
+                CheckReaderCount(ref @as, ref ay);
             }
-            this.ReadEndElement();
-            return o;
+            ReadEndElement();
+            return s;
         }
         
         /// <summary>

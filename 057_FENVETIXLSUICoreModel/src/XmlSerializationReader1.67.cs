@@ -127,75 +127,64 @@ namespace FENVETIX.LS.UI.Core.Model {
         private BrandLogoType Read583_BrandLogoType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if ((isNullable == true)) {
-                isNull = this.ReadNull();
+            if (isNullable) isNull = this.ReadNull();
+            if (((checkType && (xsiType != null)) 
+                        && (((object)xsiType.Name != (object)this.id594_BrandLogoType) 
+                            || ((object)xsiType.Namespace != (object)this.id820_Item)))) {
+                throw this.CreateUnknownTypeException(xsiType);
             }
-            if ((checkType == true)) {
-                if ((((xsiType == null) 
-                            == false) 
-                            && (((object)(xsiType.Name) != (object)(this.id594_BrandLogoType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id820_Item))))) {
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
-            }
-            if ((isNull == true)) {
-                return null;
-            }
+            if (isNull) return null;
             BrandLogoType o = new BrandLogoType();
-            // Slot 1 marks id, slot 2 marks path and slot 0 marks PropertyBag, so only the first
-            // of each is kept.
-            bool[] paramsRead = new bool[3];
-            while (base.Reader.MoveToNextAttribute()) {
-                if ((((paramsRead[1] == false) 
-                            && ((object)(base.Reader.LocalName) == (object)(this.id681_id))) 
-                            && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.id = base.Reader.Value;
+            bool[] paramsRead = new bool[4];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && (((object)this.Reader.LocalName == (object)this.id681_id) 
+                            && ((object)this.Reader.NamespaceURI == (object)this.id2_Item))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if ((((paramsRead[2] == false) 
-                                && ((object)(base.Reader.LocalName) == (object)(this.id910_path))) 
-                                && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        o.path = base.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if ((base.IsXmlnsAttribute(base.Reader.Name) == false)) {
-                            base.UnknownNode(((object)(o)), ":id, :path");
-                        }
-                    }
+                else if (!paramsRead[2] && (((object)this.Reader.LocalName == (object)this.id3001_isOrphan) 
+                            && ((object)this.Reader.NamespaceURI == (object)this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && (((object)this.Reader.LocalName == (object)this.id910_path) 
+                            && ((object)this.Reader.NamespaceURI == (object)this.id2_Item))) {
+                    o.path = this.Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    this.UnknownNode(((object)(o)), @":id, :isOrphan, :path");
                 }
             }
-            base.Reader.MoveToElement();
-            // An empty BrandLogo still keeps the id and path attributes read above.
-            if ((base.Reader.IsEmptyElement == true)) {
-                base.Reader.Skip();
+            ((System.Xml.XmlReader)this.Reader).MoveToElement();
+            if (((System.Xml.XmlReader)this.Reader).IsEmptyElement) {
+                ((System.Xml.XmlReader)this.Reader).Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations = 0;
-            int readerCount = base.ReaderCount;
-            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((((paramsRead[0] == false) 
-                                && ((object)(base.Reader.LocalName) == (object)(this.id742_PropertyBag))) 
-                                && ((object)(base.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
+            ((System.Xml.XmlReader)this.Reader).ReadStartElement();
+            ((System.Xml.XmlReader)this.Reader).MoveToContent();
+            int whileIterations4 = 0;
+            int readerCount4 = base.ReaderCount;
+            while ((((System.Xml.XmlReader)this.Reader).NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (((System.Xml.XmlReader)this.Reader).NodeType != System.Xml.XmlNodeType.None)) {
+                if ((((System.Xml.XmlReader)this.Reader).NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (!paramsRead[0] && (((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id742_PropertyBag) 
+                                && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id743_Item))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        this.UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    this.UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations, ref readerCount);
+                ((System.Xml.XmlReader)this.Reader).MoveToContent();
+                this.CheckReaderCount(ref whileIterations4, ref readerCount4);
             }
-            base.ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
         
@@ -318,73 +307,64 @@ namespace FENVETIX.LS.UI.Core.Model {
         private TaskTypeType Read579_TaskTypeType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if ((isNullable == true)) {
-                isNull = this.ReadNull();
+            if (isNullable) isNull = this.ReadNull();
+            if (((checkType && (xsiType != null)) 
+                        && (((object)xsiType.Name != (object)this.id590_TaskTypeType) 
+                            || ((object)xsiType.Namespace != (object)this.id820_Item)))) {
+                throw this.CreateUnknownTypeException(xsiType);
             }
-            if ((checkType == true)) {
-                if ((((xsiType == null) 
-                            == false) 
-                            && (((object)(xsiType.Name) != (object)(this.id590_TaskTypeType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id820_Item))))) {
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
-            }
-            if ((isNull == true)) {
-                return null;
-            }
+            if (isNull) return null;
             TaskTypeType o = new TaskTypeType();
-            // Slot 1 marks id, slot 2 marks taskType and slot 0 marks PropertyBag.
-            bool[] paramsRead = new bool[3];
-            while (base.Reader.MoveToNextAttribute()) {
-                if ((((paramsRead[1] == false) 
-                            && ((object)(base.Reader.LocalName) == (object)(this.id681_id))) 
-                            && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.id = base.Reader.Value;
+            bool[] paramsRead = new bool[4];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && (((object)this.Reader.LocalName == (object)this.id681_id) 
+                            && ((object)this.Reader.NamespaceURI == (object)this.id2_Item))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if ((((paramsRead[2] == false) 
-                                && ((object)(base.Reader.LocalName) == (object)(this.id1660_taskType))) 
-                                && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        o.taskType = base.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if ((base.IsXmlnsAttribute(base.Reader.Name) == false)) {
-                            base.UnknownNode(((object)(o)), ":id, :taskType");
-                        }
-                    }
+                else if (!paramsRead[2] && (((object)this.Reader.LocalName == (object)this.id3001_isOrphan) 
+                            && ((object)this.Reader.NamespaceURI == (object)this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && (((object)this.Reader.LocalName == (object)this.id1660_taskType) 
+                            && ((object)this.Reader.NamespaceURI == (object)this.id2_Item))) {
+                    o.taskType = this.Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    this.UnknownNode(((object)(o)), @":id, :isOrphan, :taskType");
                 }
             }
-            base.Reader.MoveToElement();
-            if ((base.Reader.IsEmptyElement == true)) {
-                base.Reader.Skip();
+            ((System.Xml.XmlReader)this.Reader).MoveToElement();
+            if (((System.Xml.XmlReader)this.Reader).IsEmptyElement) {
+                ((System.Xml.XmlReader)this.Reader).Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations = 0;
-            int readerCount = base.ReaderCount;
-            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((((paramsRead[0] == false) 
-                                && ((object)(base.Reader.LocalName) == (object)(this.id742_PropertyBag))) 
-                                && ((object)(base.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
+            ((System.Xml.XmlReader)this.Reader).ReadStartElement();
+            ((System.Xml.XmlReader)this.Reader).MoveToContent();
+            int whileIterations6 = 0;
+            int readerCount6 = base.ReaderCount;
+            while ((((System.Xml.XmlReader)this.Reader).NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (((System.Xml.XmlReader)this.Reader).NodeType != System.Xml.XmlNodeType.None)) {
+                if ((((System.Xml.XmlReader)this.Reader).NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (!paramsRead[0] && (((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id742_PropertyBag) 
+                                && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id743_Item))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        this.UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    this.UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations, ref readerCount);
+                ((System.Xml.XmlReader)this.Reader).MoveToContent();
+                this.CheckReaderCount(ref whileIterations6, ref readerCount6);
             }
-            base.ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
         
@@ -502,75 +482,126 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// PropertyBag.
         /// </summary>
         private ABAPRoleType Read577_ABAPRoleType(bool isNullable, bool checkType) {
+            // Only when checkType is set is xsi:type read. Callers that already checked the type,
+            // or that read an element of fixed type, pass false so it is not checked twice.
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if ((isNullable == true)) {
+            if ((isNullable == true))
+            {
                 isNull = this.ReadNull();
             }
-            if ((checkType == true)) {
-                if ((((xsiType == null) 
-                            == false) 
-                            && (((object)(xsiType.Name) != (object)(this.id588_ABAPRoleType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id820_Item))))) {
+            // The type check runs before the nil check, so an element with an unexpected xsi:type
+            // throws even when it is marked nil.
+            if (((checkType == true) 
+                        && (xsiType != null)))
+            {
+                // Names are compared by reference, not by content. This works only while the id
+                // fields and the reader hand out the same atomized strings from the reader's name
+                // table. A string that is equal in content but built elsewhere would never match
+                // and would fall through to the exception.
+                if (((object.ReferenceEquals(xsiType.Name, this.id588_ABAPRoleType) == false) 
+                            || (object.ReferenceEquals(xsiType.Namespace, this.id820_Item) == false)))
+                {
                     throw this.CreateUnknownTypeException(xsiType);
                 }
             }
-            if ((isNull == true)) {
+            // A nil element yields null rather than an object with unset fields. This happens only
+            // when the caller passed isNullable.
+            if ((isNull == true))
+            {
                 return null;
             }
             ABAPRoleType o = new ABAPRoleType();
-            // Slot 1 marks id, slot 2 marks name and slot 0 marks PropertyBag.
-            bool[] paramsRead = new bool[3];
-            while (base.Reader.MoveToNextAttribute()) {
+            // Each slot records whether one member has been read, so the first occurrence wins.
+            // Slot 0 is PropertyBag, 1 is id, 2 is isOrphan and 3 is name. A second PropertyBag
+            // child is reported as unknown instead of overwriting the first.
+            bool[] paramsRead = new bool[4];
+            while (this.Reader.MoveToNextAttribute())
+            {
                 if ((((paramsRead[1] == false) 
-                            && ((object)(base.Reader.LocalName) == (object)(this.id681_id))) 
-                            && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.id = base.Reader.Value;
+                            && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) == true)) 
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))
+                {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if ((((paramsRead[2] == false) 
-                                && ((object)(base.Reader.LocalName) == (object)(this.id698_name))) 
-                                && ((object)(base.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        o.name = base.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if ((base.IsXmlnsAttribute(base.Reader.Name) == false)) {
-                            base.UnknownNode(((object)(o)), ":id, :name");
-                        }
-                    }
+                else if ((((paramsRead[2] == false) 
+                            && (object.ReferenceEquals(this.Reader.LocalName, this.id3001_isOrphan) == true)) 
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))
+                {
+                    // System.Xml.XmlConvert.ToBoolean accepts only true, false, 1 or 0, with surrounding
+                    // whitespace allowed, and throws FormatException on anything else. The
+                    // Specified flag lets a missing attribute be told apart from an explicit
+                    // false.
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if ((((paramsRead[3] == false) 
+                            && (object.ReferenceEquals(this.Reader.LocalName, this.id698_name) == true)) 
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))
+                {
+                    o.name = this.Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if ((this.IsXmlnsAttribute(this.Reader.Name) == false))
+                {
+                    // The text lists the attributes that were expected. Attributes in the right
+                    // namespace that repeat an already-read slot cannot occur, because well-formed
+                    // XML forbids duplicate attributes.
+                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :name");
                 }
             }
-            base.Reader.MoveToElement();
-            if ((base.Reader.IsEmptyElement == true)) {
-                base.Reader.Skip();
+            // The attribute loop leaves the reader on the last attribute. It must return to the
+            // element before IsEmptyElement and ReadStartElement give the right answer.
+            this.Reader.MoveToElement();
+            // A self-closing element has no end tag. Skip moves past it, and ReadStartElement
+            // followed by ReadEndElement would fail here.
+            if ((this.Reader.IsEmptyElement == true))
+            {
+                this.Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations = 0;
-            int readerCount = base.ReaderCount;
-            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            // These counters feed CheckReaderCount. It throws if an iteration fails to move the
+            // reader, which would otherwise loop forever on input the branches do not consume.
+            int whileIterations0 = 0;
+            int readerCount0 = this.ReaderCount;
+            // The loop also stops at None so that input ending early leaves the loop instead of
+            // spinning. ReadEndElement then reports the missing end tag.
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None)))
+            {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element))
+                {
                     if ((((paramsRead[0] == false) 
-                                && ((object)(base.Reader.LocalName) == (object)(this.id742_PropertyBag))) 
-                                && ((object)(base.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
+                                && (object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag) == true)) 
+                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item) == true)))
+                    {
+                        // The property bag lives in a different namespace (id743_Item) from this
+                        // element's own children (id820_Item). Both the name and the namespace
+                        // must match.
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else {
-                        base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    else
+                    {
+                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
-                else {
-                    base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                else
+                {
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations, ref readerCount);
+                // This skips whitespace and comments so the loop test sees the next element or the
+                // end tag.
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            base.ReadEndElement();
+            // This consumes the end tag, so the caller resumes on the node that follows this
+            // element.
+            this.ReadEndElement();
             return o;
         }
         

@@ -63,132 +63,138 @@ namespace FENVETIX.LS.UI.Core.Model {
         private AssignedObjectType Read495_AssignedObjectType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
+            if ((isNullable == true)) {
                 isNull = this.ReadNull();
             }
-            // Names are compared by reference, not by value, so every id field must hold the same
-            // string instance that the reader's name table hands out. An equal but separately
-            // built string would fail every match here and send the node to UnknownNode.
-            if (((checkType 
-                        && (xsiType != null)) 
-                        && (((object)xsiType.Name != (object)id506_AssignedObjectType) 
-                            || ((object)xsiType.Namespace != (object)id820_Item)))) {
-                // A derived xsi:type is handed to the reader for that derived type. checkType is
-                // passed as false because the type has already been resolved, and checking it
-                // again would reject the derived name against the base name.
-                if ((((object)xsiType.Name == (object)id507_FlexAddAssignedObjType) 
-                            && ((object)xsiType.Namespace == (object)id634_Item))) {
-                    return this.Read496_FlexAddAssignedObjType(isNullable, false);
-                }
-                else {
-                    // Any other xsi:type fails the whole read, not only this element, because the
-                    // exception propagates out of the caller's loop.
+            if (((checkType == true) 
+                        && (xsiType != null))) {
+                // The base type matches only when both its name and its namespace match. Otherwise
+                // the derived type is tried before giving up.
+                if (((object.ReferenceEquals(xsiType.Name, this.id506_AssignedObjectType) == false) 
+                            || (object.ReferenceEquals(xsiType.Namespace, this.id820_Item) == false))) {
+                    if (((object.ReferenceEquals(xsiType.Name, this.id507_FlexAddAssignedObjType) == true) 
+                                && (object.ReferenceEquals(xsiType.Namespace, this.id634_Item) == true))) {
+                        // checkType is passed as false because the type was already matched above,
+                        // so the derived reader does not read xsi:type again.
+                        return this.Read496_FlexAddAssignedObjType(isNullable, false);
+                    }
                     throw this.CreateUnknownTypeException(xsiType);
                 }
             }
-            // The type check runs before the null check, so an element with xsi:nil and a wrong
-            // xsi:type still throws rather than yielding null.
-            if (isNull) {
+            if ((isNull == true)) {
                 return null;
             }
             AssignedObjectType o = new AssignedObjectType();
-            // Each slot marks one member as already read, so a repeated attribute or single-valued
-            // child falls through to UnknownNode instead of overwriting the first value. Slots 0
-            // and 2 are child elements and the rest are attributes; the indices only need to match
-            // within this method.
-            bool[] paramsRead = new bool[9];
-            // Read all the attributes
-            while (Reader.MoveToNextAttribute()) {
-                // Only attributes with the namespace held in id2_Item are accepted. The same local
-                // name in any other namespace is reported as unknown.
-                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.id = Reader.Value;
+            // Slot 0 is PropertyBag, 1 is id, 2 is isOrphan, 3 is ScopeRules, 4 is type, 5 is
+            // targetComponentID, 6 is exposeToOverview, 7 is priority, 8 is persHidden and 9 is
+            // hideInReportList. Keep these indices aligned with the branches below when adding
+            // members.
+            bool[] paramsRead = new bool[10];
+            while (this.Reader.MoveToNextAttribute()) {
+                if ((((paramsRead[1] == false) 
+                            && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) == true)) 
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id686_type) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    // An attribute value outside the known enum names throws from the converter
-                    // and aborts the read.
-                    o.type = Read493_AssignedObjectTypes(Reader.Value);
-                    paramsRead[3] = true;
+                else if ((((paramsRead[2] == false) 
+                            && (object.ReferenceEquals(this.Reader.LocalName, this.id3001_isOrphan) == true)) 
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
                 }
-                else if (!paramsRead[4] && ((object)Reader.LocalName == (object)id897_targetComponentID) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.targetComponentID = Reader.Value;
+                else if ((((paramsRead[4] == false) 
+                            && (object.ReferenceEquals(this.Reader.LocalName, this.id686_type) == true)) 
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true))) {
+                    // Only the exact, case-sensitive names listed in the enum reader are accepted.
+                    // Any other value, such as report, throws.
+                    o.type = this.Read493_AssignedObjectTypes(this.Reader.Value);
                     paramsRead[4] = true;
                 }
-                else if (!paramsRead[5] && ((object)Reader.LocalName == (object)id1192_exposeToOverview) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    // The Specified flag is set only here, so a missing attribute leaves it false.
-                    // Anything that writes the object back can then leave the attribute out
-                    // instead of emitting the default false.
-                    o.exposeToOverview = System.Xml.XmlConvert.ToBoolean(Reader.Value);
-                    o.exposeToOverviewSpecified = true;
+                else if ((((paramsRead[5] == false) 
+                            && (object.ReferenceEquals(this.Reader.LocalName, this.id897_targetComponentID) == true)) 
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true))) {
+                    o.targetComponentID = this.Reader.Value;
                     paramsRead[5] = true;
                 }
-                else if (!paramsRead[6] && ((object)Reader.LocalName == (object)id1193_priority) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.priority = Read494_AssignedObjectPriorityTypes(Reader.Value);
+                else if ((((paramsRead[6] == false) 
+                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1192_exposeToOverview) == true)) 
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true))) {
+                    // exposeToOverview and persHidden carry Specified flags, so an absent
+                    // attribute can be told apart from false.
+                    o.exposeToOverview = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.exposeToOverviewSpecified = true;
                     paramsRead[6] = true;
                 }
-                else if (!paramsRead[7] && ((object)Reader.LocalName == (object)id1135_persHidden) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.persHidden = System.Xml.XmlConvert.ToBoolean(Reader.Value);
-                    o.persHiddenSpecified = true;
+                else if ((((paramsRead[7] == false) 
+                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1193_priority) == true)) 
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true))) {
+                    // Priority accepts only low or high. An empty or differently cased value
+                    // throws.
+                    o.priority = this.Read494_AssignedObjectPriorityTypes(this.Reader.Value);
                     paramsRead[7] = true;
                 }
-                else if (!paramsRead[8] && ((object)Reader.LocalName == (object)id1194_hideInReportList) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    // Unlike the two flags above, this value has no Specified flag, so an absent
-                    // attribute cannot be told apart from an explicit false.
-                    o.hideInReportList = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                else if ((((paramsRead[8] == false) 
+                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1135_persHidden) == true)) 
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true))) {
+                    o.persHidden = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.persHiddenSpecified = true;
                     paramsRead[8] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode(((object)(o)), ":id, :type, :targetComponentID, :exposeToOverview, :priority, :persHidden, :hideInReportList");
+                else if ((((paramsRead[9] == false) 
+                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1194_hideInReportList) == true)) 
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true))) {
+                    // hideInReportList has no Specified flag, so a missing attribute and false
+                    // look the same afterwards.
+                    o.hideInReportList = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[9] = true;
+                }
+                else if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
+                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :type, :targetComponentID, :exposeToOverview, :priority, :persHidden, :hideInReportList");
                 }
             }
-            // The attribute loop leaves the reader on the last attribute. It must return to the
-            // element before IsEmptyElement or ReadStartElement give meaningful results.
-            Reader.MoveToElement();
-            // A self-closing element has no end tag, so Skip consumes it here. Going on to
-            // ReadEndElement would read past this element into its parent.
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
+            // The reader returns to the element so that IsEmptyElement refers to it and not to an
+            // attribute.
+            this.Reader.MoveToElement();
+            // A self-closing assigned object keeps only its attributes. PropertyBag and ScopeRules
+            // stay unset.
+            if ((this.Reader.IsEmptyElement == true)) {
+                this.Reader.Skip();
                 return o;
             }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations23 = 0;
-            // ReaderCount is taken before the loop so CheckReaderCount can detect an iteration
-            // that did not advance the reader, which would otherwise loop forever on bad input.
-            int readerCount23 = ReaderCount;
-            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    // PropertyBag lives in a different namespace from the other children, so
-                    // matching on the local name alone would accept the wrong element.
-                    if ((!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag) && ((object)Reader.NamespaceURI == (object)id743_Item))) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            // This is the loop guard against an iteration that does not consume anything.
+            int whileIterations0 = 0;
+            int readerCount0 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if ((((paramsRead[0] == false) 
+                                && (object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag) == true)) 
+                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item) == true))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if ((!paramsRead[2] && ((object)Reader.LocalName == (object)id1146_ScopeRules) && ((object)Reader.NamespaceURI == (object)id820_Item))) {
-                        o.ScopeRules = Read186_ScopeRulesType(false, true);
-                        paramsRead[2] = true;
+                    else if (((paramsRead[3] == false) 
+                                && ((object.ReferenceEquals(this.Reader.LocalName, this.id1146_ScopeRules) == true) 
+                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id820_Item) == true)))) {
+                        o.ScopeRules = this.Read186_ScopeRulesType(false, true);
+                        paramsRead[3] = true;
                     }
                     else {
-                        // UnknownNode consumes the node, which keeps the loop moving. The string
-                        // only lists the expected names for the diagnostic.
-                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ScopeRules");
+                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ScopeRules");
                     }
                 }
                 else {
-                    // Text, comments and other non-element content inside this element are
-                    // reported and skipped the same way as unexpected elements.
-                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ScopeRules");
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ScopeRules");
                 }
-                // Whitespace and comments between children are skipped so the loop condition tests
-                // the next real node.
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations23, ref readerCount23);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            // The loop stops at either the end tag or None. If the document ends early, this call
-            // fails instead of returning a half-read object silently.
-            ReadEndElement();
+            // This consumes the end tag of the assigned object.
+            this.ReadEndElement();
             return o;
         }
         
@@ -220,71 +226,97 @@ namespace FENVETIX.LS.UI.Core.Model {
                 isNull = this.ReadNull();
             }
             if (((checkType 
-                        && (xsiType != null)) 
-                        && (((object)xsiType.Name != (object)id581_NavigationListItemType) 
-                            || ((object)xsiType.Namespace != (object)id820_Item)))) {
-                // An xsi:type that names this very type passes. Only a missing or foreign one is
-                // distinguished.
+                        && (xsiType != null))) 
+                        && ((!object.ReferenceEquals(xsiType.Name, this.id581_NavigationListItemType) 
+                        || !object.ReferenceEquals(xsiType.Namespace, this.id820_Item)))) {
                 throw this.CreateUnknownTypeException(xsiType);
             }
             if (isNull) {
                 return null;
             }
             NavigationListItemType o = new NavigationListItemType();
-            // Slots 0, 2 and 3 are child elements and slots 1 and 4 are attributes. The array size
-            // must cover the highest index used.
-            bool[] paramsRead = new bool[5];
-            // Read all the attributes
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.id = Reader.Value;
+            // Indexes 0, 3 and 4 are the children, and indexes 1, 2 and 5 are the attributes.
+            // Slots are shared across both loops, so the indexes must stay distinct.
+            bool[] paramsRead = new bool[6];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (((!paramsRead[1] 
+                            && object.ReferenceEquals(this.Reader.LocalName, this.id681_id)) 
+                            && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[4] && ((object)Reader.LocalName == (object)id1003_onClick) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.onClick = Reader.Value;
-                    paramsRead[4] = true;
-                }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode(((object)(o)), ":id, :onClick");
-                }
-            }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
-                return o;
-            }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations24 = 0;
-            int readerCount24 = ReaderCount;
-            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag) && ((object)Reader.NamespaceURI == (object)id743_Item))) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
-                    }
-                    else if ((!paramsRead[2] && ((object)Reader.LocalName == (object)id1144_Text) && ((object)Reader.NamespaceURI == (object)id820_Item))) {
-                        // Text and ScopeRules may each appear once. A second copy is reported and
-                        // ignored, and the first value is kept.
-                        o.Text = Read67_DependentPropertyType(false, true);
+                else {
+                    if (((!paramsRead[2] 
+                                && object.ReferenceEquals(this.Reader.LocalName, this.id3001_isOrphan)) 
+                                && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        o.isOrphanSpecified = true;
                         paramsRead[2] = true;
                     }
-                    else if ((!paramsRead[3] && ((object)Reader.LocalName == (object)id1146_ScopeRules) && ((object)Reader.NamespaceURI == (object)id820_Item))) {
-                        o.ScopeRules = Read186_ScopeRulesType(false, true);
-                        paramsRead[3] = true;
+                    else {
+                        if (((!paramsRead[5] 
+                                    && object.ReferenceEquals(this.Reader.LocalName, this.id1003_onClick)) 
+                                    && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                            // onClick is stored as raw text, without validation.
+                            o.onClick = this.Reader.Value;
+                            paramsRead[5] = true;
+                        }
+                        else {
+                            if (!IsXmlnsAttribute(this.Reader.Name)) {
+                                UnknownNode(((object)(o)), ":id, :isOrphan, :onClick");
+                            }
+                        }
+                    }
+                }
+            }
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
+                return o;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations1 = 0;
+            int readerCount1 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (((!paramsRead[0] 
+                                && object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag)) 
+                                && object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
                     }
                     else {
-                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Text, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ScopeRules");
+                        // Text and ScopeRules are looked up in a different namespace from
+                        // PropertyBag. Text in the PropertyBag namespace would be reported as
+                        // unknown.
+                        if (((!paramsRead[3] 
+                                    && object.ReferenceEquals(this.Reader.LocalName, this.id1144_Text)) 
+                                    && object.ReferenceEquals(this.Reader.NamespaceURI, this.id820_Item))) {
+                            o.Text = this.Read67_DependentPropertyType(false, true);
+                            paramsRead[3] = true;
+                        }
+                        else {
+                            if (((!paramsRead[4] 
+                                        && object.ReferenceEquals(this.Reader.LocalName, this.id1146_ScopeRules)) 
+                                        && object.ReferenceEquals(this.Reader.NamespaceURI, this.id820_Item))) {
+                                o.ScopeRules = this.Read186_ScopeRulesType(false, true);
+                                paramsRead[4] = true;
+                            }
+                            else {
+                                UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Text, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ScopeRules");
+                            }
+                        }
                     }
                 }
                 else {
                     UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Text, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ScopeRules");
                 }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations24, ref readerCount24);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations1, ref readerCount1);
             }
-            ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
         
@@ -298,75 +330,123 @@ namespace FENVETIX.LS.UI.Core.Model {
             if (isNullable) {
                 isNull = this.ReadNull();
             }
+            // An xsi:type naming anything other than this exact type in this namespace is rejected
+            // with an exception. No xsi:type at all is accepted, and so is a call with checkType
+            // false.
             if (((checkType 
-                        && (xsiType != null)) 
-                        && (((object)xsiType.Name != (object)id580_NavigationListItemsType) 
-                            || ((object)xsiType.Namespace != (object)id820_Item)))) {
+                        && (xsiType != null))) 
+                        && ((!object.ReferenceEquals(xsiType.Name, this.id580_NavigationListItemsType) 
+                        || !object.ReferenceEquals(xsiType.Namespace, this.id820_Item)))) {
                 throw this.CreateUnknownTypeException(xsiType);
             }
+            // A nil element yields null only when the caller passed isNullable. Otherwise an
+            // xsi:nil attribute is never looked at, and an object is built as usual.
             if (isNull) {
                 return null;
             }
             NavigationListItemsType o = new NavigationListItemsType();
-            // The list is created before anything is read, so even a self-closing container
-            // returns an empty list, never null.
+            // The new object's list may be null, so it is created here. That way a parsed object
+            // always carries a list, even an empty one, and never null.
             if ((o.Item == null)) {
                 o.Item = new System.Collections.Generic.List<NavigationListItemType>();
             }
-            // The local alias is the same list instance as o.Item, so each Add lands directly on
-            // the result.
-            System.Collections.Generic.List<NavigationListItemType> coll596 = o.Item;
-            bool[] paramsRead = new bool[3];
-            // Read all the attributes
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.id = Reader.Value;
+            // Items are added through this local reference. The null check in the loop below never
+            // fires, because the list was just created above.
+            System.Collections.Generic.List<NavigationListItemType> a_1_0 = o.Item;
+            // The flags stop a repeated attribute or single-valued child from being taken twice.
+            // After the first hit, a duplicate no longer matches and falls through to UnknownNode.
+            // Index 0 is PropertyBag and indexes 1 and 2 are the attributes. Item children are a
+            // list, so no flag guards them.
+            bool[] paramsRead = new bool[4];
+            // Names are compared with ReferenceEquals, not string equality. This works only
+            // because the id fields and the reader's names are atomized through the same name
+            // table. A name built any other way would never match.
+            while (this.Reader.MoveToNextAttribute()) {
+                if (((!paramsRead[1] 
+                            && object.ReferenceEquals(this.Reader.LocalName, this.id681_id)) 
+                            && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode(((object)(o)), ":id");
-                }
-            }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
-                return o;
-            }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations25 = 0;
-            int readerCount25 = ReaderCount;
-            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag) && ((object)Reader.NamespaceURI == (object)id743_Item))) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
-                    }
-                    else if (((object)Reader.LocalName == (object)id983_Item) 
-                                && ((object)Reader.NamespaceURI == (object)id820_Item)) {
-                        // coll596 is never null after the setup above. This branch only matters if
-                        // that setup is changed.
-                        if ((coll596 == null)) {
-                            Reader.Skip();
-                        }
-                        else {
-                            // checkType is true here, so each entry's own xsi:type is validated by
-                            // the item reader.
-                            coll596.Add(Read568_NavigationListItemType(false, true));
-                        }
+                else {
+                    if (((!paramsRead[2] 
+                                && object.ReferenceEquals(this.Reader.LocalName, this.id3001_isOrphan)) 
+                                && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                        // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", after
+                        // trimming whitespace. Any other value throws a FormatException, and the
+                        // read is abandoned.
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        // The Specified flag records that isOrphan really appeared in the XML.
+                        // Without it, an absent attribute and an explicit false would look the
+                        // same.
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
                     }
                     else {
-                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Item");
+                        // Namespace declarations also show up as attributes. They are skipped
+                        // silently, so that only real unknown attributes are reported.
+                        if (!IsXmlnsAttribute(this.Reader.Name)) {
+                            UnknownNode(((object)(o)), ":id, :isOrphan");
+                        }
+                    }
+                }
+            }
+            // The reader must be moved back from the last attribute to the element before
+            // IsEmptyElement and ReadStartElement are meaningful.
+            this.Reader.MoveToElement();
+            // A self-closing element has no content or end tag. Skip consumes it, so calling
+            // ReadStartElement on it would leave the reader out of step.
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
+                return o;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations0 = 0;
+            // The iteration counter and reader count let CheckReaderCount detect a loop pass that
+            // consumed no input. That guards against spinning forever on malformed XML.
+            int readerCount0 = this.ReaderCount;
+            // None covers an unexpected end of input, so the loop also stops if the document is
+            // truncated.
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (((!paramsRead[0] 
+                                && object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag)) 
+                                && object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else {
+                        if ((object.ReferenceEquals(this.Reader.LocalName, this.id983_Item) 
+                                    && object.ReferenceEquals(this.Reader.NamespaceURI, this.id820_Item))) {
+                            if ((a_1_0 == null)) {
+                                this.Reader.Skip();
+                            }
+                            else {
+                                a_1_0.Add(this.Read568_NavigationListItemType(false, true));
+                            }
+                        }
+                        else {
+                            // An element with a known name but the wrong namespace lands here too,
+                            // as does a second PropertyBag.
+                            UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Item");
+                        }
                     }
                 }
                 else {
+                    // Text, comments and other non-element content inside this element are
+                    // reported as unknown nodes.
                     UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Item");
                 }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations25, ref readerCount25);
+                // MoveToContent skips whitespace and comments between children, so the loop test
+                // always sees an element or an end tag.
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            ReadEndElement();
+            // This consumes the closing tag. The caller's loop depends on the reader being past
+            // this element when the method returns.
+            this.ReadEndElement();
             return o;
         }
         
@@ -377,73 +457,94 @@ namespace FENVETIX.LS.UI.Core.Model {
         private NavigationListType Read571_NavigationListType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
+            if ((isNullable == true)) {
                 isNull = this.ReadNull();
             }
-            if (((checkType 
-                        && (xsiType != null)) 
-                        && (((object)xsiType.Name != (object)id579_NavigationListType) 
-                            || ((object)xsiType.Namespace != (object)id820_Item)))) {
-                throw this.CreateUnknownTypeException(xsiType);
+            if (((checkType == true) 
+                        && (xsiType != null))) {
+                if (((object.ReferenceEquals(xsiType.Name, this.id579_NavigationListType) == false) 
+                            || (object.ReferenceEquals(xsiType.Namespace, this.id820_Item) == false))) {
+                    throw this.CreateUnknownTypeException(xsiType);
+                }
             }
-            if (isNull) {
+            if ((isNull == true)) {
                 return null;
             }
             NavigationListType o = new NavigationListType();
-            bool[] paramsRead = new bool[5];
-            // Read all the attributes
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.id = Reader.Value;
+            // Slot 0 is PropertyBag, 1 is id, 2 is isOrphan, 3 is Text, 4 is Items and 5 is type.
+            // The attribute type sits at index 5, after the child elements.
+            bool[] paramsRead = new bool[6];
+            while (this.Reader.MoveToNextAttribute()) {
+                if ((((paramsRead[1] == false) 
+                            && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) == true)) 
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[4] && ((object)Reader.LocalName == (object)id686_type) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    // An unrecognised type value throws, so a single bad list aborts reading the
-                    // whole enclosing document.
-                    o.type = Read570_NavigationListTypes(Reader.Value);
-                    paramsRead[4] = true;
+                else if ((((paramsRead[2] == false) 
+                            && (object.ReferenceEquals(this.Reader.LocalName, this.id3001_isOrphan) == true)) 
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode(((object)(o)), ":id, :type");
+                else if ((((paramsRead[5] == false) 
+                            && (object.ReferenceEquals(this.Reader.LocalName, this.id686_type) == true)) 
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true))) {
+                    // Unknown values are rejected by the enum reader the same way the other enum
+                    // readers reject theirs.
+                    o.type = this.Read570_NavigationListTypes(this.Reader.Value);
+                    paramsRead[5] = true;
+                }
+                else if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
+                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :type");
                 }
             }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
+            // The reader returns to the element so that the emptiness test applies to it.
+            this.Reader.MoveToElement();
+            // A self-closing list has no Text or Items, and those members stay unset.
+            if ((this.Reader.IsEmptyElement == true)) {
+                this.Reader.Skip();
                 return o;
             }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations26 = 0;
-            int readerCount26 = ReaderCount;
-            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag) && ((object)Reader.NamespaceURI == (object)id743_Item))) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            // This is the loop guard against an iteration that does not consume anything.
+            int whileIterations0 = 0;
+            int readerCount0 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if ((((paramsRead[0] == false) 
+                                && (object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag) == true)) 
+                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item) == true))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if ((!paramsRead[2] && ((object)Reader.LocalName == (object)id1144_Text) && ((object)Reader.NamespaceURI == (object)id820_Item))) {
-                        o.Text = Read67_DependentPropertyType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else if ((!paramsRead[3] && ((object)Reader.LocalName == (object)id1666_Items) && ((object)Reader.NamespaceURI == (object)id820_Item))) {
-                        // Items is single-valued here. The repeatable Item elements live one level
-                        // down, inside this child.
-                        o.Items = Read569_NavigationListItemsType(false, true);
+                    else if (((paramsRead[3] == false) 
+                                && ((object.ReferenceEquals(this.Reader.LocalName, this.id1144_Text) == true) 
+                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id820_Item) == true)))) {
+                        o.Text = this.Read67_DependentPropertyType(false, true);
                         paramsRead[3] = true;
                     }
+                    else if (((paramsRead[4] == false) 
+                                && ((object.ReferenceEquals(this.Reader.LocalName, this.id1666_Items) == true) 
+                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id820_Item) == true)))) {
+                        o.Items = this.Read569_NavigationListItemsType(false, true);
+                        paramsRead[4] = true;
+                    }
                     else {
-                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Text, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Items");
+                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Text, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Items");
                     }
                 }
                 else {
-                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Text, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Items");
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Text, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Items");
                 }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations26, ref readerCount26);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            ReadEndElement();
+            // This consumes the closing tag of the navigation list.
+            this.ReadEndElement();
             return o;
         }
         
@@ -454,72 +555,90 @@ namespace FENVETIX.LS.UI.Core.Model {
         private NavigationListsType Read572_NavigationListsType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
+            if ((isNullable == true)) {
                 isNull = this.ReadNull();
             }
-            if (((checkType 
-                        && (xsiType != null)) 
-                        && (((object)xsiType.Name != (object)id578_NavigationListsType) 
-                            || ((object)xsiType.Namespace != (object)id820_Item)))) {
-                throw this.CreateUnknownTypeException(xsiType);
+            if (((checkType == true) 
+                        && (xsiType != null))) {
+                if (((object.ReferenceEquals(xsiType.Name, this.id578_NavigationListsType) == false) 
+                            || (object.ReferenceEquals(xsiType.Namespace, this.id820_Item) == false))) {
+                    throw this.CreateUnknownTypeException(xsiType);
+                }
             }
-            if (isNull) {
+            if ((isNull == true)) {
                 return null;
             }
+            // The list is created first, so a container with no entries yields an empty list
+            // rather than null.
             NavigationListsType o = new NavigationListsType();
-            // A pre-initialised list is kept rather than replaced. When o.NavigationList is null,
-            // a new one is created.
             if ((o.NavigationList == null)) {
                 o.NavigationList = new System.Collections.Generic.List<NavigationListType>();
             }
-            System.Collections.Generic.List<NavigationListType> coll597 = o.NavigationList;
-            bool[] paramsRead = new bool[3];
-            // Read all the attributes
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.id = Reader.Value;
+            System.Collections.Generic.List<NavigationListType> z_navigationList_COLLECTION = o.NavigationList;
+            // Slot 0 is PropertyBag, 1 is id and 2 is isOrphan. The NavigationList children are
+            // unflagged and all of them are kept in order.
+            bool[] paramsRead = new bool[4];
+            while (this.Reader.MoveToNextAttribute()) {
+                if ((((paramsRead[1] == false) 
+                            && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) == true)) 
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode(((object)(o)), ":id");
+                else if ((((paramsRead[2] == false) 
+                            && (object.ReferenceEquals(this.Reader.LocalName, this.id3001_isOrphan) == true)) 
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
+                    this.UnknownNode(((object)(o)), ":id, :isOrphan");
                 }
             }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
+            // The reader moves back to the element from its attributes.
+            this.Reader.MoveToElement();
+            if ((this.Reader.IsEmptyElement == true)) {
+                this.Reader.Skip();
                 return o;
             }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations27 = 0;
-            int readerCount27 = ReaderCount;
-            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag) && ((object)Reader.NamespaceURI == (object)id743_Item))) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            // This is the loop guard against an iteration that does not advance the reader.
+            int whileIterations0 = 0;
+            int readerCount0 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if ((((paramsRead[0] == false) 
+                                && (object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag) == true)) 
+                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item) == true))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (((object)Reader.LocalName == (object)id1667_NavigationList) 
-                                && ((object)Reader.NamespaceURI == (object)id820_Item)) {
-                        if ((coll597 == null)) {
-                            Reader.Skip();
+                    else if (((object.ReferenceEquals(this.Reader.LocalName, this.id1667_NavigationList) == true) 
+                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id820_Item) == true))) {
+                        if ((z_navigationList_COLLECTION == null)) {
+                            this.Reader.Skip();
                         }
                         else {
-                            coll597.Add(Read571_NavigationListType(false, true));
+                            // Each entry is read with type checking on, so one entry with a
+                            // foreign xsi:type aborts the read.
+                            z_navigationList_COLLECTION.Add(this.Read571_NavigationListType(false, true));
                         }
                     }
                     else {
-                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:NavigationList");
+                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:NavigationList");
                     }
                 }
                 else {
-                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:NavigationList");
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:NavigationList");
                 }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations27, ref readerCount27);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            ReadEndElement();
+            // This consumes the end tag of the container.
+            this.ReadEndElement();
             return o;
         }
         
@@ -570,70 +689,82 @@ namespace FENVETIX.LS.UI.Core.Model {
                 isNull = this.ReadNull();
             }
             if (((checkType 
-                        && (xsiType != null)) 
-                        && (((object)xsiType.Name != (object)id576_SubViewSwitchesType) 
-                            || ((object)xsiType.Namespace != (object)id820_Item)))) {
+                        && (xsiType != null))) 
+                        && ((!object.ReferenceEquals(xsiType.Name, this.id576_SubViewSwitchesType) 
+                        || !object.ReferenceEquals(xsiType.Namespace, this.id820_Item)))) {
                 throw this.CreateUnknownTypeException(xsiType);
             }
             if (isNull) {
                 return null;
             }
             SubViewSwitchesType o = new SubViewSwitchesType();
-            // A self-closing SubViewSwitches still yields an empty list, so callers can iterate
-            // without a null check.
             if ((o.ViewSwitch == null)) {
                 o.ViewSwitch = new System.Collections.Generic.List<ViewSwitchType>();
             }
-            System.Collections.Generic.List<ViewSwitchType> coll598 = o.ViewSwitch;
-            bool[] paramsRead = new bool[3];
-            // Read all the attributes
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.id = Reader.Value;
+            System.Collections.Generic.List<ViewSwitchType> a_1_0 = o.ViewSwitch;
+            bool[] paramsRead = new bool[4];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (((!paramsRead[1] 
+                            && object.ReferenceEquals(this.Reader.LocalName, this.id681_id)) 
+                            && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode(((object)(o)), ":id");
-                }
-            }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
-                return o;
-            }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations28 = 0;
-            int readerCount28 = ReaderCount;
-            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag) && ((object)Reader.NamespaceURI == (object)id743_Item))) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
-                    }
-                    else if (((object)Reader.LocalName == (object)id1668_ViewSwitch) 
-                                && ((object)Reader.NamespaceURI == (object)id820_Item)) {
-                        if ((coll598 == null)) {
-                            Reader.Skip();
-                        }
-                        else {
-                            // This recurses into the view-switch reader, which can come back here.
-                            // The depth of the recursion is bounded only by the input document.
-                            coll598.Add(Read566_ViewSwitchType(false, true));
-                        }
+                else {
+                    if (((!paramsRead[2] 
+                                && object.ReferenceEquals(this.Reader.LocalName, this.id3001_isOrphan)) 
+                                && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
                     }
                     else {
-                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ViewSwitch");
+                        if (!IsXmlnsAttribute(this.Reader.Name)) {
+                            UnknownNode(((object)(o)), ":id, :isOrphan");
+                        }
+                    }
+                }
+            }
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
+                return o;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations4 = 0;
+            int readerCount4 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (((!paramsRead[0] 
+                                && object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag)) 
+                                && object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else {
+                        if ((object.ReferenceEquals(this.Reader.LocalName, this.id1668_ViewSwitch) 
+                                    && object.ReferenceEquals(this.Reader.NamespaceURI, this.id820_Item))) {
+                            if ((a_1_0 == null)) {
+                                this.Reader.Skip();
+                            }
+                            else {
+                                a_1_0.Add(this.Read566_ViewSwitchType(false, true));
+                            }
+                        }
+                        else {
+                            UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ViewSwitch");
+                        }
                     }
                 }
                 else {
                     UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ViewSwitch");
                 }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations28, ref readerCount28);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations4, ref readerCount4);
             }
-            ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
         
@@ -648,97 +779,154 @@ namespace FENVETIX.LS.UI.Core.Model {
                 isNull = this.ReadNull();
             }
             if (((checkType 
-                        && (xsiType != null)) 
-                        && (((object)xsiType.Name != (object)id575_ViewSwitchType) 
-                            || ((object)xsiType.Namespace != (object)id820_Item)))) {
+                        && (xsiType != null))) 
+                        && ((!object.ReferenceEquals(xsiType.Name, this.id575_ViewSwitchType) 
+                        || !object.ReferenceEquals(xsiType.Namespace, this.id820_Item)))) {
                 throw this.CreateUnknownTypeException(xsiType);
             }
             if (isNull) {
                 return null;
             }
             ViewSwitchType o = new ViewSwitchType();
-            bool[] paramsRead = new bool[11];
-            // Read all the attributes
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.id = Reader.Value;
+            // The twelve slots cover four children (indexes 0, 3, 4 and 5) and eight attributes
+            // (indexes 1, 2 and 6 to 11).
+            bool[] paramsRead = new bool[12];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (((!paramsRead[1] 
+                            && object.ReferenceEquals(this.Reader.LocalName, this.id681_id)) 
+                            && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[5] && ((object)Reader.LocalName == (object)id1323_embedName) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.embedName = Reader.Value;
-                    paramsRead[5] = true;
-                }
-                else if (!paramsRead[6] && ((object)Reader.LocalName == (object)id787_mandatory) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    // XmlConvert accepts only "true", "false", "1" and "0". Any other text throws
-                    // a FormatException instead of being reported as unknown.
-                    o.mandatory = System.Xml.XmlConvert.ToBoolean(Reader.Value);
-                    paramsRead[6] = true;
-                }
-                else if (!paramsRead[7] && ((object)Reader.LocalName == (object)id686_type) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.type = Read565_ViewSwitchTypes(Reader.Value);
-                    paramsRead[7] = true;
-                }
-                else if (!paramsRead[8] && ((object)Reader.LocalName == (object)id1285_isDefault) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    // isDefault keeps a Specified flag, so an absent attribute and an explicit
-                    // false stay distinguishable. mandatory and readOnly do not have one.
-                    o.isDefault = System.Xml.XmlConvert.ToBoolean(Reader.Value);
-                    o.isDefaultSpecified = true;
-                    paramsRead[8] = true;
-                }
-                else if (!paramsRead[9] && ((object)Reader.LocalName == (object)id1669_readOnly) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.readOnly = System.Xml.XmlConvert.ToBoolean(Reader.Value);
-                    paramsRead[9] = true;
-                }
-                else if (!paramsRead[10] && ((object)Reader.LocalName == (object)id1135_persHidden) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.persHidden = System.Xml.XmlConvert.ToBoolean(Reader.Value);
-                    o.persHiddenSpecified = true;
-                    paramsRead[10] = true;
-                }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode(((object)(o)), ":id, :embedName, :mandatory, :type, :isDefault, :readOnly, :persHidden");
-                }
-            }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
-                return o;
-            }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations29 = 0;
-            int readerCount29 = ReaderCount;
-            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag) && ((object)Reader.NamespaceURI == (object)id743_Item))) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
-                    }
-                    else if ((!paramsRead[2] && ((object)Reader.LocalName == (object)id1144_Text) && ((object)Reader.NamespaceURI == (object)id820_Item))) {
-                        o.Text = Read67_DependentPropertyType(false, true);
+                else {
+                    if (((!paramsRead[2] 
+                                && object.ReferenceEquals(this.Reader.LocalName, this.id3001_isOrphan)) 
+                                && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        o.isOrphanSpecified = true;
                         paramsRead[2] = true;
                     }
-                    else if ((!paramsRead[3] && ((object)Reader.LocalName == (object)id1670_SubViewSwitches) && ((object)Reader.NamespaceURI == (object)id820_Item))) {
-                        // SubViewSwitches is accepted at most once per view switch. A second block
-                        // is reported, and its entries are not merged into the first.
-                        o.SubViewSwitches = Read564_SubViewSwitchesType(false, true);
-                        paramsRead[3] = true;
+                    else {
+                        if (((!paramsRead[6] 
+                                    && object.ReferenceEquals(this.Reader.LocalName, this.id1323_embedName)) 
+                                    && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                            o.embedName = this.Reader.Value;
+                            paramsRead[6] = true;
+                        }
+                        else {
+                            if (((!paramsRead[7] 
+                                        && object.ReferenceEquals(this.Reader.LocalName, this.id787_mandatory)) 
+                                        && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                                // mandatory and readOnly have no Specified flag. When absent, they
+                                // keep the object's default value and cannot be told apart from an
+                                // explicit false.
+                                o.mandatory = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                paramsRead[7] = true;
+                            }
+                            else {
+                                if (((!paramsRead[8] 
+                                            && object.ReferenceEquals(this.Reader.LocalName, this.id686_type)) 
+                                            && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                                    // An unlisted type value throws here instead of being reported
+                                    // as an unknown node, so it aborts the whole read.
+                                    o.type = this.Read565_ViewSwitchTypes(this.Reader.Value);
+                                    paramsRead[8] = true;
+                                }
+                                else {
+                                    if (((!paramsRead[9] 
+                                                && object.ReferenceEquals(this.Reader.LocalName, this.id1285_isDefault)) 
+                                                && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                                        o.isDefault = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                        // isDefault and persHidden set Specified flags, unlike
+                                        // mandatory and readOnly, so only these two record whether
+                                        // they were present.
+                                        o.isDefaultSpecified = true;
+                                        paramsRead[9] = true;
+                                    }
+                                    else {
+                                        if (((!paramsRead[10] 
+                                                    && object.ReferenceEquals(this.Reader.LocalName, this.id1669_readOnly)) 
+                                                    && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                                            o.readOnly = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                            paramsRead[10] = true;
+                                        }
+                                        else {
+                                            if (((!paramsRead[11] 
+                                                        && object.ReferenceEquals(this.Reader.LocalName, this.id1135_persHidden)) 
+                                                        && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                                                o.persHidden = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                o.persHiddenSpecified = true;
+                                                paramsRead[11] = true;
+                                            }
+                                            else {
+                                                if (!IsXmlnsAttribute(this.Reader.Name)) {
+                                                    UnknownNode(((object)(o)), ":id, :isOrphan, :embedName, :mandatory, :type, :isDefault, :readOnly, :persHidden");
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
                     }
-                    else if ((!paramsRead[4] && ((object)Reader.LocalName == (object)id1146_ScopeRules) && ((object)Reader.NamespaceURI == (object)id820_Item))) {
-                        o.ScopeRules = Read186_ScopeRulesType(false, true);
-                        paramsRead[4] = true;
+                }
+            }
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
+                return o;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations3 = 0;
+            int readerCount3 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (((!paramsRead[0] 
+                                && object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag)) 
+                                && object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
                     }
                     else {
-                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Text, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:SubViewSwitches, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ScopeRules");
+                        if (((!paramsRead[3] 
+                                    && object.ReferenceEquals(this.Reader.LocalName, this.id1144_Text)) 
+                                    && object.ReferenceEquals(this.Reader.NamespaceURI, this.id820_Item))) {
+                            o.Text = this.Read67_DependentPropertyType(false, true);
+                            paramsRead[3] = true;
+                        }
+                        else {
+                            if (((!paramsRead[4] 
+                                        && object.ReferenceEquals(this.Reader.LocalName, this.id1670_SubViewSwitches)) 
+                                        && object.ReferenceEquals(this.Reader.NamespaceURI, this.id820_Item))) {
+                                // SubViewSwitches holds further ViewSwitch elements. The mutual
+                                // recursion between these two readers allows nesting of any depth,
+                                // limited only by the call stack.
+                                o.SubViewSwitches = this.Read564_SubViewSwitchesType(false, true);
+                                paramsRead[4] = true;
+                            }
+                            else {
+                                if (((!paramsRead[5] 
+                                            && object.ReferenceEquals(this.Reader.LocalName, this.id1146_ScopeRules)) 
+                                            && object.ReferenceEquals(this.Reader.NamespaceURI, this.id820_Item))) {
+                                    o.ScopeRules = this.Read186_ScopeRulesType(false, true);
+                                    paramsRead[5] = true;
+                                }
+                                else {
+                                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Text, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:SubViewSwitches, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ScopeRules");
+                                }
+                            }
+                        }
                     }
                 }
                 else {
                     UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Text, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:SubViewSwitches, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ScopeRules");
                 }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations29, ref readerCount29);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations3, ref readerCount3);
             }
-            ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
         
@@ -753,67 +941,84 @@ namespace FENVETIX.LS.UI.Core.Model {
                 isNull = this.ReadNull();
             }
             if (((checkType 
-                        && (xsiType != null)) 
-                        && (((object)xsiType.Name != (object)id574_ViewSwitchesType) 
-                            || ((object)xsiType.Namespace != (object)id820_Item)))) {
+                        && (xsiType != null))) 
+                        && ((!object.ReferenceEquals(xsiType.Name, this.id574_ViewSwitchesType) 
+                        || !object.ReferenceEquals(xsiType.Namespace, this.id820_Item)))) {
                 throw this.CreateUnknownTypeException(xsiType);
             }
             if (isNull) {
                 return null;
             }
             ViewSwitchesType o = new ViewSwitchesType();
-            // The list always exists on return, including for an empty or self-closing element.
             if ((o.ViewSwitch == null)) {
                 o.ViewSwitch = new System.Collections.Generic.List<ViewSwitchType>();
             }
-            System.Collections.Generic.List<ViewSwitchType> coll593 = o.ViewSwitch;
-            bool[] paramsRead = new bool[3];
-            // Read all the attributes
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
-                    o.id = Reader.Value;
+            System.Collections.Generic.List<ViewSwitchType> a_1_0 = o.ViewSwitch;
+            bool[] paramsRead = new bool[4];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (((!paramsRead[1] 
+                            && object.ReferenceEquals(this.Reader.LocalName, this.id681_id)) 
+                            && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode(((object)(o)), ":id");
-                }
-            }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
-                return o;
-            }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations30 = 0;
-            int readerCount30 = ReaderCount;
-            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag) && ((object)Reader.NamespaceURI == (object)id743_Item))) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
-                    }
-                    else if (((object)Reader.LocalName == (object)id1668_ViewSwitch) 
-                                && ((object)Reader.NamespaceURI == (object)id820_Item)) {
-                        if ((coll593 == null)) {
-                            Reader.Skip();
-                        }
-                        else {
-                            coll593.Add(Read566_ViewSwitchType(false, true));
-                        }
+                else {
+                    if (((!paramsRead[2] 
+                                && object.ReferenceEquals(this.Reader.LocalName, this.id3001_isOrphan)) 
+                                && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
                     }
                     else {
-                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ViewSwitch");
+                        if (!IsXmlnsAttribute(this.Reader.Name)) {
+                            UnknownNode(((object)(o)), ":id, :isOrphan");
+                        }
+                    }
+                }
+            }
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
+                return o;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations2 = 0;
+            int readerCount2 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (((!paramsRead[0] 
+                                && object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag)) 
+                                && object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else {
+                        if ((object.ReferenceEquals(this.Reader.LocalName, this.id1668_ViewSwitch) 
+                                    && object.ReferenceEquals(this.Reader.NamespaceURI, this.id820_Item))) {
+                            if ((a_1_0 == null)) {
+                                this.Reader.Skip();
+                            }
+                            else {
+                                // Each child is read by the full ViewSwitch reader, so
+                                // sub-switches nested inside it are read recursively.
+                                a_1_0.Add(this.Read566_ViewSwitchType(false, true));
+                            }
+                        }
+                        else {
+                            UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ViewSwitch");
+                        }
                     }
                 }
                 else {
                     UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ViewSwitch");
                 }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations30, ref readerCount30);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations2, ref readerCount2);
             }
-            ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
     }

@@ -723,105 +723,141 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// also takes a single ProviderUrl value entity.
         /// </summary>
         private FENVETIX.LS.UI.Core.Model.MashupServiceProviderType Read221_MashupServiceProviderType(bool isNullable, bool checkType) {
+            // The xsi:type attribute is read before ReadNull and before the attribute loop. Both
+            // of those work from the element's attributes, so the type check has to see them
+            // first.
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if ((isNullable == true)) {
-                isNull = this.ReadNull();
+            // When isNullable is false, an xsi:nil attribute is not checked here. It reaches the
+            // attribute loop and is handled there like any other unexpected attribute.
+            if (isNullable) isNull = this.ReadNull();
+            // Only the exact type name in the mashup namespace, or no xsi:type at all, is
+            // accepted. Any other type, including a derived one, throws instead of being read as
+            // this type.
+            if (checkType)
+            { if (xsiType == null || (((object)xsiType.Name == (object)this.id212_MashupServiceProviderType) && ((object)xsiType.Namespace == (object)this.id1697_Item))) { }
+                else throw this.CreateUnknownTypeException(xsiType); }
+            if (isNull) return null;
+            MashupServiceProviderType o = new MashupServiceProviderType();
+            // Metadata is created before any content is read. An empty element, or one with no
+            // Metadata children, then returns an empty list rather than null.
+            if ((o.Metadata == null))
+            {
+                o.Metadata = new System.Collections.Generic.List<PropertyType>();
             }
-            if (((checkType == true) 
-                        && (xsiType != null))) {
-                if (((xsiType.Name != this.id212_MashupServiceProviderType) 
-                            || (xsiType.Namespace != this.id1697_Item))) {
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
-            }
-            if ((isNull == true)) {
-                return null;
-            }
-            FENVETIX.LS.UI.Core.Model.MashupServiceProviderType o = new FENVETIX.LS.UI.Core.Model.MashupServiceProviderType();
-            if ((o.Metadata == null)) {
-                o.Metadata = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType>();
-            }
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType> a_28_0 = o.Metadata;
-            // The slots map as follows: 0 PropertyBag, 1 id, 2 DisplayName, 3 Description, 5
-            // ProviderUrl, 6 name. Slot 4 is unused.
-            bool[] paramsRead = new bool[7];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((((System.Object)(this.Reader.LocalName) == (System.Object)(this.id681_id)) 
-                            && ((System.Object)(this.Reader.NamespaceURI) == (System.Object)(this.id2_Item))) 
-                            && (paramsRead[1] == false))) {
-                    o.id = this.Reader.Value;
+            // The list is kept in a local so that each repeated Metadata child is appended in
+            // document order.
+            System.Collections.Generic.List<PropertyType> a_1_0 = o.Metadata;
+            // There is one flag per member. A single-valued member is taken only at its first
+            // occurrence, and any later duplicate falls through to UnknownNode. Metadata has no
+            // flag because it repeats.
+            bool[] paramsRead = new bool[8];
+            while (Reader.MoveToNextAttribute())
+            {
+                // Names are compared by reference, not by string content. This holds only because
+                // the reader's name table atomizes both LocalName and the id strings. A string
+                // built elsewhere with equal text would not match.
+                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id) && ((object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (((((System.Object)(this.Reader.LocalName) == (System.Object)(this.id698_name)) 
-                            && ((System.Object)(this.Reader.NamespaceURI) == (System.Object)(this.id2_Item))) 
-                            && (paramsRead[6] == false))) {
-                    o.name = this.Reader.Value;
-                    paramsRead[6] = true;
+                else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan) && ((object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", allowing
+                    // surrounding whitespace. Any other text throws a FormatException, and the
+                    // whole read fails.
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    // isOrphanSpecified records that the attribute was present. Without it, an
+                    // explicit false could not be told apart from a missing attribute when the
+                    // object is written back.
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
                 }
-                else if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                    this.UnknownNode(((object)(o)), @":id, :name");
+                else if (!paramsRead[7] && ((object)Reader.LocalName == (object)id698_name) && ((object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.name = Reader.Value;
+                    paramsRead[7] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name))
+                {
+                    UnknownNode(o, @":id, :isOrphan, :name");
                 }
             }
-            this.Reader.MoveToElement();
-            if ((this.Reader.IsEmptyElement == true)) {
-                this.Reader.Skip();
-                return o;
-            }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations28 = 0;
-            int readerCount29 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((((System.Object)(this.Reader.LocalName) == (System.Object)(this.id742_PropertyBag)) 
-                                && ((System.Object)(this.Reader.NamespaceURI) == (System.Object)(this.id743_Item))) 
-                                && (paramsRead[0] == false))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+            // The attribute loop leaves the reader on the last attribute. It must move back to the
+            // element before IsEmptyElement and ReadStartElement can be used.
+            Reader.MoveToElement();
+            // A self-closing element has no end tag for ReadEndElement to consume. Skip moves past
+            // it, and the object keeps only what came from its attributes.
+            if (Reader.IsEmptyElement)
+            { Reader.Skip(); return o; }
+            Reader.ReadStartElement(); Reader.MoveToContent();
+            // These counters feed CheckReaderCount at the bottom of the loop. They guard against a
+            // pass that does not advance the reader, which would otherwise loop forever.
+            int whileIterations0 = 0;
+            int readerCount0 = ReaderCount;
+            // The loop ends at the parent's end tag, or at None if the input is cut short. In the
+            // second case, ReadEndElement below fails.
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element)
+                {
+                    // PropertyBag is matched in id743_Item, the base namespace. The other
+                    // children are matched in id1697_Item, the mashup namespace. Moving
+                    // PropertyBag into the mashup namespace would make it an unknown node.
+                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag) && ((object)Reader.NamespaceURI == (object)id743_Item))
+                    {
+                        o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (((((System.Object)(this.Reader.LocalName) == (System.Object)(this.id1703_DisplayName)) 
-                                && ((System.Object)(this.Reader.NamespaceURI) == (System.Object)(this.id1697_Item))) 
-                                && (paramsRead[2] == false))) {
-                        o.DisplayName = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else if (((((System.Object)(this.Reader.LocalName) == (System.Object)(this.id998_Description)) 
-                                && ((System.Object)(this.Reader.NamespaceURI) == (System.Object)(this.id1697_Item))) 
-                                && (paramsRead[3] == false))) {
-                        o.Description = this.Read67_DependentPropertyType(false, true);
+                    else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id1703_DisplayName) && ((object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
+                        // DisplayName and Description use the same reader, and each is accepted
+                        // only once.
+                        o.DisplayName = Read67_DependentPropertyType(false, true);
                         paramsRead[3] = true;
                     }
-                    else if (((((System.Object)(this.Reader.LocalName) == (System.Object)(this.id1704_Metadata)) 
-                                && ((System.Object)(this.Reader.NamespaceURI) == (System.Object)(this.id1697_Item))) 
-                                && (a_28_0 == null))) {
-                        this.Reader.Skip();
+                    else if (!paramsRead[4] && ((object)Reader.LocalName == (object)id998_Description) && ((object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
+                        o.Description = Read67_DependentPropertyType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (((((System.Object)(this.Reader.LocalName) == (System.Object)(this.id1704_Metadata)) 
-                                && ((System.Object)(this.Reader.NamespaceURI) == (System.Object)(this.id1697_Item))) 
-                                && (a_28_0 != null))) {
-                        a_28_0.Add(this.Read595_PropertyType(false, true));
+                    else if (((object)Reader.LocalName == (object)id1704_Metadata) && ((object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
+                        if ((a_1_0 == null))
+                        {
+                            Reader.Skip();
+                        }
+                        else a_1_0.Add(Read595_PropertyType(false, true));
                     }
-                    else if (((((System.Object)(this.Reader.LocalName) == (System.Object)(this.id1708_ProviderUrl)) 
-                                && ((System.Object)(this.Reader.NamespaceURI) == (System.Object)(this.id1697_Item))) 
-                                && (paramsRead[5] == false))) {
-                        // ProviderUrl is an element holding id and value attributes, not plain
-                        // text. Only the first ProviderUrl is kept.
-                        o.ProviderUrl = this.Read194_MashupValueEntity(false, true);
-                        paramsRead[5] = true;
+                    else if (!paramsRead[6] && ((object)Reader.LocalName == (object)id1708_ProviderUrl) && ((object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
+                        // ProviderUrl is read as a full MashupValueEntity, with its own attributes
+                        // and PropertyBag, not as plain text.
+                        o.ProviderUrl = Read194_MashupValueEntity(false, true);
+                        paramsRead[6] = true;
                     }
-                    else {
-                        this.UnknownNode(((object)(o)), @"http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Description, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:ProviderUrl");
+                    else
+                    {
+                        // An unknown child element is passed to UnknownNode, which consumes it so
+                        // the loop can go on. The string lists the accepted names for the
+                        // serializer's unknown-element event.
+                        UnknownNode(o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:ProviderUrl");
                     }
                 }
-                else {
-                    this.UnknownNode(((object)(o)), @"http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Description, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:ProviderUrl");
+                else
+                {
+                    // Text, comments and other non-element content are also sent to UnknownNode,
+                    // which consumes them so the loop moves forward.
+                    UnknownNode(o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:ProviderUrl");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations28, ref readerCount29);
+                // Skips whitespace and comments so the while condition sees the next element or
+                // the end tag.
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            this.ReadEndElement();
+            // Consumes the end tag that matches the ReadStartElement above.
+            ReadEndElement();
             return o;
         }
         
@@ -832,70 +868,69 @@ namespace FENVETIX.LS.UI.Core.Model {
         private FENVETIX.LS.UI.Core.Model.MashupValueEntity Read194_MashupValueEntity(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if ((isNullable == true)) {
-                isNull = this.ReadNull();
-            }
-            if (((checkType == true) 
-                        && (xsiType != null))) {
-                if (((xsiType.Name != this.id208_MashupValueEntity) 
-                            || (xsiType.Namespace != this.id1697_Item))) {
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
-            }
-            if ((isNull == true)) {
-                return null;
-            }
-            // This type has no list members, so nothing is set up before the attributes are read.
-            FENVETIX.LS.UI.Core.Model.MashupValueEntity o = new FENVETIX.LS.UI.Core.Model.MashupValueEntity();
-            bool[] paramsRead = new bool[3];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((((System.Object)(this.Reader.LocalName) == (System.Object)(this.id681_id)) 
-                            && ((System.Object)(this.Reader.NamespaceURI) == (System.Object)(this.id2_Item))) 
-                            && (paramsRead[1] == false))) {
-                    o.id = this.Reader.Value;
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType)
+            { if (xsiType == null || (((object)xsiType.Name == (object)this.id208_MashupValueEntity) && ((object)xsiType.Namespace == (object)this.id1697_Item))) { }
+                else throw this.CreateUnknownTypeException(xsiType); }
+            if (isNull) return null;
+            MashupValueEntity o = new MashupValueEntity();
+            // Index 0 is PropertyBag and indexes 1 to 3 are the attributes. Each is taken only at
+            // its first occurrence.
+            bool[] paramsRead = new bool[4];
+            while (Reader.MoveToNextAttribute())
+            {
+                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id) && ((object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (((((System.Object)(this.Reader.LocalName) == (System.Object)(this.id722_value)) 
-                            && ((System.Object)(this.Reader.NamespaceURI) == (System.Object)(this.id2_Item))) 
-                            && (paramsRead[2] == false))) {
-                    // The value attribute is copied as text. An absent attribute leaves the member
-                    // at its default.
-                    o.value = this.Reader.Value;
+                else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan) && ((object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                    this.UnknownNode(((object)(o)), @":id, :value");
+                else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id722_value) && ((object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    // The value attribute is kept as raw text with no conversion. A missing
+                    // attribute leaves value null, and an empty attribute gives an empty string.
+                    o.value = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name))
+                {
+                    UnknownNode(o, @":id, :isOrphan, :value");
                 }
             }
-            this.Reader.MoveToElement();
-            if ((this.Reader.IsEmptyElement == true)) {
-                this.Reader.Skip();
-                return o;
-            }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations29 = 0;
-            int readerCount30 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((((System.Object)(this.Reader.LocalName) == (System.Object)(this.id742_PropertyBag)) 
-                                && ((System.Object)(this.Reader.NamespaceURI) == (System.Object)(this.id743_Item))) 
-                                && (paramsRead[0] == false))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+            Reader.MoveToElement();
+            // An empty element returns with only its attribute values set.
+            if (Reader.IsEmptyElement)
+            { Reader.Skip(); return o; }
+            Reader.ReadStartElement(); Reader.MoveToContent();
+            int whileIterations0 = 0;
+            int readerCount0 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element)
+                {
+                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag) && ((object)Reader.NamespaceURI == (object)id743_Item))
+                    {
+                        o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else {
-                        this.UnknownNode(((object)(o)), @"http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                    else
+                    {
+                        UnknownNode(o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
-                else {
-                    this.UnknownNode(((object)(o)), @"http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                else
+                {
+                    UnknownNode(o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations29, ref readerCount30);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            this.ReadEndElement();
+            ReadEndElement();
             return o;
         }
     }

@@ -179,225 +179,159 @@ namespace FENVETIX.LS.UI.Core.Model {
         private MashupViewsType Read249_MashupViewsType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if ((isNullable == true)) {
-                isNull = this.ReadNull();
-            }
-            if (((checkType == true) 
-                        && (xsiType != null))) {
-                if ((((object)(xsiType.Name) != (object)(this.id258_MashupViewsType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id1697_Item)))) {
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
-            }
-            if ((isNull == true)) {
-                return null;
-            }
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType)
+            { if (xsiType == null || (((object)xsiType.Name == (object)this.id258_MashupViewsType) && ((object)xsiType.Namespace == (object)this.id1697_Item))) { }
+                else throw this.CreateUnknownTypeException(xsiType); }
+            if (isNull) return null;
             MashupViewsType o = new MashupViewsType();
-            // Items is filled in place through itemsList. If the constructor already created the
-            // list, it is reused, and anything it already held stays ahead of the parsed views.
-            if ((o.Items == null)) {
+            // Items is created up front, so a view set with no views returns an empty list rather
+            // than null.
+            if ((o.Items == null))
+            {
                 o.Items = new System.Collections.Generic.List<MashupBaseViewType>();
             }
-            System.Collections.Generic.List<MashupBaseViewType> itemsList = o.Items;
-            // Slot 2 is never set because the view elements are a repeating list, not a single
-            // member. Slots 3 to 5 are the style and refresh attributes.
-            bool[] paramsRead = new bool[6];
-            while (this.Reader.MoveToNextAttribute()) {
-                if ((((paramsRead[1] == false) 
-                            && (((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
-                    o.id = this.Reader.Value;
+            System.Collections.Generic.List<MashupBaseViewType> a_1_0 = o.Items;
+            bool[] paramsRead = new bool[7];
+            while (Reader.MoveToNextAttribute())
+            {
+                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id) && ((object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if ((((paramsRead[3] == false) 
-                                && (((object)(this.Reader.LocalName) == (object)(this.id702_style)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
-                        // An unknown style value throws from Read248 and aborts the whole
-                        // document, unlike unknown attributes, which are only reported.
-                        o.style = this.Read248_MashupViewStyleType(this.Reader.Value);
-                        paramsRead[3] = true;
-                    }
-                    else {
-                        if ((((paramsRead[4] == false) 
-                                    && (((object)(this.Reader.LocalName) == (object)(this.id1712_refreshOnViewLoaded)) 
-                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
-                            // XmlConvert.ToBoolean accepts "true", "false", "1" and "0" with
-                            // surrounding whitespace. Any other text, such as "yes", throws a
-                            // FormatException.
-                            o.refreshOnViewLoaded = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                            paramsRead[4] = true;
-                        }
-                        else {
-                            if ((((paramsRead[5] == false) 
-                                        && (((object)(this.Reader.LocalName) == (object)(this.id1713_refreshOnInPortFired)) 
-                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
-                                o.refreshOnInPortFired = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                paramsRead[5] = true;
-                            }
-                            else {
-                                if ((base.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                                    base.UnknownNode(((object)(o)), ":id, :style, :refreshOnViewLoaded, :refreshOnInPortFired");
-                                }
-                            }
-                        }
-                    }
+                else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan) && ((object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[4] && ((object)Reader.LocalName == (object)id702_style) && ((object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    // The style text is turned into a MashupViewStyleType by
+                    // Read248_MashupViewStyleType. Text it does not accept fails the whole read.
+                    o.style = Read248_MashupViewStyleType(Reader.Value);
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object)Reader.LocalName == (object)id1712_refreshOnViewLoaded) && ((object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    // refreshOnViewLoaded and refreshOnInPortFired have no Specified flag. An
+                    // absent attribute cannot be told apart from one set to the default.
+                    o.refreshOnViewLoaded = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object)Reader.LocalName == (object)id1713_refreshOnInPortFired) && ((object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.refreshOnInPortFired = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[6] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name))
+                {
+                    UnknownNode(o, @":id, :isOrphan, :style, :refreshOnViewLoaded, :refreshOnInPortFired");
                 }
             }
-            this.Reader.MoveToElement();
-            if ((this.Reader.IsEmptyElement == true)) {
-                this.Reader.Skip();
-                return o;
-            }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations1 = 0;
-            int readerCount1 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((((paramsRead[0] == false) 
-                                && (((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement)
+            { Reader.Skip(); return o; }
+            Reader.ReadStartElement(); Reader.MoveToContent();
+            int whileIterations0 = 0;
+            int readerCount0 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element)
+                {
+                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag) && ((object)Reader.NamespaceURI == (object)id743_Item))
+                    {
+                        o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else {
-                        // List elements are not guarded by paramsRead, so each occurrence adds
-                        // another entry. Zero occurrences leave an empty list, not null.
-                        if (((object.ReferenceEquals(this.Reader.LocalName, this.id1714_FormView) 
-                                    && object.ReferenceEquals(this.Reader.NamespaceURI, this.id1697_Item)))) {
-                            // itemsList is assigned from a freshly ensured list, so this skip path
-                            // only matters if Items were reset to null while reading. Skip keeps
-                            // the reader moving past the element either way.
-                            if ((itemsList == null)) {
-                                this.Reader.Skip();
-                            }
-                            else {
-                                // Each view reader is called with checkType true. An element whose
-                                // xsi:type names a different view type throws there rather than
-                                // being read as that type.
-                                itemsList.Add(((MashupBaseViewType)(this.Read233_MashupFormViewType(false, true))));
-                            }
+                    else if (((object)Reader.LocalName == (object)id1714_FormView) && ((object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
+                        if ((a_1_0 == null))
+                        {
+                            Reader.Skip();
                         }
-                        else {
-                            if (((object.ReferenceEquals(this.Reader.LocalName, this.id1715_ChartView) 
-                                        && object.ReferenceEquals(this.Reader.NamespaceURI, this.id1697_Item)))) {
-                                if ((itemsList == null)) {
-                                    this.Reader.Skip();
-                                }
-                                else {
-                                    itemsList.Add(((MashupBaseViewType)(this.Read229_MashupChartViewType(false, true))));
-                                }
-                            }
-                            else {
-                                if (((object.ReferenceEquals(this.Reader.LocalName, this.id1716_RealTimeRssView) 
-                                            && object.ReferenceEquals(this.Reader.NamespaceURI, this.id1697_Item)))) {
-                                    if ((itemsList == null)) {
-                                        this.Reader.Skip();
-                                    }
-                                    else {
-                                        itemsList.Add(((MashupBaseViewType)(this.Read222_MashupRealTimeRssViewType(false, true))));
-                                    }
-                                }
-                                else {
-                                    if (((object.ReferenceEquals(this.Reader.LocalName, this.id1717_RssView) 
-                                                && object.ReferenceEquals(this.Reader.NamespaceURI, this.id1697_Item)))) {
-                                        if ((itemsList == null)) {
-                                            this.Reader.Skip();
-                                        }
-                                        else {
-                                            itemsList.Add(((MashupBaseViewType)(this.Read225_MashupRssViewType(false, true))));
-                                        }
-                                    }
-                                    else {
-                                        if (((object.ReferenceEquals(this.Reader.LocalName, this.id1718_TableView) 
-                                                    && object.ReferenceEquals(this.Reader.NamespaceURI, this.id1697_Item)))) {
-                                            if ((itemsList == null)) {
-                                                this.Reader.Skip();
-                                            }
-                                            else {
-                                                itemsList.Add(((MashupBaseViewType)(this.Read234_MashupTableViewType(false, true))));
-                                            }
-                                        }
-                                        else {
-                                            if (((object.ReferenceEquals(this.Reader.LocalName, this.id1719_MediaRssView) 
-                                                        && object.ReferenceEquals(this.Reader.NamespaceURI, this.id1697_Item)))) {
-                                                if ((itemsList == null)) {
-                                                    this.Reader.Skip();
-                                                }
-                                                else {
-                                                    itemsList.Add(((MashupBaseViewType)(this.Read241_MashupMediaRssViewType(false, true))));
-                                                }
-                                            }
-                                            else {
-                                                if (((object.ReferenceEquals(this.Reader.LocalName, this.id1234_TreeView) 
-                                                            && object.ReferenceEquals(this.Reader.NamespaceURI, this.id1697_Item)))) {
-                                                    if ((itemsList == null)) {
-                                                        this.Reader.Skip();
-                                                    }
-                                                    else {
-                                                        itemsList.Add(((MashupBaseViewType)(this.Read235_MashupTreeViewType(false, true))));
-                                                    }
-                                                }
-                                                else {
-                                                    if (((object.ReferenceEquals(this.Reader.LocalName, this.id1720_TextView) 
-                                                                && object.ReferenceEquals(this.Reader.NamespaceURI, this.id1697_Item)))) {
-                                                        if ((itemsList == null)) {
-                                                            this.Reader.Skip();
-                                                        }
-                                                        else {
-                                                            itemsList.Add(((MashupBaseViewType)(this.Read236_MashupTextViewType(false, true))));
-                                                        }
-                                                    }
-                                                    else {
-                                                        if (((object.ReferenceEquals(this.Reader.LocalName, this.id1721_MapView) 
-                                                                    && object.ReferenceEquals(this.Reader.NamespaceURI, this.id1697_Item)))) {
-                                                            if ((itemsList == null)) {
-                                                                this.Reader.Skip();
-                                                            }
-                                                            else {
-                                                                itemsList.Add(((MashupBaseViewType)(this.Read240_MashupMapViewType(false, true))));
-                                                            }
-                                                        }
-                                                        else {
-                                                            base.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, " +
-                                                                    "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:FormView, " +
-                                                                    "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:ChartView, " +
-                                                                    "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:RealTimeRssView, " +
-                                                                    "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:RssView, " +
-                                                                    "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:TableView, " +
-                                                                    "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:MediaRssView, " +
-                                                                    "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:TreeView, " +
-                                                                    "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:TextView, " +
-                                                                    "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:MapView");
-                                                        }
-                                                    }
-                                                }
-                                            }
-                                        }
-                                    }
-                                }
-                            }
+                        else a_1_0.Add(((MashupBaseViewType)(Read233_MashupFormViewType(false, true))));
+                    }
+                    else if (((object)Reader.LocalName == (object)id1715_ChartView) && ((object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
+                        if ((a_1_0 == null))
+                        {
+                            Reader.Skip();
                         }
+                        else a_1_0.Add(((MashupBaseViewType)(Read229_MashupChartViewType(false, true))));
+                    }
+                    else if (((object)Reader.LocalName == (object)id1721_MapView) && ((object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
+                        if ((a_1_0 == null))
+                        {
+                            Reader.Skip();
+                        }
+                        else a_1_0.Add(((MashupBaseViewType)(Read240_MashupMapViewType(false, true))));
+                    }
+                    else if (((object)Reader.LocalName == (object)id1719_MediaRssView) && ((object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
+                        if ((a_1_0 == null))
+                        {
+                            Reader.Skip();
+                        }
+                        else a_1_0.Add(((MashupBaseViewType)(Read241_MashupMediaRssViewType(false, true))));
+                    }
+                    else if (((object)Reader.LocalName == (object)id1716_RealTimeRssView) && ((object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
+                        if ((a_1_0 == null))
+                        {
+                            Reader.Skip();
+                        }
+                        else a_1_0.Add(((MashupBaseViewType)(Read222_MashupRealTimeRssViewType(false, true))));
+                    }
+                    else if (((object)Reader.LocalName == (object)id1717_RssView) && ((object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
+                        if ((a_1_0 == null))
+                        {
+                            Reader.Skip();
+                        }
+                        else a_1_0.Add(((MashupBaseViewType)(Read225_MashupRssViewType(false, true))));
+                    }
+                    else if (((object)Reader.LocalName == (object)id1718_TableView) && ((object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
+                        if ((a_1_0 == null))
+                        {
+                            Reader.Skip();
+                        }
+                        else a_1_0.Add(((MashupBaseViewType)(Read234_MashupTableViewType(false, true))));
+                    }
+                    else if (((object)Reader.LocalName == (object)id1720_TextView) && ((object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
+                        if ((a_1_0 == null))
+                        {
+                            Reader.Skip();
+                        }
+                        else a_1_0.Add(((MashupBaseViewType)(Read236_MashupTextViewType(false, true))));
+                    }
+                    else if (((object)Reader.LocalName == (object)id1234_TreeView) && ((object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
+                        if ((a_1_0 == null))
+                        {
+                            Reader.Skip();
+                        }
+                        else a_1_0.Add(((MashupBaseViewType)(Read235_MashupTreeViewType(false, true))));
+                    }
+                    else
+                    {
+                        // Any element not in this list, including a view kind added to the model
+                        // but not to this chain, is passed to UnknownNode and left out of Items.
+                        UnknownNode(o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:FormView, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:ChartView, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:MapView, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:MediaRssView, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:RealTimeRssView, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:RssView, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:TableView, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:TextView, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:TreeView");
                     }
                 }
-                else {
-                    base.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, " +
-                            "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:FormView, " +
-                            "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:ChartView, " +
-                            "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:RealTimeRssView, " +
-                            "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:RssView, " +
-                            "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:TableView, " +
-                            "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:MediaRssView, " +
-                            "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:TreeView, " +
-                            "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:TextView, " +
-                            "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:MapView");
+                else
+                {
+                    UnknownNode(o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:FormView, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:ChartView, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:MapView, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:MediaRssView, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:RealTimeRssView, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:RssView, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:TableView, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:TextView, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:TreeView");
                 }
-                this.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations1, ref readerCount1);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            this.ReadEndElement();
+            ReadEndElement();
             return o;
         }
         
@@ -409,177 +343,103 @@ namespace FENVETIX.LS.UI.Core.Model {
         private MashupMapViewType Read240_MashupMapViewType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if ((isNullable == true)) {
-                isNull = this.ReadNull();
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+            if (xsiType == null || (object) xsiType.Name == (object)id214_MashupMapViewType && (object) xsiType.Namespace == (object)id1697_Item) {
             }
-            if (((checkType == true) 
-                        && (xsiType != null))) {
-                if ((((object)(xsiType.Name) != (object)(this.id214_MashupMapViewType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id1697_Item)))) {
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
+            else
+                throw CreateUnknownTypeException(xsiType);
             }
-            if ((isNull == true)) {
-                return null;
-            }
-            MashupMapViewType o = new MashupMapViewType();
-            if ((o.Metadata == null)) {
-                o.Metadata = new System.Collections.Generic.List<PropertyType>();
-            }
-            System.Collections.Generic.List<PropertyType> publicList1 = o.Metadata;
-            bool[] paramsRead = new bool[12];
-            while (this.Reader.MoveToNextAttribute()) {
-                if ((((paramsRead[1] == false) 
-                            && (((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
-                    o.id = this.Reader.Value;
+            if (isNull) return null;
+            FENVETIX.LS.UI.Core.Model.MashupMapViewType o = new FENVETIX.LS.UI.Core.Model.MashupMapViewType();
+            if (o.Metadata == null) o.Metadata = new System.Collections.Generic.List<PropertyType>();
+            System.Collections.Generic.List<PropertyType> a_19_0 = o.Metadata;
+            // Slots 7 to 12 are Keys, OnSelect, Marker, Address, Latitude and Longitude. Slot 5 is
+            // unused.
+            bool[] paramsRead = new bool[13];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if ((((paramsRead[5] == false) 
-                                && (((object)(this.Reader.LocalName) == (object)(this.id1722_viewType)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
-                        o.viewType = this.Reader.Value;
-                        paramsRead[5] = true;
-                    }
-                    else {
-                        if ((base.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                            base.UnknownNode(((object)(o)), ":id, :viewType");
-                        }
-                    }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id3001_isOrphan && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id1722_viewType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.viewType = Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, ":id, :isOrphan, :viewType");
                 }
             }
-            this.Reader.MoveToElement();
-            if ((this.Reader.IsEmptyElement == true)) {
-                this.Reader.Skip();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations1 = 0;
-            int readerCount1 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((((paramsRead[0] == false) 
-                                && (((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations8 = 0;
+            int readerCount8 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
+                    else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1703_DisplayName && (object) Reader.NamespaceURI == (object)id1697_Item)) {
+                        o.DisplayName = Read67_DependentPropertyType(false, true);
+                        paramsRead[3] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id998_Description && (object) Reader.NamespaceURI == (object)id1697_Item)) {
+                        o.Description = Read67_DependentPropertyType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if ((object) Reader.LocalName == (object)id1704_Metadata && (object) Reader.NamespaceURI == (object)id1697_Item) {
+                        if (a_19_0 ==  null) Reader.Skip();
+                        else a_19_0.Add(Read595_PropertyType(false, true));
+                    }
+                    else if (!paramsRead[7] && ((object) Reader.LocalName == (object)id1320_Keys && (object) Reader.NamespaceURI == (object)id1697_Item)) {
+                        o.Keys = Read199_MashupKeysType(false, true);
+                        paramsRead[7] = true;
+                    }
+                    else if (!paramsRead[8] && ((object) Reader.LocalName == (object)id1723_OnSelect && (object) Reader.NamespaceURI == (object)id1697_Item)) {
+                        o.OnSelect = Read231_MashupOnSelectResultType(false, true);
+                        paramsRead[8] = true;
+                    }
+                    else if (!paramsRead[9] && ((object) Reader.LocalName == (object)id1724_Marker && (object) Reader.NamespaceURI == (object)id1697_Item)) {
+                        o.Marker = Read238_MashupMapMarkerType(false, true);
+                        paramsRead[9] = true;
+                    }
+                    else if (!paramsRead[10] && ((object) Reader.LocalName == (object)id1725_Address && (object) Reader.NamespaceURI == (object)id1697_Item)) {
+                        // Address, Latitude and Longitude share one line type but keep separate
+                        // guards. Giving both Latitude and Address therefore sets both, and no
+                        // check ties them together.
+                        o.Address = Read239_MashupMapLineType(false, true);
+                        paramsRead[10] = true;
+                    }
+                    else if (!paramsRead[11] && ((object) Reader.LocalName == (object)id1726_Latitude && (object) Reader.NamespaceURI == (object)id1697_Item)) {
+                        o.Latitude = Read239_MashupMapLineType(false, true);
+                        paramsRead[11] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1727_Longitude && (object) Reader.NamespaceURI == (object)id1697_Item)) {
+                        o.Longitude = Read239_MashupMapLineType(false, true);
+                        paramsRead[12] = true;
+                    }
                     else {
-                        if ((((paramsRead[2] == false) 
-                                    && (((object)(this.Reader.LocalName) == (object)(this.id1703_DisplayName)) 
-                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id1697_Item)))))) {
-                            // DisplayName and Description share one reader type, so both accept
-                            // the same content model.
-                            o.DisplayName = this.Read67_DependentPropertyType(false, true);
-                            paramsRead[2] = true;
-                        }
-                        else {
-                            if ((((paramsRead[3] == false) 
-                                        && (((object)(this.Reader.LocalName) == (object)(this.id998_Description)) 
-                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id1697_Item)))))) {
-                                o.Description = this.Read67_DependentPropertyType(false, true);
-                                paramsRead[3] = true;
-                            }
-                            else {
-                                // A Metadata element is appended every time it appears, even when
-                                // separated by other children. For example, Metadata, Keys,
-                                // Metadata yields a two-entry list.
-                                if (((object.ReferenceEquals(this.Reader.LocalName, this.id1704_Metadata) 
-                                            && object.ReferenceEquals(this.Reader.NamespaceURI, this.id1697_Item)))) {
-                                    if ((publicList1 == null)) {
-                                        this.Reader.Skip();
-                                    }
-                                    else {
-                                        publicList1.Add(this.Read595_PropertyType(false, true));
-                                    }
-                                }
-                                else {
-                                    if ((((paramsRead[6] == false) 
-                                                && (((object)(this.Reader.LocalName) == (object)(this.id1320_Keys)) 
-                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id1697_Item)))))) {
-                                        o.Keys = this.Read199_MashupKeysType(false, true);
-                                        paramsRead[6] = true;
-                                    }
-                                    else {
-                                        if ((((paramsRead[7] == false) 
-                                                    && (((object)(this.Reader.LocalName) == (object)(this.id1723_OnSelect)) 
-                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id1697_Item)))))) {
-                                            o.OnSelect = this.Read231_MashupOnSelectResultType(false, true);
-                                            paramsRead[7] = true;
-                                        }
-                                        else {
-                                            if ((((paramsRead[8] == false) 
-                                                        && (((object)(this.Reader.LocalName) == (object)(this.id1724_Marker)) 
-                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id1697_Item)))))) {
-                                                o.Marker = this.Read238_MashupMapMarkerType(false, true);
-                                                paramsRead[8] = true;
-                                            }
-                                            else {
-                                                if ((((paramsRead[9] == false) 
-                                                            && (((object)(this.Reader.LocalName) == (object)(this.id1725_Address)) 
-                                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id1697_Item)))))) {
-                                                    // Address, Latitude and Longitude are read with the
-                                                    // same line type, each carrying its own id and bind
-                                                    // attribute. They differ only by element name and
-                                                    // target member.
-                                                    o.Address = this.Read239_MashupMapLineType(false, true);
-                                                    paramsRead[9] = true;
-                                                }
-                                                else {
-                                                    if ((((paramsRead[10] == false) 
-                                                                && (((object)(this.Reader.LocalName) == (object)(this.id1726_Latitude)) 
-                                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id1697_Item)))))) {
-                                                        o.Latitude = this.Read239_MashupMapLineType(false, true);
-                                                        paramsRead[10] = true;
-                                                    }
-                                                    else {
-                                                        if ((((paramsRead[11] == false) 
-                                                                    && (((object)(this.Reader.LocalName) == (object)(this.id1727_Longitude)) 
-                                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id1697_Item)))))) {
-                                                            o.Longitude = this.Read239_MashupMapLineType(false, true);
-                                                            paramsRead[11] = true;
-                                                        }
-                                                        else {
-                                                            base.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, " +
-                                                                    "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:DisplayName, " +
-                                                                    "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Description, " +
-                                                                    "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Metadata, " +
-                                                                    "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Keys, " +
-                                                                    "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:OnSelect, " +
-                                                                    "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Marker, " +
-                                                                    "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Address, " +
-                                                                    "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Latitude, " +
-                                                                    "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Longitude");
-                                                        }
-                                                    }
-                                                }
-                                            }
-                                        }
-                                    }
-                                }
-                            }
-                        }
+                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Keys, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:OnSelect, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Marker, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Address, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Latitude, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Longitude");
                     }
                 }
                 else {
-                    base.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, " +
-                            "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:DisplayName, " +
-                            "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Description, " +
-                            "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Metadata, " +
-                            "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Keys, " +
-                            "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:OnSelect, " +
-                            "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Marker, " +
-                            "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Address, " +
-                            "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Latitude, " +
-                            "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Longitude");
+                    UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Keys, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:OnSelect, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Marker, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Address, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Latitude, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Longitude");
                 }
-                this.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations1, ref readerCount1);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations8, ref readerCount8);
             }
-            this.ReadEndElement();
+            ReadEndElement();
             return o;
         }
         
@@ -591,71 +451,61 @@ namespace FENVETIX.LS.UI.Core.Model {
         private MashupMapLineType Read239_MashupMapLineType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if ((isNullable == true)) {
-                isNull = this.ReadNull();
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+            if (xsiType == null || (object) xsiType.Name == (object)id221_MashupMapLineType && (object) xsiType.Namespace == (object)id1697_Item) {
             }
-            if (((checkType == true) 
-                        && (xsiType != null))) {
-                if ((((object)(xsiType.Name) != (object)(this.id221_MashupMapLineType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id1697_Item)))) {
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
+            else
+                throw CreateUnknownTypeException(xsiType);
             }
-            if ((isNull == true)) {
-                return null;
-            }
-            MashupMapLineType o = new MashupMapLineType();
-            bool[] paramsRead = new bool[3];
-            while (this.Reader.MoveToNextAttribute()) {
-                if ((((paramsRead[1] == false) 
-                            && (((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
-                    o.id = this.Reader.Value;
+            if (isNull) return null;
+            FENVETIX.LS.UI.Core.Model.MashupMapLineType o = new FENVETIX.LS.UI.Core.Model.MashupMapLineType();
+            // Slot 3 marks bind, the only attribute beyond id and isOrphan. Slot 0 is the
+            // PropertyBag child.
+            bool[] paramsRead = new bool[4];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if ((((paramsRead[2] == false) 
-                                && (((object)(this.Reader.LocalName) == (object)(this.id964_bind)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
-                        o.bind = this.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if ((base.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                            base.UnknownNode(((object)(o)), ":id, :bind");
-                        }
-                    }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id3001_isOrphan && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id964_bind && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.bind = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, ":id, :isOrphan, :bind");
                 }
             }
-            this.Reader.MoveToElement();
-            if ((this.Reader.IsEmptyElement == true)) {
-                this.Reader.Skip();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations1 = 0;
-            int readerCount1 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((((paramsRead[0] == false) 
-                                && (((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations9 = 0;
+            int readerCount9 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else {
-                        base.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                    else { UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    base.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations1, ref readerCount1);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations9, ref readerCount9);
             }
-            this.ReadEndElement();
+            ReadEndElement();
             return o;
         }
         
@@ -664,94 +514,106 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// document order. Slot 3 is unused because PlaceHolder is a list.
         /// </summary>
         private MashupMapMarkerType Read238_MashupMapMarkerType(bool isNullable, bool checkType) {
+            // The xsi:type is read before ReadNull and before the attribute loop. Both steps move
+            // the reader, and both depend on the reader still standing on the start tag.
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if ((isNullable == true)) {
-                isNull = this.ReadNull();
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType) { 
+            // An xsi:type is accepted only when it is absent or names exactly this type in this
+            // namespace. A derived or foreign type throws here, before any object is built, so a
+            // subtype is never silently read as the base type.
+            if (((object) xsiType == null) || ((((object) xsiType.Name == (object)this.id219_MashupMapMarkerType) && ((object) xsiType.Namespace == (object)this.id1697_Item)))) {
             }
-            if (((checkType == true) 
-                        && (xsiType != null))) {
-                if ((((object)(xsiType.Name) != (object)(this.id219_MashupMapMarkerType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id1697_Item)))) {
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
+            else
+                throw this.CreateUnknownTypeException(xsiType);
             }
-            if ((isNull == true)) {
-                return null;
-            }
+            // A nil element yields null only after the type check. An xsi:nil with a wrong
+            // xsi:type therefore still throws.
+            if (isNull) return null;
             MashupMapMarkerType o = new MashupMapMarkerType();
-            if ((o.PlaceHolder == null)) {
-                o.PlaceHolder = new System.Collections.Generic.List<MashupMapPlaceHolderType>();
-            }
-            System.Collections.Generic.List<MashupMapPlaceHolderType> publicList1 = o.PlaceHolder;
-            bool[] paramsRead = new bool[4];
-            while (this.Reader.MoveToNextAttribute()) {
-                if ((((paramsRead[1] == false) 
-                            && (((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
-                    o.id = this.Reader.Value;
+            if (o.PlaceHolder == null) o.PlaceHolder = new System.Collections.Generic.List<MashupMapPlaceHolderType>();
+            System.Collections.Generic.List<MashupMapPlaceHolderType> p = ((System.Collections.Generic.List<MashupMapPlaceHolderType>)(o.PlaceHolder));
+            // There is one flag per member: 0 PropertyBag, 1 id, 2 isOrphan, 3 Label. A second
+            // occurrence of an already-read single member does not overwrite the first value; it
+            // falls through to UnknownNode instead.
+            bool[] paramsRead = new bool[5];
+            while (Reader.MoveToNextAttribute()) {
+                // Names are compared by reference, not by value. This works only because the
+                // reader's name table hands back the same atomized string instances as the id
+                // fields. A name string built any other way never matches, and its attribute falls
+                // through to UnknownNode.
+                if (!paramsRead[1] && ((object) Reader.LocalName == (object)this.id681_id) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if ((base.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                        base.UnknownNode(((object)(o)), ":id");
-                    }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)this.id3001_isOrphan) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", trimming
+                    // surrounding whitespace. Any other text throws a FormatException and aborts
+                    // the whole read.
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    // The Specified flag records that the attribute was present. When isOrphan is
+                    // absent, the bool keeps its default and isOrphanSpecified stays false, so the
+                    // two cases can be told apart.
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    // Namespace declarations are skipped. Every other unexpected attribute is
+                    // reported with the list of expected ones and then ignored, so reading goes
+                    // on.
+                    UnknownNode((object)o, ":id, :isOrphan");
                 }
             }
-            this.Reader.MoveToElement();
-            if ((this.Reader.IsEmptyElement == true)) {
-                this.Reader.Skip();
+            // The attribute loop leaves the reader on the last attribute. IsEmptyElement and
+            // ReadStartElement need it back on the element itself.
+            Reader.MoveToElement();
+            // For <x/>, there are no children and no end tag to consume. Skip moves past it. The
+            // PlaceHolder list was created above, so it is returned empty rather than null.
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations1 = 0;
-            int readerCount1 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((((paramsRead[0] == false) 
-                                && (((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))))) {
+            Reader.ReadStartElement();
+            // MoveToContent steps over whitespace, comments and processing instructions, so only
+            // elements, text and end tags reach the loop.
+            Reader.MoveToContent();
+            int whileIterations0 = 0;
+            int readerCount0 = this.ReaderCount;
+            // NodeType None is tested as well as EndElement. Without it, a truncated document
+            // would keep the loop going at end of input.
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    // PropertyBag is matched in the base namespace. Label and PlaceHolder are
+                    // matched in the mashup namespace. The same local name in the other namespace
+                    // is treated as unknown.
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)this.id742_PropertyBag) && ((object) Reader.NamespaceURI == (object)this.id743_Item)) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
+                    else if (!paramsRead[3] && ((object) Reader.LocalName == (object)this.id1072_Label) && ((object) Reader.NamespaceURI == (object)this.id1697_Item)) {
+                        o.Label = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[3] = true;
+                    }
+                    else if (((object) Reader.LocalName == (object)this.id1728_PlaceHolder) && ((object) Reader.NamespaceURI == (object)this.id1697_Item)) {
+                        if ((p == null)) Reader.Skip();
+                        else p.Add(this.Read237_MashupMapPlaceHolderType(false, true));
+                    }
                     else {
-                        if ((((paramsRead[2] == false) 
-                                    && (((object)(this.Reader.LocalName) == (object)(this.id1072_Label)) 
-                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id1697_Item)))))) {
-                            o.Label = this.Read67_DependentPropertyType(false, true);
-                            paramsRead[2] = true;
-                        }
-                        else {
-                            if (((object.ReferenceEquals(this.Reader.LocalName, this.id1728_PlaceHolder) 
-                                        && object.ReferenceEquals(this.Reader.NamespaceURI, this.id1697_Item)))) {
-                                if ((publicList1 == null)) {
-                                    this.Reader.Skip();
-                                }
-                                else {
-                                    // Each placeholder is read in full, including its own
-                                    // PropertyBag, before the next sibling is examined.
-                                    publicList1.Add(this.Read237_MashupMapPlaceHolderType(false, true));
-                                }
-                            }
-                            else {
-                                base.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, " +
-                                        "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Label, " +
-                                        "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:PlaceHolder");
-                            }
-                        }
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Label, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:PlaceHolder");
                     }
                 }
                 else {
-                    base.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, " +
-                            "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Label, " +
-                            "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:PlaceHolder");
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Label, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:PlaceHolder");
                 }
-                this.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations1, ref readerCount1);
+                Reader.MoveToContent();
+                // CheckReaderCount throws if an iteration has not advanced the reader. This guards
+                // against an endless loop on input that no branch consumes.
+                CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            this.ReadEndElement();
+            // This consumes the end tag of this element, so the caller resumes at the next
+            // sibling.
+            ReadEndElement();
             return o;
         }
         
@@ -763,71 +625,63 @@ namespace FENVETIX.LS.UI.Core.Model {
         private MashupMapPlaceHolderType Read237_MashupMapPlaceHolderType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if ((isNullable == true)) {
-                isNull = this.ReadNull();
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType) { 
+            if (((object) xsiType == null) || ((((object) xsiType.Name == (object)this.id220_MashupMapPlaceHolderType) && ((object) xsiType.Namespace == (object)this.id1697_Item)))) {
             }
-            if (((checkType == true) 
-                        && (xsiType != null))) {
-                if ((((object)(xsiType.Name) != (object)(this.id220_MashupMapPlaceHolderType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id1697_Item)))) {
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
+            else
+                throw this.CreateUnknownTypeException(xsiType);
             }
-            if ((isNull == true)) {
-                return null;
-            }
+            if (isNull) return null;
             MashupMapPlaceHolderType o = new MashupMapPlaceHolderType();
-            bool[] paramsRead = new bool[3];
-            while (this.Reader.MoveToNextAttribute()) {
-                if ((((paramsRead[1] == false) 
-                            && (((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
-                    o.id = this.Reader.Value;
+            // Flags: 0 PropertyBag, 1 id, 2 isOrphan, 3 bind. A repeated bind is reported rather
+            // than replacing the first value.
+            bool[] paramsRead = new bool[4];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object) Reader.LocalName == (object)this.id681_id) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if ((((paramsRead[2] == false) 
-                                && (((object)(this.Reader.LocalName) == (object)(this.id964_bind)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
-                        o.bind = this.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if ((base.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                            base.UnknownNode(((object)(o)), ":id, :bind");
-                        }
-                    }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)this.id3001_isOrphan) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)this.id964_bind) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    // The bind attribute is kept as raw text. It is not parsed or checked here.
+                    o.bind = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, ":id, :isOrphan, :bind");
                 }
             }
-            this.Reader.MoveToElement();
-            if ((this.Reader.IsEmptyElement == true)) {
-                this.Reader.Skip();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
             int whileIterations1 = 0;
             int readerCount1 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((((paramsRead[0] == false) 
-                                && (((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))))) {
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)this.id742_PropertyBag) && ((object) Reader.NamespaceURI == (object)this.id743_Item)) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        base.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    base.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations1, ref readerCount1);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations1, ref readerCount1);
             }
-            this.ReadEndElement();
+            ReadEndElement();
             return o;
         }
         
@@ -839,80 +693,100 @@ namespace FENVETIX.LS.UI.Core.Model {
         private MashupOnSelectResultType Read231_MashupOnSelectResultType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if ((isNullable == true)) {
-                isNull = this.ReadNull();
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+            // The names are compared by reference, not by value. This only works because the
+            // reader's name table atomizes every name, so each idNNN field must come from that
+            // same table. A string equal in value but built elsewhere would never match.
+            if (xsiType == null || (object) xsiType.Name == (object)id217_MashupOnSelectResultType && (object) xsiType.Namespace == (object)id1697_Item) {
             }
-            if (((checkType == true) 
-                        && (xsiType != null))) {
-                if ((((object)(xsiType.Name) != (object)(this.id217_MashupOnSelectResultType)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id1697_Item)))) {
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
+            else
+                throw CreateUnknownTypeException(xsiType);
             }
-            if ((isNull == true)) {
-                return null;
-            }
-            MashupOnSelectResultType o = new MashupOnSelectResultType();
-            if ((o.FireOutPlug == null)) {
-                o.FireOutPlug = new System.Collections.Generic.List<MashupOutPortParameterMappingType>();
-            }
-            System.Collections.Generic.List<MashupOutPortParameterMappingType> fireOutPlugList = o.FireOutPlug;
-            bool[] paramsRead = new bool[3];
-            while (this.Reader.MoveToNextAttribute()) {
-                if ((((paramsRead[1] == false) 
-                            && (((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
-                    o.id = this.Reader.Value;
+            // The xsi:type check runs before the nil test. An element that is nil and also carries
+            // a foreign xsi:type therefore throws instead of returning null.
+            if (isNull) return null;
+            FENVETIX.LS.UI.Core.Model.MashupOnSelectResultType o = new FENVETIX.LS.UI.Core.Model.MashupOnSelectResultType();
+            // The list is created before any attributes or children are read. Every non-null
+            // result therefore has a non-null FireOutPlug, and an element with no FireOutPlug
+            // children gives an empty list rather than null.
+            if (o.FireOutPlug == null) o.FireOutPlug = new System.Collections.Generic.List<MashupOutPortParameterMappingType>();
+            System.Collections.Generic.List<MashupOutPortParameterMappingType> a_2_0 = o.FireOutPlug;
+            // Each slot marks a single-valued member that has already been read: 0 is PropertyBag,
+            // 1 is id, 2 is isOrphan. Slot 3 is never set here. A repeated attribute or
+            // PropertyBag fails its guard and falls through to UnknownNode, so the first
+            // occurrence wins.
+            bool[] paramsRead = new bool[4];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if ((base.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                        base.UnknownNode(((object)(o)), ":id");
-                    }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id3001_isOrphan && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
+                    // surrounding whitespace allowed. Any other text throws a FormatException and
+                    // aborts the whole read.
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    // The Specified flag is what tells a missing isOrphan apart from one
+                    // explicitly set to false. Clearing it would make the object look as if the
+                    // attribute was never given.
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    // The expected-names list is only used to report the unexpected attribute
+                    // through the serializer's unknown-node handling. The attribute is not stored
+                    // on the object.
+                    UnknownNode((object)o, ":id, :isOrphan");
                 }
             }
-            this.Reader.MoveToElement();
-            if ((this.Reader.IsEmptyElement == true)) {
-                this.Reader.Skip();
+            // This returns the reader from the last attribute to the element itself.
+            // IsEmptyElement and ReadStartElement need the reader positioned there.
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                // A self-closing element has no end tag, so Skip consumes it whole. Calling
+                // ReadStartElement and ReadEndElement on it instead would step past the element's
+                // end.
+                Reader.Skip();
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations1 = 0;
-            int readerCount1 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((((paramsRead[0] == false) 
-                                && (((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations3 = 0;
+            int readerCount3 = ReaderCount;
+            // The loop stops at this element's end tag, or at NodeType None when the input runs
+            // out. Text, comments and other non-element nodes go to UnknownNode, which consumes
+            // them.
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        // Only the first PropertyBag is kept. A later one fails the paramsRead[0]
+                        // guard and is reported as unknown.
+                        o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
+                    else if ((object) Reader.LocalName == (object)id1729_FireOutPlug && (object) Reader.NamespaceURI == (object)id1697_Item) {
+                        // a_2_0 was set just above to a non-null list, so the Skip branch is never
+                        // taken here.
+                        if (a_2_0 ==  null) Reader.Skip();
+                        else a_2_0.Add(Read230_Item(false, true));
+                    }
                     else {
-                        if (((object.ReferenceEquals(this.Reader.LocalName, this.id1729_FireOutPlug) 
-                                    && object.ReferenceEquals(this.Reader.NamespaceURI, this.id1697_Item)))) {
-                            if ((fireOutPlugList == null)) {
-                                this.Reader.Skip();
-                            }
-                            else {
-                                fireOutPlugList.Add(this.Read230_Item(false, true));
-                            }
-                        }
-                        else {
-                            base.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, " +
-                                    "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:FireOutPlug");
-                        }
+                        // An unrecognized child is reported and consumed by UnknownNode. If it
+                        // were not consumed, the loop would see the same node again.
+                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:FireOutPlug");
                     }
                 }
                 else {
-                    base.UnknownNode(((object)(o)), "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, " +
-                            "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:FireOutPlug");
+                    UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:FireOutPlug");
                 }
-                this.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations1, ref readerCount1);
+                Reader.MoveToContent();
+                // This fails the read if an iteration leaves the reader where it was. It guards
+                // against an endless loop when a branch does not advance.
+                CheckReaderCount(ref whileIterations3, ref readerCount3);
             }
-            this.ReadEndElement();
+            // This consumes the closing tag so the caller continues at the next sibling.
+            ReadEndElement();
             return o;
         }
     }

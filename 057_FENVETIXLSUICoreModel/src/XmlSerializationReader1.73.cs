@@ -409,57 +409,52 @@ namespace FENVETIX.LS.UI.Core.Model {
         private MashupKeysType Read199_MashupKeysType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = this.ReadNull();
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType) { 
+            if (((object) xsiType == null) || ((((object) xsiType.Name == (object)this.id215_MashupKeysType) && ((object) xsiType.Namespace == (object)this.id1697_Item)))) {
             }
-            if ((checkType && (!(xsiType == null)))) {
-                if ((((object)xsiType.Name != (object)this.id215_MashupKeysType) 
-                            || ((object)xsiType.Namespace != (object)this.id1697_Item))) {
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
+            else
+                throw this.CreateUnknownTypeException(xsiType);
             }
-            if (isNull) {
-                return null;
-            }
+            if (isNull) return null;
             MashupKeysType o = new MashupKeysType();
-            // Key is created first, so a keys element with no Key children gives an empty list
-            // rather than null.
-            if (o.Key == null) {
-                o.Key = new System.Collections.Generic.List<MashupKeyType>();
-            }
-            System.Collections.Generic.List<MashupKeyType> a_0_0 = o.Key;
-            // Slot 0 is PropertyBag and slot 1 is id. Only one of each is accepted.
-            bool[] paramsRead = new bool[3];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((!paramsRead[1] && (object)this.Reader.LocalName == (object)this.id681_id) 
-                            && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    o.id = this.Reader.Value;
+            // The list exists before any attribute or child is read. An empty or childless element
+            // therefore gives an empty Key list, never null.
+            if (o.Key == null) o.Key = new System.Collections.Generic.List<MashupKeyType>();
+            System.Collections.Generic.List<MashupKeyType> p = ((System.Collections.Generic.List<MashupKeyType>)(o.Key));
+            bool[] paramsRead = new bool[4];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object) Reader.LocalName == (object)this.id681_id) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)this.id3001_isOrphan) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
                 else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, ":id");
+                    UnknownNode((object)o, ":id, :isOrphan");
                 }
             }
             Reader.MoveToElement();
-            // An empty keys element returns with an empty Key list.
             if (Reader.IsEmptyElement) {
                 Reader.Skip();
                 return o;
             }
             Reader.ReadStartElement();
             Reader.MoveToContent();
-            int whileIterations0 = 0;
-            int readerCount0 = ReaderCount;
+            int whileIterations2 = 0;
+            int readerCount2 = this.ReaderCount;
             while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
                 if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag && (object)Reader.NamespaceURI == (object)id743_Item)) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)this.id742_PropertyBag) && ((object) Reader.NamespaceURI == (object)this.id743_Item)) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if ((object)Reader.LocalName == (object)id1321_Key && (object)Reader.NamespaceURI == (object)id1697_Item) {
-                        // Keys are appended in document order. Duplicate names or ids are not
-                        // detected here.
-                        if ((object)a_0_0 == null) Reader.Skip(); else a_0_0.Add(Read198_MashupKeyType(false, true));
+                    else if (((object) Reader.LocalName == (object)this.id1321_Key) && ((object) Reader.NamespaceURI == (object)this.id1697_Item)) {
+                        if ((p == null)) Reader.Skip();
+                        else p.Add(this.Read198_MashupKeyType(false, true));
                     }
                     else {
                         UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Key");
@@ -469,7 +464,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Key");
                 }
                 Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations0, ref readerCount0);
+                CheckReaderCount(ref whileIterations2, ref readerCount2);
             }
             ReadEndElement();
             return o;
@@ -482,94 +477,80 @@ namespace FENVETIX.LS.UI.Core.Model {
         private MashupKeyType Read198_MashupKeyType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = this.ReadNull();
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType) { 
+            if (((object) xsiType == null) || ((((object) xsiType.Name == (object)this.id216_MashupKeyType) && ((object) xsiType.Namespace == (object)this.id1697_Item)))) {
             }
-            if ((checkType && (!(xsiType == null)))) {
-                if ((((object)xsiType.Name != (object)this.id216_MashupKeyType) 
-                            || ((object)xsiType.Namespace != (object)this.id1697_Item))) {
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
+            else
+                throw this.CreateUnknownTypeException(xsiType);
             }
-            if (isNull) {
-                return null;
-            }
+            if (isNull) return null;
             MashupKeyType o = new MashupKeyType();
-            // Metadata always ends up non-null, even when the key has no Metadata children.
-            if (o.Metadata == null) {
-                o.Metadata = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType>();
-            }
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType> a_0_0 = o.Metadata;
-            // Slot 0 is PropertyBag, 2 is DisplayName and 3 is Description. Slots 1 and 5 to 8 are
-            // the attributes. Flagged members are taken once, and repeats are reported as unknown.
-            bool[] paramsRead = new bool[9];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((!paramsRead[1] && (object)this.Reader.LocalName == (object)this.id681_id) 
-                            && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    o.id = this.Reader.Value;
+            if (o.Metadata == null) o.Metadata = new System.Collections.Generic.List<PropertyType>();
+            System.Collections.Generic.List<PropertyType> p = ((System.Collections.Generic.List<PropertyType>)(o.Metadata));
+            // There are ten flags: 0 PropertyBag, 1 id, 2 isOrphan, 3 DisplayName, 4 Description,
+            // 6 name, 7 value, 8 secureID, 9 isUserSpecific. Index 5 is not used by any member
+            // here.
+            bool[] paramsRead = new bool[10];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object) Reader.LocalName == (object)this.id681_id) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (((!paramsRead[5] && (object)this.Reader.LocalName == (object)this.id698_name) 
-                            && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    o.name = this.Reader.Value;
-                    paramsRead[5] = true;
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)this.id3001_isOrphan) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
                 }
-                else if (((!paramsRead[6] && (object)this.Reader.LocalName == (object)this.id722_value) 
-                            && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    o.value = this.Reader.Value;
+                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)this.id698_name) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.name = Reader.Value;
                     paramsRead[6] = true;
                 }
-                else if (((!paramsRead[7] && (object)this.Reader.LocalName == (object)this.id1736_secureID) 
-                            && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    // secureID is kept as the raw attribute text, with no parsing or checking at
-                    // this point.
-                    o.secureID = this.Reader.Value;
+                else if (!paramsRead[7] && ((object) Reader.LocalName == (object)this.id722_value) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.value = Reader.Value;
                     paramsRead[7] = true;
                 }
-                else if (((!paramsRead[8] && (object)this.Reader.LocalName == (object)this.id1737_isUserSpecific) 
-                            && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    // The boolean rules are the same as for noEncode, and a malformed value
-                    // throws. Setting the Specified flag lets callers tell an absent attribute
-                    // from an explicit "false".
-                    o.isUserSpecific = System.Xml.XmlConvert.ToBoolean(Reader.Value);
-                    // This is only set when the attribute is present. If it is absent, the flag
-                    // stays false and isUserSpecific should not be relied on.
-                    o.isUserSpecificSpecified = true;
+                else if (!paramsRead[8] && ((object) Reader.LocalName == (object)this.id1736_secureID) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.secureID = Reader.Value;
                     paramsRead[8] = true;
                 }
+                else if (!paramsRead[9] && ((object) Reader.LocalName == (object)this.id1737_isUserSpecific) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    // As with isOrphan, text that is not a valid boolean throws rather than
+                    // defaulting to false.
+                    o.isUserSpecific = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isUserSpecificSpecified = true;
+                    paramsRead[9] = true;
+                }
                 else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, ":id, :name, :value, :secureID, :isUserSpecific");
+                    UnknownNode((object)o, ":id, :isOrphan, :name, :value, :secureID, :isUserSpecific");
                 }
             }
             Reader.MoveToElement();
-            // An empty key element keeps its attributes, with no display text and empty Metadata.
             if (Reader.IsEmptyElement) {
                 Reader.Skip();
                 return o;
             }
             Reader.ReadStartElement();
             Reader.MoveToContent();
-            int whileIterations0 = 0;
-            int readerCount0 = ReaderCount;
+            int whileIterations3 = 0;
+            int readerCount3 = this.ReaderCount;
             while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
                 if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag && (object)Reader.NamespaceURI == (object)id743_Item)) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)this.id742_PropertyBag) && ((object) Reader.NamespaceURI == (object)this.id743_Item)) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (((!paramsRead[2] && (object)Reader.LocalName == (object)id1703_DisplayName) 
-                                && (object)Reader.NamespaceURI == (object)id1697_Item)) {
-                        o.DisplayName = Read67_DependentPropertyType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else if (((!paramsRead[3] && (object)Reader.LocalName == (object)id998_Description) 
-                                && (object)Reader.NamespaceURI == (object)id1697_Item)) {
-                        o.Description = Read67_DependentPropertyType(false, true);
+                    else if (!paramsRead[3] && ((object) Reader.LocalName == (object)this.id1703_DisplayName) && ((object) Reader.NamespaceURI == (object)this.id1697_Item)) {
+                        o.DisplayName = this.Read67_DependentPropertyType(false, true);
                         paramsRead[3] = true;
                     }
-                    else if ((object)Reader.LocalName == (object)id1704_Metadata && (object)Reader.NamespaceURI == (object)id1697_Item) {
-                        // Metadata entries may repeat and are appended in document order.
-                        if ((object)a_0_0 == null) Reader.Skip(); else a_0_0.Add(Read595_PropertyType(false, true));
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)this.id998_Description) && ((object) Reader.NamespaceURI == (object)this.id1697_Item)) {
+                        o.Description = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (((object) Reader.LocalName == (object)this.id1704_Metadata) && ((object) Reader.NamespaceURI == (object)this.id1697_Item)) {
+                        if ((p == null)) Reader.Skip();
+                        else p.Add(this.Read595_PropertyType(false, true));
                     }
                     else {
                         UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
@@ -579,7 +560,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
                 }
                 Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations0, ref readerCount0);
+                CheckReaderCount(ref whileIterations3, ref readerCount3);
             }
             ReadEndElement();
             return o;
@@ -592,80 +573,82 @@ namespace FENVETIX.LS.UI.Core.Model {
         private MashupTextViewType Read236_MashupTextViewType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = this.ReadNull();
-            }
-            if ((checkType && (!(xsiType == null)))) {
-                if ((((object)xsiType.Name != (object)this.id230_MashupTextViewType) 
-                            || ((object)xsiType.Namespace != (object)this.id1697_Item))) {
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
-            }
-            if (isNull) {
-                return null;
-            }
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType)
+            { if (xsiType == null || (((object)xsiType.Name == (object)this.id230_MashupTextViewType) && ((object)xsiType.Namespace == (object)this.id1697_Item))) { }
+                else throw this.CreateUnknownTypeException(xsiType); }
+            if (isNull) return null;
             MashupTextViewType o = new MashupTextViewType();
-            // Metadata starts empty, so it is non-null even for a self-closing element.
-            if (o.Metadata == null) {
-                o.Metadata = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType>();
+            if ((o.Metadata == null))
+            {
+                o.Metadata = new System.Collections.Generic.List<PropertyType>();
             }
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType> a_0_0 = o.Metadata;
-            // Slot 0 is PropertyBag, 1 is id, 2 is DisplayName, 3 is Description and 5 is
-            // viewType. Each is accepted once.
-            bool[] paramsRead = new bool[6];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((!paramsRead[1] && (object)this.Reader.LocalName == (object)this.id681_id) 
-                            && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    o.id = this.Reader.Value;
+            System.Collections.Generic.List<PropertyType> a_1_0 = o.Metadata;
+            bool[] paramsRead = new bool[7];
+            while (Reader.MoveToNextAttribute())
+            {
+                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id) && ((object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (((!paramsRead[5] && (object)this.Reader.LocalName == (object)this.id1722_viewType) 
-                            && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    // viewType is stored as free text. No check ties it to this being a text view.
-                    o.viewType = this.Reader.Value;
-                    paramsRead[5] = true;
+                else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan) && ((object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, ":id, :viewType");
+                else if (!paramsRead[6] && ((object)Reader.LocalName == (object)id1722_viewType) && ((object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.viewType = Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name))
+                {
+                    UnknownNode(o, @":id, :isOrphan, :viewType");
                 }
             }
             Reader.MoveToElement();
-            // A self-closing element returns with attributes only.
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
-                return o;
-            }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
+            if (Reader.IsEmptyElement)
+            { Reader.Skip(); return o; }
+            Reader.ReadStartElement(); Reader.MoveToContent();
             int whileIterations0 = 0;
             int readerCount0 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    // Children may appear in any order. Single-valued ones keep their first
-                    // occurrence.
-                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag && (object)Reader.NamespaceURI == (object)id743_Item)) {
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element)
+                {
+                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag) && ((object)Reader.NamespaceURI == (object)id743_Item))
+                    {
                         o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (((!paramsRead[2] && (object)Reader.LocalName == (object)id1703_DisplayName) 
-                                && (object)Reader.NamespaceURI == (object)id1697_Item)) {
+                    else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id1703_DisplayName) && ((object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
                         o.DisplayName = Read67_DependentPropertyType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else if (((!paramsRead[3] && (object)Reader.LocalName == (object)id998_Description) 
-                                && (object)Reader.NamespaceURI == (object)id1697_Item)) {
-                        o.Description = Read67_DependentPropertyType(false, true);
                         paramsRead[3] = true;
                     }
-                    else if ((object)Reader.LocalName == (object)id1704_Metadata && (object)Reader.NamespaceURI == (object)id1697_Item) {
-                        if ((object)a_0_0 == null) Reader.Skip(); else a_0_0.Add(Read595_PropertyType(false, true));
+                    else if (!paramsRead[4] && ((object)Reader.LocalName == (object)id998_Description) && ((object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
+                        o.Description = Read67_DependentPropertyType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
+                    else if (((object)Reader.LocalName == (object)id1704_Metadata) && ((object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
+                        if ((a_1_0 == null))
+                        {
+                            Reader.Skip();
+                        }
+                        else a_1_0.Add(Read595_PropertyType(false, true));
+                    }
+                    else
+                    {
+                        UnknownNode(o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
                     }
                 }
-                else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
+                else
+                {
+                    UnknownNode(o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
                 }
                 Reader.MoveToContent();
                 CheckReaderCount(ref whileIterations0, ref readerCount0);
@@ -681,83 +664,86 @@ namespace FENVETIX.LS.UI.Core.Model {
         private MashupTreeViewType Read235_MashupTreeViewType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = this.ReadNull();
-            }
-            if ((checkType && (!(xsiType == null)))) {
-                // A text view xsi:type is rejected here even though the content layout is
-                // identical.
-                if ((((object)xsiType.Name != (object)this.id229_MashupTreeViewType) 
-                            || ((object)xsiType.Namespace != (object)this.id1697_Item))) {
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
-            }
-            if (isNull) {
-                return null;
-            }
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType)
+            { if (xsiType == null || (((object)xsiType.Name == (object)this.id229_MashupTreeViewType) && ((object)xsiType.Namespace == (object)this.id1697_Item))) { }
+                else throw this.CreateUnknownTypeException(xsiType); }
+            if (isNull) return null;
             MashupTreeViewType o = new MashupTreeViewType();
-            // An element without Metadata children still gets an empty list.
-            if (o.Metadata == null) {
-                o.Metadata = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType>();
+            if ((o.Metadata == null))
+            {
+                o.Metadata = new System.Collections.Generic.List<PropertyType>();
             }
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType> a_0_0 = o.Metadata;
-            // Slot 0 is PropertyBag, 1 is id, 2 is DisplayName, 3 is Description and 5 is
-            // viewType. Later duplicates are reported as unknown.
-            bool[] paramsRead = new bool[6];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((!paramsRead[1] && (object)this.Reader.LocalName == (object)this.id681_id) 
-                            && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    o.id = this.Reader.Value;
+            System.Collections.Generic.List<PropertyType> a_1_0 = o.Metadata;
+            // Indexes 0 to 4 and 6 are used. Metadata has no flag because it repeats.
+            bool[] paramsRead = new bool[7];
+            while (Reader.MoveToNextAttribute())
+            {
+                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id) && ((object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (((!paramsRead[5] && (object)this.Reader.LocalName == (object)this.id1722_viewType) 
-                            && (object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    o.viewType = this.Reader.Value;
-                    paramsRead[5] = true;
+                else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan) && ((object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, ":id, :viewType");
+                else if (!paramsRead[6] && ((object)Reader.LocalName == (object)id1722_viewType) && ((object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    // viewType is kept as raw text with no check against known values.
+                    o.viewType = Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name))
+                {
+                    UnknownNode(o, @":id, :isOrphan, :viewType");
                 }
             }
             Reader.MoveToElement();
-            // A self-closing element returns with attributes only.
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
-                return o;
-            }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
+            if (Reader.IsEmptyElement)
+            { Reader.Skip(); return o; }
+            Reader.ReadStartElement(); Reader.MoveToContent();
             int whileIterations0 = 0;
             int readerCount0 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag && (object)Reader.NamespaceURI == (object)id743_Item)) {
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element)
+                {
+                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag) && ((object)Reader.NamespaceURI == (object)id743_Item))
+                    {
                         o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (((!paramsRead[2] && (object)Reader.LocalName == (object)id1703_DisplayName) 
-                                && (object)Reader.NamespaceURI == (object)id1697_Item)) {
+                    else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id1703_DisplayName) && ((object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
                         o.DisplayName = Read67_DependentPropertyType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else if (((!paramsRead[3] && (object)Reader.LocalName == (object)id998_Description) 
-                                && (object)Reader.NamespaceURI == (object)id1697_Item)) {
-                        o.Description = Read67_DependentPropertyType(false, true);
                         paramsRead[3] = true;
                     }
-                    else if ((object)Reader.LocalName == (object)id1704_Metadata && (object)Reader.NamespaceURI == (object)id1697_Item) {
-                        // Metadata entries are appended in order, and duplicates are kept.
-                        if ((object)a_0_0 == null) Reader.Skip(); else a_0_0.Add(Read595_PropertyType(false, true));
+                    else if (!paramsRead[4] && ((object)Reader.LocalName == (object)id998_Description) && ((object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
+                        o.Description = Read67_DependentPropertyType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
+                    else if (((object)Reader.LocalName == (object)id1704_Metadata) && ((object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
+                        if ((a_1_0 == null))
+                        {
+                            Reader.Skip();
+                        }
+                        else a_1_0.Add(Read595_PropertyType(false, true));
+                    }
+                    else
+                    {
+                        UnknownNode(o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
                     }
                 }
-                else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
+                else
+                {
+                    UnknownNode(o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
                 }
                 Reader.MoveToContent();
-                // This guards against a non-advancing iteration before the end tag is consumed.
                 CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
             ReadEndElement();

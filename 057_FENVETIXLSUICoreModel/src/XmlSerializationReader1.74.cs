@@ -12,105 +12,76 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// carries xsi:nil.
         /// </summary>
         MashupMediaRssViewType Read241_MashupMediaRssViewType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? base.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = base.ReadNull();
+            if (isNullable) isNull = ReadNull();
             if (checkType) {
-            // The type check compares names by reference, not by value. That only matches because
-            // the reader's name table hands out the same atomized string instances as the id
-            // fields. A plain string built elsewhere would fail this test even with equal text.
-            if (xsiType == null || (((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object) id235_MashupMediaRssViewType) && ((object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object) id1697_Item))) {
+            if (xsiType == null || (object) xsiType.Name == (object)id235_MashupMediaRssViewType && (object) xsiType.Namespace == (object)id1697_Item) {
             }
             else
-                throw base.CreateUnknownTypeException(((System.Xml.XmlQualifiedName)xsiType));
+                throw CreateUnknownTypeException(xsiType);
             }
-            // The nil test runs after the xsi:type check, so a nil element with a foreign xsi:type
-            // still throws rather than returning null.
             if (isNull) return null;
-            MashupMediaRssViewType o = new MashupMediaRssViewType();
-            // Metadata is filled in place through the list handle below. If the constructor
-            // already supplied a list, parsed items are appended to it, not to a new one.
+            FENVETIX.LS.UI.Core.Model.MashupMediaRssViewType o = new FENVETIX.LS.UI.Core.Model.MashupMediaRssViewType();
             if (o.Metadata == null) o.Metadata = new System.Collections.Generic.List<PropertyType>();
-            System.Collections.Generic.List<PropertyType> metadataList = (System.Collections.Generic.List<PropertyType>)o.Metadata;
-            // Each slot in paramsRead marks a single-valued member as taken. The first occurrence
-            // wins, and a repeat of the same attribute or element falls through to UnknownNode.
-            // Slot numbers follow member order, so some slots, such as 4 here, are never used.
-            bool[] paramsRead = new bool[6];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object) base.Reader.LocalName == (object)id681_id && (object) base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.id = base.Reader.Value;
+            System.Collections.Generic.List<PropertyType> a_19_0 = o.Metadata;
+            bool[] paramsRead = new bool[7];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[5] && ((object) base.Reader.LocalName == (object)id1722_viewType && (object) base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.viewType = base.Reader.Value;
-                    paramsRead[5] = true;
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id3001_isOrphan && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
                 }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                    // Attributes that are neither id, viewType nor namespace declarations are
-                    // passed to UnknownNode instead of failing. The string lists the expected
-                    // names for the unknown-node event.
-                    base.UnknownNode((object)o, @":id, :viewType");
+                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id1722_viewType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.viewType = Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, ":id, :isOrphan, :viewType");
                 }
             }
-            // This must come before the IsEmptyElement test, because the attribute loop leaves the
-            // reader on an attribute node.
-            base.Reader.MoveToElement();
-            // For a self-closing element, only the attributes are set, and Metadata stays as an
-            // empty list, never null.
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations0 = 0;
-            // The iteration count and reader position feed CheckReaderCount. A loop pass that does
-            // not advance the reader is caught there, so the while cannot spin forever on bad
-            // input.
-            int readerCount0 = base.ReaderCount;
-            // A None node type means end of input. It stops the loop so that ReadEndElement, not
-            // this loop, reports truncated XML.
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    // PropertyBag lives in the base namespace (id743_Item), while the view's own
-                    // children use id1697_Item. An element with the right local name in the wrong
-                    // namespace goes to UnknownNode.
-                    if (!paramsRead[0] && ((object) base.Reader.LocalName == (object)id742_PropertyBag && (object) base.Reader.NamespaceURI == (object)id743_Item)) {
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations7 = 0;
+            int readerCount7 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
                         o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (!paramsRead[2] && ((object) base.Reader.LocalName == (object)id1703_DisplayName && (object) base.Reader.NamespaceURI == (object)id1697_Item)) {
+                    else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1703_DisplayName && (object) Reader.NamespaceURI == (object)id1697_Item)) {
                         o.DisplayName = Read67_DependentPropertyType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else if (!paramsRead[3] && ((object) base.Reader.LocalName == (object)id998_Description && (object) base.Reader.NamespaceURI == (object)id1697_Item)) {
-                        o.Description = Read67_DependentPropertyType(false, true);
                         paramsRead[3] = true;
                     }
-                    else if (((object) base.Reader.LocalName == (object)id1704_Metadata && (object) base.Reader.NamespaceURI == (object)id1697_Item)) {
-                        // The list was created above, so this skip branch only runs if a cast or
-                        // property returns null.
-                        if (metadataList == null) {
-                            base.Reader.Skip();
-                        }
-                        else 
-                            metadataList.Add(Read595_PropertyType(false, true));
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id998_Description && (object) Reader.NamespaceURI == (object)id1697_Item)) {
+                        o.Description = Read67_DependentPropertyType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if ((object) Reader.LocalName == (object)id1704_Metadata && (object) Reader.NamespaceURI == (object)id1697_Item) {
+                        if (a_19_0 ==  null) Reader.Skip();
+                        else a_19_0.Add(Read595_PropertyType(false, true));
                     }
                     else {
-                        base.UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
+                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
                     }
                 }
                 else {
-                    base.UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
+                    UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
                 }
-                // This skips whitespace, comments and processing instructions between children, so
-                // the node-type test sees the next real node.
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations0, ref readerCount0);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations7, ref readerCount7);
             }
-            // This consumes the closing tag. It throws if the reader is not on the matching end
-            // element.
-            base.ReadEndElement();
+            ReadEndElement();
             return o;
         }
         
@@ -119,84 +90,105 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// OnSelectRow and Columns children. Slot 4 of paramsRead is unused.
         /// </summary>
         MashupTableViewType Read234_MashupTableViewType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? base.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = base.ReadNull();
-            if (checkType) {
-            if (xsiType == null || (((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object) id228_MashupTableViewType) && ((object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object) id1697_Item))) {
-            }
-            else
-                throw base.CreateUnknownTypeException(((System.Xml.XmlQualifiedName)xsiType));
-            }
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType)
+            { if (xsiType == null || (((object)xsiType.Name == (object)this.id228_MashupTableViewType) && ((object)xsiType.Namespace == (object)this.id1697_Item))) { }
+                else throw this.CreateUnknownTypeException(xsiType); }
             if (isNull) return null;
             MashupTableViewType o = new MashupTableViewType();
-            if (o.Metadata == null) o.Metadata = new System.Collections.Generic.List<PropertyType>();
-            System.Collections.Generic.List<PropertyType> metadataList = (System.Collections.Generic.List<PropertyType>)o.Metadata;
-            bool[] paramsRead = new bool[8];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object) base.Reader.LocalName == (object)id681_id && (object) base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.id = base.Reader.Value;
+            if ((o.Metadata == null))
+            {
+                o.Metadata = new System.Collections.Generic.List<PropertyType>();
+            }
+            System.Collections.Generic.List<PropertyType> a_1_0 = o.Metadata;
+            // Index 7 is OnSelectRow and index 8 is Columns. Both are single-valued, so a second
+            // Columns element is reported as unknown rather than merged into the first.
+            bool[] paramsRead = new bool[9];
+            while (Reader.MoveToNextAttribute())
+            {
+                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id) && ((object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[5] && ((object) base.Reader.LocalName == (object)id1722_viewType && (object) base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.viewType = base.Reader.Value;
-                    paramsRead[5] = true;
+                else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan) && ((object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
                 }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                    base.UnknownNode((object)o, @":id, :viewType");
+                else if (!paramsRead[6] && ((object)Reader.LocalName == (object)id1722_viewType) && ((object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.viewType = Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name))
+                {
+                    UnknownNode(o, @":id, :isOrphan, :viewType");
                 }
             }
-            base.Reader.MoveToElement();
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
-                return o;
-            }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement)
+            { Reader.Skip(); return o; }
+            Reader.ReadStartElement(); Reader.MoveToContent();
             int whileIterations0 = 0;
-            int readerCount0 = base.ReaderCount;
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object) base.Reader.LocalName == (object)id742_PropertyBag && (object) base.Reader.NamespaceURI == (object)id743_Item)) {
+            int readerCount0 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element)
+                {
+                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag) && ((object)Reader.NamespaceURI == (object)id743_Item))
+                    {
                         o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (!paramsRead[2] && ((object) base.Reader.LocalName == (object)id1703_DisplayName && (object) base.Reader.NamespaceURI == (object)id1697_Item)) {
+                    else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id1703_DisplayName) && ((object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
                         o.DisplayName = Read67_DependentPropertyType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else if (!paramsRead[3] && ((object) base.Reader.LocalName == (object)id998_Description && (object) base.Reader.NamespaceURI == (object)id1697_Item)) {
-                        o.Description = Read67_DependentPropertyType(false, true);
                         paramsRead[3] = true;
                     }
-                    else if (((object) base.Reader.LocalName == (object)id1704_Metadata && (object) base.Reader.NamespaceURI == (object)id1697_Item)) {
-                        if (metadataList == null) {
-                            base.Reader.Skip();
+                    else if (!paramsRead[4] && ((object)Reader.LocalName == (object)id998_Description) && ((object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
+                        o.Description = Read67_DependentPropertyType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (((object)Reader.LocalName == (object)id1704_Metadata) && ((object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
+                        if ((a_1_0 == null))
+                        {
+                            Reader.Skip();
                         }
-                        else 
-                            metadataList.Add(Read595_PropertyType(false, true));
+                        else a_1_0.Add(Read595_PropertyType(false, true));
                     }
-                    else if (!paramsRead[6] && ((object) base.Reader.LocalName == (object)id1738_OnSelectRow && (object) base.Reader.NamespaceURI == (object)id1697_Item)) {
+                    else if (!paramsRead[7] && ((object)Reader.LocalName == (object)id1738_OnSelectRow) && ((object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
+                        // Row selection is read by Read231_MashupOnSelectResultType. A table with
+                        // no OnSelectRow leaves the property null.
                         o.OnSelectRow = Read231_MashupOnSelectResultType(false, true);
-                        paramsRead[6] = true;
-                    }
-                    else if (!paramsRead[7] && ((object) base.Reader.LocalName == (object)id1739_Columns && (object) base.Reader.NamespaceURI == (object)id1697_Item)) {
-                        // This delegates to the columns reader. It returns a MashupColumnsType
-                        // whose Column list is never null.
-                        o.Columns = Read232_MashupColumnsType(false, true);
                         paramsRead[7] = true;
                     }
-                    else {
-                        base.UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:OnSelectRow, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Columns");
+                    else if (!paramsRead[8] && ((object)Reader.LocalName == (object)id1739_Columns) && ((object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
+                        // Columns holds the column list as a wrapper. If it is absent, o.Columns
+                        // stays null, unlike the Metadata list, which is always present.
+                        o.Columns = Read232_MashupColumnsType(false, true);
+                        paramsRead[8] = true;
+                    }
+                    else
+                    {
+                        UnknownNode(o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:OnSelectRow, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Columns");
                     }
                 }
-                else {
-                    base.UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:OnSelectRow, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Columns");
+                else
+                {
+                    UnknownNode(o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:OnSelectRow, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Columns");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations0, ref readerCount0);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            base.ReadEndElement();
+            ReadEndElement();
             return o;
         }
         
@@ -205,62 +197,78 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// number of Column children. An empty or self-closing wrapper yields an empty Column list.
         /// </summary>
         MashupColumnsType Read232_MashupColumnsType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? base.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = base.ReadNull();
-            if (checkType) {
-            if (xsiType == null || (((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object) id227_MashupColumnsType) && ((object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object) id1697_Item))) {
-            }
-            else
-                throw base.CreateUnknownTypeException(((System.Xml.XmlQualifiedName)xsiType));
-            }
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType)
+            { if (xsiType == null || (((object)xsiType.Name == (object)this.id227_MashupColumnsType) && ((object)xsiType.Namespace == (object)this.id1697_Item))) { }
+                else throw this.CreateUnknownTypeException(xsiType); }
             if (isNull) return null;
             MashupColumnsType o = new MashupColumnsType();
-            if (o.Column == null) o.Column = new System.Collections.Generic.List<MashupColumnType>();
-            System.Collections.Generic.List<MashupColumnType> columnList = (System.Collections.Generic.List<MashupColumnType>)o.Column;
-            bool[] paramsRead = new bool[3];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object) base.Reader.LocalName == (object)id681_id && (object) base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.id = base.Reader.Value;
+            // The list is created first, so an empty Columns element gives zero columns rather
+            // than null.
+            if ((o.Column == null))
+            {
+                o.Column = new System.Collections.Generic.List<MashupColumnType>();
+            }
+            System.Collections.Generic.List<MashupColumnType> a_1_0 = o.Column;
+            // Only PropertyBag (index 0) and the two attributes (1 and 2) are flagged. Column
+            // repeats without limit.
+            bool[] paramsRead = new bool[4];
+            while (Reader.MoveToNextAttribute())
+            {
+                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id) && ((object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                    base.UnknownNode((object)o, @":id");
+                else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan) && ((object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name))
+                {
+                    UnknownNode(o, @":id, :isOrphan");
                 }
             }
-            base.Reader.MoveToElement();
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
-                return o;
-            }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement)
+            { Reader.Skip(); return o; }
+            Reader.ReadStartElement(); Reader.MoveToContent();
             int whileIterations0 = 0;
-            int readerCount0 = base.ReaderCount;
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object) base.Reader.LocalName == (object)id742_PropertyBag && (object) base.Reader.NamespaceURI == (object)id743_Item)) {
+            int readerCount0 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element)
+                {
+                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag) && ((object)Reader.NamespaceURI == (object)id743_Item))
+                    {
                         o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (((object) base.Reader.LocalName == (object)id1294_Column && (object) base.Reader.NamespaceURI == (object)id1697_Item)) {
-                        if (columnList == null) {
-                            base.Reader.Skip();
+                    else if (((object)Reader.LocalName == (object)id1294_Column) && ((object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
+                        if ((a_1_0 == null))
+                        {
+                            Reader.Skip();
                         }
-                        else 
-                            columnList.Add(Read78_MashupColumnType(false, true));
+                        else a_1_0.Add(Read78_MashupColumnType(false, true));
                     }
-                    else {
-                        base.UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Column");
+                    else
+                    {
+                        UnknownNode(o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Column");
                     }
                 }
-                else {
-                    base.UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Column");
+                else
+                {
+                    UnknownNode(o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Column");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations0, ref readerCount0);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            base.ReadEndElement();
+            ReadEndElement();
             return o;
         }
         
@@ -270,66 +278,77 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// tracks Label and slot 4 tracks bind.
         /// </summary>
         MashupColumnType Read78_MashupColumnType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? base.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = base.ReadNull();
-            if (checkType) {
-            if (xsiType == null || (((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object) id32_MashupColumnType) && ((object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object) id1697_Item))) {
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            else
-                throw base.CreateUnknownTypeException(((System.Xml.XmlQualifiedName)xsiType));
+            if (((checkType && (xsiType != null)) 
+                        && (((object)(xsiType.Name) != (object)(this.id32_MashupColumnType)) 
+                        || ((object)(xsiType.Namespace) != (object)(this.id1697_Item))))) {
+                throw this.CreateUnknownTypeException(xsiType);
             }
-            if (isNull) return null;
-            MashupColumnType o = new MashupColumnType();
-            bool[] paramsRead = new bool[5];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object) base.Reader.LocalName == (object)id681_id && (object) base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.id = base.Reader.Value;
+            if (isNull) {
+                return null;
+            }
+            FENVETIX.LS.UI.Core.Model.MashupColumnType o = new FENVETIX.LS.UI.Core.Model.MashupColumnType();
+            // Slot 4 belongs to the Label child and slot 5 to the bind attribute, so slot indexes
+            // do not follow the order in which attributes are checked. Any new member must get a
+            // slot number not already in use.
+            bool[] paramsRead = new bool[6];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object) base.Reader.LocalName == (object)id698_name && (object) base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.name = base.Reader.Value;
+                else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (!paramsRead[4] && ((object) base.Reader.LocalName == (object)id964_bind && (object) base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.bind = base.Reader.Value;
-                    paramsRead[4] = true;
+                else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id698_name)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.name = this.Reader.Value;
+                    paramsRead[3] = true;
                 }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                    base.UnknownNode((object)o, @":id, :name, :bind");
+                else if (!paramsRead[5] && ((object)(this.Reader.LocalName) == (object)(this.id964_bind)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.bind = this.Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    UnknownNode(((object)(o)), ":id, :isOrphan, :name, :bind");
                 }
             }
-            base.Reader.MoveToElement();
-            // A self-closing column leaves Label and PropertyBag null.
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
             int whileIterations0 = 0;
-            int readerCount0 = base.ReaderCount;
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object) base.Reader.LocalName == (object)id742_PropertyBag && (object) base.Reader.NamespaceURI == (object)id743_Item)) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
+            int readerCount0 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (!paramsRead[3] && ((object) base.Reader.LocalName == (object)id1072_Label && (object) base.Reader.NamespaceURI == (object)id1697_Item)) {
-                        o.Label = Read67_DependentPropertyType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(this.id1072_Label)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id1697_Item))) {
+                        o.Label = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[4] = true;
                     }
                     else {
-                        base.UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Label");
+                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Label");
                     }
                 }
                 else {
-                    base.UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Label");
+                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Label");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations0, ref readerCount0);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            base.ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
         
@@ -338,94 +357,97 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// and sortBy. It uses paramsRead slots 6 to 8, and slot 4 is unused.
         /// </summary>
         MashupRssViewType Read225_MashupRssViewType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? base.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = base.ReadNull();
+            if (isNullable) isNull = ReadNull();
             if (checkType) {
-            if (xsiType == null || (((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object) id232_MashupRssViewType) && ((object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object) id1697_Item))) {
+            if (xsiType == null || (object) xsiType.Name == (object)id232_MashupRssViewType && (object) xsiType.Namespace == (object)id1697_Item) {
             }
             else
-                throw base.CreateUnknownTypeException(((System.Xml.XmlQualifiedName)xsiType));
+                throw CreateUnknownTypeException(xsiType);
             }
             if (isNull) return null;
-            MashupRssViewType o = new MashupRssViewType();
+            FENVETIX.LS.UI.Core.Model.MashupRssViewType o = new FENVETIX.LS.UI.Core.Model.MashupRssViewType();
             if (o.Metadata == null) o.Metadata = new System.Collections.Generic.List<PropertyType>();
-            System.Collections.Generic.List<PropertyType> metadataList = (System.Collections.Generic.List<PropertyType>)o.Metadata;
-            bool[] paramsRead = new bool[9];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object) base.Reader.LocalName == (object)id681_id && (object) base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.id = base.Reader.Value;
+            System.Collections.Generic.List<PropertyType> a_20_0 = o.Metadata;
+            // Slots 3 and 4 are DisplayName and Description, 6 to 9 are the extra attributes, and
+            // slot 5 is unused. Metadata repeats and has no slot.
+            bool[] paramsRead = new bool[10];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[5] && ((object) base.Reader.LocalName == (object)id1722_viewType && (object) base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.viewType = base.Reader.Value;
-                    paramsRead[5] = true;
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id3001_isOrphan && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
                 }
-                else if (!paramsRead[6] && ((object) base.Reader.LocalName == (object)id1740_displayOption && (object) base.Reader.NamespaceURI == (object)id2_Item)) {
-                    // An unrecognized value throws through the enum parser, and that aborts the
-                    // whole document read, unlike unknown attributes, which are only reported.
-                    o.displayOption = Read223_MashupRssViewDisplayOptionType(base.Reader.Value);
+                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id1722_viewType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.viewType = Reader.Value;
                     paramsRead[6] = true;
                 }
-                else if (!paramsRead[7] && ((object) base.Reader.LocalName == (object)id1741_maxNumber && (object) base.Reader.NamespaceURI == (object)id2_Item)) {
-                    // maxNumber is kept as a string. CollapseWhitespace trims it and folds inner
-                    // runs, so " 1  0 " becomes "1 0". No numeric check happens here.
-                    o.maxNumber = base.CollapseWhitespace(base.Reader.Value);
+                else if (!paramsRead[7] && ((object) Reader.LocalName == (object)id1740_displayOption && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    // displayOption has no Specified flag, while sortBy does. When displayOption
+                    // is absent, nothing records that it was missing, and the field keeps its
+                    // constructor value.
+                    o.displayOption = Read223_MashupRssViewDisplayOptionType(Reader.Value);
                     paramsRead[7] = true;
                 }
-                else if (!paramsRead[8] && ((object) base.Reader.LocalName == (object)id1742_sortBy && (object) base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.sortBy = Read224_MashupRssViewSortByType(base.Reader.Value);
-                    // sortBySpecified is set only when the attribute is present. Without it,
-                    // sortBy keeps its default enum value, and the flag tells serializers to treat
-                    // it as absent. displayOption has no such flag.
-                    o.sortBySpecified = true;
+                else if (!paramsRead[8] && ((object) Reader.LocalName == (object)id1741_maxNumber && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    // CollapseWhitespace trims the text and folds inner runs of whitespace to
+                    // single spaces, so " 10 " is stored as "10". The value is not parsed as a
+                    // number here, so any text gets through.
+                    o.maxNumber = CollapseWhitespace(Reader.Value);
                     paramsRead[8] = true;
                 }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                    base.UnknownNode((object)o, @":id, :viewType, :displayOption, :maxNumber, :sortBy");
+                else if (!paramsRead[9] && ((object) Reader.LocalName == (object)id1742_sortBy && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.sortBy = Read224_MashupRssViewSortByType(Reader.Value);
+                    o.sortBySpecified = true;
+                    paramsRead[9] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, ":id, :isOrphan, :viewType, :displayOption, :maxNumber, :sortBy");
                 }
             }
-            base.Reader.MoveToElement();
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations0 = 0;
-            int readerCount0 = base.ReaderCount;
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object) base.Reader.LocalName == (object)id742_PropertyBag && (object) base.Reader.NamespaceURI == (object)id743_Item)) {
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5 = 0;
+            int readerCount5 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
                         o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (!paramsRead[2] && ((object) base.Reader.LocalName == (object)id1703_DisplayName && (object) base.Reader.NamespaceURI == (object)id1697_Item)) {
+                    else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1703_DisplayName && (object) Reader.NamespaceURI == (object)id1697_Item)) {
                         o.DisplayName = Read67_DependentPropertyType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else if (!paramsRead[3] && ((object) base.Reader.LocalName == (object)id998_Description && (object) base.Reader.NamespaceURI == (object)id1697_Item)) {
-                        o.Description = Read67_DependentPropertyType(false, true);
                         paramsRead[3] = true;
                     }
-                    else if (((object) base.Reader.LocalName == (object)id1704_Metadata && (object) base.Reader.NamespaceURI == (object)id1697_Item)) {
-                        if (metadataList == null) {
-                            base.Reader.Skip();
-                        }
-                        else 
-                            metadataList.Add(Read595_PropertyType(false, true));
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id998_Description && (object) Reader.NamespaceURI == (object)id1697_Item)) {
+                        o.Description = Read67_DependentPropertyType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if ((object) Reader.LocalName == (object)id1704_Metadata && (object) Reader.NamespaceURI == (object)id1697_Item) {
+                        if (a_20_0 ==  null) Reader.Skip();
+                        else a_20_0.Add(Read595_PropertyType(false, true));
                     }
                     else {
-                        base.UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
+                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
                     }
                 }
                 else {
-                    base.UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
+                    UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations0, ref readerCount0);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5, ref readerCount5);
             }
-            base.ReadEndElement();
+            ReadEndElement();
             return o;
         }
         
@@ -459,84 +481,85 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// strings that are not parsed as numbers. The child elements match the media feed view.
         /// </summary>
         MashupRealTimeRssViewType Read222_MashupRealTimeRssViewType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? base.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = base.ReadNull();
+            if (isNullable) isNull = ReadNull();
             if (checkType) {
-            if (xsiType == null || (((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object) id231_MashupRealTimeRssViewType) && ((object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object) id1697_Item))) {
+            if (xsiType == null || (object) xsiType.Name == (object)id231_MashupRealTimeRssViewType && (object) xsiType.Namespace == (object)id1697_Item) {
             }
             else
-                throw base.CreateUnknownTypeException(((System.Xml.XmlQualifiedName)xsiType));
+                throw CreateUnknownTypeException(xsiType);
             }
             if (isNull) return null;
-            MashupRealTimeRssViewType o = new MashupRealTimeRssViewType();
+            FENVETIX.LS.UI.Core.Model.MashupRealTimeRssViewType o = new FENVETIX.LS.UI.Core.Model.MashupRealTimeRssViewType();
             if (o.Metadata == null) o.Metadata = new System.Collections.Generic.List<PropertyType>();
-            System.Collections.Generic.List<PropertyType> metadataList = (System.Collections.Generic.List<PropertyType>)o.Metadata;
-            bool[] paramsRead = new bool[8];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object) base.Reader.LocalName == (object)id681_id && (object) base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.id = base.Reader.Value;
+            System.Collections.Generic.List<PropertyType> a_19_0 = o.Metadata;
+            // Slot 7 here is updateInterval and slot 8 is maxNumber. Slot 5 is unused.
+            bool[] paramsRead = new bool[9];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[5] && ((object) base.Reader.LocalName == (object)id1722_viewType && (object) base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.viewType = base.Reader.Value;
-                    paramsRead[5] = true;
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id3001_isOrphan && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
                 }
-                else if (!paramsRead[6] && ((object) base.Reader.LocalName == (object)id1743_updateInterval && (object) base.Reader.NamespaceURI == (object)id2_Item)) {
-                    // A value like " 30 " is stored as "30". Validating the range, or whether the
-                    // value is numeric, is left to the code that reads it.
-                    o.updateInterval = base.CollapseWhitespace(base.Reader.Value);
+                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id1722_viewType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.viewType = Reader.Value;
                     paramsRead[6] = true;
                 }
-                else if (!paramsRead[7] && ((object) base.Reader.LocalName == (object)id1741_maxNumber && (object) base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.maxNumber = base.CollapseWhitespace(base.Reader.Value);
+                else if (!paramsRead[7] && ((object) Reader.LocalName == (object)id1743_updateInterval && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.updateInterval = CollapseWhitespace(Reader.Value);
                     paramsRead[7] = true;
                 }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                    base.UnknownNode((object)o, @":id, :viewType, :updateInterval, :maxNumber");
+                else if (!paramsRead[8] && ((object) Reader.LocalName == (object)id1741_maxNumber && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.maxNumber = CollapseWhitespace(Reader.Value);
+                    paramsRead[8] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, ":id, :isOrphan, :viewType, :updateInterval, :maxNumber");
                 }
             }
-            base.Reader.MoveToElement();
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations0 = 0;
-            int readerCount0 = base.ReaderCount;
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object) base.Reader.LocalName == (object)id742_PropertyBag && (object) base.Reader.NamespaceURI == (object)id743_Item)) {
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations6 = 0;
+            int readerCount6 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
                         o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (!paramsRead[2] && ((object) base.Reader.LocalName == (object)id1703_DisplayName && (object) base.Reader.NamespaceURI == (object)id1697_Item)) {
+                    else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1703_DisplayName && (object) Reader.NamespaceURI == (object)id1697_Item)) {
                         o.DisplayName = Read67_DependentPropertyType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else if (!paramsRead[3] && ((object) base.Reader.LocalName == (object)id998_Description && (object) base.Reader.NamespaceURI == (object)id1697_Item)) {
-                        o.Description = Read67_DependentPropertyType(false, true);
                         paramsRead[3] = true;
                     }
-                    else if (((object) base.Reader.LocalName == (object)id1704_Metadata && (object) base.Reader.NamespaceURI == (object)id1697_Item)) {
-                        if (metadataList == null) {
-                            base.Reader.Skip();
-                        }
-                        else 
-                            metadataList.Add(Read595_PropertyType(false, true));
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id998_Description && (object) Reader.NamespaceURI == (object)id1697_Item)) {
+                        o.Description = Read67_DependentPropertyType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if ((object) Reader.LocalName == (object)id1704_Metadata && (object) Reader.NamespaceURI == (object)id1697_Item) {
+                        if (a_19_0 ==  null) Reader.Skip();
+                        else a_19_0.Add(Read595_PropertyType(false, true));
                     }
                     else {
-                        base.UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
+                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
                     }
                 }
                 else {
-                    base.UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
+                    UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations0, ref readerCount0);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations6, ref readerCount6);
             }
-            base.ReadEndElement();
+            ReadEndElement();
             return o;
         }
         
@@ -545,83 +568,86 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// before parsing, so neither is null on return, even for a self-closing element.
         /// </summary>
         MashupChartViewType Read229_MashupChartViewType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? base.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = base.ReadNull();
-            if (checkType) {
-            if (xsiType == null || (((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object) id222_MashupChartViewType) && ((object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object) id1697_Item))) {
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType) { 
+            if (((object) xsiType == null) || ((((object) xsiType.Name == (object)this.id222_MashupChartViewType) && ((object) xsiType.Namespace == (object)this.id1697_Item)))) {
             }
             else
-                throw base.CreateUnknownTypeException(((System.Xml.XmlQualifiedName)xsiType));
+                throw this.CreateUnknownTypeException(xsiType);
             }
             if (isNull) return null;
             MashupChartViewType o = new MashupChartViewType();
             if (o.Metadata == null) o.Metadata = new System.Collections.Generic.List<PropertyType>();
-            System.Collections.Generic.List<PropertyType> metadataList = (System.Collections.Generic.List<PropertyType>)o.Metadata;
+            System.Collections.Generic.List<PropertyType> p = ((System.Collections.Generic.List<PropertyType>)(o.Metadata));
+            // Both lists are created up front. An empty view therefore exposes empty Metadata and
+            // Series lists rather than nulls.
             if (o.Series == null) o.Series = new System.Collections.Generic.List<MashupChartSeriesType>();
-            System.Collections.Generic.List<MashupChartSeriesType> seriesList = (System.Collections.Generic.List<MashupChartSeriesType>)o.Series;
-            bool[] paramsRead = new bool[7];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object) base.Reader.LocalName == (object)id681_id && (object) base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.id = base.Reader.Value;
+            System.Collections.Generic.List<MashupChartSeriesType> p0 = ((System.Collections.Generic.List<MashupChartSeriesType>)(o.Series));
+            bool[] paramsRead = new bool[8];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object) Reader.LocalName == (object)this.id681_id) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[5] && ((object) base.Reader.LocalName == (object)id1722_viewType && (object) base.Reader.NamespaceURI == (object)id2_Item)) {
-                    o.viewType = base.Reader.Value;
-                    paramsRead[5] = true;
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)this.id3001_isOrphan) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
                 }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                    base.UnknownNode((object)o, @":id, :viewType");
+                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)this.id1722_viewType) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    // viewType is stored as plain text, unlike the series type, which is mapped to
+                    // an enum. An unexpected value here does not fail.
+                    o.viewType = Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, ":id, :isOrphan, :viewType");
                 }
             }
-            base.Reader.MoveToElement();
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations0 = 0;
-            int readerCount0 = base.ReaderCount;
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[0] && ((object) base.Reader.LocalName == (object)id742_PropertyBag && (object) base.Reader.NamespaceURI == (object)id743_Item)) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations4 = 0;
+            int readerCount4 = this.ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)this.id742_PropertyBag) && ((object) Reader.NamespaceURI == (object)this.id743_Item)) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (!paramsRead[2] && ((object) base.Reader.LocalName == (object)id1703_DisplayName && (object) base.Reader.NamespaceURI == (object)id1697_Item)) {
-                        o.DisplayName = Read67_DependentPropertyType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else if (!paramsRead[3] && ((object) base.Reader.LocalName == (object)id998_Description && (object) base.Reader.NamespaceURI == (object)id1697_Item)) {
-                        o.Description = Read67_DependentPropertyType(false, true);
+                    else if (!paramsRead[3] && ((object) Reader.LocalName == (object)this.id1703_DisplayName) && ((object) Reader.NamespaceURI == (object)this.id1697_Item)) {
+                        o.DisplayName = this.Read67_DependentPropertyType(false, true);
                         paramsRead[3] = true;
                     }
-                    else if (((object) base.Reader.LocalName == (object)id1704_Metadata && (object) base.Reader.NamespaceURI == (object)id1697_Item)) {
-                        if (metadataList == null) {
-                            base.Reader.Skip();
-                        }
-                        else 
-                            metadataList.Add(Read595_PropertyType(false, true));
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)this.id998_Description) && ((object) Reader.NamespaceURI == (object)this.id1697_Item)) {
+                        o.Description = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (((object) base.Reader.LocalName == (object)id1744_Series && (object) base.Reader.NamespaceURI == (object)id1697_Item)) {
-                        if (seriesList == null) {
-                            base.Reader.Skip();
-                        }
-                        else 
-                            seriesList.Add(Read228_MashupChartSeriesType(false, true));
+                    else if (((object) Reader.LocalName == (object)this.id1704_Metadata) && ((object) Reader.NamespaceURI == (object)this.id1697_Item)) {
+                        if ((p == null)) Reader.Skip();
+                        else p.Add(this.Read595_PropertyType(false, true));
+                    }
+                    else if (((object) Reader.LocalName == (object)this.id1744_Series) && ((object) Reader.NamespaceURI == (object)this.id1697_Item)) {
+                        if ((p0 == null)) Reader.Skip();
+                        else p0.Add(this.Read228_MashupChartSeriesType(false, true));
                     }
                     else {
-                        base.UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Series");
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Series");
                     }
                 }
                 else {
-                    base.UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Series");
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Series");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations0, ref readerCount0);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations4, ref readerCount4);
             }
-            base.ReadEndElement();
+            ReadEndElement();
             return o;
         }
     }

@@ -11,134 +11,76 @@ namespace FENVETIX.LS.UI.Core.Model {
             bool isNullable,
             bool checkType)
         {
-            System.Xml.XmlQualifiedName xsiType;
-            if (checkType) xsiType = base.GetXsiType(); else xsiType = null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable)
-            {
-                isNull = base.ReadNull();
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType) { 
+            if (((object) xsiType == null) || ((((object) xsiType.Name == (object)this.id223_MashupChartSeriesType) && ((object) xsiType.Namespace == (object)this.id1697_Item)))) {
             }
-            if (checkType)
-            {
-                // Names are compared by reference, not by content, so the id fields must be the
-                // very string instances the reader's name table hands back. An equal string from
-                // elsewhere would never match. An absent xsi:type passes; any other type name,
-                // derived ones included, throws.
-                if ((xsiType != null) && ((((object)xsiType.Name != (object)
-                    this.id223_MashupChartSeriesType) || ((object)xsiType.Namespace
-                     != (object)this.id1697_Item))))
-                {
-                    throw base.CreateUnknownTypeException(xsiType);
-                }
+            else
+                throw this.CreateUnknownTypeException(xsiType);
             }
-            // The nil check comes after the type check, so a nil element with a wrong xsi:type
-            // still throws instead of yielding null.
-            if (isNull)
-            {
-                return null;
-            }
+            if (isNull) return null;
             MashupChartSeriesType o = new MashupChartSeriesType();
-            // One flag per single-valued member, indexed by member position: 0 PropertyBag, 1 id,
-            // 2 XAxis, 3 YAxis, 4 type, 5 title. A set flag makes a second occurrence fall through
-            // to UnknownNode, so the first value wins.
-            bool[] paramsRead = new bool[6];
-            while ((base.Reader.MoveToNextAttribute() == true))
-            {
-                if ((!paramsRead[1] && ((object)base.Reader.LocalName == (object)
-                    this.id681_id && (object)base.Reader.NamespaceURI == (object)
-                    this.id2_Item)))
-                {
-                    o.id = base.Reader.Value;
+            bool[] paramsRead = new bool[7];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object) Reader.LocalName == (object)this.id681_id) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if ((!paramsRead[4] && ((object)base.Reader.LocalName == (
-                    object)this.id686_type && (object)base.Reader.NamespaceURI == 
-                    (object)this.id2_Item)))
-                {
-                    // The enum text must match a listed name exactly and case-sensitively. Any
-                    // other value, an empty one included, throws from Read227_Item.
-                    o.type = this.Read227_Item(base.Reader.Value);
-                    paramsRead[4] = true;
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)this.id3001_isOrphan) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
                 }
-                else if ((!paramsRead[5] && ((object)base.Reader.LocalName == (
-                    object)this.id900_title && (object)base.Reader.NamespaceURI == 
-                    (object)this.id2_Item)))
-                {
-                    o.title = base.Reader.Value;
+                else if (!paramsRead[5] && ((object) Reader.LocalName == (object)this.id686_type) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    // The mapping is an exact, case-sensitive match. For example, "Line" maps, but
+                    // "line" or " Line" throws.
+                    o.type = this.Read227_Item(Reader.Value);
                     paramsRead[5] = true;
                 }
-                else if ((!base.IsXmlnsAttribute(base.Reader.Name) == true))
-                {
-                    base.UnknownNode(((object)(o)), ":id, :type, :title");
+                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)this.id900_title) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.title = Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, ":id, :isOrphan, :type, :title");
                 }
             }
-            // The attribute loop leaves the reader on the last attribute. IsEmptyElement and
-            // ReadStartElement must see the element itself.
-            base.Reader.MoveToElement();
-            // A self-closing element has no end tag to consume. Skip moves past it, and the object
-            // returns with attributes only, its axes and PropertyBag left unset.
-            if ((base.Reader.IsEmptyElement == true))
-            {
-                base.Reader.Skip();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            // Skips whitespace, comments and processing instructions so the loop sees the first
-            // real child or the end tag.
-            base.Reader.MoveToContent();
-            int whileIterations17 = 0;
-            int readerCount17 = base.ReaderCount;
-            // None means the input ran out before the end tag. The loop stops, and ReadEndElement
-            // below then throws instead of looping forever.
-            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) && (
-                base.Reader.NodeType != System.Xml.XmlNodeType.None)))
-            {
-                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element))
-                {
-                    // PropertyBag is matched against id743_Item, a different namespace from the
-                    // mashup elements (id1697_Item). Placing it in the mashup namespace would make
-                    // it unknown.
-                    if ((!paramsRead[0] && ((object)base.Reader.LocalName == (object)
-                        this.id742_PropertyBag && (object)base.Reader.NamespaceURI == 
-                        (object)this.id743_Item)))
-                    {
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5 = 0;
+            int readerCount5 = this.ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)this.id742_PropertyBag) && ((object) Reader.NamespaceURI == (object)this.id743_Item)) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if ((!paramsRead[2] && ((object)base.Reader.LocalName == (
-                        object)this.id1745_XAxis && (object)base.Reader.NamespaceURI == 
-                        (object)this.id1697_Item)))
-                    {
+                    else if (!paramsRead[3] && ((object) Reader.LocalName == (object)this.id1745_XAxis) && ((object) Reader.NamespaceURI == (object)this.id1697_Item)) {
                         o.XAxis = this.Read226_MashupAxisType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else if ((!paramsRead[3] && ((object)base.Reader.LocalName == (
-                        object)this.id1746_YAxis && (object)base.Reader.NamespaceURI == 
-                        (object)this.id1697_Item)))
-                    {
-                        // XAxis and YAxis share one reader, so both produce the same axis type and
-                        // differ only in which member receives it.
-                        o.YAxis = this.Read226_MashupAxisType(false, true);
                         paramsRead[3] = true;
                     }
-                    else
-                    {
-                        base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:XAxis, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:YAxis");
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)this.id1746_YAxis) && ((object) Reader.NamespaceURI == (object)this.id1697_Item)) {
+                        o.YAxis = this.Read226_MashupAxisType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:XAxis, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:YAxis");
                     }
                 }
-                else
-                {
-                    // Text or CDATA directly inside the element is not part of the model and is
-                    // reported like an unknown element.
-                    base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:XAxis, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:YAxis");
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:XAxis, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:YAxis");
                 }
-                // Each branch must leave the reader past the node it handled. The count check
-                // throws if an iteration made no progress, which guards against an endless loop
-                // when a handler consumes nothing.
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations17, ref readerCount17);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5, ref readerCount5);
             }
-            base.ReadEndElement();
+            ReadEndElement();
             return o;
         }
 
@@ -148,89 +90,66 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// series reader.
         /// </summary>
         private MashupAxisType Read226_MashupAxisType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType; 
-            if (checkType) xsiType = base.GetXsiType(); 
-            else xsiType = null; 
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if ((isNullable == true)) {
-                isNull = base.ReadNull();
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType) { 
+            if (((object) xsiType == null) || ((((object) xsiType.Name == (object)this.id224_MashupAxisType) && ((object) xsiType.Namespace == (object)this.id1697_Item)))) {
             }
-            if ((checkType == true)) {
-                // Only the exact MashupAxisType name in the mashup namespace, or no xsi:type at
-                // all, is accepted.
-                if (((xsiType != null) 
-                            && ((((object)(xsiType.Name) != ((object)(this.id224_MashupAxisType))) 
-                            || ((object)(xsiType.Namespace) != ((object)(this.id1697_Item))))))) {
-                    throw base.CreateUnknownTypeException(xsiType);
-                }
+            else
+                throw this.CreateUnknownTypeException(xsiType);
             }
-            if ((isNull == true)) {
-                return null;
-            }
+            if (isNull) return null;
             MashupAxisType o = new MashupAxisType();
-            // Flags: 0 PropertyBag, 1 id, 2 bind, 3 label. Duplicates after the first are
-            // reported, not overwritten.
-            bool[] paramsRead = new bool[4];
-            while ((base.Reader.MoveToNextAttribute() == true)) {
-                if (((paramsRead[1] == false) 
-                            && (((object)(base.Reader.LocalName) == ((object)(this.id681_id))) 
-                            && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
-                    o.id = base.Reader.Value;
+            bool[] paramsRead = new bool[5];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object) Reader.LocalName == (object)this.id681_id) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((paramsRead[2] == false) 
-                                && (((object)(base.Reader.LocalName) == ((object)(this.id964_bind))) 
-                                && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
-                        o.bind = base.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (((paramsRead[3] == false) 
-                                    && (((object)(base.Reader.LocalName) == ((object)(this.id1747_label))) 
-                                    && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
-                            o.label = base.Reader.Value;
-                            paramsRead[3] = true;
-                        } else{
-                            if ((base.IsXmlnsAttribute(base.Reader.Name) == false)) {
-                                base.UnknownNode(((object)(o)), ":id, :bind, :label");
-                            }
-                        }
-                    }            
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)this.id3001_isOrphan) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)this.id964_bind) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.bind = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)this.id1747_label) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.label = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, ":id, :isOrphan, :bind, :label");
                 }
             }
-            // Must return from the attributes to the element before testing IsEmptyElement.
-            base.Reader.MoveToElement();
-            if ((base.Reader.IsEmptyElement == true)) {
-                base.Reader.Skip();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations17 = 0;
-            int readerCount17 = base.ReaderCount;
-            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead[0] == false) 
-                                && (((object)(base.Reader.LocalName) == ((object)(this.id742_PropertyBag))) 
-                                && ((object)(base.Reader.NamespaceURI) == ((object)(this.id743_Item)))))) {
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations6 = 0;
+            int readerCount6 = this.ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)this.id742_PropertyBag) && ((object) Reader.NamespaceURI == (object)this.id743_Item)) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        // Any child other than a single PropertyBag, including a second
-                        // PropertyBag, is reported.
-                        base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations17, ref readerCount17);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations6, ref readerCount6);
             }
-            base.ReadEndElement();
+            ReadEndElement();
             return o;
         }
 
@@ -263,136 +182,86 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// come in any order.
         /// </summary>
         private MashupFormViewType Read233_MashupFormViewType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType; 
-            if (checkType) xsiType = base.GetXsiType(); 
-            else xsiType = null; 
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if ((isNullable == true)) {
-                isNull = base.ReadNull();
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType) { 
+            if (((object) xsiType == null) || ((((object) xsiType.Name == (object)this.id226_MashupFormViewType) && ((object) xsiType.Namespace == (object)this.id1697_Item)))) {
             }
-            if ((checkType == true)) {
-                if (((xsiType != null) 
-                            && ((((object)(xsiType.Name) != ((object)(this.id226_MashupFormViewType))) 
-                            || ((object)(xsiType.Namespace) != ((object)(this.id1697_Item))))))) {
-                    throw base.CreateUnknownTypeException(xsiType);
-                }
+            else
+                throw this.CreateUnknownTypeException(xsiType);
             }
-            if ((isNull == true)) {
-                return null;
-            }
+            if (isNull) return null;
             MashupFormViewType o = new MashupFormViewType();
-            // The list is created before reading, so a form view without Metadata children, or a
-            // self-closing one, still yields an empty list rather than null.
-            if (o.Metadata == null) {
-                o.Metadata = new System.Collections.Generic.List<PropertyType>();
-            }
-            System.Collections.Generic.List<PropertyType> a_10_0 = o.Metadata;
-            // Flags: 0 PropertyBag, 1 id, 2 DisplayName, 3 Description, 5 viewType, 6 OnSelectRow,
-            // 7 Columns. Metadata has no flag because it repeats.
-            bool[] paramsRead = new bool[8];
-            while ((base.Reader.MoveToNextAttribute() == true)) {
-                if (((paramsRead[1] == false) 
-                            && (((object)(base.Reader.LocalName) == ((object)(this.id681_id))) 
-                            && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
-                    o.id = base.Reader.Value;
+            if (o.Metadata == null) o.Metadata = new System.Collections.Generic.List<PropertyType>();
+            System.Collections.Generic.List<PropertyType> p = ((System.Collections.Generic.List<PropertyType>)(o.Metadata));
+            // Flags: 0 PropertyBag, 1 id, 2 isOrphan, 3 DisplayName, 4 Description, 6 viewType, 7
+            // OnSelectRow, 8 Columns. Index 5 is unused.
+            bool[] paramsRead = new bool[9];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object) Reader.LocalName == (object)this.id681_id) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((paramsRead[5] == false) 
-                                && (((object)(base.Reader.LocalName) == ((object)(this.id1722_viewType))) 
-                                && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
-                        o.viewType = base.Reader.Value;
-                        paramsRead[5] = true;
-                    }
-                    else {
-                        if ((base.IsXmlnsAttribute(base.Reader.Name) == false)) {
-                            base.UnknownNode(((object)(o)), ":id, :viewType");
-                        }
-                    }                        
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)this.id3001_isOrphan) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)this.id1722_viewType) && ((object) Reader.NamespaceURI == (object)this.id2_Item)) {
+                    o.viewType = Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, ":id, :isOrphan, :viewType");
                 }
             }
-            // Returns the reader to the element after attributes, as IsEmptyElement requires.
-            base.Reader.MoveToElement();
-            if ((base.Reader.IsEmptyElement == true)) {
-                base.Reader.Skip();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations24 = 0;
-            int readerCount24 = base.ReaderCount;
-            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead[0] == false) 
-                                && (((object)(base.Reader.LocalName) == ((object)(this.id742_PropertyBag))) 
-                                && ((object)(base.Reader.NamespaceURI) == ((object)(this.id743_Item)))))) {
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations7 = 0;
+            int readerCount7 = this.ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)this.id742_PropertyBag) && ((object) Reader.NamespaceURI == (object)this.id743_Item)) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
+                    else if (!paramsRead[3] && ((object) Reader.LocalName == (object)this.id1703_DisplayName) && ((object) Reader.NamespaceURI == (object)this.id1697_Item)) {
+                        o.DisplayName = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[3] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)this.id998_Description) && ((object) Reader.NamespaceURI == (object)this.id1697_Item)) {
+                        o.Description = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (((object) Reader.LocalName == (object)this.id1704_Metadata) && ((object) Reader.NamespaceURI == (object)this.id1697_Item)) {
+                        if ((p == null)) Reader.Skip();
+                        else p.Add(this.Read595_PropertyType(false, true));
+                    }
+                    else if (!paramsRead[7] && ((object) Reader.LocalName == (object)this.id1738_OnSelectRow) && ((object) Reader.NamespaceURI == (object)this.id1697_Item)) {
+                        o.OnSelectRow = this.Read231_MashupOnSelectResultType(false, true);
+                        paramsRead[7] = true;
+                    }
+                    else if (!paramsRead[8] && ((object) Reader.LocalName == (object)this.id1739_Columns) && ((object) Reader.NamespaceURI == (object)this.id1697_Item)) {
+                        o.Columns = this.Read232_MashupColumnsType(false, true);
+                        paramsRead[8] = true;
+                    }
                     else {
-                        if (((paramsRead[2] == false) 
-                                    && (((object)(base.Reader.LocalName) == ((object)(this.id1703_DisplayName))) 
-                                    && ((object)(base.Reader.NamespaceURI) == ((object)(this.id1697_Item)))))) {
-                            o.DisplayName = this.Read67_DependentPropertyType(false, true);
-                            paramsRead[2] = true;
-                        }
-                        else {
-                            if (((paramsRead[3] == false) 
-                                        && (((object)(base.Reader.LocalName) == ((object)(this.id998_Description))) 
-                                        && ((object)(base.Reader.NamespaceURI) == ((object)(this.id1697_Item)))))) {
-                                o.Description = this.Read67_DependentPropertyType(false, true);
-                                paramsRead[3] = true;
-                            }
-                            else {
-                                // Metadata carries no once-only flag. Every occurrence is appended
-                                // in document order, and duplicates are kept.
-                                if (((object)(base.Reader.LocalName) == ((object)(this.id1704_Metadata)) 
-                                            && ((object)(base.Reader.NamespaceURI) == ((object)(this.id1697_Item))))) {
-                                    if ((a_10_0 == null)) {
-                                        base.Reader.Skip();
-                                    }
-                                    else {
-                                        // Each entry is read non-nullable with a type check, so a
-                                        // foreign xsi:type on one entry aborts the whole read.
-                                        a_10_0.Add(this.Read595_PropertyType(false, true));
-                                    }
-                                }
-                                else {
-                                    if (((paramsRead[6] == false) 
-                                                && (((object)(base.Reader.LocalName) == ((object)(this.id1738_OnSelectRow))) 
-                                                && ((object)(base.Reader.NamespaceURI) == ((object)(this.id1697_Item)))))) {
-                                        // The row selection handler and the column set are each
-                                        // taken once. A second OnSelectRow or Columns element is
-                                        // reported, not merged.
-                                        o.OnSelectRow = this.Read231_MashupOnSelectResultType(false, true);
-                                        paramsRead[6] = true;
-                                    }
-                                    else {
-                                        if (((paramsRead[7] == false) 
-                                                    && (((object)(base.Reader.LocalName) == ((object)(this.id1739_Columns))) 
-                                                    && ((object)(base.Reader.NamespaceURI) == ((object)(this.id1697_Item)))))) {
-                                            o.Columns = this.Read232_MashupColumnsType(false, true);
-                                            paramsRead[7] = true;
-                                        } else {
-                                            base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:OnSelectRow, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Columns");
-                                        }
-                                    }
-                                }
-                            }
-                        }
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:OnSelectRow, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Columns");
                     }
                 }
                 else {
-                    base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:OnSelectRow, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Columns");
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:OnSelectRow, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Columns");
                 }
-                // Progress check as in the other readers: a branch that does not move the reader
-                // causes a throw instead of a hang.
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations24, ref readerCount24);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations7, ref readerCount7);
             }
-            // Consumes the form view's end tag. Reaching end of input instead makes this throw.
-            base.ReadEndElement();
+            ReadEndElement();
             return o;
         }
 

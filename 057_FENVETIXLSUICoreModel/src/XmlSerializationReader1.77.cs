@@ -794,99 +794,74 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private MashupActionAverageCriteriaType Read11_Item(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
-            bool flag = false;
-            if ((isNullable == true)) {
-                flag = this.ReadNull();
+            bool isNull = false;
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            if ((checkType == true)) {
-                if (((xsiType == null) 
-                            == false)) {
-                    if (((object.ReferenceEquals(xsiType.Name, this.id33_Item) == false) 
-                                || (object.ReferenceEquals(xsiType.Namespace, this.id1697_Item) == false))) {
-                        throw this.CreateUnknownTypeException(xsiType);
-                    }
-                }
+            if (((checkType && (xsiType != null)) 
+                        && (((object)(xsiType.Name) != (object)(this.id47_Item)) 
+                        || ((object)(xsiType.Namespace) != (object)(this.id1697_Item))))) {
+                throw this.CreateUnknownTypeException(xsiType);
             }
-            if ((flag == true)) {
+            if (isNull) {
                 return null;
             }
-            MashupActionAverageCriteriaType o = new MashupActionAverageCriteriaType();
-            // Slots 1 to 4 are the attributes and slot 0 is PropertyBag. A repeated weight keeps
-            // the first value.
-            bool[] b = new bool[5];
+            FENVETIX.LS.UI.Core.Model.MashupActionAverageCriteriaType o = new FENVETIX.LS.UI.Core.Model.MashupActionAverageCriteriaType();
+            bool[] paramsRead = new bool[6];
             while (this.Reader.MoveToNextAttribute()) {
-                if (((b[1] == false) 
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
                     o.id = this.Reader.Value;
-                    b[1] = true;
+                    paramsRead[1] = true;
                 }
-                else {
-                    if (((b[2] == false) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id698_name)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                        o.name = this.Reader.Value;
-                        b[2] = true;
-                    }
-                    else {
-                        if (((b[3] == false) 
-                                    && ((object)(this.Reader.LocalName) == (object)(this.id910_path)) 
-                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                            o.path = this.Reader.Value;
-                            b[3] = true;
-                        }
-                        else {
-                            if (((b[4] == false) 
-                                        && ((object)(this.Reader.LocalName) == (object)(this.id1797_weight)) 
-                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                                // The weight must be an xsd:int. Text such as "2.5" or a value
-                                // beyond the Int32 range makes XmlConvert throw, and that ends the
-                                // whole read. "7" gives 7.
-                                o.weight = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
-                                b[4] = true;
-                            }
-                            else {
-                                // Namespace declarations on a Criteria element are passed over,
-                                // while any other stray attribute is reported.
-                                if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                                    this.UnknownNode(((object)(o)), ":id, :name, :path, :weight");
-                                }
-                            }
-                        }
-                    }
+                else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id698_name)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.name = this.Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(this.id910_path)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.path = this.Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object)(this.Reader.LocalName) == (object)(this.id1797_weight)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // The weight must parse as a 32-bit integer, for example "3" or "-2". A value
+                    // such as "2.5" or one beyond the Int32 range throws, and the whole read
+                    // fails.
+                    o.weight = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                    paramsRead[5] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    UnknownNode(((object)(o)), ":id, :isOrphan, :name, :path, :weight");
                 }
             }
             this.Reader.MoveToElement();
-            // When weight is absent it keeps the model's initial value, because nothing here
-            // assigns it.
-            if ((this.Reader.IsEmptyElement == true)) {
+            if (this.Reader.IsEmptyElement) {
                 this.Reader.Skip();
                 return o;
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations3 = 0;
-            int readerCount4 = this.ReaderCount;
+            int whileIterations0 = 0;
+            int readerCount0 = this.ReaderCount;
             while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
                         && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
                 if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((b[0] == false) 
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
+                    if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
-                        b[0] = true;
+                        paramsRead[0] = true;
                     }
                     else {
-                        // Only PropertyBag is allowed as a child. Other elements are reported and
-                        // skipped.
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
                 this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations3, ref readerCount4);
+                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
             this.ReadEndElement();
             return o;

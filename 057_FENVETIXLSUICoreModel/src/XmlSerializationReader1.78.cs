@@ -15,151 +15,92 @@ namespace FENVETIX.LS.UI.Core.Model {
         private MashupActionTypeArithmetic Read15_MashupActionTypeArithmetic(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = this.ReadNull();
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType) {
+            // As with the average action, only this exact type in this namespace passes. An absent
+            // xsi:type is accepted.
+            if (((object)(xsiType) != null) && (((object)(xsiType.Name) != (object)this.id51_MashupActionTypeArithmetic) || ((object)(xsiType.Namespace) != (object)this.id1697_Item))) throw this.CreateUnknownTypeException(xsiType);
             }
-            if ((checkType && (xsiType != null))) {
-                // Names are compared by reference, not by value. This only works because the
-                // reader's name table atomizes names and the id fields come from that same table.
-                // A string built elsewhere with equal text would never match.
-                if ((((object)(xsiType.Name) != (object)(this.id51_MashupActionTypeArithmetic)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id1697_Item)))) {
-                    // Only the exact declared type is accepted here. Any other xsi:type, including
-                    // a derived one, throws instead of being read as this type.
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
-            }
-            // With xsi:nil set on a nullable element, the result is null and no object is built.
-            // The null check runs after the type check, so a wrong xsi:type still throws even on a
-            // nil element.
-            if (isNull) {
-                return null;
-            }
-            MashupActionTypeArithmetic o = new MashupActionTypeArithmetic();
-            // The list is created before any attribute is read, so even a self-closing element
-            // returns an empty Criteria list, never null.
-            if ((o.Criteria == null)) {
-                o.Criteria = new System.Collections.Generic.List<MashupActionArithmeticCriteriaType>();
-            }
-            System.Collections.Generic.List<MashupActionArithmeticCriteriaType> a_0_0 = o.Criteria;
-            // Each slot marks one attribute or child as read, so each is accepted only once. A
-            // repeat fails its slot test and falls through to UnknownNode. Slot 0 is the
-            // PropertyBag child. Slot 4 is never set because Criteria may repeat and is added to
-            // the list each time.
-            bool[] paramsRead = new bool[9];
-            while (this.Reader.MoveToNextAttribute()) {
-                if ((!paramsRead[1] && (((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                    o.id = this.Reader.Value;
+			if (isNull) return null;
+            FENVETIX.LS.UI.Core.Model.MashupActionTypeArithmetic o = new FENVETIX.LS.UI.Core.Model.MashupActionTypeArithmetic();
+            if (o.Criteria == null) o.Criteria = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupActionArithmeticCriteriaType>();
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupActionArithmeticCriteriaType> a_2_0 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupActionArithmeticCriteriaType>)(o.Criteria));
+            // Ten slots cover the PropertyBag element at index 0 and the attribute members.
+            // Indices need not be contiguous across the action types.
+            bool[] paramsRead = new bool[10];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if ((!paramsRead[2] && (((object)(this.Reader.LocalName) == (object)(this.id698_name)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                        o.name = this.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if ((!paramsRead[3] && (((object)(this.Reader.LocalName) == (object)(this.id1764_targetPlug)) 
-                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                            o.targetPlug = this.Reader.Value;
-                            paramsRead[3] = true;
-                        }
-                        else {
-                            if ((!paramsRead[5] && (((object)(this.Reader.LocalName) == (object)(this.id1793_source)) 
-                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                                o.source = this.Reader.Value;
-                                paramsRead[5] = true;
-                            }
-                            else {
-                                if ((!paramsRead[6] && (((object)(this.Reader.LocalName) == (object)(this.id1799_sourceValue)) 
-                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                                    o.sourceValue = this.Reader.Value;
-                                    paramsRead[6] = true;
-                                }
-                                else {
-                                    if ((!paramsRead[7] && (((object)(this.Reader.LocalName) == (object)(this.id1800_sourceValueType)) 
-                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                                        o.sourceValueType = this.Read1_MashupActionValueType(this.Reader.Value);
-                                        paramsRead[7] = true;
-                                    }
-                                    else {
-                                        if ((!paramsRead[8] && (((object)(this.Reader.LocalName) == (object)(this.id1796_targetPath)) 
-                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                                            o.targetPath = this.Reader.Value;
-                                            paramsRead[8] = true;
-                                        }
-                                        else {
-                                            // Namespace declarations also show up as attributes.
-                                            // They are let through silently so that only real
-                                            // unexpected attributes are reported.
-                                            if (!(this.IsXmlnsAttribute(this.Reader.Name))) {
-                                                base.UnknownNode(((object)(o)), ":id, :name, :targetPlug, :source, :sourceValue, :sourceValueType, :targetPath");
-                                            }
-                                        }
-                                    }
-                                }
-                            }
-                        }
-                    }
+                else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id698_name) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.name = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object)Reader.LocalName == (object)id1764_targetPlug) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.targetPlug = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[6] && ((object)Reader.LocalName == (object)id1793_source) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.source = Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else if (!paramsRead[7] && ((object)Reader.LocalName == (object)id1799_sourceValue) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.sourceValue = Reader.Value;
+                    paramsRead[7] = true;
+                }
+                else if (!paramsRead[8] && ((object)Reader.LocalName == (object)id1800_sourceValueType) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    // Unlike the plain string attributes, this value must be one of the known
+                    // enumeration names. Unrecognized text throws and aborts the read instead of
+                    // leaving a default value.
+                    o.sourceValueType = Read1_MashupActionValueType(Reader.Value);
+                    paramsRead[8] = true;
+                }
+                else if (!paramsRead[9] && ((object)Reader.LocalName == (object)id1796_targetPath) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.targetPath = Reader.Value;
+                    paramsRead[9] = true;
+                }
+                else if (!base.IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode(((object)(o)), @":id, :isOrphan, :name, :targetPlug, :source, :sourceValue, :sourceValueType, :targetPath");
                 }
             }
-            // The attribute loop leaves the reader on the last attribute. IsEmptyElement and
-            // ReadStartElement only give the right answer on the element node itself.
-            this.Reader.MoveToElement();
-            // A self-closing element has no end tag. Skip moves past it, and the early return
-            // keeps ReadEndElement from consuming the parent's end tag.
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
+            Reader.MoveToElement();
+            // A self-closing arithmetic element still returns an empty Criteria list and all
+            // attributes already read.
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations4 = 0;
-            int readerCount4 = this.ReaderCount;
-            // The loop stops at this element's end tag or at the end of input. With a truncated
-            // document it stops on None, and ReadEndElement then reports the missing end tag.
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((!paramsRead[0] && (((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations0 = 0;
+            int readerCount0 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag) && ((object)Reader.NamespaceURI == (object)id743_Item)) {
+                        o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
+                    else if (((object)Reader.LocalName == (object)id1788_Criteria) && ((object)Reader.NamespaceURI == (object)id1697_Item)) {
+                        if (a_2_0 == null) Reader.Skip();
+                        else a_2_0.Add(Read14_Item(false, true));
+                    }
                     else {
-                        // Criteria has no slot check, so each occurrence is read in document order
-                        // and appended. For example, three Criteria children give a list of three.
-                        if ((((object)(this.Reader.LocalName) == (object)(this.id1788_Criteria)) 
-                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id1697_Item)))) {
-                            if ((a_0_0 == null)) {
-                                this.Reader.Skip();
-                            }
-                            else {
-                                a_0_0.Add(this.Read14_Item(false, true));
-                            }
-                        }
-                        else {
-                            // Unexpected child elements go to UnknownNode with the list of names
-                            // expected here. Whether they are skipped or raise an event depends on
-                            // the base reader's handlers.
-                            base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Criteria");
-                        }
+                        UnknownNode(((object)(o)), @"http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag, http://schemas.example/a1s/cd/oberon/uxmashup-1.0:Criteria");
                     }
                 }
                 else {
-                    // Text, CDATA and other non-element content inside the action is also treated
-                    // as unknown rather than ignored.
-                    base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Criteria");
+                    UnknownNode(((object)(o)), @"http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag, http://schemas.example/a1s/cd/oberon/uxmashup-1.0:Criteria");
                 }
-                // MoveToContent skips comments, whitespace and processing instructions, so the
-                // next pass sees the next real node.
-                this.Reader.MoveToContent();
-                // This guards against a pass that did not advance the reader, for example a
-                // handler that consumed nothing. Without it such a pass would loop forever.
-                this.CheckReaderCount(ref whileIterations4, ref readerCount4);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            this.ReadEndElement();
+            ReadEndElement();
             return o;
         }
         
@@ -173,90 +114,74 @@ namespace FENVETIX.LS.UI.Core.Model {
             if (isNullable) {
                 isNull = this.ReadNull();
             }
-            if ((checkType && (xsiType != null))) {
-                if ((((object)(xsiType.Name) != (object)(this.id34_Item)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id1697_Item)))) {
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
+            if (((checkType && (xsiType != null)) 
+                        && (((object)(xsiType.Name) != (object)(this.id33_Item)) 
+                        || ((object)(xsiType.Namespace) != (object)(this.id1697_Item))))) {
+                throw this.CreateUnknownTypeException(xsiType);
             }
             if (isNull) {
                 return null;
             }
-            MashupActionArithmeticCriteriaType o = new MashupActionArithmeticCriteriaType();
-            bool[] paramsRead = new bool[6];
+            FENVETIX.LS.UI.Core.Model.MashupActionArithmeticCriteriaType o = new FENVETIX.LS.UI.Core.Model.MashupActionArithmeticCriteriaType();
+            bool[] paramsRead = new bool[7];
             while (this.Reader.MoveToNextAttribute()) {
-                if ((!paramsRead[1] && (((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
                     o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if ((!paramsRead[2] && (((object)(this.Reader.LocalName) == (object)(this.id698_name)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                        o.name = this.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if ((!paramsRead[3] && (((object)(this.Reader.LocalName) == (object)(this.id722_value)) 
-                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                            o.value = this.Reader.Value;
-                            paramsRead[3] = true;
-                        }
-                        else {
-                            if ((!paramsRead[4] && (((object)(this.Reader.LocalName) == (object)(this.id1795_valueType)) 
-                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                                // The value type is mapped from its text by a converter that
-                                // rejects any text it does not know.
-                                o.valueType = this.Read1_MashupActionValueType(this.Reader.Value);
-                                paramsRead[4] = true;
-                            }
-                            else {
-                                if ((!paramsRead[5] && (((object)(this.Reader.LocalName) == (object)(this.id1801_operator)) 
-                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                                    // The operator text must match one of the fixed constants
-                                    // exactly. An unknown operator aborts the whole read with an
-                                    // exception rather than leaving a default.
-                                    o.@operator = this.Read13_Item(this.Reader.Value);
-                                    paramsRead[5] = true;
-                                }
-                                else {
-                                    if (!(this.IsXmlnsAttribute(this.Reader.Name))) {
-                                        base.UnknownNode(((object)(o)), ":id, :name, :value, :valueType, :operator");
-                                    }
-                                }
-                            }
-                        }
-                    }
+                else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id698_name)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.name = this.Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(this.id722_value)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.value = this.Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object)(this.Reader.LocalName) == (object)(this.id1795_valueType)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // The valueType text is mapped through the value-type switch, so only "path"
+                    // and "text" are accepted.
+                    o.valueType = this.Read1_MashupActionValueType(this.Reader.Value);
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object)(this.Reader.LocalName) == (object)(this.id1801_operator)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // The property name needs the @ prefix because operator is a C# keyword.
+                    o.@operator = this.Read13_Item(this.Reader.Value);
+                    paramsRead[6] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    UnknownNode(((object)(o)), ":id, :isOrphan, :name, :value, :valueType, :operator");
                 }
             }
             this.Reader.MoveToElement();
-            // Same rule as for the action: a self-closing criterion ends here, keeping whatever
-            // attributes were set.
             if (this.Reader.IsEmptyElement) {
                 this.Reader.Skip();
                 return o;
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations5 = 0;
-            int readerCount5 = this.ReaderCount;
+            int whileIterations0 = 0;
+            int readerCount0 = this.ReaderCount;
             while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
                         && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
                 if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((!paramsRead[0] && (((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))))) {
+                    if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
                 this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations5, ref readerCount5);
+                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
             this.ReadEndElement();
             return o;
@@ -583,95 +508,97 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// plus an optional PropertyBag.
         /// </summary>
         private MashupActionTypeTruncateFeed Read8_MashupActionTypeTruncateFeed(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = this.ReadNull();
+            if (isNullable) isNull = ReadNull();
+            if (checkType && !(xsiType == null))
+            {
+                if ((object)(xsiType.Name) != (object)id67_MashupActionTypeTruncateFeed || (object)(xsiType.Namespace) != (object)id1697_Item)
+                    throw CreateUnknownTypeException(xsiType);
             }
-            if ((checkType && (xsiType != null))) {
-                if ((((object)(xsiType.Name) != (object)(this.id67_MashupActionTypeTruncateFeed)) 
-                            || ((object)(xsiType.Namespace) != (object)(this.id1697_Item)))) {
-                    throw this.CreateUnknownTypeException(xsiType);
-                }
-            }
-            if (isNull) {
-                return null;
-            }
+            if (isNull) return null;
+            // Truncate uses slot 5 for sourceFeed and slot 6 for after, unlike the other actions.
+            // Each slot only has to be unique within one method.
             MashupActionTypeTruncateFeed o = new MashupActionTypeTruncateFeed();
-            bool[] paramsRead = new bool[6];
-            while (this.Reader.MoveToNextAttribute()) {
-                if ((!paramsRead[1] && (((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                    o.id = this.Reader.Value;
-                    paramsRead[1] = true;
-                }
-                else {
-                    if ((!paramsRead[2] && (((object)(this.Reader.LocalName) == (object)(this.id698_name)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                        o.name = this.Reader.Value;
+            {
+                bool[] paramsRead = new bool[7];
+                while (Reader.MoveToNextAttribute())
+                {
+                    if (!paramsRead[1] && ((object)(Reader.LocalName) == (object)id681_id && (object)(Reader.NamespaceURI) == (object)id2_Item))
+                    {
+                        o.id = Reader.Value;
+                        paramsRead[1] = true;
+                    }
+                    else if (!paramsRead[2] && ((object)(Reader.LocalName) == (object)id3001_isOrphan && (object)(Reader.NamespaceURI) == (object)id2_Item))
+                    {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                        o.isOrphanSpecified = true;
                         paramsRead[2] = true;
                     }
-                    else {
-                        if ((!paramsRead[3] && (((object)(this.Reader.LocalName) == (object)(this.id1764_targetPlug)) 
-                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                            o.targetPlug = this.Reader.Value;
-                            paramsRead[3] = true;
-                        }
-                        else {
-                            if ((!paramsRead[4] && (((object)(this.Reader.LocalName) == (object)(this.id1785_sourceFeed)) 
-                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                                o.sourceFeed = this.Reader.Value;
-                                paramsRead[4] = true;
-                            }
-                            else {
-                                if ((!paramsRead[5] && (((object)(this.Reader.LocalName) == (object)(this.id1804_after)) 
-                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
-                                    // Only this attribute is whitespace-collapsed. Leading and
-                                    // trailing whitespace is removed and inner runs become one
-                                    // space, so "  10  " is stored as "10". The other attributes
-                                    // keep their raw text.
-                                    o.after = this.CollapseWhitespace(this.Reader.Value);
-                                    paramsRead[5] = true;
-                                }
-                                else {
-                                    if (!(this.IsXmlnsAttribute(this.Reader.Name))) {
-                                        base.UnknownNode(((object)(o)), ":id, :name, :targetPlug, :sourceFeed, :after");
-                                    }
-                                }
-                            }
-                        }
+                    else if (!paramsRead[3] && ((object)(Reader.LocalName) == (object)id698_name && (object)(Reader.NamespaceURI) == (object)id2_Item))
+                    {
+                        o.name = Reader.Value;
+                        paramsRead[3] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)id1764_targetPlug && (object)(Reader.NamespaceURI) == (object)id2_Item))
+                    {
+                        o.targetPlug = Reader.Value;
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[5] && ((object)(Reader.LocalName) == (object)id1785_sourceFeed && (object)(Reader.NamespaceURI) == (object)id2_Item))
+                    {
+                        o.sourceFeed = Reader.Value;
+                        paramsRead[5] = true;
+                    }
+                    else if (!paramsRead[6] && ((object)(Reader.LocalName) == (object)id1804_after && (object)(Reader.NamespaceURI) == (object)id2_Item))
+                    {
+                        // The value is whitespace-collapsed before it is stored, for example "  10
+                        // " becomes "10". It stays a string and is not converted to a number here.
+                        o.after = CollapseWhitespace(Reader.Value);
+                        paramsRead[6] = true;
+                    }
+                    else if (!IsXmlnsAttribute(Reader.Name))
+                    {
+                        UnknownNode((object)o, ":id, :isOrphan, :name, :targetPlug, :sourceFeed, :after");
                     }
                 }
-            }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
+
+                Reader.MoveToElement();
+                if (Reader.IsEmptyElement)
+                {
+                    Reader.Skip();
+                    return o;
+                }
+
+                Reader.ReadStartElement();
+                Reader.MoveToContent();
+                int whileIterations1 = 0;
+                int readerCount1 = ReaderCount;
+                while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+                {
+                    if (Reader.NodeType == System.Xml.XmlNodeType.Element)
+                    {
+                        if (!paramsRead[0] && ((object)(Reader.LocalName) == (object)id742_PropertyBag && (object)(Reader.NamespaceURI) == (object)id743_Item))
+                        {
+                            o.PropertyBag = Read596_PropertyBagType(false, true);
+                            paramsRead[0] = true;
+                        }
+                        else
+                        {
+                            UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        }
+                    }
+                    else
+                    {
+                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    }
+                    Reader.MoveToContent();
+                    CheckReaderCount(ref whileIterations1, ref readerCount1);
+                }
+
+                ReadEndElement();
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations18 = 0;
-            int readerCount18 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((!paramsRead[0] && (((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
-                    }
-                    else {
-                        base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
-                    }
-                }
-                else {
-                    base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
-                }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations18, ref readerCount18);
-            }
-            this.ReadEndElement();
-            return o;
         }
         
         /// <summary>

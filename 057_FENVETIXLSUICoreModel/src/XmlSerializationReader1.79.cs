@@ -5,184 +5,96 @@ namespace FENVETIX.LS.UI.Core.Model {
     public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
         
         MashupActionTypeReplaceValue Read5_MashupActionTypeReplaceValue(bool isNullable, bool checkType) {
-            // A declared xsi:type must match this type's name and namespace exactly, or the read
-            // fails with an unknown-type exception. When no xsi:type is present, the type check
-            // passes.
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            // The nil check runs only when the caller allows null. For a nullable element marked
-            // nil, the method returns null before any object is built or any attribute is read.
-            if (isNullable) {
-                isNull = this.ReadNull();
-            }
+            if (isNullable) isNull = this.ReadNull();
             if (checkType) {
-                if (((xsiType == null)
-                            == false)) {
-                    // Names are compared by reference, not by value. This relies on the reader's
-                    // name table atomizing LocalName, NamespaceURI and the id fields, so one
-                    // instance stands for each distinct string. A string that is equal but not
-                    // atomized would never match here.
-                    if (((object)(xsiType.Name) != (object)(this.id57_MashupActionTypeReplaceValue))
-                                || ((object)(xsiType.Namespace) != (object)(this.id1697_Item))) {
-                        throw this.CreateUnknownTypeException(xsiType);
-                    }
-                }
+            // The replace-value type is accepted only under its exact type name.
+            if (((object)(xsiType) != null) && (((object)(xsiType.Name) != (object)this.id57_MashupActionTypeReplaceValue) || ((object)(xsiType.Namespace) != (object)this.id1697_Item))) throw this.CreateUnknownTypeException(xsiType);
             }
-            if (isNull) {
-                return null;
-            }
-            // Starts from a new object and fills only the attributes present. Attributes that are
-            // absent keep whatever defaults the constructor set.
+			if (isNull) return null;
             FENVETIX.LS.UI.Core.Model.MashupActionTypeReplaceValue o = new FENVETIX.LS.UI.Core.Model.MashupActionTypeReplaceValue();
-            // Making sure the list exists lets repeated Criteria elements be appended without a
-            // null check on each one. An action with no Criteria ends with an empty list, not
-            // null.
-            if ((o.Criteria == null)) {
-                o.Criteria = new System.Collections.Generic.List<MashupActionReplaceValueCriteriaType>();
-            }
-            System.Collections.Generic.List<MashupActionReplaceValueCriteriaType> a_1_0 = o.Criteria;
-            // The flag array is indexed by member slot: 0 is PropertyBag, and the others are the
-            // attributes below. Its length must exceed the highest slot tested, which here is 9.
-            bool[] paramsRead = new bool[10];
-            while (this.Reader.MoveToNextAttribute()) {
-                // The paramsRead flag makes each attribute count once. If the same attribute
-                // appears again, it fails this test, falls through to UnknownNode, and leaves the
-                // first value in place.
-                if (((paramsRead[1] == false)
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)))
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.id = this.Reader.Value;
+            if (o.Criteria == null) o.Criteria = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupActionReplaceValueCriteriaType>();
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupActionReplaceValueCriteriaType> a_2_0 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupActionReplaceValueCriteriaType>)(o.Criteria));
+            bool[] paramsRead = new bool[11];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((paramsRead[2] == false)
-                                && ((object)(this.Reader.LocalName) == (object)(this.id698_name)))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                        o.name = this.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (((paramsRead[3] == false)
-                                    && ((object)(this.Reader.LocalName) == (object)(this.id1764_targetPlug)))
-                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                            o.targetPlug = this.Reader.Value;
-                            paramsRead[3] = true;
-                        }
-                        else {
-                            if (((paramsRead[5] == false)
-                                        && ((object)(this.Reader.LocalName) == (object)(this.id1793_source)))
-                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                                o.source = this.Reader.Value;
-                                paramsRead[5] = true;
-                            }
-                            else {
-                                if (((paramsRead[6] == false)
-                                            && ((object)(this.Reader.LocalName) == (object)(this.id910_path)))
-                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                                    o.path = this.Reader.Value;
-                                    paramsRead[6] = true;
-                                }
-                                else {
-                                    if (((paramsRead[7] == false)
-                                                && ((object)(this.Reader.LocalName) == (object)(this.id722_value)))
-                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                                        o.value = this.Reader.Value;
-                                        paramsRead[7] = true;
-                                    }
-                                    else {
-                                        if (((paramsRead[8] == false)
-                                                    && ((object)(this.Reader.LocalName) == (object)(this.id1795_valueType)))
-                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                                            // Enum-typed attributes go through a parser that
-                                            // throws on text it does not recognize, so one bad
-                                            // value aborts the whole read.
-                                            o.valueType = this.Read1_MashupActionValueType(this.Reader.Value);
-                                            paramsRead[8] = true;
-                                        }
-                                        else {
-                                            if (((paramsRead[9] == false)
-                                                        && ((object)(this.Reader.LocalName) == (object)(this.id1787_combine)))
-                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                                                o.combine = this.Read4_MashupActionCombineType(this.Reader.Value);
-                                                paramsRead[9] = true;
-                                            }
-                                            else {
-                                                // Namespace declarations are attributes at the
-                                                // reader level, so they are skipped here rather than
-                                                // reported as unknown.
-                                                if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                                                    this.UnknownNode(((object)(o)), ":id, :name, :targetPlug, :source, :path, :value, :valueType, :combine");
-                                                }
-                                            }
-                                        }
-                                    }
-                                }
-                            }
-                        }
-                    }
+                else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id698_name) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.name = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object)Reader.LocalName == (object)id1764_targetPlug) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.targetPlug = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[6] && ((object)Reader.LocalName == (object)id1793_source) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.source = Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else if (!paramsRead[7] && ((object)Reader.LocalName == (object)id910_path) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.path = Reader.Value;
+                    paramsRead[7] = true;
+                }
+                else if (!paramsRead[8] && ((object)Reader.LocalName == (object)id722_value) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    // The value is kept as raw text. Its interpretation depends on valueType,
+                    // which may appear before or after it, since attribute order is not
+                    // significant.
+                    o.value = Reader.Value;
+                    paramsRead[8] = true;
+                }
+                else if (!paramsRead[9] && ((object)Reader.LocalName == (object)id1795_valueType) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.valueType = Read1_MashupActionValueType(Reader.Value);
+                    paramsRead[9] = true;
+                }
+                else if (!paramsRead[10] && ((object)Reader.LocalName == (object)id1787_combine) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    // The combine attribute is parsed as an enumeration. An unrecognized value
+                    // throws rather than falling back to a default.
+                    o.combine = Read4_MashupActionCombineType(Reader.Value);
+                    paramsRead[10] = true;
+                }
+                else if (!base.IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode(((object)(o)), @":id, :isOrphan, :name, :targetPlug, :source, :path, :value, :valueType, :combine");
                 }
             }
-            // The attribute loop leaves the reader on the last attribute. It must return to the
-            // element before IsEmptyElement and ReadStartElement will act on the element itself.
-            this.Reader.MoveToElement();
-            // A self-closing element carries no PropertyBag and no Criteria, so the object is
-            // returned with an empty Criteria list. Skip moves past the element so the caller
-            // resumes at the next sibling.
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
+            Reader.MoveToElement();
+            // An empty replace-value element returns with an empty Criteria list.
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
             int whileIterations0 = 0;
-            int readerCount0 = this.ReaderCount;
-            // The loop ends at this element's end tag, or at None if the input runs out. When it
-            // stops at None, ReadEndElement below is the step that meets the missing end tag.
-            while ((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement)
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None)) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    // Slot 0 tracks PropertyBag. A second PropertyBag element fails this test and
-                    // is reported through UnknownNode instead of replacing the first.
-                    if (((paramsRead[0] == false)
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
-                        // Arguments (false, true): nil is not accepted for PropertyBag, and its
-                        // xsi:type is checked.
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+            int readerCount0 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag) && ((object)Reader.NamespaceURI == (object)id743_Item)) {
+                        o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
+                    else if (((object)Reader.LocalName == (object)id1788_Criteria) && ((object)Reader.NamespaceURI == (object)id1697_Item)) {
+                        if (a_2_0 == null) Reader.Skip();
+                        else a_2_0.Add(Read3_Item(false, true));
+                    }
                     else {
-                        // Criteria has no flag because it may repeat. Each occurrence is appended,
-                        // so list order follows document order.
-                        if (((object)(this.Reader.LocalName) == (object)(this.id1788_Criteria))
-                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id1697_Item))) {
-                            if ((a_1_0 == null)) {
-                                this.Reader.Skip();
-                            }
-                            else {
-                                // Each Criteria entry is read without nil support. A nil-marked
-                                // Criteria is therefore read as an ordinary entry rather than
-                                // added as null.
-                                a_1_0.Add(this.Read3_Item(false, true));
-                            }
-                        }
-                        else {
-                            this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Criteria");
-                        }
+                        UnknownNode(((object)(o)), @"http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag, http://schemas.example/a1s/cd/oberon/uxmashup-1.0:Criteria");
                     }
                 }
                 else {
-                    // Any non-element node inside the body, such as text, is reported here. The
-                    // MoveToContent below then steps over whitespace and comments.
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Criteria");
+                    UnknownNode(((object)(o)), @"http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag, http://schemas.example/a1s/cd/oberon/uxmashup-1.0:Criteria");
                 }
-                this.Reader.MoveToContent();
-                // CheckReaderCount compares the reader position with its value from the previous
-                // pass. It stops a loop in which no branch advanced the reader.
-                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            // Consumes this element's end tag, so the caller continues at the following sibling.
-            this.ReadEndElement();
+            ReadEndElement();
             return o;
         }
         
@@ -196,111 +108,79 @@ namespace FENVETIX.LS.UI.Core.Model {
             if (isNullable) {
                 isNull = this.ReadNull();
             }
-            if (checkType) {
-                if (((xsiType == null)
-                            == false)) {
-                    // A criterion accepts only its own xsi:type in the action namespace. Any other
-                    // declared type throws, even one from a related model type.
-                    if (((object)(xsiType.Name) != (object)(this.id38_Item))
-                                || ((object)(xsiType.Namespace) != (object)(this.id1697_Item))) {
-                        throw this.CreateUnknownTypeException(xsiType);
-                    }
-                }
+            if (((checkType && (xsiType != null)) 
+                        && (((object)(xsiType.Name) != (object)(this.id37_Item)) 
+                        || ((object)(xsiType.Namespace) != (object)(this.id1697_Item))))) {
+                throw this.CreateUnknownTypeException(xsiType);
             }
             if (isNull) {
                 return null;
             }
             FENVETIX.LS.UI.Core.Model.MashupActionReplaceValueCriteriaType o = new FENVETIX.LS.UI.Core.Model.MashupActionReplaceValueCriteriaType();
-            // Slot 0 is PropertyBag and slots 1 to 6 are the attributes, so the array needs 7
-            // entries.
-            bool[] paramsRead = new bool[7];
+            // Eight slots are used: 0 for PropertyBag, and 1 to 7 for the attributes in the order
+            // they are checked.
+            bool[] paramsRead = new bool[8];
             while (this.Reader.MoveToNextAttribute()) {
-                if (((paramsRead[1] == false)
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)))
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
                     o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((paramsRead[2] == false)
-                                && ((object)(this.Reader.LocalName) == (object)(this.id698_name)))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                        o.name = this.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (((paramsRead[3] == false)
-                                    && ((object)(this.Reader.LocalName) == (object)(this.id910_path)))
-                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                            o.path = this.Reader.Value;
-                            paramsRead[3] = true;
-                        }
-                        else {
-                            if (((paramsRead[4] == false)
-                                        && ((object)(this.Reader.LocalName) == (object)(this.id722_value)))
-                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                                o.value = this.Reader.Value;
-                                paramsRead[4] = true;
-                            }
-                            else {
-                                if (((paramsRead[5] == false)
-                                            && ((object)(this.Reader.LocalName) == (object)(this.id1795_valueType)))
-                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                                    o.valueType = this.Read1_MashupActionValueType(this.Reader.Value);
-                                    paramsRead[5] = true;
-                                }
-                                else {
-                                    if (((paramsRead[6] == false)
-                                                && ((object)(this.Reader.LocalName) == (object)(this.id1313_option)))
-                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                                        // The option attribute is parsed by its own enum reader.
-                                        // Unrecognized text throws rather than falling back to a
-                                        // default.
-                                        o.option = this.Read2_MashupActionFilterOptionType(this.Reader.Value);
-                                        paramsRead[6] = true;
-                                    }
-                                    else {
-                                        if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                                            this.UnknownNode(((object)(o)), ":id, :name, :path, :value, :valueType, :option");
-                                        }
-                                    }
-                                }
-                            }
-                        }
-                    }
+                else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id698_name)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.name = this.Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(this.id910_path)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.path = this.Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object)(this.Reader.LocalName) == (object)(this.id722_value)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.value = this.Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object)(this.Reader.LocalName) == (object)(this.id1795_valueType)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.valueType = this.Read1_MashupActionValueType(this.Reader.Value);
+                    paramsRead[6] = true;
+                }
+                else if (!paramsRead[7] && ((object)(this.Reader.LocalName) == (object)(this.id1313_option)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // The option text must be one of the filter-option names, matched exactly, or
+                    // the read throws.
+                    o.option = this.Read2_MashupActionFilterOptionType(this.Reader.Value);
+                    paramsRead[7] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    UnknownNode(((object)(o)), ":id, :isOrphan, :name, :path, :value, :valueType, :option");
                 }
             }
             this.Reader.MoveToElement();
-            // An empty criterion element returns with only its attributes set and a null
-            // PropertyBag.
             if (this.Reader.IsEmptyElement) {
                 this.Reader.Skip();
                 return o;
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations1 = 0;
-            int readerCount1 = this.ReaderCount;
-            while ((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement)
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None)) {
+            int whileIterations0 = 0;
+            int readerCount0 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
                 if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead[0] == false)
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
+                    if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        // Only PropertyBag is valid as a child. Every other element, including
-                        // repeated PropertyBags, is reported.
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
                 this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations1, ref readerCount1);
+                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
             this.ReadEndElement();
             return o;
@@ -313,106 +193,92 @@ namespace FENVETIX.LS.UI.Core.Model {
         FENVETIX.LS.UI.Core.Model.MashupActionTypeMergeFeeds Read7_MashupActionTypeMergeFeeds(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
+            if (isNullable)
                 isNull = this.ReadNull();
+
+            if (checkType && xsiType != null)
+            {
+                if ((object)xsiType.Name != (object)id69_MashupActionTypeMergeFeeds || (object)xsiType.Namespace != (object)id1697_Item) throw this.CreateUnknownTypeException(xsiType);
             }
-            if (checkType) {
-                if (((xsiType == null)
-                            == false)) {
-                    if (((object)(xsiType.Name) != (object)(this.id69_MashupActionTypeMergeFeeds))
-                                || ((object)(xsiType.Namespace) != (object)(this.id1697_Item))) {
-                        throw this.CreateUnknownTypeException(xsiType);
-                    }
-                }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.MashupActionTypeMergeFeeds o = new global::FENVETIX.LS.UI.Core.Model.MashupActionTypeMergeFeeds();
+            if ((o.Feed == null))
+            {
+                o.Feed = new System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionFeedType>();
             }
-            if (isNull) {
-                return null;
-            }
-            FENVETIX.LS.UI.Core.Model.MashupActionTypeMergeFeeds o = new FENVETIX.LS.UI.Core.Model.MashupActionTypeMergeFeeds();
-            // Creating the list up front means a merge action with no Feed elements yields an
-            // empty list, not null.
-            if ((o.Feed == null)) {
-                o.Feed = new System.Collections.Generic.List<MashupActionFeedType>();
-            }
-            System.Collections.Generic.List<MashupActionFeedType> a_1_0 = o.Feed;
-            // Slot 0 is PropertyBag and slots 1 to 3 are id, name and targetPlug, so the array has
-            // 5 entries. Slot 4 is never set.
-            bool[] paramsRead = new bool[5];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((paramsRead[1] == false)
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)))
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.id = this.Reader.Value;
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionFeedType> feedList = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionFeedType>)o.Feed;
+            System.Boolean[] paramsRead = new System.Boolean[6];
+            while (Reader.MoveToNextAttribute())
+            {
+                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((paramsRead[2] == false)
-                                && ((object)(this.Reader.LocalName) == (object)(this.id698_name)))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                        o.name = this.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (((paramsRead[3] == false)
-                                    && ((object)(this.Reader.LocalName) == (object)(this.id1764_targetPlug)))
-                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                            o.targetPlug = this.Reader.Value;
-                            paramsRead[3] = true;
-                        }
-                        else {
-                            if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                                this.UnknownNode(((object)(o)), ":id, :name, :targetPlug");
-                            }
-                        }
-                    }
+                else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id698_name && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.name = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object)Reader.LocalName == (object)id1764_targetPlug && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.targetPlug = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name))
+                {
+                    UnknownNode((object)o, ":id, :isOrphan, :name, :targetPlug");
                 }
             }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement)
+            {
+                Reader.Skip();
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations2 = 0;
-            int readerCount2 = this.ReaderCount;
-            while ((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement)
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None)) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead[0] == false)
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations7 = 0;
+            int readerCount7 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element)
+                {
+                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag && (object)Reader.NamespaceURI == (object)id743_Item))
+                    {
+                        o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else {
-                        // Feed elements are matched in the action namespace, while PropertyBag
-                        // uses a different namespace. A Feed in any other namespace is reported as
-                        // unknown.
-                        if (((object)(this.Reader.LocalName) == (object)(this.id1805_Feed))
-                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id1697_Item))) {
-                            if ((a_1_0 == null)) {
-                                this.Reader.Skip();
-                            }
-                            else {
-                                // Each Feed is read as a full element with a type check. Its end
-                                // tag is consumed inside that call, so this loop continues at the
-                                // next sibling.
-                                a_1_0.Add(this.Read6_MashupActionFeedType(false, true));
-                            }
+                    else if (((object)Reader.LocalName == (object)id1805_Feed && (object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
+                        if ((feedList == null))
+                        {
+                            Reader.Skip();
                         }
-                        else {
-                            this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Feed");
+                        else
+                        {
+                            feedList.Add(Read6_MashupActionFeedType(false, true));
                         }
                     }
+                    else
+                    {
+                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Feed");
+                    }
                 }
-                else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Feed");
+                else
+                {
+                    UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Feed");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations2, ref readerCount2);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations7, ref readerCount7);
             }
-            this.ReadEndElement();
+            ReadEndElement();
             return o;
         }
         
@@ -422,75 +288,73 @@ namespace FENVETIX.LS.UI.Core.Model {
         FENVETIX.LS.UI.Core.Model.MashupActionFeedType Read6_MashupActionFeedType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
+            if (isNullable)
                 isNull = this.ReadNull();
+
+            if (checkType && xsiType != null)
+            {
+                if ((object)xsiType.Name != (object)id64_MashupActionFeedType || (object)xsiType.Namespace != (object)id1697_Item) throw this.CreateUnknownTypeException(xsiType);
             }
-            if (checkType) {
-                if (((xsiType == null)
-                            == false)) {
-                    if (((object)(xsiType.Name) != (object)(this.id64_MashupActionFeedType))
-                                || ((object)(xsiType.Namespace) != (object)(this.id1697_Item))) {
-                        throw this.CreateUnknownTypeException(xsiType);
-                    }
-                }
-            }
-            if (isNull) {
-                return null;
-            }
-            FENVETIX.LS.UI.Core.Model.MashupActionFeedType o = new FENVETIX.LS.UI.Core.Model.MashupActionFeedType();
-            // Three slots: 0 is PropertyBag, 1 is id and 2 is sourceFeed.
-            bool[] paramsRead = new bool[3];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((paramsRead[1] == false)
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)))
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.id = this.Reader.Value;
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.MashupActionFeedType o = new global::FENVETIX.LS.UI.Core.Model.MashupActionFeedType();
+            System.Boolean[] paramsRead = new System.Boolean[4];
+            while (Reader.MoveToNextAttribute())
+            {
+                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((paramsRead[2] == false)
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1785_sourceFeed)))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                        o.sourceFeed = this.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                            this.UnknownNode(((object)(o)), ":id, :sourceFeed");
-                        }
-                    }
+                else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id1785_sourceFeed && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    // sourceFeed is taken as raw text. Whether it points at an existing feed is
+                    // not checked here.
+                    o.sourceFeed = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name))
+                {
+                    UnknownNode((object)o, ":id, :isOrphan, :sourceFeed");
                 }
             }
-            this.Reader.MoveToElement();
-            // A self-closing Feed keeps only its attributes.
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement)
+            {
+                Reader.Skip();
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations3 = 0;
-            int readerCount3 = this.ReaderCount;
-            while ((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement)
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None)) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead[0] == false)
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations6 = 0;
+            int readerCount6 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element)
+                {
+                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag && (object)Reader.NamespaceURI == (object)id743_Item))
+                    {
+                        o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else {
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    else
+                    {
+                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
-                else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                else
+                {
+                    UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations3, ref readerCount3);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations6, ref readerCount6);
             }
-            this.ReadEndElement();
+            ReadEndElement();
             return o;
         }
         
@@ -501,153 +365,101 @@ namespace FENVETIX.LS.UI.Core.Model {
         FENVETIX.LS.UI.Core.Model.MashupActionTypeReplaceText Read17_MashupActionTypeReplaceText(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = this.ReadNull();
-            }
+            if (isNullable) isNull = this.ReadNull();
             if (checkType) {
-                if (((xsiType == null)
-                            == false)) {
-                    if (((object)(xsiType.Name) != (object)(this.id52_MashupActionTypeReplaceText))
-                                || ((object)(xsiType.Namespace) != (object)(this.id1697_Item))) {
-                        throw this.CreateUnknownTypeException(xsiType);
-                    }
-                }
+            // Only the replace-text type is accepted when xsi:type is given.
+            if (((object)(xsiType) != null) && (((object)(xsiType.Name) != (object)this.id52_MashupActionTypeReplaceText) || ((object)(xsiType.Namespace) != (object)this.id1697_Item))) throw this.CreateUnknownTypeException(xsiType);
             }
-            if (isNull) {
-                return null;
-            }
+			if (isNull) return null;
             FENVETIX.LS.UI.Core.Model.MashupActionTypeReplaceText o = new FENVETIX.LS.UI.Core.Model.MashupActionTypeReplaceText();
-            // Slots run from 0 (PropertyBag) to 11 (option), so the array needs 12 entries.
-            bool[] paramsRead = new bool[12];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((paramsRead[1] == false)
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)))
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.id = this.Reader.Value;
+            // This action has no Criteria list, so the only child element it accepts is
+            // PropertyBag. Any Criteria element here is reported as unknown.
+            bool[] paramsRead = new bool[13];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((paramsRead[2] == false)
-                                && ((object)(this.Reader.LocalName) == (object)(this.id698_name)))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                        o.name = this.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (((paramsRead[3] == false)
-                                    && ((object)(this.Reader.LocalName) == (object)(this.id1764_targetPlug)))
-                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                            o.targetPlug = this.Reader.Value;
-                            paramsRead[3] = true;
-                        }
-                        else {
-                            if (((paramsRead[4] == false)
-                                        && ((object)(this.Reader.LocalName) == (object)(this.id1793_source)))
-                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                                o.source = this.Reader.Value;
-                                paramsRead[4] = true;
-                            }
-                            else {
-                                if (((paramsRead[5] == false)
-                                            && ((object)(this.Reader.LocalName) == (object)(this.id1798_sourcePath)))
-                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                                    o.sourcePath = this.Reader.Value;
-                                    paramsRead[5] = true;
-                                }
-                                else {
-                                    if (((paramsRead[6] == false)
-                                                && ((object)(this.Reader.LocalName) == (object)(this.id1806_searchText)))
-                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                                        o.searchText = this.Reader.Value;
-                                        paramsRead[6] = true;
-                                    }
-                                    else {
-                                        if (((paramsRead[7] == false)
-                                                    && ((object)(this.Reader.LocalName) == (object)(this.id1807_searchTextType)))
-                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                                            // searchTextType and replacementTextType share the
-                                            // value-type parser, so they accept the same set of
-                                            // names.
-                                            o.searchTextType = this.Read1_MashupActionValueType(this.Reader.Value);
-                                            paramsRead[7] = true;
-                                        }
-                                        else {
-                                            if (((paramsRead[8] == false)
-                                                        && ((object)(this.Reader.LocalName) == (object)(this.id1808_replacementText)))
-                                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                                                o.replacementText = this.Reader.Value;
-                                                paramsRead[8] = true;
-                                            }
-                                            else {
-                                                if (((paramsRead[9] == false)
-                                                            && ((object)(this.Reader.LocalName) == (object)(this.id1809_replacementTextType)))
-                                                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                                                    o.replacementTextType = this.Read1_MashupActionValueType(this.Reader.Value);
-                                                    paramsRead[9] = true;
-                                                }
-                                                else {
-                                                    if (((paramsRead[10] == false)
-                                                                && ((object)(this.Reader.LocalName) == (object)(this.id1796_targetPath)))
-                                                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                                                        o.targetPath = this.Reader.Value;
-                                                        paramsRead[10] = true;
-                                                    }
-                                                    else {
-                                                        if (((paramsRead[11] == false)
-                                                                    && ((object)(this.Reader.LocalName) == (object)(this.id1313_option)))
-                                                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                                                            // option uses the replace-option parser, which
-                                                            // accepts only FirstHit, LastHit and All.
-                                                            o.option = this.Read16_MashupActionReplaceOptionType(this.Reader.Value);
-                                                            paramsRead[11] = true;
-                                                        }
-                                                        else {
-                                                            if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                                                                this.UnknownNode(((object)(o)), ":id, :name, :targetPlug, :source, :sourcePath, :searchText, :searchTextType, :replacementText, :replacementTextType, :targetPath, :option");
-                                                            }
-                                                        }
-                                                    }
-                                                }
-                                            }
-                                        }
-                                    }
-                                }
-                            }
-                        }
-                    }
+                else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id698_name) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.name = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object)Reader.LocalName == (object)id1764_targetPlug) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.targetPlug = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object)Reader.LocalName == (object)id1793_source) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.source = Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object)Reader.LocalName == (object)id1798_sourcePath) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.sourcePath = Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else if (!paramsRead[7] && ((object)Reader.LocalName == (object)id1806_searchText) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.searchText = Reader.Value;
+                    paramsRead[7] = true;
+                }
+                else if (!paramsRead[8] && ((object)Reader.LocalName == (object)id1807_searchTextType) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    // The search text and replacement text types are both parsed as enumerations.
+                    // An unknown name in either one fails the whole action.
+                    o.searchTextType = Read1_MashupActionValueType(Reader.Value);
+                    paramsRead[8] = true;
+                }
+                else if (!paramsRead[9] && ((object)Reader.LocalName == (object)id1808_replacementText) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.replacementText = Reader.Value;
+                    paramsRead[9] = true;
+                }
+                else if (!paramsRead[10] && ((object)Reader.LocalName == (object)id1809_replacementTextType) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.replacementTextType = Read1_MashupActionValueType(Reader.Value);
+                    paramsRead[10] = true;
+                }
+                else if (!paramsRead[11] && ((object)Reader.LocalName == (object)id1796_targetPath) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.targetPath = Reader.Value;
+                    paramsRead[11] = true;
+                }
+                else if (!paramsRead[12] && ((object)Reader.LocalName == (object)id1313_option) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    // The option must be FirstHit, LastHit or All, matched exactly and
+                    // case-sensitively. Anything else throws.
+                    o.option = Read16_MashupActionReplaceOptionType(Reader.Value);
+                    paramsRead[12] = true;
+                }
+                else if (!base.IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode(((object)(o)), @":id, :isOrphan, :name, :targetPlug, :source, :sourcePath, :searchText, :searchTextType, :replacementText, :replacementTextType, :targetPath, :option");
                 }
             }
-            this.Reader.MoveToElement();
-            // An empty element returns the action with whichever attributes were present. Unset
-            // enum attributes keep the constructor's defaults.
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations4 = 0;
-            int readerCount4 = this.ReaderCount;
-            while ((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement)
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None)) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead[0] == false)
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations0 = 0;
+            int readerCount0 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag) && ((object)Reader.NamespaceURI == (object)id743_Item)) {
+                        o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        // A Criteria child is not recognized for this type and ends up here.
+                        UnknownNode(((object)(o)), @"http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode(((object)(o)), @"http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations4, ref readerCount4);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            this.ReadEndElement();
+            ReadEndElement();
             return o;
         }
         
@@ -793,88 +605,67 @@ namespace FENVETIX.LS.UI.Core.Model {
             if (isNullable) {
                 isNull = this.ReadNull();
             }
-            if (checkType) {
-                if (((xsiType == null)
-                            == false)) {
-                    // Only the rename-criteria type name is accepted here. Any other declared
-                    // xsi:type throws.
-                    if (((object)(xsiType.Name) != (object)(this.id40_Item))
-                                || ((object)(xsiType.Namespace) != (object)(this.id1697_Item))) {
-                        throw this.CreateUnknownTypeException(xsiType);
-                    }
-                }
+            if (((checkType && (xsiType != null)) 
+                        && (((object)(xsiType.Name) != (object)(this.id40_Item)) 
+                        || ((object)(xsiType.Namespace) != (object)(this.id1697_Item))))) {
+                throw this.CreateUnknownTypeException(xsiType);
             }
             if (isNull) {
                 return null;
             }
             FENVETIX.LS.UI.Core.Model.MashupActionRenameFieldCriteriaType o = new FENVETIX.LS.UI.Core.Model.MashupActionRenameFieldCriteriaType();
-            // Slots 0 to 4 cover PropertyBag, id, name, path and header.
-            bool[] paramsRead = new bool[5];
+            bool[] paramsRead = new bool[6];
             while (this.Reader.MoveToNextAttribute()) {
-                if (((paramsRead[1] == false)
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)))
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
                     o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((paramsRead[2] == false)
-                                && ((object)(this.Reader.LocalName) == (object)(this.id698_name)))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                        o.name = this.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (((paramsRead[3] == false)
-                                    && ((object)(this.Reader.LocalName) == (object)(this.id910_path)))
-                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                            o.path = this.Reader.Value;
-                            paramsRead[3] = true;
-                        }
-                        else {
-                            if (((paramsRead[4] == false)
-                                        && ((object)(this.Reader.LocalName) == (object)(this.id1794_header)))
-                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                                o.header = this.Reader.Value;
-                                paramsRead[4] = true;
-                            }
-                            else {
-                                if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                                    this.UnknownNode(((object)(o)), ":id, :name, :path, :header");
-                                }
-                            }
-                        }
-                    }
+                else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id698_name)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.name = this.Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(this.id910_path)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.path = this.Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object)(this.Reader.LocalName) == (object)(this.id1794_header)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.header = this.Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    UnknownNode(((object)(o)), ":id, :isOrphan, :name, :path, :header");
                 }
             }
             this.Reader.MoveToElement();
-            // A self-closing criterion keeps only its attributes.
             if (this.Reader.IsEmptyElement) {
                 this.Reader.Skip();
                 return o;
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations6 = 0;
-            int readerCount6 = this.ReaderCount;
-            while ((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement)
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None)) {
+            int whileIterations0 = 0;
+            int readerCount0 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
                 if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead[0] == false)
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
+                    if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
                 this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations6, ref readerCount6);
+                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
             this.ReadEndElement();
             return o;
@@ -886,95 +677,135 @@ namespace FENVETIX.LS.UI.Core.Model {
         FENVETIX.LS.UI.Core.Model.MashupActionTypeOpenLink Read36_MashupActionTypeOpenLink(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
+            if (isNullable)
                 isNull = this.ReadNull();
+
+            if (checkType && xsiType != null)
+            {
+                if ((object)xsiType.Name != (object)id70_MashupActionTypeOpenLink || (object)xsiType.Namespace != (object)id1697_Item) throw this.CreateUnknownTypeException(xsiType);
             }
-            if (checkType) {
-                if (((xsiType == null)
-                            == false)) {
-                    if (((object)(xsiType.Name) != (object)(this.id70_MashupActionTypeOpenLink))
-                                || ((object)(xsiType.Namespace) != (object)(this.id1697_Item))) {
-                        throw this.CreateUnknownTypeException(xsiType);
-                    }
-                }
-            }
-            if (isNull) {
-                return null;
-            }
-            FENVETIX.LS.UI.Core.Model.MashupActionTypeOpenLink o = new FENVETIX.LS.UI.Core.Model.MashupActionTypeOpenLink();
-            // Slots 0 to 4 cover PropertyBag, id, name, targetPlug and sourceLink.
-            bool[] paramsRead = new bool[5];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((paramsRead[1] == false)
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)))
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.id = this.Reader.Value;
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.MashupActionTypeOpenLink o = new global::FENVETIX.LS.UI.Core.Model.MashupActionTypeOpenLink();
+            // Slot 0 is PropertyBag and slots 1 to 13 follow the attribute order below. The array
+            // size must grow whenever an attribute is added.
+            System.Boolean[] paramsRead = new System.Boolean[14];
+            while (Reader.MoveToNextAttribute())
+            {
+                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (((paramsRead[2] == false)
-                                && ((object)(this.Reader.LocalName) == (object)(this.id698_name)))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                        o.name = this.Reader.Value;
-                        paramsRead[2] = true;
-                    }
-                    else {
-                        if (((paramsRead[3] == false)
-                                    && ((object)(this.Reader.LocalName) == (object)(this.id1764_targetPlug)))
-                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                            o.targetPlug = this.Reader.Value;
-                            paramsRead[3] = true;
-                        }
-                        else {
-                            if (((paramsRead[4] == false)
-                                        && ((object)(this.Reader.LocalName) == (object)(this.id1810_sourceLink)))
-                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                                // sourceLink is stored as raw text. It is not parsed or checked
-                                // here.
-                                o.sourceLink = this.Reader.Value;
-                                paramsRead[4] = true;
-                            }
-                            else {
-                                if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                                    this.UnknownNode(((object)(o)), ":id, :name, :targetPlug, :sourceLink");
-                                }
-                            }
-                        }
-                    }
+                else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id698_name && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.name = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object)Reader.LocalName == (object)id1764_targetPlug && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.targetPlug = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object)Reader.LocalName == (object)id1810_sourceLink && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.sourceLink = Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object)Reader.LocalName == (object)id692_height && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    // height and width stay strings. CollapseWhitespace trims the value and folds
+                    // runs of whitespace into single spaces, so "  300 px " becomes "300 px". No
+                    // numeric check is made.
+                    o.height = CollapseWhitespace(Reader.Value);
+                    paramsRead[6] = true;
+                }
+                else if (!paramsRead[7] && ((object)Reader.LocalName == (object)id691_width && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.width = CollapseWhitespace(Reader.Value);
+                    paramsRead[7] = true;
+                }
+                else if (!paramsRead[8] && ((object)Reader.LocalName == (object)id3977_resizable && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    // Each window flag has its own Specified field. An absent attribute leaves the
+                    // flag false with Specified false, which callers can treat as "use the
+                    // default" rather than "off".
+                    o.resizable = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.resizableSpecified = true;
+                    paramsRead[8] = true;
+                }
+                else if (!paramsRead[9] && ((object)Reader.LocalName == (object)id3978_menubar && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.menubar = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.menubarSpecified = true;
+                    paramsRead[9] = true;
+                }
+                else if (!paramsRead[10] && ((object)Reader.LocalName == (object)id3979_toolbar && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.toolbar = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.toolbarSpecified = true;
+                    paramsRead[10] = true;
+                }
+                else if (!paramsRead[11] && ((object)Reader.LocalName == (object)id705_location && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.location = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.locationSpecified = true;
+                    paramsRead[11] = true;
+                }
+                else if (!paramsRead[12] && ((object)Reader.LocalName == (object)id3980_status && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.status = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.statusSpecified = true;
+                    paramsRead[12] = true;
+                }
+                else if (!paramsRead[13] && ((object)Reader.LocalName == (object)id3981_scrollbars && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.scrollbars = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.scrollbarsSpecified = true;
+                    paramsRead[13] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name))
+                {
+                    UnknownNode((object)o, ":id, :isOrphan, :name, :targetPlug, :sourceLink, :height, :width, :resizable, :menubar, :toolbar, :location, :status, :scrollbars");
                 }
             }
-            this.Reader.MoveToElement();
-            // An empty element returns with a null PropertyBag.
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement)
+            {
+                Reader.Skip();
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations7 = 0;
-            int readerCount7 = this.ReaderCount;
-            while ((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement)
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None)) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((paramsRead[0] == false)
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations8 = 0;
+            int readerCount8 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element)
+                {
+                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag && (object)Reader.NamespaceURI == (object)id743_Item))
+                    {
+                        o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else {
-                        // Only one PropertyBag is accepted. Any other child element is reported
-                        // and skipped through UnknownNode.
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    else
+                    {
+                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
-                else {
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                else
+                {
+                    UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations7, ref readerCount7);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations8, ref readerCount8);
             }
-            this.ReadEndElement();
+            ReadEndElement();
             return o;
         }
     }

@@ -314,65 +314,88 @@ namespace FENVETIX.LS.UI.Core.Model {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
             if (isNullable) {
-                isNull = base.ReadNull();
+                isNull = this.ReadNull();
             }
             if (checkType) {
-                if ((object)(xsiType) != null) {
-                    if (((object)(xsiType.Name) != (object)(this.id83_MashupDataStructureType)) || ((object)(xsiType.Namespace) != (object)(this.id1697_Item))) {
-                        throw base.CreateUnknownTypeException(xsiType);
+                if (((xsiType == null) 
+                            == false)) {
+                    if (((object)(xsiType.Name) != (object)(this.id83_MashupDataStructureType)) 
+                                || ((object)(xsiType.Namespace) != (object)(this.id1697_Item))) {
+                        throw this.CreateUnknownTypeException(xsiType);
                     }
                 }
             }
             if (isNull) {
                 return null;
             }
-            FENVETIX.LS.UI.Core.Model.MashupDataStructureType o = new FENVETIX.LS.UI.Core.Model.MashupDataStructureType();
-            // Slot 0 tracks the PropertyBag child and slots 1 to 3 track the attributes.
-            bool[] paramsRead = new bool[4];
-            while (base.Reader.MoveToNextAttribute()) {
-                if ((!paramsRead[1] && ((object)(base.Reader.LocalName) == (object)(this.id681_id) && (object)(base.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.id = base.Reader.Value;
+            MashupDataStructureType o = new MashupDataStructureType();
+            // Slot 0 is PropertyBag and slots 1 to 4 are id, isOrphan, name and bind; bind is kept
+            // as raw text and is not parsed.
+            bool[] paramsRead = new bool[5];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id) 
+                            && (((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)) 
+                            == true))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if ((!paramsRead[2] && ((object)(base.Reader.LocalName) == (object)(this.id698_name) && (object)(base.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.name = base.Reader.Value;
+                else if (!paramsRead[2] 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan) 
+                            && (((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)) 
+                            == true))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if ((!paramsRead[3] && ((object)(base.Reader.LocalName) == (object)(this.id964_bind) && (object)(base.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
-                    o.bind = base.Reader.Value;
+                else if (!paramsRead[3] 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id698_name) 
+                            && (((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)) 
+                            == true))) {
+                    o.name = this.Reader.Value;
                     paramsRead[3] = true;
                 }
-                else if (!(base.IsXmlnsAttribute(base.Reader.Name))) {
-                    base.UnknownNode(((object)(o)), ":id, :name, :bind");
+                else if (!paramsRead[4] 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id964_bind) 
+                            && (((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)) 
+                            == true))) {
+                    o.bind = this.Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (((this.IsXmlnsAttribute(this.Reader.Name) == false) 
+                            == true)) {
+                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :name, :bind");
                 }
             }
-            base.Reader.MoveToElement();
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
                 return o;
             }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations5 = 0;
-            int readerCount5 = base.ReaderCount;
-            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if ((!paramsRead[0] && ((object)(base.Reader.LocalName) == (object)(this.id742_PropertyBag) && (object)(base.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations4 = 0;
+            int readerCount4 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && ((this.Reader.NodeType != System.Xml.XmlNodeType.None) == true))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (!paramsRead[0] 
+                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
                     else {
-                        base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations5, ref readerCount5);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations4, ref readerCount4);
             }
-            base.ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
         
@@ -490,65 +513,65 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// elements.
         /// </summary>
         private MashupRequestTypeBodyTemplate Read211_MashupRequestTypeBodyTemplate(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
-            bool isNull = false;
-            if (isNullable) {
-                isNull = base.ReadNull();
+        System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+        bool isNull = false;
+        if (isNullable) isNull = this.ReadNull();
+        if (checkType) {
+            if (((object)(xsiType) == null)) {
             }
-            if (checkType) {
-                if ((object)(xsiType) != null) {
-                    // The expected type name here is compared against id2_Item, the same field
-                    // used as the attribute namespace elsewhere.
-                    if (((object)(xsiType.Name) != (object)(this.id2_Item)) || ((object)(xsiType.Namespace) != (object)(this.id1697_Item))) {
-                        throw base.CreateUnknownTypeException(xsiType);
-                    }
+            else {
+                if (((object)(xsiType.Name) != (object)this.id249_MashupRequestTypeBodyTemplate) || ((object)(xsiType.Namespace) != (object)this.id1697_Item)) {
+                    throw this.CreateUnknownTypeException(xsiType);
                 }
             }
-            if (isNull) {
-                return null;
+        }
+        if (isNull) return null;
+        // An empty element, or one with no text, leaves Value unset rather than setting it to an
+        // empty string.
+        MashupRequestTypeBodyTemplate o = new MashupRequestTypeBodyTemplate();
+        while (this.Reader.MoveToNextAttribute()) {
+            if (!IsXmlnsAttribute(this.Reader.Name)) {
+                this.UnknownNode(((object)(o)));
             }
-            FENVETIX.LS.UI.Core.Model.MashupRequestTypeBodyTemplate o = new FENVETIX.LS.UI.Core.Model.MashupRequestTypeBodyTemplate();
-            // Every non-namespace attribute is reported, because the template defines none.
-            while (base.Reader.MoveToNextAttribute()) {
-                if (!(base.IsXmlnsAttribute(base.Reader.Name))) {
-                    base.UnknownNode(((object)(o)));
-                }
-            }
-            base.Reader.MoveToElement();
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
-                return o;
-            }
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int whileIterations7 = 0;
-            int readerCount7 = base.ReaderCount;
-            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                // tmp15 is reset on each pass. ReadString therefore starts fresh on every text
-                // run, and o.Value keeps only the last run read.
-                string tmp15 = null;
-                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    base.UnknownNode(((object)(o)), "");
-                }
-                else if (((((base.Reader.NodeType == System.Xml.XmlNodeType.Text) 
-                            || (base.Reader.NodeType == System.Xml.XmlNodeType.CDATA)) 
-                            || (base.Reader.NodeType == System.Xml.XmlNodeType.Whitespace)) 
-                            || (base.Reader.NodeType == System.Xml.XmlNodeType.SignificantWhitespace))) {
-                    // The false argument asks ReadString not to trim, so leading and trailing
-                    // whitespace survive.
-                    tmp15 = base.ReadString(tmp15, false);
-                    o.Value = tmp15;
-                }
-                else {
-                    base.UnknownNode(((object)(o)), "");
-                }
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations7, ref readerCount7);
-            }
-            base.ReadEndElement();
+        }
+        this.Reader.MoveToElement();
+        if (this.Reader.IsEmptyElement) {
+            this.Reader.Skip();
             return o;
         }
+
+        this.Reader.ReadStartElement();
+        this.Reader.MoveToContent();
+        int whileIterations0 = 0;
+        int readerCount0 = this.ReaderCount;
+        while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+
+            // s2 is reset on each pass. ReadString joins only one contiguous run of text, CDATA
+            // and whitespace. If a comment splits the content into two runs, the second run
+            // overwrites Value. For example, "a<!--x-->b" ends with Value "b".
+            string s2 = null;
+            if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                // A child element is reported as unknown and does not become part of Value.
+                this.UnknownNode(((object)(o)), @"");
+            }
+            else {
+                // Whitespace nodes are included, so leading and trailing whitespace around the
+                // template is kept in Value.
+                if (((this.Reader.NodeType == System.Xml.XmlNodeType.Text) || (this.Reader.NodeType == System.Xml.XmlNodeType.CDATA)) || ((this.Reader.NodeType == System.Xml.XmlNodeType.Whitespace) || (this.Reader.NodeType == System.Xml.XmlNodeType.SignificantWhitespace))) {
+                    s2 = this.ReadString(s2, false);
+                    o.Value = s2;
+                }
+                else {
+                    this.UnknownNode(((object)(o)), @"");
+                }
+            }
+            this.Reader.MoveToContent();
+            this.CheckReaderCount(ref whileIterations0, ref readerCount0);
+        }
+
+        this.ReadEndElement();
+        return o;
+    }
         
         /// <summary>
         /// Reads a list parameter: the attributes id, name, lowerBound and upperBound, then

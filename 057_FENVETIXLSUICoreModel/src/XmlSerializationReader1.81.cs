@@ -345,100 +345,105 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// it follows the same nil, xsi:type and unknown-node rules as the other readers.
         /// </summary>
         private MashupEndpointType Read205_MashupEndpointType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
-            bool isNull = false;
+            System.Xml.XmlQualifiedName xsiType1000 = checkType ? this.GetXsiType() : null;
+            bool isNull1001 = false;
             if ((isNullable == true)) {
-                isNull = this.ReadNull();
+                isNull1001 = this.ReadNull();
             }
             if (((checkType == true) 
-                        && (xsiType != null))) {
-                if (((xsiType.Name != this.id247_MashupEndpointType) 
-                            || (xsiType.Namespace != this.id1697_Item))) {
-                    throw this.CreateUnknownTypeException(xsiType);
+                        && (xsiType1000 != null))) {
+                if (((xsiType1000.Name != this.id247_MashupEndpointType) 
+                            || (xsiType1000.Namespace != this.id1697_Item))) {
+                    throw this.CreateUnknownTypeException(xsiType1000);
                 }
             }
-            if ((isNull == true)) {
+            if ((isNull1001 == true)) {
                 return null;
             }
-            MashupEndpointType o = new MashupEndpointType();
-            // Index 0 is PropertyBag, and indices 1 to 4 are id, value, soapPort and
-            // soapOperation. A duplicate of any of them is reported as unknown.
-            bool[] paramsRead = new bool[5];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (((!paramsRead[1] 
-                            && (this.Reader.LocalName == this.id681_id)) 
-                            && (this.Reader.NamespaceURI == this.id2_Item))) {
-                    o.id = this.Reader.Value;
-                    paramsRead[1] = true;
+            MashupEndpointType o1003 = new MashupEndpointType();
+            // Indexes 1 to 5 are attributes and 0 is PropertyBag. Only one of each is accepted.
+            bool[] paramsRead1004 = new bool[6];
+            while (Reader.MoveToNextAttribute()) {
+                if (((paramsRead1004[1] == false) 
+                            && ((object)(Reader.LocalName) == (object)this.id681_id) 
+                            && (Reader.NamespaceURI == this.id2_Item))) {
+                    o1003.id = Reader.Value;
+                    paramsRead1004[1] = true;
                 }
                 else {
-                    if (((!paramsRead[2] 
-                                && (this.Reader.LocalName == this.id722_value)) 
-                                && (this.Reader.NamespaceURI == this.id2_Item))) {
-                        // Only value is whitespace-collapsed. CollapseWhitespace trims the ends
-                        // and reduces inner runs to one space, so " a  b " becomes "a b". soapPort
-                        // and soapOperation keep their text as written.
-                        o.value = base.CollapseWhitespace(this.Reader.Value);
-                        paramsRead[2] = true;
+                    if (((paramsRead1004[2] == false) 
+                                && ((object)(Reader.LocalName) == (object)this.id3001_isOrphan) 
+                                && (Reader.NamespaceURI == this.id2_Item))) {
+                        o1003.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                        o1003.isOrphanSpecified = true;
+                        paramsRead1004[2] = true;
                     }
                     else {
-                        if (((!paramsRead[3] 
-                                    && (this.Reader.LocalName == this.id1832_soapPort)) 
-                                    && (this.Reader.NamespaceURI == this.id2_Item))) {
-                            o.soapPort = this.Reader.Value;
-                            paramsRead[3] = true;
+                        if (((paramsRead1004[3] == false) 
+                                    && ((object)(Reader.LocalName) == (object)this.id722_value) 
+                                    && (Reader.NamespaceURI == this.id2_Item))) {
+                            // The endpoint value has its whitespace collapsed. For example, " a  b
+                            // " becomes "a b". The SOAP port and operation are kept exactly as
+                            // written.
+                            o1003.value = this.CollapseWhitespace(Reader.Value);
+                            paramsRead1004[3] = true;
                         }
                         else {
-                            if (((!paramsRead[4] 
-                                        && (this.Reader.LocalName == this.id1833_soapOperation)) 
-                                        && (this.Reader.NamespaceURI == this.id2_Item))) {
-                                o.soapOperation = this.Reader.Value;
-                                paramsRead[4] = true;
+                            if (((paramsRead1004[4] == false) 
+                                        && ((object)(Reader.LocalName) == (object)this.id1832_soapPort) 
+                                        && (Reader.NamespaceURI == this.id2_Item))) {
+                                o1003.soapPort = Reader.Value;
+                                paramsRead1004[4] = true;
                             }
                             else {
-                                if ((base.IsXmlnsAttribute(this.Reader.Name) == false)) {
-                                    base.UnknownNode(((object)(o)), ":id, :value, :soapPort, :soapOperation");
+                                if (((paramsRead1004[5] == false) 
+                                            && ((object)(Reader.LocalName) == (object)this.id1833_soapOperation) 
+                                            && (Reader.NamespaceURI == this.id2_Item))) {
+                                    o1003.soapOperation = Reader.Value;
+                                    paramsRead1004[5] = true;
+                                }
+                                else {
+                                    if ((this.IsXmlnsAttribute(Reader.Name) == false)) {
+                                        this.UnknownNode(((object)(o1003)), ":id, :isOrphan, :value, :soapPort, :soapOperation");
+                                    }
                                 }
                             }
                         }
                     }
                 }
             }
-            // The cursor returns to the element before the empty-element test and the read of the
-            // start tag.
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
+            Reader.MoveToElement();
+            if ((Reader.IsEmptyElement == true)) {
                 Reader.Skip();
-                return o;
+                return o1003;
             }
             Reader.ReadStartElement();
             Reader.MoveToContent();
-            int whileIterations9 = 0;
-            int readerCount9 = base.ReaderCount;
-            // Only a single PropertyBag is expected. A second one, or any other child, goes to
-            // UnknownNode.
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (((!paramsRead[0] 
-                                && (this.Reader.LocalName == this.id742_PropertyBag)) 
-                                && (this.Reader.NamespaceURI == this.id743_Item))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
+            int whileIterations1002 = 0;
+            int readerCount1002 = this.ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                // PropertyBag is the only child allowed. A second PropertyBag, or any other
+                // element, is reported as unknown.
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (((paramsRead1004[0] == false) 
+                                && ((object)(Reader.LocalName) == (object)this.id742_PropertyBag) 
+                                && (Reader.NamespaceURI == this.id743_Item))) {
+                        o1003.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead1004[0] = true;
                     }
                     else {
-                        base.UnknownNode(o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode(((object)(o1003)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    base.UnknownNode(o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode(((object)(o1003)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
                 Reader.MoveToContent();
-                // This guards against a pass that does not advance the reader.
-                base.CheckReaderCount(ref whileIterations9, ref readerCount9);
+                this.CheckReaderCount(ref whileIterations1002, ref readerCount1002);
             }
             ReadEndElement();
-            return o;
+            return o1003;
         }
         
         /// <summary>

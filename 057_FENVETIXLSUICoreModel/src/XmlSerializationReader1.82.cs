@@ -12,152 +12,142 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// is always read as the base type.
         /// </summary>
         private MashupBaseViewType Read242_MashupBaseViewType(bool isNullable, bool checkType) {
-            // The xsi:type is read before the nil check. A nil element with an unrecognised type
-            // still throws below instead of returning null.
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if (checkType) {
-            // All name checks compare by reference, not by text. The reader's LocalName and
-            // NamespaceURI must come from the same name table as the id fields. A string with the
-            // same text built some other way would not match and would be treated as unknown.
-            if ((((object)(xsiType) == null) 
-                        || (((object)(xsiType.Name) == (object)this.id213_MashupBaseViewType) 
-                        && ((object)(xsiType.Namespace) == (object)this.id1697_Item)))) {
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            else {
-                // Each derived view type is handed to its own reader with checkType false, so that
-                // reader does not read xsi:type a second time. isNullable is passed through, so
-                // the nil check happens exactly once, inside the derived reader.
-                if (((object)(xsiType.Name) == (object)this.id235_MashupMediaRssViewType) 
-                            && ((object)(xsiType.Namespace) == (object)this.id1697_Item)) {
-                    return this.Read241_MashupMediaRssViewType(isNullable, false);
+            // An xsi:type naming MashupBaseViewType itself, or no xsi:type at all, reads the base
+            // view type here.
+            if ((checkType && (!(xsiType == null)))) {
+                if ((((object)(xsiType.Name) != (object)(this.id213_MashupBaseViewType)) 
+                            || ((object)(xsiType.Namespace) != (object)(this.id1697_Item)))) {
+                    if ((((object)(xsiType.Name) == (object)(this.id235_MashupMediaRssViewType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read241_MashupMediaRssViewType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id232_MashupRssViewType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read225_MashupRssViewType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id231_MashupRealTimeRssViewType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read222_MashupRealTimeRssViewType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id214_MashupMapViewType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read240_MashupMapViewType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id229_MashupTreeViewType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read235_MashupTreeViewType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id228_MashupTableViewType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read234_MashupTableViewType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id226_MashupFormViewType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read233_MashupFormViewType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id222_MashupChartViewType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read229_MashupChartViewType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id230_MashupTextViewType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read236_MashupTextViewType(isNullable, false);
+                    }
+                    // View subtypes not listed above are rejected with an exception, even if they
+                    // exist in the model.
+                    throw this.CreateUnknownTypeException(xsiType);
                 }
-                if (((object)(xsiType.Name) == (object)this.id214_MashupMapViewType) 
-                            && ((object)(xsiType.Namespace) == (object)this.id1697_Item)) {
-                    return this.Read240_MashupMapViewType(isNullable, false);
-                }
-                if (((object)(xsiType.Name) == (object)this.id230_MashupTextViewType) 
-                            && ((object)(xsiType.Namespace) == (object)this.id1697_Item)) {
-                    return this.Read236_MashupTextViewType(isNullable, false);
-                }
-                if (((object)(xsiType.Name) == (object)this.id229_MashupTreeViewType) 
-                            && ((object)(xsiType.Namespace) == (object)this.id1697_Item)) {
-                    return this.Read235_MashupTreeViewType(isNullable, false);
-                }
-                if (((object)(xsiType.Name) == (object)this.id228_MashupTableViewType) 
-                            && ((object)(xsiType.Namespace) == (object)this.id1697_Item)) {
-                    return this.Read234_MashupTableViewType(isNullable, false);
-                }
-                if (((object)(xsiType.Name) == (object)this.id226_MashupFormViewType) 
-                            && ((object)(xsiType.Namespace) == (object)this.id1697_Item)) {
-                    return this.Read233_MashupFormViewType(isNullable, false);
-                }
-                if (((object)(xsiType.Name) == (object)this.id222_MashupChartViewType) 
-                            && ((object)(xsiType.Namespace) == (object)this.id1697_Item)) {
-                    return this.Read229_MashupChartViewType(isNullable, false);
-                }
-                if (((object)(xsiType.Name) == (object)this.id232_MashupRssViewType) 
-                            && ((object)(xsiType.Namespace) == (object)this.id1697_Item)) {
-                    return this.Read225_MashupRssViewType(isNullable, false);
-                }
-                if (((object)(xsiType.Name) == (object)this.id231_MashupRealTimeRssViewType) 
-                            && ((object)(xsiType.Namespace) == (object)this.id1697_Item)) {
-                    return this.Read222_MashupRealTimeRssViewType(isNullable, false);
-                }
-                // An xsi:type outside this list is an error, not a skipped node. This is unlike
-                // unknown attributes and child elements, which go to UnknownNode and reading
-                // carries on.
-                throw this.CreateUnknownTypeException(xsiType);
             }
+            if (isNull) {
+                return null;
             }
-            // The null result only comes from xsi:nil when isNullable is true. An empty element
-            // still produces an object.
-            if (isNull) return null;
-            MashupBaseViewType o = new MashupBaseViewType();
-            // The list is created before any attribute or child is read. An element with no
-            // Metadata children therefore gives an empty list, never null.
+            FENVETIX.LS.UI.Core.Model.MashupBaseViewType o = new FENVETIX.LS.UI.Core.Model.MashupBaseViewType();
+            // As with the admin type, Metadata is never left null, even for an empty element.
             if ((o.Metadata == null)) {
-                o.Metadata = new System.Collections.Generic.List<PropertyType>();
+                o.Metadata = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType>();
             }
-            System.Collections.Generic.List<PropertyType> a_1_0 = o.Metadata;
-            // Each flag marks a single-valued member that has already been taken. A second
-            // occurrence of the same attribute or element skips its branch and falls to
-            // UnknownNode, so the first value wins. Indices 0 to 5 cover every member; index 4 is
-            // not touched here.
-            bool[] paramsRead = new bool[6];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)this.id681_id) && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)) {
-                    o.id = this.Reader.Value;
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType> a_4_0 = o.Metadata;
+            // Index 6 holds viewType, which is stored as raw text and is not checked against the
+            // xsi:type that selected this reader.
+            bool[] paramsRead = new bool[7];
+            while (Reader.MoveToNextAttribute()) {
+                if ((!paramsRead[1] 
+                            && ((object)(Reader.LocalName) == (object)(this.id681_id) && (object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[5] && ((object)(this.Reader.LocalName) == (object)this.id1722_viewType) && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)) {
-                    o.viewType = this.Reader.Value;
-                    paramsRead[5] = true;
+                else if ((!paramsRead[2] 
+                            && ((object)(Reader.LocalName) == (object)(this.id3001_isOrphan) && (object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
                 }
-                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                    // Namespace declarations are not reported. Any other unexpected attribute,
-                    // including a repeated id or viewType, is passed to UnknownNode with the list
-                    // of accepted attribute names.
-                    this.UnknownNode(((object)(o)), @":id, :viewType");
+                else if ((!paramsRead[6] 
+                            && ((object)(Reader.LocalName) == (object)(this.id1722_viewType) && (object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.viewType = Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    // An unknown attribute is reported and its value is dropped. The object keeps
+                    // its default for any member not read.
+                    UnknownNode(((object)(o)), @":id, :isOrphan, :viewType");
                 }
             }
-            // The reader is still positioned on the last attribute. It must go back to the element
-            // before IsEmptyElement can be tested or the start tag consumed.
-            this.Reader.MoveToElement();
-            // A self-closing element has no content and no end tag. Skip moves past it, and
-            // calling ReadStartElement and ReadEndElement here would misread the next sibling.
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
+            Reader.MoveToElement();
+            // A self-closing view element ends reading here with just id, isOrphan and viewType
+            // applied.
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations784 = 0;
-            int readerCount784 = this.ReaderCount;
-            // The loop also stops on None, so truncated input ends the loop instead of spinning.
-            // ReadEndElement then reports the missing end tag.
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)this.id742_PropertyBag) && ((object)(this.Reader.NamespaceURI) == (object)this.id743_Item)) {
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            // The progress guard is local to this element, so nested reads keep their own
+            // counters.
+            int whileIterations4 = 0;
+            int readerCount4 = ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if ((!paramsRead[0] 
+                                && ((object)(Reader.LocalName) == (object)(this.id742_PropertyBag) && (object)(Reader.NamespaceURI) == (object)(this.id743_Item)))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)this.id1703_DisplayName) && ((object)(this.Reader.NamespaceURI) == (object)this.id1697_Item)) {
+                    else if ((!paramsRead[3] 
+                                && ((object)(Reader.LocalName) == (object)(this.id1703_DisplayName) && (object)(Reader.NamespaceURI) == (object)(this.id1697_Item)))) {
                         o.DisplayName = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)this.id998_Description) && ((object)(this.Reader.NamespaceURI) == (object)this.id1697_Item)) {
-                        o.Description = this.Read67_DependentPropertyType(false, true);
                         paramsRead[3] = true;
                     }
-                    else if (((object)(this.Reader.LocalName) == (object)this.id1704_Metadata) && ((object)(this.Reader.NamespaceURI) == (object)this.id1697_Item)) {
-                        if ((a_1_0 == null)) {
-                            this.Reader.Skip();
+                    else if ((!paramsRead[4] 
+                                && ((object)(Reader.LocalName) == (object)(this.id998_Description) && (object)(Reader.NamespaceURI) == (object)(this.id1697_Item)))) {
+                        o.Description = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (((object)(Reader.LocalName) == (object)(this.id1704_Metadata) && (object)(Reader.NamespaceURI) == (object)(this.id1697_Item))) {
+                        if ((a_4_0 == null)) {
+                            Reader.Skip();
                         }
                         else {
-                            a_1_0.Add(this.Read595_PropertyType(false, true));
+                            a_4_0.Add(this.Read595_PropertyType(false, true));
                         }
                     }
                     else {
-                        this.UnknownNode(((object)(o)), @"http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Description, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Metadata");
+                        UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
                     }
                 }
                 else {
-                    // Text, CDATA and other non-element content directly inside the view is not
-                    // kept. It is handed to UnknownNode like an unknown element.
-                    this.UnknownNode(((object)(o)), @"http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Description, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Metadata");
+                    UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata");
                 }
-                // MoveToContent skips whitespace and comments between children, so they never
-                // reach the UnknownNode branch above.
-                this.Reader.MoveToContent();
-                // This stops the loop if an iteration consumed nothing. Otherwise an unhandled
-                // node could keep the reader in place forever.
-                this.CheckReaderCount(ref whileIterations784, ref readerCount784);
+                Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations4, ref readerCount4);
             }
-            // This consumes the view's own end tag, leaving the reader on whatever follows it.
-            this.ReadEndElement();
+            ReadEndElement();
             return o;
         }
         
@@ -168,69 +158,95 @@ namespace FENVETIX.LS.UI.Core.Model {
         private MashupPreferenceType Read197_MashupPreferenceType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if (checkType) {
-            if ((((object)(xsiType) == null) 
-                        || (((object)(xsiType.Name) == (object)this.id207_MashupPreferenceType) 
-                        && ((object)(xsiType.Namespace) == (object)this.id1697_Item)))) {
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            else {
-                throw this.CreateUnknownTypeException(xsiType);
+            if (checkType && !(xsiType == null)) {
+                if ((object)(xsiType.Name) != (object)this.id207_MashupPreferenceType || (object)(xsiType.Namespace) != (object)this.id1697_Item) {
+                    throw this.CreateUnknownTypeException(xsiType);
+                }
             }
+            if (isNull) {
+                return null;
             }
-            // A nil element gives null only when isNullable is true. The calls from the
-            // preferences list pass false, so a Preference entry is never null there.
-            if (isNull) return null;
-            MashupPreferenceType o = new MashupPreferenceType();
-            if ((o.Metadata == null)) {
-                o.Metadata = new System.Collections.Generic.List<PropertyType>();
+            FENVETIX.LS.UI.Core.Model.MashupPreferenceType o = new FENVETIX.LS.UI.Core.Model.MashupPreferenceType();
+            if (o.Metadata == null) {
+                o.Metadata = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType>();
             }
-            System.Collections.Generic.List<PropertyType> a_1_0 = o.Metadata;
-            // Both lists are created before reading, so a preference with no Metadata or Option
-            // children keeps empty lists.
-            if ((o.Option == null)) {
-                o.Option = new System.Collections.Generic.List<MashupValueEntity>();
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType> metadataList = o.Metadata;
+            if (o.Option == null) {
+                o.Option = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupValueEntity>();
             }
-            System.Collections.Generic.List<MashupValueEntity> a_2_0 = o.Option;
-            // Index 0 is PropertyBag, indices 2 and 3 are the display texts, and indices 1 and 6
-            // to 11 are the attributes. Indices 4 and 5 are not used by this type.
-            bool[] paramsRead = new bool[12];
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupValueEntity> optionList = o.Option;
+            // Fifteen slots cover indices 0 to 14. Indices 5 and 6 are left unused, as in the
+            // input reader.
+            bool[] paramsRead = new bool[15];
             while (this.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)this.id681_id) && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)) {
+                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(id681_id) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
                     o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[6] && ((object)(this.Reader.LocalName) == (object)this.id698_name) && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)) {
-                    o.name = this.Reader.Value;
-                    paramsRead[6] = true;
-                }
-                else if (!paramsRead[7] && ((object)(this.Reader.LocalName) == (object)this.id686_type) && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)) {
-                    o.type = this.Reader.Value;
-                    paramsRead[7] = true;
-                }
-                else if (!paramsRead[8] && ((object)(this.Reader.LocalName) == (object)this.id1835_default) && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)) {
-                    // The member is written as @default because default is a C# keyword. The XML
-                    // attribute name is default without the at sign.
-                    o.@default = this.Reader.Value;
-                    paramsRead[8] = true;
-                }
-                else if (!paramsRead[9] && ((object)(this.Reader.LocalName) == (object)this.id722_value) && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)) {
-                    o.value = this.Reader.Value;
-                    paramsRead[9] = true;
-                }
-                else if (!paramsRead[10] && ((object)(this.Reader.LocalName) == (object)this.id973_min) && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)) {
-                    // min and max are kept as the raw attribute strings. Nothing here parses them
-                    // or checks that min is less than max, so "10" and "2" are both stored as
-                    // given.
-                    o.min = this.Reader.Value;
-                    paramsRead[10] = true;
-                }
-                else if (!paramsRead[11] && ((object)(this.Reader.LocalName) == (object)this.id972_max) && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)) {
-                    o.max = this.Reader.Value;
-                    paramsRead[11] = true;
-                }
-                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                    this.UnknownNode(((object)(o)), @":id, :name, :type, :default, :value, :min, :max");
+                else {
+                    if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(id3001_isOrphan) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
+                    }
+                    else {
+                        if (!paramsRead[7] && ((object)(this.Reader.LocalName) == (object)(id698_name) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                            o.name = this.Reader.Value;
+                            paramsRead[7] = true;
+                        }
+                        else {
+                            if (!paramsRead[8] && ((object)(this.Reader.LocalName) == (object)(id686_type) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                o.type = this.Reader.Value;
+                                paramsRead[8] = true;
+                            }
+                            else {
+                                if (!paramsRead[9] && ((object)(this.Reader.LocalName) == (object)(id1835_default) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                    o.@default = this.Reader.Value;
+                                    paramsRead[9] = true;
+                                }
+                                else {
+                                    if (!paramsRead[10] && ((object)(this.Reader.LocalName) == (object)(id722_value) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                        o.value = this.Reader.Value;
+                                        paramsRead[10] = true;
+                                    }
+                                    else {
+                                        if (!paramsRead[11] && ((object)(this.Reader.LocalName) == (object)(id973_min) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                            o.min = this.Reader.Value;
+                                            paramsRead[11] = true;
+                                        }
+                                        else {
+                                            if (!paramsRead[12] && ((object)(this.Reader.LocalName) == (object)(id972_max) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                o.max = this.Reader.Value;
+                                                paramsRead[12] = true;
+                                            }
+                                            else {
+                                                if (!paramsRead[13] && ((object)(this.Reader.LocalName) == (object)(id787_mandatory) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                    o.mandatory = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                    o.mandatorySpecified = true;
+                                                    paramsRead[13] = true;
+                                                }
+                                                else {
+                                                    if (!paramsRead[14] && ((object)(this.Reader.LocalName) == (object)(id1030_dynamic) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                                                        o.@dynamic = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                                                        o.dynamicSpecified = true;
+                                                        paramsRead[14] = true;
+                                                    }
+                                                    else {
+                                                        if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                                                            this.UnknownNode(((object)(o)), ":id, :isOrphan, :name, :type, :default, :value, :min, :max, :mandatory, :dynamic");
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
                 }
             }
             this.Reader.MoveToElement();
@@ -240,50 +256,59 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations785 = 0;
-            int readerCount785 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+            int whileIterations11 = 0;
+            int readerCount11 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
                 if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)this.id742_PropertyBag) && ((object)(this.Reader.NamespaceURI) == (object)this.id743_Item)) {
+                    if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(id742_PropertyBag) && (object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)this.id1703_DisplayName) && ((object)(this.Reader.NamespaceURI) == (object)this.id1697_Item)) {
-                        o.DisplayName = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)this.id998_Description) && ((object)(this.Reader.NamespaceURI) == (object)this.id1697_Item)) {
-                        o.Description = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (((object)(this.Reader.LocalName) == (object)this.id1704_Metadata) && ((object)(this.Reader.NamespaceURI) == (object)this.id1697_Item)) {
-                        if ((a_1_0 == null)) {
-                            this.Reader.Skip();
-                        }
-                        else {
-                            a_1_0.Add(this.Read595_PropertyType(false, true));
-                        }
-                    }
-                    else if (((object)(this.Reader.LocalName) == (object)this.id1312_Option) && ((object)(this.Reader.NamespaceURI) == (object)this.id1697_Item)) {
-                        if ((a_2_0 == null)) {
-                            this.Reader.Skip();
-                        }
-                        else {
-                            a_2_0.Add(this.Read194_MashupValueEntity(false, true));
-                        }
-                    }
                     else {
-                        this.UnknownNode(((object)(o)), @"http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Description, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Option");
+                        if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(id1703_DisplayName) && (object)(this.Reader.NamespaceURI) == (object)(this.id1697_Item))) {
+                            o.DisplayName = this.Read67_DependentPropertyType(false, true);
+                            paramsRead[3] = true;
+                        }
+                        else {
+                            if (!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(id998_Description) && (object)(this.Reader.NamespaceURI) == (object)(this.id1697_Item))) {
+                                o.Description = this.Read67_DependentPropertyType(false, true);
+                                paramsRead[4] = true;
+                            }
+                            else {
+                                if (((object)(this.Reader.LocalName) == (object)(id1704_Metadata) && (object)(this.Reader.NamespaceURI) == (object)(this.id1697_Item))) {
+                                    if (metadataList == null) {
+                                        this.Reader.Skip();
+                                    }
+                                    else {
+                                        metadataList.Add(this.Read595_PropertyType(false, true));
+                                    }
+                                }
+                                else {
+                                    // Option entries are appended without a limit or duplicate
+                                    // check. Two identical options produce two entries.
+                                    if (((object)(this.Reader.LocalName) == (object)(id1312_Option) && (object)(this.Reader.NamespaceURI) == (object)(this.id1697_Item))) {
+                                        if (optionList == null) {
+                                            this.Reader.Skip();
+                                        }
+                                        else {
+                                            optionList.Add(this.Read194_MashupValueEntity(false, true));
+                                        }
+                                    }
+                                    else {
+                                        this.UnknownNode(((object)(o)), "http://schemas.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://schemas.vendor.example/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://schemas.vendor.example/a1s/cd/oberon/uxmashup-1.0:Description, http://schemas.vendor.example/a1s/cd/oberon/uxmashup-1.0:Metadata, http://schemas.vendor.example/a1s/cd/oberon/uxmashup-1.0:Option");
+                                    }
+                                }
+                            }
+                        }
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), @"http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Description, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Option");
+                    this.UnknownNode(((object)(o)), "http://schemas.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://schemas.vendor.example/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://schemas.vendor.example/a1s/cd/oberon/uxmashup-1.0:Description, http://schemas.vendor.example/a1s/cd/oberon/uxmashup-1.0:Metadata, http://schemas.vendor.example/a1s/cd/oberon/uxmashup-1.0:Option");
                 }
                 this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations785, ref readerCount785);
+                this.CheckReaderCount(ref whileIterations11, ref readerCount11);
             }
-            this.ReadEndElement();
+            ReadEndElement();
             return o;
         }
         
@@ -295,129 +320,164 @@ namespace FENVETIX.LS.UI.Core.Model {
         private MashupBaseInputType Read196_MashupBaseInputType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if (checkType) {
-            if ((((object)(xsiType) == null) 
-                        || (((object)(xsiType.Name) == (object)this.id206_MashupBaseInputType) 
-                        && ((object)(xsiType.Namespace) == (object)this.id1697_Item)))) {
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            else {
-                // The derived readers are called with checkType false, so the xsi:type already
-                // checked here is not evaluated again.
-                if (((object)(xsiType.Name) == (object)this.id207_MashupPreferenceType) 
-                            && ((object)(xsiType.Namespace) == (object)this.id1697_Item)) {
-                    return this.Read197_MashupPreferenceType(isNullable, false);
+            // Only the two input subtypes are accepted. Any other xsi:type throws, including types
+            // accepted by Read492.
+            if ((checkType && (!(xsiType == null)))) {
+                if ((((object)(xsiType.Name) != (object)(this.id206_MashupBaseInputType)) 
+                            || ((object)(xsiType.Namespace) != (object)(this.id1697_Item)))) {
+                    if ((((object)(xsiType.Name) == (object)(this.id207_MashupPreferenceType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read197_MashupPreferenceType(isNullable, false);
+                    }
+                    if ((((object)(xsiType.Name) == (object)(this.id254_MashupInputType)) 
+                                && ((object)(xsiType.Namespace) == (object)(this.id1697_Item)))) {
+                        return this.Read195_MashupInputType(isNullable, false);
+                    }
+                    throw this.CreateUnknownTypeException(xsiType);
                 }
-                if (((object)(xsiType.Name) == (object)this.id254_MashupInputType) 
-                            && ((object)(xsiType.Namespace) == (object)this.id1697_Item)) {
-                    return this.Read195_MashupInputType(isNullable, false);
-                }
-                // An input whose xsi:type is neither the base type nor one of the two derived
-                // types stops the whole read with an exception.
-                throw this.CreateUnknownTypeException(xsiType);
             }
+            if (isNull) {
+                return null;
             }
-            if (isNull) return null;
-            MashupBaseInputType o = new MashupBaseInputType();
+            FENVETIX.LS.UI.Core.Model.MashupBaseInputType o = new FENVETIX.LS.UI.Core.Model.MashupBaseInputType();
             if ((o.Metadata == null)) {
-                o.Metadata = new System.Collections.Generic.List<PropertyType>();
+                o.Metadata = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType>();
             }
-            System.Collections.Generic.List<PropertyType> a_1_0 = o.Metadata;
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PropertyType> a_5_0 = o.Metadata;
+            // Option is set up like Metadata, so an input without Option children ends with an
+            // empty list.
             if ((o.Option == null)) {
-                o.Option = new System.Collections.Generic.List<MashupValueEntity>();
+                o.Option = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupValueEntity>();
             }
-            System.Collections.Generic.List<MashupValueEntity> a_2_0 = o.Option;
-            // This array has the same layout as in the preference reader. Indices 4 and 5 stay
-            // unused, and a repeated attribute or single child goes to UnknownNode.
-            bool[] paramsRead = new bool[12];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)this.id681_id) && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)) {
-                    o.id = this.Reader.Value;
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupValueEntity> a_10_0 = o.Option;
+            // Attributes use indices 1, 2 and 7 to 14. Elements use 0, 3 and 4. Metadata and
+            // Option repeat, so they have no flag.
+            bool[] paramsRead = new bool[15];
+            while (Reader.MoveToNextAttribute()) {
+                if ((!paramsRead[1] 
+                            && ((object)(Reader.LocalName) == (object)(this.id681_id) && (object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[6] && ((object)(this.Reader.LocalName) == (object)this.id698_name) && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)) {
-                    o.name = this.Reader.Value;
-                    paramsRead[6] = true;
+                else if ((!paramsRead[2] 
+                            && ((object)(Reader.LocalName) == (object)(this.id3001_isOrphan) && (object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
                 }
-                else if (!paramsRead[7] && ((object)(this.Reader.LocalName) == (object)this.id686_type) && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)) {
-                    o.type = this.Reader.Value;
+                else if ((!paramsRead[7] 
+                            && ((object)(Reader.LocalName) == (object)(this.id698_name) && (object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.name = Reader.Value;
                     paramsRead[7] = true;
                 }
-                else if (!paramsRead[8] && ((object)(this.Reader.LocalName) == (object)this.id1835_default) && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)) {
-                    o.@default = this.Reader.Value;
+                else if ((!paramsRead[8] 
+                            && ((object)(Reader.LocalName) == (object)(this.id686_type) && (object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.type = Reader.Value;
                     paramsRead[8] = true;
                 }
-                else if (!paramsRead[9] && ((object)(this.Reader.LocalName) == (object)this.id722_value) && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)) {
-                    o.value = this.Reader.Value;
+                else if ((!paramsRead[9] 
+                            && ((object)(Reader.LocalName) == (object)(this.id1835_default) && (object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    // @default is the escaped C# keyword used as a member name.
+                    o.@default = Reader.Value;
                     paramsRead[9] = true;
                 }
-                else if (!paramsRead[10] && ((object)(this.Reader.LocalName) == (object)this.id973_min) && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)) {
-                    o.min = this.Reader.Value;
+                else if ((!paramsRead[10] 
+                            && ((object)(Reader.LocalName) == (object)(this.id722_value) && (object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    // default, value, min and max are all kept as unparsed strings. No range or
+                    // type check between them is made here, and min may exceed max.
+                    o.value = Reader.Value;
                     paramsRead[10] = true;
                 }
-                else if (!paramsRead[11] && ((object)(this.Reader.LocalName) == (object)this.id972_max) && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)) {
-                    o.max = this.Reader.Value;
+                else if ((!paramsRead[11] 
+                            && ((object)(Reader.LocalName) == (object)(this.id973_min) && (object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.min = Reader.Value;
                     paramsRead[11] = true;
                 }
-                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                    // This string is only the list of expected names passed to UnknownNode for
-                    // unrecognised attributes. It does not filter anything.
-                    this.UnknownNode(((object)(o)), @":id, :name, :type, :default, :value, :min, :max");
+                else if ((!paramsRead[12] 
+                            && ((object)(Reader.LocalName) == (object)(this.id972_max) && (object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.max = Reader.Value;
+                    paramsRead[12] = true;
+                }
+                else if ((!paramsRead[13] 
+                            && ((object)(Reader.LocalName) == (object)(this.id787_mandatory) && (object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    // mandatory and dynamic both set their Specified flags, so an absent attribute
+                    // stays distinct from false.
+                    o.mandatory = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.mandatorySpecified = true;
+                    paramsRead[13] = true;
+                }
+                else if ((!paramsRead[14] 
+                            && ((object)(Reader.LocalName) == (object)(this.id1030_dynamic) && (object)(Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.dynamic = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.dynamicSpecified = true;
+                    paramsRead[14] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    // The expected-names list must match the attribute branches above for the
+                    // unknown-node report to be accurate.
+                    UnknownNode(((object)(o)), @":id, :isOrphan, :name, :type, :default, :value, :min, :max, :mandatory, :dynamic");
                 }
             }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
+            Reader.MoveToElement();
+            // A self-closing input element keeps empty Metadata and Option lists.
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations786 = 0;
-            int readerCount786 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)this.id742_PropertyBag) && ((object)(this.Reader.NamespaceURI) == (object)this.id743_Item)) {
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5 = 0;
+            int readerCount5 = ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if ((!paramsRead[0] 
+                                && ((object)(Reader.LocalName) == (object)(this.id742_PropertyBag) && (object)(Reader.NamespaceURI) == (object)(this.id743_Item)))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)this.id1703_DisplayName) && ((object)(this.Reader.NamespaceURI) == (object)this.id1697_Item)) {
+                    else if ((!paramsRead[3] 
+                                && ((object)(Reader.LocalName) == (object)(this.id1703_DisplayName) && (object)(Reader.NamespaceURI) == (object)(this.id1697_Item)))) {
                         o.DisplayName = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)this.id998_Description) && ((object)(this.Reader.NamespaceURI) == (object)this.id1697_Item)) {
-                        o.Description = this.Read67_DependentPropertyType(false, true);
                         paramsRead[3] = true;
                     }
-                    else if (((object)(this.Reader.LocalName) == (object)this.id1704_Metadata) && ((object)(this.Reader.NamespaceURI) == (object)this.id1697_Item)) {
-                        if ((a_1_0 == null)) {
-                            this.Reader.Skip();
+                    else if ((!paramsRead[4] 
+                                && ((object)(Reader.LocalName) == (object)(this.id998_Description) && (object)(Reader.NamespaceURI) == (object)(this.id1697_Item)))) {
+                        o.Description = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (((object)(Reader.LocalName) == (object)(this.id1704_Metadata) && (object)(Reader.NamespaceURI) == (object)(this.id1697_Item))) {
+                        if ((a_5_0 == null)) {
+                            Reader.Skip();
                         }
                         else {
-                            a_1_0.Add(this.Read595_PropertyType(false, true));
+                            a_5_0.Add(this.Read595_PropertyType(false, true));
                         }
                     }
-                    else if (((object)(this.Reader.LocalName) == (object)this.id1312_Option) && ((object)(this.Reader.NamespaceURI) == (object)this.id1697_Item)) {
-                        // The Option list is appended to for every matching child. Only the
-                        // elements flagged in paramsRead are limited to a single occurrence.
-                        if ((a_2_0 == null)) {
-                            this.Reader.Skip();
+                    else if (((object)(Reader.LocalName) == (object)(this.id1312_Option) && (object)(Reader.NamespaceURI) == (object)(this.id1697_Item))) {
+                        if ((a_10_0 == null)) {
+                            Reader.Skip();
                         }
                         else {
-                            a_2_0.Add(this.Read194_MashupValueEntity(false, true));
+                            a_10_0.Add(this.Read194_MashupValueEntity(false, true));
                         }
                     }
                     else {
-                        this.UnknownNode(((object)(o)), @"http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Description, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Option");
+                        // The expected-names list here includes Option, unlike the other described
+                        // types.
+                        UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Option");
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), @"http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Description, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Option");
+                    UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Option");
                 }
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations786, ref readerCount786);
+                Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations5, ref readerCount5);
             }
-            this.ReadEndElement();
+            ReadEndElement();
             return o;
         }
         
@@ -429,32 +489,39 @@ namespace FENVETIX.LS.UI.Core.Model {
         private MashupPreferencesType Read244_MashupPreferencesType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if (checkType) {
-            if ((((object)(xsiType) == null) 
-                        || (((object)(xsiType.Name) == (object)this.id205_MashupPreferencesType) 
-                        && ((object)(xsiType.Namespace) == (object)this.id1697_Item)))) {
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            else {
-                throw this.CreateUnknownTypeException(xsiType);
+            if (checkType && !(xsiType == null)) {
+                if ((object)(xsiType.Name) != (object)this.id205_MashupPreferencesType || (object)(xsiType.Namespace) != (object)this.id1697_Item) {
+                    throw this.CreateUnknownTypeException(xsiType);
+                }
             }
+            if (isNull) {
+                return null;
             }
-            if (isNull) return null;
-            MashupPreferencesType o = new MashupPreferencesType();
-            if ((o.Preference == null)) {
-                o.Preference = new System.Collections.Generic.List<MashupPreferenceType>();
+            FENVETIX.LS.UI.Core.Model.MashupPreferencesType o = new FENVETIX.LS.UI.Core.Model.MashupPreferencesType();
+            if (o.Preference == null) {
+                o.Preference = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupPreferenceType>();
             }
-            System.Collections.Generic.List<MashupPreferenceType> a_1_0 = o.Preference;
-            // Only indices 0 (PropertyBag) and 1 (id) are used. Preference entries are list items
-            // and are not tracked.
-            bool[] paramsRead = new bool[3];
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupPreferenceType> preferenceList = o.Preference;
+            bool[] paramsRead = new bool[4];
             while (this.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)this.id681_id) && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)) {
+                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(id681_id) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
                     o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                    this.UnknownNode(((object)(o)), @":id");
+                else {
+                    if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(id3001_isOrphan) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
+                    }
+                    else {
+                        if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                            this.UnknownNode(((object)(o)), ":id, :isOrphan");
+                        }
+                    }
                 }
             }
             this.Reader.MoveToElement();
@@ -464,34 +531,37 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations787 = 0;
-            int readerCount787 = this.ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+            int whileIterations10 = 0;
+            int readerCount10 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
                 if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)this.id742_PropertyBag) && ((object)(this.Reader.NamespaceURI) == (object)this.id743_Item)) {
+                    if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(id742_PropertyBag) && (object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (((object)(this.Reader.LocalName) == (object)this.id1836_Preference) && ((object)(this.Reader.NamespaceURI) == (object)this.id1697_Item)) {
-                        if ((a_1_0 == null)) {
-                            this.Reader.Skip();
+                    else {
+                        // Each Preference element becomes one MashupPreferenceType, in document
+                        // order. Duplicates are all kept.
+                        if (((object)(this.Reader.LocalName) == (object)(id1836_Preference) && (object)(this.Reader.NamespaceURI) == (object)(this.id1697_Item))) {
+                            if (preferenceList == null) {
+                                this.Reader.Skip();
+                            }
+                            else {
+                                preferenceList.Add(this.Read197_MashupPreferenceType(false, true));
+                            }
                         }
                         else {
-                            a_1_0.Add(this.Read197_MashupPreferenceType(false, true));
+                            this.UnknownNode(((object)(o)), "http://schemas.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://schemas.vendor.example/a1s/cd/oberon/uxmashup-1.0:Preference");
                         }
-                    }
-                    else {
-                        this.UnknownNode(((object)(o)), @"http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Preference");
                     }
                 }
                 else {
-                    this.UnknownNode(((object)(o)), @"http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0:Preference");
+                    this.UnknownNode(((object)(o)), "http://schemas.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://schemas.vendor.example/a1s/cd/oberon/uxmashup-1.0:Preference");
                 }
                 this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations787, ref readerCount787);
+                this.CheckReaderCount(ref whileIterations10, ref readerCount10);
             }
-            this.ReadEndElement();
+            ReadEndElement();
             return o;
         }
         

@@ -533,57 +533,90 @@ namespace FENVETIX.LS.UI.Core.Model {
         private global::FENVETIX.LS.UI.Core.Model.ServiceObjectRefType Read107_ServiceObjectRefType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if (checkType) {
-                if (((object)(xsiType) == null) || ((xsiType.Name == this.id114_ServiceObjectRefType) && (xsiType.Namespace == this.id820_Item))) {
-                }
-                else
-                    throw this.CreateUnknownTypeException(xsiType);
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.ServiceObjectRefType o;
-            o = new global::FENVETIX.LS.UI.Core.Model.ServiceObjectRefType();
-            // Index 2 is the value attribute, 1 is id, 0 is PropertyBag.
-            bool[] paramsRead29 = new bool[3];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (!paramsRead29[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+            if (checkType) {
+                if (((xsiType == null)
+                            == false)) {
+                    if (((object.ReferenceEquals(xsiType.Name, this.id114_ServiceObjectRefType)
+                                != true)
+                                || (object.ReferenceEquals(xsiType.Namespace, this.id820_Item) != true))) {
+                        throw this.CreateUnknownTypeException(xsiType);
+                    }
+                }
+            }
+            if (isNull) {
+                return null;
+            }
+            ServiceObjectRefType o = new ServiceObjectRefType();
+            bool[] paramsRead = new bool[4];
+            while ((this.Reader.MoveToNextAttribute() == true)) {
+                if (((paramsRead[1] == false) 
+                            && ((object.ReferenceEquals(this.Reader.LocalName, this.id681_id) == true) 
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))) {
                     o.id = this.Reader.Value;
-                    paramsRead29[1] = true;
+                    paramsRead[1] = true;
                 }
-                else if (!paramsRead29[2] && ((object)(this.Reader.LocalName) == (object)(this.id722_value) && (object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.value = this.Reader.Value;
-                    paramsRead29[2] = true;
-                }
-                else if (!base.IsXmlnsAttribute(this.Reader.Name)) {
-                    UnknownNode(((object)(o)), ":id, :value");
+                else {
+                    if (((paramsRead[2] == false) 
+                                && ((object.ReferenceEquals(this.Reader.LocalName, this.id3001_isOrphan) == true) 
+                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
+                    }
+                    else {
+                        if (((paramsRead[3] == false) 
+                                    && ((object.ReferenceEquals(this.Reader.LocalName, this.id722_value) == true) 
+                                    && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))) {
+                            // value is stored as raw attribute text. If the attribute is missing,
+                            // the field keeps its default.
+                            o.value = this.Reader.Value;
+                            paramsRead[3] = true;
+                        }
+                        else {
+                            if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
+                                this.UnknownNode(((object)(o)), ":id, :isOrphan, :value");
+                            }
+                        }
+                    }
                 }
             }
             this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
+            if ((this.Reader.IsEmptyElement == true)) {
                 this.Reader.Skip();
                 return o;
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations23 = 0;
-            int readerCount23 = this.ReaderCount;
-            while ((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) && (this.Reader.NodeType != System.Xml.XmlNodeType.None)) {
+            int whileIterations28 = 0;
+            int readerCount28 = this.ReaderCount;
+            for (;;) {
+                if (((this.Reader.NodeType == System.Xml.XmlNodeType.EndElement) 
+                            || (this.Reader.NodeType == System.Xml.XmlNodeType.None))) {
+                    break;
+                }
                 if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (!paramsRead29[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag) && (object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead29[0] = true;
+                    if (((paramsRead[0] == false) 
+                                && ((object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag) == true) 
+                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item) == true)))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
                     }
                     else {
-                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        // Any child other than the first PropertyBag, including a second
+                        // PropertyBag, is reported as unknown.
+                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
                 this.Reader.MoveToContent();
-                base.CheckReaderCount(ref whileIterations23, ref readerCount23);
+                this.CheckReaderCount(ref whileIterations28, ref readerCount28);
             }
-            ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
         

@@ -12,136 +12,103 @@ namespace FENVETIX.LS.UI.Core.Model
         /// </summary>
         private MashupActionTypeRound Read51_MashupActionTypeRound(bool isNullable, bool checkType)
         {
-            // The xsi:type is read before ReadNull, because ReadNull may move the reader past the
-            // element when it finds xsi:nil.
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = this.ReadNull();
-            if (checkType)
+            if (isNullable) isNull = ReadNull();
+            if (checkType && !(xsiType == null))
             {
-                if (!(xsiType == null))
-                {
-                    // Names are compared by reference, not by value. This only works because the
-                    // id fields hold strings atomized in the reader's name table, so a string
-                    // built any other way never matches.
-                    if ((object)(xsiType.Name) != (object)(id49_MashupActionTypeRound) || (object)(xsiType.Namespace) != (object)(id1697_Item))
-                    {
-                        // An xsi:type naming any other type is an error here, because nothing
-                        // derives from this type in this reader. This differs from the base-type
-                        // readers, which dispatch to subclasses.
-                        throw this.CreateUnknownTypeException(xsiType);
-                    }
-                }
+                if ((object)(xsiType.Name) != (object)id49_MashupActionTypeRound || (object)(xsiType.Namespace) != (object)id1697_Item)
+                    throw CreateUnknownTypeException(xsiType);
             }
-            // Returns null only for xsi:nil on a nullable call; a non-nullable call always builds
-            // an object.
             if (isNull) return null;
             MashupActionTypeRound o = new MashupActionTypeRound();
-            // Slot 0 is for the PropertyBag child element, and slots 1 to 7 are for the
-            // attributes. Each slot stops a repeated attribute or child from being taken twice: a
-            // second occurrence falls through to UnknownNode.
-            Boolean[] paramsRead = new Boolean[8];
-            // Attributes may come in any order. Each match checks the local name and also the
-            // empty namespace held in id2_Item, so a prefixed attribute with the same local name
-            // is not taken.
-            while (Reader.MoveToNextAttribute())
             {
-                if (!paramsRead[1] && (object)(Reader.LocalName) == (object)(id681_id) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
+                bool[] paramsRead = new bool[9];
+                while (Reader.MoveToNextAttribute())
                 {
-                    o.id = Reader.Value;
-                    paramsRead[1] = true;
-                }
-                else if (!paramsRead[2] && (object)(Reader.LocalName) == (object)(id698_name) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
-                {
-                    o.name = Reader.Value;
-                    paramsRead[2] = true;
-                }
-                else if (!paramsRead[3] && (object)(Reader.LocalName) == (object)(id1764_targetPlug) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
-                {
-                    o.targetPlug = Reader.Value;
-                    paramsRead[3] = true;
-                }
-                else if (!paramsRead[4] && (object)(Reader.LocalName) == (object)(id1793_source) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
-                {
-                    o.source = Reader.Value;
-                    paramsRead[4] = true;
-                }
-                else if (!paramsRead[5] && (object)(Reader.LocalName) == (object)(id1798_sourcePath) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
-                {
-                    o.sourcePath = Reader.Value;
-                    paramsRead[5] = true;
-                }
-                else if (!paramsRead[6] && (object)(Reader.LocalName) == (object)(id1888_precision) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
-                {
-                    // precision is the only attribute here that is converted. A value that is not
-                    // a valid xs:int makes XmlConvert throw a FormatException or
-                    // OverflowException, which aborts the whole read.
-                    o.precision = System.Xml.XmlConvert.ToSByte(Reader.Value);
-                    paramsRead[6] = true;
-                }
-                else if (!paramsRead[7] && (object)(Reader.LocalName) == (object)(id1796_targetPath) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
-                {
-                    o.targetPath = Reader.Value;
-                    paramsRead[7] = true;
-                }
-                else if (!(IsXmlnsAttribute(Reader.Name)))
-                {
-                    UnknownNode((object)o, ":id, :name, :targetPlug, :source, :sourcePath, :precision, :targetPath");
-                }
-            }
-
-            // Moves the reader back from the last attribute to the element itself, so that
-            // IsEmptyElement and ReadStartElement look at the element.
-            Reader.MoveToElement();
-            // A self-closing element has no children or end tag to read, so the object is returned
-            // with only its attributes set.
-            if (Reader.IsEmptyElement)
-            {
-                Reader.Skip();
-                return o;
-            }
-
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            // whileIterations5 and readerCount5 let CheckReaderCount detect a pass through the
-            // loop that does not advance the reader, which would otherwise loop forever.
-            int whileIterations5 = 0;
-            int readerCount5 = ReaderCount;
-            // Stopping on None as well as EndElement ends the loop on a truncated document, not
-            // only at this element's closing tag. ReadEndElement then fails on the missing end
-            // tag.
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
-            {
-
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element)
-                {
-                    // PropertyBag is matched in the base namespace (id743_Item), not the namespace
-                    // of this action type. Only the first PropertyBag is kept.
-                    if (!paramsRead[0] && (object)(Reader.LocalName) == (object)(id742_PropertyBag) && (object)(Reader.NamespaceURI) == (object)(id743_Item))
+                    if (!paramsRead[1] && ((object)(Reader.LocalName) == (object)id681_id && (object)(Reader.NamespaceURI) == (object)id2_Item))
                     {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[0] = true;
+                        o.id = Reader.Value;
+                        paramsRead[1] = true;
+                    }
+                    else if (!paramsRead[2] && ((object)(Reader.LocalName) == (object)id3001_isOrphan && (object)(Reader.NamespaceURI) == (object)id2_Item))
+                    {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
+                    }
+                    else if (!paramsRead[3] && ((object)(Reader.LocalName) == (object)id698_name && (object)(Reader.NamespaceURI) == (object)id2_Item))
+                    {
+                        o.name = Reader.Value;
+                        paramsRead[3] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)id1764_targetPlug && (object)(Reader.NamespaceURI) == (object)id2_Item))
+                    {
+                        o.targetPlug = Reader.Value;
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[5] && ((object)(Reader.LocalName) == (object)id1793_source && (object)(Reader.NamespaceURI) == (object)id2_Item))
+                    {
+                        o.source = Reader.Value;
+                        paramsRead[5] = true;
+                    }
+                    else if (!paramsRead[6] && ((object)(Reader.LocalName) == (object)id1798_sourcePath && (object)(Reader.NamespaceURI) == (object)id2_Item))
+                    {
+                        o.sourcePath = Reader.Value;
+                        paramsRead[6] = true;
+                    }
+                    else if (!paramsRead[7] && ((object)(Reader.LocalName) == (object)id1888_precision && (object)(Reader.NamespaceURI) == (object)id2_Item))
+                    {
+                        o.precision = System.Xml.XmlConvert.ToSByte(Reader.Value);
+                        paramsRead[7] = true;
+                    }
+                    else if (!paramsRead[8] && ((object)(Reader.LocalName) == (object)id1796_targetPath && (object)(Reader.NamespaceURI) == (object)id2_Item))
+                    {
+                        o.targetPath = Reader.Value;
+                        paramsRead[8] = true;
+                    }
+                    else if (!IsXmlnsAttribute(Reader.Name))
+                    {
+                        UnknownNode((object)o, ":id, :isOrphan, :name, :targetPlug, :source, :sourcePath, :precision, :targetPath");
+                    }
+                }
+
+                Reader.MoveToElement();
+                if (Reader.IsEmptyElement)
+                {
+                    Reader.Skip();
+                    return o;
+                }
+
+                Reader.ReadStartElement();
+                Reader.MoveToContent();
+                int whileIterations1 = 0;
+                int readerCount1 = ReaderCount;
+                while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+                {
+                    if (Reader.NodeType == System.Xml.XmlNodeType.Element)
+                    {
+                        if (!paramsRead[0] && ((object)(Reader.LocalName) == (object)id742_PropertyBag && (object)(Reader.NamespaceURI) == (object)id743_Item))
+                        {
+                            o.PropertyBag = Read596_PropertyBagType(false, true);
+                            paramsRead[0] = true;
+                        }
+                        else
+                        {
+                            UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        }
                     }
                     else
                     {
-                        // The string lists the expected children for UnknownNode; it is not
-                        // compared against anything.
-                        UnknownNode((object)o, @"http://www.schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
+                    Reader.MoveToContent();
+                    CheckReaderCount(ref whileIterations1, ref readerCount1);
                 }
-                else
-                {
-                    // Text, comments and other non-element nodes between children are also passed
-                    // to UnknownNode rather than being treated as a value.
-                    UnknownNode((object)o, @"http://www.schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
-                }
-                Reader.MoveToContent();
-                // Must come after MoveToContent, so that the count it compares reflects whether
-                // this pass consumed any input.
-                CheckReaderCount(ref whileIterations5, ref readerCount5);
+
+                ReadEndElement();
+                return o;
             }
-            ReadEndElement();
-            return o;
         }
 
         /// <summary>

@@ -54,138 +54,151 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>Reads one MashupActionConcatenateTextCriteriaType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType Read18_Item(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = ReadNull();
-            if (checkType) {
-                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id37_Item && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id1697_Item)) {
-                }
-                else
-                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType o;
-            o = new global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType();
-            bool[] paramsRead = new bool[5];
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = Reader.Value;
-                    paramsRead[0] = true;
-                }
-                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id698_name && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@name = Reader.Value;
+            if (((checkType && (xsiType != null)) 
+                        && (((object)(xsiType.Name) != (object)(this.id34_Item)) 
+                        || ((object)(xsiType.Namespace) != (object)(this.id1697_Item))))) {
+                throw this.CreateUnknownTypeException(xsiType);
+            }
+            if (isNull) {
+                return null;
+            }
+            FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType o = new FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType();
+            bool[] paramsRead = new bool[6];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id722_value && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@value = Reader.Value;
+                else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1795_valueType && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@valueType = Read1_MashupActionValueType(Reader.Value);
+                else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id698_name)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.name = this.Reader.Value;
                     paramsRead[3] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, @":id, :name, :value, :valueType");
+                else if (!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(this.id722_value)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.value = this.Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object)(this.Reader.LocalName) == (object)(this.id1795_valueType)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.valueType = this.Read1_MashupActionValueType(this.Reader.Value);
+                    paramsRead[5] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    UnknownNode(((object)(o)), ":id, :isOrphan, :name, :value, :valueType");
                 }
             }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
                 return o;
             }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations5001 = 0;
-            int readerCount5001 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[4] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[4] = true;
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations0 = 0;
+            int readerCount0 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
                     }
                     else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations5001, ref readerCount5001);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
         
         /// <summary>Reads one MashupActionTypeConcatenateText element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.MashupActionTypeConcatenateText Read19_Item(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = ReadNull();
+            if (isNullable) isNull = this.ReadNull();
             if (checkType) {
-                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id54_Item && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id1697_Item)) {
-                }
-                else
-                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            // The concatenate-text type is checked under its own type name in the same namespace
+            // as the other actions.
+            if (((object)(xsiType) != null) && (((object)(xsiType.Name) != (object)this.id54_Item) || ((object)(xsiType.Namespace) != (object)this.id1697_Item))) throw this.CreateUnknownTypeException(xsiType);
             }
-            if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.MashupActionTypeConcatenateText o;
-            o = new global::FENVETIX.LS.UI.Core.Model.MashupActionTypeConcatenateText();
-            if ((object)(o.@Criteria) == null) o.@Criteria = new global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType>();
-            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType> a_0 = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType>)o.@Criteria;
-            bool[] paramsRead = new bool[6];
+			if (isNull) return null;
+            FENVETIX.LS.UI.Core.Model.MashupActionTypeConcatenateText o = new FENVETIX.LS.UI.Core.Model.MashupActionTypeConcatenateText();
+            if (o.Criteria == null) o.Criteria = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType>();
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType> a_2_0 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType>)(o.Criteria));
+            bool[] paramsRead = new bool[8];
             while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = Reader.Value;
-                    paramsRead[0] = true;
-                }
-                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id698_name && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@name = Reader.Value;
+                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1764_targetPlug && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@targetPlug = Reader.Value;
+                else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1793_source && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@source = Reader.Value;
+                else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id698_name) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.name = Reader.Value;
                     paramsRead[3] = true;
                 }
-                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1796_targetPath && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@targetPath = Reader.Value;
+                else if (!paramsRead[4] && ((object)Reader.LocalName == (object)id1764_targetPlug) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.targetPlug = Reader.Value;
                     paramsRead[4] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, @":id, :name, :targetPlug, :source, :targetPath");
+                else if (!paramsRead[6] && ((object)Reader.LocalName == (object)id1793_source) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.source = Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else if (!paramsRead[7] && ((object)Reader.LocalName == (object)id1796_targetPath) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.targetPath = Reader.Value;
+                    paramsRead[7] = true;
+                }
+                else if (!base.IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode(((object)(o)), @":id, :isOrphan, :name, :targetPlug, :source, :targetPath");
                 }
             }
             Reader.MoveToElement();
+            // An empty concatenate element returns with an empty Criteria list.
             if (Reader.IsEmptyElement) {
                 Reader.Skip();
                 return o;
             }
             Reader.ReadStartElement();
             Reader.MoveToContent();
-            int whileIterations5002 = 0;
-            int readerCount5002 = ReaderCount;
+            int whileIterations0 = 0;
+            int readerCount0 = ReaderCount;
             while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
                 if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[5] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[5] = true;
+                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag) && ((object)Reader.NamespaceURI == (object)id743_Item)) {
+                        o.PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
                     }
-                    else if (((object) Reader.LocalName == (object)id1788_Criteria && (object) Reader.NamespaceURI == (object)id1697_Item)) {
-                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read18_Item(false, true));
+                    else if (((object)Reader.LocalName == (object)id1788_Criteria) && ((object)Reader.NamespaceURI == (object)id1697_Item)) {
+                        if (a_2_0 == null) Reader.Skip();
+                        else a_2_0.Add(Read18_Item(false, true));
                     }
                     else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Criteria");
+                        UnknownNode(((object)(o)), @"http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag, http://schemas.example/a1s/cd/oberon/uxmashup-1.0:Criteria");
                     }
                 }
                 else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Criteria");
+                    UnknownNode(((object)(o)), @"http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag, http://schemas.example/a1s/cd/oberon/uxmashup-1.0:Criteria");
                 }
                 Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations5002, ref readerCount5002);
+                CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
             ReadEndElement();
             return o;
@@ -193,101 +206,114 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>Reads one MashupActionDeleteFieldCriteriaType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType Read24_Item(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = ReadNull();
-            if (checkType) {
-                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id41_Item && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id1697_Item)) {
-                }
-                else
-                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType o;
-            o = new global::FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType();
-            bool[] paramsRead = new bool[4];
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = Reader.Value;
-                    paramsRead[0] = true;
-                }
-                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id698_name && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@name = Reader.Value;
+            if (((checkType && (xsiType != null)) 
+                        && (((object)(xsiType.Name) != (object)(this.id41_Item)) 
+                        || ((object)(xsiType.Namespace) != (object)(this.id1697_Item))))) {
+                throw this.CreateUnknownTypeException(xsiType);
+            }
+            if (isNull) {
+                return null;
+            }
+            FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType o = new FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType();
+            // Five slots are used: 0 for PropertyBag, and 1 to 4 for id, isOrphan, name and path.
+            bool[] paramsRead = new bool[5];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id910_path && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@path = Reader.Value;
+                else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, @":id, :name, :path");
+                else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id698_name)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.name = this.Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(this.id910_path)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.path = this.Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    UnknownNode(((object)(o)), ":id, :isOrphan, :name, :path");
                 }
             }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
                 return o;
             }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations5003 = 0;
-            int readerCount5003 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[3] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[3] = true;
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations0 = 0;
+            int readerCount0 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
                     }
                     else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations5003, ref readerCount5003);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
         
         /// <summary>Reads one MashupActionTypeDeleteField element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.MashupActionTypeDeleteField Read25_MashupActionTypeDeleteField(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = ReadNull();
+            if (isNullable) isNull = this.ReadNull();
             if (checkType) {
-                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id60_MashupActionTypeDeleteField && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id1697_Item)) {
-                }
-                else
-                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            // Only the delete-field type is accepted when xsi:type is present.
+            if (((object)(xsiType) != null) && (((object)(xsiType.Name) != (object)this.id60_MashupActionTypeDeleteField) || ((object)(xsiType.Namespace) != (object)this.id1697_Item))) throw this.CreateUnknownTypeException(xsiType);
             }
-            if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.MashupActionTypeDeleteField o;
-            o = new global::FENVETIX.LS.UI.Core.Model.MashupActionTypeDeleteField();
-            if ((object)(o.@Criteria) == null) o.@Criteria = new global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType>();
-            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType> a_0 = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType>)o.@Criteria;
-            bool[] paramsRead = new bool[5];
+			if (isNull) return null;
+            FENVETIX.LS.UI.Core.Model.MashupActionTypeDeleteField o = new FENVETIX.LS.UI.Core.Model.MashupActionTypeDeleteField();
+            if (o.Criteria == null) o.Criteria = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType>();
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType> a_2_0 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType>)(o.Criteria));
+            // Seven slots cover PropertyBag plus the five attributes. This type reads no target
+            // path.
+            bool[] paramsRead = new bool[7];
             while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = Reader.Value;
-                    paramsRead[0] = true;
-                }
-                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id698_name && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@name = Reader.Value;
+                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1764_targetPlug && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@targetPlug = Reader.Value;
+                else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1793_source && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@source = Reader.Value;
+                else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id698_name) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.name = Reader.Value;
                     paramsRead[3] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, @":id, :name, :targetPlug, :source");
+                else if (!paramsRead[4] && ((object)Reader.LocalName == (object)id1764_targetPlug) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.targetPlug = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[6] && ((object)Reader.LocalName == (object)id1793_source) && ((object)Reader.NamespaceURI == (object)id2_Item)) {
+                    o.source = Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else if (!base.IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode(((object)(o)), @":id, :isOrphan, :name, :targetPlug, :source");
                 }
             }
             Reader.MoveToElement();
@@ -297,26 +323,27 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             Reader.ReadStartElement();
             Reader.MoveToContent();
-            int whileIterations5004 = 0;
-            int readerCount5004 = ReaderCount;
+            int whileIterations0 = 0;
+            int readerCount0 = ReaderCount;
             while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
                 if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[4] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[4] = true;
+                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag) && ((object)Reader.NamespaceURI == (object)id743_Item)) {
+                        o.PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
                     }
-                    else if (((object) Reader.LocalName == (object)id1788_Criteria && (object) Reader.NamespaceURI == (object)id1697_Item)) {
-                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read24_Item(false, true));
+                    else if (((object)Reader.LocalName == (object)id1788_Criteria) && ((object)Reader.NamespaceURI == (object)id1697_Item)) {
+                        if (a_2_0 == null) Reader.Skip();
+                        else a_2_0.Add(Read24_Item(false, true));
                     }
                     else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Criteria");
+                        UnknownNode(((object)(o)), @"http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag, http://schemas.example/a1s/cd/oberon/uxmashup-1.0:Criteria");
                     }
                 }
                 else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Criteria");
+                    UnknownNode(((object)(o)), @"http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag, http://schemas.example/a1s/cd/oberon/uxmashup-1.0:Criteria");
                 }
                 Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations5004, ref readerCount5004);
+                CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
             ReadEndElement();
             return o;
@@ -403,74 +430,117 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>Reads one MashupActionTypeJoinAction element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.MashupActionTypeJoinAction Read32_MashupActionTypeJoinAction(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = ReadNull();
-            if (checkType) {
-                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id63_MashupActionTypeJoinAction && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id1697_Item)) {
-                }
-                else
-                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            if (isNullable)
+                isNull = this.ReadNull();
+
+            if (checkType && xsiType != null)
+            {
+                if ((object)xsiType.Name != (object)id63_MashupActionTypeJoinAction || (object)xsiType.Namespace != (object)id1697_Item) throw this.CreateUnknownTypeException(xsiType);
             }
             if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.MashupActionTypeJoinAction o;
-            o = new global::FENVETIX.LS.UI.Core.Model.MashupActionTypeJoinAction();
-            if ((object)(o.@Criteria) == null) o.@Criteria = new global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionJoinCriteriaType>();
-            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionJoinCriteriaType> a_0 = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionJoinCriteriaType>)o.@Criteria;
-            if ((object)(o.@Source) == null) o.@Source = new global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionFeedType>();
-            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionFeedType> a_1 = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionFeedType>)o.@Source;
-            bool[] paramsRead = new bool[5];
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = Reader.Value;
-                    paramsRead[0] = true;
-                }
-                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id698_name && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@name = Reader.Value;
+            global::FENVETIX.LS.UI.Core.Model.MashupActionTypeJoinAction o = new global::FENVETIX.LS.UI.Core.Model.MashupActionTypeJoinAction();
+            if ((o.Criteria == null))
+            {
+                o.Criteria = new System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionJoinCriteriaType>();
+            }
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionJoinCriteriaType> criteriaList = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionJoinCriteriaType>)o.Criteria;
+            if ((o.Source == null))
+            {
+                o.Source = new System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionFeedType>();
+            }
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionFeedType> sourceList = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionFeedType>)o.Source;
+            System.Boolean[] paramsRead = new System.Boolean[8];
+            while (Reader.MoveToNextAttribute())
+            {
+                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1764_targetPlug && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@targetPlug = Reader.Value;
+                else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1787_combine && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@combine = Read4_MashupActionCombineType(Reader.Value);
+                else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id698_name && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.name = Reader.Value;
                     paramsRead[3] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, @":id, :name, :targetPlug, :combine");
+                else if (!paramsRead[4] && ((object)Reader.LocalName == (object)id1764_targetPlug && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.targetPlug = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[7] && ((object)Reader.LocalName == (object)id1787_combine && (object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    // combine is converted through the enumeration reader, so a text value outside
+                    // that enumeration is handled by that reader and not here.
+                    o.combine = Read4_MashupActionCombineType(Reader.Value);
+                    paramsRead[7] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name))
+                {
+                    UnknownNode((object)o, ":id, :isOrphan, :name, :targetPlug, :combine");
                 }
             }
             Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
+            if (Reader.IsEmptyElement)
+            {
                 Reader.Skip();
                 return o;
             }
             Reader.ReadStartElement();
             Reader.MoveToContent();
-            int whileIterations5006 = 0;
-            int readerCount5006 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[4] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[4] = true;
+            int whileIterations5 = 0;
+            int readerCount5 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element)
+                {
+                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag && (object)Reader.NamespaceURI == (object)id743_Item))
+                    {
+                        o.PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
                     }
-                    else if (((object) Reader.LocalName == (object)id1788_Criteria && (object) Reader.NamespaceURI == (object)id1697_Item)) {
-                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read31_MashupActionJoinCriteriaType(false, true));
+                    else if (((object)Reader.LocalName == (object)id1788_Criteria && (object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
+                        if ((criteriaList == null))
+                        {
+                            Reader.Skip();
+                        }
+                        else
+                        {
+                            criteriaList.Add(Read31_MashupActionJoinCriteriaType(false, true));
+                        }
                     }
-                    else if (((object) Reader.LocalName == (object)id824_Source && (object) Reader.NamespaceURI == (object)id1697_Item)) {
-                        if ((object)(a_1) == null) Reader.Skip(); else a_1.Add(Read6_MashupActionFeedType(false, true));
+                    else if (((object)Reader.LocalName == (object)id824_Source && (object)Reader.NamespaceURI == (object)id1697_Item))
+                    {
+                        if ((sourceList == null))
+                        {
+                            Reader.Skip();
+                        }
+                        else
+                        {
+                            // Each Source is read as a feed reference with type checking on, so an
+                            // xsi:type on a Source must name MashupActionFeedType exactly.
+                            sourceList.Add(Read6_MashupActionFeedType(false, true));
+                        }
                     }
-                    else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Criteria, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Source");
+                    else
+                    {
+                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Criteria, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Source");
                     }
                 }
-                else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Criteria, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Source");
+                else
+                {
+                    UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Criteria, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Source");
                 }
                 Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations5006, ref readerCount5006);
+                CheckReaderCount(ref whileIterations5, ref readerCount5);
             }
             ReadEndElement();
             return o;
@@ -583,58 +653,87 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>Reads one UXConfigParameterValueHelp element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp Read86_UXConfigParameterValueHelp(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = ReadNull();
-            if (checkType) {
-                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id97_UXConfigParameterValueHelp && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
-                }
-                else
-                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            if ((isNullable == true)) {
+                isNull = this.ReadNull();
             }
-            if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp o;
-            o = new global::FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp();
-            bool[] paramsRead = new bool[3];
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = Reader.Value;
-                    paramsRead[0] = true;
+            if (((checkType == true) 
+                        && (xsiType != null))) {
+                if ((((object)(xsiType.Name) != (object)this.id97_UXConfigParameterValueHelp) 
+                            || ((object)(xsiType.Namespace) != (object)this.id820_Item))) {
+                    throw this.CreateUnknownTypeException(xsiType);
                 }
-                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id722_value && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@value = Reader.Value;
+            }
+            if ((isNull == true)) {
+                return null;
+            }
+            UXConfigParameterValueHelp o = new UXConfigParameterValueHelp();
+            bool[] paramsRead = new bool[4];
+            // Reading is_attribute
+            while (this.Reader.MoveToNextAttribute()) {
+                if (((!paramsRead[1] 
+                            && ((object)(this.Reader.LocalName) == (object)this.id681_id)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, @":id, :value");
-                }
-            }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
-                return o;
-            }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations5008 = 0;
-            int readerCount5008 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[2] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                else {
+                    if (((!paramsRead[2] 
+                                && ((object)(this.Reader.LocalName) == (object)this.id3001_isOrphan)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        o.isOrphanSpecified = true;
                         paramsRead[2] = true;
                     }
                     else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        if (((!paramsRead[3] 
+                                    && ((object)(this.Reader.LocalName) == (object)this.id722_value)) 
+                                    && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item))) {
+                            o.value = this.Reader.Value;
+                            paramsRead[3] = true;
+                        }
+                        else {
+                            if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
+                                // Only id, isOrphan and value are expected as attributes. Anything
+                                // else, other than a namespace declaration, is reported.
+                                this.UnknownNode(((object)(o)), ":id, :isOrphan, :value");
+                            }
+                        }
+                    }
+                }
+            }
+            this.Reader.MoveToElement();
+            if ((this.Reader.IsEmptyElement == true)) {
+                this.Reader.Skip();
+                return o;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations0 = 0;
+            int readerCount0 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (((!paramsRead[0] 
+                                && ((object)(this.Reader.LocalName) == (object)this.id742_PropertyBag)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else {
+                        // PropertyBag is the only child element this type accepts. A second
+                        // PropertyBag is also reported here, because its flag is already set.
+                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations5008, ref readerCount5008);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
         
@@ -929,63 +1028,80 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>Reads one DataFieldCodelistContextType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.DataFieldCodelistContextType Read124_DataFieldCodelistContextType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = ReadNull();
-            if (checkType) {
-                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id125_DataFieldCodelistContextType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
-                }
-                else
-                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.DataFieldCodelistContextType o;
-            o = new global::FENVETIX.LS.UI.Core.Model.DataFieldCodelistContextType();
-            bool[] paramsRead = new bool[4];
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = Reader.Value;
-                    paramsRead[0] = true;
+            if (checkType) {
+                if (((object)(xsiType) == null)) {
                 }
-                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id698_name && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@name = Reader.Value;
+                else {
+                    if ((((object)xsiType.Name != (object)this.id125_DataFieldCodelistContextType) 
+                                || ((object)xsiType.Namespace != (object)this.id820_Item))) {
+                        throw this.CreateUnknownTypeException(xsiType);
+                    }
+                }
+            }
+            if ((isNull == true)) {
+                return null;
+            }
+            DataFieldCodelistContextType ret = new DataFieldCodelistContextType();
+            // Slot 0 limits PropertyBag to one; slots 1 to 4 track the attributes.
+            bool[] paramsRead = new bool[5];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)((object)Reader.LocalName) == (object)((object)this.id681_id)) && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id2_Item))) {
+                    ret.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id964_bind && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@bind = Reader.Value;
+                else if (!paramsRead[2] && ((object)((object)Reader.LocalName) == (object)((object)this.id3001_isOrphan)) && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id2_Item))) {
+                    ret.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    ret.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, @":id, :name, :bind");
+                else if (!paramsRead[3] && ((object)((object)Reader.LocalName) == (object)((object)this.id698_name)) && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id2_Item))) {
+                    ret.name = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object)((object)Reader.LocalName) == (object)((object)this.id964_bind)) && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id2_Item))) {
+                    // bind is stored as raw text without any check that it refers to anything.
+                    ret.bind = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else {
+                    if (!IsXmlnsAttribute(Reader.Name)) {
+                        UnknownNode(((object)(ret)), @":id, :isOrphan, :name, :bind");
+                    }
                 }
             }
             Reader.MoveToElement();
             if (Reader.IsEmptyElement) {
                 Reader.Skip();
-                return o;
+                return ret;
             }
             Reader.ReadStartElement();
             Reader.MoveToContent();
-            int whileIterations5012 = 0;
-            int readerCount5012 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[3] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[3] = true;
+            int whileIterations3 = 0;
+            int readerCount3 = ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (!paramsRead[0] && ((object)((object)Reader.LocalName) == (object)((object)this.id742_PropertyBag)) && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id743_Item))) {
+                        ret.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
                     }
                     else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode(((object)(ret)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode(((object)(ret)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
                 Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations5012, ref readerCount5012);
+                CheckReaderCount(ref whileIterations3, ref readerCount3);
             }
             ReadEndElement();
-            return o;
+            return ret;
         }
         
         /// <summary>Reads one DataFieldCodelistType element at the reader's position.</summary>
@@ -1077,121 +1193,215 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>Reads one DataFieldParameterType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.DataFieldParameterType Read127_DataFieldParameterType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = ReadNull();
-            if (checkType) {
-                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id128_DataFieldParameterType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
-                }
-                else
-                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.DataFieldParameterType o;
-            o = new global::FENVETIX.LS.UI.Core.Model.DataFieldParameterType();
-            bool[] paramsRead = new bool[4];
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = Reader.Value;
-                    paramsRead[0] = true;
+            if (checkType) {
+                if (((object)(xsiType) == null)) {
                 }
-                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id698_name && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@name = Reader.Value;
+                else {
+                    if ((((object)xsiType.Name != (object)this.id128_DataFieldParameterType) 
+                                || ((object)xsiType.Namespace != (object)this.id820_Item))) {
+                        throw this.CreateUnknownTypeException(xsiType);
+                    }
+                }
+            }
+            if ((isNull == true)) {
+                return null;
+            }
+            DataFieldParameterType ret = new DataFieldParameterType();
+            // Slots 1 to 4 track the attributes. XML already forbids a repeated attribute, so
+            // these flags mostly matter for PropertyBag in slot 0.
+            bool[] paramsRead = new bool[5];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)((object)Reader.LocalName) == (object)((object)this.id681_id)) && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id2_Item))) {
+                    ret.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id722_value && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@value = Reader.Value;
+                else if (!paramsRead[2] && ((object)((object)Reader.LocalName) == (object)((object)this.id3001_isOrphan)) && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id2_Item))) {
+                    ret.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    ret.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, @":id, :name, :value");
+                else if (!paramsRead[3] && ((object)((object)Reader.LocalName) == (object)((object)this.id698_name)) && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id2_Item))) {
+                    ret.name = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object)((object)Reader.LocalName) == (object)((object)this.id722_value)) && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id2_Item))) {
+                    // value is kept as raw text. No conversion is applied, so an empty attribute
+                    // gives an empty string and not null.
+                    ret.value = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else {
+                    if (!IsXmlnsAttribute(Reader.Name)) {
+                        UnknownNode(((object)(ret)), @":id, :isOrphan, :name, :value");
+                    }
                 }
             }
             Reader.MoveToElement();
             if (Reader.IsEmptyElement) {
                 Reader.Skip();
-                return o;
+                return ret;
             }
+            // Moves into the children. Only a PropertyBag is expected there; anything else is
+            // reported and skipped without failing.
             Reader.ReadStartElement();
             Reader.MoveToContent();
-            int whileIterations5014 = 0;
-            int readerCount5014 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[3] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[3] = true;
+            int whileIterations1 = 0;
+            int readerCount1 = ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (!paramsRead[0] && ((object)((object)Reader.LocalName) == (object)((object)this.id742_PropertyBag)) && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id743_Item))) {
+                        ret.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
                     }
                     else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode(((object)(ret)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode(((object)(ret)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
                 Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations5014, ref readerCount5014);
+                CheckReaderCount(ref whileIterations1, ref readerCount1);
             }
             ReadEndElement();
-            return o;
+            return ret;
         }
         
         /// <summary>Reads one DataFieldParametersType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.DataFieldParametersType Read128_DataFieldParametersType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            // The xsi:type attribute is read before anything else, while the reader is still on
+            // the element start, so the type check can run first.
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = ReadNull();
+            // Callers in this file always pass false, so xsi:nil is not looked at for these
+            // elements and a nil element is read as a normal one.
+            if (isNullable) {
+                isNull = this.ReadNull();
+            }
             if (checkType) {
-                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id127_DataFieldParametersType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
+                if (((object)(xsiType) == null)) {
                 }
-                else
-                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+                else {
+                    // A missing xsi:type is accepted. A present xsi:type must match both the name
+                    // and the namespace, or an exception is thrown. This check runs before the nil
+                    // test, so a nil element with a wrong xsi:type still throws.
+                    if ((((object)xsiType.Name != (object)this.id127_DataFieldParametersType) 
+                                || ((object)xsiType.Namespace != (object)this.id820_Item))) {
+                        throw this.CreateUnknownTypeException(xsiType);
+                    }
+                }
             }
-            if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.DataFieldParametersType o;
-            o = new global::FENVETIX.LS.UI.Core.Model.DataFieldParametersType();
-            if ((object)(o.@Item) == null) o.@Item = new global::System.Collections.Generic.List<DataFieldParameterType>();
-            global::System.Collections.Generic.List<DataFieldParameterType> a_0 = (global::System.Collections.Generic.List<DataFieldParameterType>)o.@Item;
-            bool[] paramsRead = new bool[2];
+            if ((isNull == true)) {
+                return null;
+            }
+            DataFieldParametersType ret = new DataFieldParametersType();
+            // The list is created before any child is read, so callers get an empty list and not
+            // null when no Item children are present.
+            if (ret.Item == null) {
+                ret.Item = new System.Collections.Generic.List<DataFieldParameterType>();
+            }
+            // The alias points at the same list object as ret.Item. Additions through it show up
+            // on ret.
+            System.Collections.Generic.List<DataFieldParameterType> a_3_0 = ret.Item;
+            // Slot 0 stands for the PropertyBag child; slots 1 and 2 stand for the id and isOrphan
+            // attributes.
+            bool[] paramsRead = new bool[4];
             while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = Reader.Value;
-                    paramsRead[0] = true;
+                // Names are compared by reference, not by string contents. This only matches when
+                // the reader returns the same string instance as the stored name. A name built
+                // some other way at run time never matches, even with equal text, and ends up in
+                // UnknownNode.
+                if (!paramsRead[1] && ((object)((object)Reader.LocalName) == (object)((object)this.id681_id)) && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id2_Item))) {
+                    ret.id = Reader.Value;
+                    paramsRead[1] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, @":id");
+                else if (!paramsRead[2] && ((object)((object)Reader.LocalName) == (object)((object)this.id3001_isOrphan)) && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id2_Item))) {
+                    // System.Xml.XmlConvert.ToBoolean accepts "true", "false", "1" and "0", with surrounding
+                    // whitespace. Any other text throws FormatException, which stops the whole
+                    // read.
+                    ret.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    // isOrphanSpecified tells whether the attribute was present. Without it, a
+                    // missing attribute and an explicit false both leave isOrphan false and cannot
+                    // be told apart.
+                    ret.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else {
+                    // Namespace declarations arrive as attributes. They are skipped silently, and
+                    // only other unexpected attributes are reported.
+                    if (!IsXmlnsAttribute(Reader.Name)) {
+                        // The text names the attributes this element accepts. It is only used for
+                        // the unknown-node report and does not affect parsing.
+                        UnknownNode(((object)(ret)), @":id, :isOrphan");
+                    }
                 }
             }
+            // The reader is still on the last attribute after the loop. It must return to the
+            // element before IsEmptyElement gives a meaningful answer.
             Reader.MoveToElement();
+            // A self-closing element has no end tag. Skip consumes it, and the method returns
+            // early so ReadEndElement is never called on it. Lists stay empty in that case and are
+            // not null.
             if (Reader.IsEmptyElement) {
                 Reader.Skip();
-                return o;
+                return ret;
             }
+            // Steps past the start tag so the loop below sees the children. MoveToContent then
+            // skips whitespace, comments and processing instructions.
             Reader.ReadStartElement();
             Reader.MoveToContent();
-            int whileIterations5015 = 0;
-            int readerCount5015 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[1] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[1] = true;
+            int whileIterations0 = 0;
+            // The loop guard starts from the reader's current position, so progress is measured
+            // only within this element.
+            int readerCount0 = ReaderCount;
+            // The loop ends at the closing tag of this element, or at the end of input. In the
+            // second case, ReadEndElement below fails because there is no end tag.
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                // Only element nodes are matched against known children. Text or CDATA directly
+                // inside this element is reported as unknown.
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // A flag in slot 0 limits PropertyBag to one element. A second PropertyBag
+                    // fails this test and is reported as an unknown node, so the first one is
+                    // kept.
+                    if (!paramsRead[0] && ((object)((object)Reader.LocalName) == (object)((object)this.id742_PropertyBag)) && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id743_Item))) {
+                        ret.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
                     }
-                    else if (((object) Reader.LocalName == (object)id983_Item && (object) Reader.NamespaceURI == (object)id820_Item)) {
-                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read127_DataFieldParameterType(false, true));
+                    else if (((object)((object)Reader.LocalName) == (object)((object)this.id983_Item)) 
+                                && ((object)((object)Reader.NamespaceURI) == (object)((object)this.id820_Item))) {
+                        if ((a_3_0 == null)) {
+                            Reader.Skip();
+                        }
+                        else {
+                            a_3_0.Add(this.Read127_DataFieldParameterType(false, true));
+                        }
                     }
                     else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Item");
+                        // The text lists the expected child element names with their namespaces,
+                        // for the report only.
+                        UnknownNode(((object)(ret)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Item");
                     }
                 }
                 else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Item");
+                    UnknownNode(((object)(ret)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Item");
                 }
+                // Moves past any whitespace or comments left after the child, so the loop test
+                // sees the next real node.
                 Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations5015, ref readerCount5015);
+                // Guards against a loop that never ends. It fails if an iteration did not move the
+                // reader forward, for example if a child reader consumed nothing.
+                CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
+            // Consumes this element's end tag so the caller resumes at the next sibling.
             ReadEndElement();
-            return o;
+            return ret;
         }
         
         /// <summary>Reads one UXDataFieldType element at the reader's position.</summary>
@@ -1357,64 +1567,75 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>Reads one BOVersionType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.BOVersionType Read135_BOVersionType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = ReadNull();
+            if (isNullable) isNull = this.ReadNull();
             if (checkType) {
-                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id119_BOVersionType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
+                if (((object)(xsiType)) != ((object)(null))) {
+                    if ((((object)(xsiType.Name)) != ((object)(this.id119_BOVersionType))) || (((object)(xsiType.Namespace)) != ((object)(this.id820_Item)))) {
+                        throw this.CreateUnknownTypeException(xsiType);
+                    }
                 }
-                else
-                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
             }
             if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.BOVersionType o;
-            o = new global::FENVETIX.LS.UI.Core.Model.BOVersionType();
-            bool[] paramsRead = new bool[5];
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = Reader.Value;
-                    paramsRead[0] = true;
-                }
-                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1024_boName && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@boName = Reader.Value;
+            BOVersionType o = new BOVersionType();
+            bool[] paramsRead = new bool[7];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1025_boNS && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@boNS = Reader.Value;
+                else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1026_invalidationHash && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@invalidationHash = Reader.Value;
+                else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id1024_boName)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.boName = this.Reader.Value;
                     paramsRead[3] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, @":id, :boName, :boNS, :invalidationHash");
+                else if (!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(this.id1025_boNS)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.boNS = this.Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object)(this.Reader.LocalName) == (object)(this.id1026_invalidationHash)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // The hash values are stored exactly as read; no trimming or validation
+                    // happens in this reader.
+                    o.invalidationHash = this.Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object)(this.Reader.LocalName) == (object)(this.id3991_ralInvalidationHash)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.ralInvalidationHash = this.Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else if (!IsXmlnsAttribute(this.Reader.Name)) {
+                    UnknownNode(((object)(o)), ":id, :isOrphan, :boName, :boNS, :invalidationHash, :ralInvalidationHash");
                 }
             }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
                 return o;
             }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations5017 = 0;
-            int readerCount5017 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[4] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[4] = true;
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations134 = 0;
+            int readerCount134 = base.ReaderCount;
+            while (this.Reader.NodeType != System.Xml.XmlNodeType.EndElement && this.Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (this.Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
                     }
                     else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        UnknownNode(((object)(o)), "http://schemas.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    UnknownNode(((object)(o)), "http://schemas.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations5017, ref readerCount5017);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations134, ref readerCount134);
             }
             ReadEndElement();
             return o;
@@ -1834,68 +2055,120 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>Reads one ButtonGroupType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.ButtonGroupType Read341_ButtonGroupType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = ReadNull();
-            if (checkType) {
-                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id286_ButtonGroupType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
-                }
-                else
-                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            if ((isNullable == true)) {
+                isNull = this.ReadNull();
             }
-            if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.ButtonGroupType o;
-            o = new global::FENVETIX.LS.UI.Core.Model.ButtonGroupType();
-            if ((object)(o.@StableAnchor) == null) o.@StableAnchor = new global::System.Collections.Generic.List<FlexBaseAnchorType>();
-            global::System.Collections.Generic.List<FlexBaseAnchorType> a_0 = (global::System.Collections.Generic.List<FlexBaseAnchorType>)o.@StableAnchor;
-            if ((object)(o.@Button) == null) o.@Button = new global::System.Collections.Generic.List<ButtonType>();
-            global::System.Collections.Generic.List<ButtonType> a_1 = (global::System.Collections.Generic.List<ButtonType>)o.@Button;
-            bool[] paramsRead = new bool[3];
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = Reader.Value;
-                    paramsRead[0] = true;
+            if (((checkType == true) 
+                        && (xsiType != null))) {
+                if ((((object)(xsiType.Name) != (object)(this.id286_ButtonGroupType)) 
+                            || ((object)(xsiType.Namespace) != (object)(this.id768_Item)))) {
+                    throw this.CreateUnknownTypeException(xsiType);
                 }
-                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id698_name && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@name = Reader.Value;
+            }
+            if ((isNull == true)) {
+                return null;
+            }
+            ButtonGroupType o = new ButtonGroupType();
+            // The lists are created before any child is read. A group with no anchors or buttons,
+            // or a self-closing group element, ends up with empty lists rather than null ones.
+            if ((o.StableAnchor == null)) {
+                o.StableAnchor = new System.Collections.Generic.List<FlexBaseAnchorType>();
+            }
+            System.Collections.Generic.List<FlexBaseAnchorType> a_9_0 = o.StableAnchor;
+            if ((o.Button == null)) {
+                o.Button = new System.Collections.Generic.List<ButtonType>();
+            }
+            System.Collections.Generic.List<ButtonType> a_13_0 = o.Button;
+            // Only slots 0 to 3 are used. The list children have no slot, because repeats of them
+            // are expected and each one is appended.
+            bool[] paramsRead = new bool[6];
+            while (this.Reader.MoveToNextAttribute()) {
+                if ((((paramsRead[1] == false) 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, @":id, :name");
-                }
-            }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
-                return o;
-            }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations5022 = 0;
-            int readerCount5022 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[2] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                else {
+                    if ((((paramsRead[2] == false) 
+                                && (((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        o.isOrphanSpecified = true;
                         paramsRead[2] = true;
                     }
-                    else if (((object) Reader.LocalName == (object)id633_StableAnchor && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read83_FlexBaseAnchorType(false, true));
+                    else {
+                        if ((((paramsRead[3] == false) 
+                                    && (((object)(this.Reader.LocalName) == (object)(this.id698_name)) 
+                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))))) {
+                            o.name = this.Reader.Value;
+                            paramsRead[3] = true;
+                        }
+                        else {
+                            if ((IsXmlnsAttribute(this.Reader.Name) == false)) {
+                                this.UnknownNode(((object)(o)), ":id, :isOrphan, :name");
+                            }
+                        }
                     }
-                    else if (((object) Reader.LocalName == (object)id1215_Button && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        if ((object)(a_1) == null) Reader.Skip(); else a_1.Add(Read340_ButtonType(false, true));
+                }
+            }
+            this.Reader.MoveToElement();
+            if ((this.Reader.IsEmptyElement == true)) {
+                this.Reader.Skip();
+                return o;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations = 0;
+            int readerCount = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if ((((paramsRead[0] == false) 
+                                && (((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
                     }
                     else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Button");
+                        // StableAnchor and Button may appear any number of times and interleaved.
+                        // Each is appended in document order.
+                        if ((((object)(this.Reader.LocalName) == (object)(this.id633_StableAnchor)) 
+                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
+                            if ((a_9_0 == null)) {
+                                this.Reader.Skip();
+                            }
+                            else {
+                                // A null element result is still appended, so callers may find
+                                // null entries in the list.
+                                a_9_0.Add(this.Read83_FlexBaseAnchorType(false, true));
+                            }
+                        }
+                        else {
+                            if ((((object)(this.Reader.LocalName) == (object)(this.id1215_Button)) 
+                                        && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item)))) {
+                                if ((a_13_0 == null)) {
+                                    this.Reader.Skip();
+                                }
+                                else {
+                                    a_13_0.Add(this.Read340_ButtonType(false, true));
+                                }
+                            }
+                            else {
+                                this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Button");
+                            }
+                        }
                     }
                 }
                 else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Button");
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Button");
                 }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations5022, ref readerCount5022);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations, ref readerCount);
             }
-            ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
         
@@ -2827,84 +3100,147 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>Reads one FlexAddAssignedObjType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.FlexAddAssignedObjType Read496_FlexAddAssignedObjType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = ReadNull();
-            if (checkType) {
-                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id507_FlexAddAssignedObjType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
-                }
-                else
-                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            if ((isNullable == true))
+            {
+                isNull = this.ReadNull();
             }
-            if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.FlexAddAssignedObjType o;
-            o = new global::FENVETIX.LS.UI.Core.Model.FlexAddAssignedObjType();
-            bool[] paramsRead = new bool[9];
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = Reader.Value;
-                    paramsRead[0] = true;
+            // A direct call with checkType set rejects any xsi:type other than this exact one.
+            // Even the base AssignedObjectType is rejected.
+            if (((checkType == true)
+                        && (xsiType != null)))
+            {
+                if (((object.ReferenceEquals(xsiType.Name, this.id507_FlexAddAssignedObjType) == false)
+                            || (object.ReferenceEquals(xsiType.Namespace, this.id634_Item) == false)))
+                {
+                    throw this.CreateUnknownTypeException(xsiType);
                 }
-                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id686_type && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@type = Read493_AssignedObjectTypes(Reader.Value);
+            }
+            if ((isNull == true))
+            {
+                return null;
+            }
+            FlexAddAssignedObjType o = new FlexAddAssignedObjType();
+            // The slot layout mirrors the base reader: 0 is PropertyBag, 1 is id, 2 is isOrphan, 3
+            // is ScopeRules, and 4 to 9 are the remaining attributes in declaration order.
+            bool[] paramsRead = new bool[10];
+            while (this.Reader.MoveToNextAttribute())
+            {
+                if ((((paramsRead[1] == false)
+                            && (object.ReferenceEquals(this.Reader.LocalName, this.id681_id) == true))
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))
+                {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id897_targetComponentID && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@targetComponentID = Reader.Value;
+                else if ((((paramsRead[2] == false)
+                            && (object.ReferenceEquals(this.Reader.LocalName, this.id3001_isOrphan) == true))
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))
+                {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1192_exposeToOverview && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@exposeToOverview = System.Xml.XmlConvert.ToBoolean(Reader.Value);
-                    o.@exposeToOverviewSpecified = true;
-                    paramsRead[3] = true;
-                }
-                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1193_priority && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@priority = Read494_AssignedObjectPriorityTypes(Reader.Value);
+                else if ((((paramsRead[4] == false)
+                            && (object.ReferenceEquals(this.Reader.LocalName, this.id686_type) == true))
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))
+                {
+                    // This uses the same strict enum parse as the base type, so an unknown type
+                    // name throws here as well.
+                    o.type = this.Read493_AssignedObjectTypes(this.Reader.Value);
                     paramsRead[4] = true;
                 }
-                else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id1135_persHidden && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@persHidden = System.Xml.XmlConvert.ToBoolean(Reader.Value);
-                    o.@persHiddenSpecified = true;
+                else if ((((paramsRead[5] == false)
+                            && (object.ReferenceEquals(this.Reader.LocalName, this.id897_targetComponentID) == true))
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))
+                {
+                    o.targetComponentID = this.Reader.Value;
                     paramsRead[5] = true;
                 }
-                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id1194_hideInReportList && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@hideInReportList = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                else if ((((paramsRead[6] == false)
+                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1192_exposeToOverview) == true))
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))
+                {
+                    o.exposeToOverview = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.exposeToOverviewSpecified = true;
                     paramsRead[6] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, @":id, :type, :targetComponentID, :exposeToOverview, :priority, :persHidden, :hideInReportList");
+                else if ((((paramsRead[7] == false)
+                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1193_priority) == true))
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))
+                {
+                    // Only low or high are accepted.
+                    o.priority = this.Read494_AssignedObjectPriorityTypes(this.Reader.Value);
+                    paramsRead[7] = true;
+                }
+                else if ((((paramsRead[8] == false)
+                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1135_persHidden) == true))
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))
+                {
+                    o.persHidden = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.persHiddenSpecified = true;
+                    paramsRead[8] = true;
+                }
+                else if ((((paramsRead[9] == false)
+                            && (object.ReferenceEquals(this.Reader.LocalName, this.id1194_hideInReportList) == true))
+                            && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item) == true)))
+                {
+                    // There is no Specified flag, so absence reads as false.
+                    o.hideInReportList = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[9] = true;
+                }
+                else if ((this.IsXmlnsAttribute(this.Reader.Name) == false))
+                {
+                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :type, :targetComponentID, :exposeToOverview, :priority, :persHidden, :hideInReportList");
                 }
             }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
+            // The reader must return to the element before the emptiness test.
+            this.Reader.MoveToElement();
+            if ((this.Reader.IsEmptyElement == true))
+            {
+                // A self-closing element ends here with only its attributes set.
+                this.Reader.Skip();
                 return o;
             }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations5037 = 0;
-            int readerCount5037 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[7] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[7] = true;
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            // CheckReaderCount guards against a loop that makes no progress.
+            int whileIterations0 = 0;
+            int readerCount0 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement)
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None)))
+            {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element))
+                {
+                    if ((((paramsRead[0] == false)
+                                && (object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag) == true))
+                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item) == true)))
+                    {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
                     }
-                    else if (!paramsRead[8] && ((object) Reader.LocalName == (object)id1146_ScopeRules && (object) Reader.NamespaceURI == (object)id820_Item)) {
-                        o.@ScopeRules = Read186_ScopeRulesType(false, true);
-                        paramsRead[8] = true;
+                    else if (((paramsRead[3] == false)
+                                && ((object.ReferenceEquals(this.Reader.LocalName, this.id1146_ScopeRules) == true)
+                                && (object.ReferenceEquals(this.Reader.NamespaceURI, this.id820_Item) == true))))
+                    {
+                        o.ScopeRules = this.Read186_ScopeRulesType(false, true);
+                        paramsRead[3] = true;
                     }
-                    else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ScopeRules");
+                    else
+                    {
+                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ScopeRules");
                     }
                 }
-                else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ScopeRules");
+                else
+                {
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ScopeRules");
                 }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations5037, ref readerCount5037);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            ReadEndElement();
+            // This consumes the closing tag.
+            this.ReadEndElement();
             return o;
         }
         
@@ -3358,63 +3694,80 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         /// <summary>Reads one UXTransformationInboundConstantType element at the reader's position.</summary>
-        private global::FENVETIX.LS.UI.Core.Model.UXTransformationInboundConstantType Read555_Item(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
-            bool isNull = false;
-            if (isNullable) isNull = ReadNull();
-            if (checkType) {
-                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id567_Item && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
+        private global::FENVETIX.LS.UI.Core.Model.UXTransformationInboundConstantType Read555_Item(bool isNullable, bool checkType) { 
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null; 
+            bool isNull = false; 
+            if (isNullable) isNull = this.ReadNull(); 
+            if (checkType && (!(xsiType == null))) {
+                if ((((object)(xsiType.Name) != (object)(this.id567_Item)) 
+                            || ((object)(xsiType.Namespace) != (object)(this.id820_Item)))) {
+                    throw this.CreateUnknownTypeException(xsiType);
                 }
-                else
-                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
             }
-            if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.UXTransformationInboundConstantType o;
-            o = new global::FENVETIX.LS.UI.Core.Model.UXTransformationInboundConstantType();
-            bool[] paramsRead = new bool[4];
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = Reader.Value;
-                    paramsRead[0] = true;
-                }
-                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id722_value && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@value = Reader.Value;
+            if (isNull) return null; 
+            FENVETIX.LS.UI.Core.Model.UXTransformationInboundConstantType o = new FENVETIX.LS.UI.Core.Model.UXTransformationInboundConstantType();
+            // Index 0 is the PropertyBag child and 1 to 4 are the attributes, so each may appear
+            // at most once. A repeat is reported as unknown rather than replacing the first.
+            bool[] paramsRead = new bool[5];
+            while (this.Reader.MoveToNextAttribute()) {
+                if ((!paramsRead[1] 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id966_transformationParameterName && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@transformationParameterName = Reader.Value;
+                else if ((!paramsRead[2] 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, @":id, :value, :transformationParameterName");
+                else if ((!paramsRead[3] 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id722_value)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.value = this.Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if ((!paramsRead[4] 
+                            && ((object)(this.Reader.LocalName) == (object)(this.id966_transformationParameterName)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item)))) {
+                    o.transformationParameterName = this.Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    this.UnknownNode(((object)(o)), @":id, :isOrphan, :value, :transformationParameterName");
                 }
             }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
                 return o;
             }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations5045 = 0;
-            int readerCount5045 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[3] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[3] = true;
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations31 = 0;
+            int readerCount31 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if ((!paramsRead[0] 
+                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
                     }
                     else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        this.UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    this.UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations5045, ref readerCount5045);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations31, ref readerCount31);
             }
-            ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
         
@@ -3508,381 +3861,622 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>Reads one ErrorOBNType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.ErrorOBNType Read560_ErrorOBNType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            // The xsi:type is read before ReadNull and before anything else, while the reader
+            // still sits on the start tag. After the attribute loop below, the type could no
+            // longer be checked.
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = ReadNull();
-            if (checkType) {
-                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id572_ErrorOBNType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
-                }
-                else
-                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.ErrorOBNType o;
-            o = new global::FENVETIX.LS.UI.Core.Model.ErrorOBNType();
-            bool[] paramsRead = new bool[4];
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = Reader.Value;
-                    paramsRead[0] = true;
+            if (checkType)  {
+                if (((object)xsiType == null)
+                           || ((((object)xsiType.Name == (object)this.id572_ErrorOBNType)
+                           && ((object)xsiType.Namespace == (object)this.id820_Item)))) {
                 }
-                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1682_view && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@view = Reader.Value;
+                else {
+                    throw this.CreateUnknownTypeException(xsiType);
+                }
+            }
+            // A nil element returns null before any object is created. Its attributes and content
+            // are not consumed here.
+            if (isNull) {
+                return null;
+            }
+            // The object is created only after the type check. An unexpected xsi:type therefore
+            // throws before any state is built.
+            ErrorOBNType o = new ErrorOBNType();
+            bool[] paramsRead = new bool[5];
+
+            while (this.Reader.MoveToNextAttribute()) {
+                // Names are compared by reference, not by string value. This only works because
+                // the reader's name table hands back the same atomized string instances held in
+                // the id fields. A reader built on a different name table would match nothing, and
+                // every attribute would be reported as unknown.
+                if (!paramsRead[1] && ((object)((object)this.Reader.LocalName) == (object)this.id681_id) && ((object)((object)this.Reader.NamespaceURI) == (object)this.id2_Item)) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1683_uicomponent && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@uicomponent = Reader.Value;
+                else if (!paramsRead[2] && ((object)((object)this.Reader.LocalName) == (object)this.id3001_isOrphan) && ((object)((object)this.Reader.NamespaceURI) == (object)this.id2_Item)) {
+                    // System.Xml.XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", ignoring
+                    // surrounding whitespace. Any other text throws a FormatException, which
+                    // aborts the whole read.
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    // The Specified flag is what tells a serializer that isOrphan was really
+                    // present. Without it, an absent attribute and an explicit "false" would look
+                    // the same when the object is written back.
+                    o.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, @":id, :view, :uicomponent");
+                else if (!paramsRead[3] && ((object)((object)this.Reader.LocalName) == (object)this.id1682_view) && ((object)((object)this.Reader.NamespaceURI) == (object)this.id2_Item)) {
+                    o.view = this.Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object)((object)this.Reader.LocalName) == (object)this.id1683_uicomponent) && ((object)((object)this.Reader.NamespaceURI) == (object)this.id2_Item)) {
+                    o.uicomponent = this.Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else {
+                    // Namespace declarations arrive as ordinary attributes. They are passed over
+                    // quietly so that only real unexpected attributes reach UnknownNode.
+                    if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                        // UnknownNode does not throw by default. It raises the serializer's
+                        // unknown-node events and lets the read carry on, so unrecognised
+                        // attributes are lost from the object. The string names the expected
+                        // attributes for the event's message.
+                        this.UnknownNode(((object)(o)), ":id, :isOrphan, :view, :uicomponent");
+                    }
                 }
             }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
+            // The reader is left on the last attribute after the loop. It must go back to the
+            // element before IsEmptyElement and ReadStartElement can give the right answer.
+            this.Reader.MoveToElement();
+            // For a self-closing element, Skip steps past it and the object is returned with only
+            // its attribute values set. PropertyBag stays null.
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
                 return o;
             }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations5047 = 0;
-            int readerCount5047 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[3] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[3] = true;
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations = 0;
+            // CheckReaderCount compares the reader's progress against this starting count. It
+            // throws if the loop goes round without the reader advancing, so malformed input
+            // cannot spin forever.
+            int readerCount = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // The PropertyBag child lives in the base namespace (id743_Item), not in the
+                    // controller namespace used for the type check. Moving it to the other
+                    // namespace would make it unknown.
+                    if (!paramsRead[0] && ((object)((object)this.Reader.LocalName) == (object)this.id742_PropertyBag) && ((object)((object)this.Reader.NamespaceURI) == (object)this.id743_Item)) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
                     }
                     else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    // Text, CDATA and other non-element content inside the element is reported the
+                    // same way as an unexpected element, then skipped.
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations5047, ref readerCount5047);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations, ref readerCount);
             }
-            ReadEndElement();
+            // This consumes the closing tag, so the caller's reader ends up just after this
+            // element.
+            this.ReadEndElement();
             return o;
         }
         
         /// <summary>Reads one ErrorInfoOBNType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.ErrorInfoOBNType Read561_ErrorInfoOBNType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = ReadNull();
-            if (checkType) {
-                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id571_ErrorInfoOBNType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
-                }
-                else
-                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.ErrorInfoOBNType o;
-            o = new global::FENVETIX.LS.UI.Core.Model.ErrorInfoOBNType();
-            if ((object)(o.@ErrorOBN) == null) o.@ErrorOBN = new global::System.Collections.Generic.List<ErrorOBNType>();
-            global::System.Collections.Generic.List<ErrorOBNType> a_0 = (global::System.Collections.Generic.List<ErrorOBNType>)o.@ErrorOBN;
-            bool[] paramsRead = new bool[2];
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = Reader.Value;
-                    paramsRead[0] = true;
-                }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, @":id");
-                }
+            if (((checkType 
+                        && (xsiType != null))) 
+                        && ((!object.ReferenceEquals(xsiType.Name, this.id571_ErrorInfoOBNType) 
+                        || !object.ReferenceEquals(xsiType.Namespace, this.id820_Item)))) {
+                throw this.CreateUnknownTypeException(xsiType);
             }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
-                return o;
+            if (isNull) {
+                return null;
             }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations5048 = 0;
-            int readerCount5048 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[1] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[1] = true;
-                    }
-                    else if (((object) Reader.LocalName == (object)id1684_ErrorOBN && (object) Reader.NamespaceURI == (object)id820_Item)) {
-                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read560_ErrorOBNType(false, true));
+            ErrorInfoOBNType o = new ErrorInfoOBNType();
+            if ((o.ErrorOBN == null)) {
+                o.ErrorOBN = new System.Collections.Generic.List<ErrorOBNType>();
+            }
+            System.Collections.Generic.List<ErrorOBNType> a_1_0 = o.ErrorOBN;
+            bool[] paramsRead = new bool[4];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (((!paramsRead[1] 
+                            && object.ReferenceEquals(this.Reader.LocalName, this.id681_id)) 
+                            && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                    o.id = this.Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else {
+                    if (((!paramsRead[2] 
+                                && object.ReferenceEquals(this.Reader.LocalName, this.id3001_isOrphan)) 
+                                && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
                     }
                     else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ErrorOBN");
+                        if (!IsXmlnsAttribute(this.Reader.Name)) {
+                            UnknownNode(((object)(o)), ":id, :isOrphan");
+                        }
+                    }
+                }
+            }
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
+                return o;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations7 = 0;
+            int readerCount7 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (((!paramsRead[0] 
+                                && object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag)) 
+                                && object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else {
+                        if ((object.ReferenceEquals(this.Reader.LocalName, this.id1684_ErrorOBN) 
+                                    && object.ReferenceEquals(this.Reader.NamespaceURI, this.id820_Item))) {
+                            if ((a_1_0 == null)) {
+                                this.Reader.Skip();
+                            }
+                            else {
+                                // Each ErrorOBN entry is read by its own reader and appended, so
+                                // order follows the document.
+                                a_1_0.Add(this.Read560_ErrorOBNType(false, true));
+                            }
+                        }
+                        else {
+                            UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ErrorOBN");
+                        }
                     }
                 }
                 else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ErrorOBN");
+                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ErrorOBN");
                 }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations5048, ref readerCount5048);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations7, ref readerCount7);
             }
-            ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
         
         /// <summary>Reads one OBNType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.OBNType Read562_OBNType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = ReadNull();
-            if (checkType) {
-                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id570_OBNType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
-                }
-                else
-                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.OBNType o;
-            o = new global::FENVETIX.LS.UI.Core.Model.OBNType();
-            bool[] paramsRead = new bool[12];
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = Reader.Value;
-                    paramsRead[0] = true;
-                }
-                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1028_outPlug && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@outPlug = Reader.Value;
+            if (((checkType 
+                        && (xsiType != null))) 
+                        && ((!object.ReferenceEquals(xsiType.Name, this.id570_OBNType) 
+                        || !object.ReferenceEquals(xsiType.Namespace, this.id820_Item)))) {
+                throw this.CreateUnknownTypeException(xsiType);
+            }
+            if (isNull) {
+                return null;
+            }
+            OBNType o = new OBNType();
+            bool[] paramsRead = new bool[13];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (((!paramsRead[1] 
+                            && object.ReferenceEquals(this.Reader.LocalName, this.id681_id)) 
+                            && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id702_style && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@style = Read270_NavigateStyle(Reader.Value);
-                    paramsRead[2] = true;
-                }
-                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1685_navBO && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@navBO = Reader.Value;
-                    paramsRead[3] = true;
-                }
-                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1686_navBONS && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@navBONS = Reader.Value;
-                    paramsRead[4] = true;
-                }
-                else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id1687_navBONode && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@navBONode = Reader.Value;
-                    paramsRead[5] = true;
-                }
-                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id1688_navOperation && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@navOperation = Reader.Value;
-                    paramsRead[6] = true;
-                }
-                else if (!paramsRead[7] && ((object) Reader.LocalName == (object)id1689_errorDescription && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@errorDescription = Reader.Value;
-                    paramsRead[7] = true;
-                }
-                else if (!paramsRead[8] && ((object) Reader.LocalName == (object)id1690_errorCode && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@errorCode = System.Xml.XmlConvert.ToInt32(Reader.Value);
-                    paramsRead[8] = true;
-                }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, @":id, :outPlug, :style, :navBO, :navBONS, :navBONode, :navOperation, :errorDescription, :errorCode");
-                }
-            }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
-                return o;
-            }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations5049 = 0;
-            int readerCount5049 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[9] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[9] = true;
-                    }
-                    else if (!paramsRead[10] && ((object) Reader.LocalName == (object)id1032_NavContext && (object) Reader.NamespaceURI == (object)id820_Item)) {
-                        o.@NavContext = Read90_UXParameterType(false, true);
-                        paramsRead[10] = true;
-                    }
-                    else if (!paramsRead[11] && ((object) Reader.LocalName == (object)id1691_ErrorInfoOBN && (object) Reader.NamespaceURI == (object)id820_Item)) {
-                        o.@ErrorInfoOBN = Read561_ErrorInfoOBNType(false, true);
-                        paramsRead[11] = true;
+                else {
+                    if (((!paramsRead[2] 
+                                && object.ReferenceEquals(this.Reader.LocalName, this.id3001_isOrphan)) 
+                                && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
                     }
                     else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:NavContext, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ErrorInfoOBN");
+                        if (((!paramsRead[5] 
+                                    && object.ReferenceEquals(this.Reader.LocalName, this.id1028_outPlug)) 
+                                    && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                            o.outPlug = this.Reader.Value;
+                            paramsRead[5] = true;
+                        }
+                        else {
+                            if (((!paramsRead[6] 
+                                        && object.ReferenceEquals(this.Reader.LocalName, this.id702_style)) 
+                                        && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                                // The style text goes through the NavigateStyle mapping, so an
+                                // unknown style throws rather than being ignored.
+                                o.style = this.Read270_NavigateStyle(this.Reader.Value);
+                                paramsRead[6] = true;
+                            }
+                            else {
+                                if (((!paramsRead[7] 
+                                            && object.ReferenceEquals(this.Reader.LocalName, this.id1685_navBO)) 
+                                            && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                                    o.navBO = this.Reader.Value;
+                                    paramsRead[7] = true;
+                                }
+                                else {
+                                    if (((!paramsRead[8] 
+                                                && object.ReferenceEquals(this.Reader.LocalName, this.id1686_navBONS)) 
+                                                && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                                        o.navBONS = this.Reader.Value;
+                                        paramsRead[8] = true;
+                                    }
+                                    else {
+                                        if (((!paramsRead[9] 
+                                                    && object.ReferenceEquals(this.Reader.LocalName, this.id1687_navBONode)) 
+                                                    && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                                            o.navBONode = this.Reader.Value;
+                                            paramsRead[9] = true;
+                                        }
+                                        else {
+                                            if (((!paramsRead[10] 
+                                                        && object.ReferenceEquals(this.Reader.LocalName, this.id1688_navOperation)) 
+                                                        && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                                                o.navOperation = this.Reader.Value;
+                                                paramsRead[10] = true;
+                                            }
+                                            else {
+                                                if (((!paramsRead[11] 
+                                                            && object.ReferenceEquals(this.Reader.LocalName, this.id1689_errorDescription)) 
+                                                            && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                                                    o.errorDescription = this.Reader.Value;
+                                                    paramsRead[11] = true;
+                                                }
+                                                else {
+                                                    if (((!paramsRead[12] 
+                                                                && object.ReferenceEquals(this.Reader.LocalName, this.id1690_errorCode)) 
+                                                                && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                                                        // System.Xml.XmlConvert.ToInt32 requires a plain xsd:int. For
+                                                        // example, "42" gives 42, while "4.2" or a value
+                                                        // beyond the Int32 range throws, and no Specified
+                                                        // flag is set.
+                                                        o.errorCode = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                                                        paramsRead[12] = true;
+                                                    }
+                                                    else {
+                                                        if (!IsXmlnsAttribute(this.Reader.Name)) {
+                                                            UnknownNode(((object)(o)), ":id, :isOrphan, :outPlug, :style, :navBO, :navBONS, :navBONode, :navOperation, :errorDescription, :errorCode");
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
+                return o;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations6 = 0;
+            int readerCount6 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (((!paramsRead[0] 
+                                && object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag)) 
+                                && object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else {
+                        if (((!paramsRead[3] 
+                                    && object.ReferenceEquals(this.Reader.LocalName, this.id1032_NavContext)) 
+                                    && object.ReferenceEquals(this.Reader.NamespaceURI, this.id820_Item))) {
+                            // NavContext is read with the shared UXParameter reader, so its
+                            // content rules are those of that type.
+                            o.NavContext = this.Read90_UXParameterType(false, true);
+                            paramsRead[3] = true;
+                        }
+                        else {
+                            if (((!paramsRead[4] 
+                                        && object.ReferenceEquals(this.Reader.LocalName, this.id1691_ErrorInfoOBN)) 
+                                        && object.ReferenceEquals(this.Reader.NamespaceURI, this.id820_Item))) {
+                                o.ErrorInfoOBN = this.Read561_ErrorInfoOBNType(false, true);
+                                paramsRead[4] = true;
+                            }
+                            else {
+                                UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:NavContext, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ErrorInfoOBN");
+                            }
+                        }
                     }
                 }
                 else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:NavContext, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ErrorInfoOBN");
+                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:NavContext, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ErrorInfoOBN");
                 }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations5049, ref readerCount5049);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations6, ref readerCount6);
             }
-            ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
         
         /// <summary>Reads one ControllerNavigationType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.ControllerNavigationType Read563_ControllerNavigationType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = ReadNull();
-            if (checkType) {
-                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id569_ControllerNavigationType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
-                }
-                else
-                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.ControllerNavigationType o;
-            o = new global::FENVETIX.LS.UI.Core.Model.ControllerNavigationType();
-            if ((object)(o.@OnNavigate) == null) o.@OnNavigate = new global::System.Collections.Generic.List<OnNavigateType>();
-            global::System.Collections.Generic.List<OnNavigateType> a_0 = (global::System.Collections.Generic.List<OnNavigateType>)o.@OnNavigate;
-            if ((object)(o.@OBN) == null) o.@OBN = new global::System.Collections.Generic.List<OBNType>();
-            global::System.Collections.Generic.List<OBNType> a_1 = (global::System.Collections.Generic.List<OBNType>)o.@OBN;
-            bool[] paramsRead = new bool[2];
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = Reader.Value;
-                    paramsRead[0] = true;
-                }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, @":id");
-                }
+            if (((checkType 
+                        && (xsiType != null))) 
+                        && ((!object.ReferenceEquals(xsiType.Name, this.id569_ControllerNavigationType) 
+                        || !object.ReferenceEquals(xsiType.Namespace, this.id820_Item)))) {
+                throw this.CreateUnknownTypeException(xsiType);
             }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
-                return o;
+            if (isNull) {
+                return null;
             }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations5050 = 0;
-            int readerCount5050 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[1] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[1] = true;
-                    }
-                    else if (((object) Reader.LocalName == (object)id927_OnNavigate && (object) Reader.NamespaceURI == (object)id820_Item)) {
-                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read271_OnNavigateType(false, true));
-                    }
-                    else if (((object) Reader.LocalName == (object)id1692_OBN && (object) Reader.NamespaceURI == (object)id820_Item)) {
-                        if ((object)(a_1) == null) Reader.Skip(); else a_1.Add(Read562_OBNType(false, true));
+            ControllerNavigationType o = new ControllerNavigationType();
+            if ((o.OnNavigate == null)) {
+                o.OnNavigate = new System.Collections.Generic.List<OnNavigateType>();
+            }
+            System.Collections.Generic.List<OnNavigateType> a_1_0 = o.OnNavigate;
+            // Both lists are created before parsing, so a block with no children still returns two
+            // empty lists, never null.
+            if ((o.OBN == null)) {
+                o.OBN = new System.Collections.Generic.List<OBNType>();
+            }
+            System.Collections.Generic.List<OBNType> a_3_0 = o.OBN;
+            // Only indexes 0 to 2 are used. The two lists are unbounded and need no flag.
+            bool[] paramsRead = new bool[5];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (((!paramsRead[1] 
+                            && object.ReferenceEquals(this.Reader.LocalName, this.id681_id)) 
+                            && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                    o.id = this.Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else {
+                    if (((!paramsRead[2] 
+                                && object.ReferenceEquals(this.Reader.LocalName, this.id3001_isOrphan)) 
+                                && object.ReferenceEquals(this.Reader.NamespaceURI, this.id2_Item))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
                     }
                     else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:OnNavigate, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:OBN");
+                        if (!IsXmlnsAttribute(this.Reader.Name)) {
+                            UnknownNode(((object)(o)), ":id, :isOrphan");
+                        }
+                    }
+                }
+            }
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
+                return o;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations5 = 0;
+            int readerCount5 = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (((!paramsRead[0] 
+                                && object.ReferenceEquals(this.Reader.LocalName, this.id742_PropertyBag)) 
+                                && object.ReferenceEquals(this.Reader.NamespaceURI, this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else {
+                        if ((object.ReferenceEquals(this.Reader.LocalName, this.id927_OnNavigate) 
+                                    && object.ReferenceEquals(this.Reader.NamespaceURI, this.id820_Item))) {
+                            if ((a_1_0 == null)) {
+                                this.Reader.Skip();
+                            }
+                            else {
+                                a_1_0.Add(this.Read271_OnNavigateType(false, true));
+                            }
+                        }
+                        else {
+                            if ((object.ReferenceEquals(this.Reader.LocalName, this.id1692_OBN) 
+                                        && object.ReferenceEquals(this.Reader.NamespaceURI, this.id820_Item))) {
+                                if ((a_3_0 == null)) {
+                                    this.Reader.Skip();
+                                }
+                                else {
+                                    a_3_0.Add(this.Read562_OBNType(false, true));
+                                }
+                            }
+                            else {
+                                UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:OnNavigate, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:OBN");
+                            }
+                        }
                     }
                 }
                 else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:OnNavigate, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:OBN");
+                    UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:OnNavigate, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:OBN");
                 }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations5050, ref readerCount5050);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations5, ref readerCount5);
             }
-            ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
         
         /// <summary>Reads one CenterStructureType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.CenterStructureType Read585_CenterStructureType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = ReadNull();
-            if (checkType) {
-                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id573_CenterStructureType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
-                }
-                else
-                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            if (isNullable) isNull = this.ReadNull();
+            if (((checkType && (xsiType != null)) 
+                        && (((object)xsiType.Name != (object)this.id573_CenterStructureType) 
+                            || ((object)xsiType.Namespace != (object)this.id820_Item)))) {
+                throw this.CreateUnknownTypeException(xsiType);
             }
             if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.CenterStructureType o;
-            o = new global::FENVETIX.LS.UI.Core.Model.CenterStructureType();
-            bool[] paramsRead = new bool[15];
-            while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = Reader.Value;
-                    paramsRead[0] = true;
-                }
-                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1671_iconId && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@iconId = Reader.Value;
+            CenterStructureType o = new CenterStructureType();
+            // As with the other collections, Attributes starts as an empty list, so an empty
+            // element or one without Attributes children yields an empty list.
+            if ((o.Attributes == null)) {
+                o.Attributes = new System.Collections.Generic.List<ParameterType>();
+            }
+            System.Collections.Generic.List<ParameterType> attributes = ((System.Collections.Generic.List<ParameterType>)o.Attributes);
+            bool[] paramsRead = new bool[18];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && (((object)this.Reader.LocalName == (object)this.id681_id) 
+                            && ((object)this.Reader.NamespaceURI == (object)this.id2_Item))) {
+                    o.id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1672_accessContext && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@accessContext = Reader.Value;
+                else if (!paramsRead[2] && (((object)this.Reader.LocalName == (object)this.id3001_isOrphan) 
+                            && ((object)this.Reader.NamespaceURI == (object)this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1673_supportAreaCode && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@supportAreaCode = Reader.Value;
-                    paramsRead[3] = true;
+                else if (!paramsRead[13] && (((object)this.Reader.LocalName == (object)this.id1671_iconId) 
+                            && ((object)this.Reader.NamespaceURI == (object)this.id2_Item))) {
+                    o.iconId = this.Reader.Value;
+                    paramsRead[13] = true;
                 }
-                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1669_readOnly && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@readOnly = System.Xml.XmlConvert.ToBoolean(Reader.Value);
-                    paramsRead[4] = true;
+                else if (!paramsRead[14] && (((object)this.Reader.LocalName == (object)this.id1672_accessContext) 
+                            && ((object)this.Reader.NamespaceURI == (object)this.id2_Item))) {
+                    o.accessContext = this.Reader.Value;
+                    paramsRead[14] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, @":id, :iconId, :accessContext, :supportAreaCode, :readOnly");
+                else if (!paramsRead[15] && (((object)this.Reader.LocalName == (object)this.id1673_supportAreaCode) 
+                            && ((object)this.Reader.NamespaceURI == (object)this.id2_Item))) {
+                    o.supportAreaCode = this.Reader.Value;
+                    paramsRead[15] = true;
+                }
+                else if (!paramsRead[16] && (((object)this.Reader.LocalName == (object)this.id1669_readOnly) 
+                            && ((object)this.Reader.NamespaceURI == (object)this.id2_Item))) {
+                    // Unlike isOrphan, readOnly has no Specified flag. An absent attribute leaves
+                    // the field at its initial value, and that state cannot be told apart from an
+                    // explicit value.
+                    o.readOnly = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[16] = true;
+                }
+                else if (!paramsRead[17] && (((object)this.Reader.LocalName == (object)this.id3994_associatedImage) 
+                            && ((object)this.Reader.NamespaceURI == (object)this.id2_Item))) {
+                    o.associatedImage = this.Reader.Value;
+                    paramsRead[17] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    this.UnknownNode(((object)(o)), @":id, :isOrphan, :iconId, :accessContext, :supportAreaCode, :readOnly, :associatedImage");
                 }
             }
-            Reader.MoveToElement();
-            if (Reader.IsEmptyElement) {
-                Reader.Skip();
+            ((System.Xml.XmlReader)this.Reader).MoveToElement();
+            if (((System.Xml.XmlReader)this.Reader).IsEmptyElement) {
+                ((System.Xml.XmlReader)this.Reader).Skip();
                 return o;
             }
-            Reader.ReadStartElement();
-            Reader.MoveToContent();
-            int whileIterations5051 = 0;
-            int readerCount5051 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[5] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+            ((System.Xml.XmlReader)this.Reader).ReadStartElement();
+            ((System.Xml.XmlReader)this.Reader).MoveToContent();
+            int whileIterations2 = 0;
+            int readerCount2 = base.ReaderCount;
+            // Child elements may appear in any order. Each single-valued child is read at most
+            // once, and any extra copies go to UnknownNode.
+            while ((((System.Xml.XmlReader)this.Reader).NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (((System.Xml.XmlReader)this.Reader).NodeType != System.Xml.XmlNodeType.None)) {
+                if ((((System.Xml.XmlReader)this.Reader).NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (!paramsRead[0] && (((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id742_PropertyBag) 
+                                && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else if (!paramsRead[3] && (((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id915_Title) 
+                                && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id820_Item))) {
+                        o.Title = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[3] = true;
+                    }
+                    else if (!paramsRead[4] && (((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1674_ViewSwitches) 
+                                && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id820_Item))) {
+                        // Each nested reader consumes its whole subtree, so the outer loop resumes
+                        // at the sibling that follows it.
+                        o.ViewSwitches = this.Read567_ViewSwitchesType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[5] && (((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1675_NavigationLists) 
+                                && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id820_Item))) {
+                        o.NavigationLists = this.Read572_NavigationListsType(false, true);
                         paramsRead[5] = true;
                     }
-                    else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id915_Title && (object) Reader.NamespaceURI == (object)id820_Item)) {
-                        o.@Title = Read67_DependentPropertyType(false, true);
+                    else if (!paramsRead[6] && (((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1676_AssignedObjects) 
+                                && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id820_Item))) {
+                        o.AssignedObjects = this.Read573_AssignedObjectsType(false, true);
                         paramsRead[6] = true;
                     }
-                    else if (!paramsRead[7] && ((object) Reader.LocalName == (object)id1674_ViewSwitches && (object) Reader.NamespaceURI == (object)id820_Item)) {
-                        o.@ViewSwitches = Read567_ViewSwitchesType(false, true);
+                    else if (!paramsRead[7] && (((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1677_EnterpriseSearchObjects) 
+                                && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id820_Item))) {
+                        o.EnterpriseSearchObjects = this.Read574_EnterpriseSearchObjectsType(false, true);
                         paramsRead[7] = true;
                     }
-                    else if (!paramsRead[8] && ((object) Reader.LocalName == (object)id1675_NavigationLists && (object) Reader.NamespaceURI == (object)id820_Item)) {
-                        o.@NavigationLists = Read572_NavigationListsType(false, true);
+                    else if (!paramsRead[8] && (((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1678_ExternalUIApplications) 
+                                && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id820_Item))) {
+                        o.ExternalUIApplications = this.Read576_ExternalUIApplicationsType(false, true);
                         paramsRead[8] = true;
                     }
-                    else if (!paramsRead[9] && ((object) Reader.LocalName == (object)id1676_AssignedObjects && (object) Reader.NamespaceURI == (object)id820_Item)) {
-                        o.@AssignedObjects = Read573_AssignedObjectsType(false, true);
+                    else if (!paramsRead[9] && (((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1679_ABAPRoles) 
+                                && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id820_Item))) {
+                        o.ABAPRoles = this.Read578_ABAPRolesType(false, true);
                         paramsRead[9] = true;
                     }
-                    else if (!paramsRead[10] && ((object) Reader.LocalName == (object)id1677_EnterpriseSearchObjects && (object) Reader.NamespaceURI == (object)id820_Item)) {
-                        o.@EnterpriseSearchObjects = Read574_EnterpriseSearchObjectsType(false, true);
+                    else if (!paramsRead[10] && (((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1680_TaskTypes) 
+                                && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id820_Item))) {
+                        o.TaskTypes = this.Read582_TaskTypesType(false, true);
                         paramsRead[10] = true;
                     }
-                    else if (!paramsRead[11] && ((object) Reader.LocalName == (object)id1678_ExternalUIApplications && (object) Reader.NamespaceURI == (object)id820_Item)) {
-                        o.@ExternalUIApplications = Read576_ExternalUIApplicationsType(false, true);
+                    else if (!paramsRead[11] && (((object)((System.Xml.XmlReader)this.Reader).LocalName == (object)this.id1681_GlobalSettings) 
+                                && ((object)((System.Xml.XmlReader)this.Reader).NamespaceURI == (object)this.id820_Item))) {
+                        o.GlobalSettings = this.Read584_GlobalSettingsType(false, true);
                         paramsRead[11] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1679_ABAPRoles && (object) Reader.NamespaceURI == (object)id820_Item)) {
-                        o.@ABAPRoles = Read578_ABAPRolesType(false, true);
-                        paramsRead[12] = true;
-                    }
-                    else if (!paramsRead[13] && ((object) Reader.LocalName == (object)id1680_TaskTypes && (object) Reader.NamespaceURI == (object)id820_Item)) {
-                        o.@TaskTypes = Read582_TaskTypesType(false, true);
-                        paramsRead[13] = true;
-                    }
-                    else if (!paramsRead[14] && ((object) Reader.LocalName == (object)id1681_GlobalSettings && (object) Reader.NamespaceURI == (object)id820_Item)) {
-                        o.@GlobalSettings = Read584_GlobalSettingsType(false, true);
-                        paramsRead[14] = true;
+                    else if (((object)(((System.Xml.XmlReader)(this.Reader)).LocalName) 
+                                == (object)(this.id3993_Attributes)) 
+                                && ((object)(((System.Xml.XmlReader)(this.Reader)).NamespaceURI) 
+                                    == (object)(this.id820_Item))) {
+                        if ((attributes == null)) {
+                            ((System.Xml.XmlReader)this.Reader).Skip();
+                        }
+                        else {
+                            attributes.Add(this.Read191_ParameterType(false, true));
+                        }
                     }
                     else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Title, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ViewSwitches, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:NavigationLists, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:AssignedObjects, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:EnterpriseSearchObjects, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ExternalUIApplications, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ABAPRoles, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:TaskTypes, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:GlobalSettings");
+                        this.UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Title, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ViewSwitches, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:NavigationLists, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:AssignedObjects, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:EnterpriseSearchObjects, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ExternalUIApplications, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ABAPRoles, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:TaskTypes, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:GlobalSettings, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Attributes");
                     }
                 }
                 else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Title, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ViewSwitches, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:NavigationLists, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:AssignedObjects, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:EnterpriseSearchObjects, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ExternalUIApplications, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ABAPRoles, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:TaskTypes, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:GlobalSettings");
+                    this.UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Title, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ViewSwitches, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:NavigationLists, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:AssignedObjects, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:EnterpriseSearchObjects, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ExternalUIApplications, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ABAPRoles, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:TaskTypes, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:GlobalSettings, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Attributes");
                 }
-                Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations5051, ref readerCount5051);
+                ((System.Xml.XmlReader)this.Reader).MoveToContent();
+                this.CheckReaderCount(ref whileIterations2, ref readerCount2);
             }
-            ReadEndElement();
+            this.ReadEndElement();
             return o;
         }
         
@@ -6647,30 +7241,45 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         /// <summary>Reads one FlexAddPaneContainerType element at the reader's position, as Write458_FlexAddPaneContainerType writes it.</summary>
         private global::FENVETIX.LS.UI.Core.Model.FlexAddPaneContainerType Read458_FlexAddPaneContainerType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = ReadNull();
-            if (checkType) {
-                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id367_FlexAddPaneContainerType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+            if (isNullable) {
+                isNull = this.ReadNull();
+            }
+            if (checkType) 
+            {
+                if (((object)(xsiType) != null) && !(((object)xsiType.Name == (object)this.id367_FlexAddPaneContainerType) 
+                            && ((object)xsiType.Namespace == (object)this.id634_Item)))
+                {
+                throw this.CreateUnknownTypeException(xsiType);
                 }
-                else
-                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
             }
             if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.FlexAddPaneContainerType o;
-            o = new global::FENVETIX.LS.UI.Core.Model.FlexAddPaneContainerType();
-            bool[] paramsRead = new bool[3];
+            FENVETIX.LS.UI.Core.Model.FlexAddPaneContainerType o;
+            o = new FENVETIX.LS.UI.Core.Model.FlexAddPaneContainerType();
+            // Slot 0 is the PaneContainer child and slots 1 to 3 are the attributes.
+            bool[] paramsReadFound = new bool[4];
             while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id1334_parentID && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                if (!paramsReadFound[1] && ((object)(Reader.LocalName) == (object)(this.id1334_parentID) && (object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
                     o.@parentID = Reader.Value;
-                    paramsRead[0] = true;
+                    paramsReadFound[1] = true;
                 }
-                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1335_refPaneContainerID && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                else if (!paramsReadFound[2] && ((object)(Reader.LocalName) == (object)(this.id1335_refPaneContainerID) && (object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
                     o.@refPaneContainerID = Reader.Value;
-                    paramsRead[1] = true;
+                    paramsReadFound[2] = true;
+                }
+                else if (!paramsReadFound[3] && ((object)(Reader.LocalName) == (object)(this.id3805_fullColumnSpan) && (object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // System.Xml.XmlConvert.ToBoolean accepts only true, false, 1 or 0, with surrounding
+                    // whitespace allowed. For example, "1" gives true, and "yes" throws a
+                    // FormatException.
+                    o.@fullColumnSpan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    // fullColumnSpanSpecified tells a present false apart from an absent
+                    // attribute. It stays false unless the attribute appears.
+                    o.@fullColumnSpanSpecified = true;
+                    paramsReadFound[3] = true;
                 }
                 else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, @":parentID, :refPaneContainerID");
+                    UnknownNode((object)o, ":parentID, :refPaneContainerID, :fullColumnSpan");
                 }
             }
             Reader.MoveToElement();
@@ -6680,23 +7289,23 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             Reader.ReadStartElement();
             Reader.MoveToContent();
-            int whileIterations5060 = 0;
-            int readerCount5060 = ReaderCount;
+            int whileIterations51 = 0;
+            int readerCount51 = ReaderCount;
             while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
                 if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1336_PaneContainer && (object) Reader.NamespaceURI == (object)id634_Item)) {
-                        o.@PaneContainer = Read457_PaneContainerType(false, true);
-                        paramsRead[2] = true;
+                    if (!paramsReadFound[0] && ((object)(Reader.LocalName) == (object)(this.id1336_PaneContainer) && (object)(Reader.NamespaceURI) == (object)(this.id634_Item))) {
+                        o.@PaneContainer = this.Read457_PaneContainerType(false, true);
+                        paramsReadFound[0] = true;
                     }
                     else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:PaneContainer");
+                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:PaneContainer");
                     }
                 }
                 else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:PaneContainer");
+                    UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:PaneContainer");
                 }
                 Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations5060, ref readerCount5060);
+                CheckReaderCount(ref whileIterations51, ref readerCount51);
             }
             ReadEndElement();
             return o;

@@ -650,149 +650,183 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// kept as the raw string.
         /// </summary>
         private CellDataIconType Read616_CellDataIconType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName n = checkType ? base.GetXsiType() : null;
-            bool o = false;
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
             if (isNullable) {
-                o = base.ReadNull();
+                isNull = this.ReadNull();
             }
-
-            if (checkType && !(n == (System.Xml.XmlQualifiedName)null)) {
-                if ((object)n.Name != (object)this.id614_CellDataIconType || (object)n.Namespace != (object)this.id768_Item) {
-                    throw base.CreateUnknownTypeException(n);
+            if ((checkType && (!(xsiType == null)))) {
+                if (((object)(xsiType.Name) != (object)(this.id614_CellDataIconType)) 
+                            || ((object)(xsiType.Namespace) != (object)(this.id768_Item))) {
+                    throw this.CreateUnknownTypeException(xsiType);
                 }
             }
-
-            if (o) {
+            if (isNull) {
                 return null;
             }
-
-            CellDataIconType s = new CellDataIconType();
-            // Index 0 is PropertyBag, 1 is id and 2 is value. Any other child element is reported
-            // and passed over.
-            bool[] v = new bool[3];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (!v[1] && (object)base.Reader.LocalName == (object)this.id681_id && (object)base.Reader.NamespaceURI == (object)this.id2_Item) {
-                    s.id = base.Reader.Value;
-                    v[1] = true;
+            ;
+            CellDataIconType o = new CellDataIconType();
+            // Slot 0 is PropertyBag, and slots 1 to 3 are id, isOrphan and value.
+            System.Boolean[] paramsRead = new System.Boolean[4];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (((paramsRead[1] == false) 
+                            && (((object)(this.Reader.LocalName) == (object)(this.id681_id)) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                    o.id = this.Reader.Value;
+                    paramsRead[1] = true;
                 }
-                else if (!v[2] && (object)base.Reader.LocalName == (object)this.id722_value && (object)base.Reader.NamespaceURI == (object)this.id2_Item) {
-                    s.value = base.Reader.Value;
-                    v[2] = true;
-                }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                    base.UnknownNode((object)s, ":id, :value");
-                }
-            }
-
-            base.Reader.MoveToElement();
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
-                return s;
-            }
-
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int ae = 0;
-            int af = base.ReaderCount;
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!v[0] && (object)base.Reader.LocalName == (object)this.id742_PropertyBag && (object)base.Reader.NamespaceURI == (object)this.id743_Item) {
-                        s.PropertyBag = this.Read596_PropertyBagType(false, true);
-                        v[0] = true;
+                else {
+                    if (((paramsRead[2] == false) 
+                                && (((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        // isOrphanSpecified is set only when the attribute is present. A false
+                        // value read from the text is therefore kept separate from an attribute
+                        // that is simply absent, where both fields stay false.
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
                     }
                     else {
-                        base.UnknownNode((object)s, "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                        if (((paramsRead[3] == false) 
+                                    && (((object)(this.Reader.LocalName) == (object)(this.id722_value)) 
+                                    && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))))) {
+                            // value is kept as raw text, and no conversion or check is done here.
+                            o.value = this.Reader.Value;
+                            paramsRead[3] = true;
+                        }
+                        else {
+                            if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                                this.UnknownNode(((object)(o)), ":id, :isOrphan, :value");
+                            }
+                        }
+                    }
+                }
+            }
+            this.Reader.MoveToElement();
+            if ((this.Reader.IsEmptyElement == true)) {
+                this.Reader.Skip();
+                return o;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations8 = 0;
+            int readerCount8 = base.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // The PropertyBag here must be in the base namespace. A PropertyBag in the
+                    // change namespace, as StableAnchor expects, is reported as unknown for this
+                    // type.
+                    if (((paramsRead[0] == false) 
+                                && (((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else {
+                        this.UnknownNode(((object)(o)), "http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
                     }
                 }
                 else {
-                    base.UnknownNode((object)s, "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                    this.UnknownNode(((object)(o)), "http://schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
                 }
-
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref ae, ref af);
+                this.Reader.MoveToContent();
+                base.CheckReaderCount(ref whileIterations8, ref readerCount8);
             }
-
-            base.ReadEndElement();
-            return s;
+            this.ReadEndElement();
+            return o;
         }
         /// <summary>
         /// Reads a collection of action forms: an id attribute, an optional PropertyBag and
         /// repeated ActionForm children in document order.
         /// </summary>
         private ActionFormsType Read606_ActionFormsType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName n = checkType ? base.GetXsiType() : null;
-            bool o = false;
-            if (isNullable) {
-                o = base.ReadNull();
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
+            if ((isNullable == true)) {
+                isNull = this.ReadNull();
             }
-
-            if (checkType && !(n == (System.Xml.XmlQualifiedName)null)) {
-                if ((object)n.Name != (object)this.id613_ActionFormsType || (object)n.Namespace != (object)this.id768_Item) {
-                    throw base.CreateUnknownTypeException(n);
+            if (((checkType == true) 
+                        && (xsiType != null))) {
+                if (((object)(xsiType.Name) != (object)this.id613_ActionFormsType) 
+                            || ((object)(xsiType.Namespace) != (object)this.id768_Item)) {
+                    throw this.CreateUnknownTypeException(xsiType);
                 }
             }
-
-            if (o) {
+            if ((isNull == true)) {
                 return null;
             }
-
-            ActionFormsType s = new ActionFormsType();
-            // ActionForm is always non-null on return, empty when the element is self-closing or
-            // has no ActionForm children.
-            if ((object)s.ActionForm == null) {
-                s.ActionForm = new System.Collections.Generic.List<ActionFormType>();
+            FENVETIX.LS.UI.Core.Model.ActionFormsType o = new FENVETIX.LS.UI.Core.Model.ActionFormsType();
+            if ((o.ActionForm == null)) {
+                o.ActionForm = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ActionFormType>();
             }
-
-            System.Collections.Generic.List<ActionFormType> v = s.ActionForm;
-            bool[] ae = new bool[3];
-            while (base.Reader.MoveToNextAttribute()) {
-                if (!ae[1] && (object)base.Reader.LocalName == (object)this.id681_id && (object)base.Reader.NamespaceURI == (object)this.id2_Item) {
-                    s.id = base.Reader.Value;
-                    ae[1] = true;
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ActionFormType> actionFormList = o.ActionForm;
+            bool[] paramsRead = new bool[4];
+            for (
+            ; this.Reader.MoveToNextAttribute(); ) {
+                if (((paramsRead[1] == false) 
+                            && (((object)(this.Reader.LocalName) == (object)this.id681_id) 
+                            && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)))) {
+                    o.id = this.Reader.Value;
+                    paramsRead[1] = true;
                 }
-                else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
-                    base.UnknownNode((object)s, ":id");
-                }
-            }
-
-            base.Reader.MoveToElement();
-            if (base.Reader.IsEmptyElement) {
-                base.Reader.Skip();
-                return s;
-            }
-
-            base.Reader.ReadStartElement();
-            base.Reader.MoveToContent();
-            int af = 0;
-            int ag = base.ReaderCount;
-            while (base.Reader.NodeType != System.Xml.XmlNodeType.EndElement && base.Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (base.Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!ae[0] && (object)base.Reader.LocalName == (object)this.id742_PropertyBag && (object)base.Reader.NamespaceURI == (object)this.id743_Item) {
-                        s.PropertyBag = this.Read596_PropertyBagType(false, true);
-                        ae[0] = true;
-                    }
-                    else if ((object)base.Reader.LocalName == (object)this.id1645_ActionForm && (object)base.Reader.NamespaceURI == (object)this.id768_Item) {
-                        if ((object)v == null) {
-                            base.Reader.Skip();
-                        }
-                        else {
-                            v.Add(this.Read441_ActionFormType(false, true));
-                        }
+                else {
+                    if (((paramsRead[2] == false) 
+                                && (((object)(this.Reader.LocalName) == (object)this.id3001_isOrphan) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)this.id2_Item)))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
                     }
                     else {
-                        base.UnknownNode((object)s, "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.vendor.example/a1s/cd/oberon/uxview-1.0:ActionForm");
+                        if ((this.IsXmlnsAttribute(this.Reader.Name) == false)) {
+                            this.UnknownNode(((object)(o)), ":id, :isOrphan");
+                        }
+                    }
+                }
+            }
+            this.Reader.MoveToElement();
+            if ((this.Reader.IsEmptyElement == true)) {
+                this.Reader.Skip();
+                return o;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations0 = 0;
+            int readerCount0 = this.ReaderCount;
+            for (
+            ; ((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None)); ) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (((paramsRead[0] == false) 
+                                && (((object)(this.Reader.LocalName) == (object)this.id742_PropertyBag) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)this.id743_Item)))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else {
+                        if (((object)(this.Reader.LocalName) == (object)this.id1645_ActionForm) 
+                                    && ((object)(this.Reader.NamespaceURI) == (object)this.id768_Item)) {
+                            if ((actionFormList == null)) {
+                                this.Reader.Skip();
+                            }
+                            else {
+                                actionFormList.Add(this.Read441_ActionFormType(false, true));
+                            }
+                        }
+                        else {
+                            this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ActionForm");
+                        }
                     }
                 }
                 else {
-                    base.UnknownNode((object)s, "http://www.vendor.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.vendor.example/a1s/cd/oberon/uxview-1.0:ActionForm");
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ActionForm");
                 }
-
-                base.Reader.MoveToContent();
-                base.CheckReaderCount(ref af, ref ag);
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-
-            base.ReadEndElement();
-            return s;
+            this.ReadEndElement();
+            return o;
         }
     }
 }

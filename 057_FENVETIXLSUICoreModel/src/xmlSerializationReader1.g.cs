@@ -515,62 +515,75 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         private FENVETIX.LS.UI.Core.Model.AddtionalListHeaderType Read378_AddtionalListHeaderType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = this.ReadNull();
-            }
-            if (checkType) {
-            if (((object)(xsiType) != null) && (((object)(xsiType.Name) != (object)(this.id468_AddtionalListHeaderType)) || ((object)(xsiType.Namespace) != (object)(this.id768_Item)))) {
-                throw this.CreateUnknownTypeException(xsiType);
-            }
+            if (isNullable) isNull = ReadNull();
+            if (checkType)
+            {
+                if (!(xsiType == null))
+                {
+                    if (((object)xsiType.Name != (object)id468_AddtionalListHeaderType) || ((object)xsiType.Namespace != (object)id768_Item))
+                        throw CreateUnknownTypeException(xsiType);
+                }
             }
             if (isNull) return null;
-            FENVETIX.LS.UI.Core.Model.AddtionalListHeaderType o = new FENVETIX.LS.UI.Core.Model.AddtionalListHeaderType();
-            if ((((object)(o.HeaderColumn)) == null)) {
-                o.HeaderColumn = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ListHeaderColumnType>();
-            }
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ListHeaderColumnType> a_1_0 = o.HeaderColumn;
-            bool[] paramsRead = new bool[3];
-            while (this.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.id = this.Reader.Value;
+            AddtionalListHeaderType o = new AddtionalListHeaderType();
+            // Creating the list up front means a header with no HeaderColumn children yields an
+            // empty list.
+            if (o.HeaderColumn == null) o.HeaderColumn = new System.Collections.Generic.List<ListHeaderColumnType>();
+            System.Collections.Generic.List<ListHeaderColumnType> a_4_0 = o.HeaderColumn;
+            bool[] paramsRead = new bool[4];
+            while (Reader.MoveToNextAttribute())
+            {
+                if (!paramsRead[1] && ((object)Reader.LocalName == (object)id681_id) && ((object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                    UnknownNode(((object)(o)), @":id");
+                else if (!paramsRead[2] && ((object)Reader.LocalName == (object)id3001_isOrphan) && ((object)Reader.NamespaceURI == (object)id2_Item))
+                {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
                 }
+                else if (!IsXmlnsAttribute(Reader.Name))
+                    UnknownNode((object)o, ":id, :isOrphan");
             }
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement)
+            {
+                Reader.Skip();
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations2 = 0;
-            int readerCount2 = ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) & (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if (((this.Reader.NodeType == System.Xml.XmlNodeType.Element) & true)) {
-                    if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations6 = 0;
+            int readerCount6 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element)
+                {
+                    if (!paramsRead[0] && ((object)Reader.LocalName == (object)id742_PropertyBag) && ((object)Reader.NamespaceURI == (object)id743_Item))
+                    {
+                        o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (((object)(this.Reader.LocalName) == (object)(this.id1610_HeaderColumn)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        if ((a_1_0 == null)) {
-                            this.Reader.Skip();
-                        }
-                        else a_1_0.Add(this.Read377_ListHeaderColumnType(false, true));
+                    else if (((object)Reader.LocalName == (object)id1610_HeaderColumn) && ((object)Reader.NamespaceURI == (object)id768_Item))
+                    {
+                        // a_4_0 is always set just above, so each HeaderColumn is read and
+                        // appended, never skipped.
+                        if (a_4_0 == null) Reader.Skip();
+                        else a_4_0.Add(Read377_ListHeaderColumnType(false, true));
                     }
-                    else {
-                        UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:HeaderColumn");
-                    }
+                    else
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:HeaderColumn");
                 }
-                else {
-                    UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:HeaderColumn");
+                else
+                {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:HeaderColumn");
                 }
-                this.Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations2, ref readerCount2);
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations6, ref readerCount6);
             }
             ReadEndElement();
             return o;
@@ -579,59 +592,78 @@ namespace FENVETIX.LS.UI.Core.Model {
         private FENVETIX.LS.UI.Core.Model.ListHeaderColumnType Read377_ListHeaderColumnType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) {
-                isNull = this.ReadNull();
-            }
+            if (isNullable) isNull = this.ReadNull();
             if (checkType) {
-            if (((object)(xsiType) != null) && (((object)(xsiType.Name) != (object)(this.id469_ListHeaderColumnType)) || ((object)(xsiType.Namespace) != (object)(this.id768_Item)))) {
-                throw this.CreateUnknownTypeException(xsiType);
-            }
+                if ((object)(xsiType) == null || ((object)xsiType.Name == (object)id469_ListHeaderColumnType && (object)xsiType.Namespace == (object)id768_Item))
+                    ;
+                else
+                    throw this.CreateUnknownTypeException(xsiType);
             }
             if (isNull) return null;
-            FENVETIX.LS.UI.Core.Model.ListHeaderColumnType o = new FENVETIX.LS.UI.Core.Model.ListHeaderColumnType();
-            bool[] paramsRead = new bool[4];
+            ListHeaderColumnType o;
+            o = new ListHeaderColumnType();
+            // Slot 0 is PropertyBag, 1 and 2 are id and isOrphan, 3 is Label and 4 is colspan. The
+            // array size must cover slot 4.
+            bool[] paramsRead = new bool[5];
+            // Attribute names are matched by reference against the reader's name table, as in the
+            // list reader. A repeated attribute is reported through UnknownNode and does not
+            // overwrite the first.
             while (this.Reader.MoveToNextAttribute()) {
-                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.id = this.Reader.Value;
+                if (!paramsRead[1] && ((object)this.Reader.LocalName == (object)id681_id && (object)this.Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = this.Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id1611_colspan)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.colspan = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
-                    paramsRead[3] = true;
+                else if (!paramsRead[2] && ((object)this.Reader.LocalName == (object)id3001_isOrphan && (object)this.Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.@isOrphanSpecified = true;
+                    paramsRead[2] = true;
                 }
-                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                    UnknownNode(((object)(o)), @":id, :colspan");
+                else if (!paramsRead[4] && ((object)this.Reader.LocalName == (object)id1611_colspan && (object)this.Reader.NamespaceURI == (object)id2_Item)) {
+                    // colspan has no Specified flag. When the attribute is missing, the
+                    // constructor's value stays. Zero and negative values are stored unchecked,
+                    // and overflow or non-numeric text throws.
+                    o.@colspan = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
+                    paramsRead[4] = true;
                 }
+                else if (!IsXmlnsAttribute(this.Reader.Name)) UnknownNode((object)o, ":id, :isOrphan, :colspan");
             }
+            // Needed after the attribute loop so the empty-element test applies to the column
+            // element itself.
             this.Reader.MoveToElement();
             if (this.Reader.IsEmptyElement) {
+                // A self-closing column returns with only its attributes set, and Label and
+                // PropertyBag stay unset.
                 this.Reader.Skip();
                 return o;
             }
             this.Reader.ReadStartElement();
             this.Reader.MoveToContent();
-            int whileIterations3 = 0;
-            int readerCount3 = ReaderCount;
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) & (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                if (((this.Reader.NodeType == System.Xml.XmlNodeType.Element) & true)) {
-                    if (!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+            // Counts iterations so CheckReaderCount can stop a loop that makes no progress.
+            int whileIterations339 = 0;
+            int readerCount339 = this.ReaderCount;
+            while (this.Reader.NodeType != System.Xml.XmlNodeType.EndElement && this.Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (this.Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object)this.Reader.LocalName == (object)id742_PropertyBag && (object)this.Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id1072_Label)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Label = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[2] = true;
+                    else if (!paramsRead[3] && ((object)this.Reader.LocalName == (object)id1072_Label && (object)this.Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Label = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[3] = true;
                     }
                     else {
-                        UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Label");
+                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Label");
                     }
                 }
                 else {
-                    UnknownNode(((object)(o)), @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Label");
+                    // Any non-element content inside a column is reported, not kept.
+                    UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Label");
                 }
                 this.Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations3, ref readerCount3);
+                // Throws if this pass left the reader where it was.
+                CheckReaderCount(ref whileIterations339, ref readerCount339);
             }
+            // Consumes the column's end tag.
             ReadEndElement();
             return o;
         }
