@@ -118,9 +118,25 @@ namespace FENVETIX.LS.UI.Core.Model {
         private FENVETIX.LS.UI.Core.Model.BuiltinSideCarTypeTypes Read680_BuiltinSideCarTypeTypes(string s) {
             switch (s) {
                 case "help":
-                    return FENVETIX.LS.UI.Core.Model.BuiltinSideCarTypeTypes.help;
+                    return BuiltinSideCarTypeTypes.help;
+                case "feeds":
+                    return BuiltinSideCarTypeTypes.feeds;
+                case "debug":
+                    return BuiltinSideCarTypeTypes.debug;
+                case "personalize":
+                    return BuiltinSideCarTypeTypes.personalize;
+                case "adapt":
+                    return BuiltinSideCarTypeTypes.adapt;
+                case "process":
+                    return BuiltinSideCarTypeTypes.process;
+                case "shelf":
+                    return BuiltinSideCarTypeTypes.shelf;
+                case "tags":
+                    return BuiltinSideCarTypeTypes.tags;
+                case "primepanel":
+                    return BuiltinSideCarTypeTypes.primepanel;
                 default:
-                    throw base.CreateUnknownConstantException(s, typeof(FENVETIX.LS.UI.Core.Model.BuiltinSideCarTypeTypes));
+                    throw CreateUnknownConstantException(s, typeof(BuiltinSideCarTypeTypes));
             }
         }
 
@@ -949,20 +965,28 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// needs a case here, or documents that use it will fail to load.
         /// </summary>
         private FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType Read662_BuiltinShellControlsType(string s) {
-            switch (s) {
-                case "actions":
-                    return FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.actions;
-                case "extendedIdentification":
-                    return FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.extendedIdentification;
-                case "roadMap":
-                    return FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.roadMap;
-                case "tasks":
-                    return FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.tasks;
-                case "viewSwitch":
-                    return FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.viewSwitch;
-                default:
-                    throw base.CreateUnknownConstantException(s, typeof(FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType));
-            }
+        switch (s) {
+            case @"statusBar": return BuiltinShellControlsType.statusBar;
+            case @"messageArea": return BuiltinShellControlsType.messageArea;
+            case @"topLevelNavigation": return BuiltinShellControlsType.topLevelNavigation;
+            case @"adaptationBar": return BuiltinShellControlsType.adaptationBar;
+            case @"dedicatedModeBar": return BuiltinShellControlsType.dedicatedModeBar;
+            case @"goldenHeader": return BuiltinShellControlsType.goldenHeader;
+            case @"toolBox": return BuiltinShellControlsType.toolBox;
+            case @"verticalSideCar": return BuiltinShellControlsType.verticalSideCar;
+            case @"thingHeader": return BuiltinShellControlsType.thingHeader;
+            case @"modalPanel": return BuiltinShellControlsType.modalPanel;
+            case @"content": return BuiltinShellControlsType.content;
+            case @"actions": return BuiltinShellControlsType.actions;
+            case @"extendedIdentification": return BuiltinShellControlsType.extendedIdentification;
+            case @"roadMap": return BuiltinShellControlsType.roadMap;
+            case @"tasks": return BuiltinShellControlsType.tasks;
+            case @"title": return BuiltinShellControlsType.title;
+            case @"viewSwitch": return BuiltinShellControlsType.viewSwitch;
+            case @"dockView": return BuiltinShellControlsType.dockView;
+            case @"tags": return BuiltinShellControlsType.tags;
+            default: throw this.CreateUnknownConstantException(s, typeof(BuiltinShellControlsType));
         }
+    }
     }
 }

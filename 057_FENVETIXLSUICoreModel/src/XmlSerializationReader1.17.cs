@@ -478,10 +478,12 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private DateFormatType Read274_DateFormatType(string s) {
             switch (s) {
-                case "Numeric":
+                case ("Numeric"):
                     return DateFormatType.Numeric;
-                case "UsingName":
+                case ("UsingName"):
                     return DateFormatType.UsingName;
+                case ("FullDayAndNumeric"):
+                    return DateFormatType.FullDayAndNumeric;
                 default:
                     throw this.CreateUnknownConstantException(s, typeof(DateFormatType));
             }

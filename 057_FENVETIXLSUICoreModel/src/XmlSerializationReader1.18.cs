@@ -497,22 +497,24 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private DurationUnitType Read281_DurationUnitType(string s) {
             switch (s) {
-                case @"Full":
+                case ("Full"):
                     return DurationUnitType.Full;
-                case @"Time":
+                case ("Time"):
                     return DurationUnitType.Time;
-                case @"Second":
+                case ("Second"):
                     return DurationUnitType.Second;
-                case @"Minute":
+                case ("Minute"):
                     return DurationUnitType.Minute;
-                case @"Hour":
+                case ("Hour"):
                     return DurationUnitType.Hour;
-                case @"Day":
+                case ("Day"):
                     return DurationUnitType.Day;
-                case @"Month":
+                case ("Month"):
                     return DurationUnitType.Month;
-                case @"Year":
+                case ("Year"):
                     return DurationUnitType.Year;
+                case ("TimeDuration"):
+                    return DurationUnitType.TimeDuration;
                 default:
                     throw this.CreateUnknownConstantException(s, typeof(DurationUnitType));
             }

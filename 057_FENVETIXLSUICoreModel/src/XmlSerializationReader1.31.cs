@@ -306,6 +306,10 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return BoOperation.Read;
                 case "Create":
                     return BoOperation.Create;
+                case "ReadOrCreate":
+                    return BoOperation.ReadOrCreate;
+                case "DelayedCreate":
+                    return BoOperation.DelayedCreate;
                 case "ValueHelp":
                     return BoOperation.ValueHelp;
                 default:

@@ -3081,12 +3081,24 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private global::FENVETIX.LS.UI.Core.Model.AssignedObjectTypes Read493_AssignedObjectTypes(string s) {
             switch (s) {
-                case @"Report": return global::FENVETIX.LS.UI.Core.Model.AssignedObjectTypes.Report;
-                case @"NavigationTarget": return global::FENVETIX.LS.UI.Core.Model.AssignedObjectTypes.NavigationTarget;
-                case @"WocViewInclude": return global::FENVETIX.LS.UI.Core.Model.AssignedObjectTypes.WocViewInclude;
-                case @"TaskListView": return global::FENVETIX.LS.UI.Core.Model.AssignedObjectTypes.TaskListView;
-                case @"RSSFeed": return global::FENVETIX.LS.UI.Core.Model.AssignedObjectTypes.RSSFeed;
-                default: throw CreateUnknownConstantException(s, typeof(global::FENVETIX.LS.UI.Core.Model.AssignedObjectTypes));
+                case "Report":
+                    return AssignedObjectTypes.Report;
+                case "NavigationTarget":
+                    return AssignedObjectTypes.NavigationTarget;
+                case "WocViewInclude":
+                    return AssignedObjectTypes.WocViewInclude;
+                case "TaskListView":
+                    return AssignedObjectTypes.TaskListView;
+                case "RSSFeed":
+                    return AssignedObjectTypes.RSSFeed;
+                case "ThingType":
+                    return AssignedObjectTypes.ThingType;
+                case "DataObject":
+                    return AssignedObjectTypes.DataObject;
+                case "QueryObject":
+                    return AssignedObjectTypes.QueryObject;
+                default:
+                    throw this.CreateUnknownConstantException(s, typeof(AssignedObjectTypes));
             }
         }
         
@@ -3631,55 +3643,223 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType Read552_FlexChangeEnumType(string s) {
             switch (s) {
-                case @"AddMashupButtonIntoFunctionBar": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddMashupButtonIntoFunctionBar;
-                case @"AddMashupButtonIntoListToolBar": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddMashupButtonIntoListToolBar;
-                case @"AddMashupLinkIntoSectionGroup": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddMashupLinkIntoSectionGroup;
-                case @"AddMashupPaneWithPort": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddMashupPaneWithPort;
-                case @"AddMashupPaneWithoutPort": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddMashupPaneWithoutPort;
-                case @"RevertMashup": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.RevertMashup;
-                case @"ModifyMashup": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ModifyMashup;
-                case @"ChangeMashupStatus": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeMashupStatus;
-                case @"ConfigureMashupApiKey": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ConfigureMashupApiKey;
-                case @"AddDefaultSet": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddDefaultSet;
-                case @"ModifyDefaultSet": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ModifyDefaultSet;
-                case @"ChangeDefaultDefaultSet": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeDefaultDefaultSet;
-                case @"DeleteDefaultSet": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.DeleteDefaultSet;
-                case @"AddExtensionField": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddExtensionField;
-                case @"ChangeFieldVisibility": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeFieldVisibility;
-                case @"SetMandatoryProperty": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.SetMandatoryProperty;
-                case @"SetReadOnlyProperty": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.SetReadOnlyProperty;
-                case @"ChangeSectionGroupVisibility": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeSectionGroupVisibility;
-                case @"ChangeFieldLabel": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeFieldLabel;
-                case @"ChangeGroupLabel": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeGroupLabel;
-                case @"GenericRemove": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.GenericRemove;
-                case @"AddRemoveWocView": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddRemoveWocView;
-                case @"MoveWocRef": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.MoveWocRef;
-                case @"MoveWocViewSwitch": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.MoveWocViewSwitch;
-                case @"AddRemoveAssignedObject": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddRemoveAssignedObject;
-                case @"SetBrandLogo": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.SetBrandLogo;
-                case @"HideShowQuickLink": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.HideShowQuickLink;
-                case @"AddRemoveViewDependency": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddRemoveViewDependency;
-                case @"ChangeColumnVisibility": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeColumnVisibility;
-                case @"ColumnReordered": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ColumnReordered;
-                case @"ChangeDisplaySettings": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeDisplaySettings;
-                case @"ConfigureSorting": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ConfigureSorting;
-                case @"ConfigureCalculation": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ConfigureCalculation;
-                case @"ChangeOVCompVisibility": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeOVCompVisibility;
-                case @"PersonalizedRssFeed": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.PersonalizedRssFeed;
-                case @"AddICPCompOverview": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddICPCompOverview;
-                case @"ModifyICPCompOverview": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ModifyICPCompOverview;
-                case @"ChangeColumnLabel": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeColumnLabel;
-                case @"RemoveCompOverview": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.RemoveCompOverview;
-                case @"LayoutCompOverview": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.LayoutCompOverview;
-                case @"ChangeGlobalSettings": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeGlobalSettings;
-                case @"CollapseExpandCompOverview": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CollapseExpandCompOverview;
-                case @"HeaderTitleCompOverview": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.HeaderTitleCompOverview;
-                case @"ChangeControlType": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeControlType;
-                case @"WorkCenterList": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.WorkCenterList;
-                case @"ReplaceSectionGroupItemWithImage": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ReplaceSectionGroupItemWithImage;
-                case @"AddRemoveECToScreen": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddRemoveECToScreen;
-                case @"AddRemoveECToFromCC": return global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddRemoveECToFromCC;
-                default: throw CreateUnknownConstantException(s, typeof(global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType));
+                case @"AddMashupButtonIntoFunctionBar":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddMashupButtonIntoFunctionBar;
+                case @"AddMashupButtonIntoListToolBar":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddMashupButtonIntoListToolBar;
+                case @"AddMashupLinkIntoSectionGroup":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddMashupLinkIntoSectionGroup;
+                case @"AddMashupPaneWithPort":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddMashupPaneWithPort;
+                case @"AddMashupPaneWithoutPort":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddMashupPaneWithoutPort;
+                case @"AddMashupViewSwitch":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddMashupViewSwitch;
+                case @"RevertMashup":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.RevertMashup;
+                case @"ModifyMashup":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ModifyMashup;
+                case @"ChangeMashupStatus":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeMashupStatus;
+                case @"ConfigureMashupApiKey":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ConfigureMashupApiKey;
+                case @"ConfigMashupURL":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ConfigMashupURL;
+                case @"AddDefaultSet":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddDefaultSet;
+                case @"AddDefaultSetNew":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddDefaultSetNew;
+                case @"ModifyDefaultSet":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ModifyDefaultSet;
+                case @"ChangeDefaultDefaultSet":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeDefaultDefaultSet;
+                case @"DeleteDefaultSet":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.DeleteDefaultSet;
+                case @"AddWoCOrder":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddWoCOrder;
+                case @"RemoveWoCOrder":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.RemoveWoCOrder;
+                case @"AddUIDependency":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddUIDependency;
+                case @"RemoveButton":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.RemoveButton;
+                case @"AddExtensionField":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddExtensionField;
+                case @"ChangeFieldVisibility":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeFieldVisibility;
+                case @"SetMandatoryProperty":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.SetMandatoryProperty;
+                case @"SetReadOnlyProperty":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.SetReadOnlyProperty;
+                case @"ChangeSectionGroupVisibility":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeSectionGroupVisibility;
+                case @"ChangeFieldLabel":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeFieldLabel;
+                case @"ChangeGroupLabel":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeGroupLabel;
+                case @"ChangeFieldOrder":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeFieldOrder;
+                case @"GenericRemove":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.GenericRemove;
+                case @"ChangeIdentificationRegionLabel":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeIdentificationRegionLabel;
+                case @"AddRemoveWocView":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddRemoveWocView;
+                case @"MoveWocRef":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.MoveWocRef;
+                case @"MoveWocViewSwitch":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.MoveWocViewSwitch;
+                case @"AddRemoveAssignedObject":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddRemoveAssignedObject;
+                case @"SetBrandLogo":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.SetBrandLogo;
+                case @"HideShowQuickLink":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.HideShowQuickLink;
+                case @"ShowHideKPI":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ShowHideKPI;
+                case @"AddRemoveViewDependency":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddRemoveViewDependency;
+                case @"ChangeColumnVisibility":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeColumnVisibility;
+                case @"ColumnReordered":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ColumnReordered;
+                case @"ChangeDisplaySettings":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeDisplaySettings;
+                case @"ConfigureSorting":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ConfigureSorting;
+                case @"ConfigureGroupSequence":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ConfigureGroupSequence;
+                case @"ConfigureCalculation":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ConfigureCalculation;
+                case @"ChangeOVCompVisibility":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeOVCompVisibility;
+                case @"PersonalizedRssFeed":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.PersonalizedRssFeed;
+                case @"AddICPCompOverview":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddICPCompOverview;
+                case @"ModifyICPCompOverview":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ModifyICPCompOverview;
+                case @"ChangeColumnLabel":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeColumnLabel;
+                case @"RemoveCompOverview":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.RemoveCompOverview;
+                case @"LayoutCompOverview":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.LayoutCompOverview;
+                case @"ChangeGlobalSettings":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeGlobalSettings;
+                case @"CollapseExpandCompOverview":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CollapseExpandCompOverview;
+                case @"HeaderTitleCompOverview":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.HeaderTitleCompOverview;
+                case @"ChangeControlType":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeControlType;
+                case @"WorkCenterList":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.WorkCenterList;
+                case @"ChangeImageSettings":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeImageSettings;
+                case @"ReplaceSectionGroupItemWithImage":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ReplaceSectionGroupItemWithImage;
+                case @"AddRemoveECToScreen":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddRemoveECToScreen;
+                case @"AddRemoveECToFromCC":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddRemoveECToFromCC;
+                case @"AddRemoveCommonTask":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddRemoveCommonTask;
+                case @"AddOBNInfo":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddOBNInfo;
+                case @"FavouriteList":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.FavouriteList;
+                case @"ChangingTextEditRowCount":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangingTextEditRowCount;
+                case @"ChangingIDConfig":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangingIDConfig;
+                case @"ExpandedComponentsOverview":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ExpandedComponentsOverview;
+                case @"ChangeColumnWidth":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeColumnWidth;
+                case @"SetControlCenter":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.SetControlCenter;
+                case @"ChangeNavigationItemTitle":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeNavigationItemTitle;
+                case @"ChangeNavigationItemVisibility":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeNavigationItemVisibility;
+                case @"ChangeNavigationItemOrder":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeNavigationItemOrder;
+                case @"MoveDroppedElement":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.MoveDroppedElement;
+                case @"AddNewFacet":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddNewFacet;
+                case @"AddCondition":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddCondition;
+                case @"ChangeElementSequence":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeElementSequence;
+                case @"PropertiesChange":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.PropertiesChange;
+                case @"AddElement":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddElement;
+                case @"RemoveElement":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.RemoveElement;
+                case @"MoveElement":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.MoveElement;
+                case @"AddDashboard":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddDashboard;
+                case @"RemoveDashboard":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.RemoveDashboard;
+                case @"ConfigDashboard":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ConfigDashboard;
+                case @"ResizeDashboard":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ResizeDashboard;
+                case @"DashboardHandling":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.DashboardHandling;
+                case @"AssignDashboard":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AssignDashboard;
+                case @"PinDashboard":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.PinDashboard;
+                case @"ChangePaneContainerVisibility":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangePaneContainerVisibility;
+                // The XML names are the enum member names spelled identically, so renaming a
+                // member also breaks reading of stored documents unless the string here is kept.
+                case @"FarcasterLayout":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.FarcasterLayout;
+                case @"FarcasterData":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.FarcasterData;
+                case @"CollapseExpandBasePane":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CollapseExpandBasePane;
+                case @"ExpandCollapseSectionGroup":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ExpandCollapseSectionGroup;
+                case @"AddCustomAction":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddCustomAction;
+                case @"AddEmbeddedICP":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddEmbeddedICP;
+                case @"CreateNewSectionGroup":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CreateNewSectionGroup;
+                case @"ChangeColSpan":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeColSpan;
+                case @"ChangeCompanyLogo":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeCompanyLogo;
+                case @"ChangeBackgroundCSS":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeBackgroundCSS;
+                case @"AddLaunchpadTile":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddLaunchpadTile;
+                case @"AddLaunchpadGroup":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddLaunchpadGroup;
+                case @"ChangePersHidden":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangePersHidden;
+                case @"ConfigureFilter":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ConfigureFilter;
+                case @"ChangeLogo":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeLogo;
+                case @"ChangeLogoAlignment":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeLogoAlignment;
+                case @"ChangeCustomConfiguration":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeCustomConfiguration;
+                case @"ChangePrintStyle":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangePrintStyle;
+                default:
+                    // An unknown name, including an empty string, throws instead of falling back
+                    // to a default, so the whole document fails to load. Every new enum member
+                    // needs its own case here before documents using it can be read.
+                    throw CreateUnknownConstantException(s, typeof(FENVETIX.LS.UI.Core.Model.FlexChangeEnumType));
             }
         }
         
@@ -4482,18 +4662,42 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private global::FENVETIX.LS.UI.Core.Model.PatternType Read612_PatternType(string s) {
             switch (s) {
-                case @"dialog": return global::FENVETIX.LS.UI.Core.Model.PatternType.dialog;
-                case @"guidedActivity": return global::FENVETIX.LS.UI.Core.Model.PatternType.guidedActivity;
-                case @"objectInstance": return global::FENVETIX.LS.UI.Core.Model.PatternType.objectInstance;
-                case @"quickActivity": return global::FENVETIX.LS.UI.Core.Model.PatternType.quickActivity;
-                case @"factsheet": return global::FENVETIX.LS.UI.Core.Model.PatternType.factsheet;
-                case @"embedded": return global::FENVETIX.LS.UI.Core.Model.PatternType.embedded;
-                case @"page": return global::FENVETIX.LS.UI.Core.Model.PatternType.page;
-                case @"ovs": return global::FENVETIX.LS.UI.Core.Model.PatternType.ovs;
-                case @"owl": return global::FENVETIX.LS.UI.Core.Model.PatternType.owl;
-                case @"technical": return global::FENVETIX.LS.UI.Core.Model.PatternType.technical;
-                default: throw CreateUnknownConstantException(s, typeof(global::FENVETIX.LS.UI.Core.Model.PatternType));
+                case "dialog":
+                    return PatternType.dialog;
+                case "guidedActivity":
+                    return PatternType.guidedActivity;
+                case "objectInstance":
+                    return PatternType.objectInstance;
+                case "quickActivity":
+                    return PatternType.quickActivity;
+                case "factsheet":
+                    return PatternType.factsheet;
+                case "embedded":
+                    return PatternType.embedded;
+                case "page":
+                    return PatternType.page;
+                case "ovs":
+                    return PatternType.ovs;
+                case "owl":
+                    return PatternType.owl;
+                case "technical":
+                    return PatternType.technical;
+                case "thingInspector":
+                    return PatternType.thingInspector;
+                case "quickView":
+                    return PatternType.quickView;
+                case "quickCreate":
+                    return PatternType.quickCreate;
+                case "tile":
+                    return PatternType.tile;
+                case "mobileApp":
+                    return PatternType.mobileApp;
+                case "printTemplate":
+                    return PatternType.printTemplate;
+                case "quickThingInspector":
+                    return PatternType.quickThingInspector;
             }
+            throw base.CreateUnknownConstantException(s, typeof(PatternType));
         }
         
         private global::FENVETIX.LS.UI.Core.Model.CheckClassificationType Read613_CheckClassificationType(string s) {

@@ -689,17 +689,12 @@ namespace FENVETIX.LS.UI.Core.Model {
         private string Write158_BoOperation(BoOperation v) {
             string s = null;
             switch (v) {
-                case BoOperation.Read:
-                    s = "Read";
-                    break;
-                case BoOperation.Create:
-                    s = "Create";
-                    break;
-                case BoOperation.ValueHelp:
-                    s = "ValueHelp";
-                    break;
-                default:
-                    throw this.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.BoOperation");
+                case global::FENVETIX.LS.UI.Core.Model.BoOperation.Read: s = @"Read"; break;
+                case global::FENVETIX.LS.UI.Core.Model.BoOperation.Create: s = @"Create"; break;
+                case global::FENVETIX.LS.UI.Core.Model.BoOperation.ReadOrCreate: s = @"ReadOrCreate"; break;
+                case global::FENVETIX.LS.UI.Core.Model.BoOperation.DelayedCreate: s = @"DelayedCreate"; break;
+                case global::FENVETIX.LS.UI.Core.Model.BoOperation.ValueHelp: s = @"ValueHelp"; break;
+                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.BoOperation");
             }
             return s;
         }

@@ -224,23 +224,30 @@ namespace FENVETIX.LS.UI.Core.Model {
         private string Write493_AssignedObjectTypes(FENVETIX.LS.UI.Core.Model.AssignedObjectTypes v) {
             string s = null;
             switch (v) {
-                case FENVETIX.LS.UI.Core.Model.AssignedObjectTypes.Report:
-                    s = @"Report";
+                case AssignedObjectTypes.Report:
+                    s = "Report";
                     break;
-                case FENVETIX.LS.UI.Core.Model.AssignedObjectTypes.NavigationTarget:
-                    s = @"NavigationTarget";
+                case AssignedObjectTypes.NavigationTarget:
+                    s = "NavigationTarget";
                     break;
-                case FENVETIX.LS.UI.Core.Model.AssignedObjectTypes.WocViewInclude:
-                    s = @"WocViewInclude";
+                case AssignedObjectTypes.WocViewInclude:
+                    s = "WocViewInclude";
                     break;
-                case FENVETIX.LS.UI.Core.Model.AssignedObjectTypes.TaskListView:
-                    s = @"TaskListView";
+                case AssignedObjectTypes.TaskListView:
+                    s = "TaskListView";
                     break;
-                case FENVETIX.LS.UI.Core.Model.AssignedObjectTypes.RSSFeed:
-                    s = @"RSSFeed";
+                case AssignedObjectTypes.RSSFeed:
+                    s = "RSSFeed";
                     break;
-                // A value that none of the five cases match, such as a combined or cast integer,
-                // throws rather than writing an unknown token.
+                case AssignedObjectTypes.ThingType:
+                    s = "ThingType";
+                    break;
+                case AssignedObjectTypes.DataObject:
+                    s = "DataObject";
+                    break;
+                case AssignedObjectTypes.QueryObject:
+                    s = "QueryObject";
+                    break;
                 default:
                     throw this.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.AssignedObjectTypes");
             }

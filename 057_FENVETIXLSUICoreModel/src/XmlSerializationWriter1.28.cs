@@ -298,21 +298,15 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// of writing an empty attribute.
         /// </summary>
         private string Write349_HorizontalAlignmentType(global::FENVETIX.LS.UI.Core.Model.HorizontalAlignmentType v) {
-            string s = null;
-            switch (v) {
-                case global::FENVETIX.LS.UI.Core.Model.HorizontalAlignmentType.left:
-                    s = @"left";
-                    break;
-                case global::FENVETIX.LS.UI.Core.Model.HorizontalAlignmentType.center:
-                    s = @"center";
-                    break;
-                case global::FENVETIX.LS.UI.Core.Model.HorizontalAlignmentType.right:
-                    s = @"right";
-                    break;
+            System.String s = null;
+            switch (v)
+            {
+                case global::FENVETIX.LS.UI.Core.Model.HorizontalAlignmentType.left: s = @"left"; break;
+                case global::FENVETIX.LS.UI.Core.Model.HorizontalAlignmentType.center: s = @"center"; break;
+                case global::FENVETIX.LS.UI.Core.Model.HorizontalAlignmentType.right: s = @"right"; break;
+                case global::FENVETIX.LS.UI.Core.Model.HorizontalAlignmentType.stretch: s = @"stretch"; break;
                 default:
-                    // The numeric value is formatted with InvariantCulture so the exception text
-                    // does not depend on the current culture.
-                    throw this.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.HorizontalAlignmentType");
+                    throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.HorizontalAlignmentType");
             }
             return s;
         }

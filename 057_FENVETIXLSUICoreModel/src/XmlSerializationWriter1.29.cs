@@ -640,15 +640,15 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// this only for values other than dropdown.
         /// </summary>
         private string Write447_Item(AlternativeVisualizationPresentationStyleType v) {
-            switch (v) {
-                case AlternativeVisualizationPresentationStyleType.dropdown:
-                    return "dropdown";
-                case AlternativeVisualizationPresentationStyleType.icon:
-                    return "icon";
-                default:
-                    throw CreateInvalidEnumValueException(((long)v).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.AlternativeVisualizationPresentationStyleType");
-            }
-        }
+    string s = null;
+    switch (v) {
+      case global::FENVETIX.LS.UI.Core.Model.AlternativeVisualizationPresentationStyleType.dropdown: s = @"dropdown"; break;
+      case global::FENVETIX.LS.UI.Core.Model.AlternativeVisualizationPresentationStyleType.icon: s = @"icon"; break;
+      case global::FENVETIX.LS.UI.Core.Model.AlternativeVisualizationPresentationStyleType.none: s = @"none"; break;
+      default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.AlternativeVisualizationPresentationStyleType");
+    }
+    return s;
+  }
 
         /// <summary>
         /// Writes one FindFormPane. Its pane attributes follow the same omission rules as

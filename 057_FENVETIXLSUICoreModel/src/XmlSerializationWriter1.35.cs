@@ -14,62 +14,221 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// unchanged. A new member needs its own case here, or writing it throws.
         /// </summary>
         private string Write552_FlexChangeEnumType(FlexChangeEnumType v) {
-            string s = null;
-            switch (v) {
-                case FlexChangeEnumType.AddMashupButtonIntoFunctionBar: s = @"AddMashupButtonIntoFunctionBar"; break;
-                case FlexChangeEnumType.AddMashupButtonIntoListToolBar: s = @"AddMashupButtonIntoListToolBar"; break;
-                case FlexChangeEnumType.AddMashupLinkIntoSectionGroup: s = @"AddMashupLinkIntoSectionGroup"; break;
-                case FlexChangeEnumType.AddMashupPaneWithPort: s = @"AddMashupPaneWithPort"; break;
-                case FlexChangeEnumType.AddMashupPaneWithoutPort: s = @"AddMashupPaneWithoutPort"; break;
-                case FlexChangeEnumType.RevertMashup: s = @"RevertMashup"; break;
-                case FlexChangeEnumType.ModifyMashup: s = @"ModifyMashup"; break;
-                case FlexChangeEnumType.ChangeMashupStatus: s = @"ChangeMashupStatus"; break;
-                case FlexChangeEnumType.ConfigureMashupApiKey: s = @"ConfigureMashupApiKey"; break;
-                case FlexChangeEnumType.AddDefaultSet: s = @"AddDefaultSet"; break;
-                case FlexChangeEnumType.ModifyDefaultSet: s = @"ModifyDefaultSet"; break;
-                case FlexChangeEnumType.ChangeDefaultDefaultSet: s = @"ChangeDefaultDefaultSet"; break;
-                case FlexChangeEnumType.DeleteDefaultSet: s = @"DeleteDefaultSet"; break;
-                case FlexChangeEnumType.AddExtensionField: s = @"AddExtensionField"; break;
-                case FlexChangeEnumType.ChangeFieldVisibility: s = @"ChangeFieldVisibility"; break;
-                case FlexChangeEnumType.SetMandatoryProperty: s = @"SetMandatoryProperty"; break;
-                case FlexChangeEnumType.SetReadOnlyProperty: s = @"SetReadOnlyProperty"; break;
-                case FlexChangeEnumType.ChangeSectionGroupVisibility: s = @"ChangeSectionGroupVisibility"; break;
-                case FlexChangeEnumType.ChangeFieldLabel: s = @"ChangeFieldLabel"; break;
-                case FlexChangeEnumType.ChangeGroupLabel: s = @"ChangeGroupLabel"; break;
-                case FlexChangeEnumType.GenericRemove: s = @"GenericRemove"; break;
-                case FlexChangeEnumType.AddRemoveWocView: s = @"AddRemoveWocView"; break;
-                case FlexChangeEnumType.MoveWocRef: s = @"MoveWocRef"; break;
-                case FlexChangeEnumType.MoveWocViewSwitch: s = @"MoveWocViewSwitch"; break;
-                case FlexChangeEnumType.AddRemoveAssignedObject: s = @"AddRemoveAssignedObject"; break;
-                case FlexChangeEnumType.SetBrandLogo: s = @"SetBrandLogo"; break;
-                case FlexChangeEnumType.HideShowQuickLink: s = @"HideShowQuickLink"; break;
-                case FlexChangeEnumType.AddRemoveViewDependency: s = @"AddRemoveViewDependency"; break;
-                case FlexChangeEnumType.ChangeColumnVisibility: s = @"ChangeColumnVisibility"; break;
-                case FlexChangeEnumType.ColumnReordered: s = @"ColumnReordered"; break;
-                case FlexChangeEnumType.ChangeDisplaySettings: s = @"ChangeDisplaySettings"; break;
-                case FlexChangeEnumType.ConfigureSorting: s = @"ConfigureSorting"; break;
-                case FlexChangeEnumType.ConfigureCalculation: s = @"ConfigureCalculation"; break;
-                case FlexChangeEnumType.ChangeOVCompVisibility: s = @"ChangeOVCompVisibility"; break;
-                case FlexChangeEnumType.PersonalizedRssFeed: s = @"PersonalizedRssFeed"; break;
-                case FlexChangeEnumType.AddICPCompOverview: s = @"AddICPCompOverview"; break;
-                case FlexChangeEnumType.ModifyICPCompOverview: s = @"ModifyICPCompOverview"; break;
-                case FlexChangeEnumType.ChangeColumnLabel: s = @"ChangeColumnLabel"; break;
-                case FlexChangeEnumType.RemoveCompOverview: s = @"RemoveCompOverview"; break;
-                case FlexChangeEnumType.LayoutCompOverview: s = @"LayoutCompOverview"; break;
-                case FlexChangeEnumType.ChangeGlobalSettings: s = @"ChangeGlobalSettings"; break;
-                case FlexChangeEnumType.CollapseExpandCompOverview: s = @"CollapseExpandCompOverview"; break;
-                case FlexChangeEnumType.HeaderTitleCompOverview: s = @"HeaderTitleCompOverview"; break;
-                case FlexChangeEnumType.ChangeControlType: s = @"ChangeControlType"; break;
-                case FlexChangeEnumType.WorkCenterList: s = @"WorkCenterList"; break;
-                case FlexChangeEnumType.ReplaceSectionGroupItemWithImage: s = @"ReplaceSectionGroupItemWithImage"; break;
-                case FlexChangeEnumType.AddRemoveECToScreen: s = @"AddRemoveECToScreen"; break;
-                case FlexChangeEnumType.AddRemoveECToFromCC: s = @"AddRemoveECToFromCC"; break;
-                // Any value with no case here is rejected, including numbers cast into the enum
-                // and combined flags. The message carries the raw number in invariant culture, so
-                // an unknown value 7 is reported as "7" whatever the thread culture is.
-                default: throw CreateInvalidEnumValueException(((System.Int64)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.FlexChangeEnumType");
+            switch (v)
+            {
+                case FlexChangeEnumType.AddMashupButtonIntoFunctionBar:
+                    return "AddMashupButtonIntoFunctionBar";
+                case FlexChangeEnumType.AddMashupButtonIntoListToolBar:
+                    return "AddMashupButtonIntoListToolBar";
+                case FlexChangeEnumType.AddMashupLinkIntoSectionGroup:
+                    return "AddMashupLinkIntoSectionGroup";
+                case FlexChangeEnumType.AddMashupPaneWithPort:
+                    return "AddMashupPaneWithPort";
+                case FlexChangeEnumType.AddMashupPaneWithoutPort:
+                    return "AddMashupPaneWithoutPort";
+                case FlexChangeEnumType.AddMashupViewSwitch:
+                    return "AddMashupViewSwitch";
+                case FlexChangeEnumType.RevertMashup:
+                    return "RevertMashup";
+                case FlexChangeEnumType.ModifyMashup:
+                    return "ModifyMashup";
+                case FlexChangeEnumType.ChangeMashupStatus:
+                    return "ChangeMashupStatus";
+                case FlexChangeEnumType.ConfigureMashupApiKey:
+                    return "ConfigureMashupApiKey";
+                case FlexChangeEnumType.ConfigMashupURL:
+                    return "ConfigMashupURL";
+                case FlexChangeEnumType.AddDefaultSet:
+                    return "AddDefaultSet";
+                case FlexChangeEnumType.AddDefaultSetNew:
+                    return "AddDefaultSetNew";
+                case FlexChangeEnumType.ModifyDefaultSet:
+                    return "ModifyDefaultSet";
+                case FlexChangeEnumType.ChangeDefaultDefaultSet:
+                    return "ChangeDefaultDefaultSet";
+                case FlexChangeEnumType.DeleteDefaultSet:
+                    return "DeleteDefaultSet";
+                case FlexChangeEnumType.AddWoCOrder:
+                    return "AddWoCOrder";
+                case FlexChangeEnumType.RemoveWoCOrder:
+                    return "RemoveWoCOrder";
+                case FlexChangeEnumType.AddUIDependency:
+                    return "AddUIDependency";
+                case FlexChangeEnumType.RemoveButton:
+                    return "RemoveButton";
+                case FlexChangeEnumType.AddExtensionField:
+                    return "AddExtensionField";
+                case FlexChangeEnumType.ChangeFieldVisibility:
+                    return "ChangeFieldVisibility";
+                case FlexChangeEnumType.SetMandatoryProperty:
+                    return "SetMandatoryProperty";
+                case FlexChangeEnumType.SetReadOnlyProperty:
+                    return "SetReadOnlyProperty";
+                case FlexChangeEnumType.ChangeSectionGroupVisibility:
+                    return "ChangeSectionGroupVisibility";
+                case FlexChangeEnumType.ChangeFieldLabel:
+                    return "ChangeFieldLabel";
+                case FlexChangeEnumType.ChangeGroupLabel:
+                    return "ChangeGroupLabel";
+                case FlexChangeEnumType.ChangeFieldOrder:
+                    return "ChangeFieldOrder";
+                case FlexChangeEnumType.GenericRemove:
+                    return "GenericRemove";
+                case FlexChangeEnumType.ChangeIdentificationRegionLabel:
+                    return "ChangeIdentificationRegionLabel";
+                case FlexChangeEnumType.AddRemoveWocView:
+                    return "AddRemoveWocView";
+                case FlexChangeEnumType.MoveWocRef:
+                    return "MoveWocRef";
+                case FlexChangeEnumType.MoveWocViewSwitch:
+                    return "MoveWocViewSwitch";
+                case FlexChangeEnumType.AddRemoveAssignedObject:
+                    return "AddRemoveAssignedObject";
+                case FlexChangeEnumType.SetBrandLogo:
+                    return "SetBrandLogo";
+                case FlexChangeEnumType.HideShowQuickLink:
+                    return "HideShowQuickLink";
+                case FlexChangeEnumType.ShowHideKPI:
+                    return "ShowHideKPI";
+                case FlexChangeEnumType.AddRemoveViewDependency:
+                    return "AddRemoveViewDependency";
+                case FlexChangeEnumType.ChangeColumnVisibility:
+                    return "ChangeColumnVisibility";
+                case FlexChangeEnumType.ColumnReordered:
+                    return "ColumnReordered";
+                case FlexChangeEnumType.ChangeDisplaySettings:
+                    return "ChangeDisplaySettings";
+                case FlexChangeEnumType.ConfigureSorting:
+                    return "ConfigureSorting";
+                case FlexChangeEnumType.ConfigureGroupSequence:
+                    return "ConfigureGroupSequence";
+                case FlexChangeEnumType.ConfigureCalculation:
+                    return "ConfigureCalculation";
+                case FlexChangeEnumType.ChangeOVCompVisibility:
+                    return "ChangeOVCompVisibility";
+                case FlexChangeEnumType.PersonalizedRssFeed:
+                    return "PersonalizedRssFeed";
+                case FlexChangeEnumType.AddICPCompOverview:
+                    return "AddICPCompOverview";
+                case FlexChangeEnumType.ModifyICPCompOverview:
+                    return "ModifyICPCompOverview";
+                case FlexChangeEnumType.ChangeColumnLabel:
+                    return "ChangeColumnLabel";
+                case FlexChangeEnumType.RemoveCompOverview:
+                    return "RemoveCompOverview";
+                case FlexChangeEnumType.LayoutCompOverview:
+                    return "LayoutCompOverview";
+                case FlexChangeEnumType.ChangeGlobalSettings:
+                    return "ChangeGlobalSettings";
+                case FlexChangeEnumType.CollapseExpandCompOverview:
+                    return "CollapseExpandCompOverview";
+                case FlexChangeEnumType.HeaderTitleCompOverview:
+                    return "HeaderTitleCompOverview";
+                case FlexChangeEnumType.ChangeControlType:
+                    return "ChangeControlType";
+                case FlexChangeEnumType.WorkCenterList:
+                    return "WorkCenterList";
+                case FlexChangeEnumType.ChangeImageSettings:
+                    return "ChangeImageSettings";
+                case FlexChangeEnumType.ReplaceSectionGroupItemWithImage:
+                    return "ReplaceSectionGroupItemWithImage";
+                case FlexChangeEnumType.AddRemoveECToScreen:
+                    return "AddRemoveECToScreen";
+                case FlexChangeEnumType.AddRemoveECToFromCC:
+                    return "AddRemoveECToFromCC";
+                case FlexChangeEnumType.AddRemoveCommonTask:
+                    return "AddRemoveCommonTask";
+                case FlexChangeEnumType.AddOBNInfo:
+                    return "AddOBNInfo";
+                case FlexChangeEnumType.FavouriteList:
+                    return "FavouriteList";
+                case FlexChangeEnumType.ChangingTextEditRowCount:
+                    return "ChangingTextEditRowCount";
+                case FlexChangeEnumType.ChangingIDConfig:
+                    return "ChangingIDConfig";
+                case FlexChangeEnumType.ExpandedComponentsOverview:
+                    return "ExpandedComponentsOverview";
+                case FlexChangeEnumType.ChangeColumnWidth:
+                    return "ChangeColumnWidth";
+                case FlexChangeEnumType.SetControlCenter:
+                    return "SetControlCenter";
+                case FlexChangeEnumType.ChangeNavigationItemTitle:
+                    return "ChangeNavigationItemTitle";
+                case FlexChangeEnumType.ChangeNavigationItemVisibility:
+                    return "ChangeNavigationItemVisibility";
+                case FlexChangeEnumType.ChangeNavigationItemOrder:
+                    return "ChangeNavigationItemOrder";
+                case FlexChangeEnumType.MoveDroppedElement:
+                    return "MoveDroppedElement";
+                case FlexChangeEnumType.AddNewFacet:
+                    return "AddNewFacet";
+                case FlexChangeEnumType.AddCondition:
+                    return "AddCondition";
+                case FlexChangeEnumType.ChangeElementSequence:
+                    return "ChangeElementSequence";
+                case FlexChangeEnumType.PropertiesChange:
+                    return "PropertiesChange";
+                case FlexChangeEnumType.AddElement:
+                    return "AddElement";
+                case FlexChangeEnumType.RemoveElement:
+                    return "RemoveElement";
+                case FlexChangeEnumType.MoveElement:
+                    return "MoveElement";
+                case FlexChangeEnumType.AddDashboard:
+                    return "AddDashboard";
+                case FlexChangeEnumType.RemoveDashboard:
+                    return "RemoveDashboard";
+                case FlexChangeEnumType.ConfigDashboard:
+                    return "ConfigDashboard";
+                case FlexChangeEnumType.ResizeDashboard:
+                    return "ResizeDashboard";
+                case FlexChangeEnumType.DashboardHandling:
+                    return "DashboardHandling";
+                case FlexChangeEnumType.AssignDashboard:
+                    return "AssignDashboard";
+                case FlexChangeEnumType.PinDashboard:
+                    return "PinDashboard";
+                case FlexChangeEnumType.ChangePaneContainerVisibility:
+                    return "ChangePaneContainerVisibility";
+                case FlexChangeEnumType.FarcasterLayout:
+                    return "FarcasterLayout";
+                case FlexChangeEnumType.FarcasterData:
+                    return "FarcasterData";
+                case FlexChangeEnumType.CollapseExpandBasePane:
+                    return "CollapseExpandBasePane";
+                case FlexChangeEnumType.ExpandCollapseSectionGroup:
+                    return "ExpandCollapseSectionGroup";
+                case FlexChangeEnumType.AddCustomAction:
+                    return "AddCustomAction";
+                case FlexChangeEnumType.AddEmbeddedICP:
+                    return "AddEmbeddedICP";
+                case FlexChangeEnumType.CreateNewSectionGroup:
+                    return "CreateNewSectionGroup";
+                case FlexChangeEnumType.ChangeColSpan:
+                    return "ChangeColSpan";
+                case FlexChangeEnumType.ChangeCompanyLogo:
+                    return "ChangeCompanyLogo";
+                case FlexChangeEnumType.ChangeBackgroundCSS:
+                    return "ChangeBackgroundCSS";
+                case FlexChangeEnumType.AddLaunchpadTile:
+                    return "AddLaunchpadTile";
+                case FlexChangeEnumType.AddLaunchpadGroup:
+                    return "AddLaunchpadGroup";
+                case FlexChangeEnumType.ChangePersHidden:
+                    return "ChangePersHidden";
+                case FlexChangeEnumType.ConfigureFilter:
+                    return "ConfigureFilter";
+                case FlexChangeEnumType.ChangeLogo:
+                    return "ChangeLogo";
+                case FlexChangeEnumType.ChangeLogoAlignment:
+                    return "ChangeLogoAlignment";
+                case FlexChangeEnumType.ChangeCustomConfiguration:
+                    return "ChangeCustomConfiguration";
+                case FlexChangeEnumType.ChangePrintStyle:
+                    return "ChangePrintStyle";
+                default:
+                    throw CreateInvalidEnumValueException(((long)v).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.FlexChangeEnumType");
             }
-            return s;
         }
         
         /// <summary>

@@ -309,8 +309,17 @@ namespace FENVETIX.LS.UI.Core.Model {
         string Write680_BuiltinSideCarTypeTypes(BuiltinSideCarTypeTypes v) {
             string s = null;
             switch (v) {
-                case BuiltinSideCarTypeTypes.@help: s = @"help"; break;
-                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.BuiltinSideCarTypeTypes");
+                case global::FENVETIX.LS.UI.Core.Model.BuiltinSideCarTypeTypes.help: s = @"help"; break;
+                case global::FENVETIX.LS.UI.Core.Model.BuiltinSideCarTypeTypes.feeds: s = @"feeds"; break;
+                case global::FENVETIX.LS.UI.Core.Model.BuiltinSideCarTypeTypes.debug: s = @"debug"; break;
+                case global::FENVETIX.LS.UI.Core.Model.BuiltinSideCarTypeTypes.personalize: s = @"personalize"; break;
+                case global::FENVETIX.LS.UI.Core.Model.BuiltinSideCarTypeTypes.adapt: s = @"adapt"; break;
+                case global::FENVETIX.LS.UI.Core.Model.BuiltinSideCarTypeTypes.process: s = @"process"; break;
+                case global::FENVETIX.LS.UI.Core.Model.BuiltinSideCarTypeTypes.shelf: s = @"shelf"; break;
+                case global::FENVETIX.LS.UI.Core.Model.BuiltinSideCarTypeTypes.tags: s = @"tags"; break;
+                case global::FENVETIX.LS.UI.Core.Model.BuiltinSideCarTypeTypes.primepanel: s = @"primepanel"; break;
+                // Any value without a case, for example 42, throws with "42" in the message.
+                default: throw this.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.BuiltinSideCarTypeTypes");
             }
             return s;
         }
@@ -658,12 +667,26 @@ namespace FENVETIX.LS.UI.Core.Model {
         string Write662_BuiltinShellControlsType(BuiltinShellControlsType v) {
             string s = null;
             switch (v) {
-                case BuiltinShellControlsType.@actions: s = @"actions"; break;
-                case BuiltinShellControlsType.@extendedIdentification: s = @"extendedIdentification"; break;
-                case BuiltinShellControlsType.@roadMap: s = @"roadMap"; break;
-                case BuiltinShellControlsType.@tasks: s = @"tasks"; break;
-                case BuiltinShellControlsType.@viewSwitch: s = @"viewSwitch"; break;
-                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType");
+                case FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.statusBar: s = @"statusBar"; break;
+                case FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.messageArea: s = @"messageArea"; break;
+                case FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.topLevelNavigation: s = @"topLevelNavigation"; break;
+                case FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.adaptationBar: s = @"adaptationBar"; break;
+                case FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.dedicatedModeBar: s = @"dedicatedModeBar"; break;
+                case FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.goldenHeader: s = @"goldenHeader"; break;
+                case FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.toolBox: s = @"toolBox"; break;
+                case FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.verticalSideCar: s = @"verticalSideCar"; break;
+                case FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.thingHeader: s = @"thingHeader"; break;
+                case FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.modalPanel: s = @"modalPanel"; break;
+                case FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.content: s = @"content"; break;
+                case FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.actions: s = @"actions"; break;
+                case FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.extendedIdentification: s = @"extendedIdentification"; break;
+                case FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.roadMap: s = @"roadMap"; break;
+                case FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.tasks: s = @"tasks"; break;
+                case FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.title: s = @"title"; break;
+                case FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.viewSwitch: s = @"viewSwitch"; break;
+                case FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.dockView: s = @"dockView"; break;
+                case FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.tags: s = @"tags"; break;
+                default: throw CreateInvalidEnumValueException(((System.Int64)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType");
             }
             return s;
         }
@@ -713,9 +736,16 @@ namespace FENVETIX.LS.UI.Core.Model {
         string Write672_Item(ApplicationBorderControlContainerLocationType v) {
             string s = null;
             switch (v) {
-                case ApplicationBorderControlContainerLocationType.@Header: s = @"Header"; break;
-                case ApplicationBorderControlContainerLocationType.@Footer: s = @"Footer"; break;
-                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType");
+                case FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType.NorthMost: s = @"NorthMost"; break;
+                case FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType.North: s = @"North"; break;
+                case FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType.Header: s = @"Header"; break;
+                case FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType.ContentTop: s = @"ContentTop"; break;
+                case FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType.West: s = @"West"; break;
+                case FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType.East: s = @"East"; break;
+                case FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType.ContentBottom: s = @"ContentBottom"; break;
+                case FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType.Footer: s = @"Footer"; break;
+                case FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType.ContentEast: s = @"ContentEast"; break;
+                default: throw CreateInvalidEnumValueException(((System.Int64)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType");
             }
             return s;
         }
@@ -727,10 +757,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         string Write674_ApplicationBorderStyleType(ApplicationBorderStyleType v) {
             string s = null;
             switch (v) {
-                case ApplicationBorderStyleType.@ByDApplication: s = @"ByDApplication"; break;
-                case ApplicationBorderStyleType.@Simple: s = @"Simple"; break;
-                case ApplicationBorderStyleType.@Custom: s = @"Custom"; break;
-                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.ApplicationBorderStyleType");
+                case FENVETIX.LS.UI.Core.Model.ApplicationBorderStyleType.None: s = @"None"; break;
+                case FENVETIX.LS.UI.Core.Model.ApplicationBorderStyleType.ByDApplication: s = @"ByDApplication"; break;
+                case FENVETIX.LS.UI.Core.Model.ApplicationBorderStyleType.Simple: s = @"Simple"; break;
+                case FENVETIX.LS.UI.Core.Model.ApplicationBorderStyleType.Custom: s = @"Custom"; break;
+                default: throw CreateInvalidEnumValueException(((System.Int64)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.ApplicationBorderStyleType");
             }
             return s;
         }

@@ -243,14 +243,15 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// practice this switch writes UsingName or throws.
         /// </summary>
         private System.String Write274_DateFormatType(global::FENVETIX.LS.UI.Core.Model.DateFormatType v) {
-            System.String s = null;
-            switch (v) {
-                case global::FENVETIX.LS.UI.Core.Model.DateFormatType.Numeric: s = @"Numeric"; break;
-                case global::FENVETIX.LS.UI.Core.Model.DateFormatType.UsingName: s = @"UsingName"; break;
-                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.DateFormatType");
-            }
-            return s;
+        string s = null;
+        switch (v) {
+        case @DateFormatType.Numeric: s = @"Numeric"; break;
+        case @DateFormatType.UsingName: s = @"UsingName"; break;
+        case @DateFormatType.FullDayAndNumeric: s = @"FullDayAndNumeric"; break;
+        default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.DateFormatType");
         }
+        return s;
+    }
 
         /// <summary>
         /// Reached directly, or from the base date-time writer with needType true. It writes the
@@ -343,20 +344,21 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// being written as numbers.
         /// </summary>
         private System.String Write281_DurationUnitType(global::FENVETIX.LS.UI.Core.Model.DurationUnitType v) {
-            System.String s = null;
-            switch (v) {
-                case global::FENVETIX.LS.UI.Core.Model.DurationUnitType.Full: s = @"Full"; break;
-                case global::FENVETIX.LS.UI.Core.Model.DurationUnitType.Time: s = @"Time"; break;
-                case global::FENVETIX.LS.UI.Core.Model.DurationUnitType.Second: s = @"Second"; break;
-                case global::FENVETIX.LS.UI.Core.Model.DurationUnitType.Minute: s = @"Minute"; break;
-                case global::FENVETIX.LS.UI.Core.Model.DurationUnitType.Hour: s = @"Hour"; break;
-                case global::FENVETIX.LS.UI.Core.Model.DurationUnitType.Day: s = @"Day"; break;
-                case global::FENVETIX.LS.UI.Core.Model.DurationUnitType.Month: s = @"Month"; break;
-                case global::FENVETIX.LS.UI.Core.Model.DurationUnitType.Year: s = @"Year"; break;
-                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.DurationUnitType");
-            }
-            return s;
+        string s = null;
+        switch (v) {
+        case @DurationUnitType.Full: s = @"Full"; break;
+        case @DurationUnitType.Time: s = @"Time"; break;
+        case @DurationUnitType.Second: s = @"Second"; break;
+        case @DurationUnitType.Minute: s = @"Minute"; break;
+        case @DurationUnitType.Hour: s = @"Hour"; break;
+        case @DurationUnitType.Day: s = @"Day"; break;
+        case @DurationUnitType.Month: s = @"Month"; break;
+        case @DurationUnitType.Year: s = @"Year"; break;
+        case @DurationUnitType.TimeDuration: s = @"TimeDuration"; break;
+        default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.DurationUnitType");
         }
+        return s;
+    }
 
         /// <summary>
         /// This enum has no Full or Time member, unlike DurationUnitType, so the two enums cannot
@@ -723,16 +725,17 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// written by name.
         /// </summary>
         private System.String Write291_ValueHelpSortOrderType(global::FENVETIX.LS.UI.Core.Model.ValueHelpSortOrderType v) {
-            System.String s = null;
-            switch (v) {
-                case global::FENVETIX.LS.UI.Core.Model.ValueHelpSortOrderType.Standard: s = @"Standard"; break;
-                case global::FENVETIX.LS.UI.Core.Model.ValueHelpSortOrderType.Unsorted: s = @"Unsorted"; break;
-                case global::FENVETIX.LS.UI.Core.Model.ValueHelpSortOrderType.AscendingCode: s = @"AscendingCode"; break;
-                case global::FENVETIX.LS.UI.Core.Model.ValueHelpSortOrderType.AscendingDescription: s = @"AscendingDescription"; break;
-                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.ValueHelpSortOrderType");
-            }
-            return s;
+        string s = null;
+        switch (v) {
+        case @ValueHelpSortOrderType.Standard: s = @"Standard"; break;
+        case @ValueHelpSortOrderType.Unsorted: s = @"Unsorted"; break;
+        case @ValueHelpSortOrderType.AscendingCode: s = @"AscendingCode"; break;
+        case @ValueHelpSortOrderType.AscendingDescription: s = @"AscendingDescription"; break;
+        case @ValueHelpSortOrderType.Custom: s = @"Custom"; break;
+        default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.ValueHelpSortOrderType");
         }
+        return s;
+    }
 
         /// <summary>
         /// Unit configurations share the code presentation mode and its CodeAndValue default, but

@@ -699,9 +699,10 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private FENVETIX.LS.UI.Core.Model.AlternativeVisualizationPresentationStyleType Read447_Item(string s) {
             switch (s) {
-                case @"dropdown": return FENVETIX.LS.UI.Core.Model.AlternativeVisualizationPresentationStyleType.dropdown;
-                case @"icon": return FENVETIX.LS.UI.Core.Model.AlternativeVisualizationPresentationStyleType.icon;
-                default: throw CreateUnknownConstantException(s, typeof(FENVETIX.LS.UI.Core.Model.AlternativeVisualizationPresentationStyleType));
+                case @"dropdown": return AlternativeVisualizationPresentationStyleType.dropdown;
+                case @"icon": return AlternativeVisualizationPresentationStyleType.icon;
+                case @"none": return AlternativeVisualizationPresentationStyleType.none;
+                default: throw CreateUnknownConstantException(s, typeof(AlternativeVisualizationPresentationStyleType));
             }
         }
         
