@@ -249,7 +249,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("RowRepeaterType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
+            if (needType) this.WriteXsiType("RowRepeaterType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             this.WriteAttribute("id", "", ((string)(o.id)));
             // The default white is not written. Only the other body styles appear as a bodyStyle
             // attribute, so readers must fill in white when it is absent.
@@ -291,22 +291,22 @@ namespace FENVETIX.LS.UI.Core.Model {
                 this.WriteAttribute("separator", "", System.Xml.XmlConvert.ToString(((bool)(o.separator))));
             }
             this.WriteAttribute("listBinding", "", ((string)(o.listBinding)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            this.Write66_PaneHeaderType("Header", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.Header)), false, false);
-            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrimaryHelpExplanation)), false, false);
-            this.Write67_DependentPropertyType("ReadOnly", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
-            this.Write67_DependentPropertyType("Visible", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.Header)), false, false);
+            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrimaryHelpExplanation)), false, false);
+            this.Write67_DependentPropertyType("ReadOnly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
+            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
             if (((bool)(o.fixedHeightSpecified))) {
             }
             if (((bool)(o.persDisabledSpecified))) {
             }
-            this.Write67_DependentPropertyType("RowVisible", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.RowVisible)), false, false);
+            this.Write67_DependentPropertyType("RowVisible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.RowVisible)), false, false);
             // Nested PaneContainer elements are written recursively through the pane container
             // writer, so deep nesting grows the call stack.
             System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PaneContainerType> a10 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PaneContainerType>)(o.PaneContainer));
             if ((a10 != null)) {
                 for (int ac11 = 0; (ac11 < ((int)(a10.Count))); ac11 = (ac11 + 1)) {
-                    this.Write457_PaneContainerType("PaneContainer", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneContainerType)(a10[ac11])), false, false);
+                    this.Write457_PaneContainerType("PaneContainer", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneContainerType)(a10[ac11])), false, false);
                 }
             }
             this.WriteEndElement(o);
@@ -515,7 +515,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("GroupCalendarPaneType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
+            if (needType) this.WriteXsiType("GroupCalendarPaneType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             this.WriteAttribute("id", "", ((string)(o.id)));
             if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
                 this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
@@ -536,11 +536,11 @@ namespace FENVETIX.LS.UI.Core.Model {
             // non-null.
             this.WriteAttribute("defaultDefaultSet", "", ((string)(o.defaultDefaultSet)));
             this.WriteAttribute("activeDefaultSetBinding", "", ((string)(o.activeDefaultSetBinding)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            this.Write66_PaneHeaderType("Header", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.Header)), false, false);
-            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrimaryHelpExplanation)), false, false);
-            this.Write67_DependentPropertyType("ReadOnly", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
-            this.Write67_DependentPropertyType("Visible", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.Header)), false, false);
+            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrimaryHelpExplanation)), false, false);
+            this.Write67_DependentPropertyType("ReadOnly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
+            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
             if (((bool)(o.fixedHeightSpecified))) {
             }
             if (((bool)(o.persDisabledSpecified))) {
@@ -548,19 +548,19 @@ namespace FENVETIX.LS.UI.Core.Model {
             System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FindFormPaneType> a14 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FindFormPaneType>)(o.FindFormPane));
             if ((a14 != null)) {
                 for (int ab15 = 0; (ab15 < ((int)(a14.Count))); ab15 = (ab15 + 1)) {
-                    this.Write376_FindFormPaneType("FindFormPane", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.FindFormPaneType)(a14[ab15])), false, false);
+                    this.Write376_FindFormPaneType("FindFormPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.FindFormPaneType)(a14[ab15])), false, false);
                 }
             }
-            this.Write434_GroupCalendarViewType("GroupCalendarViewContainer", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GroupCalendarViewType)(o.GroupCalendarViewContainer)), false, false);
+            this.Write434_GroupCalendarViewType("GroupCalendarViewContainer", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GroupCalendarViewType)(o.GroupCalendarViewContainer)), false, false);
             // Default sets share the advanced list pane's default-set type and writer.
             System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.AdvancedListPaneDefaultSetType> a15 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.AdvancedListPaneDefaultSetType>)(o.DefaultSet));
             if ((a15 != null)) {
                 for (int ab16 = 0; (ab16 < ((int)(a15.Count))); ab16 = (ab16 + 1)) {
-                    this.Write435_AdvancedListPaneDefaultSetType("DefaultSet", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.AdvancedListPaneDefaultSetType)(a15[ab16])), false, false);
+                    this.Write435_AdvancedListPaneDefaultSetType("DefaultSet", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.AdvancedListPaneDefaultSetType)(a15[ab16])), false, false);
                 }
             }
-            this.Write436_Item("AlternativeDefaultSetSelector", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.AlternativeDefaultSetSelectorType)(o.AlternativeDefaultSetSelector)), false, false);
-            this.Write407_LegendType("CalendarLegend", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.LegendType)(o.CalendarLegend)), false, false);
+            this.Write436_Item("AlternativeDefaultSetSelector", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.AlternativeDefaultSetSelectorType)(o.AlternativeDefaultSetSelector)), false, false);
+            this.Write407_LegendType("CalendarLegend", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.LegendType)(o.CalendarLegend)), false, false);
             this.WriteEndElement(o);
         }
         
@@ -584,19 +584,19 @@ namespace FENVETIX.LS.UI.Core.Model {
                 }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("GroupCalendarViewType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
+            if (needType) this.WriteXsiType("GroupCalendarViewType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             this.WriteAttribute("id", "", ((string)(o.id)));
             // showWorkingTime defaults to true, so only an explicit false reaches the XML.
             if ((o.showWorkingTime != true)) {
                 this.WriteAttribute("showWorkingTime", "", System.Xml.XmlConvert.ToString(((bool)(o.showWorkingTime))));
             }
-            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
             // firstVisibleDate and currentSelectedDateTime are written as dependent properties,
             // not as date attributes, so no date formatting happens here.
-            this.Write67_DependentPropertyType("firstVisibleDate", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.firstVisibleDate)), false, false);
-            this.Write67_DependentPropertyType("currentSelectedDateTime", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.currentSelectedDateTime)), false, false);
-            this.Write351_ToolbarType("Toolbar", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ToolbarType)(o.Toolbar)), false, false);
-            this.Write433_GroupCalendarListType("GroupCalendarList", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GroupCalendarListType)(o.GroupCalendarList)), false, false);
+            this.Write67_DependentPropertyType("firstVisibleDate", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.firstVisibleDate)), false, false);
+            this.Write67_DependentPropertyType("currentSelectedDateTime", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.currentSelectedDateTime)), false, false);
+            this.Write351_ToolbarType("Toolbar", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ToolbarType)(o.Toolbar)), false, false);
+            this.Write433_GroupCalendarListType("GroupCalendarList", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GroupCalendarListType)(o.GroupCalendarList)), false, false);
             this.WriteEndElement(o);
         }
         
@@ -620,7 +620,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("GroupCalendarListType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
+            if (needType) this.WriteXsiType("GroupCalendarListType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             this.WriteAttribute("id", "", ((string)(o.id)));
             // visibleRows is emitted only with visibleRowsSpecified set; a 0 without the flag is
             // not written.
@@ -631,21 +631,21 @@ namespace FENVETIX.LS.UI.Core.Model {
             if ((o.isHierarchical != false)) {
                 this.WriteAttribute("isHierarchical", "", System.Xml.XmlConvert.ToString(((bool)(o.isHierarchical))));
             }
-            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            this.Write67_DependentPropertyType("Binding", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Binding)), false, false);
-            this.Write67_DependentPropertyType("ReadOnly", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
-            this.Write67_DependentPropertyType("Key", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Key)), false, false);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write67_DependentPropertyType("Binding", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Binding)), false, false);
+            this.Write67_DependentPropertyType("ReadOnly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
+            this.Write67_DependentPropertyType("Key", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Key)), false, false);
             System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ListColumnType> a16 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ListColumnType>)(o.Column));
             if ((a16 != null)) {
                 for (int ab17 = 0; (ab17 < ((int)(a16.Count))); ab17 = (ab17 + 1)) {
-                    this.Write346_ListColumnType("Column", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ListColumnType)(a16[ab17])), false, false);
+                    this.Write346_ListColumnType("Column", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ListColumnType)(a16[ab17])), false, false);
                 }
             }
             // GroupCalendarEntry is a single element, not a list, and describes how every entry is
             // bound.
-            this.Write432_GroupCalendarEntryType("GroupCalendarEntry", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GroupCalendarEntryType)(o.GroupCalendarEntry)), false, false);
-            this.Write401_DayPatternType("DayPattern", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DayPatternType)(o.DayPattern)), false, false);
-            this.Write402_RecurrenceDayPatternType("RecurrenceDayPattern", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.RecurrenceDayPatternType)(o.RecurrenceDayPattern)), false, false);
+            this.Write432_GroupCalendarEntryType("GroupCalendarEntry", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GroupCalendarEntryType)(o.GroupCalendarEntry)), false, false);
+            this.Write401_DayPatternType("DayPattern", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DayPatternType)(o.DayPattern)), false, false);
+            this.Write402_RecurrenceDayPatternType("RecurrenceDayPattern", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.RecurrenceDayPatternType)(o.RecurrenceDayPattern)), false, false);
             if (((bool)(o.visibleRowsSpecified))) {
             }
             this.WriteEndElement(o);
@@ -671,24 +671,24 @@ namespace FENVETIX.LS.UI.Core.Model {
                 }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType("GroupCalendarEntryType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
+            if (needType) this.WriteXsiType("GroupCalendarEntryType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             this.WriteAttribute("id", "", ((string)(o.id)));
             // onClick holds an event name and is omitted when null.
             this.WriteAttribute("onClick", "", ((string)(o.onClick)));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            this.Write67_DependentPropertyType("Binding", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Binding)), false, false);
-            this.Write67_DependentPropertyType("Key", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Key)), false, false);
-            this.Write67_DependentPropertyType("startDateTime", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.startDateTime)), false, false);
-            this.Write67_DependentPropertyType("endDateTime", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.endDateTime)), false, false);
-            this.Write67_DependentPropertyType("semantics", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.semantics)), false, false);
-            this.Write67_DependentPropertyType("subject", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.subject)), false, false);
-            this.Write67_DependentPropertyType("isFullDay", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.isFullDay)), false, false);
-            this.Write67_DependentPropertyType("isRecurring", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.isRecurring)), false, false);
-            this.Write67_DependentPropertyType("isStriped", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.isStriped)), false, false);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write67_DependentPropertyType("Binding", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Binding)), false, false);
+            this.Write67_DependentPropertyType("Key", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Key)), false, false);
+            this.Write67_DependentPropertyType("startDateTime", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.startDateTime)), false, false);
+            this.Write67_DependentPropertyType("endDateTime", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.endDateTime)), false, false);
+            this.Write67_DependentPropertyType("semantics", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.semantics)), false, false);
+            this.Write67_DependentPropertyType("subject", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.subject)), false, false);
+            this.Write67_DependentPropertyType("isFullDay", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.isFullDay)), false, false);
+            this.Write67_DependentPropertyType("isRecurring", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.isRecurring)), false, false);
+            this.Write67_DependentPropertyType("isStriped", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.isStriped)), false, false);
             System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ListColumnType> a17 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ListColumnType>)(o.Column));
             if ((a17 != null)) {
                 for (int ab18 = 0; (ab18 < ((int)(a17.Count))); ab18 = (ab18 + 1)) {
-                    this.Write346_ListColumnType("Column", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ListColumnType)(a17[ab18])), false, false);
+                    this.Write346_ListColumnType("Column", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ListColumnType)(a17[ab18])), false, false);
                 }
             }
             this.WriteEndElement(o);

@@ -32,7 +32,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             // With needType set, the element carries xsi:type so a reader can pick the concrete
             // type. The exact-type check above is skipped in that case.
             if (needType) {
-                this.WriteXsiType("GanttChartPaneType", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0");
+                this.WriteXsiType("GanttChartPaneType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             }
             // A null string attribute is not written at all, so a missing id simply produces no id
             // attribute.
@@ -81,24 +81,24 @@ namespace FENVETIX.LS.UI.Core.Model {
             this.WriteAttribute("onAddRelationship", @"", ((string)(o.onAddRelationship)));
             // PropertyBag belongs to the base namespace, while every other child here uses the
             // uxview namespace. Changing either namespace breaks round-tripping.
-            this.Write596_PropertyBagType("PropertyBag", "http://www.uimodel.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
             // The child elements follow the schema sequence. Reordering these calls changes the
             // document order, which a sequence-based reader may reject.
-            this.Write66_PaneHeaderType("Header", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.Header)), false, false);
-            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrimaryHelpExplanation)), false, false);
-            this.Write67_DependentPropertyType("ReadOnly", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
-            this.Write67_DependentPropertyType("Visible", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
-            this.Write351_ToolbarType("Toolbar", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ToolbarType)(o.Toolbar)), false, false);
+            this.Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.Header)), false, false);
+            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrimaryHelpExplanation)), false, false);
+            this.Write67_DependentPropertyType("ReadOnly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
+            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
+            this.Write351_ToolbarType("Toolbar", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ToolbarType)(o.Toolbar)), false, false);
             // ItemDefinition holds the row layout, including list variants and the bar definition.
-            this.Write373_GanttChartItemType("ItemDefinition", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GanttChartItemType)(o.ItemDefinition)), false, false);
-            this.Write67_DependentPropertyType("TimeZone", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.TimeZone)), false, false);
-            this.Write67_DependentPropertyType("ViewStartDateTime", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ViewStartDateTime)), false, false);
-            this.Write67_DependentPropertyType("TimeScale", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.TimeScale)), false, false);
-            this.Write67_DependentPropertyType("SelectedListVariant", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.SelectedListVariant)), false, false);
-            this.Write67_DependentPropertyType("ListVariantLabel", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ListVariantLabel)), false, false);
-            this.Write67_DependentPropertyType("VisibleRowCount", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.VisibleRowCount)), false, false);
-            this.Write67_DependentPropertyType("SearchText", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.SearchText)), false, false);
-            this.Write67_DependentPropertyType("PrintHeader", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrintHeader)), false, false);
+            this.Write373_GanttChartItemType("ItemDefinition", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GanttChartItemType)(o.ItemDefinition)), false, false);
+            this.Write67_DependentPropertyType("TimeZone", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.TimeZone)), false, false);
+            this.Write67_DependentPropertyType("ViewStartDateTime", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ViewStartDateTime)), false, false);
+            this.Write67_DependentPropertyType("TimeScale", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.TimeScale)), false, false);
+            this.Write67_DependentPropertyType("SelectedListVariant", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.SelectedListVariant)), false, false);
+            this.Write67_DependentPropertyType("ListVariantLabel", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ListVariantLabel)), false, false);
+            this.Write67_DependentPropertyType("VisibleRowCount", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.VisibleRowCount)), false, false);
+            this.Write67_DependentPropertyType("SearchText", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.SearchText)), false, false);
+            this.Write67_DependentPropertyType("PrintHeader", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrintHeader)), false, false);
             this.WriteEndElement(o);
         }
         
@@ -606,7 +606,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             this.WriteStartElement(n, ns, o, false, null);
             if (needType) {
-                this.WriteXsiType("CustomPaneType", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0");
+                this.WriteXsiType("CustomPaneType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             }
             this.WriteAttribute("id", @"", ((string)(o.id)));
             if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
@@ -640,18 +640,18 @@ namespace FENVETIX.LS.UI.Core.Model {
             if ((o.xapExtensionMode == true)) {
                 this.WriteAttribute("xapExtensionMode", @"", System.Xml.XmlConvert.ToString(((bool)(o.xapExtensionMode))));
             }
-            this.Write596_PropertyBagType("PropertyBag", "http://www.uimodel.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            this.Write66_PaneHeaderType("Header", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.Header)), false, false);
-            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrimaryHelpExplanation)), false, false);
-            this.Write67_DependentPropertyType("ReadOnly", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
-            this.Write67_DependentPropertyType("Visible", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
-            this.Write351_ToolbarType("Toolbar", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ToolbarType)(o.Toolbar)), false, false);
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.Header)), false, false);
+            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrimaryHelpExplanation)), false, false);
+            this.Write67_DependentPropertyType("ReadOnly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
+            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
+            this.Write351_ToolbarType("Toolbar", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ToolbarType)(o.Toolbar)), false, false);
             // Parameters are written last, as repeated Parameter elements in list order, after the
             // Toolbar. Null entries are skipped.
             System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ParameterType> parameters = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ParameterType>)(o.Parameter));
             if ((parameters != null)) {
                 for (int index = 0; (index < parameters.Count); index = (index + 1)) {
-                    this.Write191_ParameterType("Parameter", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ParameterType)(parameters[index])), false, false);
+                    this.Write191_ParameterType("Parameter", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ParameterType)(parameters[index])), false, false);
                 }
             }
             this.WriteEndElement(o);

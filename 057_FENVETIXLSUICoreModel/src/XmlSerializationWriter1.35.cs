@@ -249,7 +249,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             WriteStartElement(n, ns, o, false, null);
             if (needType)
-                WriteXsiType(null, @"http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0");
+                WriteXsiType(null, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
             WriteAttribute("type", @"", Write81_FlexAnchorEnumType(((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@type));
             WriteAttribute("xrepPath", @"", ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@xrepPath);
             // The release attribute is left out only when it equals "FP2.5", which readers must
@@ -276,7 +276,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             // Contract, CoreNodeBindingPath. Readers that expect a schema sequence depend on this
             // order, so reordering these calls changes the document shape. Children passed with
             // isNullable false are simply omitted when null.
-            Write596_PropertyBagType("PropertyBag", @"http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@PropertyBag, false, false);
+            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@PropertyBag, false, false);
             // TargetFile entries are written as repeated sibling elements with no wrapper. A null
             // list and an empty list both produce nothing.
             global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexTargetFileType> a10 = ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@TargetFile;
@@ -285,23 +285,23 @@ namespace FENVETIX.LS.UI.Core.Model {
                 // written would make the indexer go out of range.
                 global::System.Int32 e10 = ((global::System.Collections.ICollection)a10).Count;
                 for (int i10 = 0; i10 < e10; i10++) {
-                    Write80_FlexTargetFileType("TargetFile", @"http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0", a10[i10], false, false);
+                    Write80_FlexTargetFileType("TargetFile", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", a10[i10], false, false);
                 }
             }
-            Write67_DependentPropertyType("Description", @"http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@Description, false, false);
+            Write67_DependentPropertyType("Description", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@Description, false, false);
             global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexContractElementType> a11 = ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@Contract;
             // Contract differs from TargetFile: a non-null list always gets a Contract wrapper
             // element, even when it is empty, so null and empty stay distinguishable in the
             // output.
             if (a11 != null) {
-                WriteStartElement("Contract", @"http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0", null, false);
+                WriteStartElement("Contract", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", null, false);
                 global::System.Int32 e11 = ((global::System.Collections.ICollection)a11).Count;
                 for (int i11 = 0; i11 < e11; i11++) {
-                    Write1427_FlexContractElementType("ContractElement", @"http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0", a11[i11], false, false);
+                    Write1427_FlexContractElementType("ContractElement", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", a11[i11], false, false);
                 }
                 WriteEndElement();
             }
-            Write1430_BOBindingType("CoreNodeBindingPath", @"http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@CoreNodeBindingPath, false, false);
+            Write1430_BOBindingType("CoreNodeBindingPath", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.StableAnchor)o).@CoreNodeBindingPath, false, false);
             WriteEndElement(o);
         }
         

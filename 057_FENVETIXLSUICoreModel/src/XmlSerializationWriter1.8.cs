@@ -304,7 +304,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 }
             }
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"AbstractPanelType", @"http://www.visualconfig.example/a1s/cd/oberon/visualconfig-1.0");
+            if (needType) WriteXsiType(@"AbstractPanelType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
             if ((o.@marginLeft != 0)) {
                 WriteAttribute(@"marginLeft", @"", System.Xml.XmlConvert.ToString(((int)(o.@marginLeft))));
             }

@@ -9761,7 +9761,7 @@ WriteEndElement(o);
                 }
             }
             WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType(@"ThemePropertiesTypeThemeProperty", @"http://www.visualconfig.example/a1s/cd/oberon/visualconfig-1.0");
+            if (needType) WriteXsiType(@"ThemePropertiesTypeThemeProperty", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
             WriteAttribute(@"type", @"", this.Write2470_ThemePropertyTypes(o.@type));
             WriteAttribute(@"value", @"", o.@value);
             WriteEndElement(o);
