@@ -36,7 +36,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             // Each slot records a member already read, so a repeated single-valued attribute or
             // element is not assigned twice. The repeat falls through to UnknownNode instead. Slot
             // indices must stay the same between the attribute loop and the element loop.
-            bool[] b35 = new bool[9];
+            bool[] b35 = new bool[11];
             while (base.Reader.MoveToNextAttribute()) {
                 if (!b35[1] && (((object)(base.Reader.LocalName)) == ((object)(id681_id))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
                     o654_o.id = base.Reader.Value;
@@ -62,10 +62,18 @@ namespace FENVETIX.LS.UI.Core.Model {
                     o654_o.onClick = base.Reader.Value;
                     b35[8] = true;
                 }
+                else if (!b35[9] && (((object)(base.Reader.LocalName)) == ((object)(id3786_visibleField))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
+                    o654_o.visibleField = base.Reader.Value;
+                    b35[9] = true;
+                }
+                else if (!b35[10] && (((object)(base.Reader.LocalName)) == ((object)(id3788_onBeforeMenuOpen))) && (((object)(base.Reader.NamespaceURI)) == ((object)(id2_Item)))) {
+                    o654_o.onBeforeMenuOpen = base.Reader.Value;
+                    b35[10] = true;
+                }
                 else if (!base.IsXmlnsAttribute(base.Reader.Name)) {
                     // The expected list uses the ":name" form for unqualified attributes. An
                     // unknown attribute is only reported and does not stop the read.
-                    base.UnknownNode((object)o654_o, ":id, :listBinding, :titleField, :enabledField, :navigationItemIdField, :onClick");
+                    base.UnknownNode((object)o654_o, ":id, :listBinding, :titleField, :enabledField, :navigationItemIdField, :onClick, :visibleField, :onBeforeMenuOpen");
                 }
             }
             // The attribute walk leaves the reader on the last attribute. It must return to the

@@ -370,9 +370,9 @@ namespace FENVETIX.LS.UI.Core.Model
             if (o.ItemGroup == null)
                 o.ItemGroup = new System.Collections.Generic.List<ItemGroupType>();
             System.Collections.Generic.List<ItemGroupType> itemGroups = o.ItemGroup;
-            // Only slots 0 and 1 are used, for PropertyBag and id. The group children are
-            // repeatable and have no slot.
-            bool[] paramsRead = new bool[4];
+            // Slots 0 to 4 are PropertyBag, id, StableAnchor, ActionButtonMenu and QCButtonMenu.
+            // The group children are repeatable and have no slot.
+            bool[] paramsRead = new bool[5];
 
             while (Reader.MoveToNextAttribute())
             {
@@ -429,11 +429,26 @@ namespace FENVETIX.LS.UI.Core.Model
                         else
                             itemGroups.Add(Read350_ItemGroupType(false, true));
                     }
+                    else if (!paramsRead[2] && Object.ReferenceEquals(Reader.LocalName, this.id633_StableAnchor) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
+                    {
+                        o.StableAnchor = Read83_FlexBaseAnchorType(false, true);
+                        paramsRead[2] = true;
+                    }
+                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id3781_ActionButtonMenu) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
+                    {
+                        o.ActionButtonMenu = Read340_ButtonType(false, true);
+                        paramsRead[3] = true;
+                    }
+                    else if (!paramsRead[4] && Object.ReferenceEquals(Reader.LocalName, this.id3782_QCButtonMenu) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
+                    {
+                        o.QCButtonMenu = Read340_ButtonType(false, true);
+                        paramsRead[4] = true;
+                    }
                     else
                     {
-                        // Any child other than PropertyBag, ButtonGroup or ItemGroup is reported
-                        // and skipped, and the toolbar keeps what it had read so far.
-                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ButtonGroup, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ItemGroup");
+                        // Any other child is reported and skipped, and the toolbar keeps what it
+                        // had read so far.
+                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ButtonGroup, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ItemGroup, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ActionButtonMenu, http://www.sap.com/a1s/cd/oberon/uxview-1.0:QCButtonMenu");
                     }
                 }
                 else
