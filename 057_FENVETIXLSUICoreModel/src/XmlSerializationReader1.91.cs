@@ -3037,6 +3037,8 @@ namespace FENVETIX.LS.UI.Core.Model {
             id4048_IsTransparent = Reader.NameTable.Add(@"IsTransparent");
             id4049_isCachingEnabled = Reader.NameTable.Add(@"isCachingEnabled");
             id4050_contextBOName = Reader.NameTable.Add(@"contextBOName");
+            id4051_PrintAlignmentType = Reader.NameTable.Add(@"PrintAlignmentType");
+            id4052_Modes = Reader.NameTable.Add(@"Modes");
 		}
 	}
 }

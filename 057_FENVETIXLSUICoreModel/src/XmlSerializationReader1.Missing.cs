@@ -9,6 +9,8 @@ namespace FENVETIX.LS.UI.Core.Model {
     public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
         
         private string id3000_LayoutStackPanelType;
+        private string id4051_PrintAlignmentType;
+        private string id4052_Modes;
         private string id3914_DisplayBehaviorOnZeroType;
         private string id3915_IndicatorDisplayOptionType;
         private string id3916_DateType;
@@ -10250,6 +10252,498 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             else {
                 UnknownNode(null, @":WhatsNewLanguage");
+            }
+            return (object)o;
+        }
+        public object Read2660_PrintStyleType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3961_PrintStyleType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2272_PrintStyleType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":PrintStyleType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2661_PrintHeaderStyleType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3566_PrintHeaderStyleType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2269_PrintHeaderStyleType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":PrintHeaderStyleType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2663_PrintAlignmentType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4051_PrintAlignmentType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2264_PrintAlignmentType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":PrintAlignmentType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2664_PrintFooterStyleType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3562_PrintFooterStyleType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2270_PrintFooterStyleType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":PrintFooterStyleType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2665_PrintBodyStyleType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3551_PrintBodyStyleType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2271_PrintBodyStyleType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":PrintBodyStyleType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2674_QLInfosType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3870_QLInfosType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2258_QLInfosType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":QLInfosType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2769_SelectType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3963_SelectType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1508_SelectType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":SelectType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2774_OutportContextParameterType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3709_OutportContextParameterType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1510_OutportContextParameterType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":OutportContextParameterType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2776_MultiValueDropDownListBoxType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3200_MultiValueDropDownListBoxType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1513_MultiValueDropDownListBoxType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":MultiValueDropDownListBoxType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2781_EnterpriseSearchControlType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3199_EnterpriseSearchControlType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1519_EnterpriseSearchControlType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":EnterpriseSearchControlType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2782_FeedEditControlType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3198_FeedEditControlType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1520_FeedEditControlType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FeedEditControlType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3009_HierarchySearchTextBoxType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3851_HierarchySearchTextBoxType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1988_HierarchySearchTextBoxType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":HierarchySearchTextBoxType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3020_AvailabilityCalendarListType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3038_AvailabilityCalendarListType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1999_AvailabilityCalendarListType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":AvailabilityCalendarListType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3024_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3960_SupportedAlternateVisualizationTypes && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2003_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":SupportedAlternateVisualizationTypes");
+            }
+            return (object)o;
+        }
+        
+        public object Read3130_RALFieldGroupDataType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3035_RALFieldGroupDataType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1728_RALFieldGroupDataType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":RALFieldGroupDataType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3144_OcmActionParameterBindType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3180_OcmActionParameterBindType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1698_OcmActionParameterBindType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":OcmActionParameterBindType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3151_OCMIndexType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3214_OCMIndexType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1711_OCMIndexType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":OCMIndexType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3220_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3957_Item && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2448_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexConfigureGroupSequenceTypeColumnGroupSequence");
+            }
+            return (object)o;
+        }
+        
+        public object Read3522_DeterminationType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3298_DeterminationType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2322_DeterminationType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DeterminationType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3524_DeterminationReferenceType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3301_DeterminationReferenceType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2320_DeterminationReferenceType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DeterminationReferenceType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3541_CheckConfigurationsType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3252_CheckConfigurationsType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2340_CheckConfigurationsType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":CheckConfigurationsType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3542_CheckConfigurationType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3254_CheckConfigurationType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2339_CheckConfigurationType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":CheckConfigurationType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3591_UXSystemMessageTypeMappingType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3431_UXSystemMessageTypeMappingType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2392_UXSystemMessageTypeMappingType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXSystemMessageTypeMappingType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3597_StandardMarginType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3420_StandardMarginType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2396_StandardMarginType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":StandardMarginType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3598_CustomMarginType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3419_CustomMarginType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2397_CustomMarginType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":CustomMarginType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3600_PrintLogoType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3409_PrintLogoType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2399_PrintLogoType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":PrintLogoType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3602_PrintHeaderRegionType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3407_PrintHeaderRegionType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2402_PrintHeaderRegionType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":PrintHeaderRegionType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3605_ListModificationForms() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3395_ListModificationForms && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2405_ListModificationForms(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ListModificationForms");
+            }
+            return (object)o;
+        }
+        
+        public object Read3687_Modes() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4052_Modes && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2509_Modes(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":Modes");
             }
             return (object)o;
         }

@@ -15096,5 +15096,286 @@ WriteEndElement(o);
             return s;
         }
         
+        public void Write3020_AvailabilityCalendarListType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"AvailabilityCalendarListType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1999_AvailabilityCalendarListType(@"AvailabilityCalendarListType", @"", ((AvailabilityCalendarListType)o), true, false);
+        }
+        
+        public void Write3542_CheckConfigurationType(object o) {
+            WriteStartDocument();
+            if ((o == null)) {
+                WriteNullTagLiteral(@"CheckConfigurationType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2339_CheckConfigurationType(@"CheckConfigurationType", @"", ((CheckConfigurationType)o), true, false);
+        }
+        
+        public void Write3541_CheckConfigurationsType(object o) {
+            WriteStartDocument();
+            if ((o == null)) {
+                WriteNullTagLiteral(@"CheckConfigurationsType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2340_CheckConfigurationsType(@"CheckConfigurationsType", @"", ((CheckConfigurationsType)o), true, false);
+        }
+        
+        public void Write3598_CustomMarginType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"CustomMarginType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2397_CustomMarginType(@"CustomMarginType", @"", ((CustomMarginType)o), true, false);
+        }
+        
+        public void Write3524_DeterminationReferenceType(object o) {
+            WriteStartDocument();
+            if ((o == null)) {
+                WriteNullTagLiteral(@"DeterminationReferenceType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2320_DeterminationReferenceType(@"DeterminationReferenceType", @"", ((DeterminationReferenceType)o), true, false);
+        }
+        
+        public void Write3522_DeterminationType(object o) {
+            WriteStartDocument();
+            if ((o == null)) {
+                WriteNullTagLiteral(@"DeterminationType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2322_DeterminationType(@"DeterminationType", @"", ((DeterminationType)o), true, false);
+        }
+        
+        public void Write2781_EnterpriseSearchControlType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"EnterpriseSearchControlType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1519_EnterpriseSearchControlType(@"EnterpriseSearchControlType", @"", ((EnterpriseSearchControlType)o), true, false);
+        }
+        
+        public void Write2782_FeedEditControlType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"FeedEditControlType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1520_FeedEditControlType(@"FeedEditControlType", @"", ((FeedEditControlType)o), true, false);
+        }
+        
+        public void Write3009_HierarchySearchTextBoxType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"HierarchySearchTextBoxType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1988_HierarchySearchTextBoxType(@"HierarchySearchTextBoxType", @"", ((HierarchySearchTextBoxType)o), true, false);
+        }
+        
+        public void Write3605_ListModificationForms(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"ListModificationForms", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2405_ListModificationForms(@"ListModificationForms", @"", ((ListModificationForms)o), true, false);
+        }
+        
+        public void Write3687_Modes(object o) {
+            WriteStartDocument();
+            if ((o == null)) {
+                WriteEmptyTag("Modes", "");
+                return;
+            }
+            WriteElementString("Modes", "", Write2509_Modes(((Modes)(o))));
+        }
+        
+        public void Write2776_MultiValueDropDownListBoxType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"MultiValueDropDownListBoxType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1513_MultiValueDropDownListBoxType(@"MultiValueDropDownListBoxType", @"", ((MultiValueDropDownListBoxType)o), true, false);
+        }
+        
+        public void Write3151_OCMIndexType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"OCMIndexType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1711_OCMIndexType(@"OCMIndexType", @"", ((OCMIndexType)o), true, false);
+        }
+        
+        public void Write3144_OcmActionParameterBindType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"OcmActionParameterBindType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1698_OcmActionParameterBindType(@"OcmActionParameterBindType", @"", ((OcmActionParameterBindType)o), true, false);
+        }
+        
+        public void Write2774_OutportContextParameterType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"OutportContextParameterType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1510_OutportContextParameterType(@"OutportContextParameterType", @"", ((OutportContextParameterType)o), true, false);
+        }
+        
+        public void Write2663_PrintAlignmentType(object o) {
+            this.WriteStartDocument();
+            if ((o == null)) {
+                this.WriteEmptyTag("PrintAlignmentType", "");
+                return;
+            }
+            // Alignment is stored as text. Null gives an empty PrintAlignmentType element instead
+            // of a nil literal.
+            this.WriteElementString("PrintAlignmentType", "", this.Write2264_PrintAlignmentType(((PrintAlignmentType)(o))));
+        }
+        
+        public void Write2665_PrintBodyStyleType(object o) {
+            this.WriteStartDocument();
+            if ((o == null)) {
+                this.WriteNullTagLiteral("PrintBodyStyleType", "");
+                return;
+            }
+            this.TopLevelElement();
+            this.Write2271_PrintBodyStyleType("PrintBodyStyleType", "", ((PrintBodyStyleType)(o)), true, false);
+        }
+        
+        public void Write2664_PrintFooterStyleType(object o) {
+            this.WriteStartDocument();
+            if ((o == null)) {
+                this.WriteNullTagLiteral("PrintFooterStyleType", "");
+                return;
+            }
+            this.TopLevelElement();
+            this.Write2270_PrintFooterStyleType("PrintFooterStyleType", "", ((PrintFooterStyleType)(o)), true, false);
+        }
+        
+        public void Write3602_PrintHeaderRegionType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"PrintHeaderRegionType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2402_PrintHeaderRegionType(@"PrintHeaderRegionType", @"", ((PrintHeaderRegionType)o), true, false);
+        }
+        
+        public void Write2661_PrintHeaderStyleType(object o) {
+            this.WriteStartDocument();
+            if ((o == null)) {
+                this.WriteNullTagLiteral("PrintHeaderStyleType", "");
+                return;
+            }
+            this.TopLevelElement();
+            this.Write2269_PrintHeaderStyleType("PrintHeaderStyleType", "", ((PrintHeaderStyleType)(o)), true, false);
+        }
+        
+        public void Write3600_PrintLogoType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"PrintLogoType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2399_PrintLogoType(@"PrintLogoType", @"", ((PrintLogoType)o), true, false);
+        }
+        
+        public void Write2660_PrintStyleType(object o) {
+            this.WriteStartDocument();
+            if ((o == null)) {
+                this.WriteNullTagLiteral("PrintStyleType", "");
+                return;
+            }
+            this.TopLevelElement();
+            this.Write2272_PrintStyleType("PrintStyleType", "", ((PrintStyleType)(o)), true, false);
+        }
+        
+        public void Write2674_QLInfosType(object o) {
+            this.WriteStartDocument();
+            if ((o == null)) {
+                this.WriteNullTagLiteral("QLInfosType", "");
+                return;
+            }
+            this.TopLevelElement();
+            this.Write2258_QLInfosType("QLInfosType", "", ((QLInfosType)(o)), true, false);
+        }
+        
+        public void Write3130_RALFieldGroupDataType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"RALFieldGroupDataType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1728_RALFieldGroupDataType(@"RALFieldGroupDataType", @"", ((RALFieldGroupDataType)o), true, false);
+        }
+        
+        public void Write2769_SelectType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"SelectType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1508_SelectType(@"SelectType", @"", ((SelectType)o), true, false);
+        }
+        
+        public void Write3597_StandardMarginType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"StandardMarginType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2396_StandardMarginType(@"StandardMarginType", @"", ((StandardMarginType)o), true, false);
+        }
+        
+        public void Write3024_Item(object o) {
+            // Element name and cast fix the accepted type as SupportedAlternateVisualizationTypes,
+            // which is written as a complex root element.
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"SupportedAlternateVisualizationTypes", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2003_Item(@"SupportedAlternateVisualizationTypes", @"", ((SupportedAlternateVisualizationTypes)o), true, false);
+        }
+        
+        public void Write3591_UXSystemMessageTypeMappingType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"UXSystemMessageTypeMappingType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2392_UXSystemMessageTypeMappingType(@"UXSystemMessageTypeMappingType", @"", ((UXSystemMessageTypeMappingType)o), true, false);
+        }
     }
 }

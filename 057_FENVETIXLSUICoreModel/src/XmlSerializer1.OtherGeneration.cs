@@ -2921,4 +2921,551 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
     }
     
+    public sealed class AvailabilityCalendarListTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("AvailabilityCalendarListType", "");
+        }
+        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3020_AvailabilityCalendarListType(objectToSerialize);
+        }
+        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3020_AvailabilityCalendarListType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class CheckConfigurationTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"CheckConfigurationType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3542_CheckConfigurationType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3542_CheckConfigurationType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class CheckConfigurationsTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// CheckConfigurationsType is the plural container, and CheckConfigurationType in the next
+        /// class is its single counterpart.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"CheckConfigurationsType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3541_CheckConfigurationsType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3541_CheckConfigurationsType();
+        }
+    }
+    
+    /// <summary>
+    /// Handles the CustomMarginType root element, matched with no namespace.
+    /// </summary>
+    public sealed class CustomMarginTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"CustomMarginType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3598_CustomMarginType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3598_CustomMarginType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class DeterminationReferenceTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// The element name and the routine suffix must stay identical. Renaming one alone makes
+        /// this serializer reject its own output.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DeterminationReferenceType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3524_DeterminationReferenceType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3524_DeterminationReferenceType();
+        }
+    }
+    
+    /// <remarks/>
+    public sealed class DeterminationTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// IsStartElement first moves the reader to content, skipping whitespace, comments and
+        /// processing instructions. Whether it answers true or false, the reader may be left past
+        /// nodes it stood on before the call.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            // This is true only for a start tag whose local name equals DeterminationType exactly,
+            // compared case-sensitively, and whose namespace equals the one passed here. The same
+            // name in any other namespace is rejected.
+            return xmlReader.IsStartElement(@"DeterminationType", @"");
+        }
+        
+        /// <summary>
+        /// The writer handed in must be an XmlSerializationWriter1. Any other writer type throws
+        /// InvalidCastException before anything is written.
+        /// </summary>
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3522_DeterminationType(objectToSerialize);
+        }
+        
+        /// <summary>
+        /// The reader handed in must be an XmlSerializationReader1, or the cast throws
+        /// InvalidCastException. The result is typed as object, so callers cast it back to the
+        /// model type themselves.
+        /// </summary>
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3522_DeterminationType();
+        }
+    }
+    
+    /// <internal/>
+    public sealed class EnterpriseSearchControlTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// This checks for an "EnterpriseSearchControlType" start element in no namespace.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"EnterpriseSearchControlType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2781_EnterpriseSearchControlType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2781_EnterpriseSearchControlType();
+        }
+    }
+    
+    /// <internal/>
+    public sealed class FeedEditControlTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// This checks for a "FeedEditControlType" start element in no namespace.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FeedEditControlType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2782_FeedEditControlType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2782_FeedEditControlType();
+        }
+    }
+    
+    public sealed class FlexConfigureGroupSequenceTypeColumnGroupSequenceSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexConfigureGroupSequenceTypeColumnGroupSequence", @"");
+        }
+        
+        /// <summary>
+        /// Group sequence columns use the numbered "Item" pair 1820. This keeps it apart from 1819,
+        /// which writes the enclosing FlexConfigureGroupSequenceType.
+        /// </summary>
+        protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3220_Item(objectToSerialize);
+        }
+        
+        protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3220_Item();
+        }
+    }
+    
+    public sealed class HierarchySearchTextBoxTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("HierarchySearchTextBoxType", "");
+        }
+        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3009_HierarchySearchTextBoxType(objectToSerialize);
+        }
+        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3009_HierarchySearchTextBoxType();
+        }
+    }
+    
+    /// <summary>
+    /// Handles the ListModificationForms root element. Its name carries no Type suffix.
+    /// </summary>
+    public sealed class ListModificationFormsSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ListModificationForms", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3605_ListModificationForms(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3605_ListModificationForms();
+        }
+    }
+    
+    /// <summary>
+    /// Handles the Modes element through pair 2287. The short name only matches an element spelled
+    /// exactly "Modes" with no namespace.
+    /// </summary>
+    public sealed class ModesSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("Modes", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3687_Modes(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3687_Modes();
+        }
+    }
+    
+    /// <internal/>
+    public sealed class MultiValueDropDownListBoxTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// "MultiValueDropDownListBoxType" has its own pair of read and write methods. A
+        /// single-value drop-down document is refused here even though the names overlap.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"MultiValueDropDownListBoxType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2776_MultiValueDropDownListBoxType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2776_MultiValueDropDownListBoxType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "OCMIndexType". It is distinct from the plain "IndexType" handled next.
+    /// </summary>
+    public sealed class OCMIndexTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"OCMIndexType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3151_OCMIndexType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3151_OCMIndexType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "OcmActionParameterBindType", with "Ocm" in mixed case. It is not matched by
+    /// "OCMActionParameterBindType".
+    /// </summary>
+    public sealed class OcmActionParameterBindTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"OcmActionParameterBindType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3144_OcmActionParameterBindType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3144_OcmActionParameterBindType();
+        }
+    }
+    
+    /// <internal/>
+    public sealed class OutportContextParameterTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// "OutportContextParameterType" is a distinct element from "ContextParameterType". Each
+        /// has its own serializer, and neither accepts the other's tag.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"OutportContextParameterType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2774_OutportContextParameterType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2774_OutportContextParameterType();
+        }
+    }
+    
+    /// <summary>
+    /// PrintAlignmentType root element, through the 1263 pair.
+    /// </summary>
+    public sealed class PrintAlignmentTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"PrintAlignmentType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2663_PrintAlignmentType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2663_PrintAlignmentType();
+        }
+    }
+    
+    /// <summary>
+    /// PrintBodyStyleType root element, through the 1265 pair.
+    /// </summary>
+    public sealed class PrintBodyStyleTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"PrintBodyStyleType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2665_PrintBodyStyleType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2665_PrintBodyStyleType();
+        }
+    }
+    
+    /// <summary>
+    /// PrintFooterStyleType root element, through the 1264 pair.
+    /// </summary>
+    public sealed class PrintFooterStyleTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"PrintFooterStyleType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2664_PrintFooterStyleType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2664_PrintFooterStyleType();
+        }
+    }
+    
+    /// <summary>
+    /// Handles the PrintHeaderRegionType root element, matched with no namespace.
+    /// </summary>
+    public sealed class PrintHeaderRegionTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"PrintHeaderRegionType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3602_PrintHeaderRegionType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3602_PrintHeaderRegionType();
+        }
+    }
+    
+    /// <summary>
+    /// PrintHeaderStyleType root element, through the 1261 pair.
+    /// </summary>
+    public sealed class PrintHeaderStyleTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"PrintHeaderStyleType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2661_PrintHeaderStyleType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2661_PrintHeaderStyleType();
+        }
+    }
+    
+    /// <summary>
+    /// Handles the PrintLogoType root element, matched with no namespace.
+    /// </summary>
+    public sealed class PrintLogoTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"PrintLogoType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3600_PrintLogoType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3600_PrintLogoType();
+        }
+    }
+    
+    /// <summary>
+    /// PrintStyleType root element, through the 1260 pair.
+    /// </summary>
+    public sealed class PrintStyleTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"PrintStyleType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2660_PrintStyleType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2660_PrintStyleType();
+        }
+    }
+    
+    /// <summary>
+    /// QLInfosType root element, through the 1274 pair.
+    /// </summary>
+    public sealed class QLInfosTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"QLInfosType", @"");
+        }
+        
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2674_QLInfosType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2674_QLInfosType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "RALFieldGroupDataType". The abbreviation is part of the element name and must
+    /// be matched exactly, including case.
+    /// </summary>
+    public sealed class RALFieldGroupDataTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"RALFieldGroupDataType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3130_RALFieldGroupDataType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3130_RALFieldGroupDataType();
+        }
+    }
+    
+    /// <internal/>
+    public sealed class SelectTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// Accepts only an element named "SelectType" in no namespace. Elsewhere this answer is
+        /// false, and XmlSerializer.Deserialize is not meant to be called for it.
+        /// </summary>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"SelectType", @"");
+        }
+        
+        /// <summary>
+        /// The writer cast follows the same rule as every serializer here: only
+        /// XmlSerializationWriter1 is accepted.
+        /// </summary>
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write2769_SelectType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read2769_SelectType();
+        }
+    }
+    
+    /// <summary>
+    /// Handles the StandardMarginType root element, matched with no namespace.
+    /// </summary>
+    public sealed class StandardMarginTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"StandardMarginType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3597_StandardMarginType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3597_StandardMarginType();
+        }
+    }
+    
+    /// <summary>
+    /// The root name here is plural, "SupportedAlternateVisualizationTypes". The singular
+    /// "AlternateVisualizationType" belongs to pair 1625 below.
+    /// </summary>
+    public sealed class SupportedAlternateVisualizationTypesSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement("SupportedAlternateVisualizationTypes", "");
+        }
+        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3024_Item(objectToSerialize);
+        }
+        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3024_Item();
+        }
+    }
+    
+    /// <summary>
+    /// Handles a single UXSystemMessageTypeMappingType element. The list form is handled by the
+    /// class above.
+    /// </summary>
+    public sealed class UXSystemMessageTypeMappingTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXSystemMessageTypeMappingType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write3591_UXSystemMessageTypeMappingType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read3591_UXSystemMessageTypeMappingType();
+        }
+    }
+    
 }

@@ -726,6 +726,35 @@ namespace FENVETIX.LS.UI.Core.Model {
                     // counterpart near the top of the map. Both keys coexist because their type
                     // names differ.
                     methods.Add("FENVETIX.LS.UI.Core.Model.CalculationRuleTypeSource::", "Read1370_CalculationRuleTypeSource");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.AvailabilityCalendarListType::", "Read3020_AvailabilityCalendarListType");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.CheckConfigurationType::", "Read3542_CheckConfigurationType");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.CheckConfigurationsType::", "Read3541_CheckConfigurationsType");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.CustomMarginType::", "Read3598_CustomMarginType");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.DeterminationReferenceType::", "Read3524_DeterminationReferenceType");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.DeterminationType::", "Read3522_DeterminationType");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.EnterpriseSearchControlType::", "Read2781_EnterpriseSearchControlType");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.FeedEditControlType::", "Read2782_FeedEditControlType");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.FlexConfigureGroupSequenceTypeColumnGroupSequence::", "Read3220_Item");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.HierarchySearchTextBoxType::", "Read3009_HierarchySearchTextBoxType");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.ListModificationForms::", "Read3605_ListModificationForms");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.Modes::", "Read3687_Modes");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.MultiValueDropDownListBoxType::", "Read2776_MultiValueDropDownListBoxType");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.OCMIndexType::", "Read3151_OCMIndexType");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.OcmActionParameterBindType::", "Read3144_OcmActionParameterBindType");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.OutportContextParameterType::", "Read2774_OutportContextParameterType");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.PrintAlignmentType::", "Read2663_PrintAlignmentType");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.PrintBodyStyleType::", "Read2665_PrintBodyStyleType");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.PrintFooterStyleType::", "Read2664_PrintFooterStyleType");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.PrintHeaderRegionType::", "Read3602_PrintHeaderRegionType");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.PrintHeaderStyleType::", "Read2661_PrintHeaderStyleType");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.PrintLogoType::", "Read3600_PrintLogoType");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.PrintStyleType::", "Read2660_PrintStyleType");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.QLInfosType::", "Read2674_QLInfosType");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.RALFieldGroupDataType::", "Read3130_RALFieldGroupDataType");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.SelectType::", "Read2769_SelectType");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.StandardMarginType::", "Read3597_StandardMarginType");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.SupportedAlternateVisualizationTypes::", "Read3024_Item");
+                    methods.Add("FENVETIX.LS.UI.Core.Model.UXSystemMessageTypeMappingType::", "Read3591_UXSystemMessageTypeMappingType");
                     methods.Add("FENVETIX.LS.UI.Core.Model.AbstractDragDropHandlerType::", "Read2974_AbstractDragDropHandlerType");
                     methods.Add("FENVETIX.LS.UI.Core.Model.ActionCategoryType::", "Read3533_ActionCategoryType");
                     methods.Add("FENVETIX.LS.UI.Core.Model.ActionClassType::", "Read3531_ActionClassType");

@@ -1398,6 +1398,35 @@ namespace FENVETIX.LS.UI.Core.Model
             if (type == typeof(UXEventHandlerOperationTypeScriptSource)) { return true; }
 
             if (type == typeof(CalculationRuleTypeSource)) { return true; }
+            if (type == typeof(AvailabilityCalendarListType)) { return true; }
+            if (type == typeof(CheckConfigurationType)) { return true; }
+            if (type == typeof(CheckConfigurationsType)) { return true; }
+            if (type == typeof(CustomMarginType)) { return true; }
+            if (type == typeof(DeterminationReferenceType)) { return true; }
+            if (type == typeof(DeterminationType)) { return true; }
+            if (type == typeof(EnterpriseSearchControlType)) { return true; }
+            if (type == typeof(FeedEditControlType)) { return true; }
+            if (type == typeof(FlexConfigureGroupSequenceTypeColumnGroupSequence)) { return true; }
+            if (type == typeof(HierarchySearchTextBoxType)) { return true; }
+            if (type == typeof(ListModificationForms)) { return true; }
+            if (type == typeof(Modes)) { return true; }
+            if (type == typeof(MultiValueDropDownListBoxType)) { return true; }
+            if (type == typeof(OCMIndexType)) { return true; }
+            if (type == typeof(OcmActionParameterBindType)) { return true; }
+            if (type == typeof(OutportContextParameterType)) { return true; }
+            if (type == typeof(PrintAlignmentType)) { return true; }
+            if (type == typeof(PrintBodyStyleType)) { return true; }
+            if (type == typeof(PrintFooterStyleType)) { return true; }
+            if (type == typeof(PrintHeaderRegionType)) { return true; }
+            if (type == typeof(PrintHeaderStyleType)) { return true; }
+            if (type == typeof(PrintLogoType)) { return true; }
+            if (type == typeof(PrintStyleType)) { return true; }
+            if (type == typeof(QLInfosType)) { return true; }
+            if (type == typeof(RALFieldGroupDataType)) { return true; }
+            if (type == typeof(SelectType)) { return true; }
+            if (type == typeof(StandardMarginType)) { return true; }
+            if (type == typeof(SupportedAlternateVisualizationTypes)) { return true; }
+            if (type == typeof(UXSystemMessageTypeMappingType)) { return true; }
             if (type == typeof(AbstractDragDropHandlerType)) { return true; }
             if (type == typeof(ActionCategoryType)) { return true; }
             if (type == typeof(ActionClassType)) { return true; }

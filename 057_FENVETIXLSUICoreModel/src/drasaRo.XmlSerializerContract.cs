@@ -2072,6 +2072,93 @@ namespace FENVETIX.LS.UI.Core.Model
 			if ((type == typeof(FENVETIX.LS.UI.Core.Model.CalculationRuleTypeSource))) {
 				return new FENVETIX.LS.UI.Core.Model.CalculationRuleTypeSourceSerializer();
 			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.AvailabilityCalendarListType))) {
+				return new FENVETIX.LS.UI.Core.Model.AvailabilityCalendarListTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.CheckConfigurationType))) {
+				return new FENVETIX.LS.UI.Core.Model.CheckConfigurationTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.CheckConfigurationsType))) {
+				return new FENVETIX.LS.UI.Core.Model.CheckConfigurationsTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.CustomMarginType))) {
+				return new FENVETIX.LS.UI.Core.Model.CustomMarginTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DeterminationReferenceType))) {
+				return new FENVETIX.LS.UI.Core.Model.DeterminationReferenceTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DeterminationType))) {
+				return new FENVETIX.LS.UI.Core.Model.DeterminationTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.EnterpriseSearchControlType))) {
+				return new FENVETIX.LS.UI.Core.Model.EnterpriseSearchControlTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FeedEditControlType))) {
+				return new FENVETIX.LS.UI.Core.Model.FeedEditControlTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexConfigureGroupSequenceTypeColumnGroupSequence))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexConfigureGroupSequenceTypeColumnGroupSequenceSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.HierarchySearchTextBoxType))) {
+				return new FENVETIX.LS.UI.Core.Model.HierarchySearchTextBoxTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ListModificationForms))) {
+				return new FENVETIX.LS.UI.Core.Model.ListModificationFormsSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.Modes))) {
+				return new FENVETIX.LS.UI.Core.Model.ModesSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.MultiValueDropDownListBoxType))) {
+				return new FENVETIX.LS.UI.Core.Model.MultiValueDropDownListBoxTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.OCMIndexType))) {
+				return new FENVETIX.LS.UI.Core.Model.OCMIndexTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.OcmActionParameterBindType))) {
+				return new FENVETIX.LS.UI.Core.Model.OcmActionParameterBindTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.OutportContextParameterType))) {
+				return new FENVETIX.LS.UI.Core.Model.OutportContextParameterTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.PrintAlignmentType))) {
+				return new FENVETIX.LS.UI.Core.Model.PrintAlignmentTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.PrintBodyStyleType))) {
+				return new FENVETIX.LS.UI.Core.Model.PrintBodyStyleTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.PrintFooterStyleType))) {
+				return new FENVETIX.LS.UI.Core.Model.PrintFooterStyleTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.PrintHeaderRegionType))) {
+				return new FENVETIX.LS.UI.Core.Model.PrintHeaderRegionTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.PrintHeaderStyleType))) {
+				return new FENVETIX.LS.UI.Core.Model.PrintHeaderStyleTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.PrintLogoType))) {
+				return new FENVETIX.LS.UI.Core.Model.PrintLogoTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.PrintStyleType))) {
+				return new FENVETIX.LS.UI.Core.Model.PrintStyleTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.QLInfosType))) {
+				return new FENVETIX.LS.UI.Core.Model.QLInfosTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.RALFieldGroupDataType))) {
+				return new FENVETIX.LS.UI.Core.Model.RALFieldGroupDataTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.SelectType))) {
+				return new FENVETIX.LS.UI.Core.Model.SelectTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.StandardMarginType))) {
+				return new FENVETIX.LS.UI.Core.Model.StandardMarginTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.SupportedAlternateVisualizationTypes))) {
+				return new FENVETIX.LS.UI.Core.Model.SupportedAlternateVisualizationTypesSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXSystemMessageTypeMappingType))) {
+				return new FENVETIX.LS.UI.Core.Model.UXSystemMessageTypeMappingTypeSerializer();
+			}
 			if ((type == typeof(FENVETIX.LS.UI.Core.Model.AbstractDragDropHandlerType))) {
 				return new FENVETIX.LS.UI.Core.Model.AbstractDragDropHandlerTypeSerializer();
 			}

@@ -43,25 +43,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     }
     
     /// <summary>
-    /// Handles a single UXSystemMessageTypeMappingType element. The list form is handled by the
-    /// class above.
-    /// </summary>
-    public sealed class UXSystemMessageTypeMappingTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"UXSystemMessageTypeMappingType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2191_UXSystemMessageTypeMappingType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2191_UXSystemMessageTypeMappingType();
-        }
-    }
-    
-    /// <summary>
     /// Handles the MarginType root element. StandardMarginType and CustomMarginType each have their
     /// own serializer, and this one does not accept them.
     /// </summary>
@@ -81,42 +62,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     }
     
     /// <summary>
-    /// Handles the StandardMarginType root element, matched with no namespace.
-    /// </summary>
-    public sealed class StandardMarginTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"StandardMarginType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2197_StandardMarginType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2197_StandardMarginType();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the CustomMarginType root element, matched with no namespace.
-    /// </summary>
-    public sealed class CustomMarginTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"CustomMarginType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2198_CustomMarginType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2198_CustomMarginType();
-        }
-    }
-    
-    /// <summary>
     /// Handles the StyleType root element, matched with no namespace.
     /// </summary>
     public sealed class StyleTypeSerializer : XmlSerializer1 {
@@ -131,60 +76,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
             return ((XmlSerializationReader1)(reader)).Read2199_StyleType();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the PrintLogoType root element, matched with no namespace.
-    /// </summary>
-    public sealed class PrintLogoTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"PrintLogoType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2200_PrintLogoType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2200_PrintLogoType();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the PrintHeaderRegionType root element, matched with no namespace.
-    /// </summary>
-    public sealed class PrintHeaderRegionTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"PrintHeaderRegionType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2202_PrintHeaderRegionType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2202_PrintHeaderRegionType();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the ListModificationForms root element. Its name carries no Type suffix.
-    /// </summary>
-    public sealed class ListModificationFormsSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"ListModificationForms", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2205_ListModificationForms(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2205_ListModificationForms();
         }
     }
     

@@ -19,24 +19,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
     }
     
-    public sealed class FlexConfigureGroupSequenceTypeColumnGroupSequenceSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexConfigureGroupSequenceTypeColumnGroupSequence", @"");
-        }
-        
-        /// <summary>
-        /// Group sequence columns use the numbered "Item" pair 1820. This keeps it apart from 1819,
-        /// which writes the enclosing FlexConfigureGroupSequenceType.
-        /// </summary>
-        protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1820_Item(objectToSerialize);
-        }
-        
-        protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1820_Item();
-        }
-    }
-    
     public sealed class FlexChangeColumnWidthTypeSerializer : XmlSerializer1 {
         public override bool CanDeserialize(System.Xml.XmlReader xmlReader) {
             return xmlReader.IsStartElement(@"FlexChangeColumnWidthType", @"");

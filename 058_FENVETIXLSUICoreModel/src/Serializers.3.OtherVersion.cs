@@ -257,25 +257,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     }
     
     /// <summary>
-    /// Handles the Modes element through pair 2287. The short name only matches an element spelled
-    /// exactly "Modes" with no namespace.
-    /// </summary>
-    public sealed class ModesSerializer : XmlSerializer1 {
-        
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("Modes", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write2287_Modes(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read2287_Modes();
-        }
-    }
-    
-    /// <summary>
     /// Handles the BuiltInThemeTypeToolPaletteItems element through the pair numbered 2288 with the
     /// name Item.
     /// </summary>

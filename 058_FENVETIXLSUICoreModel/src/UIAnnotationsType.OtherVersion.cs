@@ -3,46 +3,6 @@
 namespace FENVETIX.LS.UI.Core.Model {
     using System.Xml.Serialization;
 
-    public sealed class HierarchySearchTextBoxTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("HierarchySearchTextBoxType", "");
-        }
-        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1609_HierarchySearchTextBoxType(objectToSerialize);
-        }
-        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1609_HierarchySearchTextBoxType();
-        }
-    }
-    
-    public sealed class AvailabilityCalendarListTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("AvailabilityCalendarListType", "");
-        }
-        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1620_AvailabilityCalendarListType(objectToSerialize);
-        }
-        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1620_AvailabilityCalendarListType();
-        }
-    }
-    
-    /// <summary>
-    /// The root name here is plural, "SupportedAlternateVisualizationTypes". The singular
-    /// "AlternateVisualizationType" belongs to pair 1625 below.
-    /// </summary>
-    public sealed class SupportedAlternateVisualizationTypesSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("SupportedAlternateVisualizationTypes", "");
-        }
-        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1624_Item(objectToSerialize);
-        }
-        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1624_Item();
-        }
-    }
-    
     /// <summary>
     /// The calendar pane (1632) differs from "AvailabilityCalendarListType" (1620) only in the name
     /// suffix. Each check accepts only its own suffix.

@@ -24,25 +24,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     }
     
     /// <summary>
-    /// Root element "RALFieldGroupDataType". The abbreviation is part of the element name and must
-    /// be matched exactly, including case.
-    /// </summary>
-    public sealed class RALFieldGroupDataTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"RALFieldGroupDataType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1730_RALFieldGroupDataType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1730_RALFieldGroupDataType();
-        }
-    }
-    
-    /// <summary>
     /// Root element "OCMDataFieldBindType", with "OCM" in capitals. The action variant in the next
     /// class uses "Ocm", so the casing differs between these two names.
     /// </summary>
@@ -58,25 +39,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
             return ((XmlSerializationReader1)(reader)).Read1743_OCMDataFieldBindType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "OcmActionParameterBindType", with "Ocm" in mixed case. It is not matched by
-    /// "OCMActionParameterBindType".
-    /// </summary>
-    public sealed class OcmActionParameterBindTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"OcmActionParameterBindType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1744_OcmActionParameterBindType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1744_OcmActionParameterBindType();
         }
     }
     
@@ -114,24 +76,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
             return ((XmlSerializationReader1)(reader)).Read1750_OCMIndexesType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "OCMIndexType". It is distinct from the plain "IndexType" handled next.
-    /// </summary>
-    public sealed class OCMIndexTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"OCMIndexType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1751_OCMIndexType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1751_OCMIndexType();
         }
     }
     

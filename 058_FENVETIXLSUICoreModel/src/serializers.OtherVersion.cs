@@ -86,101 +86,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     }
     
     /// <summary>
-    /// PrintStyleType root element, through the 1260 pair.
-    /// </summary>
-    public sealed class PrintStyleTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"PrintStyleType", @"");
-        }
-        
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1260_PrintStyleType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1260_PrintStyleType();
-        }
-    }
-    
-    /// <summary>
-    /// PrintHeaderStyleType root element, through the 1261 pair.
-    /// </summary>
-    public sealed class PrintHeaderStyleTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"PrintHeaderStyleType", @"");
-        }
-        
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1261_PrintHeaderStyleType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1261_PrintHeaderStyleType();
-        }
-    }
-    
-    /// <summary>
-    /// PrintAlignmentType root element, through the 1263 pair.
-    /// </summary>
-    public sealed class PrintAlignmentTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"PrintAlignmentType", @"");
-        }
-        
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1263_PrintAlignmentType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1263_PrintAlignmentType();
-        }
-    }
-    
-    /// <summary>
-    /// PrintFooterStyleType root element, through the 1264 pair.
-    /// </summary>
-    public sealed class PrintFooterStyleTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"PrintFooterStyleType", @"");
-        }
-        
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1264_PrintFooterStyleType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1264_PrintFooterStyleType();
-        }
-    }
-    
-    /// <summary>
-    /// PrintBodyStyleType root element, through the 1265 pair.
-    /// </summary>
-    public sealed class PrintBodyStyleTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"PrintBodyStyleType", @"");
-        }
-        
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1265_PrintBodyStyleType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1265_PrintBodyStyleType();
-        }
-    }
-    
-    /// <summary>
     /// ChangeLogoAlignmentType root element, through the 1269 pair.
     /// </summary>
     public sealed class ChangeLogoAlignmentTypeSerializer : XmlSerializer1 {
@@ -196,25 +101,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
             return ((XmlSerializationReader1)reader).Read1269_ChangeLogoAlignmentType();
-        }
-    }
-    
-    /// <summary>
-    /// QLInfosType root element, through the 1274 pair.
-    /// </summary>
-    public sealed class QLInfosTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"QLInfosType", @"");
-        }
-        
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1274_QLInfosType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1274_QLInfosType();
         }
     }
     
