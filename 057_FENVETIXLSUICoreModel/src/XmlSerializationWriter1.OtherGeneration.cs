@@ -14561,81 +14561,6 @@ WriteEndElement(o);
             this.WriteEndElement(o);
         }
         
-        private void Write2303_UXVirtualAssociationType(string n, string ns, UXVirtualAssociationType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
-                return;
-            }
-            System.Type s;
-            if ((needType == false)) {
-                s = o.GetType();
-                if ((s != typeof(UXVirtualAssociationType))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
-            }
-            this.WriteStartElement(n, ns, o, false, null);
-            if ((needType == true)) {
-                this.WriteXsiType("UXVirtualAssociationType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            }
-            this.WriteAttribute("id", "", o.id);
-            if ((o.isOrphanSpecified == true)) {
-                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
-            }
-            this.WriteAttribute("name", "", o.name);
-            this.WriteAttribute("cardinality", "", this.Write1923_CardinalityType(o.cardinality));
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            // The keys must be written before ReferenceAssociation, and the specializations come
-            // last. A null key or reference produces no element.
-            this.Write2300_KeyIdentificationType("SourceKey", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", o.SourceKey, false, false);
-            this.Write2300_KeyIdentificationType("TargetKey", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", o.TargetKey, false, false);
-            this.Write2301_ReferenceAssociationType("ReferenceAssociation", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", o.ReferenceAssociation, false, false);
-            // This list holds TargetSpecializationType, not the OCM variant, although it uses the
-            // same element name.
-            System.Collections.Generic.List<TargetSpecializationType> a = o.TargetSpecializiation;
-            if ((a != null)) {
-                for (int i = 0; (i < a.Count); i = (i + 1)) {
-                    this.Write2302_TargetSpecializationType("TargetSpecializiation", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((TargetSpecializationType)(a[i])), false, false);
-                }
-            }
-            this.WriteEndElement(o);
-        }
-        
-        private void Write2315_GDTType(string n, string ns, FENVETIX.LS.UI.Core.Model.GDTType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(FENVETIX.LS.UI.Core.Model.GDTType)) throw this.CreateUnknownTypeException(o);
-            }
-    
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType("GDTType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            this.WriteAttribute("id", "", ((string)o.id));
-            if (o.isOrphanSpecified) {
-                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)o.isOrphan)));
-            }
-            this.WriteAttribute("name", "", ((string)o.name));
-            this.WriteAttribute("esrName", "", ((string)o.esrName));
-            this.WriteAttribute("esrNamespace", "", ((string)o.esrNamespace));
-            // maxLength, maxDigits and maxFractionDigits are written only when non-zero, so zero
-            // and "not set" look the same in the XML; a real limit of zero cannot be written.
-            if (o.maxLength != 0) {
-                this.WriteAttribute("maxLength", "", System.Xml.XmlConvert.ToString(((int)o.maxLength)));
-            }
-            if (o.maxDigits != 0) {
-                this.WriteAttribute("maxDigits", "", System.Xml.XmlConvert.ToString(((int)o.maxDigits)));
-            }
-            if (o.maxFractionDigits != 0) {
-                this.WriteAttribute("maxFractionDigits", "", System.Xml.XmlConvert.ToString(((int)o.maxFractionDigits)));
-            }
-            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            WriteEndElement(o);
-        }
-        
         private void Write2320_DeterminationReferenceType(string n, string ns, FENVETIX.LS.UI.Core.Model.DeterminationReferenceType o, bool isNullable, bool needType) {
             if ((object)o == null) {
                 if (isNullable) this.WriteNullTagLiteral(n, ns);
@@ -14696,32 +14621,6 @@ WriteEndElement(o);
             if (a_6 != null) {
                 for (int ia_6 = 0; ia_6 < ((System.Collections.ICollection)a_6).Count; ia_6++) {
                     Write2320_DeterminationReferenceType("SuccessorDetermination", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.DeterminationReferenceType)a_6[ia_6]), false, false);
-                }
-            }
-            WriteEndElement(o);
-        }
-        
-        private void Write2323_DeterminationsType(string n, string ns, FENVETIX.LS.UI.Core.Model.DeterminationsType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(FENVETIX.LS.UI.Core.Model.DeterminationsType)) throw this.CreateUnknownTypeException(o);
-            }
-    
-            WriteStartElement(n, ns, o, false, null);
-            if (needType) WriteXsiType("DeterminationsType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
-            this.WriteAttribute("id", "", ((string)o.id));
-            if (o.isOrphanSpecified) {
-                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)o.isOrphan)));
-            }
-            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.DeterminationType> a_1 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.DeterminationType>)o.@Determination);
-            if (a_1 != null) {
-                for (int ia_1 = 0; ia_1 < ((System.Collections.ICollection)a_1).Count; ia_1++) {
-                    Write2322_DeterminationType("Determination", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.DeterminationType)a_1[ia_1]), false, false);
                 }
             }
             WriteEndElement(o);
