@@ -9,13 +9,6 @@ namespace Copernicus.Tests
 {
     public class UIComponentSerializerTests
     {
-        private static string Write(UXComponent component)
-        {
-            StringWriter output = new StringWriter();
-            new UXComponentSerializer().Serialize(output, component);
-            return output.ToString();
-        }
-
         [Fact]
         public void SplitPaneLayoutRootAndDetailVisualizationAreReadAndWrittenBackUnchanged()
         {
@@ -34,8 +27,9 @@ namespace Copernicus.Tests
                 UXView = new UXViewType { id = "V1", GridLayoutSnippets = new GridLayoutSnippets { GridLayoutSnippet = new List<GridLayoutType> { grid } } },
             };
 
-            string written = Write(component);
-            UXComponent reread = (UXComponent)new UXComponentSerializer().Deserialize(new StringReader(written));
+            UXComponentSerializer serializer = new UXComponentSerializer();
+            string written = Write(serializer, component);
+            UXComponent reread = (UXComponent)serializer.Deserialize(new StringReader(written));
 
             PaneContainerType rereadContainer = reread.UXView.GridLayoutSnippets.GridLayoutSnippet[0].PaneContainer[0];
             Assert.IsType<SplitPaneType>(rereadContainer.Items[0]);
@@ -43,7 +37,7 @@ namespace Copernicus.Tests
             DetailVisualizationType rereadDetail = ((AdvancedListPaneType)rereadContainer.Items[2]).PaneVariant[0].AlternativeVisualizations[0].DetailVisualization;
             Assert.True(rereadDetail.sideBySide);
             Assert.True(((AdvancedListPaneType)rereadContainer.Items[2]).alwaysShowPrimaryHelpExplanation);
-            Assert.Equal(written, Write(reread));
+            Assert.Equal(written, Write(serializer, reread));
         }
 
         [Fact]
