@@ -26,7 +26,7 @@ namespace SAP.Copernicus.Tracing
     [PackageRegistration(UseManagedResourcesOnly = true)]
     [InstalledProductRegistration("#110", "#112", "1.0", IconResourceID = 400)]
     [ProvideLoadKey("Professional", "1.0", "CopernicusTracing", "SAP", 113)]  
-    [ProvideMenuResource(1000, 1)]
+    [ProvideMenuResource("Tracing.ctmenu", 1)]
     [ProvideToolWindow(typeof(TraceExplorerWindow), Style = VsDockStyle.Linked, Window = "3ae79031-e1bc-11d0-8f78-00a0c9110057")]
     [ProvideToolWindow(typeof(TraceDetailView), Style = VsDockStyle.Linked, Window = "D78612C7-9962-4B83-95D9-268046DAD23A")]
     [Guid(GuidList.guidCopernicusTracingPkgString)]   

@@ -29,7 +29,7 @@ namespace SAP.Copernicus.BusinessConfiguration
     [ProvideLoadKey("Professional", "1.0", "CopernicusBusinessConfiguration", "SAP", 113)]
 
     //register menu resource id for incoming menu callbacks
-    [ProvideMenuResource(1000, 1)]
+    [ProvideMenuResource("BusinessConfiguration.ctmenu", 1)]
 
     //register our custom editor factory for editing BCO
     [ProvideEditorExtension(

@@ -18,7 +18,7 @@ namespace SAP.Copernicus
     /// registers the double-click handler of UI nodes.
     /// </summary>
     [PackageRegistration(UseManagedResourcesOnly = true)]
-    [ProvideMenuResource(1000, 1)]
+    [ProvideMenuResource("Copernicus.ctmenu", 1)]
     [ProvideToolWindow(typeof(RepositoryViewWindow))]
     [Guid("8b3402ee-ad51-4bcf-9ac6-8fb317baab19")]
     public sealed class CopernicusPackage : Package

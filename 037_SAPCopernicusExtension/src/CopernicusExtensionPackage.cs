@@ -70,7 +70,7 @@ namespace SAP.Copernicus.Extension
     [Microsoft.VisualStudio.Shell.ProvideLanguageExtensionAttribute(typeof(XBOLanguageService), ".xbo")]
     [ProvideService(typeof(XBOLanguageService))]
     [Guid("dd925b8f-54d3-4a44-970a-d290e3703b68")]
-    [ProvideMenuResourceAttribute(4000, 1)]
+    [ProvideMenuResourceAttribute("Extension.ctmenu", 1)]
     [ProvideLoadKeyAttribute("Professional", "1.0", "CopernicusExtension", "SAP", 113)]
     [ProvideAutoLoad("F1536EF8-92EC-443C-9ED7-FDADF150DA82")]
     [ProvideService(typeof(SMashupConfigurationNodeFactory))]

@@ -13,7 +13,8 @@ namespace Copernicus.Tests
 {
     /// <summary>
     /// Each package's command table holds exactly the commands (command-set GUID and id) that the
-    /// package's own code adds to the menu command service, and belongs to that package.
+    /// package's own code adds to the menu command service and that its nodes handle, belongs to
+    /// that package and is bound under the menu resource name the package asks for.
     /// </summary>
     public class CommandTableTests
     {
@@ -65,6 +66,20 @@ namespace Copernicus.Tests
             Assert.Empty(buttons.Except(registered));
         }
 
+        /// <summary>Commands that only project nodes handle, as "set.id" field names of 030's PkgCmdIDList.</summary>
+        private static IEnumerable<(Guid, int)> NodeCommands(params string[] names)
+        {
+            Type list = Studio.GetType("SAP.Copernicus.PkgCmdIDList", true);
+            return names.Select(n => n.Split('.')).Select(n =>
+                ((Guid)list.GetField(n[0]).GetValue(null), (int)(uint)list.GetField(n[1]).GetValue(null)));
+        }
+
+        /// <summary>The command tables that Copernicus.csproj compiles, with their ResourceName.</summary>
+        private static List<XElement> BoundTables()
+        {
+            return XDocument.Load(RepoFile("Copernicus.csproj")).Descendants().Where(e => e.Name.LocalName == "VSCTCompile").ToList();
+        }
+
         private static HashSet<(Guid, int)> RegisteredByPackage(string packageType)
         {
             Package package = (Package)Activator.CreateInstance(Studio.GetType(packageType, true));
@@ -88,26 +103,52 @@ namespace Copernicus.Tests
         }
 
         /// <summary>
-        /// The tracing package's constructor adds a service that the package base refuses here, so
-        /// its ids come from its id classes, whose values its Initialize registers.
+        /// The tracing package's constructor adds a service that the package base refuses here, and
+        /// the script language package's language service needs WPF, so their ids come from their id
+        /// classes, whose values their Initialize registers.
         /// </summary>
-        [Fact]
-        public void TracingTable_HoldsTheIdsOfPkgCmdIDList()
+        [Theory]
+        [InlineData("SAP.Copernicus.Tracing", "guidCopernicusTracingCmdSet", "011_SAPCopernicusTracing/src/CopernicusTracingPackage.vsct")]
+        [InlineData("SAP.Copernicus.ASLanguage", "guidASLanguageCmdSet", "001_SAP/src/Copernicus/ASLanguage/ASLanguagePackage.vsct")]
+        public void Table_HoldsTheIdsOfPkgCmdIDList(string ns, string cmdSet, string table)
         {
-            Guid set = (Guid)Studio.GetType("SAP.Copernicus.Tracing.GuidList", true).GetField("guidCopernicusTracingCmdSet").GetValue(null);
-            IEnumerable<(Guid, int)> ids = Studio.GetType("SAP.Copernicus.Tracing.PkgCmdIDList", true).GetFields()
-                .Select(f => (set, (int)(uint)f.GetValue(null)));
+            Guid set = (Guid)Studio.GetType(ns + ".GuidList", true).GetField(cmdSet).GetValue(null);
+            IEnumerable<(Guid, int)> ids = Studio.GetType(ns + ".PkgCmdIDList", true).GetFields()
+                .Select(f => (set, Convert.ToInt32(f.GetValue(null))));
 
-            AssertSame(ids, "011_SAPCopernicusTracing/src/CopernicusTracingPackage.vsct");
+            AssertSame(ids, table);
         }
 
         [Fact]
-        public void StudioTable_HoldsTheContextMenuCommands()
+        public void StudioTable_HoldsTheContextMenuCommandsAndTheFileNodes()
         {
             RecordingMenuService service = new RecordingMenuService();
             SAP.Copernicus.DynamicContextMenuManager.InitializeContextMenus(service);
 
-            AssertSame(service.Added, "030_SAPCopernicus/src/CopernicusPackage.vsct");
+            AssertSame(service.Added.Concat(NodeCommands("guidCopernicusCmdSet.cmdidCheckoutCmd", "guidCopernicusCmdSet.cmdidCheckinCmd")),
+                "030_SAPCopernicus/src/CopernicusPackage.vsct");
+        }
+
+        /// <summary>016 and 037 register no command; their tables hold what their BC set and mashup nodes handle.</summary>
+        [Fact]
+        public void NodeTables_HoldTheCommandsTheirNodesHandle()
+        {
+            AssertSame(NodeCommands("cmdSetBCSetNode.SetBCSetCmdIDCopy", "cmdSetBCSetNode.SetBCSetCmdCopyUITextMass", "cmdSetBCSetNode.cmdidABCDSet"),
+                "016_SAPCopernicusBusinessConfigurati/src/CopernicusBusinessConfigurationPackage.vsct");
+            AssertSame(NodeCommands("guidCopernicusCmdSet.cmdidCompanyXRep_Mashup", "guidCopernicusCmdSet.cmdidCopernicusAddExistingItemXref",
+                "cmdSetMashupAuthoringNode.cmdidCreateDataMashup", "cmdSetMashupAuthoringNode.cmdidCreateHtmlMashup", "cmdSetMashupAuthoringNode.cmdidCreateUrlMashup",
+                "cmdSetMashupServiceNode.cmdidCreateRestService", "cmdSetMashupServiceNode.cmdidCreateRssService", "cmdSetMashupServiceNode.cmdidCreateSoapService",
+                "cmdSetMashupPortBindingNode.cmdidMashupPortBindingAdd", "cmdSetMashupUsage.cmdMashupOpenUIComponentWithUIDesigner"),
+                "037_SAPCopernicusExtension/src/CopernicusExtensionPackage.vsct");
+        }
+
+        /// <summary>The SDK's CTO merger takes each table under its ResourceName and fails on two alike (case ignored).</summary>
+        [Fact]
+        public void Tables_AreBoundUnderNamesOfTheirOwn()
+        {
+            List<string> names = BoundTables().Select(t => (string)t.Attribute("ResourceName")).ToList();
+
+            Assert.Equal(names.Count, names.Distinct(StringComparer.OrdinalIgnoreCase).Count());
         }
 
         [Fact]
@@ -122,6 +163,7 @@ namespace Copernicus.Tests
         }
 
         [Theory]
+        [InlineData("SAP.Copernicus.ASLanguage.ASLanguagePackage", "001_SAP/src/Copernicus/ASLanguage/ASLanguagePackage.vsct")]
         [InlineData("SAP.Copernicus.Administration.CopernicusAdministrationPackage", "003_SAPCopernicus/src/Administration/CopernicusAdministrationPackage.vsct")]
         [InlineData("SAP.Copernicus.OneOff.AlnoBexPackage", "007_SAP/src/SAP/Copernicus/OneOff/AlnoBexPackage.vsct")]
         [InlineData("SAP.Copernicus.Tracing.CopernicusTracingPackage", "011_SAPCopernicusTracing/src/CopernicusTracingPackage.vsct")]
@@ -137,6 +179,8 @@ namespace Copernicus.Tests
                 .Single(s => (string)s.Attribute("name") == package).Attribute("value");
 
             Assert.Equal(Studio.GetType(packageType, true).GUID, new Guid(value));
+            Assert.Equal((string)BoundTables().Single(t => (string)t.Attribute("Include") == table).Attribute("ResourceName"),
+                Studio.GetType(packageType, true).GetCustomAttribute<ProvideMenuResourceAttribute>().ResourceID);
         }
     }
 }

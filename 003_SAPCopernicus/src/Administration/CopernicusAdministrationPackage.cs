@@ -31,7 +31,7 @@ namespace SAP.Copernicus.Administration
 
     [PackageRegistration(UseManagedResourcesOnly = true)]
     //This attribute tells VSIP what Menu Resource you will be using
-    [ProvideMenuResource(1000, 1)]
+    [ProvideMenuResource("Administration.ctmenu", 1)]
     //This attribute loads the package automatically in the given UI context
     [ProvideAutoLoad("4E9C8930-7DF1-4135-BED8-163FD8BCF4A0")]
     //This attribute loads the package automatically when a solution exists

@@ -48,6 +48,7 @@ namespace SAP.Copernicus.ASLanguage
             Style = VsDockStyle.Tabbed, 
             Window = "A6D28C38-3789-4A94-B65C-7D88F69919AC"),
         ProvideToolWindow(typeof(SAP.Copernicus.ABAPScriptLanguage.DumpAnalysis.DumpAnalysisWindow), Style = VsDockStyle.Tabbed),
+        ProvideMenuResource("ASLanguage.ctmenu", 1),
         ProvideLoadKey("Standard", "1.0", "SAP.Copernicus.ABAPScriptLanguage", "SAP AG", 113),
         ProvideDebugEngine(
             "ABSL Debugger",
