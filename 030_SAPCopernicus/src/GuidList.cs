@@ -11,7 +11,7 @@ namespace SAP.Copernicus
     {
         public const string guidDynamicMenuDevelopmentCmdSetXODataNodeString = "c8ce401c-1bc3-4d3d-b342-44ed2274ea04";
         public const string guidDynamicMenuDevelopmentCmdSetBCONodeString = "48fe391b-e64c-49e6-adbc-7b3cada872cc";
-        public const string guidcmdSetBCImplProjectTemplString = "af64002a-f804-4189-9137-1a6f47556766";
+        public const string guidcmdSetBCImplProjectTemplString = "64576903-2003-4A69-A93D-2262A6A32358";
         public const string guidSAPMenuEntryCmdSetString = "023c257e-e28e-4e12-9ecd-424d7bcc4769";
         public const string guidCSaveActivateCmdSetString = "d60286a4-3ce2-4c7f-999a-a815911bc13b";
         public const string guidcmdidShowSolExpCmdSetString = "855b5d23-5070-4fb0-be95-2321cc49cd5c";

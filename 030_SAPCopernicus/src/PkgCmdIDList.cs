@@ -19,7 +19,7 @@ namespace SAP.Copernicus
         public static readonly Guid cmdSetMashupPortBindingNode = new Guid("5b0f3c2e-8d41-4a57-9e6a-1c2d3e4f5a64");
         public static readonly Guid cmdSetMashupUsage = new Guid("5b0f3c2e-8d41-4a57-9e6a-1c2d3e4f5a65");
         public static readonly Guid cmdSetBCO = GuidList.guidDynamicMenuDevelopmentCmdSetBCONode;
-        public static readonly Guid cmdSetBCSetNode = new Guid("5b0f3c2e-8d41-4a57-9e6a-1c2d3e4f5a67");
+        public static readonly Guid cmdSetBCSetNode = new Guid("E5672465-797A-4ff4-BF22-6D31E3F9F51C");
 
         // Solution Explorer item commands
         public const uint cmdidCheckoutCmd = 0x600;
