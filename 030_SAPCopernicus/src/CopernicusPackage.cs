@@ -21,6 +21,9 @@ namespace SAP.Copernicus
     [ProvideMenuResource(1000, 1)]
     [ProvideToolWindow(typeof(RepositoryViewWindow))]
     [Guid("8b3402ee-ad51-4bcf-9ac6-8fb317baab19")]
+    // Loaded at start, as the administration, one-off and tracing packages are, so that the
+    // environment is handed on before a solution is opened.
+    [ProvideAutoLoad("ADFC4E64-0397-11D1-9F4E-00A0C911004F")]
     public sealed class CopernicusPackage : Package
     {
         /// <summary>The loaded package (set when the shell initializes it), whose tool windows the handlers find.</summary>

@@ -110,18 +110,35 @@ namespace Copernicus.Tests
                 FileEventHandlers.GetHandlers(FileEventType.Check, FileEventType.OnCheckAll).Select(m => m.DeclaringType.Name + "." + m.Name));
         }
 
-        /// <summary>An environment whose solution is closed: every property read gives false or null.</summary>
-        private sealed class ClosedSolutionEnvironment : RealProxy
+        /// <summary>
+        /// An environment whose solution is closed, or open as the given file holding the given
+        /// project; every other property read gives false or null.
+        /// </summary>
+        internal sealed class SolutionEnvironment : RealProxy
         {
-            public ClosedSolutionEnvironment(Type type) : base(type)
+            private readonly string solutionFile;
+            private readonly object project;
+
+            private SolutionEnvironment(Type type, string solutionFile, object project) : base(type)
             {
+                this.solutionFile = solutionFile;
+                this.project = project;
+            }
+
+            public static DTE2 Create(string solutionFile = null, object project = null)
+            {
+                return (DTE2)new SolutionEnvironment(typeof(DTE2), solutionFile, project).GetTransparentProxy();
             }
 
             public override IMessage Invoke(IMessage msg)
             {
                 IMethodCallMessage call = (IMethodCallMessage)msg;
                 Type returnType = ((MethodInfo)call.MethodBase).ReturnType;
-                object value = returnType == typeof(EnvDTE.Solution) ? new ClosedSolutionEnvironment(typeof(EnvDTE.Solution)).GetTransparentProxy()
+                object value = call.MethodName == "get_IsOpen" ? solutionFile != null
+                    : call.MethodName == "get_FullName" ? (object)solutionFile
+                    : call.MethodName == "get_Object" ? project
+                    : call.MethodName == "GetEnumerator" ? new[] { new SolutionEnvironment(typeof(EnvDTE.Project), solutionFile, project).GetTransparentProxy() }.GetEnumerator()
+                    : returnType == typeof(EnvDTE.Solution) || returnType == typeof(EnvDTE.Projects) ? new SolutionEnvironment(returnType, solutionFile, project).GetTransparentProxy()
                     : returnType.IsValueType && returnType != typeof(void) ? Activator.CreateInstance(returnType) : null;
                 return new ReturnMessage(value, null, 0, call.LogicalCallContext, call);
             }
@@ -130,7 +147,7 @@ namespace Copernicus.Tests
         [Fact]
         public void NoNodeIsSelectedWhileNoSolutionIsOpen()
         {
-            DTEUtil.Initialize(() => (DTE2)new ClosedSolutionEnvironment(typeof(DTE2)).GetTransparentProxy());
+            DTEUtil.Initialize(() => SolutionEnvironment.Create());
             try
             {
                 Assert.Null(CopernicusProjectSystemUtil.getSelectedNode());

@@ -7,10 +7,25 @@ using System.Runtime.Serialization.Json;
 using System.Security;
 using System.Text;
 using System.Threading.Tasks;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using SAP.Copernicus.BusinessConfiguration;
+using SAP.Copernicus.BusinessConfiguration.Model;
+using SAP.Copernicus.BusinessConfiguration.Wizard;
+using SAP.Copernicus.Core.Automation;
+using SAP.Copernicus.Core.Events;
 using SAP.Copernicus.Core.PDI;
 using SAP.Copernicus.Core.Properties;
 using SAP.Copernicus.Core.Protocol;
+using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
+using SAP.Copernicus.Core.Protocol.JSON.XRep.ProxyClasses;
+using SAP.Copernicus.Core.Util;
+using SAP.Copernicus.Core.Wizard;
+using SAP.Copernicus.OneOff.ProductionManager;
+using SAP.CopernicusProjectView;
+using SAP.CopernicusProjectView.XRepSynchronizer;
 using Xunit;
 
 namespace Copernicus.Tests
@@ -26,24 +41,13 @@ namespace Copernicus.Tests
         private const string InstallationKeyCheckFm = "00163E0520391ED3A6917AAE9C9C1D46";
 
         private readonly List<string> requests = new List<string>();
+        // The listener's answers to other functions, by the function's name.
+        private readonly Dictionary<string, string> answers = new Dictionary<string, string>();
 
         [Fact]
         public void LogOnFillsLogonDataAndLaterCallsUseItsSession()
         {
-            PDI_LM_SYSTEM_LOGON.ExportingType answer = new PDI_LM_SYSTEM_LOGON.ExportingType
-            {
-                EV_SUCCESS = "X",
-                ES_LOGON_COMPONENT_RC = new PDI_S_LOGON_RETURN_CODE { SEVERITY = "S", ERROR_TYPE = "NONE" },
-                ES_LOGON_DETAILS = new PDI_S_LOGON_DETAILS
-                {
-                    USAGE_MODE = "ONE_OFF",
-                    SYSTEM_MODE = "DEV",
-                    TENANT_ROLE_CODE = "RAPID_DEV",
-                    SAP_SOLUTION_CODE = "C4C",
-                    SESSION_ID = "XREP4711"
-                }
-            };
-            RunAgainstSystem(answer, connection =>
+            RunAgainstSystem(OneOffLogon(), connection =>
             {
                 Assert.True(connection.Connect("LOC", "dev_alias", Password(), true));
 
@@ -105,6 +109,147 @@ namespace Copernicus.Tests
             {
                 Assert.False(connection.Connect("LOC", "dev_alias", Password(), true));
             });
+        }
+
+        [Fact]
+        public void RepositoryReadAndSaveAreJudgedByTheirSuccessFlag()
+        {
+            answers["PDI_RI_XREP_READ"] = "{\"EXPORTING\":{\"EV_SUCCESS\":\"X\",\"EV_CONTENT\":\"aGk=\",\"ET_ATTR\":[{\"NAME\":\"Status\",\"VALUE\":\"A\"}]}}";
+            answers["PDI_RI_XREP_SAVE"] = "{\"EXPORTING\":{\"EV_SUCCESS\":\"X\"}}";
+            RunAgainstSystem(OneOffLogon(), connection =>
+            {
+                Assert.True(connection.Connect("LOC", "dev_alias", Password(), true));
+                XRepHandler handler = new XRepHandler();
+                string content;
+                IDictionary<string, string> attributes;
+                Assert.True(handler.Read("/YSOL/SRC/Order.bo", out content, out attributes));
+                Assert.Equal("hi", content);
+                Assert.Equal("A", attributes["Status"]);
+                handler.Save("/YSOL/SRC/Order.bo", content, attributes);
+
+                answers["PDI_RI_XREP_READ"] = "{\"EXPORTING\":{\"EV_SUCCESS\":\"\"}}";
+                Assert.False(handler.Read("/YSOL/SRC/Order.bo", out content, out attributes));
+                Assert.Null(content);
+            });
+            Assert.Contains("\"IV_CONTENT\":\"aGk=\"", requests.Find(r => r.Contains("fm=PDI_RI_XREP_SAVE")));
+        }
+
+        [Fact]
+        public void LogOffAfterAOneOffSolutionWasOpenedTellsEveryHandler()
+        {
+            AnswerSolutionInDevelopment();
+            answers["PDI_1O_KUT_SOLUTION_CHECK"] = "{\"EXPORTING\":{\"EV_KUT_SOLUTION\":\"\"}}";
+            string solutionFolder = Path.Combine(SAP.Copernicus.Core.Util.Util.ProjectsLocation, "LOC", "YONE 1");
+            RunAgainstSystem(OneOffLogon(), connection =>
+            {
+                Assert.True(connection.Connect("LOC", "dev_alias", Password(), true));
+                DTEUtil.Initialize(() => PackageJoinTests.SolutionEnvironment.Create());
+                ProductionManagerToolWindow window = new ProductionManagerToolWindow();
+                int told = 0;
+                onDisconnect counter = () => told++;
+                connection.disconnectEvent += counter;
+                try
+                {
+                    XRepMapper.GetInstance().GetSolutionFromXRepository("YONE", "1", SolutionType.OneOff_Solutions.GetSolutionTypeCode());
+                    Assert.Equal("ONE_OFF", XRepMapper.GetInstance().CurrentOpenSolutionType);
+
+                    // The log-off closes the solution first; the shell's closing event reaches the
+                    // studio through the solution event registry.
+                    SolutionEventHandlerRegistry.INSTANCE.RaiseSolutionCloseEvent();
+                    connection.disconnect();
+                    Assert.Equal(1, told);
+                }
+                finally
+                {
+                    connection.disconnectEvent -= counter;
+                    connection.disconnectEvent -= (onDisconnect)Delegate.CreateDelegate(typeof(onDisconnect), window, "EventHandler_onDisconnect");
+                    DTEUtil.Initialize(null);
+                    Directory.Delete(solutionFolder, true);
+                }
+            });
+        }
+
+        [Fact]
+        public void BCSetWizardWritesTheSetOnItsReviewPage()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "SystemLogonTests" + Guid.NewGuid().ToString("N"), "YSET 1");
+            Directory.CreateDirectory(Path.Combine(folder, "SRC"));
+            Directory.CreateDirectory(Path.Combine(folder, "BC"));
+            string projectFile = Path.Combine(folder, "SRC", "YSET.myproj");
+            XNamespace ns = "http://schemas.microsoft.com/developer/msbuild/2003";
+            new XDocument(new XElement(ns + "Project", new XElement(ns + "PropertyGroup",
+                new XElement(ns + "ProjectSourceFolderinXRep", "/YSET_MAIN/SRC"), new XElement(ns + "BCSourceFolderInXRep", "/YSET_BC/SRC")))).Save(projectFile);
+            AnswerSolutionInDevelopment();
+            answers[new PDI_LM_IS_BCS_FOR_SAPBCO_ALLWD().FunctionName] = "{\"EXPORTING\":{\"EV_SUCCESS\":\"X\",\"EV_IS_ALLOWED\":\"\"}}";
+            answers[new PDI_RI_XREP_CREATE_OR_UPDATE().FunctionName] = "{\"EXPORTING\":{\"EV_SUCCESS\":\"X\",\"ET_ATTR\":[]}}";
+            RunAgainstSystem(OneOffLogon(), connection =>
+            {
+                Assert.True(connection.Connect("LOC", "dev_alias", Password(), true));
+                CopernicusProjectNode project = new CopernicusProjectNode(new CopernicusProjectViewPackage());
+                Guid iid = Guid.Empty;
+                int canceled;
+                try
+                {
+                    project.Load(projectFile, null, null, 0, ref iid, out canceled);
+                }
+                catch (EntryPointNotFoundException)
+                {
+                    // Under Mono the load stops at its business configuration step (PackageJoinTests).
+                }
+                // A solution in development that is opened from disk while logged on may be changed.
+                Assert.True(XRepMapper.GetInstance().IsSolutionEditable());
+
+                DTEUtil.Initialize(() => PackageJoinTests.SolutionEnvironment.Create(Path.Combine(folder, "YSET.sln").Replace('/', '\\'), project));
+                try
+                {
+                    BCSetType set = CopernicusBusinessConfiguration.deserializeBCSet("<BCSet><Head><ID>ZCOLORS</ID><Description>Colors</Description>"
+                        + "<Type>BCSET</Type></Head><Parameter><ParameterID>COLOR</ParameterID><ParameterType>Text</ParameterType><ParameterValue>"
+                        + "<ValueFragment><Header>COLOR</Header><Value>R</Value></ValueFragment><ValueFragment><Header>DESCRIPTION</Header>"
+                        + "<Value>Red</Value></ValueFragment></ParameterValue></Parameter></BCSet>");
+                    BCSetWizard wizard = new BCSetWizard(set, null);
+                    wizard.Show();
+                    // Page 1, the values page and the review page, whose Finish writes the set.
+                    foreach (string name in new[] { "nextButton", "nextButton", "finishButton" })
+                    {
+                        Button button = (Button)typeof(CopernicusWizardSheet).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(wizard);
+                        Assert.True(button.Enabled, name);
+                        button.PerformClick();
+                    }
+                }
+                finally
+                {
+                    DTEUtil.Initialize(null);
+                    SolutionEventHandlerRegistry.INSTANCE.RaiseSolutionCloseEvent();
+                }
+            });
+            string written = File.ReadAllText(Path.Combine(folder, "BC", "ZCOLORS.bcc"));
+            Directory.Delete(Path.GetDirectoryName(folder), true);
+            Assert.Contains("<Value>Red</Value>", written);
+        }
+
+        // The system's answers about the solution: version "1", in development.
+        private void AnswerSolutionInDevelopment()
+        {
+            answers["PDI_LM_PRODUCT_GET"] = "{\"EXPORTING\":{\"ES_PRODUCT\":{\"VERSIONS\":[{\"PRODUCT_VERSION\":{\"VERSION\":\"1\"},"
+                + "\"PV_OVERALL_STATUS\":\"In Development\",\"PRODUCT_VERSION_TEXTS\":[{\"DDTEXT\":\"Solution\"}],\"COMP_VERSIONS\":[{\"COMPONENT\":{}}]}]}}}";
+            answers["PDI_LM_PRODUCT_UI_GET_STATUS"] = "{\"EXPORTING\":{\"EV_OVERALL_STATUS\":\"In Development\"}}";
+        }
+
+        private static PDI_LM_SYSTEM_LOGON.ExportingType OneOffLogon()
+        {
+            return new PDI_LM_SYSTEM_LOGON.ExportingType
+            {
+                EV_SUCCESS = "X",
+                ES_LOGON_COMPONENT_RC = new PDI_S_LOGON_RETURN_CODE { SEVERITY = "S", ERROR_TYPE = "NONE" },
+                ES_LOGON_DETAILS = new PDI_S_LOGON_DETAILS
+                {
+                    USAGE_MODE = "ONE_OFF",
+                    SYSTEM_MODE = "DEV",
+                    TENANT_ROLE_CODE = "RAPID_DEV",
+                    SAP_SOLUTION_CODE = "C4C",
+                    SESSION_ID = "XREP4711"
+                }
+            };
         }
 
         private static SecureString Password()
@@ -193,7 +338,7 @@ namespace Copernicus.Tests
                     logon.Exporting = systemLogonAnswer;
                     reply = Json(logon);
                 }
-                else
+                else if (!answers.TryGetValue(request.QueryString["fm"] ?? "", out reply))
                 {
                     // The installation key check's proxy is internal to the studio: its answer
                     // by the names of its exporting part.

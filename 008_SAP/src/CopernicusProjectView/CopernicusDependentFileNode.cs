@@ -494,7 +494,7 @@ namespace SAP.CopernicusProjectView
             // The pre-deletion event is raised for every branch, including a .qry whose
             // preparation later refuses the removal.
             FileHandlerRegistry.INSTANCE.RaisePreFileDeletionEvent(fullPath);
-            if (this.Caption.EndsWith(".approvalprocess"))
+            if (this.Caption.EndsWith(".approvalprocess") || this.Caption.EndsWith(".approval"))
             {
                 IDictionary<String, String> attribs = XRepSynchronizer.XRepSynchronizer.GetInstance().getFileAttributes(fullPath);
 

@@ -627,6 +627,13 @@ namespace SAP.CopernicusProjectView
             base.Load(fileName, location, name, flags, ref iidProject, out canceled);
             // A solution opened from disk has its repository folders only in the project file.
             this.xRepMapper.SetSolutionFolders(this.ProjectFolder, this.GetProjectProperty("ProjectSourceFolderinXRep"), this.GetProjectProperty("BCSourceFolderInXRep"));
+            // Its status and edit mode are read as for one fetched from the repository, whose
+            // folder "<Name> <Version>" holds the project folder.
+            if (Connection.getInstance().isConnected())
+            {
+                string solutionFolder = Path.GetFileName(Path.GetDirectoryName(this.ProjectFolder.TrimEnd('\\', '/')));
+                this.xRepMapper.ReadSolutionStatus(solutionFolder.Split(' ')[0], solutionFolder.Substring(solutionFolder.IndexOf(' ') + 1));
+            }
             // The repository path is only resolved when no location is given. Otherwise
             // ProjectFileXRepPath stays null, and later calls that use it, such as
             // CheckUsageConsistency and RefreshLocks, receive null.
@@ -3209,7 +3216,7 @@ namespace SAP.CopernicusProjectView
                     {
                         samFilePath = childFilePath;
                     }
-                    if (childFilePath.EndsWith(".approvalprocess"))
+                    if (childFilePath.EndsWith(".approvalprocess") || childFilePath.EndsWith(".approval"))
                     {
                         approvalProcessFilePath = childFilePath;
                     }

@@ -191,8 +191,8 @@ namespace SAP.Copernicus.Core.Wizard
                     AcceptButton = nextButton;
                     break;
                 case WizardPageType.FINISH_ONLY:
-                    backButton.Enabled = false;
-                    nextButton.Enabled = false;
+                    backButton.Enabled = true;
+                    nextButton.Enabled = true;
                     finishButton.Enabled = true;
                     AcceptButton = finishButton;
                     break;

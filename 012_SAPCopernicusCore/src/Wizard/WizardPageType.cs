@@ -11,7 +11,7 @@ namespace SAP.Copernicus.Core.Wizard
         Middle,
         /// <summary>Last page: Back and Finish.</summary>
         Finish,
-        /// <summary>Single page: Finish only.</summary>
+        /// <summary>Back, Next and Finish; Enter finishes.</summary>
         FINISH_ONLY,
         /// <summary>A page that sets no buttons: they stay as they are.</summary>
         NoPage,

@@ -65,7 +65,6 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
 
         private void SetActiveHandler(object sender, CancelEventArgs e)
         {
-            // From this page the user can only finish or cancel.
             SetWizardButtons(WizardPageType.FINISH_ONLY);
             bcoNodeGrid1.setModel(model);
             // The grid is made editable again every time the page is shown.

@@ -6,6 +6,7 @@ using System.Text;
 using EnvDTE80;
 using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus.Core.ErrorList;
+using SAP.Copernicus.Core.Events;
 using SAP.Copernicus.Core.PDI;
 using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
@@ -66,6 +67,20 @@ namespace SAP.CopernicusProjectView.XRepSynchronizer
 
         private XRepMapper()
         {
+            SolutionEventHandlerRegistry.INSTANCE.AddOnSolutionCloseEventHandler(this.ClearOpenSolution);
+        }
+
+        // The closed solution's status, edit mode and type go with it.
+        private void ClearOpenSolution()
+        {
+            this.solutionEditStatus = EditModes.NONE;
+            this.openSolutionStatus = string.Empty;
+            this.openSolutionDescription = string.Empty;
+            this.openSolutionCertificationStatus = string.Empty;
+            this.CurrentOpenSolutionType = null;
+            this.CurrentOpenSolutionSubType = null;
+            this.CurrentOpenSolutionIsPatch = false;
+            this.Iskeyusersoln = false;
         }
 
         public static XRepMapper GetInstance()
@@ -558,12 +573,7 @@ namespace SAP.CopernicusProjectView.XRepSynchronizer
         /// </summary>
         public void GetSolutionFromXRepository(string solutionName, string solutionVersion, string solutionType = null, string solutionSubType = null)
         {
-            SolutionHandler handler = new SolutionHandler();
-            string overallStatus;
-            string certificationStatus;
-            string solutionDescription;
-            PDI_S_PRODUCT_V_AND_COMPONENTS version = handler.GetSolutionVersion(solutionName, solutionVersion,
-                out overallStatus, out certificationStatus, out solutionDescription);
+            PDI_S_PRODUCT_V_AND_COMPONENTS version = this.ReadSolutionStatus(solutionName, solutionVersion);
             if (version == null || version.COMP_VERSIONS == null || version.COMP_VERSIONS.Length == 0)
             {
                 ErrorSink.Instance.AddTask(string.Format("Solution {0} {1} was not found in the repository.", solutionName, solutionVersion),
@@ -577,30 +587,6 @@ namespace SAP.CopernicusProjectView.XRepSynchronizer
             this.bcFolderXRepPath = component.XREP_BC_SOLUTION ?? string.Empty;
             this.projectFolderOnDisk = Path.Combine(solutionFolder, "SRC");
             this.bcFolderOnDisk = Path.Combine(solutionFolder, "BC");
-
-            string status;
-            string certification;
-            string editStatus;
-            handler.GetSolutionStatus(solutionName, out status, out certification, out editStatus);
-            this.openSolutionStatus = string.IsNullOrEmpty(status) ? overallStatus : status;
-            this.openSolutionCertificationStatus = string.IsNullOrEmpty(certification) ? certificationStatus : certification;
-            this.openSolutionDescription = solutionDescription;
-            if (string.IsNullOrEmpty(editStatus) && version.PRODUCT_VERSION != null)
-            {
-                editStatus = version.PRODUCT_VERSION.EDIT_STATUS;
-            }
-            if (editStatus == "3")
-            {
-                this.solutionEditStatus = EditModes.InMaintenance;
-            }
-            else if (this.openSolutionStatus == "In Development")
-            {
-                this.solutionEditStatus = EditModes.ReadWrite;
-            }
-            else
-            {
-                this.solutionEditStatus = EditModes.ReadOnly;
-            }
             this.CurrentOpenSolutionType = solutionType;
             this.CurrentOpenSolutionSubType = solutionSubType;
             this.CurrentOpenSolutionIsPatch = version.PV_1O_PATCH_SOLUTION == "X";
@@ -626,6 +612,50 @@ namespace SAP.CopernicusProjectView.XRepSynchronizer
             dte.Solution.Create(solutionFolder, solutionName);
             dte.Solution.AddFromFile(projectFile, false);
             dte.Solution.SaveAs(solutionFile);
+        }
+
+        /// <summary>
+        /// Reads the solution version's status, certification status and description from the
+        /// system and sets the edit mode: maintenance for the edit status "3", read-write for a
+        /// solution "In Development", and read-only otherwise. Gives the version record; null, and
+        /// nothing set, when the system has none.
+        /// </summary>
+        public PDI_S_PRODUCT_V_AND_COMPONENTS ReadSolutionStatus(string solutionName, string solutionVersion)
+        {
+            SolutionHandler handler = new SolutionHandler();
+            string overallStatus;
+            string certificationStatus;
+            string solutionDescription;
+            PDI_S_PRODUCT_V_AND_COMPONENTS version = handler.GetSolutionVersion(solutionName, solutionVersion,
+                out overallStatus, out certificationStatus, out solutionDescription);
+            if (version == null)
+            {
+                return null;
+            }
+            string status;
+            string certification;
+            string editStatus;
+            handler.GetSolutionStatus(solutionName, out status, out certification, out editStatus);
+            this.openSolutionStatus = string.IsNullOrEmpty(status) ? overallStatus : status;
+            this.openSolutionCertificationStatus = string.IsNullOrEmpty(certification) ? certificationStatus : certification;
+            this.openSolutionDescription = solutionDescription;
+            if (string.IsNullOrEmpty(editStatus) && version.PRODUCT_VERSION != null)
+            {
+                editStatus = version.PRODUCT_VERSION.EDIT_STATUS;
+            }
+            if (editStatus == "3")
+            {
+                this.solutionEditStatus = EditModes.InMaintenance;
+            }
+            else if (this.openSolutionStatus == "In Development")
+            {
+                this.solutionEditStatus = EditModes.ReadWrite;
+            }
+            else
+            {
+                this.solutionEditStatus = EditModes.ReadOnly;
+            }
+            return version;
         }
 
         // The folder that holds the local copies of the connected system's solutions.

@@ -37,6 +37,8 @@ namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
         public class ExportingType
         {
             [DataMember()]
+            public System.String EV_SUCCESS;
+            [DataMember()]
             public XRep.ProxyClasses.PDI_RI_S_MESSAGE[] ET_MESSAGES;
             [DataMember()]
             public XRep.ProxyClasses.OSLS_XREP_CONTENT_INFO[] ET_CONT_INFO;

@@ -33,6 +33,8 @@ namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
         public class ExportingType
         {
             [DataMember()]
+            public System.String EV_SUCCESS;
+            [DataMember()]
             public System.String EV_CONTENT;
             [DataMember()]
             public XRep.ProxyClasses.OSLS_XREP_FILE_ATTR[] ET_ATTR;

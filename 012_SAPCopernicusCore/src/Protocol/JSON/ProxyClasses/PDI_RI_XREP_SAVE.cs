@@ -33,6 +33,8 @@ namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
         public class ExportingType
         {
             [DataMember()]
+            public System.String EV_SUCCESS;
+            [DataMember()]
             public XRep.ProxyClasses.PDI_RI_S_MESSAGE[] ET_MESSAGES;
         }
 
