@@ -23,6 +23,7 @@ namespace SAP.SamEditor
 				new DomainXmlSerializerDirectoryEntry(StatusVariableHasStatusValues.DomainClassId, typeof(StatusVariableHasStatusValuesSerializer)),
 				new DomainXmlSerializerDirectoryEntry(BusinessObjectNodeHasActions.DomainClassId, typeof(BusinessObjectNodeHasActionsSerializer)),
 				new DomainXmlSerializerDirectoryEntry(BusinessObjectNodeHasAndOperators.DomainClassId, typeof(BusinessObjectNodeHasAndOperatorsSerializer)),
+				new DomainXmlSerializerDirectoryEntry(SamModelingElementReferencesTargetSamModelingElements.DomainClassId, typeof(SamModelingElementReferencesTargetSamModelingElementsSerializer)),
 				new DomainXmlSerializerDirectoryEntry(StatusValueShape.DomainClassId, typeof(StatusValueShapeSerializer)),
 				new DomainXmlSerializerDirectoryEntry(ActionShape.DomainClassId, typeof(ActionShapeSerializer)),
 				new DomainXmlSerializerDirectoryEntry(AndOperatorShape.DomainClassId, typeof(AndOperatorShapeSerializer)),

@@ -428,6 +428,13 @@ namespace Microsoft.VisualStudio.Modeling
 			link.SetRolePlayer(domainRoleId, rolePlayer);
 		}
 
+		/// <summary>Gives the role of the link the element a moniker names (once the moniker is resolved).</summary>
+		public static void SetRolePlayerMoniker(ElementLink link, Guid domainRoleId, Moniker rolePlayerMoniker)
+		{
+			if (link == null) throw new ArgumentNullException(nameof(link));
+			link.SetRolePlayerMoniker(domainRoleId, rolePlayerMoniker);
+		}
+
 		/// <summary>All elements embedded in the given one (the targets of its embedding links).</summary>
 		public static ReadOnlyCollection<ModelElement> GetAllEmbeddedElements(ModelElement element)
 		{

@@ -192,6 +192,20 @@ namespace Microsoft.VisualStudio.Modeling
 
 		public ModelElement GetRolePlayer(Guid domainRoleId) => GetRolePlayer(Store.DomainDataDirectory.GetDomainRole(domainRoleId));
 
+		internal void SetRolePlayerMoniker(Guid domainRoleId, Moniker rolePlayerMoniker)
+		{
+			DomainRoleInfo role = GetDomainRelationship().FindRole(domainRoleId);
+			if (role == null) throw new ArgumentException("Role " + domainRoleId + " is no role of " + GetDomainRelationship().Name + ".");
+			if (rolePlayerMoniker == null) throw new ArgumentNullException(nameof(rolePlayerMoniker));
+			if (rolePlayerMoniker.Resolved)
+			{
+				SetRolePlayer(role.Id, rolePlayerMoniker.ModelElement);
+				return;
+			}
+			monikers[role.Id] = rolePlayerMoniker;
+			rolePlayerMoniker.Waiting.Add(new KeyValuePair<ElementLink, DomainRoleInfo>(this, role));
+		}
+
 		public void SetRolePlayer(Guid domainRoleId, ModelElement rolePlayer)
 		{
 			DomainRoleInfo role = GetDomainRelationship().FindRole(domainRoleId);

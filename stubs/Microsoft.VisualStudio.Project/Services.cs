@@ -62,10 +62,8 @@ namespace Microsoft.VisualStudio.Project
             this.imageList.ColorDepth = ColorDepth.Depth24Bit;
             this.imageList.ImageSize = new Size(16, 16);
             this.imageList.TransparentColor = Color.Magenta;
-            using (Bitmap strip = new Bitmap(resourceStream))
-            {
-                this.imageList.Images.AddStrip(strip);
-            }
+            // Not disposed: the image list reads its images from the strip when they are drawn.
+            this.imageList.Images.AddStrip(new Bitmap(resourceStream));
         }
 
         public ImageList ImageList

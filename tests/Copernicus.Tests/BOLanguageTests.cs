@@ -1,7 +1,10 @@
+using System.ComponentModel.Composition.Hosting;
 using System.Linq;
+using System.Reflection;
 using Antlr.Runtime.Tree;
 using SAP.Copernicus.BOCompiler.Common;
 using SAP.Copernicus.BusinessObjectLanguage;
+using SAP.Copernicus.Core.Util;
 using Xunit;
 
 namespace Copernicus.Tests
@@ -60,6 +63,30 @@ namespace Copernicus.Tests
             BOCompilerError first = errors.First();
             Assert.Equal(1, first.Line);
             Assert.Contains("missing ID", first.Message);
+        }
+
+        [Fact]
+        public void UnknownDataTypeIsReportedAtItsElement()
+        {
+            BOCompilerErrors errors = new BOCompilerErrors("Order.bo");
+            CommonTree tree;
+            BOParser parser = Parse("businessobject Order {\n  element Amount : NoSuchType;\n}", errors, out tree);
+            // The annotation plug-ins come from the assembly's MEF container, whose other parts need
+            // WPF (not loaded here): the walk runs with none.
+            FieldInfo container = typeof(VSPackageUtil).GetField("compositionContainer", BindingFlags.Static | BindingFlags.NonPublic);
+            object kept = container.GetValue(null);
+            container.SetValue(null, new CompositionContainer());
+            try
+            {
+                new BOWalker(parser, tree).ruleModel();
+            }
+            finally
+            {
+                container.SetValue(null, kept);
+            }
+
+            // The repository cache is empty here, so the root's own key type is not found either.
+            Assert.Contains(errors, e => e.Line == 1 && e.Message.Contains("name 'NoSuchType' could not be found"));
         }
     }
 }

@@ -27,6 +27,15 @@ namespace Copernicus.Tests
         }
 
         [Fact]
+        public void StateTreeGivesItsStateImages()
+        {
+            using (ThreeStateCheckBoxTreeView tree = new ThreeStateCheckBoxTreeView())
+            {
+                Assert.Equal(16, tree.StateImageList.Images[0].Width);
+            }
+        }
+
+        [Fact]
         public void ConfigurationSetIsReadFromItsText()
         {
             string bcc = "<?xml version=\"1.0\" encoding=\"utf-8\"?><BCSet><Head><ID>ZCOLORS</ID><Description>Colors</Description>"
