@@ -87,6 +87,7 @@ namespace Copernicus.Tests
 
             // The repository cache is empty here, so the root's own key type is not found either.
             Assert.Contains(errors, e => e.Line == 1 && e.Message.Contains("name 'NoSuchType' could not be found"));
+            Assert.Contains(errors, e => e.Message.Contains("Data Type 'UUID' of data type namespace 'BASIS.Global'"));
         }
     }
 }

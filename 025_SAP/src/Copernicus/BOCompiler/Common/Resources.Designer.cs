@@ -178,7 +178,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Data type &apos;{0}.{1}&apos; not supported in default checking (flat boolean).
+        ///   Looks up a localized string similar to Data type of &apos;{0}&apos; not supported in default checking (flat boolean).
         /// </summary>
         public static string DefaultCheckingDataTypeFlat {
             get {
@@ -187,7 +187,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Data type &apos;{0}.{1}&apos; not supported in default checking (structured boolean).
+        ///   Looks up a localized string similar to Data type of &apos;{0}&apos; not supported in default checking (structured boolean).
         /// </summary>
         public static string DefaultCheckingDataTypeStructured {
             get {
@@ -394,7 +394,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Alternative Key &apos;{0}&apos; of Node &apos;{1}&apos; on BO &apos;{2}&apos; : &apos;{3}&apos; does not have a restricted data type..
+        ///   Looks up a localized string similar to Alternative Key does not have a restricted data type..
         /// </summary>
         public static string LEVEL3_BODLMSG_ALT_KEY_USES_UNRESTRICTED_DATA_TYPE {
             get {
@@ -403,7 +403,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The target element &apos;{0}&apos; of Node &apos;{1}&apos; on BO &apos;{2}&apos; is used in key by BOs/global dependent node extensions ({3}).
+        ///   Looks up a localized string similar to The target element &apos;{0}&apos; of Node &apos;{1}&apos; on BO &apos;{2}&apos; is used in key by BOs/global dependent node extensions.
         /// </summary>
         public static string LEVEL3_BODLMSG_ALTKEY_REQD_AT_TARGET_P1_ELEM_P2_NODE_P3_BO {
             get {
@@ -421,7 +421,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Definition &apos;{0}&apos; of Type &apos;{1}&apos; and Name &apos;{2}&apos; is ambigious. Candidates: {3}.
+        ///   Looks up a localized string similar to Definition of Type &apos;{0}&apos; and Name &apos;{1}&apos; is ambigious. Candidates: {2}.
         /// </summary>
         public static string LEVEL3_BODLMSG_AMBIGUOUS_DEF_P1_MOTYPE_P2_MONAME_P3_NSLIST {
             get {
@@ -430,7 +430,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Association &apos;{0}&apos; on Node &apos;{1}&apos; of BO &apos;{2}&apos; has same target as another definite dependent node association. This may result in ambigious model..
+        ///   Looks up a localized string similar to Association to &apos;{0}&apos; on Node &apos;{1}&apos; has same target as another definite dependent node association. This may result in ambigious model..
         /// </summary>
         public static string LEVEL3_BODLMSG_ASSOC_DUPLICATE_DO_TARGET {
             get {
@@ -457,7 +457,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Combined property &apos;{0}&apos; invalid: source property not available on child &apos;{1}&apos;.
+        ///   Looks up a localized string similar to Combined property invalid on association &apos;{0}&apos;.
         /// </summary>
         public static string LEVEL3_BODLMSG_COMB_PROP_INVALID {
             get {
@@ -466,7 +466,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Definition &apos;{0}&apos; of type &apos;{1}&apos; and name &apos;{2}&apos; could not be found. Cause: &apos;{3}&apos;..
+        ///   Looks up a localized string similar to Definition of type &apos;{0}&apos; and name &apos;{1}&apos; could not be found. Cause: &apos;{2}&apos;..
         /// </summary>
         public static string LEVEL3_BODLMSG_DEF_NOT_FOUND_P1_MOTYPE_P2_MONAME_P3_ERMSG {
             get {
@@ -475,7 +475,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Definition &apos;{0}&apos; of type &apos;{1}&apos; and name &apos;{2}&apos; cannot be read. Cause: &apos;{3}&apos;..
+        ///   Looks up a localized string similar to Definition of type &apos;{0}&apos; and name &apos;{1}&apos; cannot be read. Cause: &apos;{2}&apos;..
         /// </summary>
         public static string LEVEL3_BODLMSG_DEF_READ_UNABLE_P1_MOTYPE_P2_MONAME_P3_ERMSG {
             get {
@@ -529,7 +529,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Action message &apos;{0}&apos; occurs repeatedly for Action &apos;{1}&apos; of BO &apos;{2}&apos;..
+        ///   Looks up a localized string similar to Action message &apos;{0}&apos; occurs repeatedly for Action &apos;{1}&apos;..
         /// </summary>
         public static string LEVEL3_BODLMSG_DUPLICATE_MESSAGE_FOR_ACTION {
             get {
@@ -538,7 +538,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Node message &apos;{0}&apos; occurs repeatedly for Node &apos;{1}&apos; of BO &apos;{2}&apos;..
+        ///   Looks up a localized string similar to Node message &apos;{0}&apos; occurs repeatedly for Node &apos;{1}&apos;..
         /// </summary>
         public static string LEVEL3_BODLMSG_DUPLICATE_MESSAGE_FOR_NODE {
             get {
@@ -547,7 +547,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Action   &apos;{0}&apos; and node &apos;{1}&apos; of object &apos;{2}&apos; should not have the same message text names for the same message type..
+        ///   Looks up a localized string similar to Message name &apos;{0}&apos; is used more than once..
         /// </summary>
         public static string LEVEL3_BODLMSG_DUPLICATE_MESSAGE_NAMES {
             get {
@@ -574,7 +574,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Failed to create Alternative Key &apos;{0}&apos; for Node &apos;{1}&apos; on BO &apos;{2}&apos;..
+        ///   Looks up a localized string similar to Failed to create Alternative Key &apos;{0}&apos; for Node &apos;{1}&apos;..
         /// </summary>
         public static string LEVEL3_BODLMSG_FAILED_CREATING_KEY_P1_KEYNAME_P2_NODE {
             get {
@@ -619,7 +619,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Data Type &apos;{0}&apos; of data type namespace &apos;{1}&apos; could not be looked-up in repository..
+        ///   Looks up a localized string similar to Data Type &apos;{1}&apos; of data type namespace &apos;{0}&apos; could not be looked-up in repository..
         /// </summary>
         public static string LEVEL3_BODLMSG_INTL_ERR_DTYPE_NOT_FOUND_P1_NS_P2_DTTYPE {
             get {
@@ -628,7 +628,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Invalid length of Message ID for Message &apos;{0}&apos; ( is {1}, Maximum: {2}) .
+        ///   Looks up a localized string similar to Invalid length of Message ID for Message &apos;{0}&apos; (Maximum: 30).
         /// </summary>
         public static string LEVEL3_BODLMSG_INVALID_LENGTH_MSGID {
             get {
@@ -637,7 +637,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Invalid length of Message Text for Message &apos;{0}&apos; (is {1}, Maximum: {2}) .
+        ///   Looks up a localized string similar to Invalid length of Message Text &apos;{0}&apos; (Maximum: 73).
         /// </summary>
         public static string LEVEL3_BODLMSG_INVALID_LENGTH_MSGTXT {
             get {
@@ -646,7 +646,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Invalid number of parameters for the textual message &apos;{0}&apos; of entity &apos;{1}&apos; (is {2}, Maximum {3}) ..
+        ///   Looks up a localized string similar to Invalid number of parameters for the textual message &apos;{0}&apos; (is {1}, expected {2}) ..
         /// </summary>
         public static string LEVEL3_BODLMSG_INVALID_NO_OF_PARAMETERS {
             get {
@@ -655,7 +655,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to BO Message creation failed : {0}.
+        ///   Looks up a localized string similar to BO Message creation failed.
         /// </summary>
         public static string LEVEL3_BODLMSG_MESSAGE_CREATION_FAILED {
             get {
@@ -664,7 +664,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Message Type &apos;{0}&apos; unknown for Action &apos;{1}&apos; of BO &apos;{2}&apos;..
+        ///   Looks up a localized string similar to Message Type &apos;{1}&apos; unknown for Action &apos;{0}&apos;..
         /// </summary>
         public static string LEVEL3_BODLMSG_MT_UNKNOWN_FOR_ACTION {
             get {
@@ -673,7 +673,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Message Type &apos;{0}&apos; unknown for Node &apos;{1}&apos; of BO &apos;{2}&apos; .
+        ///   Looks up a localized string similar to Message Type &apos;{1}&apos; unknown for Node &apos;{0}&apos;.
         /// </summary>
         public static string LEVEL3_BODLMSG_MT_UNKNOWN_FOR_NODE {
             get {
@@ -718,7 +718,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Meta Synchronization Type &apos;{0}&apos; unknown for Action &apos;{1}&apos; of BO &apos;{2}&apos; .
+        ///   Looks up a localized string similar to Meta Synchronization Type &apos;{1}&apos; unknown for Action &apos;{0}&apos;.
         /// </summary>
         public static string LEVEL3_BODLMSG_SMTG_UNKNOWN_FOR_ACTION {
             get {
@@ -727,7 +727,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Meta Synchronization Type &apos;{0}&apos; unknown for Node &apos;{1}&apos; of BO &apos;{2}&apos; .
+        ///   Looks up a localized string similar to Meta Synchronization Type &apos;{1}&apos; unknown for Node &apos;{0}&apos;.
         /// </summary>
         public static string LEVEL3_BODLMSG_SMTG_UNKNOWN_FOR_NODE {
             get {
@@ -1123,7 +1123,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to No alternative key found on Node {0} on BO {1}..
+        ///   Looks up a localized string similar to No alternative key found on Node {0}..
         /// </summary>
         public static string NoAlternativeKeyFound {
             get {
@@ -1132,7 +1132,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to No Node Elements found at Node {0} for BO {1}..
+        ///   Looks up a localized string similar to No Node Elements found at Node {0}..
         /// </summary>
         public static string NoNodeElemntsFound {
             get {
