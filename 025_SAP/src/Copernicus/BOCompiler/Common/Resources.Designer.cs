@@ -313,7 +313,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Invalid cardinality for {0} ({1}). Expected: ({2})..
+        ///   Looks up a localized string similar to Invalid cardinality..
         /// </summary>
         public static string LEVEL1_BODLMSG_INVALID_CARDINALITY {
             get {
