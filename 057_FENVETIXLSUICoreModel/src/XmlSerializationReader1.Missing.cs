@@ -4680,6 +4680,8 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return PatternType.page;
                 case "ovs":
                     return PatternType.ovs;
+                case "POV":
+                    return PatternType.POV;
                 case "owl":
                     return PatternType.owl;
                 case "technical":

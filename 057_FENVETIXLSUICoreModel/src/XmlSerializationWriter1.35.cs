@@ -369,6 +369,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case PatternType.embedded: s = @"embedded"; break;
                 case PatternType.page: s = @"page"; break;
                 case PatternType.ovs: s = @"ovs"; break;
+                case PatternType.POV: s = @"POV"; break;
                 case PatternType.owl: s = @"owl"; break;
                 case PatternType.technical: s = @"technical"; break;
                 case PatternType.Freestyle: s = @"Freestyle"; break;

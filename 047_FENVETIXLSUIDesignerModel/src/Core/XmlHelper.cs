@@ -1205,7 +1205,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
 
             try
             {
-                serializer = new XmlSerializer(typeToSerialize);
+                // The model types take their generated serializer, which this assembly holds.
+                serializer = new FENVETIX.LS.UI.Core.Model.XmlSerializerContract().GetSerializer(typeToSerialize) ?? new XmlSerializer(typeToSerialize);
                 serializer.Serialize(stream, objectToSerialize, namespaces);
                 returnVal = true;                
             }
@@ -1235,7 +1236,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
 
             try
             {
-                serializer = new XmlSerializer(typeToDesrialize);
+                // The model types take their generated serializer, which this assembly holds.
+                serializer = new FENVETIX.LS.UI.Core.Model.XmlSerializerContract().GetSerializer(typeToDesrialize) ?? new XmlSerializer(typeToDesrialize);
                 XmlTextReader xmlTextReader = new XmlTextReader(input);
                 // External resources are not resolved while reading the stream.
                 xmlTextReader.XmlResolver = null;

@@ -287,8 +287,9 @@ namespace FENVETIX.LS.UIDesigner.Model.ValidationLayer
         }
         public List<string> GetWorkCenterIconResources(string attributeName)
         {
-            Assembly baseCoreAssembly = Assembly.Load("sapLSUICoreModelWPF");
-            Stream oStream = baseCoreAssembly.GetManifestResourceStream("FENVETIX.LS.UI.Core.Model.VisualConfig.visualconfig.vcfg");
+            // The visual configuration is 018's, built into this assembly.
+            Assembly baseCoreAssembly = typeof(VisualConfiguration).Assembly;
+            Stream oStream = baseCoreAssembly.GetManifestResourceStream("FENVETIX.LS.UI.Skins.VisualConfig.visualconfig.vcfg");
             XmlDocument doc = new XmlDocument();
             List<string> resourceValues = new List<string>();
             doc.Load(oStream);
