@@ -492,10 +492,10 @@ namespace FENVETIX.LS.UI.Core.Model {
                 o.TextPool = new System.Collections.Generic.List<TextBlockType>();
             }
             System.Collections.Generic.List<TextBlockType> a127_ls = o.TextPool;
-            // Of the nine slots, only 2 (UsedAnchor) and 4 to 8 (attributes) are used here. A
+            // Of the ten slots, only 2 (UsedAnchor) and 4 to 9 (attributes) are used here. A
             // second UsedAnchor is therefore reported as unknown, while the reference and TextPool
             // children can repeat.
-            bool[] paramsRead = new bool[9];
+            bool[] paramsRead = new bool[10];
             while (this.Reader.MoveToNextAttribute()) {
                 if (((!paramsRead[4] 
                             && (this.Reader.LocalName == this.id686_type)) 
@@ -536,8 +536,16 @@ namespace FENVETIX.LS.UI.Core.Model {
                                     paramsRead[8] = true;
                                 }
                                 else {
-                                    if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                                        this.UnknownNode(((object)(o)), @":type, :xrepPath, :userType, :user, :id");
+                                    if (((!paramsRead[9] 
+                                                && (this.Reader.LocalName == this.id3972_embeddingContext)) 
+                                                && (this.Reader.NamespaceURI == this.id2_Item))) {
+                                        o.embeddingContext = this.Reader.Value;
+                                        paramsRead[9] = true;
+                                    }
+                                    else {
+                                        if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                                            this.UnknownNode(((object)(o)), @":type, :xrepPath, :userType, :user, :id, :embeddingContext");
+                                        }
                                     }
                                 }
                             }

@@ -97,6 +97,32 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case  "EmbeddedComponent": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.EmbeddedComponent;
                 case  "FullView": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.FullView;
                 case  "NavigationItem": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.NavigationItem;
+                case  "leadingFunctionBar": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.leadingFunctionBar;
+                case  "ActionBar": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.ActionBar;
+                case  "ActionFormAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.ActionFormAnchor;
+                case  "CONTROLLER_INIT": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.CONTROLLER_INIT;
+                case  "CompOnCompletion": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.CompOnCompletion;
+                case  "DataGridTableAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.DataGridTableAnchor;
+                case  "DetailPage": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.DetailPage;
+                case  "FeederFunctionBarAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.FeederFunctionBarAnchor;
+                case  "INNER_TAB": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.INNER_TAB;
+                case  "MASHUP_LINK": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.MASHUP_LINK;
+                case  "MASHUP_NEW_FACET": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.MASHUP_NEW_FACET;
+                case  "MASHUP_PANEL_GROUP": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.MASHUP_PANEL_GROUP;
+                case  "MASHUP_TOOLBAR_CONTAINER": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.MASHUP_TOOLBAR_CONTAINER;
+                case  "MashupBusObject": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.MashupBusObject;
+                case  "NavigationAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.NavigationAnchor;
+                case  "OUTER_TAB": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.OUTER_TAB;
+                case  "OUTPORT": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.OUTPORT;
+                case  "OnNavigate": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.OnNavigate;
+                case  "PANECONTAINER": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.PANECONTAINER;
+                case  "PANE_CONTAINER_ANCHOR": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.PANE_CONTAINER_ANCHOR;
+                case  "RoleAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.RoleAnchor;
+                case  "SECTIONGROUP": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.SECTIONGROUP;
+                case  "TABLE_TOOLBAR": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.TABLE_TOOLBAR;
+                case  "button": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.button;
+                case  "buttonGroup": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.buttonGroup;
+                case  "floorplan": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.floorplan;
                 default: throw this.CreateUnknownConstantException(s, typeof(FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType));
             }
         }

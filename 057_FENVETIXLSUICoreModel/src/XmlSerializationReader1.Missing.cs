@@ -2595,6 +2595,10 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case @"MashupPaneWithoutPort": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.MashupPaneWithoutPort;
                 case @"PANE": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.PANE;
                 case @"BUTTONGENERIC": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.BUTTONGENERIC;
+                case @"FunctionBar": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.FunctionBar;
+                case @"Section": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.Section;
+                case @"Toolbar": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.Toolbar;
+                case @"ViewSwitch": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.ViewSwitch;
                 default: throw CreateUnknownConstantException(s, typeof(global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType));
             }
         }
@@ -3857,6 +3861,186 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeCustomConfiguration;
                 case @"ChangePrintStyle":
                     return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangePrintStyle;
+                case @"A":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.A;
+                case @"AD":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AD;
+                case @"ADD_ASSIGNEDOBJ":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ADD_ASSIGNEDOBJ;
+                case @"ADD_BUTTON_TO_VIEW":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ADD_BUTTON_TO_VIEW;
+                case @"ADD_COMMON_TASK":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ADD_COMMON_TASK;
+                case @"ADD_CONDITIONAL_CONTENT":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ADD_CONDITIONAL_CONTENT;
+                case @"ADD_EMBEDDED_COMPONENT":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ADD_EMBEDDED_COMPONENT;
+                case @"ADD_EMBEDDED_COMPONENT_CONTROL_CENTER":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ADD_EMBEDDED_COMPONENT_CONTROL_CENTER;
+                case @"ADD_ICP_OVERVIEW":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ADD_ICP_OVERVIEW;
+                case @"ADD_UIOBN":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ADD_UIOBN;
+                case @"ADD_WOC":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ADD_WOC;
+                case @"AddNavigationItem":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddNavigationItem;
+                case @"AddPersonalizedRssFeed":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddPersonalizedRssFeed;
+                case @"AddQuery":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.AddQuery;
+                case @"ApplicationArrangementEndUser":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ApplicationArrangementEndUser;
+                case @"ApplicationOrderEndUser":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ApplicationOrderEndUser;
+                case @"ApplicationVisibilityEndUser":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ApplicationVisibilityEndUser;
+                case @"ApplyWorkCenterList":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ApplyWorkCenterList;
+                case @"B":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.B;
+                case @"C":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.C;
+                case @"CHANGE_BACKGROUND_IMAGE":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CHANGE_BACKGROUND_IMAGE;
+                case @"CHANGE_BASE_PANE_COLLAPSIBILITY":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CHANGE_BASE_PANE_COLLAPSIBILITY;
+                case @"CHANGE_CALCULATION_ORDER":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CHANGE_CALCULATION_ORDER;
+                case @"CHANGE_COLUMN_ORDER":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CHANGE_COLUMN_ORDER;
+                case @"CHANGE_COLUMN_PROPERTIES":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CHANGE_COLUMN_PROPERTIES;
+                case @"CHANGE_COMP_COLLAPSIBILITY":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CHANGE_COMP_COLLAPSIBILITY;
+                case @"CHANGE_COMP_TITLE":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CHANGE_COMP_TITLE;
+                case @"CHANGE_COMP_VISIBILITY":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CHANGE_COMP_VISIBILITY;
+                case @"CHANGE_CONTROL_CENTER":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CHANGE_CONTROL_CENTER;
+                case @"CHANGE_FAVQL_PROPERTIES":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CHANGE_FAVQL_PROPERTIES;
+                case @"CHANGE_GROUP_ORDER":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CHANGE_GROUP_ORDER;
+                case @"CHANGE_ID_CONFIGURATION":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CHANGE_ID_CONFIGURATION;
+                case @"CHANGE_INIT_COLLAPSIBILITY":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CHANGE_INIT_COLLAPSIBILITY;
+                case @"CHANGE_KPI_VISIBILITY_PROPERTIES":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CHANGE_KPI_VISIBILITY_PROPERTIES;
+                case @"CHANGE_NAVIGATION_ORDER":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CHANGE_NAVIGATION_ORDER;
+                case @"CHANGE_NAVIGATION_TITLE":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CHANGE_NAVIGATION_TITLE;
+                case @"CHANGE_NAVIGATION_VISIBILITY":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CHANGE_NAVIGATION_VISIBILITY;
+                case @"CHANGE_OVERVIEW_COMP_PROPERTIES":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CHANGE_OVERVIEW_COMP_PROPERTIES;
+                case @"CHANGE_PANECONTAINER_VISIBILITY_PROPERTIES":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CHANGE_PANECONTAINER_VISIBILITY_PROPERTIES;
+                case @"CHANGE_ROWS_COUNT":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CHANGE_ROWS_COUNT;
+                case @"CHANGE_SECTION_GROUP_COLLAPSIBILITY":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CHANGE_SECTION_GROUP_COLLAPSIBILITY;
+                case @"CHANGE_SORT_ORDER":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CHANGE_SORT_ORDER;
+                case @"CHANGE_VIEW_SWITCH_TITLE":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CHANGE_VIEW_SWITCH_TITLE;
+                case @"ChangeBSLTileVisibility":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeBSLTileVisibility;
+                case @"ChangeColumnReordered":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeColumnReordered;
+                case @"ChangeDefaultQuery":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeDefaultQuery;
+                case @"ChangeDefaultTile":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeDefaultTile;
+                case @"ChangeFieldLabelText":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeFieldLabelText;
+                case @"ChangeGroupFieldLabelText":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeGroupFieldLabelText;
+                case @"ChangeIdenRegionLabelText":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeIdenRegionLabelText;
+                case @"ChangeKPIVisibility":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeKPIVisibility;
+                case @"ChangeListColumnWidth":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeListColumnWidth;
+                case @"ChangeOrderOfBSLTilesEndUser":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeOrderOfBSLTilesEndUser;
+                case @"ChangeTileFooterEndUser":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeTileFooterEndUser;
+                case @"ChangeTileTitleEndUser":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeTileTitleEndUser;
+                case @"ChangeToolbarButtonVisibility":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeToolbarButtonVisibility;
+                case @"ChangeUISectionGroupVisibility":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ChangeUISectionGroupVisibility;
+                case @"CollapseExpandBasePaneLayoutCell":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.CollapseExpandBasePaneLayoutCell;
+                case @"ColumnsGrouping":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ColumnsGrouping;
+                case @"D":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.D;
+                case @"DPP":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.DPP;
+                case @"DRAG_AND_DROP_FIELD":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.DRAG_AND_DROP_FIELD;
+                case @"DeleteQuery":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.DeleteQuery;
+                case @"DragNDropNavigationGroupItem":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.DragNDropNavigationGroupItem;
+                case @"G":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.G;
+                case @"Generic":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.Generic;
+                case @"HIDEQUICKLINK":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.HIDEQUICKLINK;
+                case @"InsertMashupAfterBaseCodeLine":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.InsertMashupAfterBaseCodeLine;
+                case @"InsertMashupAfterEndUser":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.InsertMashupAfterEndUser;
+                case @"InsertMashupAfterMashupWithSameIdentifier":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.InsertMashupAfterMashupWithSameIdentifier;
+                case @"InsertMashupBeforeAdaptationProject":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.InsertMashupBeforeAdaptationProject;
+                case @"InsertMashupBeforeCustomBaseCodeLine":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.InsertMashupBeforeCustomBaseCodeLine;
+                case @"InsertMashupBeforeEndUser":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.InsertMashupBeforeEndUser;
+                case @"MODIFY_ICP_OVERVIEW":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.MODIFY_ICP_OVERVIEW;
+                case @"ModifyQuery":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ModifyQuery;
+                case @"ModifyToolbarButtonLabel":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ModifyToolbarButtonLabel;
+                case @"PaneContainerVisibility":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.PaneContainerVisibility;
+                case @"QuickLinkMasterDataVisibility":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.QuickLinkMasterDataVisibility;
+                case @"REMOVE_WOC":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.REMOVE_WOC;
+                case @"RelocateBSLTileEndUser":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.RelocateBSLTileEndUser;
+                case @"ResizeBSLTileEndUser":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.ResizeBSLTileEndUser;
+                case @"SET_FAV_ORDER":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.SET_FAV_ORDER;
+                case @"SET_WOC_ORDER":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.SET_WOC_ORDER;
+                case @"SectionGroupExpandCollapse":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.SectionGroupExpandCollapse;
+                case @"TilePersonalizationEndUser":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.TilePersonalizationEndUser;
+                case @"sNavigationAddNavigationItem":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.sNavigationAddNavigationItem;
+                case @"sNavigationChangeTitle":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.sNavigationChangeTitle;
+                case @"sNavigationOrderNavigationItem":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.sNavigationOrderNavigationItem;
+                case @"sNavigationPaneContainerSetVisibilityRuntime":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.sNavigationPaneContainerSetVisibilityRuntime;
+                case @"sNavigationSetVisibilityRuntime":
+                    return FENVETIX.LS.UI.Core.Model.FlexChangeEnumType.sNavigationSetVisibilityRuntime;
                 default:
                     // An unknown name, including an empty string, throws instead of falling back
                     // to a default, so the whole document fails to load. Every new enum member
@@ -3871,6 +4055,9 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case @"EndUser": return global::FENVETIX.LS.UI.Core.Model.FlexUserEnumType.EndUser;
                 case @"Partner": return global::FENVETIX.LS.UI.Core.Model.FlexUserEnumType.Partner;
                 case @"SAP": return global::FENVETIX.LS.UI.Core.Model.FlexUserEnumType.SAP;
+                case @"CUSTOMER": return global::FENVETIX.LS.UI.Core.Model.FlexUserEnumType.CUSTOMER;
+                case @"CUSTOMER_EXPERT": return global::FENVETIX.LS.UI.Core.Model.FlexUserEnumType.CUSTOMER_EXPERT;
+                case @"DEVELOPER": return global::FENVETIX.LS.UI.Core.Model.FlexUserEnumType.DEVELOPER;
                 default: throw CreateUnknownConstantException(s, typeof(global::FENVETIX.LS.UI.Core.Model.FlexUserEnumType));
             }
         }

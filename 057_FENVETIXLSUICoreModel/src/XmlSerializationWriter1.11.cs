@@ -378,6 +378,7 @@ namespace FENVETIX.LS.UI.Core.Model
             WriteAttribute(@"userType", @"", Write553_FlexUserEnumType(((global::FENVETIX.LS.UI.Core.Model.FlexUserEnumType) o.@userType)));
             WriteAttribute(@"user", @"", ((System.String) o.@user));
             WriteAttribute(@"id", @"", ((System.String) o.@id));
+            WriteAttribute(@"embeddingContext", @"", ((System.String) o.@embeddingContext));
             // Internal references are written before external ones. Both use the same reference
             // writer and differ only in element name.
             global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexReferenceType> b2 = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexReferenceType>) o.@InternalReference);

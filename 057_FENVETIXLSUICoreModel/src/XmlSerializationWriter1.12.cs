@@ -9,439 +9,1028 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// order below, and a reader expecting a schema sequence depends on that order.
         /// </summary>
         private void Write550_FlexLeadingAnchorType(string n, string ns, FlexLeadingAnchorType o, bool isNullable, bool needType) {
-            // A null anchor writes nothing unless isNullable is set. In that case an empty element
-            // marked as nil is written, so the reader can tell null from absent.
-            if ((o == null)) {
-                if ((isNullable == true)) {
-                    base.WriteNullTagLiteral(@n, @ns);
-                }
-                return;
-            }
-            // Without an xsi:type marker a reader can only rebuild the declared type. So a derived
-            // instance is refused here instead of being written as if it were the base type.
-            if ((needType == false)) {
-                System.Type t = o.GetType();
-                // The check is exact type equality, not assignability, so even a subclass with no
-                // extra members throws.
-                if ((t != typeof(FlexLeadingAnchorType))) {
-                    throw base.CreateUnknownTypeException(o);
-                }
-            }
-            // Attributes have to be written while the start tag is still open. That is why every
-            // WriteAttribute call below comes before the first child element.
-            base.WriteStartElement(@n, @ns, o, false, null);
-            // When the caller asks for type information, xsi:type is added. This lets a reader
-            // pick this type where a base type was declared.
-            if ((needType == true)) {
-                base.WriteXsiType(@"FlexLeadingAnchorType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
-            }
-            // The type attribute is always written, because an enum field cannot be null. An
-            // undefined numeric value makes the converter throw, and the element is left half
-            // written.
-            base.WriteAttribute(@"type", @"", this.Write81_FlexAnchorEnumType(((FlexAnchorEnumType)(o.type))));
-            // A null string produces no attribute at all, so a null xrepPath and a missing
-            // xrepPath read back the same.
-            base.WriteAttribute(@"xrepPath", @"", ((string)(o.xrepPath)));
-            // Every list below follows the same rule: a null list and an empty list both produce
-            // no elements. A reader therefore cannot tell them apart, and after a round trip both
-            // may come back as either form.
-            System.Collections.Generic.List<FlexTargetFileType> a754 = ((System.Collections.Generic.List<FlexTargetFileType>)(o.TargetFile));
-            if ((a754 != null)) {
-                for (int ia754 = 0; (ia754 < a754.Count); ia754 = (ia754 + 1)) {
-                    // Items are written with isNullable false, so a null entry in the list is
-                    // skipped with no placeholder. Reading back yields a shorter list, and index
-                    // positions shift.
-                    this.Write80_FlexTargetFileType(@"TargetFile", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexTargetFileType)(a754[ia754])), false, false);
-                }
-            }
-            // ReferencedAnchor and TargetAnchor use the same item writer. Only the element name
-            // distinguishes them, so swapping the names would silently swap the two lists.
-            System.Collections.Generic.List<FlexBaseAnchorType> a755 = ((System.Collections.Generic.List<FlexBaseAnchorType>)(o.ReferencedAnchor));
-            if ((a755 != null)) {
-                for (int ia755 = 0; (ia755 < a755.Count); ia755 = (ia755 + 1)) {
-                    // needType is false for each item, so a subclass of FlexBaseAnchorType stored
-                    // in this list throws instead of being written with xsi:type.
-                    this.Write83_FlexBaseAnchorType(@"ReferencedAnchor", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexBaseAnchorType)(a755[ia755])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexBaseAnchorType> a756 = ((System.Collections.Generic.List<FlexBaseAnchorType>)(o.TargetAnchor));
-            if ((a756 != null)) {
-                for (int ia756 = 0; (ia756 < a756.Count); ia756 = (ia756 + 1)) {
-                    this.Write83_FlexBaseAnchorType(@"TargetAnchor", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexBaseAnchorType)(a756[ia756])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexAddMashupType> a757 = ((System.Collections.Generic.List<FlexAddMashupType>)(o.AddMashup));
-            if ((a757 != null)) {
-                for (int ia757 = 0; (ia757 < a757.Count); ia757 = (ia757 + 1)) {
-                    this.Write466_FlexAddMashupType(@"AddMashup", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexAddMashupType)(a757[ia757])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexRevertMashupType> a758 = ((System.Collections.Generic.List<FlexRevertMashupType>)(o.RevertMashup));
-            if ((a758 != null)) {
-                for (int ia758 = 0; (ia758 < a758.Count); ia758 = (ia758 + 1)) {
-                    this.Write468_FlexRevertMashupType(@"RevertMashup", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexRevertMashupType)(a758[ia758])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexModifyMashupType> a759 = ((System.Collections.Generic.List<FlexModifyMashupType>)(o.ModifyMashup));
-            if ((a759 != null)) {
-                for (int ia759 = 0; (ia759 < a759.Count); ia759 = (ia759 + 1)) {
-                    this.Write469_FlexModifyMashupType(@"ModifyMashup", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexModifyMashupType)(a759[ia759])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexChangeMashupStatusType> a760 = ((System.Collections.Generic.List<FlexChangeMashupStatusType>)(o.ChangeMashupStatus));
-            if ((a760 != null)) {
-                for (int ia760 = 0; (ia760 < a760.Count); ia760 = (ia760 + 1)) {
-                    this.Write470_FlexChangeMashupStatusType(@"ChangeMashupStatus", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexChangeMashupStatusType)(a760[ia760])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexConfigureMashupApiKeyType> a761 = ((System.Collections.Generic.List<FlexConfigureMashupApiKeyType>)(o.ConfigureMashupApiKey));
-            if ((a761 != null)) {
-                for (int ia761 = 0; (ia761 < a761.Count); ia761 = (ia761 + 1)) {
-                    this.Write472_FlexConfigureMashupApiKeyType(@"ConfigureMashupApiKey", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexConfigureMashupApiKeyType)(a761[ia761])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexAddDefaultSetType> a762 = ((System.Collections.Generic.List<FlexAddDefaultSetType>)(o.AddDefaultSet));
-            if ((a762 != null)) {
-                for (int ia762 = 0; (ia762 < a762.Count); ia762 = (ia762 + 1)) {
-                    this.Write473_FlexAddDefaultSetType(@"AddDefaultSet", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexAddDefaultSetType)(a762[ia762])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexModifyDefaultSetType> a763 = ((System.Collections.Generic.List<FlexModifyDefaultSetType>)(o.ModifyDefaultSet));
-            if ((a763 != null)) {
-                for (int ia763 = 0; (ia763 < a763.Count); ia763 = (ia763 + 1)) {
-                    this.Write474_FlexModifyDefaultSetType(@"ModifyDefaultSet", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexModifyDefaultSetType)(a763[ia763])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexChangeDefaultDefaultSetType> a764 = ((System.Collections.Generic.List<FlexChangeDefaultDefaultSetType>)(o.ChangeDefaultDefaultSet));
-            if ((a764 != null)) {
-                for (int ia764 = 0; (ia764 < a764.Count); ia764 = (ia764 + 1)) {
-                    // The item writer for this list has a generic name, but the element name and
-                    // the cast still tie it to FlexChangeDefaultDefaultSetType.
-                    this.Write475_Item(@"ChangeDefaultDefaultSet", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexChangeDefaultDefaultSetType)(a764[ia764])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexDeleteDefaultSetType> a765 = ((System.Collections.Generic.List<FlexDeleteDefaultSetType>)(o.DeleteDefaultSet));
-            if ((a765 != null)) {
-                for (int ia765 = 0; (ia765 < a765.Count); ia765 = (ia765 + 1)) {
-                    this.Write476_FlexDeleteDefaultSetType(@"DeleteDefaultSet", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexDeleteDefaultSetType)(a765[ia765])), false, false);
-                }
-            }
-            System.Collections.Generic.List<AddExtensionFieldType> a766 = ((System.Collections.Generic.List<AddExtensionFieldType>)(o.AddExtensionField));
-            if ((a766 != null)) {
-                for (int ia766 = 0; (ia766 < a766.Count); ia766 = (ia766 + 1)) {
-                    this.Write481_AddExtensionFieldType(@"AddExtensionField", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((AddExtensionFieldType)(a766[ia766])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexChangeFieldVisibilityType> a767 = ((System.Collections.Generic.List<FlexChangeFieldVisibilityType>)(o.ChangeFieldVisibility));
-            if ((a767 != null)) {
-                for (int ia767 = 0; (ia767 < a767.Count); ia767 = (ia767 + 1)) {
-                    this.Write482_FlexChangeFieldVisibilityType(@"ChangeFieldVisibility", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexChangeFieldVisibilityType)(a767[ia767])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexMandatoryPropertyType> a768 = ((System.Collections.Generic.List<FlexMandatoryPropertyType>)(o.SetMandatoryProperty));
-            if ((a768 != null)) {
-                for (int ia768 = 0; (ia768 < a768.Count); ia768 = (ia768 + 1)) {
-                    this.Write485_FlexMandatoryPropertyType(@"SetMandatoryProperty", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexMandatoryPropertyType)(a768[ia768])), false, false);
-                }
-            }
-            // The type name is spelled as it stands, while the element name uses the correct
-            // spelling. Renaming the type does not change the XML, but renaming the element does.
-            System.Collections.Generic.List<FlexChangeSectionGrpoupVisibilityType> a769 = ((System.Collections.Generic.List<FlexChangeSectionGrpoupVisibilityType>)(o.ChangeSectionGroupVisibility));
-            if ((a769 != null)) {
-                for (int ia769 = 0; (ia769 < a769.Count); ia769 = (ia769 + 1)) {
-                    // Same generic item writer naming as above. The element name
-                    // ChangeSectionGroupVisibility is what appears in the output.
-                    this.Write486_Item(@"ChangeSectionGroupVisibility", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexChangeSectionGrpoupVisibilityType)(a769[ia769])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexAddWocViewType> a770 = ((System.Collections.Generic.List<FlexAddWocViewType>)(o.AddWocView));
-            if ((a770 != null)) {
-                for (int ia770 = 0; (ia770 < a770.Count); ia770 = (ia770 + 1)) {
-                    this.Write488_FlexAddWocViewType(@"AddWocView", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexAddWocViewType)(a770[ia770])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexMoveWocRefType> a771 = ((System.Collections.Generic.List<FlexMoveWocRefType>)(o.MoveWocRef));
-            if ((a771 != null)) {
-                for (int ia771 = 0; (ia771 < a771.Count); ia771 = (ia771 + 1)) {
-                    this.Write489_FlexMoveWocRefType(@"MoveWocRef", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexMoveWocRefType)(a771[ia771])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexMoveWocViewSwitchType> a772 = ((System.Collections.Generic.List<FlexMoveWocViewSwitchType>)(o.MoveWocViewSwitch));
-            if ((a772 != null)) {
-                for (int ia772 = 0; (ia772 < a772.Count); ia772 = (ia772 + 1)) {
-                    this.Write490_FlexMoveWocViewSwitchType(@"MoveWocViewSwitch", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexMoveWocViewSwitchType)(a772[ia772])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexRemoveWocViewType> a773 = ((System.Collections.Generic.List<FlexRemoveWocViewType>)(o.RemoveWocView));
-            if ((a773 != null)) {
-                for (int ia773 = 0; (ia773 < a773.Count); ia773 = (ia773 + 1)) {
-                    this.Write491_FlexRemoveWocViewType(@"RemoveWocView", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexRemoveWocViewType)(a773[ia773])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexChangeViewSwitchTitleType> a774 = ((System.Collections.Generic.List<FlexChangeViewSwitchTitleType>)(o.ChangeViewSwitchTitle));
-            if ((a774 != null)) {
-                for (int ia774 = 0; (ia774 < a774.Count); ia774 = (ia774 + 1)) {
-                    this.Write492_FlexChangeViewSwitchTitleType(@"ChangeViewSwitchTitle", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexChangeViewSwitchTitleType)(a774[ia774])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexAddAssignedObjType> a775 = ((System.Collections.Generic.List<FlexAddAssignedObjType>)(o.AddAssignedObject));
-            if ((a775 != null)) {
-                for (int ia775 = 0; (ia775 < a775.Count); ia775 = (ia775 + 1)) {
-                    this.Write496_FlexAddAssignedObjType(@"AddAssignedObject", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexAddAssignedObjType)(a775[ia775])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexRemoveAssignedObjType> a776 = ((System.Collections.Generic.List<FlexRemoveAssignedObjType>)(o.RemoveAssignedObject));
-            if ((a776 != null)) {
-                for (int ia776 = 0; (ia776 < a776.Count); ia776 = (ia776 + 1)) {
-                    this.Write497_FlexRemoveAssignedObjType(@"RemoveAssignedObject", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexRemoveAssignedObjType)(a776[ia776])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexSetBrandLogoType> a777 = ((System.Collections.Generic.List<FlexSetBrandLogoType>)(o.SetBrandLogo));
-            if ((a777 != null)) {
-                for (int ia777 = 0; (ia777 < a777.Count); ia777 = (ia777 + 1)) {
-                    this.Write498_FlexSetBrandLogoType(@"SetBrandLogo", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexSetBrandLogoType)(a777[ia777])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexHideQuickLinkType> a778 = ((System.Collections.Generic.List<FlexHideQuickLinkType>)(o.HideQuickLink));
-            if ((a778 != null)) {
-                for (int ia778 = 0; (ia778 < a778.Count); ia778 = (ia778 + 1)) {
-                    this.Write499_FlexHideQuickLinkType(@"HideQuickLink", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexHideQuickLinkType)(a778[ia778])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexShowQuickLinkType> a779 = ((System.Collections.Generic.List<FlexShowQuickLinkType>)(o.ShowQuickLink));
-            if ((a779 != null)) {
-                for (int ia779 = 0; (ia779 < a779.Count); ia779 = (ia779 + 1)) {
-                    this.Write500_FlexShowQuickLinkType(@"ShowQuickLink", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexShowQuickLinkType)(a779[ia779])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexHideQuickLinkGroupType> a780 = ((System.Collections.Generic.List<FlexHideQuickLinkGroupType>)(o.HideQuickLinkGroup));
-            if ((a780 != null)) {
-                for (int ia780 = 0; (ia780 < a780.Count); ia780 = (ia780 + 1)) {
-                    this.Write501_FlexHideQuickLinkGroupType(@"HideQuickLinkGroup", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexHideQuickLinkGroupType)(a780[ia780])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexShowQuickLinkGroupType> a781 = ((System.Collections.Generic.List<FlexShowQuickLinkGroupType>)(o.ShowQuickLinkGroup));
-            if ((a781 != null)) {
-                for (int ia781 = 0; (ia781 < a781.Count); ia781 = (ia781 + 1)) {
-                    this.Write502_FlexShowQuickLinkGroupType(@"ShowQuickLinkGroup", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexShowQuickLinkGroupType)(a781[ia781])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexAddViewDependencyType> a782 = ((System.Collections.Generic.List<FlexAddViewDependencyType>)(o.AddViewDependency));
-            if ((a782 != null)) {
-                for (int ia782 = 0; (ia782 < a782.Count); ia782 = (ia782 + 1)) {
-                    this.Write504_FlexAddViewDependencyType(@"AddViewDependency", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexAddViewDependencyType)(a782[ia782])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexRemoveViewDependencyType> a783 = ((System.Collections.Generic.List<FlexRemoveViewDependencyType>)(o.RemoveViewDependency));
-            if ((a783 != null)) {
-                for (int ia783 = 0; (ia783 < a783.Count); ia783 = (ia783 + 1)) {
-                    this.Write505_FlexRemoveViewDependencyType(@"RemoveViewDependency", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexRemoveViewDependencyType)(a783[ia783])), false, false);
-                }
-            }
-            // Remove entries are written in the middle of the sequence, after the view dependency
-            // groups. A consumer that applies changes in document order sees removals before the
-            // label and column changes that follow.
-            System.Collections.Generic.List<FlexRemoveType> a784 = ((System.Collections.Generic.List<FlexRemoveType>)(o.Remove));
-            if ((a784 != null)) {
-                for (int ia784 = 0; (ia784 < a784.Count); ia784 = (ia784 + 1)) {
-                    this.Write506_FlexRemoveType(@"Remove", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexRemoveType)(a784[ia784])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexFieldLabelType> a785 = ((System.Collections.Generic.List<FlexFieldLabelType>)(o.ChangeFieldLabel));
-            if ((a785 != null)) {
-                for (int ia785 = 0; (ia785 < a785.Count); ia785 = (ia785 + 1)) {
-                    this.Write511_FlexFieldLabelType(@"ChangeFieldLabel", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexFieldLabelType)(a785[ia785])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexGroupLabelType> a786 = ((System.Collections.Generic.List<FlexGroupLabelType>)(o.ChangeGroupLabel));
-            if ((a786 != null)) {
-                for (int ia786 = 0; (ia786 < a786.Count); ia786 = (ia786 + 1)) {
-                    this.Write509_FlexGroupLabelType(@"ChangeGroupLabel", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexGroupLabelType)(a786[ia786])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexChangeColumnVisibilityType> a787 = ((System.Collections.Generic.List<FlexChangeColumnVisibilityType>)(o.ChangeColumnVisibility));
-            if ((a787 != null)) {
-                for (int ia787 = 0; (ia787 < a787.Count); ia787 = (ia787 + 1)) {
-                    this.Write512_FlexChangeColumnVisibilityType(@"ChangeColumnVisibility", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexChangeColumnVisibilityType)(a787[ia787])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexReorderColumnType> a788 = ((System.Collections.Generic.List<FlexReorderColumnType>)(o.ReorderColumn));
-            if ((a788 != null)) {
-                for (int ia788 = 0; (ia788 < a788.Count); ia788 = (ia788 + 1)) {
-                    this.Write513_FlexReorderColumnType(@"ReorderColumn", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexReorderColumnType)(a788[ia788])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexChangeDisplaySettingsType> a789 = ((System.Collections.Generic.List<FlexChangeDisplaySettingsType>)(o.ChangeDisplaySettings));
-            if ((a789 != null)) {
-                for (int ia789 = 0; (ia789 < a789.Count); ia789 = (ia789 + 1)) {
-                    this.Write514_FlexChangeDisplaySettingsType(@"ChangeDisplaySettings", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexChangeDisplaySettingsType)(a789[ia789])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexConfigureSortingType> a790 = ((System.Collections.Generic.List<FlexConfigureSortingType>)(o.ConfigureSorting));
-            if ((a790 != null)) {
-                for (int ia790 = 0; (ia790 < a790.Count); ia790 = (ia790 + 1)) {
-                    this.Write516_FlexConfigureSortingType(@"ConfigureSorting", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexConfigureSortingType)(a790[ia790])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexConfigureCalculationType> a791 = ((System.Collections.Generic.List<FlexConfigureCalculationType>)(o.ConfigureCalculation));
-            if ((a791 != null)) {
-                for (int ia791 = 0; (ia791 < a791.Count); ia791 = (ia791 + 1)) {
-                    this.Write519_FlexConfigureCalculationType(@"ConfigureCalculation", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexConfigureCalculationType)(a791[ia791])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexChangeOVCompVisibilityType> a792 = ((System.Collections.Generic.List<FlexChangeOVCompVisibilityType>)(o.ChangeOVCompVisibility));
-            if ((a792 != null)) {
-                for (int ia792 = 0; (ia792 < a792.Count); ia792 = (ia792 + 1)) {
-                    this.Write520_FlexChangeOVCompVisibilityType(@"ChangeOVCompVisibility", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexChangeOVCompVisibilityType)(a792[ia792])), false, false);
-                }
-            }
-            System.Collections.Generic.List<PersonalizedRssFeedType> a793 = ((System.Collections.Generic.List<PersonalizedRssFeedType>)(o.PersonalizedRssFeed));
-            if ((a793 != null)) {
-                for (int ia793 = 0; (ia793 < a793.Count); ia793 = (ia793 + 1)) {
-                    this.Write522_PersonalizedRssFeedType(@"PersonalizedRssFeed", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((PersonalizedRssFeedType)(a793[ia793])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexAddICPCompOverviewType> a794 = ((System.Collections.Generic.List<FlexAddICPCompOverviewType>)(o.AddICPCompOverview));
-            if ((a794 != null)) {
-                for (int ia794 = 0; (ia794 < a794.Count); ia794 = (ia794 + 1)) {
-                    this.Write523_FlexAddICPCompOverviewType(@"AddICPCompOverview", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexAddICPCompOverviewType)(a794[ia794])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexModifyICPCompOverviewType> a795 = ((System.Collections.Generic.List<FlexModifyICPCompOverviewType>)(o.ModifyICPCompOverview));
-            if ((a795 != null)) {
-                for (int ia795 = 0; (ia795 < a795.Count); ia795 = (ia795 + 1)) {
-                    this.Write524_FlexModifyICPCompOverviewType(@"ModifyICPCompOverview", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexModifyICPCompOverviewType)(a795[ia795])), false, false);
-                }
-            }
-            // ChangeColumnLabel sits here, after the ICP overview groups, not next to
-            // ChangeFieldLabel. The write order follows member order, not the numbers in the
-            // writer names, and moving it changes the XML sequence.
-            System.Collections.Generic.List<FlexColumnLabelType> a796 = ((System.Collections.Generic.List<FlexColumnLabelType>)(o.ChangeColumnLabel));
-            if ((a796 != null)) {
-                for (int ia796 = 0; (ia796 < a796.Count); ia796 = (ia796 + 1)) {
-                    this.Write508_FlexColumnLabelType(@"ChangeColumnLabel", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexColumnLabelType)(a796[ia796])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexRemoveCompOverviewType> a797 = ((System.Collections.Generic.List<FlexRemoveCompOverviewType>)(o.RemoveCompOverview));
-            if ((a797 != null)) {
-                for (int ia797 = 0; (ia797 < a797.Count); ia797 = (ia797 + 1)) {
-                    this.Write525_FlexRemoveCompOverviewType(@"RemoveCompOverview", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexRemoveCompOverviewType)(a797[ia797])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexLayoutCompOverviewType> a798 = ((System.Collections.Generic.List<FlexLayoutCompOverviewType>)(o.LayoutCompOverview));
-            if ((a798 != null)) {
-                for (int ia798 = 0; (ia798 < a798.Count); ia798 = (ia798 + 1)) {
-                    this.Write526_FlexLayoutCompOverviewType(@"LayoutCompOverview", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexLayoutCompOverviewType)(a798[ia798])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexAddQuickLinkType> a799 = ((System.Collections.Generic.List<FlexAddQuickLinkType>)(o.AddQuickLink));
-            if ((a799 != null)) {
-                for (int ia799 = 0; (ia799 < a799.Count); ia799 = (ia799 + 1)) {
-                    this.Write529_FlexAddQuickLinkType(@"AddQuickLink", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexAddQuickLinkType)(a799[ia799])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexRemoveQuickLinkType> a800 = ((System.Collections.Generic.List<FlexRemoveQuickLinkType>)(o.RemoveQuickLink));
-            if ((a800 != null)) {
-                for (int ia800 = 0; (ia800 < a800.Count); ia800 = (ia800 + 1)) {
-                    this.Write530_FlexRemoveQuickLinkType(@"RemoveQuickLink", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexRemoveQuickLinkType)(a800[ia800])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexAddQuickLinkGroupType> a801 = ((System.Collections.Generic.List<FlexAddQuickLinkGroupType>)(o.AddQuickLinkGroup));
-            if ((a801 != null)) {
-                for (int ia801 = 0; (ia801 < a801.Count); ia801 = (ia801 + 1)) {
-                    this.Write532_FlexAddQuickLinkGroupType(@"AddQuickLinkGroup", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexAddQuickLinkGroupType)(a801[ia801])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexRemoveQuickLinkGroupType> a802 = ((System.Collections.Generic.List<FlexRemoveQuickLinkGroupType>)(o.RemoveQuickLinkGroup));
-            if ((a802 != null)) {
-                for (int ia802 = 0; (ia802 < a802.Count); ia802 = (ia802 + 1)) {
-                    this.Write533_FlexRemoveQuickLinkGroupType(@"RemoveQuickLinkGroup", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexRemoveQuickLinkGroupType)(a802[ia802])), false, false);
-                }
-            }
-            System.Collections.Generic.List<SetOnScreenHelpType> a803 = ((System.Collections.Generic.List<SetOnScreenHelpType>)(o.SetOnScreenHelp));
-            if ((a803 != null)) {
-                for (int ia803 = 0; (ia803 < a803.Count); ia803 = (ia803 + 1)) {
-                    this.Write534_SetOnScreenHelpType(@"SetOnScreenHelp", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((SetOnScreenHelpType)(a803[ia803])), false, false);
-                }
-            }
-            System.Collections.Generic.List<SetAccessibilityModeType> a804 = ((System.Collections.Generic.List<SetAccessibilityModeType>)(o.SetAccessibilityMode));
-            if ((a804 != null)) {
-                for (int ia804 = 0; (ia804 < a804.Count); ia804 = (ia804 + 1)) {
-                    this.Write535_SetAccessibilityModeType(@"SetAccessibilityMode", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((SetAccessibilityModeType)(a804[ia804])), false, false);
-                }
-            }
-            System.Collections.Generic.List<SetCountryCodeType> a805 = ((System.Collections.Generic.List<SetCountryCodeType>)(o.SetCountryCode));
-            if ((a805 != null)) {
-                for (int ia805 = 0; (ia805 < a805.Count); ia805 = (ia805 + 1)) {
-                    this.Write536_SetCountryCodeType(@"SetCountryCode", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((SetCountryCodeType)(a805[ia805])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexCollapseExpandOVCompType> a806 = ((System.Collections.Generic.List<FlexCollapseExpandOVCompType>)(o.CollapseExpandCompOverview));
-            if ((a806 != null)) {
-                for (int ia806 = 0; (ia806 < a806.Count); ia806 = (ia806 + 1)) {
-                    this.Write537_FlexCollapseExpandOVCompType(@"CollapseExpandCompOverview", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexCollapseExpandOVCompType)(a806[ia806])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexHeaderTitleOVCompType> a807 = ((System.Collections.Generic.List<FlexHeaderTitleOVCompType>)(o.HeaderTitleCompOverview));
-            if ((a807 != null)) {
-                for (int ia807 = 0; (ia807 < a807.Count); ia807 = (ia807 + 1)) {
-                    this.Write538_FlexHeaderTitleOVCompType(@"HeaderTitleCompOverview", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexHeaderTitleOVCompType)(a807[ia807])), false, false);
-                }
-            }
-            System.Collections.Generic.List<SetTabbedNavigationType> a808 = ((System.Collections.Generic.List<SetTabbedNavigationType>)(o.SetTabbedNavigation));
-            if ((a808 != null)) {
-                for (int ia808 = 0; (ia808 < a808.Count); ia808 = (ia808 + 1)) {
-                    this.Write539_SetTabbedNavigationType(@"SetTabbedNavigation", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((SetTabbedNavigationType)(a808[ia808])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexChangeControlType> a809 = ((System.Collections.Generic.List<FlexChangeControlType>)(o.ChangeControlType));
-            if ((a809 != null)) {
-                for (int ia809 = 0; (ia809 < a809.Count); ia809 = (ia809 + 1)) {
-                    this.Write541_FlexChangeControlType(@"ChangeControlType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexChangeControlType)(a809[ia809])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexWorkCenterListType> a810 = ((System.Collections.Generic.List<FlexWorkCenterListType>)(o.WorkCenterList));
-            if ((a810 != null)) {
-                for (int ia810 = 0; (ia810 < a810.Count); ia810 = (ia810 + 1)) {
-                    this.Write543_FlexWorkCenterListType(@"WorkCenterList", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexWorkCenterListType)(a810[ia810])), false, false);
-                }
-            }
-            System.Collections.Generic.List<ReplaceSectionGroupItemWithImageType> a811 = ((System.Collections.Generic.List<ReplaceSectionGroupItemWithImageType>)(o.ReplaceSectionGroupItemWithImage));
-            if ((a811 != null)) {
-                for (int ia811 = 0; (ia811 < a811.Count); ia811 = (ia811 + 1)) {
-                    this.Write544_Item(@"ReplaceSectionGroupItemWithImage", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((ReplaceSectionGroupItemWithImageType)(a811[ia811])), false, false);
-                }
-            }
-            // The embedded component groups are the last children. An anchor with only these set
-            // still gets an element with all the attributes above.
-            System.Collections.Generic.List<FlexAddECType> a812 = ((System.Collections.Generic.List<FlexAddECType>)(o.AddEmbeddedComponent));
-            if ((a812 != null)) {
-                for (int ia812 = 0; (ia812 < a812.Count); ia812 = (ia812 + 1)) {
-                    this.Write545_FlexAddECType(@"AddEmbeddedComponent", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexAddECType)(a812[ia812])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexRemoveECType> a813 = ((System.Collections.Generic.List<FlexRemoveECType>)(o.RemoveEmbeddedComponent));
-            if ((a813 != null)) {
-                for (int ia813 = 0; (ia813 < a813.Count); ia813 = (ia813 + 1)) {
-                    this.Write546_FlexRemoveECType(@"RemoveEmbeddedComponent", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexRemoveECType)(a813[ia813])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexAddECToCCType> a814 = ((System.Collections.Generic.List<FlexAddECToCCType>)(o.AddECToCC));
-            if ((a814 != null)) {
-                for (int ia814 = 0; (ia814 < a814.Count); ia814 = (ia814 + 1)) {
-                    this.Write548_FlexAddECToCCType(@"AddECToCC", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexAddECToCCType)(a814[ia814])), false, false);
-                }
-            }
-            System.Collections.Generic.List<FlexRemoveECFromCCType> a815 = ((System.Collections.Generic.List<FlexRemoveECFromCCType>)(o.RemoveECFromCC));
-            if ((a815 != null)) {
-                for (int ia815 = 0; (ia815 < a815.Count); ia815 = (ia815 + 1)) {
-                    this.Write549_FlexRemoveECFromCCType(@"RemoveECFromCC", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexRemoveECFromCCType)(a815[ia815])), false, false);
-                }
-            }
-            // This closes the element opened above. Any exception thrown before this point leaves
-            // the output with an unclosed element.
-            base.WriteEndElement(o);
+      // A null anchor writes an explicit nil element only when the caller allows nulls. Otherwise
+      // it writes nothing at all, so the parent element simply lacks this child.
+      if ((object)o == null) {
+        if (isNullable) WriteNullTagLiteral(n, ns);
+        return;
+      }
+      // When no xsi:type will be written, the runtime type must be exactly FlexLeadingAnchorType.
+      // A derived instance would otherwise be written with only the base shape and lose its extra
+      // data silently, so it fails here instead.
+      if (!needType) {
+        System.Type t = o.GetType();
+        if (t != typeof(global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)) {
+          throw CreateUnknownTypeException(o);
         }
+      }
+
+      // The start tag must come before any attribute or child, and every attribute must be written
+      // before the first child element, because XML writers accept no attributes once content has
+      // started.
+      WriteStartElement(n, ns, o, false, null);
+      // The xsi:type names this exact type in the model-change namespace, so a reader expecting a
+      // base type can tell which type to build.
+      if (needType) WriteXsiType(@"FlexLeadingAnchorType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+      // The enum passes through its own writer, which turns the value into its schema text rather
+      // than the C# member name.
+      WriteAttribute("type", @"", Write81_FlexAnchorEnumType(((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@type));
+      // Both attributes use the empty namespace, so they stay unqualified even though the element
+      // sits in the model-change namespace.
+      WriteAttribute("xrepPath", @"", ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@xrepPath);
+      {
+        // Every list below follows the same rule. A null list and an empty list both write
+        // nothing, so a reader cannot tell them apart after a round trip. A list with three items
+        // writes three sibling elements with the same name and no wrapper element.
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexTargetFileType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@TargetFile;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            // Each item is written with isNullable false, so a null entry in a list is skipped
+            // without a nil marker. Each item is also written with needType false, so an item
+            // whose runtime type is derived from the list's element type throws rather than being
+            // written.
+            Write80_FlexTargetFileType("TargetFile", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexTargetFileType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        // ReferencedAnchor and TargetAnchor share the base anchor type and its writer. Only the
+        // element name tells the two lists apart in the output.
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ReferencedAnchor;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write83_FlexBaseAnchorType("ReferencedAnchor", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        // TargetAnchor is written after ReferencedAnchor. Swapping the two blocks would change the
+        // element sequence that readers expect.
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@TargetAnchor;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write83_FlexBaseAnchorType("TargetAnchor", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexAddMashupType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddMashup;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write466_FlexAddMashupType("AddMashup", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddMashupType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexAddEmbeddedICPType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddEmbeddedICP;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2083_FlexAddEmbeddedICPType("AddEmbeddedICP", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddEmbeddedICPType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@RevertMashup;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write468_FlexRevertMashupType("RevertMashup", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexModifyMashupType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ModifyMashup;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write469_FlexModifyMashupType("ModifyMashup", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexModifyMashupType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexChangeMashupStatusType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeMashupStatus;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write470_FlexChangeMashupStatusType("ChangeMashupStatus", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexChangeMashupStatusType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexConfigureMashupApiKeyType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ConfigureMashupApiKey;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write472_FlexConfigureMashupApiKeyType("ConfigureMashupApiKey", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexConfigureMashupApiKeyType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexConfigMashupURLType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ConfigMashupURL;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2090_FlexConfigMashupURLType("ConfigMashupURL", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexConfigMashupURLType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexAddDefaultSetType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddDefaultSet;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write473_FlexAddDefaultSetType("AddDefaultSet", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddDefaultSetType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexAddDefaultSetNewType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddDefaultSetNew;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2092_FlexAddDefaultSetNewType("AddDefaultSetNew", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddDefaultSetNewType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexModifyDefaultSetType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ModifyDefaultSet;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write474_FlexModifyDefaultSetType("ModifyDefaultSet", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexModifyDefaultSetType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexChangeDefaultDefaultSetType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeDefaultDefaultSet;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            // The writer name ends in a plain number and "Item" rather than the type name, so the
+            // type in the cast is the only clue to what this call writes. The same holds for every
+            // other "_Item" writer below.
+            Write475_Item("ChangeDefaultDefaultSet", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexChangeDefaultDefaultSetType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexDeleteDefaultSetType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@DeleteDefaultSet;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write476_FlexDeleteDefaultSetType("DeleteDefaultSet", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexDeleteDefaultSetType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexAddWoCOrderType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddWoCOrder;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2097_FlexAddWoCOrderType("AddWoCOrder", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddWoCOrderType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexRemoveWoCOrderType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@RemoveWoCOrder;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2098_FlexRemoveWoCOrderType("RemoveWoCOrder", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexRemoveWoCOrderType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexRemoveButtonType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@RemoveButton;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2099_FlexRemoveButtonType("RemoveButton", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexRemoveButtonType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexAddUIDependencyType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddUIDependency;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2103_FlexAddUIDependencyType("AddUIDependency", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddUIDependencyType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexChangeImageSettingsType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeImageSettings;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2104_FlexChangeImageSettingsType("ChangeImageSettings", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexChangeImageSettingsType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.AddExtensionFieldType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddExtensionField;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write481_AddExtensionFieldType("AddExtensionField", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.AddExtensionFieldType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexChangeFieldVisibilityType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeFieldVisibility;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write482_FlexChangeFieldVisibilityType("ChangeFieldVisibility", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexChangeFieldVisibilityType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexChangeFieldOrderType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeFieldOrder;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2116_FlexChangeFieldOrderType("ChangeFieldOrder", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexChangeFieldOrderType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexMandatoryPropertyType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@SetMandatoryProperty;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write485_FlexMandatoryPropertyType("SetMandatoryProperty", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexMandatoryPropertyType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexChangeSectionGrpoupVisibilityType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeSectionGroupVisibility;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            // The property and element are named ChangeSectionGroupVisibility, while the item type
+            // keeps its own spelling. Only the element name given here appears in the XML.
+            Write486_Item("ChangeSectionGroupVisibility", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexChangeSectionGrpoupVisibilityType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexAddWocViewType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddWocView;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write488_FlexAddWocViewType("AddWocView", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddWocViewType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexMoveWocRefType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@MoveWocRef;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write489_FlexMoveWocRefType("MoveWocRef", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexMoveWocRefType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexMoveWocViewSwitchType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@MoveWocViewSwitch;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write490_FlexMoveWocViewSwitchType("MoveWocViewSwitch", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexMoveWocViewSwitchType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexRemoveWocViewType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@RemoveWocView;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write491_FlexRemoveWocViewType("RemoveWocView", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexRemoveWocViewType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexChangeViewSwitchTitleType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeViewSwitchTitle;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write492_FlexChangeViewSwitchTitleType("ChangeViewSwitchTitle", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexChangeViewSwitchTitleType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexAddAssignedObjType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddAssignedObject;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write496_FlexAddAssignedObjType("AddAssignedObject", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddAssignedObjType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexRemoveAssignedObjType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@RemoveAssignedObject;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write497_FlexRemoveAssignedObjType("RemoveAssignedObject", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexRemoveAssignedObjType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexSetBrandLogoType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@SetBrandLogo;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write498_FlexSetBrandLogoType("SetBrandLogo", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexSetBrandLogoType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexHideQuickLinkType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@HideQuickLink;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write499_FlexHideQuickLinkType("HideQuickLink", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexHideQuickLinkType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexShowQuickLinkType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ShowQuickLink;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write500_FlexShowQuickLinkType("ShowQuickLink", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexShowQuickLinkType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexHideQuickLinkGroupType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@HideQuickLinkGroup;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write501_FlexHideQuickLinkGroupType("HideQuickLinkGroup", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexHideQuickLinkGroupType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexShowQuickLinkGroupType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ShowQuickLinkGroup;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write502_FlexShowQuickLinkGroupType("ShowQuickLinkGroup", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexShowQuickLinkGroupType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexShowHideKPIType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ShowHideKPI;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2137_FlexShowHideKPIType("ShowHideKPI", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexShowHideKPIType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexAddViewDependencyType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddViewDependency;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write504_FlexAddViewDependencyType("AddViewDependency", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddViewDependencyType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexRemoveViewDependencyType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@RemoveViewDependency;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write505_FlexRemoveViewDependencyType("RemoveViewDependency", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexRemoveViewDependencyType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexRemoveType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@Remove;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write506_FlexRemoveType("Remove", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexRemoveType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexFieldLabelType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeFieldLabel;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            // ChangeFieldLabel comes before ChangeGroupLabel and ChangeIdentificationRegionLabel
+            // even though its writer has a higher number. The order of output follows the property
+            // sequence, not the writer numbering.
+            Write511_FlexFieldLabelType("ChangeFieldLabel", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexFieldLabelType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexGroupLabelType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeGroupLabel;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write509_FlexGroupLabelType("ChangeGroupLabel", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexGroupLabelType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexIdentificationRegionLabelType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeIdentificationRegionLabel;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2144_Item("ChangeIdentificationRegionLabel", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexIdentificationRegionLabelType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexChangeColumnVisibilityType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeColumnVisibility;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write512_FlexChangeColumnVisibilityType("ChangeColumnVisibility", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexChangeColumnVisibilityType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexChangeColumnWidthType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeColumnWidth;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2149_FlexChangeColumnWidthType("ChangeColumnWidth", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexChangeColumnWidthType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexReorderColumnType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ReorderColumn;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write513_FlexReorderColumnType("ReorderColumn", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexReorderColumnType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexChangeDisplaySettingsType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeDisplaySettings;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write514_FlexChangeDisplaySettingsType("ChangeDisplaySettings", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexChangeDisplaySettingsType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexConfigureSortingType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ConfigureSorting;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write516_FlexConfigureSortingType("ConfigureSorting", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexConfigureSortingType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexConfigureGroupSequenceType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ConfigureGroupSequence;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2155_FlexConfigureGroupSequenceType("ConfigureGroupSequence", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexConfigureGroupSequenceType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexConfigureCalculationType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ConfigureCalculation;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write519_FlexConfigureCalculationType("ConfigureCalculation", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexConfigureCalculationType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexChangeOVCompVisibilityType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeOVCompVisibility;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write520_FlexChangeOVCompVisibilityType("ChangeOVCompVisibility", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexChangeOVCompVisibilityType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PersonalizedRssFeedType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@PersonalizedRssFeed;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write522_PersonalizedRssFeedType("PersonalizedRssFeed", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.PersonalizedRssFeedType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexAddICPCompOverviewType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddICPCompOverview;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write523_FlexAddICPCompOverviewType("AddICPCompOverview", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddICPCompOverviewType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexModifyICPCompOverviewType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ModifyICPCompOverview;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write524_FlexModifyICPCompOverviewType("ModifyICPCompOverview", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexModifyICPCompOverviewType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexColumnLabelType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeColumnLabel;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            // ChangeColumnLabel is written here, well after the other label lists, so any column
+            // label elements follow the overview blocks in the output.
+            Write508_FlexColumnLabelType("ChangeColumnLabel", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexColumnLabelType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexRemoveCompOverviewType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@RemoveCompOverview;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write525_FlexRemoveCompOverviewType("RemoveCompOverview", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexRemoveCompOverviewType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexLayoutCompOverviewType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@LayoutCompOverview;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write526_FlexLayoutCompOverviewType("LayoutCompOverview", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexLayoutCompOverviewType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexAddQuickLinkType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddQuickLink;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write529_FlexAddQuickLinkType("AddQuickLink", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddQuickLinkType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexRemoveQuickLinkType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@RemoveQuickLink;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write530_FlexRemoveQuickLinkType("RemoveQuickLink", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexRemoveQuickLinkType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexAddQuickLinkGroupType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddQuickLinkGroup;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write532_FlexAddQuickLinkGroupType("AddQuickLinkGroup", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddQuickLinkGroupType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexRemoveQuickLinkGroupType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@RemoveQuickLinkGroup;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write533_FlexRemoveQuickLinkGroupType("RemoveQuickLinkGroup", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexRemoveQuickLinkGroupType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.SetOnScreenHelpType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@SetOnScreenHelp;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write534_SetOnScreenHelpType("SetOnScreenHelp", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.SetOnScreenHelpType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.SetAccessibilityModeType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@SetAccessibilityMode;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write535_SetAccessibilityModeType("SetAccessibilityMode", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.SetAccessibilityModeType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.SetCountryCodeType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@SetCountryCode;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write536_SetCountryCodeType("SetCountryCode", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.SetCountryCodeType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexCollapseExpandOVCompType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@CollapseExpandCompOverview;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write537_FlexCollapseExpandOVCompType("CollapseExpandCompOverview", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexCollapseExpandOVCompType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexHeaderTitleOVCompType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@HeaderTitleCompOverview;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write538_FlexHeaderTitleOVCompType("HeaderTitleCompOverview", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexHeaderTitleOVCompType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.SetTabbedNavigationType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@SetTabbedNavigation;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write539_SetTabbedNavigationType("SetTabbedNavigation", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.SetTabbedNavigationType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexChangeControlType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeControlType;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write541_FlexChangeControlType("ChangeControlType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexChangeControlType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexWorkCenterListType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@WorkCenterList;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write543_FlexWorkCenterListType("WorkCenterList", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexWorkCenterListType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ReplaceSectionGroupItemWithImageType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ReplaceSectionGroupItemWithImage;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write544_Item("ReplaceSectionGroupItemWithImage", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.ReplaceSectionGroupItemWithImageType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexAddECType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddEmbeddedComponent;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write545_FlexAddECType("AddEmbeddedComponent", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddECType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexRemoveECType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@RemoveEmbeddedComponent;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write546_FlexRemoveECType("RemoveEmbeddedComponent", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexRemoveECType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexAddECToCCType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddECToCC;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write548_FlexAddECToCCType("AddECToCC", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddECToCCType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexRemoveECFromCCType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@RemoveECFromCC;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write549_FlexRemoveECFromCCType("RemoveECFromCC", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexRemoveECFromCCType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexRemoveCommonTaskType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@RemoveCommonTask;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2189_FlexRemoveCommonTaskType("RemoveCommonTask", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexRemoveCommonTaskType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexAddCommonTaskType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddCommonTask;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2190_FlexAddCommonTaskType("AddCommonTask", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddCommonTaskType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexChangeCommonTaskTitleType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeCommonTaskTitle;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2191_FlexChangeCommonTaskTitleType("ChangeCommonTaskTitle", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexChangeCommonTaskTitleType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexOBNInfoOnToolbarType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddOBNInfoOnToolbar;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            // The toolbar list is written before the section-group list although its writer number
+            // is higher. Moving either block would change the order in the output.
+            Write2112_FlexOBNInfoOnToolbarType("AddOBNInfoOnToolbar", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexOBNInfoOnToolbarType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexOBNInfoOnSectionGroupType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddOBNInfoOnSectionGroup;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2111_FlexOBNInfoOnSectionGroupType("AddOBNInfoOnSectionGroup", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexOBNInfoOnSectionGroupType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexFavouriteListType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@FavouriteList;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2194_FlexFavouriteListType("FavouriteList", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexFavouriteListType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexChangingTextEditRowCountType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangingTextEditRowCount;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2195_Item("ChangingTextEditRowCount", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexChangingTextEditRowCountType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexIDConfigType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangingIDConfig;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2198_FlexIDConfigType("ChangingIDConfig", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexIDConfigType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexExpandedComponentsOverviewType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ExpandedComponentsOverview;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2200_Item("ExpandedComponentsOverview", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexExpandedComponentsOverviewType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexNewCCPathType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@NewCCPath;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2201_FlexNewCCPathType("NewCCPath", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexNewCCPathType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexChangeNavigationItemTitleType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeNavigationItemTitle;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2202_Item("ChangeNavigationItemTitle", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexChangeNavigationItemTitleType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexChangeNavigationItemVisibilityType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeNavigationItemVisibility;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2203_Item("ChangeNavigationItemVisibility", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexChangeNavigationItemVisibilityType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexChangeNavigationItemOrderType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeNavigationItemOrder;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2205_Item("ChangeNavigationItemOrder", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexChangeNavigationItemOrderType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexMoveDroppedElementType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@MoveDroppedElement;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2206_FlexMoveDroppedElementType("MoveDroppedElement", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexMoveDroppedElementType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexAddNewFacetType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddNewFacet;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2207_FlexAddNewFacetType("AddNewFacet", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddNewFacetType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexAddDashboardType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddDashboard;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2208_FlexAddDashboardType("AddDashboard", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddDashboardType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexRemoveDashboardType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@RemoveDashboard;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2209_FlexRemoveDashboardType("RemoveDashboard", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexRemoveDashboardType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexConfigDashboardType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ConfigDashboard;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2210_FlexConfigDashboardType("ConfigDashboard", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexConfigDashboardType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexResizeDashboardType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ResizeDashboard;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2211_FlexResizeDashboardType("ResizeDashboard", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexResizeDashboardType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexChangeTitleDashboardType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeTitleDashboard;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2212_FlexChangeTitleDashboardType("ChangeTitleDashboard", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexChangeTitleDashboardType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexAssignDashboardType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AssignDashboard;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2213_FlexAssignDashboardType("AssignDashboard", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAssignDashboardType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexPinDashboardType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@PinDashboard;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2214_FlexPinDashboardType("PinDashboard", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexPinDashboardType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexChangePaneContainerVisibilityType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangePaneContainerVisibility;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2215_Item("ChangePaneContainerVisibility", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexChangePaneContainerVisibilityType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.AddConditionType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddCondition;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2219_AddConditionType("AddCondition", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.AddConditionType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexCollapseExpandBasePane> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@CollapseExpandBasePane;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2242_FlexCollapseExpandBasePane("CollapseExpandBasePane", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexCollapseExpandBasePane)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexExpandCollapseSectionGroupType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ExpandCollapseSectionGroup;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2243_Item("ExpandCollapseSectionGroup", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexExpandCollapseSectionGroupType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        // The element is named AddPageLayoutCondition while the item type is
+        // PageLayoutConditionType. Readers match on the element name.
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PageLayoutConditionType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddPageLayoutCondition;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2247_PageLayoutConditionType("AddPageLayoutCondition", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.PageLayoutConditionType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.AddCustomActionType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddCustomAction;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2249_AddCustomActionType("AddCustomAction", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.AddCustomActionType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.CreateNewSectionGroupType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@CreateNewSectionGroup;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2250_CreateNewSectionGroupType("CreateNewSectionGroup", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.CreateNewSectionGroupType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ChangeElementSequenceType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeElementSequence;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2252_ChangeElementSequenceType("ChangeElementSequence", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.ChangeElementSequenceType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ChangePropertiesType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeProperties;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2254_ChangePropertiesType("ChangeProperties", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.ChangePropertiesType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ChangeColSpanType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeColSpan;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2255_ChangeColSpanType("ChangeColSpan", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.ChangeColSpanType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ChangeCompanyLogoType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeCompanyLogo;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2256_ChangeCompanyLogoType("ChangeCompanyLogo", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.ChangeCompanyLogoType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ChangeBackgroundCSSType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeBackgroundCSS;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2257_ChangeBackgroundCSSType("ChangeBackgroundCSS", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.ChangeBackgroundCSSType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.AddLaunchpadTileType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddLaunchpadTile;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2259_AddLaunchpadTileType("AddLaunchpadTile", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.AddLaunchpadTileType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.AddLaunchpadGroupType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddLaunchpadGroup;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2260_AddLaunchpadGroupType("AddLaunchpadGroup", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.AddLaunchpadGroupType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ChangePersHiddenType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangePersHidden;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2261_ChangePersHiddenType("ChangePersHidden", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.ChangePersHiddenType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ConfigureFilterType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ConfigureFilter;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2263_ConfigureFilterType("ConfigureFilter", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.ConfigureFilterType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ChangeLogoAlignmentType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeLogoAlignment;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2265_ChangeLogoAlignmentType("ChangeLogoAlignment", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.ChangeLogoAlignmentType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ChangeLogoType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeLogo;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2266_ChangeLogoType("ChangeLogo", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.ChangeLogoType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ChangeCustomConfigurationType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangeCustomConfiguration;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2267_ChangeCustomConfigurationType("ChangeCustomConfiguration", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.ChangeCustomConfigurationType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ChangePrintStyleType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@ChangePrintStyle;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2273_ChangePrintStyleType("ChangePrintStyle", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.ChangePrintStyleType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        // The element is named AddElement but holds AddTopLevelElementType items. Renaming either
+        // side would break round trips with already stored XML.
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.AddTopLevelElementType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@AddElement;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2276_AddTopLevelElementType("AddElement", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.AddTopLevelElementType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.RemoveElementType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@RemoveElement;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2279_RemoveElementType("RemoveElement", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.RemoveElementType)a[ia]), false, false);
+          }
+        }
+      }
+      {
+        // MoveElement is the last child of the anchor. New lists that the schema places after it
+        // belong below this block.
+        global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MoveElementType> a = ((global::FENVETIX.LS.UI.Core.Model.FlexLeadingAnchorType)o).@MoveElement;
+        if (a != null) {
+          for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+            Write2280_MoveElementType("MoveElement", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.MoveElementType)a[ia]), false, false);
+          }
+        }
+      }
+      // Closes the element opened at the start. Every path that writes a start tag reaches this
+      // line, so an exception in any child writer leaves the element open.
+      WriteEndElement(o);
+    }
         
         /// <summary>
         /// Writes a removal of an embedded component from a container as an element carrying only

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Xml.Linq;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Flexibility;
+using FENVETIX.LS.UIDesigner.Model.Core;
 using Xunit;
 
 namespace Copernicus.Tests
@@ -52,6 +53,41 @@ namespace Copernicus.Tests
             ct.UsedAnchor.ModifyDefaultSet = new List<FlexModifyDefaultSetType> { new FlexModifyDefaultSetType { uxcDefaultSetName = "Open", DefaultSet = query } };
             ChangeTransactionHandler.Instance.ApplyChangeChangeTransaction(new ComponentKey("C1", null), model, ct, "EN");
             return Read(Write(model));
+        }
+
+        // A component whose form pane holds one section group with the fields F1 and F2.
+        private static UXComponent WithGroup(out SectionGroupType group)
+        {
+            group = new SectionGroupType { id = "G1", SectionGroupItem = new List<SectionGroupItemType> { new SectionGroupItemType { id = "F1" }, new SectionGroupItemType { id = "F2" } } };
+            PaneContainerType container = new PaneContainerType { id = "PC1", Items = new List<ModelEntity> { new FormPaneType { id = "FP1", SectionGroup = new List<SectionGroupType> { group } } } };
+            return new UXComponent { id = "C1", name = "C1", TextPool = new List<TextBlockType>(), UXView = new UXViewType { id = "V1", GridLayoutSnippets = new GridLayoutSnippets { GridLayoutSnippet = new List<GridLayoutType> { new GridLayoutType { id = "GL1", PaneContainer = new List<PaneContainerType> { container } } } } } };
+        }
+
+        [Fact]
+        public void ChangesAnExpertRecordsReadBackWithTheirContentAndTheFieldOrderMergesIntoAComponent()
+        {
+            SectionGroupType group;
+            FlexibilityHandler handler = FlexibilityHandler.GetInstance("FlexibilityTests.Expert", WithGroup(out group), "EXPERT", FlexUserEnumType.CUSTOMER_EXPERT, "EN", null, null);
+            FlexBaseAnchorType anchor = new FlexBaseAnchorType { type = FlexAnchorEnumType.SectionGroupAnchor, xrepPath = "/C1.uicomponent/G1", TargetFile = new List<FlexTargetFileType> { new FlexTargetFileType { xrepPath = "/C1.uicomponent" } } };
+            string textUuid;
+            handler.ChangeFieldOrder(anchor, group, group.SectionGroupItem[1], 0);
+            handler.AddNewFacet(anchor, new ViewSwitchNavigationType { id = "VS1", NavigationItem = new List<NavigationItemType>() }, new ViewContainerRegionType { id = "VC1", View = new List<ViewType>() }, new TextBlockType { TextPoolEntry = new List<TextPoolEntryType>() }, 0, "Notes", out textUuid);
+            handler.AddWoC(anchor, "WoC1", null, "1", FlexWoCPositionType.Top, true, "/Home.uiwoclist");
+
+            List<ChangeTransaction> read = handler.GetChangeTransactionsFromProtocol();
+            Assert.All(read, ct => Assert.Equal(FlexUserEnumType.CUSTOMER_EXPERT, ct.userType));
+            Assert.Equal("F2", read[0].UsedAnchor.ChangeFieldOrder.Single().fieldModelId);
+            Assert.Equal("Notes", read[1].UsedAnchor.AddNewFacet.Single().TextPoolEntry.text);
+            // The designer reads a recorded change from its repository content to match its anchor.
+            object stored;
+            Assert.True(XmlHelper.GetInstance().DeserializeObject(typeof(ChangeTransaction), new MemoryStream(System.Convert.FromBase64String(handler.GetAllChangeTransactions()[1].CONTENT)), out stored));
+            Assert.Equal(anchor.xrepPath, ((ChangeTransaction)stored).UsedAnchor.xrepPath);
+            Assert.Equal(FlexChangeEnumType.ADD_WOC, read[2].type);
+            Assert.Equal(FlexWoCPositionType.Top, read[2].UsedAnchor.AddWoCOrder.Single().position);
+
+            SectionGroupType merged;
+            ChangeTransactionHandler.Instance.ApplyChangeChangeTransaction(new ComponentKey("C1", null), WithGroup(out merged), read[0], "EN");
+            Assert.Equal(new[] { "F2", "F1" }, merged.SectionGroupItem.Select(item => item.id));
         }
 
         [Fact]

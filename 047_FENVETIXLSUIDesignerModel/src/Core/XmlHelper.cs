@@ -1205,7 +1205,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
 
             try
             {
-                serializer = new XmlSerializer(typeToSerialize);
+                // The model's types have their serializers in the model's contract; other types use the
+                // framework's.
+                serializer = new FENVETIX.LS.UI.Core.Model.XmlSerializerContract().GetSerializer(typeToSerialize) ?? new XmlSerializer(typeToSerialize);
                 serializer.Serialize(stream, objectToSerialize, namespaces);
                 returnVal = true;                
             }
@@ -1235,7 +1237,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
 
             try
             {
-                serializer = new XmlSerializer(typeToDesrialize);
+                serializer = new FENVETIX.LS.UI.Core.Model.XmlSerializerContract().GetSerializer(typeToDesrialize) ?? new XmlSerializer(typeToDesrialize);
                 XmlTextReader xmlTextReader = new XmlTextReader(input);
                 // External resources are not resolved while reading the stream.
                 xmlTextReader.XmlResolver = null;

@@ -23,7 +23,7 @@ namespace FENVETIX.LS.UIDesigner.Model.RepositoryLayer
         public static readonly string XMLNAMESPACE_VIEW_VALUE = XmlNamespaceOf(typeof(FENVETIX.LS.UI.Core.Model.UXViewType));
         public static readonly string XMLNAMESPACE_UIC_VALUE = XmlNamespaceOf(typeof(FENVETIX.LS.UI.Core.Model.UXComponent));
 
-        private static string XmlNamespaceOf(System.Type type)
+        internal static string XmlNamespaceOf(System.Type type)
         {
             object[] roots = type.GetCustomAttributes(typeof(System.Xml.Serialization.XmlRootAttribute), false);
             if (roots.Length > 0 && ((System.Xml.Serialization.XmlRootAttribute)roots[0]).Namespace != null)

@@ -6,6 +6,7 @@ using System.Xml.Linq;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Flexibility.ModelChange;
 using FENVETIX.LS.UI.Flexibility.StableAnchor;
+using FENVETIX.LS.UIDesigner.Model.RepositoryLayer;
 
 namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
 {
@@ -16,10 +17,10 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
     {
         #region constants
 
-        public static XNamespace XMLNS = "http://www.vendor.example/a1s/cd/oberon/uimodelchange-1.0";
-        public static XNamespace XMLNS_UXC = "http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0";
-        public static XNamespace XMLNS_UXV = "http://www.vendor.example/a1s/cd/oberon/uxview-1.0";
-        private static XNamespace XMLNS_MASHUP = "http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0";
+        public static XNamespace XMLNS = RepositoryConstants.XmlNamespaceOf(typeof(ChangeTransaction));
+        public static XNamespace XMLNS_UXC = RepositoryConstants.XMLNAMESPACE_CONTROLLER_VALUE;
+        public static XNamespace XMLNS_UXV = RepositoryConstants.XMLNAMESPACE_VIEW_VALUE;
+        private static XNamespace XMLNS_MASHUP = RepositoryConstants.XmlNamespaceOf(typeof(MashupColumnType));
 
         public static string USED_ANCHOR_STRING = "UsedAnchor";
         public static string STABLE_ANCHOR_STRING = "StableAnchor";
