@@ -2593,6 +2593,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case @"MashupLinkFromSectionGroup": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.MashupLinkFromSectionGroup;
                 case @"MashupPaneWithPort": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.MashupPaneWithPort;
                 case @"MashupPaneWithoutPort": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.MashupPaneWithoutPort;
+                case @"MashupViewSwitch": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.MashupViewSwitch;
                 case @"PANE": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.PANE;
                 case @"BUTTONGENERIC": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.BUTTONGENERIC;
                 case @"FunctionBar": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.FunctionBar;
@@ -3103,6 +3104,18 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return AssignedObjectTypes.DataObject;
                 case "QueryObject":
                     return AssignedObjectTypes.QueryObject;
+                case "IncludeView":
+                    return AssignedObjectTypes.IncludeView;
+                case "SelectionView":
+                    return AssignedObjectTypes.SelectionView;
+                case "MessageArea":
+                    return AssignedObjectTypes.MessageArea;
+                case "TaskView":
+                    return AssignedObjectTypes.TaskView;
+                case "View":
+                    return AssignedObjectTypes.View;
+                case "StandARDExtYY1":
+                    return AssignedObjectTypes.StandARDExtYY1;
                 default:
                     throw this.CreateUnknownConstantException(s, typeof(AssignedObjectTypes));
             }
@@ -4058,6 +4071,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case @"CUSTOMER": return global::FENVETIX.LS.UI.Core.Model.FlexUserEnumType.CUSTOMER;
                 case @"CUSTOMER_EXPERT": return global::FENVETIX.LS.UI.Core.Model.FlexUserEnumType.CUSTOMER_EXPERT;
                 case @"DEVELOPER": return global::FENVETIX.LS.UI.Core.Model.FlexUserEnumType.DEVELOPER;
+                case @"Canonical_User": return global::FENVETIX.LS.UI.Core.Model.FlexUserEnumType.Canonical_User;
                 default: throw CreateUnknownConstantException(s, typeof(global::FENVETIX.LS.UI.Core.Model.FlexUserEnumType));
             }
         }

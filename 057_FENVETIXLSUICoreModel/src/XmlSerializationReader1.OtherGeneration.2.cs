@@ -814,6 +814,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case @"Behind": return FlexWoCPositionType.@Behind;
                 case @"Top": return FlexWoCPositionType.@Top;
                 case @"Bottom": return FlexWoCPositionType.@Bottom;
+                case @"Absolute": return FlexWoCPositionType.@Absolute;
                 default: throw CreateUnknownConstantException(s, typeof(FlexWoCPositionType));
             }
         }

@@ -248,6 +248,24 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case AssignedObjectTypes.QueryObject:
                     s = "QueryObject";
                     break;
+                case AssignedObjectTypes.IncludeView:
+                    s = "IncludeView";
+                    break;
+                case AssignedObjectTypes.SelectionView:
+                    s = "SelectionView";
+                    break;
+                case AssignedObjectTypes.MessageArea:
+                    s = "MessageArea";
+                    break;
+                case AssignedObjectTypes.TaskView:
+                    s = "TaskView";
+                    break;
+                case AssignedObjectTypes.View:
+                    s = "View";
+                    break;
+                case AssignedObjectTypes.StandARDExtYY1:
+                    s = "StandARDExtYY1";
+                    break;
                 default:
                     throw this.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.AssignedObjectTypes");
             }

@@ -459,6 +459,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.MashupLinkFromSectionGroup: s = @"MashupLinkFromSectionGroup"; break;
                 case global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.MashupPaneWithPort: s = @"MashupPaneWithPort"; break;
                 case global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.MashupPaneWithoutPort: s = @"MashupPaneWithoutPort"; break;
+                case global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.MashupViewSwitch: s = @"MashupViewSwitch"; break;
                 case global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.PANE: s = @"PANE"; break;
                 case global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.BUTTONGENERIC: s = @"BUTTONGENERIC"; break;
                 case global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.FunctionBar: s = @"FunctionBar"; break;

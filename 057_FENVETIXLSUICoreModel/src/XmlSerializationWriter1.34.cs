@@ -783,6 +783,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case FENVETIX.LS.UI.Core.Model.FlexUserEnumType.CUSTOMER: s = @"CUSTOMER"; break;
                 case FENVETIX.LS.UI.Core.Model.FlexUserEnumType.CUSTOMER_EXPERT: s = @"CUSTOMER_EXPERT"; break;
                 case FENVETIX.LS.UI.Core.Model.FlexUserEnumType.DEVELOPER: s = @"DEVELOPER"; break;
+                case FENVETIX.LS.UI.Core.Model.FlexUserEnumType.Canonical_User: s = @"Canonical_User"; break;
                 default: throw this.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.FlexUserEnumType");
             }
             return s;

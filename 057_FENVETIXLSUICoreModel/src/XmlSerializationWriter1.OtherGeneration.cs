@@ -6531,7 +6531,8 @@ WriteEndElement(o);
                 case global::FENVETIX.LS.UI.Core.Model.FlexWoCPositionType.Behind: s = @"Behind"; break;
                 case global::FENVETIX.LS.UI.Core.Model.FlexWoCPositionType.Top: s = @"Top"; break;
                 case global::FENVETIX.LS.UI.Core.Model.FlexWoCPositionType.Bottom: s = @"Bottom"; break;
-                // This is reached for any cast integer outside Behind, Top and Bottom. A bad enum
+                case global::FENVETIX.LS.UI.Core.Model.FlexWoCPositionType.Absolute: s = @"Absolute"; break;
+                // This is reached for any cast integer outside Behind, Top, Bottom and Absolute. A bad enum
                 // value cannot reach the XML silently.
                 default: throw CreateInvalidEnumValueException(((long)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.FlexWoCPositionType");
             }

@@ -72,7 +72,8 @@ namespace Copernicus.Tests
             string textUuid;
             handler.ChangeFieldOrder(anchor, group, group.SectionGroupItem[1], 0);
             handler.AddNewFacet(anchor, new ViewSwitchNavigationType { id = "VS1", NavigationItem = new List<NavigationItemType>() }, new ViewContainerRegionType { id = "VC1", View = new List<ViewType>() }, new TextBlockType { TextPoolEntry = new List<TextPoolEntryType>() }, 0, "Notes", out textUuid);
-            handler.AddWoC(anchor, "WoC1", null, "1", FlexWoCPositionType.Top, true, "/Home.uiwoclist");
+            handler.AddWoC(anchor, "WoC1", null, "1", FlexWoCPositionType.Absolute, true, "/Home.uiwoclist");
+            handler.AddUIDependency(new FlexBaseAnchorType { type = FlexAnchorEnumType.UIDependencyAnchor, xrepPath = "/C1.uicomponent/UIDependency" }, new FlexAddUIDependencyType(), "/C1.uidependency");
 
             List<ChangeTransaction> read = handler.GetChangeTransactionsFromProtocol();
             Assert.All(read, ct => Assert.Equal(FlexUserEnumType.CUSTOMER_EXPERT, ct.userType));
@@ -83,7 +84,7 @@ namespace Copernicus.Tests
             Assert.True(XmlHelper.GetInstance().DeserializeObject(typeof(ChangeTransaction), new MemoryStream(System.Convert.FromBase64String(handler.GetAllChangeTransactions()[1].CONTENT)), out stored));
             Assert.Equal(anchor.xrepPath, ((ChangeTransaction)stored).UsedAnchor.xrepPath);
             Assert.Equal(FlexChangeEnumType.ADD_WOC, read[2].type);
-            Assert.Equal(FlexWoCPositionType.Top, read[2].UsedAnchor.AddWoCOrder.Single().position);
+            Assert.Equal(FlexWoCPositionType.Absolute, read[2].UsedAnchor.AddWoCOrder.Single().position);
 
             SectionGroupType merged;
             ChangeTransactionHandler.Instance.ApplyChangeChangeTransaction(new ComponentKey("C1", null), WithGroup(out merged), read[0], "EN");
