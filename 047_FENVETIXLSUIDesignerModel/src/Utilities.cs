@@ -449,7 +449,8 @@ namespace FENVETIX.LS.UIDesigner.Model
             {
                 return null;
             }
-            XmlSerializer serializer = new XmlSerializer(source.GetType());
+            // The model's own serializer: the framework XmlSerializer can't map the model.
+            XmlSerializer serializer = new XmlSerializerContract().GetSerializer(source.GetType());
             object clone;
             using (StringWriter writer = new StringWriter())
             {

@@ -30,7 +30,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
         {
 
             // A new serializer is built on every call, once for each data field.
-            XmlSerializer uxDataFieldXmlSerializer = new System.Xml.Serialization.XmlSerializer(typeof(UXDataFieldType));
+            XmlSerializer uxDataFieldXmlSerializer = new XmlSerializerContract().GetSerializer(typeof(UXDataFieldType));
 
             /*
              * Try to deserialize dataFieldXDOM using the UI metamodel.

@@ -9,6 +9,13 @@ namespace FENVETIX.LS.UI.Core.Model {
             switch (s) {
                 case @"Header": return global::FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType.Header;
                 case @"Footer": return global::FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType.Footer;
+                case @"NorthMost": return global::FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType.NorthMost;
+                case @"North": return global::FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType.North;
+                case @"ContentTop": return global::FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType.ContentTop;
+                case @"West": return global::FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType.West;
+                case @"East": return global::FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType.East;
+                case @"ContentBottom": return global::FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType.ContentBottom;
+                case @"ContentEast": return global::FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType.ContentEast;
                 default: throw base.CreateUnknownConstantException(s, typeof(global::FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType));
             }
         }
@@ -22,6 +29,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case @"ByDApplication": return global::FENVETIX.LS.UI.Core.Model.ApplicationBorderStyleType.ByDApplication;
                 case @"Simple": return global::FENVETIX.LS.UI.Core.Model.ApplicationBorderStyleType.Simple;
                 case @"Custom": return global::FENVETIX.LS.UI.Core.Model.ApplicationBorderStyleType.Custom;
+                case @"None": return global::FENVETIX.LS.UI.Core.Model.ApplicationBorderStyleType.None;
                 default: throw base.CreateUnknownConstantException(s, typeof(global::FENVETIX.LS.UI.Core.Model.ApplicationBorderStyleType));
             }
         }

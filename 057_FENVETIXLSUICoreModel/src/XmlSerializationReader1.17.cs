@@ -752,7 +752,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         /// <summary>
-        /// The four sort orders must match exactly. An unknown name throws with
+        /// The five sort orders must match exactly. An unknown name throws with
         /// ValueHelpSortOrderType in the message.
         /// </summary>
         private ValueHelpSortOrderType Read291_ValueHelpSortOrderType(string s) {
@@ -765,6 +765,8 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return ValueHelpSortOrderType.AscendingCode;
                 case "AscendingDescription":
                     return ValueHelpSortOrderType.AscendingDescription;
+                case "Custom":
+                    return ValueHelpSortOrderType.Custom;
                 default:
                     throw this.CreateUnknownConstantException(s, typeof(ValueHelpSortOrderType));
             }

@@ -152,9 +152,9 @@ namespace FENVETIX.LS.UI.Core.Model {
             UXEventHandlerType o = new UXEventHandlerType();
             if ((o.Items == null)) o.Items = new System.Collections.Generic.List<UXEventHandlerOperationType>();
             System.Collections.Generic.List<UXEventHandlerOperationType> a_3_0 = o.Items;
-            // Slots 0, 1, 2 and 4 are PropertyBag, id, name and suppressFinalize. Slot 3 is never
-            // used.
-            bool[] paramsRead = new bool[5];
+            // Slots 0 to 5 are PropertyBag, id, name, isOrphan, suppressFinalize and
+            // removeEventOnLeanification.
+            bool[] paramsRead = new bool[6];
             while (this.Reader.MoveToNextAttribute()) {
                 if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
                     o.id = this.Reader.Value;
@@ -171,8 +171,17 @@ namespace FENVETIX.LS.UI.Core.Model {
                     o.suppressFinalize = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
                     paramsRead[4] = true;
                 }
+                else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[5] && ((object)(this.Reader.LocalName) == (object)(this.id4107_removeEventOnLeanification)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.removeEventOnLeanification = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[5] = true;
+                }
                 else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                    this.UnknownNode(((object)(o)), ":id, :name, :suppressFinalize");
+                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :name, :suppressFinalize, :removeEventOnLeanification");
                 }
             }
             // Attribute scanning leaves the reader positioned on an attribute; it must return to
@@ -330,6 +339,96 @@ namespace FENVETIX.LS.UI.Core.Model {
                             this.Reader.Skip();
                         }
                         else a_3_0.Add(this.Read161_Item(false, true));
+                    }
+                    else if (((object)(this.Reader.LocalName) == (object)(this.id4092_GetICPData)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item))) {
+                        if ((a_3_0 == null)) {
+                            this.Reader.Skip();
+                        }
+                        else a_3_0.Add(this.Read1772_Item(false, true));
+                    }
+                    else if (((object)(this.Reader.LocalName) == (object)(this.id4093_TileDataLoadedOperation)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item))) {
+                        if ((a_3_0 == null)) {
+                            this.Reader.Skip();
+                        }
+                        else a_3_0.Add(this.Read1756_Item(false, true));
+                    }
+                    else if (((object)(this.Reader.LocalName) == (object)(this.id4094_QCAfterSaveAction)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item))) {
+                        if ((a_3_0 == null)) {
+                            this.Reader.Skip();
+                        }
+                        else a_3_0.Add(this.Read1780_Item(false, true));
+                    }
+                    else if (((object)(this.Reader.LocalName) == (object)(this.id4095_ARC)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item))) {
+                        if ((a_3_0 == null)) {
+                            this.Reader.Skip();
+                        }
+                        else a_3_0.Add(this.Read1798_UXEventHandlerOperationTypeARC(false, true));
+                    }
+                    else if (((object)(this.Reader.LocalName) == (object)(this.id4096_NotesTransfer)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item))) {
+                        if ((a_3_0 == null)) {
+                            this.Reader.Skip();
+                        }
+                        else a_3_0.Add(this.Read1758_Item(false, true));
+                    }
+                    else if (((object)(this.Reader.LocalName) == (object)(this.id4097_SideCarAction)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item))) {
+                        if ((a_3_0 == null)) {
+                            this.Reader.Skip();
+                        }
+                        else a_3_0.Add(this.Read1786_Item(false, true));
+                    }
+                    else if (((object)(this.Reader.LocalName) == (object)(this.id4098_Post)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item))) {
+                        if ((a_3_0 == null)) {
+                            this.Reader.Skip();
+                        }
+                        else a_3_0.Add(this.Read1777_Item(false, true));
+                    }
+                    else if (((object)(this.Reader.LocalName) == (object)(this.id4099_ControllerOperation)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item))) {
+                        if ((a_3_0 == null)) {
+                            this.Reader.Skip();
+                        }
+                        else a_3_0.Add(this.Read1807_Item(false, true));
+                    }
+                    else if (((object)(this.Reader.LocalName) == (object)(this.id4100_PrintPreview)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item))) {
+                        if ((a_3_0 == null)) {
+                            this.Reader.Skip();
+                        }
+                        else a_3_0.Add(this.Read1778_Item(false, true));
+                    }
+                    else if (((object)(this.Reader.LocalName) == (object)(this.id4101_FastDataEntryOperation)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item))) {
+                        if ((a_3_0 == null)) {
+                            this.Reader.Skip();
+                        }
+                        else a_3_0.Add(this.Read1769_Item(false, true));
+                    }
+                    else if (((object)(this.Reader.LocalName) == (object)(this.id4102_CheckAndDetermine)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item))) {
+                        if ((a_3_0 == null)) {
+                            this.Reader.Skip();
+                        }
+                        else a_3_0.Add(this.Read1795_Item(false, true));
+                    }
+                    else if (((object)(this.Reader.LocalName) == (object)(this.id4103_CheckAndAdd)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item))) {
+                        if ((a_3_0 == null)) {
+                            this.Reader.Skip();
+                        }
+                        else a_3_0.Add(this.Read1809_Item(false, true));
+                    }
+                    else if (((object)(this.Reader.LocalName) == (object)(this.id4104_ListModification)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item))) {
+                        if ((a_3_0 == null)) {
+                            this.Reader.Skip();
+                        }
+                        else a_3_0.Add(this.Read1774_Item(false, true));
+                    }
+                    else if (((object)(this.Reader.LocalName) == (object)(this.id4105_DataServiceOperation)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item))) {
+                        if ((a_3_0 == null)) {
+                            this.Reader.Skip();
+                        }
+                        else a_3_0.Add(this.Read1811_Item(false, true));
+                    }
+                    else if (((object)(this.Reader.LocalName) == (object)(this.id4106_WebServiceDataOperation)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id820_Item))) {
+                        if ((a_3_0 == null)) {
+                            this.Reader.Skip();
+                        }
+                        else a_3_0.Add(this.Read1791_Item(false, true));
                     }
                     else {
                         // Unrecognised child elements, including a second PropertyBag, are handed

@@ -132,518 +132,461 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// node then falls through to UnknownNode.
         /// </summary>
         private ListColumnType Read346_ListColumnType(bool isNullable, bool checkType) {
-            // The xsi:type is fetched before ReadNull. A mismatched type therefore throws even
-            // when the element is also marked nil.
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
             if (isNullable) {
-                // ReadNull is consulted only when the caller allows null. Otherwise an xsi:nil
-                // element is read as an ordinary, possibly empty, column.
-                isNull = this.ReadNull();
+                isNull = ReadNull();
             }
-            // A missing xsi:type is accepted. Only an explicit type whose name or namespace
-            // differs from ListColumnType in the id768_Item namespace is rejected.
-            if (((checkType 
-                        && (xsiType != null)) 
-                        && (((object)xsiType.Name != (object)this.id362_ListColumnType) 
-                        || ((object)xsiType.Namespace != (object)this.id768_Item)))) {
+            // When type checking is on, an xsi:type must name ListColumnType in exactly this
+            // namespace. Any other name throws, even a type derived from this one. When no
+            // xsi:type is present, the element is read as ListColumnType.
+            if ((checkType && !(((object)xsiType) == null)) && (((object)xsiType.Name != (object)this.id362_ListColumnType) 
+                            || ((object)xsiType.Namespace != (object)this.id768_Item))) {
                 throw this.CreateUnknownTypeException(xsiType);
             }
+            // A nil element yields null before any object is built, and its attributes and content
+            // are not read.
             if (isNull) {
-                // A nil element yields null rather than an empty column, so callers must handle a
-                // null result when isNullable is true.
                 return null;
             }
             ListColumnType o = new ListColumnType();
-            // There are 23 slots, indexes 0 to 22, one per member. Attributes use 1, 4 to 6 and 10
-            // to 22, and child elements use 0, 2, 3 and 7 to 9. Slot 3 is shared by every embedded
-            // control alternative. A new member needs its own unused index, and the array must
-            // grow with it.
-            bool[] paramsRead = new bool[23];
-            // Attribute order in the document does not matter, because every attribute is tested
-            // against each known name in turn.
-            while (this.Reader.MoveToNextAttribute()) {
-                // Attributes must be unqualified, so they are compared against the id2_Item
-                // namespace, while child elements use element namespaces.
-                if (!paramsRead[1] 
-                            && ((object)this.Reader.LocalName == (object)this.id681_id) 
-                            && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                    o.id = this.Reader.Value;
+            // There is one flag per attribute or child element, indexes 0 to 43. A set flag stops
+            // a second match on the same name, so a repeated child element goes to UnknownNode and
+            // does not overwrite the first value. Attributes and elements use separate index
+            // ranges in the same array.
+            System.Boolean[] paramsRead = new System.Boolean[44];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object) Reader.LocalName == (object)id681_id) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else {
-                    if (!paramsRead[4] 
-                                && ((object)this.Reader.LocalName == (object)this.id1135_persHidden) 
-                                && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                        // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", with
-                        // surrounding whitespace allowed, and throws FormatException for anything
-                        // else, such as "True" or "yes".
-                        o.persHidden = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                        // The Specified flag is set only when the attribute is present. It lets a
-                        // writer tell an explicit false from an absent attribute. Attributes
-                        // without a Specified flag keep their default when absent.
-                        o.persHiddenSpecified = true;
-                        paramsRead[4] = true;
-                    }
-                    else {
-                        if (!paramsRead[5] 
-                                    && ((object)this.Reader.LocalName == (object)this.id1207_dynamicBackendActivated) 
-                                    && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                            // No Specified flag exists for this member, so an absent attribute
-                            // cannot be told apart from an explicit default.
-                            o.dynamicBackendActivated = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                            paramsRead[5] = true;
-                        }
-                        else {
-                            if (!paramsRead[6] 
-                                        && ((object)this.Reader.LocalName == (object)this.id1208_labelVisible) 
-                                        && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                                o.labelVisible = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                paramsRead[6] = true;
-                            }
-                            else {
-                                if (!paramsRead[10] 
-                                            && ((object)this.Reader.LocalName == (object)this.id1209_extendedBy) 
-                                            && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                                    o.extendedBy = this.Reader.Value;
-                                    paramsRead[10] = true;
-                                }
-                                else {
-                                    if (!paramsRead[11] 
-                                                && ((object)this.Reader.LocalName == (object)this.id1295_headerTextWrap) 
-                                                && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                                        o.headerTextWrap = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                        paramsRead[11] = true;
-                                    }
-                                    else {
-                                        if (!paramsRead[12] 
-                                                    && ((object)this.Reader.LocalName == (object)this.id1296_contentTextWrap) 
-                                                    && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                                            // contentTextWrap is mapped through Read343_WrapType,
-                                            // which is case-sensitive and throws on any value
-                                            // other than the three listed there.
-                                            o.contentTextWrap = this.Read343_WrapType(this.Reader.Value);
-                                            paramsRead[12] = true;
-                                        }
-                                        else {
-                                            if (!paramsRead[13] 
-                                                        && ((object)this.Reader.LocalName == (object)this.id1297_showPopupTrigger) 
-                                                        && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                                                o.showPopupTrigger = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                                o.showPopupTriggerSpecified = true;
-                                                paramsRead[13] = true;
-                                            }
-                                            else {
-                                                if (!paramsRead[14] 
-                                                            && ((object)this.Reader.LocalName == (object)this.id1177_sortOption) 
-                                                            && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                                                    // An unrecognized sortOption value throws from
-                                                    // Read344_SortOptionType rather than being ignored.
-                                                    o.sortOption = this.Read344_SortOptionType(this.Reader.Value);
-                                                    o.sortOptionSpecified = true;
-                                                    paramsRead[14] = true;
-                                                }
-                                                else {
-                                                    if (!paramsRead[15] 
-                                                                && ((object)this.Reader.LocalName == (object)this.id1178_sortSequence) 
-                                                                && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                                                        // XmlConvert.ToInt32 throws FormatException on
-                                                        // non-numeric text and OverflowException outside the
-                                                        // Int32 range. For example, "2147483648" fails,
-                                                        // while "-5" is accepted, because no range check is
-                                                        // made here.
-                                                        o.sortSequence = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
-                                                        o.sortSequenceSpecified = true;
-                                                        paramsRead[15] = true;
-                                                    }
-                                                    else {
-                                                        if (!paramsRead[16] 
-                                                                    && ((object)this.Reader.LocalName == (object)this.id1298_sortGroupBindingExpression) 
-                                                                    && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                                                            o.sortGroupBindingExpression = this.Reader.Value;
-                                                            paramsRead[16] = true;
-                                                        }
-                                                        else {
-                                                            if (!paramsRead[17] 
-                                                                        && ((object)this.Reader.LocalName == (object)this.id1299_allowGrouping) 
-                                                                        && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                                                                o.allowGrouping = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                                                paramsRead[17] = true;
-                                                            }
-                                                            else {
-                                                                if (!paramsRead[18] 
-                                                                            && ((object)this.Reader.LocalName == (object)this.id1300_groupSequence) 
-                                                                            && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                                                                    // The same Int32 rules apply as for sortSequence. A
-                                                                    // negative or duplicate groupSequence passes through
-                                                                    // unchecked.
-                                                                    o.groupSequence = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
-                                                                    o.groupSequenceSpecified = true;
-                                                                    paramsRead[18] = true;
-                                                                }
-                                                                else {
-                                                                    if (!paramsRead[19] 
-                                                                                && ((object)this.Reader.LocalName == (object)this.id1175_groupAggregateFunction) 
-                                                                                && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                                                                        // An unrecognized aggregate function throws from
-                                                                        // Read345_GroupAggregateFunctionType.
-                                                                        o.groupAggregateFunction = this.Read345_GroupAggregateFunctionType(this.Reader.Value);
-                                                                        paramsRead[19] = true;
-                                                                    }
-                                                                    else {
-                                                                        if (!paramsRead[20] 
-                                                                                    && ((object)this.Reader.LocalName == (object)this.id1174_groupShowSubTotals) 
-                                                                                    && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                                                                            o.groupShowSubTotals = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                                                                            o.groupShowSubTotalsSpecified = true;
-                                                                            paramsRead[20] = true;
-                                                                        }
-                                                                        else {
-                                                                            if (!paramsRead[21] 
-                                                                                        && ((object)this.Reader.LocalName == (object)this.id1301_headerIcon) 
-                                                                                        && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                                                                                o.headerIcon = this.Reader.Value;
-                                                                                paramsRead[21] = true;
-                                                                            }
-                                                                            else {
-                                                                                if (!paramsRead[22] 
-                                                                                            && ((object)this.Reader.LocalName == (object)this.id1302_columnWidth) 
-                                                                                            && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
-                                                                                    // The column width is kept as raw text with no unit
-                                                                                    // or number check, so any string passes.
-                                                                                    o.columnWidth = this.Reader.Value;
-                                                                                    paramsRead[22] = true;
-                                                                                }
-                                                                                else {
-                                                                                    // Namespace declarations arrive as attributes too.
-                                                                                    // They are skipped so that they are not reported as
-                                                                                    // unknown.
-                                                                                    if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                                                                                        // The list passed here only names the expected
-                                                                                        // attributes for the unknown-node report. It has no
-                                                                                        // effect on parsing, but it should stay in step with
-                                                                                        // the branches above.
-                                                                                        this.UnknownNode(((object)(o)), ":id, :persHidden, :dynamicBackendActivated, :labelVisible, :extendedBy, :headerTextWrap, :contentTextWrap, :showPopupTrigger, :sortOption, :sortSequence, :sortGroupBindingExpression, :allowGrouping, :groupSequence, :groupAggregateFunction, :groupShowSubTotals, :headerIcon, :columnWidth");
-                                                                                    }
-                                                                                }
-                                                                            }
-                                                                        }
-                                                                    }
-                                                                }
-                                                            }
-                                                        }
-                                                    }
-                                                }
-                                            }
-                                        }
-                                    }
-                                }
-                            }
-                        }
-                    }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id3001_isOrphan) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0", with
+                    // surrounding whitespace allowed. Any other text throws a FormatException,
+                    // which stops the whole read.
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    // A Specified flag is set only for isOrphan, persHidden, showPopupTrigger,
+                    // sortOption, sortSequence, groupSequence and groupShowSubTotals. For the
+                    // other booleans and ints, a false or 0 read from the XML looks the same as an
+                    // absent attribute.
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[7] && ((object) Reader.LocalName == (object)id1135_persHidden) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.persHidden = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.persHiddenSpecified = true;
+                    paramsRead[7] = true;
+                }
+                else if (!paramsRead[8] && ((object) Reader.LocalName == (object)id1360_persDisabled) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.persDisabled = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[8] = true;
+                }
+                else if (!paramsRead[9] && ((object) Reader.LocalName == (object)id1207_dynamicBackendActivated) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.dynamicBackendActivated = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[9] = true;
+                }
+                else if (!paramsRead[10] && ((object) Reader.LocalName == (object)id1208_labelVisible) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.labelVisible = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[10] = true;
+                }
+                else if (!paramsRead[11] && ((object) Reader.LocalName == (object)id3005_customStyle) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.customStyle = Reader.Value;
+                    paramsRead[11] = true;
+                }
+                else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id3676_isMashup) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.isMashup = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[12] = true;
+                }
+                else if (!paramsRead[13] && ((object) Reader.LocalName == (object)id3007_SupportedModes) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    // The text is turned into an ExecutionModes value by Read1420_ExecutionModes.
+                    // Text it cannot map is handled there, not here.
+                    o.SupportedModes = Read1420_ExecutionModes(Reader.Value);
+                    paramsRead[13] = true;
+                }
+                else if (!paramsRead[14] && ((object) Reader.LocalName == (object)id4022_isPSMExtensionField) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.isPSMExtensionField = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[14] = true;
+                }
+                else if (!paramsRead[15] && ((object) Reader.LocalName == (object)id3006_isScopeRelevant) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.isScopeRelevant = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[15] = true;
+                }
+                else if (!paramsRead[21] && ((object) Reader.LocalName == (object)id1209_extendedBy) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.extendedBy = Reader.Value;
+                    paramsRead[21] = true;
+                }
+                else if (!paramsRead[22] && ((object) Reader.LocalName == (object)id1130_referenceFieldName) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.referenceFieldName = Reader.Value;
+                    paramsRead[22] = true;
+                }
+                else if (!paramsRead[23] && ((object) Reader.LocalName == (object)id4023_referenceFieldBundleKey) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.referenceFieldBundleKey = Reader.Value;
+                    paramsRead[23] = true;
+                }
+                else if (!paramsRead[24] && ((object) Reader.LocalName == (object)id1295_headerTextWrap) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.headerTextWrap = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[24] = true;
+                }
+                else if (!paramsRead[25] && ((object) Reader.LocalName == (object)id1296_contentTextWrap) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    // contentTextWrap is read as a WrapType enumeration, not as a boolean like
+                    // headerTextWrap above.
+                    o.contentTextWrap = Read343_WrapType(Reader.Value);
+                    paramsRead[25] = true;
+                }
+                else if (!paramsRead[26] && ((object) Reader.LocalName == (object)id1297_showPopupTrigger) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.showPopupTrigger = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.showPopupTriggerSpecified = true;
+                    paramsRead[26] = true;
+                }
+                else if (!paramsRead[27] && ((object) Reader.LocalName == (object)id1177_sortOption) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    // Only sortOption sets its Specified flag among the three enumeration
+                    // attributes. contentTextWrap and groupAggregateFunction do not.
+                    o.sortOption = Read344_SortOptionType(Reader.Value);
+                    o.sortOptionSpecified = true;
+                    paramsRead[27] = true;
+                }
+                else if (!paramsRead[28] && ((object) Reader.LocalName == (object)id1178_sortSequence) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    // XmlConvert.ToInt32 throws on text that is not an integer, and on a value
+                    // outside the Int32 range. For example, "2147483648" overflows and aborts the
+                    // read.
+                    o.sortSequence = System.Xml.XmlConvert.ToInt32(Reader.Value);
+                    o.sortSequenceSpecified = true;
+                    paramsRead[28] = true;
+                }
+                else if (!paramsRead[29] && ((object) Reader.LocalName == (object)id1298_sortGroupBindingExpression) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.sortGroupBindingExpression = Reader.Value;
+                    paramsRead[29] = true;
+                }
+                else if (!paramsRead[30] && ((object) Reader.LocalName == (object)id4036_alternateSortFieldBinding) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.alternateSortFieldBinding = Reader.Value;
+                    paramsRead[30] = true;
+                }
+                else if (!paramsRead[31] && ((object) Reader.LocalName == (object)id1299_allowGrouping) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.allowGrouping = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[31] = true;
+                }
+                else if (!paramsRead[32] && ((object) Reader.LocalName == (object)id1300_groupSequence) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.groupSequence = System.Xml.XmlConvert.ToInt32(Reader.Value);
+                    o.groupSequenceSpecified = true;
+                    paramsRead[32] = true;
+                }
+                else if (!paramsRead[33] && ((object) Reader.LocalName == (object)id1175_groupAggregateFunction) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.groupAggregateFunction = Read345_GroupAggregateFunctionType(Reader.Value);
+                    paramsRead[33] = true;
+                }
+                else if (!paramsRead[34] && ((object) Reader.LocalName == (object)id1174_groupShowSubTotals) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.groupShowSubTotals = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.groupShowSubTotalsSpecified = true;
+                    paramsRead[34] = true;
+                }
+                else if (!paramsRead[35] && ((object) Reader.LocalName == (object)id1301_headerIcon) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.headerIcon = Reader.Value;
+                    paramsRead[35] = true;
+                }
+                else if (!paramsRead[36] && ((object) Reader.LocalName == (object)id1302_columnWidth) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.columnWidth = Reader.Value;
+                    paramsRead[36] = true;
+                }
+                else if (!paramsRead[37] && ((object) Reader.LocalName == (object)id4037_groupHeaderColumnId) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.groupHeaderColumnId = Reader.Value;
+                    paramsRead[37] = true;
+                }
+                else if (!paramsRead[38] && ((object) Reader.LocalName == (object)id4038_isLeadingObject) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.isLeadingObject = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[38] = true;
+                }
+                else if (!paramsRead[39] && ((object) Reader.LocalName == (object)id4039_isSecondaryContent) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.isSecondaryContent = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[39] = true;
+                }
+                else if (!paramsRead[40] && ((object) Reader.LocalName == (object)id4040_isLeadingImage) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.isLeadingImage = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[40] = true;
+                }
+                else if (!paramsRead[41] && ((object) Reader.LocalName == (object)id4041_disableMassEdit) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.disableMassEdit = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[41] = true;
+                }
+                else if (!paramsRead[42] && ((object) Reader.LocalName == (object)id4042_showAsIcon) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.showAsIcon = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[42] = true;
+                }
+                else if (!paramsRead[43] && ((object) Reader.LocalName == (object)id4043_isInitialsAllowed) && ((object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.isInitialsAllowed = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[43] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, ":id, :isOrphan, :persHidden, :persDisabled, :dynamicBackendActivated, :labelVisible, :customStyle, :isMashup, :SupportedModes, :isPSMExtensionField, :isScopeRelevant, :extendedBy, :referenceFieldName, :referenceFieldBundleKey, :headerTextWrap, :contentTextWrap, :showPopupTrigger, :sortOption, :sortSequence, :sortGroupBindingExpression, :alternateSortFieldBinding, :allowGrouping, :groupSequence, :groupAggregateFunction, :groupShowSubTotals, :headerIcon, :columnWidth, :groupHeaderColumnId, :isLeadingObject, :isSecondaryContent, :isLeadingImage, :disableMassEdit, :showAsIcon, :isInitialsAllowed");
                 }
             }
-            // The cursor must return from the last attribute to the element before IsEmptyElement
-            // and ReadStartElement can be used on it.
-            this.Reader.MoveToElement();
-            if (this.Reader.IsEmptyElement) {
-                // A self-closing element has no end tag, so it is skipped here instead of going to
-                // ReadEndElement. The column then carries only its attributes, and all child
-                // members stay null.
-                this.Reader.Skip();
+            // The attribute loop leaves the reader on an attribute node. It has to return to the
+            // element before IsEmptyElement and ReadStartElement can be used.
+            Reader.MoveToElement();
+            // A self-closing element has no content and no end tag. Skip moves past it, so calling
+            // ReadEndElement here would fail.
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            // These counters feed CheckReaderCount. If an iteration fails to advance the reader,
-            // the loop stops with an error instead of spinning forever.
-            int whileIterations10 = 0;
-            int readerCount10 = this.ReaderCount;
-            // The loop ends at the column's end tag, or at None when the input ends early. In the
-            // second case ReadEndElement below fails.
-            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                // Only element nodes are matched by name. Any other node that MoveToContent does
-                // not skip, such as non-whitespace text, goes to the unknown-node handler.
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    // PropertyBag is matched in the id743_Item namespace, unlike the other
-                    // children, which use id768_Item. A PropertyBag in the other namespace is
-                    // treated as unknown.
-                    if (!paramsRead[0] 
-                                && ((object)this.Reader.LocalName == (object)this.id742_PropertyBag) 
-                                && ((object)this.Reader.NamespaceURI == (object)this.id743_Item)) {
-                        // Each nested reader gets isNullable false and checkType true, so a
-                        // child's xsi:type is validated but xsi:nil on it is not honoured.
-                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+            // This consumes the start tag. MoveToContent then skips whitespace, comments and
+            // processing instructions, landing on the first child or on the end tag.
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            // These two locals are the progress state for CheckReaderCount. They must be set after
+            // the start tag is consumed and before the first loop test.
+            int whileIterations0 = 0;
+            int readerCount0 = ReaderCount;
+            // The loop ends on the column's own end tag, or on None at the end of input. Each
+            // child reader consumes its whole element, so this loop only ever sees direct children
+            // of the column.
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // The name and namespace checks here and below compare references, not string
+                    // contents. This works only because the reader hands back names atomized in
+                    // its NameTable, and the id fields come from that same table. A field filled
+                    // from a different table would never match, and every node would fall through
+                    // to UnknownNode.
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)id742_PropertyBag) && ((object) Reader.NamespaceURI == (object)id743_Item)) {
+                        // PropertyBag is matched in the namespace held in id743_Item. All the
+                        // other child elements use id768_Item, so a PropertyBag in that namespace
+                        // is not recognised.
+                        o.PropertyBag = Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
+                    else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1072_Label) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        // Label, Visible, HeaderTooltip, MergeField and HasHeaderBorder are all
+                        // read by the same Read67_DependentPropertyType reader, each into its own
+                        // property and slot.
+                        o.Label = Read67_DependentPropertyType(false, true);
+                        paramsRead[3] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id4025_ObjectNumber) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        // Every cell control choice, from ObjectNumber through FeedEdit, shares
+                        // slot 4 and writes the same Item property. Only the first control element
+                        // is taken. A second control of any kind fails its slot test and falls
+                        // through to UnknownNode, so it never replaces the first.
+                        o.Item = Read1578_ObjectNumberType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1222_FileDownload) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read300_FileDownloadControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1214_FileUpload) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read318_FileUploadControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id4026_FlagControl) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read1505_FlagControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id4027_FlagStatusControl) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read1579_FlagStatusControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id4015_HTML) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read1542_HTMLType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id693_Icon) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read326_IconType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1223_Image) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read324_ImageType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1224_InputField) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read317_InputFieldType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id4028_LayoutContainerControl) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read1606_LayoutContainerControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1225_LineSeparator) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read327_LineSeparatorType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1137_Link) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read329_LinkType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1226_MediaPlayer) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read336_MediaPlayerType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id4016_MultiValueDropDownListBox) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read1513_MultiValueDropDownListBoxType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id4029_CalendarControl) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read1582_CalendarControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1227_ObjectValueSelector) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read306_ObjectValueSelectorType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1228_ProgressBar) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read330_ProgressBarType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1229_RadioButtonGroup) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read313_RadioButtonGroupType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1230_Rating) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read309_RatingType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1231_RichTextEdit) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read301_RichTextEditControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1098_Select) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read1508_SelectType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id4014_Slider) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read1611_SliderType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1232_StaticText) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read322_StaticTextType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id4030_SwatchControl) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read1584_SwatchControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id4031_TagControl) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read1497_TagControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1233_TextEdit) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read310_TextEditControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1234_TreeView) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read298_TreeViewControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1235_TriStateCheckBox) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read316_TriStateCheckBoxType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id4091_AvailabilityCalendarCellControl) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read1553_Item(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1215_Button) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read340_ButtonType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id4032_DateTimeInputField) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read1507_DateTimeInputFieldType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id4033_CalendarControlLegend) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read1585_CalendarControlLegendType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id3093_CardControl) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read1588_CardControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1216_CheckBox) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read311_CheckBoxType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1217_CompoundField) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read331_CompoundFieldType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1218_CustomControl) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read302_CustomControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1219_CustomValueSelector) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read303_CustomValueSelectorType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1220_DataPager) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read334_DataPagerType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id4034_FavoriteStatusControl) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read1590_FavoriteStatusControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1221_DropDownListBox) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read320_DropDownListBoxType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id4017_EnterpriseSearch) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read1519_EnterpriseSearchControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id4035_FavoriteControl) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read1521_FavoriteControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1213_FieldSelector) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read333_FieldSelectorType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id4018_FeedEdit) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Item = Read1520_FeedEditControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id3012_SupportedDevices) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        // SupportedDevices and Scopes follow the control choices. If one of them
+                        // comes first in the XML, the control choices can still be read afterward.
+                        o.SupportedDevices = Read1417_SupportedDeviceTypes(false, true);
+                        paramsRead[5] = true;
+                    }
+                    else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id3011_Scopes) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Scopes = Read1415_ScopesType(false, true);
+                        paramsRead[6] = true;
+                    }
+                    else if (!paramsRead[16] && ((object) Reader.LocalName == (object)id1013_Visible) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.Visible = Read67_DependentPropertyType(false, true);
+                        paramsRead[16] = true;
+                    }
+                    else if (!paramsRead[17] && ((object) Reader.LocalName == (object)id1303_HeaderTooltip) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.HeaderTooltip = Read67_DependentPropertyType(false, true);
+                        paramsRead[17] = true;
+                    }
+                    else if (!paramsRead[18] && ((object) Reader.LocalName == (object)id1304_MergeField) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.MergeField = Read67_DependentPropertyType(false, true);
+                        paramsRead[18] = true;
+                    }
+                    else if (!paramsRead[19] && ((object) Reader.LocalName == (object)id4044_ExtendedHeader) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.ExtendedHeader = Read1592_ListColumnExtendedHeaderType(false, true);
+                        paramsRead[19] = true;
+                    }
+                    else if (!paramsRead[20] && ((object) Reader.LocalName == (object)id4045_HasHeaderBorder) && ((object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.HasHeaderBorder = Read67_DependentPropertyType(false, true);
+                        paramsRead[20] = true;
+                    }
                     else {
-                        if (!paramsRead[2] 
-                                    && ((object)this.Reader.LocalName == (object)this.id1072_Label) 
-                                    && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                            // Label, Visible, HeaderTooltip and MergeField all use the same
-                            // DependentPropertyType reader, each guarded by its own slot.
-                            o.Label = this.Read67_DependentPropertyType(false, true);
-                            paramsRead[2] = true;
-                        }
-                        else {
-                            // From here to TriStateCheckBox every control kind writes the single
-                            // Item member and shares slot 3. The first control element in the
-                            // column wins, and any later control of any kind is passed to
-                            // UnknownNode and is not stored.
-                            if (!paramsRead[3] 
-                                        && ((object)this.Reader.LocalName == (object)this.id1213_FieldSelector) 
-                                        && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                // The concrete type stored in Item depends on which element name
-                                // matched, so code reading Item has to test its runtime type.
-                                o.Item = this.Read333_FieldSelectorType(false, true);
-                                paramsRead[3] = true;
-                            }
-                            else {
-                                if (!paramsRead[3] 
-                                            && ((object)this.Reader.LocalName == (object)this.id1214_FileUpload) 
-                                            && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                    o.Item = this.Read318_FileUploadControlType(false, true);
-                                    paramsRead[3] = true;
-                                }
-                                else {
-                                    if (!paramsRead[3] 
-                                                && ((object)this.Reader.LocalName == (object)this.id1215_Button) 
-                                                && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                        o.Item = this.Read340_ButtonType(false, true);
-                                        paramsRead[3] = true;
-                                    }
-                                    else {
-                                        if (!paramsRead[3] 
-                                                    && ((object)this.Reader.LocalName == (object)this.id1216_CheckBox) 
-                                                    && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                            o.Item = this.Read311_CheckBoxType(false, true);
-                                            paramsRead[3] = true;
-                                        }
-                                        else {
-                                            if (!paramsRead[3] 
-                                                        && ((object)this.Reader.LocalName == (object)this.id1217_CompoundField) 
-                                                        && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                                o.Item = this.Read331_CompoundFieldType(false, true);
-                                                paramsRead[3] = true;
-                                            }
-                                            else {
-                                                if (!paramsRead[3] 
-                                                            && ((object)this.Reader.LocalName == (object)this.id1218_CustomControl) 
-                                                            && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                                    o.Item = this.Read302_CustomControlType(false, true);
-                                                    paramsRead[3] = true;
-                                                }
-                                                else {
-                                                    if (!paramsRead[3] 
-                                                                && ((object)this.Reader.LocalName == (object)this.id1219_CustomValueSelector) 
-                                                                && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                                        o.Item = this.Read303_CustomValueSelectorType(false, true);
-                                                        paramsRead[3] = true;
-                                                    }
-                                                    else {
-                                                        if (!paramsRead[3] 
-                                                                    && ((object)this.Reader.LocalName == (object)this.id1220_DataPager) 
-                                                                    && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                                            o.Item = this.Read334_DataPagerType(false, true);
-                                                            paramsRead[3] = true;
-                                                        }
-                                                        else {
-                                                            if (!paramsRead[3] 
-                                                                        && ((object)this.Reader.LocalName == (object)this.id1221_DropDownListBox) 
-                                                                        && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                                                o.Item = this.Read320_DropDownListBoxType(false, true);
-                                                                paramsRead[3] = true;
-                                                            }
-                                                            else {
-                                                                if (!paramsRead[3] 
-                                                                            && ((object)this.Reader.LocalName == (object)this.id1222_FileDownload) 
-                                                                            && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                                                    o.Item = this.Read300_FileDownloadControlType(false, true);
-                                                                    paramsRead[3] = true;
-                                                                }
-                                                                else {
-                                                                    // Icon is matched through id693_Icon, outside the
-                                                                    // id12xx range the other controls use, but it takes
-                                                                    // part in the same slot 3 choice.
-                                                                    if (!paramsRead[3] 
-                                                                                && ((object)this.Reader.LocalName == (object)this.id693_Icon) 
-                                                                                && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                                                        o.Item = this.Read326_IconType(false, true);
-                                                                        paramsRead[3] = true;
-                                                                    }
-                                                                    else {
-                                                                        if (!paramsRead[3] 
-                                                                                    && ((object)this.Reader.LocalName == (object)this.id1223_Image) 
-                                                                                    && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                                                            o.Item = this.Read324_ImageType(false, true);
-                                                                            paramsRead[3] = true;
-                                                                        }
-                                                                        else {
-                                                                            if (!paramsRead[3] 
-                                                                                        && ((object)this.Reader.LocalName == (object)this.id1224_InputField) 
-                                                                                        && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                                                                o.Item = this.Read317_InputFieldType(false, true);
-                                                                                paramsRead[3] = true;
-                                                                            }
-                                                                            else {
-                                                                                if (!paramsRead[3] 
-                                                                                            && ((object)this.Reader.LocalName == (object)this.id1225_LineSeparator) 
-                                                                                            && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                                                                    o.Item = this.Read327_LineSeparatorType(false, true);
-                                                                                    paramsRead[3] = true;
-                                                                                }
-                                                                                else {
-                                                                                    // Link is matched through id1137_Link, outside the
-                                                                                    // id12xx range, and still shares slot 3.
-                                                                                    if (!paramsRead[3] 
-                                                                                                && ((object)this.Reader.LocalName == (object)this.id1137_Link) 
-                                                                                                && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                                                                        o.Item = this.Read329_LinkType(false, true);
-                                                                                        paramsRead[3] = true;
-                                                                                    }
-                                                                                    else {
-                                                                                        if (!paramsRead[3] 
-                                                                                                    && ((object)this.Reader.LocalName == (object)this.id1226_MediaPlayer) 
-                                                                                                    && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                                                                            o.Item = this.Read336_MediaPlayerType(false, true);
-                                                                                            paramsRead[3] = true;
-                                                                                        }
-                                                                                        else {
-                                                                                            if (!paramsRead[3] 
-                                                                                                        && ((object)this.Reader.LocalName == (object)this.id1227_ObjectValueSelector) 
-                                                                                                        && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                                                                                o.Item = this.Read306_ObjectValueSelectorType(false, true);
-                                                                                                paramsRead[3] = true;
-                                                                                            }
-                                                                                            else {
-                                                                                                if (!paramsRead[3] 
-                                                                                                            && ((object)this.Reader.LocalName == (object)this.id1228_ProgressBar) 
-                                                                                                            && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                                                                                    o.Item = this.Read330_ProgressBarType(false, true);
-                                                                                                    paramsRead[3] = true;
-                                                                                                }
-                                                                                                else {
-                                                                                                    if (!paramsRead[3] 
-                                                                                                                && ((object)this.Reader.LocalName == (object)this.id1229_RadioButtonGroup) 
-                                                                                                                && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                                                                                        o.Item = this.Read313_RadioButtonGroupType(false, true);
-                                                                                                        paramsRead[3] = true;
-                                                                                                    }
-                                                                                                    else {
-                                                                                                        if (!paramsRead[3] 
-                                                                                                                    && ((object)this.Reader.LocalName == (object)this.id1230_Rating) 
-                                                                                                                    && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                                                                                            o.Item = this.Read309_RatingType(false, true);
-                                                                                                            paramsRead[3] = true;
-                                                                                                        }
-                                                                                                        else {
-                                                                                                            if (!paramsRead[3] 
-                                                                                                                        && ((object)this.Reader.LocalName == (object)this.id1231_RichTextEdit) 
-                                                                                                                        && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                                                                                                o.Item = this.Read301_RichTextEditControlType(false, true);
-                                                                                                                paramsRead[3] = true;
-                                                                                                            }
-                                                                                                            else {
-                                                                                                                if (!paramsRead[3] 
-                                                                                                                            && ((object)this.Reader.LocalName == (object)this.id1232_StaticText) 
-                                                                                                                            && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                                                                                                    o.Item = this.Read322_StaticTextType(false, true);
-                                                                                                                    paramsRead[3] = true;
-                                                                                                                }
-                                                                                                                else {
-                                                                                                                    if (!paramsRead[3] 
-                                                                                                                                && ((object)this.Reader.LocalName == (object)this.id1233_TextEdit) 
-                                                                                                                                && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                                                                                                        o.Item = this.Read310_TextEditControlType(false, true);
-                                                                                                                        paramsRead[3] = true;
-                                                                                                                    }
-                                                                                                                    else {
-                                                                                                                        if (!paramsRead[3] 
-                                                                                                                                    && ((object)this.Reader.LocalName == (object)this.id1234_TreeView) 
-                                                                                                                                    && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                                                                                                            o.Item = this.Read298_TreeViewControlType(false, true);
-                                                                                                                            paramsRead[3] = true;
-                                                                                                                        }
-                                                                                                                        else {
-                                                                                                                            if (!paramsRead[3] 
-                                                                                                                                        && ((object)this.Reader.LocalName == (object)this.id1235_TriStateCheckBox) 
-                                                                                                                                        && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                                                                                                                o.Item = this.Read316_TriStateCheckBoxType(false, true);
-                                                                                                                                paramsRead[3] = true;
-                                                                                                                            }
-                                                                                                                            else {
-                                                                                                                                // Visible is tested only after every control name
-                                                                                                                                // has failed to match. Branch order decides only
-                                                                                                                                // which test runs first, since all the names differ.
-                                                                                                                                if (!paramsRead[7] 
-                                                                                                                                            && ((object)this.Reader.LocalName == (object)this.id1013_Visible) 
-                                                                                                                                            && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                                                                                                                    o.Visible = this.Read67_DependentPropertyType(false, true);
-                                                                                                                                    paramsRead[7] = true;
-                                                                                                                                }
-                                                                                                                                else {
-                                                                                                                                    if (!paramsRead[8] 
-                                                                                                                                                && ((object)this.Reader.LocalName == (object)this.id1303_HeaderTooltip) 
-                                                                                                                                                && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                                                                                                                        o.HeaderTooltip = this.Read67_DependentPropertyType(false, true);
-                                                                                                                                        paramsRead[8] = true;
-                                                                                                                                    }
-                                                                                                                                    else {
-                                                                                                                                        if (!paramsRead[9] 
-                                                                                                                                                    && ((object)this.Reader.LocalName == (object)this.id1304_MergeField) 
-                                                                                                                                                    && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
-                                                                                                                                            o.MergeField = this.Read67_DependentPropertyType(false, true);
-                                                                                                                                            paramsRead[9] = true;
-                                                                                                                                        }
-                                                                                                                                        else {
-                                                                                                                                            // A repeated child element, such as a second Label,
-                                                                                                                                            // also lands here because its slot is already set.
-                                                                                                                                            // Only the first occurrence is kept.
-                                                                                                                                            this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Label, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FieldSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileUpload, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Button, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CompoundField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomValueSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DataPager, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropDownListBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileDownload, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Icon, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Image, http://www.sap.com/a1s/cd/oberon/uxview-1.0:InputField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LineSeparator, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MediaPlayer, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ObjectValueSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ProgressBar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RadioButtonGroup, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Rating, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RichTextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StaticText, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TreeView, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TriStateCheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:HeaderTooltip, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MergeField");
-                                                                                                                                        }
-                                                                                                                                    }
-                                                                                                                                }
-                                                                                                                            }
-                                                                                                                        }
-                                                                                                                    }
-                                                                                                                }
-                                                                                                            }
-                                                                                                        }
-                                                                                                    }
-                                                                                                }
-                                                                                            }
-                                                                                        }
-                                                                                    }
-                                                                                }
-                                                                            }
-                                                                        }
-                                                                    }
-                                                                }
-                                                            }
-                                                        }
-                                                    }
-                                                }
-                                            }
-                                        }
-                                    }
-                                }
-                            }
-                        }
+                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Label, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ObjectNumber, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileDownload, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileUpload, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FlagControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FlagStatusControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:HTML, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Icon, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Image, http://www.sap.com/a1s/cd/oberon/uxview-1.0:InputField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LayoutContainerControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LegendControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LineSeparator, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MediaPlayer, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MultiValueDropDownListBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CalendarControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ObjectValueSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ProgressBar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RadioButtonGroup, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Rating, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RichTextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Select, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Slider, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StaticText, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SwatchControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TagControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TreeView, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TriStateCheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:AvailabilityCalendarCellControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Button, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DateTimeInputField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CalendarControlLegend, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CardControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CompoundField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomValueSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DataPager, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FavoriteStatusControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropDownListBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:EnterpriseSearch, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FavoriteControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FieldSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FeedEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SupportedDevices, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:HeaderTooltip, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MergeField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ExtendedHeader, http://www.sap.com/a1s/cd/oberon/uxview-1.0:HasHeaderBorder");
                     }
                 }
                 else {
-                    // Non-element content, such as stray text, is reported with the same
-                    // expected-element list.
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Label, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FieldSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileUpload, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Button, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CompoundField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomValueSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DataPager, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropDownListBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileDownload, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Icon, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Image, http://www.sap.com/a1s/cd/oberon/uxview-1.0:InputField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LineSeparator, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MediaPlayer, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ObjectValueSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ProgressBar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RadioButtonGroup, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Rating, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RichTextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StaticText, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TreeView, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TriStateCheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:HeaderTooltip, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MergeField");
+                    UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Label, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ObjectNumber, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileDownload, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileUpload, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FlagControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FlagStatusControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:HTML, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Icon, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Image, http://www.sap.com/a1s/cd/oberon/uxview-1.0:InputField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LayoutContainerControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LegendControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LineSeparator, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MediaPlayer, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MultiValueDropDownListBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CalendarControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ObjectValueSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ProgressBar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RadioButtonGroup, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Rating, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RichTextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Select, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Slider, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StaticText, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SwatchControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TagControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TreeView, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TriStateCheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:AvailabilityCalendarCellControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Button, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DateTimeInputField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CalendarControlLegend, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CardControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CompoundField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomValueSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DataPager, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FavoriteStatusControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropDownListBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:EnterpriseSearch, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FavoriteControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FieldSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FeedEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SupportedDevices, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Visible, http://www.sap.com/a1s/cd/oberon/uxview-1.0:HeaderTooltip, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MergeField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ExtendedHeader, http://www.sap.com/a1s/cd/oberon/uxview-1.0:HasHeaderBorder");
                 }
-                // MoveToContent skips whitespace, comments and processing instructions between
-                // children before the next iteration.
-                this.Reader.MoveToContent();
-                this.CheckReaderCount(ref whileIterations10, ref readerCount10);
+                // This skips whitespace and comments between children, so the loop tests only
+                // elements and the end tag.
+                Reader.MoveToContent();
+                // This throws if a pass through the loop left the reader where it was. Without it,
+                // a node that no branch consumed would make the loop run forever.
+                CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            // This consumes the column's end tag, so the caller resumes at the following sibling.
-            this.ReadEndElement();
+            // This consumes the column's end tag, so the caller's reader is left on the next
+            // sibling.
+            ReadEndElement();
             return o;
         }
         

@@ -568,19 +568,19 @@ namespace FENVETIX.LS.UI.Core.Model
         /// its label, and at most one child element names the control placed in it. An xsi:type on
         /// the element switches to a derived slot type before anything is read.
         /// </summary>
-        ControlUsageType Read348_ControlUsageType(bool isNullable, bool checkType)
-        {
-            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+        private ControlUsageType Read348_ControlUsageType(bool isNullable, bool checkType) {
+            // The xsi:type is read before ReadNull, while the reader is still on the start tag's
+            // attributes.
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable)
-                isNull = ReadNull();
-            if (checkType && !(xsiType == null))
-            {
+            if (isNullable) {
+                isNull = this.ReadNull();
+            }
+            if (checkType && !(xsiType == null)) {
                 // An xsi:type naming a derived type is handed to that type's reader with checkType
                 // false, so the type attribute is not checked a second time. Any type other than
                 // these three derived types or ControlUsageType itself throws.
-                if ((Object.ReferenceEquals(xsiType.Name, this.id360_ControlUsageType) == false || Object.ReferenceEquals(xsiType.Namespace, this.id768_Item) == false))
-                {
+                if ((Object.ReferenceEquals(xsiType.Name, this.id360_ControlUsageType) == false || Object.ReferenceEquals(xsiType.Namespace, this.id768_Item) == false)) {
                     if (Object.ReferenceEquals(xsiType.Name, this.id361_SectionGroupItemType) && Object.ReferenceEquals(xsiType.Namespace, this.id768_Item))
                         return Read347_SectionGroupItemType(isNullable, false);
                     if (Object.ReferenceEquals(xsiType.Name, this.id362_ListColumnType) && Object.ReferenceEquals(xsiType.Namespace, this.id768_Item))
@@ -590,229 +590,346 @@ namespace FENVETIX.LS.UI.Core.Model
                     throw CreateUnknownTypeException(xsiType);
                 }
             }
-            // A nil element is honoured only after the type check, so an unknown xsi:type throws
-            // even when xsi:nil is set.
-            if (isNull)
+            // A nil element yields null only after the type check has passed. A nil element with a
+            // wrong xsi:type still throws.
+            if (isNull) {
                 return null;
-
-            // Reached only for the base type: with no xsi:type, or with an xsi:type naming
-            // ControlUsageType itself.
+            }
             ControlUsageType o = new ControlUsageType();
-            bool[] paramsRead = new bool[7];
-
-            while (Reader.MoveToNextAttribute())
-            {
-                if (!paramsRead[1] && Object.ReferenceEquals(Reader.LocalName, this.id681_id) && Object.ReferenceEquals(Reader.NamespaceURI, this.id2_Item))
-                {
+            // Each slot is set once its member has been read, so a repeated attribute or child is
+            // not assigned twice. Attribute slots are 1-2 and 7-15. Child element slots are 0, 3,
+            // 4, 5 and 6. Slot 4 is shared by every control kind that fills Item.
+            bool[] paramsRead = new bool[25];
+            // Attributes are matched by local name in the id2_Item namespace. An attribute that
+            // appears a second time fails its slot test and goes to UnknownNode.
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)(Reader.LocalName) == (object)(this.id681_id)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
                     o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[4] && Object.ReferenceEquals(Reader.LocalName, this.id1135_persHidden) && Object.ReferenceEquals(Reader.NamespaceURI, this.id2_Item))
-                {
-                    // persHidden is the only attribute here with a Specified flag, so only its
-                    // absence can be told apart from false.
+                else if (!paramsRead[2] && ((object)(Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", after
+                    // trimming. Any other text throws a FormatException, which aborts the whole
+                    // read.
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    // The Specified flag is set only when the attribute is present, so an absent
+                    // attribute can be told apart from an explicit false.
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[7] && ((object)(Reader.LocalName) == (object)(this.id1135_persHidden)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
                     o.persHidden = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     o.persHiddenSpecified = true;
-                    paramsRead[4] = true;
+                    paramsRead[7] = true;
                 }
-                else if (!paramsRead[5] && Object.ReferenceEquals(Reader.LocalName, this.id1207_dynamicBackendActivated) && Object.ReferenceEquals(Reader.NamespaceURI, this.id2_Item))
-                {
-                    // Without a Specified flag, a missing dynamicBackendActivated or labelVisible
-                    // leaves the constructor's value, and nothing shows whether the attribute was
-                    // present.
+                else if (!paramsRead[8] && ((object)(Reader.LocalName) == (object)(this.id1360_persDisabled)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // Unlike isOrphan and persHidden, this member has no Specified flag, so an
+                    // absent attribute and "false" leave the same value.
+                    o.persDisabled = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[8] = true;
+                }
+                else if (!paramsRead[9] && ((object)(Reader.LocalName) == (object)(this.id1207_dynamicBackendActivated)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
                     o.dynamicBackendActivated = System.Xml.XmlConvert.ToBoolean(Reader.Value);
-                    paramsRead[5] = true;
+                    paramsRead[9] = true;
                 }
-                else if (!paramsRead[6] && Object.ReferenceEquals(Reader.LocalName, this.id1208_labelVisible) && Object.ReferenceEquals(Reader.NamespaceURI, this.id2_Item))
-                {
+                else if (!paramsRead[10] && ((object)(Reader.LocalName) == (object)(this.id1208_labelVisible)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
                     o.labelVisible = System.Xml.XmlConvert.ToBoolean(Reader.Value);
-                    paramsRead[6] = true;
+                    paramsRead[10] = true;
                 }
-                else if (IsXmlnsAttribute(Reader.Name))
-                {
+                else if (!paramsRead[11] && ((object)(Reader.LocalName) == (object)(this.id3005_customStyle)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.customStyle = Reader.Value;
+                    paramsRead[11] = true;
                 }
-                else
-                {
-                    UnknownNode((object)o, ":id, :persHidden, :dynamicBackendActivated, :labelVisible");
+                else if (!paramsRead[12] && ((object)(Reader.LocalName) == (object)(this.id3676_isMashup)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isMashup = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[12] = true;
+                }
+                else if (!paramsRead[13] && ((object)(Reader.LocalName) == (object)(this.id3007_SupportedModes)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // The text is parsed by the ExecutionModes enum reader. Its handling of
+                    // unknown tokens is whatever Read1420_ExecutionModes does.
+                    o.SupportedModes = this.Read1420_ExecutionModes(Reader.Value);
+                    paramsRead[13] = true;
+                }
+                else if (!paramsRead[14] && ((object)(Reader.LocalName) == (object)(this.id4022_isPSMExtensionField)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isPSMExtensionField = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[14] = true;
+                }
+                else if (!paramsRead[15] && ((object)(Reader.LocalName) == (object)(this.id3006_isScopeRelevant)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isScopeRelevant = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[15] = true;
+                }
+                else if (!this.IsXmlnsAttribute(Reader.Name)) {
+                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :persHidden, :persDisabled, :dynamicBackendActivated, :labelVisible, :customStyle, :isMashup, :SupportedModes, :isPSMExtensionField, :isScopeRelevant");
                 }
             }
-
+            // The reader must return from the attributes to the element node before the
+            // empty-element test and ReadStartElement.
             Reader.MoveToElement();
-
-            // A self-closing slot gives an object with only its attributes set, with no Label and
-            // no control in Item.
-            if (Reader.IsEmptyElement)
-            {
+            // For a self-closing element, Skip consumes it and leaves the reader after it. In that
+            // case only attribute values are set, and PropertyBag, Label, Item, SupportedDevices
+            // and Scopes stay at their defaults.
+            if (Reader.IsEmptyElement) {
                 Reader.Skip();
                 return o;
             }
-
             Reader.ReadStartElement();
             Reader.MoveToContent();
-
-            int whileIterations = 0;
-            int readerCount = ReaderCount;
-
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
-            {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element)
-                {
-                    if (!paramsRead[0] && Object.ReferenceEquals(Reader.LocalName, this.id742_PropertyBag) && Object.ReferenceEquals(Reader.NamespaceURI, this.id743_Item))
-                    {
-                        o.PropertyBag = Read596_PropertyBagType(false, true);
+            // These two counters feed CheckReaderCount, which detects a loop pass that fails to
+            // advance the reader. Without them, malformed content could spin the loop forever.
+            int whileIterations191 = 0;
+            int readerCount191 = ReaderCount;
+            // The loop ends at this element's end tag, or at None when the input runs out. Text,
+            // comments and other non-element nodes go through UnknownNode.
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // PropertyBag is the only child matched in the id743_Item namespace. All the
+                    // others use id768_Item, so a PropertyBag in the wrong namespace falls to
+                    // UnknownNode.
+                    if (!paramsRead[0] && ((object)(Reader.LocalName) == (object)(this.id742_PropertyBag)) && ((object)(Reader.NamespaceURI) == (object)(this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (!paramsRead[2] && Object.ReferenceEquals(Reader.LocalName, this.id1072_Label) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        // Label uses its own slot, so it can appear before or after the control
-                        // child without using up slot 3.
-                        o.Label = Read67_DependentPropertyType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id1213_FieldSelector) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        // Item is typed loosely enough to take any of the control types below.
-                        // Callers have to test its runtime type to tell which control was read.
-                        o.Item = Read333_FieldSelectorType(false, true);
+                    else if (!paramsRead[3] && ((object)(Reader.LocalName) == (object)(this.id1072_Label)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Label = this.Read67_DependentPropertyType(false, true);
                         paramsRead[3] = true;
                     }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id1214_FileUpload) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Item = Read318_FileUploadControlType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4025_ObjectNumber)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        // Every control kind from here to FeedEdit writes the same Item member and
+                        // shares slot 4. Only the first control child is kept. A second control
+                        // child, of any kind, fails the slot test and goes to UnknownNode, so the
+                        // first one wins.
+                        o.Item = this.Read1578_ObjectNumberType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id1215_Button) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Item = Read340_ButtonType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1222_FileDownload)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read300_FileDownloadControlType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id1216_CheckBox) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Item = Read311_CheckBoxType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1214_FileUpload)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read318_FileUploadControlType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id1217_CompoundField) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Item = Read331_CompoundFieldType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4026_FlagControl)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1505_FlagControlType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id1218_CustomControl) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Item = Read302_CustomControlType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4027_FlagStatusControl)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1579_FlagStatusControlType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id1219_CustomValueSelector) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Item = Read303_CustomValueSelectorType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4015_HTML)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1542_HTMLType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id1220_DataPager) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Item = Read334_DataPagerType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id693_Icon)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read326_IconType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id1221_DropDownListBox) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Item = Read320_DropDownListBoxType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1223_Image)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read324_ImageType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id1222_FileDownload) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Item = Read300_FileDownloadControlType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1224_InputField)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read317_InputFieldType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id693_Icon) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Item = Read326_IconType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4028_LayoutContainerControl)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1606_LayoutContainerControlType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id1223_Image) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Item = Read324_ImageType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1225_LineSeparator)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read327_LineSeparatorType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id1224_InputField) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Item = Read317_InputFieldType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1137_Link)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read329_LinkType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id1225_LineSeparator) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Item = Read327_LineSeparatorType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1226_MediaPlayer)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read336_MediaPlayerType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id1137_Link) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Item = Read329_LinkType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4016_MultiValueDropDownListBox)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1513_MultiValueDropDownListBoxType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id1226_MediaPlayer) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Item = Read336_MediaPlayerType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4029_CalendarControl)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1582_CalendarControlType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id1227_ObjectValueSelector) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Item = Read306_ObjectValueSelectorType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1227_ObjectValueSelector)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read306_ObjectValueSelectorType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id1228_ProgressBar) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Item = Read330_ProgressBarType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1228_ProgressBar)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read330_ProgressBarType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id1229_RadioButtonGroup) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Item = Read313_RadioButtonGroupType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1229_RadioButtonGroup)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read313_RadioButtonGroupType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id1230_Rating) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Item = Read309_RatingType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1230_Rating)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read309_RatingType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id1231_RichTextEdit) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Item = Read301_RichTextEditControlType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1231_RichTextEdit)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read301_RichTextEditControlType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id1232_StaticText) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Item = Read322_StaticTextType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1098_Select)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1508_SelectType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id1233_TextEdit) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Item = Read310_TextEditControlType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4014_Slider)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1611_SliderType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id1234_TreeView) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Item = Read298_TreeViewControlType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1232_StaticText)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read322_StaticTextType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[3] && Object.ReferenceEquals(Reader.LocalName, this.id1235_TriStateCheckBox) && Object.ReferenceEquals(Reader.NamespaceURI, this.id768_Item))
-                    {
-                        o.Item = Read316_TriStateCheckBoxType(false, true);
-                        paramsRead[3] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4030_SwatchControl)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1584_SwatchControlType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else
-                    {
-                        // An unknown element, or a second control after slot 3 is used, ends up
-                        // here. It is reported and skipped, and the slot keeps its first control.
-                        UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Label, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FieldSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileUpload, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Button, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CompoundField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomValueSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DataPager, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropDownListBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileDownload, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Icon, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Image, http://www.sap.com/a1s/cd/oberon/uxview-1.0:InputField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LineSeparator, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MediaPlayer, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ObjectValueSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ProgressBar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RadioButtonGroup, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Rating, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RichTextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StaticText, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TreeView, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TriStateCheckBox");
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4031_TagControl)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1497_TagControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1233_TextEdit)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read310_TextEditControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1234_TreeView)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read298_TreeViewControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1235_TriStateCheckBox)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read316_TriStateCheckBoxType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4091_AvailabilityCalendarCellControl)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        // This branch matches the element named by id4091_AvailabilityCalendarCellControl and reads it with
+                        // Read153_Item.
+                        o.Item = this.Read1553_Item(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1215_Button)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read340_ButtonType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4032_DateTimeInputField)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1507_DateTimeInputFieldType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4033_CalendarControlLegend)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1585_CalendarControlLegendType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id3093_CardControl)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1588_CardControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1216_CheckBox)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read311_CheckBoxType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1217_CompoundField)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read331_CompoundFieldType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1218_CustomControl)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read302_CustomControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1219_CustomValueSelector)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read303_CustomValueSelectorType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1220_DataPager)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read334_DataPagerType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4034_FavoriteStatusControl)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1590_FavoriteStatusControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1221_DropDownListBox)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read320_DropDownListBoxType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4017_EnterpriseSearch)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1519_EnterpriseSearchControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4035_FavoriteControl)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1521_FavoriteControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1213_FieldSelector)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read333_FieldSelectorType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4018_FeedEdit)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1520_FeedEditControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[5] && ((object)(Reader.LocalName) == (object)(this.id3012_SupportedDevices)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.SupportedDevices = this.Read1417_SupportedDeviceTypes(false, true);
+                        paramsRead[5] = true;
+                    }
+                    else if (!paramsRead[6] && ((object)(Reader.LocalName) == (object)(this.id3011_Scopes)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Scopes = this.Read1415_ScopesType(false, true);
+                        paramsRead[6] = true;
+                    }
+                    else {
+                        // An element child that matches nothing, or repeats an already-read
+                        // member, is passed to UnknownNode. The long string only lists the
+                        // expected qualified names. It does not affect matching, so edits to the
+                        // branches above do not update it.
+                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Label, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ObjectNumber, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileDownload, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileUpload, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FlagControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FlagStatusControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:HTML, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:Icon, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Image, http://www.sap.com/a1s/cd/oberon/uxview-1.0:InputField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LayoutContainerControl, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:LegendControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LineSeparator, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MediaPlayer, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:MultiValueDropDownListBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CalendarControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ObjectValueSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ProgressBar, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:RadioButtonGroup, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Rating, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RichTextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Select, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:Slider, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StaticText, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SwatchControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TagControl, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:TextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TreeView, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TriStateCheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:AvailabilityCalendarCellControl, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:Button, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DateTimeInputField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CalendarControlLegend, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CardControl, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:CheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CompoundField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomValueSelector, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:DataPager, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FavoriteStatusControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropDownListBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:EnterpriseSearch, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:FavoriteControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FieldSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FeedEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SupportedDevices, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes");
                     }
                 }
-                else
-                {
-                    UnknownNode((object)o, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Label, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FieldSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileUpload, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Button, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CompoundField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomValueSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DataPager, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropDownListBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileDownload, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Icon, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Image, http://www.sap.com/a1s/cd/oberon/uxview-1.0:InputField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LineSeparator, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MediaPlayer, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ObjectValueSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ProgressBar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RadioButtonGroup, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Rating, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RichTextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StaticText, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TreeView, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TriStateCheckBox");
+                else {
+                    // Non-element nodes such as text or comments also go to UnknownNode with the
+                    // same list of expected names.
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Label, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ObjectNumber, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileDownload, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileUpload, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FlagControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FlagStatusControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:HTML, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:Icon, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Image, http://www.sap.com/a1s/cd/oberon/uxview-1.0:InputField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LayoutContainerControl, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:LegendControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LineSeparator, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MediaPlayer, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:MultiValueDropDownListBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CalendarControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ObjectValueSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ProgressBar, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:RadioButtonGroup, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Rating, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RichTextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Select, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:Slider, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StaticText, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SwatchControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TagControl, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:TextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TreeView, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TriStateCheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:AvailabilityCalendarCellControl, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:Button, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DateTimeInputField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CalendarControlLegend, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CardControl, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:CheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CompoundField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomValueSelector, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:DataPager, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FavoriteStatusControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropDownListBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:EnterpriseSearch, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:FavoriteControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FieldSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FeedEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SupportedDevices, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes");
                 }
+                // MoveToContent skips whitespace and processing instructions so that the next test
+                // sees a real node.
                 Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations, ref readerCount);
+                // This must run on every pass. It compares ReaderCount with the value saved on the
+                // previous pass to catch a reader that did not move forward.
+                this.CheckReaderCount(ref whileIterations191, ref readerCount191);
             }
-
-            // If the loop stopped on None because the input ended early, this call throws rather
-            // than returning a part-read slot.
+            // Consumes this element's end tag, so the caller resumes at the next sibling. If the
+            // loop stopped at None, this fails on the truncated input.
             ReadEndElement();
             return o;
         }

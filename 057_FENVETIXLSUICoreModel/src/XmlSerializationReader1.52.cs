@@ -7,336 +7,642 @@ namespace FENVETIX.LS.UI.Core.Model {
     
     public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
         
-        private CellDataType Read342_CellDataType(bool isNullable, bool checkType) {
-            // The type check runs before the null check. An element whose xsi:type names any other
-            // type throws here even when it is also marked nil.
+        private FENVETIX.LS.UI.Core.Model.CellDataType Read342_CellDataType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            // ReadNull is only consulted when the caller allows null. Otherwise a nil marker is
-            // ignored and a populated object is built.
             if (isNullable) {
                 isNull = this.ReadNull();
             }
-            if (checkType) 
-                {
-                    // The empty then-branch is the accepted case: either no xsi:type is given, or
-                    // it names exactly this type in the view namespace. Anything else, including
-                    // derived type names, is rejected.
-                    if (((xsiType == null) 
-                                || (((object)(xsiType.Name) == (object)(this.id366_CellDataType)) 
-                                && ((object)(xsiType.Namespace) == (object)(this.id768_Item))))) {
-                    }
-                    else {
-                        throw this.CreateUnknownTypeException(xsiType);
-                    }
-                }
+            if (((checkType 
+                        && (xsiType != null)) 
+                        && ((xsiType.Name != this.id366_CellDataType) 
+                        || (xsiType.Namespace != this.id768_Item)))) {
+                throw this.CreateUnknownTypeException(xsiType);
+            }
             if (isNull) {
                 return null;
             }
-            CellDataType o = new CellDataType();
-            // Each paramsRead slot marks one member as read, so a repeated attribute or element
-            // falls through to UnknownNode instead of overwriting. Slots 1 and 4 to 7 are
-            // attributes, slots 0, 2 and 3 are elements. The numbering must stay unique per
-            // member.
-            bool[] paramsRead = new bool[8];
-            while (this.Reader.MoveToNextAttribute()) {
-                // Names are compared by reference, not by string content. This only matches when
-                // both strings are the same atomized instance from the reader's name table.
-                // Replacing a cast-to-object comparison with a literal string can silently stop
-                // matching.
-                if (!paramsRead[1]
-                            && ((object)(this.Reader.LocalName) == (object)(this.id681_id))
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.id = this.Reader.Value;
+            FENVETIX.LS.UI.Core.Model.CellDataType o = new FENVETIX.LS.UI.Core.Model.CellDataType();
+            // Seventeen flags: index 0 is PropertyBag, 3 is Label, 4 is shared by every embedded
+            // control, 5 is SupportedDevices, 6 is Scopes, and 1, 2 and 7 to 16 are the
+            // attributes. Changing an index here means changing it everywhere it is tested.
+            bool[] paramsRead = new bool[17];
+            while (Reader.MoveToNextAttribute()) {
+                if (((!paramsRead[1] 
+                            && (Reader.LocalName == this.id681_id)) 
+                            && (Reader.NamespaceURI == this.id2_Item))) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[4]
-                            && ((object)(this.Reader.LocalName) == (object)(this.id1135_persHidden))
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    // XmlConvert.ToBoolean accepts "true", "false", "1" and "0" and throws on
-                    // anything else, so a malformed value aborts the whole read.
-                    o.persHidden = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                    // persHiddenSpecified tells the caller the attribute was present. When it is
-                    // absent, persHidden keeps its default and the flag stays false.
-                    // dynamicBackendActivated, labelVisible and position have no such flag, so an
-                    // absent value cannot be told apart from a default one.
-                    o.persHiddenSpecified = true;
-                    paramsRead[4] = true;
-                }
-                else if (!paramsRead[5]
-                            && ((object)(this.Reader.LocalName) == (object)(this.id1207_dynamicBackendActivated))
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.dynamicBackendActivated = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                    paramsRead[5] = true;
-                }
-                else if (!paramsRead[6]
-                            && ((object)(this.Reader.LocalName) == (object)(this.id1208_labelVisible))
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    o.labelVisible = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
-                    paramsRead[6] = true;
-                }
-                else if (!paramsRead[7]
-                            && ((object)(this.Reader.LocalName) == (object)(this.id899_position))
-                            && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
-                    // XmlConvert.ToInt32 throws on non-numeric text or on a value outside the
-                    // Int32 range, for example "2147483648".
-                    o.position = System.Xml.XmlConvert.ToInt32(this.Reader.Value);
-                    paramsRead[7] = true;
-                }
-                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
-                    // UnknownNode receives the list of expected attribute names for its
-                    // diagnostic. An unrecognized attribute is reported, not fatal, and parsing
-                    // continues.
-                    this.UnknownNode(((object)(o)), ":id, :persHidden, :dynamicBackendActivated, :labelVisible, :position");
+                else {
+                    if (((!paramsRead[2] 
+                                && (Reader.LocalName == this.id3001_isOrphan)) 
+                                && (Reader.NamespaceURI == this.id2_Item))) {
+                        o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                        // isOrphan and persHidden set their Specified flags so that an explicit
+                        // false can be told apart from an absent attribute.
+                        o.isOrphanSpecified = true;
+                        paramsRead[2] = true;
+                    }
+                    else {
+                        if (((!paramsRead[7] 
+                                    && (Reader.LocalName == this.id1135_persHidden)) 
+                                    && (Reader.NamespaceURI == this.id2_Item))) {
+                            o.persHidden = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                            o.persHiddenSpecified = true;
+                            paramsRead[7] = true;
+                        }
+                        else {
+                            if (((!paramsRead[8] 
+                                        && (Reader.LocalName == this.id1360_persDisabled)) 
+                                        && (Reader.NamespaceURI == this.id2_Item))) {
+                                o.persDisabled = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                                // This attribute sets no Specified flag, so an explicit false
+                                // cannot be told apart from an absent attribute.
+                                paramsRead[8] = true;
+                            }
+                            else {
+                                if (((!paramsRead[9] 
+                                            && (Reader.LocalName == this.id1207_dynamicBackendActivated)) 
+                                            && (Reader.NamespaceURI == this.id2_Item))) {
+                                    o.dynamicBackendActivated = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                                    paramsRead[9] = true;
+                                }
+                                else {
+                                    if (((!paramsRead[10] 
+                                                && (Reader.LocalName == this.id1208_labelVisible)) 
+                                                && (Reader.NamespaceURI == this.id2_Item))) {
+                                        o.labelVisible = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                                        paramsRead[10] = true;
+                                    }
+                                    else {
+                                        if (((!paramsRead[11] 
+                                                    && (Reader.LocalName == this.id3005_customStyle)) 
+                                                    && (Reader.NamespaceURI == this.id2_Item))) {
+                                            o.customStyle = Reader.Value;
+                                            paramsRead[11] = true;
+                                        }
+                                        else {
+                                            if (((!paramsRead[12] 
+                                                        && (Reader.LocalName == this.id3676_isMashup)) 
+                                                        && (Reader.NamespaceURI == this.id2_Item))) {
+                                                o.isMashup = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                                                paramsRead[12] = true;
+                                            }
+                                            else {
+                                                if (((!paramsRead[13] 
+                                                            && (Reader.LocalName == this.id3007_SupportedModes)) 
+                                                            && (Reader.NamespaceURI == this.id2_Item))) {
+                                                    // SupportedModes is parsed from the raw attribute
+                                                    // text by the ExecutionModes reader. A value that
+                                                    // reader does not recognise fails the whole cell.
+                                                    o.SupportedModes = this.Read1420_ExecutionModes(Reader.Value);
+                                                    paramsRead[13] = true;
+                                                }
+                                                else {
+                                                    if (((!paramsRead[14] 
+                                                                && (Reader.LocalName == this.id4022_isPSMExtensionField)) 
+                                                                && (Reader.NamespaceURI == this.id2_Item))) {
+                                                        o.isPSMExtensionField = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                                                        paramsRead[14] = true;
+                                                    }
+                                                    else {
+                                                        if (((!paramsRead[15] 
+                                                                    && (Reader.LocalName == this.id3006_isScopeRelevant)) 
+                                                                    && (Reader.NamespaceURI == this.id2_Item))) {
+                                                            o.isScopeRelevant = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                                                            paramsRead[15] = true;
+                                                        }
+                                                        else {
+                                                            if (((!paramsRead[16] 
+                                                                        && (Reader.LocalName == this.id899_position)) 
+                                                                        && (Reader.NamespaceURI == this.id2_Item))) {
+                                                                // XmlConvert.ToInt32 throws FormatException on
+                                                                // non-integer text and OverflowException outside the
+                                                                // Int32 range, for example "2147483648".
+                                                                o.position = System.Xml.XmlConvert.ToInt32(Reader.Value);
+                                                                paramsRead[16] = true;
+                                                            }
+                                                            else {
+                                                                // As in the header reader, xmlns declarations are
+                                                                // left out of the unknown-attribute report.
+                                                                if (!this.IsXmlnsAttribute(Reader.Name)) {
+                                                                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :persHidden, :persDisabled, :dynamicBackendActivated, :labelVisi" +
+                                                                            "ble, :customStyle, :isMashup, :SupportedModes, :isPSMExtensionField, :isScopeRel" +
+                                                                            "evant, :position");
+                                                                }
+                                                            }
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
                 }
             }
-            // The attribute loop leaves the reader on the last attribute. It has to return to the
-            // element before IsEmptyElement and ReadStartElement are valid.
-            this.Reader.MoveToElement();
-            // For a self-closing element there is no end tag to read. Skip moves past it, and the
-            // object is returned with only its attributes set, with Label and Item left unset.
-            if (this.Reader.IsEmptyElement) {
-                this.Reader.Skip();
+            Reader.MoveToElement();
+            // A self-closing cell has no Label and no embedded control, so o.Item stays null.
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
                 return o;
             }
-            this.Reader.ReadStartElement();
-            this.Reader.MoveToContent();
-            int whileIterations203 = 0;
-            int readerCount203 = base.ReaderCount;
-            // The loop ends at this element's closing tag, or at end of input when the document is
-            // truncated.
-            while ((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement)
-                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None)) {
-                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
-                    if (!paramsRead[0]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item))) {
-                        // PropertyBag is matched in the base namespace, unlike Label and the
-                        // controls, which use the view namespace. An element with the right local
-                        // name but the other namespace is treated as unknown.
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations0 = 0;
+            int readerCount0 = ReaderCount;
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // Child elements are tried in a fixed sequence: PropertyBag, Label, then each
+                    // control type, then SupportedDevices and Scopes. Their order in the document
+                    // does not matter.
+                    if (((!paramsRead[0] 
+                                && (Reader.LocalName == this.id742_PropertyBag)) 
+                                && (Reader.NamespaceURI == this.id743_Item))) {
                         o.PropertyBag = this.Read596_PropertyBagType(false, true);
                         paramsRead[0] = true;
                     }
-                    else if (!paramsRead[2]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1072_Label))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Label = this.Read67_DependentPropertyType(false, true);
-                        paramsRead[2] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1213_FieldSelector))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        // paramsRead[3] guards every control choice below, so only the first
-                        // recognized control element fills Item. A second control element of any
-                        // kind fails all these branches and goes to UnknownNode, and does not
-                        // replace the first.
-                        o.Item = this.Read333_FieldSelectorType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1214_FileUpload))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Item = this.Read318_FileUploadControlType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1215_Button))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Item = this.Read340_ButtonType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1216_CheckBox))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Item = this.Read311_CheckBoxType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1217_CompoundField))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Item = this.Read331_CompoundFieldType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1218_CustomControl))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Item = this.Read302_CustomControlType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1219_CustomValueSelector))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Item = this.Read303_CustomValueSelectorType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1220_DataPager))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Item = this.Read334_DataPagerType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1221_DropDownListBox))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Item = this.Read320_DropDownListBoxType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1222_FileDownload))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Item = this.Read300_FileDownloadControlType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id693_Icon))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Item = this.Read326_IconType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1223_Image))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Item = this.Read324_ImageType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1224_InputField))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Item = this.Read317_InputFieldType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1225_LineSeparator))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Item = this.Read327_LineSeparatorType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1137_Link))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Item = this.Read329_LinkType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1226_MediaPlayer))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Item = this.Read336_MediaPlayerType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1227_ObjectValueSelector))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Item = this.Read306_ObjectValueSelectorType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1228_ProgressBar))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Item = this.Read330_ProgressBarType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1229_RadioButtonGroup))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Item = this.Read313_RadioButtonGroupType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1230_Rating))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Item = this.Read309_RatingType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1231_RichTextEdit))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Item = this.Read301_RichTextEditControlType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1232_StaticText))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Item = this.Read322_StaticTextType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1233_TextEdit))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Item = this.Read310_TextEditControlType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1234_TreeView))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Item = this.Read298_TreeViewControlType(false, true);
-                        paramsRead[3] = true;
-                    }
-                    else if (!paramsRead[3]
-                                && ((object)(this.Reader.LocalName) == (object)(this.id1235_TriStateCheckBox))
-                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.Item = this.Read316_TriStateCheckBoxType(false, true);
-                        paramsRead[3] = true;
-                    }
                     else {
-                        // This covers an unrecognized element, a repeated member, or a second
-                        // control after Item is already set. The string lists every accepted
-                        // element for the diagnostic.
-                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http:" +
-                                "//www.sap.com/a1s/cd/oberon/uxview-1.0:Label, http://www.sap.com/a1s/cd/oberon/" +
-                                "uxview-1.0:FieldSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileUploa" +
-                                "d, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Button, http://www.sap.com/a1s/c" +
-                                "d/oberon/uxview-1.0:CheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Compo" +
-                                "undField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomControl, http://www" +
-                                ".sap.com/a1s/cd/oberon/uxview-1.0:CustomValueSelector, http://www.sap.com/a1s/c" +
-                                "d/oberon/uxview-1.0:DataPager, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropD" +
-                                "ownListBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileDownload, http://ww" +
-                                "w.sap.com/a1s/cd/oberon/uxview-1.0:Icon, http://www.sap.com/a1s/cd/oberon/uxvie" +
-                                "w-1.0:Image, http://www.sap.com/a1s/cd/oberon/uxview-1.0:InputField, http://www" +
-                                ".sap.com/a1s/cd/oberon/uxview-1.0:LineSeparator, http://www.sap.com/a1s/cd/obero" +
-                                "n/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MediaPlayer, htt" +
-                                "p://www.sap.com/a1s/cd/oberon/uxview-1.0:ObjectValueSelector, http://www.sap.com" +
-                                "/a1s/cd/oberon/uxview-1.0:ProgressBar, http://www.sap.com/a1s/cd/oberon/uxview-1" +
-                                ".0:RadioButtonGroup, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Rating, http://" +
-                                "www.sap.com/a1s/cd/oberon/uxview-1.0:RichTextEdit, http://www.sap.com/a1s/cd/obe" +
-                                "ron/uxview-1.0:StaticText, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TextEdit," +
-                                " http://www.sap.com/a1s/cd/oberon/uxview-1.0:TreeView, http://www.sap.com/a1s/cd" +
-                                "/oberon/uxview-1.0:TriStateCheckBox");
+                        if (((!paramsRead[3] 
+                                    && (Reader.LocalName == this.id1072_Label)) 
+                                    && (Reader.NamespaceURI == this.id768_Item))) {
+                            o.Label = this.Read67_DependentPropertyType(false, true);
+                            paramsRead[3] = true;
+                        }
+                        else {
+                            if (((!paramsRead[4] 
+                                        && (Reader.LocalName == this.id4025_ObjectNumber)) 
+                                        && (Reader.NamespaceURI == this.id768_Item))) {
+                                // Every embedded-control branch below tests and sets the same
+                                // flag, paramsRead[4], so a cell takes only its first control
+                                // element and any second control goes to UnknownNode instead of
+                                // replacing o.Item.
+                                o.Item = this.Read1578_ObjectNumberType(false, true);
+                                paramsRead[4] = true;
+                            }
+                            else {
+                                if (((!paramsRead[4] 
+                                            && (Reader.LocalName == this.id1222_FileDownload)) 
+                                            && (Reader.NamespaceURI == this.id768_Item))) {
+                                    // Each control type is read by its own typed reader, but all
+                                    // of them land in the single object-typed Item member. Callers
+                                    // must check the runtime type to know which control the cell
+                                    // holds.
+                                    o.Item = this.Read300_FileDownloadControlType(false, true);
+                                    paramsRead[4] = true;
+                                }
+                                else {
+                                    if (((!paramsRead[4] 
+                                                && (Reader.LocalName == this.id1214_FileUpload)) 
+                                                && (Reader.NamespaceURI == this.id768_Item))) {
+                                        o.Item = this.Read318_FileUploadControlType(false, true);
+                                        paramsRead[4] = true;
+                                    }
+                                    else {
+                                        if (((!paramsRead[4] 
+                                                    && (Reader.LocalName == this.id4026_FlagControl)) 
+                                                    && (Reader.NamespaceURI == this.id768_Item))) {
+                                            o.Item = this.Read1505_FlagControlType(false, true);
+                                            paramsRead[4] = true;
+                                        }
+                                        else {
+                                            if (((!paramsRead[4] 
+                                                        && (Reader.LocalName == this.id4027_FlagStatusControl)) 
+                                                        && (Reader.NamespaceURI == this.id768_Item))) {
+                                                o.Item = this.Read1579_FlagStatusControlType(false, true);
+                                                paramsRead[4] = true;
+                                            }
+                                            else {
+                                                if (((!paramsRead[4] 
+                                                            && (Reader.LocalName == this.id4015_HTML)) 
+                                                            && (Reader.NamespaceURI == this.id768_Item))) {
+                                                    o.Item = this.Read1542_HTMLType(false, true);
+                                                    paramsRead[4] = true;
+                                                }
+                                                else {
+                                                    if (((!paramsRead[4] 
+                                                                && (Reader.LocalName == this.id693_Icon)) 
+                                                                && (Reader.NamespaceURI == this.id768_Item))) {
+                                                        o.Item = this.Read326_IconType(false, true);
+                                                        paramsRead[4] = true;
+                                                    }
+                                                    else {
+                                                        if (((!paramsRead[4] 
+                                                                    && (Reader.LocalName == this.id1223_Image)) 
+                                                                    && (Reader.NamespaceURI == this.id768_Item))) {
+                                                            o.Item = this.Read324_ImageType(false, true);
+                                                            paramsRead[4] = true;
+                                                        }
+                                                        else {
+                                                            if (((!paramsRead[4] 
+                                                                        && (Reader.LocalName == this.id1224_InputField)) 
+                                                                        && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                o.Item = this.Read317_InputFieldType(false, true);
+                                                                paramsRead[4] = true;
+                                                            }
+                                                            else {
+                                                                if (((!paramsRead[4] 
+                                                                            && (Reader.LocalName == this.id4028_LayoutContainerControl)) 
+                                                                            && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                    o.Item = this.Read1606_LayoutContainerControlType(false, true);
+                                                                    paramsRead[4] = true;
+                                                                }
+                                                                else {
+                                                                        if (((!paramsRead[4] 
+                                                                                    && (Reader.LocalName == this.id1225_LineSeparator)) 
+                                                                                    && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                            o.Item = this.Read327_LineSeparatorType(false, true);
+                                                                            paramsRead[4] = true;
+                                                                        }
+                                                                        else {
+                                                                            if (((!paramsRead[4] 
+                                                                                        && (Reader.LocalName == this.id1137_Link)) 
+                                                                                        && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                o.Item = this.Read329_LinkType(false, true);
+                                                                                paramsRead[4] = true;
+                                                                            }
+                                                                            else {
+                                                                                if (((!paramsRead[4] 
+                                                                                            && (Reader.LocalName == this.id1226_MediaPlayer)) 
+                                                                                            && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                    o.Item = this.Read336_MediaPlayerType(false, true);
+                                                                                    paramsRead[4] = true;
+                                                                                }
+                                                                                else {
+                                                                                    if (((!paramsRead[4] 
+                                                                                                && (Reader.LocalName == this.id4016_MultiValueDropDownListBox)) 
+                                                                                                && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                        o.Item = this.Read1513_MultiValueDropDownListBoxType(false, true);
+                                                                                        paramsRead[4] = true;
+                                                                                    }
+                                                                                    else {
+                                                                                        if (((!paramsRead[4] 
+                                                                                                    && (Reader.LocalName == this.id4029_CalendarControl)) 
+                                                                                                    && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                            o.Item = this.Read1582_CalendarControlType(false, true);
+                                                                                            paramsRead[4] = true;
+                                                                                        }
+                                                                                        else {
+                                                                                            if (((!paramsRead[4] 
+                                                                                                        && (Reader.LocalName == this.id1227_ObjectValueSelector)) 
+                                                                                                        && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                o.Item = this.Read306_ObjectValueSelectorType(false, true);
+                                                                                                paramsRead[4] = true;
+                                                                                            }
+                                                                                            else {
+                                                                                                if (((!paramsRead[4] 
+                                                                                                            && (Reader.LocalName == this.id1228_ProgressBar)) 
+                                                                                                            && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                    o.Item = this.Read330_ProgressBarType(false, true);
+                                                                                                    paramsRead[4] = true;
+                                                                                                }
+                                                                                                else {
+                                                                                                    if (((!paramsRead[4] 
+                                                                                                                && (Reader.LocalName == this.id1229_RadioButtonGroup)) 
+                                                                                                                && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                        o.Item = this.Read313_RadioButtonGroupType(false, true);
+                                                                                                        paramsRead[4] = true;
+                                                                                                    }
+                                                                                                    else {
+                                                                                                        if (((!paramsRead[4] 
+                                                                                                                    && (Reader.LocalName == this.id1230_Rating)) 
+                                                                                                                    && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                            o.Item = this.Read309_RatingType(false, true);
+                                                                                                            paramsRead[4] = true;
+                                                                                                        }
+                                                                                                        else {
+                                                                                                            if (((!paramsRead[4] 
+                                                                                                                        && (Reader.LocalName == this.id1231_RichTextEdit)) 
+                                                                                                                        && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                o.Item = this.Read301_RichTextEditControlType(false, true);
+                                                                                                                paramsRead[4] = true;
+                                                                                                            }
+                                                                                                            else {
+                                                                                                                if (((!paramsRead[4] 
+                                                                                                                            && (Reader.LocalName == this.id1098_Select)) 
+                                                                                                                            && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                    o.Item = this.Read1508_SelectType(false, true);
+                                                                                                                    paramsRead[4] = true;
+                                                                                                                }
+                                                                                                                else {
+                                                                                                                    if (((!paramsRead[4] 
+                                                                                                                                && (Reader.LocalName == this.id4014_Slider)) 
+                                                                                                                                && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                        o.Item = this.Read1611_SliderType(false, true);
+                                                                                                                        paramsRead[4] = true;
+                                                                                                                    }
+                                                                                                                    else {
+                                                                                                                        if (((!paramsRead[4] 
+                                                                                                                                    && (Reader.LocalName == this.id1232_StaticText)) 
+                                                                                                                                && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                            o.Item = this.Read322_StaticTextType(false, true);
+                                                                                                                            paramsRead[4] = true;
+                                                                                                                        }
+                                                                                                                        else {
+                                                                                                                            if (((!paramsRead[4] 
+                                                                                                                                        && (Reader.LocalName == this.id4030_SwatchControl)) 
+                                                                                                                                        && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                                o.Item = this.Read1584_SwatchControlType(false, true);
+                                                                                                                                paramsRead[4] = true;
+                                                                                                                            }
+                                                                                                                            else {
+                                                                                                                                if (((!paramsRead[4] 
+                                                                                                                                            && (Reader.LocalName == this.id4031_TagControl)) 
+                                                                                                                                            && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                                    o.Item = this.Read1497_TagControlType(false, true);
+                                                                                                                                    paramsRead[4] = true;
+                                                                                                                                }
+                                                                                                                                else {
+                                                                                                                                    if (((!paramsRead[4] 
+                                                                                                                                                && (Reader.LocalName == this.id1233_TextEdit)) 
+                                                                                                                                                && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                                        o.Item = this.Read310_TextEditControlType(false, true);
+                                                                                                                                        paramsRead[4] = true;
+                                                                                                                                    }
+                                                                                                                                    else {
+                                                                                                                                        if (((!paramsRead[4] 
+                                                                                                                                                    && (Reader.LocalName == this.id1234_TreeView)) 
+                                                                                                                                                    && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                                            o.Item = this.Read298_TreeViewControlType(false, true);
+                                                                                                                                            paramsRead[4] = true;
+                                                                                                                                        }
+                                                                                                                                        else {
+                                                                                                                                            if (((!paramsRead[4] 
+                                                                                                                                                        && (Reader.LocalName == this.id1235_TriStateCheckBox)) 
+                                                                                                                                                        && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                                                o.Item = this.Read316_TriStateCheckBoxType(false, true);
+                                                                                                                                                paramsRead[4] = true;
+                                                                                                                                            }
+                                                                                                                                            else {
+                                                                                                                                                if (((!paramsRead[4] 
+                                                                                                                                                            && (Reader.LocalName == this.id4091_AvailabilityCalendarCellControl)) 
+                                                                                                                                                            && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                                                    // The element named by id4091_AvailabilityCalendarCellControl is read by
+                                                                                                                                                    // Read153_Item into the same Item slot as the other
+                                                                                                                                                    // controls.
+                                                                                                                                                    o.Item = this.Read1553_Item(false, true);
+                                                                                                                                                    paramsRead[4] = true;
+                                                                                                                                                }
+                                                                                                                                                else {
+                                                                                                                                                    if (((!paramsRead[4] 
+                                                                                                                                                                && (Reader.LocalName == this.id1215_Button)) 
+                                                                                                                                                                && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                                                        o.Item = this.Read340_ButtonType(false, true);
+                                                                                                                                                        paramsRead[4] = true;
+                                                                                                                                                    }
+                                                                                                                                                    else {
+                                                                                                                                                        if (((!paramsRead[4] 
+                                                                                                                                                                    && (Reader.LocalName == this.id4032_DateTimeInputField)) 
+                                                                                                                                                                    && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                                                            o.Item = this.Read1507_DateTimeInputFieldType(false, true);
+                                                                                                                                                            paramsRead[4] = true;
+                                                                                                                                                        }
+                                                                                                                                                        else {
+                                                                                                                                                            if (((!paramsRead[4] 
+                                                                                                                                                                        && (Reader.LocalName == this.id4033_CalendarControlLegend)) 
+                                                                                                                                                                        && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                                                                o.Item = this.Read1585_CalendarControlLegendType(false, true);
+                                                                                                                                                                paramsRead[4] = true;
+                                                                                                                                                            }
+                                                                                                                                                            else {
+                                                                                                                                                                if (((!paramsRead[4] 
+                                                                                                                                                                            && (Reader.LocalName == this.id3093_CardControl)) 
+                                                                                                                                                                            && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                                                                    o.Item = this.Read1588_CardControlType(false, true);
+                                                                                                                                                                    paramsRead[4] = true;
+                                                                                                                                                                }
+                                                                                                                                                                else {
+                                                                                                                                                                    if (((!paramsRead[4] 
+                                                                                                                                                                                && (Reader.LocalName == this.id1216_CheckBox)) 
+                                                                                                                                                                                && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                                                                        o.Item = this.Read311_CheckBoxType(false, true);
+                                                                                                                                                                        paramsRead[4] = true;
+                                                                                                                                                                    }
+                                                                                                                                                                    else {
+                                                                                                                                                                        if (((!paramsRead[4] 
+                                                                                                                                                                                    && (Reader.LocalName == this.id1217_CompoundField)) 
+                                                                                                                                                                                    && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                                                                            o.Item = this.Read331_CompoundFieldType(false, true);
+                                                                                                                                                                            paramsRead[4] = true;
+                                                                                                                                                                        }
+                                                                                                                                                                        else {
+                                                                                                                                                                            if (((!paramsRead[4] 
+                                                                                                                                                                                        && (Reader.LocalName == this.id1218_CustomControl)) 
+                                                                                                                                                                                        && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                                                                                o.Item = this.Read302_CustomControlType(false, true);
+                                                                                                                                                                                paramsRead[4] = true;
+                                                                                                                                                                            }
+                                                                                                                                                                            else {
+                                                                                                                                                                                if (((!paramsRead[4] 
+                                                                                                                                                                                            && (Reader.LocalName == this.id1219_CustomValueSelector)) 
+                                                                                                                                                                                            && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                                                                                    o.Item = this.Read303_CustomValueSelectorType(false, true);
+                                                                                                                                                                                    paramsRead[4] = true;
+                                                                                                                                                                                }
+                                                                                                                                                                                else {
+                                                                                                                                                                                    if (((!paramsRead[4] 
+                                                                                                                                                                                                && (Reader.LocalName == this.id1220_DataPager)) 
+                                                                                                                                                                                                && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                                                                                        o.Item = this.Read334_DataPagerType(false, true);
+                                                                                                                                                                                        paramsRead[4] = true;
+                                                                                                                                                                                    }
+                                                                                                                                                                                    else {
+                                                                                                                                                                                        if (((!paramsRead[4] 
+                                                                                                                                                                                                    && (Reader.LocalName == this.id4034_FavoriteStatusControl)) 
+                                                                                                                                                                                                    && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                                                                                            o.Item = this.Read1590_FavoriteStatusControlType(false, true);
+                                                                                                                                                                                            paramsRead[4] = true;
+                                                                                                                                                                                        }
+                                                                                                                                                                                        else {
+                                                                                                                                                                                            if (((!paramsRead[4] 
+                                                                                                                                                                                                        && (Reader.LocalName == this.id1221_DropDownListBox)) 
+                                                                                                                                                                                                        && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                                                                                                o.Item = this.Read320_DropDownListBoxType(false, true);
+                                                                                                                                                                                                paramsRead[4] = true;
+                                                                                                                                                                                            }
+                                                                                                                                                                                            else {
+                                                                                                                                                                                                if (((!paramsRead[4] 
+                                                                                                                                                                                                            && (Reader.LocalName == this.id4017_EnterpriseSearch)) 
+                                                                                                                                                                                                            && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                                                                                                    o.Item = this.Read1519_EnterpriseSearchControlType(false, true);
+                                                                                                                                                                                                    paramsRead[4] = true;
+                                                                                                                                                                                                }
+                                                                                                                                                                                                else {
+                                                                                                                                                                                                    if (((!paramsRead[4] 
+                                                                                                                                                                                                                && (Reader.LocalName == this.id4035_FavoriteControl)) 
+                                                                                                                                                                                                                && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                                                                                                        o.Item = this.Read1521_FavoriteControlType(false, true);
+                                                                                                                                                                                                        paramsRead[4] = true;
+                                                                                                                                                                                                    }
+                                                                                                                                                                                                    else {
+                                                                                                                                                                                                        if (((!paramsRead[4] 
+                                                                                                                                                                                                                    && (Reader.LocalName == this.id1213_FieldSelector)) 
+                                                                                                                                                                                                                    && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                                                                                                            o.Item = this.Read333_FieldSelectorType(false, true);
+                                                                                                                                                                                                            paramsRead[4] = true;
+                                                                                                                                                                                                        }
+                                                                                                                                                                                                        else {
+                                                                                                                                                                                                            if (((!paramsRead[4] 
+                                                                                                                                                                                                                        && (Reader.LocalName == this.id4018_FeedEdit)) 
+                                                                                                                                                                                                                        && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                                                                                                                o.Item = this.Read1520_FeedEditControlType(false, true);
+                                                                                                                                                                                                                paramsRead[4] = true;
+                                                                                                                                                                                                            }
+                                                                                                                                                                                                            else {
+                                                                                                                                                                                                                // SupportedDevices and Scopes have their own flags,
+                                                                                                                                                                                                                // so they can appear alongside an embedded control
+                                                                                                                                                                                                                // without being rejected.
+                                                                                                                                                                                                                if (((!paramsRead[5] 
+                                                                                                                                                                                                                            && (Reader.LocalName == this.id3012_SupportedDevices)) 
+                                                                                                                                                                                                                            && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                                                                                                                    o.SupportedDevices = this.Read1417_SupportedDeviceTypes(false, true);
+                                                                                                                                                                                                                    paramsRead[5] = true;
+                                                                                                                                                                                                                }
+                                                                                                                                                                                                                else {
+                                                                                                                                                                                                                    if (((!paramsRead[6] 
+                                                                                                                                                                                                                                && (Reader.LocalName == this.id3011_Scopes)) 
+                                                                                                                                                                                                                                && (Reader.NamespaceURI == this.id768_Item))) {
+                                                                                                                                                                                                                        o.Scopes = this.Read1415_ScopesType(false, true);
+                                                                                                                                                                                                                        paramsRead[6] = true;
+                                                                                                                                                                                                                    }
+                                                                                                                                                                                                                    else {
+                                                                                                                                                                                                                        // An element that matched nothing, or a second
+                                                                                                                                                                                                                        // embedded control after paramsRead[4] is set, is
+                                                                                                                                                                                                                        // passed to UnknownNode together with the full list
+                                                                                                                                                                                                                        // of expected names.
+                                                                                                                                                                                                                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/" +
+                                                                                                                                                                "cd/oberon/uxview-1.0:Label, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ObjectNu" +
+                                                                                                                                                                "mber, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileDownload, http://www.sap.c" +
+                                                                                                                                                                "om/a1s/cd/oberon/uxview-1.0:FileUpload, http://www.sap.com/a1s/cd/oberon/uxview-" +
+                                                                                                                                                                "1.0:FlagControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FlagStatusControl, " +
+                                                                                                                                                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:HTML, http://www.sap.com/a1s/cd/ober" +
+                                                                                                                                                                "on/uxview-1.0:Icon, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Image, http://ww" +
+                                                                                                                                                                "w.sap.com/a1s/cd/oberon/uxview-1.0:InputField, http://www.sap.com/a1s/cd/oberon/" +
+                                                                                                                                                                "uxview-1.0:LayoutContainerControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:L" +
+                                                                                                                                                                "egendControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LineSeparator, http://" +
+                                                                                                                                                                "www.sap.com/a1s/cd/oberon/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/uxview" +
+                                                                                                                                                                "-1.0:MediaPlayer, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MultiValueDropDown" +
+                                                                                                                                                                "ListBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CalendarControl, http://www" +
+                                                                                                                                                                ".sap.com/a1s/cd/oberon/uxview-1.0:ObjectValueSelector, http://www.sap.com/a1s/cd" +
+                                                                                                                                                                "/oberon/uxview-1.0:ProgressBar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RadioBu" +
+                                                                                                                                                                "ttonGroup, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Rating, http://www.sap.com/" +
+                                                                                                                                                                "a1s/cd/oberon/uxview-1.0:RichTextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:" +
+                                                                                                                                                                "Select, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Slider, http://www.sap.com/a1" +
+                                                                                                                                                                "s/cd/oberon/uxview-1.0:StaticText, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Swa" +
+                                                                                                                                                                "tchControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TagControl, http://www.sap" +
+                                                                                                                                                                ".com/a1s/cd/oberon/uxview-1.0:TextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1" +
+                                                                                                                                                                ".0:TreeView, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TriStateCheckBox, http:/" +
+                                                                                                                                                                "/www.sap.com/a1s/cd/oberon/uxview-1.0:AvailabilityCalendarCellControl, http://ww" +
+                                                                                                                                                                "w.sap.com/a1s/cd/oberon/uxview-1.0:Button, http://www.sap.com/a1s/cd/oberon/uxvie" +
+                                                                                                                                                                "w-1.0:DateTimeInputField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CalendarCon" +
+                                                                                                                                                                "trolLegend, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CardControl, http://www.s" +
+                                                                                                                                                                "ap.com/a1s/cd/oberon/uxview-1.0:CheckBox, http://www.sap.com/a1s/cd/oberon/uxview" +
+                                                                                                                                                                "-1.0:CompoundField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomControl, ht" +
+                                                                                                                                                                "tp://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomValueSelector, http://www.sap.com" +
+                                                                                                                                                                "/a1s/cd/oberon/uxview-1.0:DataPager, http://www.sap.com/a1s/cd/oberon/uxview-1.0:" +
+                                                                                                                                                                "FavoriteStatusControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropDownListBo" +
+                                                                                                                                                                "x, http://www.sap.com/a1s/cd/oberon/uxview-1.0:EnterpriseSearch, http://www.sap.c" +
+                                                                                                                                                                "om/a1s/cd/oberon/uxview-1.0:FavoriteControl, http://www.sap.com/a1s/cd/oberon/uxv" +
+                                                                                                                                                                "iew-1.0:FieldSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FeedEdit, http" +
+                                                                                                                                                                "://www.sap.com/a1s/cd/oberon/uxview-1.0:SupportedDevices, http://www.sap.com/a1s/" +
+                                                                                                                                                                "cd/oberon/uxview-1.0:Scopes");
+                                                                                                                                                                    }
+                                                                                                                                                                }
+                                                                                                                                                            }
+                                                                                                                                                        }
+                                                                                                                                                    }
+                                                                                                                                                }
+                                                                                                                                            }
+                                                                                                                                        }
+                                                                                                                                    }
+                                                                                                                                }
+                                                                                                                            }
+                                                                                                                        }
+                                                                                                                    }
+                                                                                                                }
+                                                                                                            }
+                                                                                                        }
+                                                                                                    }
+                                                                                                }
+                                                                                            }
+                                                                                        }
+                                                                                    }
+                                                                                }
+                                                                            }
+                                                                        }
+                                                                    }
+                                                                }
+                                                            }
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                    }
+                    }
+                    }
+                    }
+                    }
+                    }
+                    }
+                    }
+                    }
+                    }
                     }
                 }
                 else {
-                    // Non-element content such as text reaches here and is reported as unknown
-                    // rather than stored.
-                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http:" +
-                                "//www.sap.com/a1s/cd/oberon/uxview-1.0:Label, http://www.sap.com/a1s/cd/oberon/" +
-                                "uxview-1.0:FieldSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileUploa" +
-                                "d, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Button, http://www.sap.com/a1s/c" +
-                                "d/oberon/uxview-1.0:CheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Compo" +
-                                "undField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomControl, http://www" +
-                                ".sap.com/a1s/cd/oberon/uxview-1.0:CustomValueSelector, http://www.sap.com/a1s/c" +
-                                "d/oberon/uxview-1.0:DataPager, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropD" +
-                                "ownListBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileDownload, http://ww" +
-                                "w.sap.com/a1s/cd/oberon/uxview-1.0:Icon, http://www.sap.com/a1s/cd/oberon/uxvie" +
-                                "w-1.0:Image, http://www.sap.com/a1s/cd/oberon/uxview-1.0:InputField, http://www" +
-                                ".sap.com/a1s/cd/oberon/uxview-1.0:LineSeparator, http://www.sap.com/a1s/cd/obero" +
-                                "n/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MediaPlayer, htt" +
-                                "p://www.sap.com/a1s/cd/oberon/uxview-1.0:ObjectValueSelector, http://www.sap.com" +
-                                "/a1s/cd/oberon/uxview-1.0:ProgressBar, http://www.sap.com/a1s/cd/oberon/uxview-1" +
-                                ".0:RadioButtonGroup, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Rating, http://" +
-                                "www.sap.com/a1s/cd/oberon/uxview-1.0:RichTextEdit, http://www.sap.com/a1s/cd/obe" +
-                                "ron/uxview-1.0:StaticText, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TextEdit," +
-                                " http://www.sap.com/a1s/cd/oberon/uxview-1.0:TreeView, http://www.sap.com/a1s/cd" +
-                                "/oberon/uxview-1.0:TriStateCheckBox");
+                    // Non-element content inside a cell is routed to UnknownNode in the same way.
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/" +
+                            "cd/oberon/uxview-1.0:Label, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ObjectNu" +
+                            "mber, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileDownload, http://www.sap.c" +
+                            "om/a1s/cd/oberon/uxview-1.0:FileUpload, http://www.sap.com/a1s/cd/oberon/uxview-" +
+                            "1.0:FlagControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FlagStatusControl, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:HTML, http://www.sap.com/a1s/cd/ober" +
+                            "on/uxview-1.0:Icon, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Image, http://ww" +
+                            "w.sap.com/a1s/cd/oberon/uxview-1.0:InputField, http://www.sap.com/a1s/cd/oberon/" +
+                            "uxview-1.0:LayoutContainerControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:L" +
+                            "egendControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LineSeparator, http://" +
+                            "www.sap.com/a1s/cd/oberon/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/uxview" +
+                            "-1.0:MediaPlayer, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MultiValueDropDown" +
+                            "ListBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CalendarControl, http://www" +
+                            ".sap.com/a1s/cd/oberon/uxview-1.0:ObjectValueSelector, http://www.sap.com/a1s/cd" +
+                            "/oberon/uxview-1.0:ProgressBar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Radio" +
+                            "ButtonGroup, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Rating, http://www.sap.c" +
+                            "om/a1s/cd/oberon/uxview-1.0:RichTextEdit, http://www.sap.com/a1s/cd/oberon/uxview" +
+                            "-1.0:Select, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Slider, http://www.sap.c" +
+                            "om/a1s/cd/oberon/uxview-1.0:StaticText, http://www.sap.com/a1s/cd/oberon/uxview-1" +
+                            ".0:SwatchControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TagControl, http://" +
+                            "www.sap.com/a1s/cd/oberon/uxview-1.0:TextEdit, http://www.sap.com/a1s/cd/oberon/u" +
+                            "xview-1.0:TreeView, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TriStateCheckBox, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:AvailabilityCalendarCellControl, http" +
+                            "://www.sap.com/a1s/cd/oberon/uxview-1.0:Button, http://www.sap.com/a1s/cd/oberon/" +
+                            "uxview-1.0:DateTimeInputField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Calend" +
+                            "arControlLegend, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CardControl, http://" +
+                            "www.sap.com/a1s/cd/oberon/uxview-1.0:CheckBox, http://www.sap.com/a1s/cd/oberon/u" +
+                            "xview-1.0:CompoundField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomContro" +
+                            "l, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomValueSelector, http://www.sa" +
+                            "p.com/a1s/cd/oberon/uxview-1.0:DataPager, http://www.sap.com/a1s/cd/oberon/uxview-" +
+                            "1.0:FavoriteStatusControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropDownLis" +
+                            "tBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:EnterpriseSearch, http://www.sa" +
+                            "p.com/a1s/cd/oberon/uxview-1.0:FavoriteControl, http://www.sap.com/a1s/cd/oberon/u" +
+                            "xview-1.0:FieldSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FeedEdit, htt" +
+                            "p://www.sap.com/a1s/cd/oberon/uxview-1.0:SupportedDevices, http://www.sap.com/a1s/" +
+                            "cd/oberon/uxview-1.0:Scopes");
                 }
-                // This skips whitespace and comments so the loop test sees the next element or the
-                // closing tag. Without it a text node would be passed to UnknownNode on the next
-                // pass.
-                this.Reader.MoveToContent();
-                // CheckReaderCount compares the reader position against the previous pass. Every
-                // branch in the loop must consume at least one node, or this check is what stops
-                // an endless loop.
-                base.CheckReaderCount(ref whileIterations203, ref readerCount203);
+                Reader.MoveToContent();
+                // The loop-progress check is applied after every child, as in the header reader.
+                this.CheckReaderCount(ref whileIterations0, ref readerCount0);
             }
-            // This consumes the closing tag so the caller resumes at the next sibling.
+            // This consumes the cell's end tag so that the caller continues at the next sibling.
             ReadEndElement();
             return o;
         }
@@ -353,8 +659,10 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return HorizontalAlignmentType.center;
                 case "right":
                     return HorizontalAlignmentType.right;
+                case "stretch":
+                    return HorizontalAlignmentType.stretch;
             }
-            // Any value outside the three listed, including an empty string, throws instead of
+            // Any value outside the four listed, including an empty string, throws instead of
             // defaulting.
             throw CreateUnknownConstantException(s, typeof(HorizontalAlignmentType));
         }

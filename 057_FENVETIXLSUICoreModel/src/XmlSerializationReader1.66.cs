@@ -392,7 +392,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         /// <summary>
-        /// Maps a component kind to UXComponentType. Values are lower camel case, so for example
+        /// Maps a component kind to UXComponentType. Values match case-sensitively, so for example
         /// "workCenter" matches but "WorkCenter" throws.
         /// </summary>
         private FENVETIX.LS.UI.Core.Model.UXComponentType Read591_UXComponentType(string s) {
@@ -417,6 +417,8 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return FENVETIX.LS.UI.Core.Model.UXComponentType.tasklistView;
                 case "analytics":
                     return FENVETIX.LS.UI.Core.Model.UXComponentType.analytics;
+                case "OverviewPage":
+                    return FENVETIX.LS.UI.Core.Model.UXComponentType.OverviewPage;
                 // Unlisted text, including an empty string, throws instead of falling back to a
                 // member.
                 default:

@@ -53,6 +53,70 @@ namespace FENVETIX.LS.UI.Core.Model {
         private string id3953_UXSystemMessageTypeMappingSeverities;
         private string id3954_BuiltinMenuItemTypeTypes;
         private string id3955_WhatsNewLanguage;
+        private string id4053_UISwitch;
+        private string id4054_UXEventHandlerOperationPostType;
+        private string id4055_UXEventHandlerOperationPrintPreview;
+        private string id4056_UXEventHandlerOperationTypeListModification;
+        private string id4057_WhatsNewLanguageLink;
+        private string id4058_CardDislayType;
+        private string id4059_ConditionSectionType;
+        private string id4060_ControlSemantics;
+        private string id4061_DeviceTypes;
+        private string id4062_DirectSearchDefaultType;
+        private string id4063_DragDropOperationType;
+        private string id4064_EditGroupFieldType;
+        private string id4065_EditModeType;
+        private string id4066_EmbeddingAlignment;
+        private string id4067_ExecutionModes;
+        private string id4068_FlexClientMode;
+        private string id4069_FlexClientType;
+        private string id4070_FlexDeviceType;
+        private string id4071_GridLengthType;
+        private string id4072_HeaderLayoutType;
+        private string id4073_HeaderTypes;
+        private string id4074_InplaceEditTypes;
+        private string id4075_IteratorElementSortOptionType;
+        private string id4076_MashupActionOrderType;
+        private string id4077_OCMTargetSpecializationOptionType;
+        private string id4078_ODataSelectedEntityTypeValues;
+        private string id4079_OcmType;
+        private string id4080_PSMStatusType;
+        private string id4081_SemanticThemeIdType;
+        private string id4082_SwatchImageSizeType;
+        private string id4083_TabAppearanceType;
+        private string id4084_ThemeColorType;
+        private string id4085_ThingHeaderAppearanceType;
+        private string id4086_ThingHeaderPlacementType;
+        private string id4087_UXControllerOperationType;
+        private string id4088_UXFastDataEntryOperationType;
+        private string id4089_UXListModificationTypes;
+        private string id4090_VerticalAlignmentType;
+        private string id4091_AvailabilityCalendarCellControl;
+        private string id4092_GetICPData;
+        private string id4093_TileDataLoadedOperation;
+        private string id4094_QCAfterSaveAction;
+        private string id4095_ARC;
+        private string id4096_NotesTransfer;
+        private string id4097_SideCarAction;
+        private string id4098_Post;
+        private string id4099_ControllerOperation;
+        private string id4100_PrintPreview;
+        private string id4101_FastDataEntryOperation;
+        private string id4102_CheckAndDetermine;
+        private string id4103_CheckAndAdd;
+        private string id4104_ListModification;
+        private string id4105_DataServiceOperation;
+        private string id4106_WebServiceDataOperation;
+        private string id4107_removeEventOnLeanification;
+        private string id4108_UXEventHandlerOperationTypeGetICPAdd;
+        private string id4109_filterColumn;
+        private string id4110_UXEventHandlerOperationTypeCheckAndAdd;
+        private string id4111_UXEventHandlerOperationTypeDataServiceOperation;
+        private string id4112_AvailabilityCalendarCellControlType;
+        private string id4113_UXEventHandlerOperationTypeTileDataLoaded;
+        private string id4114_UXEventHandlerOperationNotesTransferType;
+        private string id4115_UXEventHandlerOperationTypeFastDataEntry;
+        private string id4116_UXEventHandlerOperationTypeQCAfterSaveAction;
         
         /// <summary>Reads one MashupActionConcatenateTextCriteriaType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType Read18_Item(bool isNullable, bool checkType) {
@@ -2175,203 +2239,416 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         /// <summary>Reads one SectionGroupItemType element at the reader's position.</summary>
-        private global::FENVETIX.LS.UI.Core.Model.SectionGroupItemType Read347_SectionGroupItemType(bool isNullable, bool checkType) {
-            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+        private SectionGroupItemType Read347_SectionGroupItemType(bool isNullable, bool checkType) {
+            // The xsi:type is read before ReadNull, while the reader is still on the start tag's
+            // attributes.
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
             bool isNull = false;
-            if (isNullable) isNull = ReadNull();
-            if (checkType) {
-                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id361_SectionGroupItemType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
-                }
-                else
-                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            if (isNullable) {
+                isNull = this.ReadNull();
             }
-            if (isNull) return null;
-            global::FENVETIX.LS.UI.Core.Model.SectionGroupItemType o;
-            o = new global::FENVETIX.LS.UI.Core.Model.SectionGroupItemType();
+            if (checkType) {
+                // Name and namespace are compared by reference, not by string value. The id fields
+                // hold strings atomized in the reader's name table, so a name built some other way
+                // never matches even when its text is equal.
+                if (((xsiType == null) 
+                            || (((object)(xsiType.Name) == (object)(this.id361_SectionGroupItemType)) 
+                            && ((object)(xsiType.Namespace) == (object)(this.id768_Item))))) {
+                }
+                else {
+                    // Any xsi:type other than this exact type is rejected. No derived type is
+                    // recognized here.
+                    throw this.CreateUnknownTypeException(xsiType);
+                }
+            }
+            // A nil element yields null only after the type check has passed. A nil element with a
+            // wrong xsi:type still throws.
+            if (isNull) {
+                return null;
+            }
+            SectionGroupItemType o = new SectionGroupItemType();
             if ((object)(o.@StableAnchor) == null) o.@StableAnchor = new global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>();
             global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a_0 = (global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)o.@StableAnchor;
-            bool[] paramsRead = new bool[13];
+            // Each slot is set once its member has been read, so a repeated attribute or child is
+            // not assigned twice. Attribute slots are 1-2 and 7-24. Child element slots are 0, 3,
+            // 4, 5 and 6. Slot 4 is shared by every control kind that fills Item.
+            bool[] paramsRead = new bool[25];
+            // Attributes are matched by local name in the id2_Item namespace. An attribute that
+            // appears a second time fails its slot test and goes to UnknownNode.
             while (Reader.MoveToNextAttribute()) {
-                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@id = Reader.Value;
-                    paramsRead[0] = true;
-                }
-                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1135_persHidden && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@persHidden = System.Xml.XmlConvert.ToBoolean(Reader.Value);
-                    o.@persHiddenSpecified = true;
+                if (!paramsRead[1] && ((object)(Reader.LocalName) == (object)(this.id681_id)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.id = Reader.Value;
                     paramsRead[1] = true;
                 }
-                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1207_dynamicBackendActivated && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@dynamicBackendActivated = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                else if (!paramsRead[2] && ((object)(Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // XmlConvert.ToBoolean accepts only "true", "false", "1" or "0", after
+                    // trimming. Any other text throws a FormatException, which aborts the whole
+                    // read.
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    // The Specified flag is set only when the attribute is present, so an absent
+                    // attribute can be told apart from an explicit false.
+                    o.isOrphanSpecified = true;
                     paramsRead[2] = true;
                 }
-                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1208_labelVisible && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@labelVisible = System.Xml.XmlConvert.ToBoolean(Reader.Value);
-                    paramsRead[3] = true;
-                }
-                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1209_extendedBy && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@extendedBy = Reader.Value;
-                    paramsRead[4] = true;
-                }
-                else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id718_colSpan && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@colSpan = System.Xml.XmlConvert.ToInt32(Reader.Value);
-                    o.@colSpanSpecified = true;
-                    paramsRead[5] = true;
-                }
-                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id719_rowSpan && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@rowSpan = System.Xml.XmlConvert.ToInt32(Reader.Value);
-                    o.@rowSpanSpecified = true;
-                    paramsRead[6] = true;
-                }
-                else if (!paramsRead[7] && ((object) Reader.LocalName == (object)id1210_forceNewLine && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@forceNewLine = System.Xml.XmlConvert.ToBoolean(Reader.Value);
-                    o.@forceNewLineSpecified = true;
+                else if (!paramsRead[7] && ((object)(Reader.LocalName) == (object)(this.id1135_persHidden)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.persHidden = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.persHiddenSpecified = true;
                     paramsRead[7] = true;
                 }
-                else if (!paramsRead[8] && ((object) Reader.LocalName == (object)id1211_noLabel && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@noLabel = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                else if (!paramsRead[8] && ((object)(Reader.LocalName) == (object)(this.id1360_persDisabled)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // Unlike isOrphan and persHidden, this member has no Specified flag, so an
+                    // absent attribute and "false" leave the same value.
+                    o.persDisabled = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     paramsRead[8] = true;
                 }
-                else if (!paramsRead[9] && ((object) Reader.LocalName == (object)id1212_showSelectOption && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o.@showSelectOption = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                else if (!paramsRead[9] && ((object)(Reader.LocalName) == (object)(this.id1207_dynamicBackendActivated)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.dynamicBackendActivated = System.Xml.XmlConvert.ToBoolean(Reader.Value);
                     paramsRead[9] = true;
                 }
-                else if (!IsXmlnsAttribute(Reader.Name)) {
-                    UnknownNode((object)o, @":id, :persHidden, :dynamicBackendActivated, :labelVisible, :extendedBy, :colSpan, :rowSpan, :forceNewLine, :noLabel, :showSelectOption");
+                else if (!paramsRead[10] && ((object)(Reader.LocalName) == (object)(this.id1208_labelVisible)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.labelVisible = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[10] = true;
+                }
+                else if (!paramsRead[11] && ((object)(Reader.LocalName) == (object)(this.id3005_customStyle)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.customStyle = Reader.Value;
+                    paramsRead[11] = true;
+                }
+                else if (!paramsRead[12] && ((object)(Reader.LocalName) == (object)(this.id3676_isMashup)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isMashup = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[12] = true;
+                }
+                else if (!paramsRead[13] && ((object)(Reader.LocalName) == (object)(this.id3007_SupportedModes)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // The text is parsed by the ExecutionModes enum reader. Its handling of
+                    // unknown tokens is whatever Read1420_ExecutionModes does.
+                    o.SupportedModes = this.Read1420_ExecutionModes(Reader.Value);
+                    paramsRead[13] = true;
+                }
+                else if (!paramsRead[14] && ((object)(Reader.LocalName) == (object)(this.id4022_isPSMExtensionField)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isPSMExtensionField = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[14] = true;
+                }
+                else if (!paramsRead[15] && ((object)(Reader.LocalName) == (object)(this.id3006_isScopeRelevant)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isScopeRelevant = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[15] = true;
+                }
+                else if (!paramsRead[16] && ((object)(Reader.LocalName) == (object)(this.id1209_extendedBy)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.extendedBy = Reader.Value;
+                    paramsRead[16] = true;
+                }
+                else if (!paramsRead[17] && ((object)(Reader.LocalName) == (object)(this.id1130_referenceFieldName)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.referenceFieldName = Reader.Value;
+                    paramsRead[17] = true;
+                }
+                else if (!paramsRead[18] && ((object)(Reader.LocalName) == (object)(this.id4023_referenceFieldBundleKey)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.referenceFieldBundleKey = Reader.Value;
+                    paramsRead[18] = true;
+                }
+                else if (!paramsRead[19] && ((object)(Reader.LocalName) == (object)(this.id718_colSpan)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    // ToInt32 throws on non-numeric text or on values outside Int32. For example,
+                    // "2147483648" fails while "2147483647" parses.
+                    o.colSpan = System.Xml.XmlConvert.ToInt32(Reader.Value);
+                    // colSpanSpecified and rowSpanSpecified mark presence, so an explicit 0 stays
+                    // distinct from an absent attribute.
+                    o.colSpanSpecified = true;
+                    paramsRead[19] = true;
+                }
+                else if (!paramsRead[20] && ((object)(Reader.LocalName) == (object)(this.id719_rowSpan)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.rowSpan = System.Xml.XmlConvert.ToInt32(Reader.Value);
+                    o.rowSpanSpecified = true;
+                    paramsRead[20] = true;
+                }
+                else if (!paramsRead[21] && ((object)(Reader.LocalName) == (object)(this.id1210_forceNewLine)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.forceNewLine = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.forceNewLineSpecified = true;
+                    paramsRead[21] = true;
+                }
+                else if (!paramsRead[22] && ((object)(Reader.LocalName) == (object)(this.id1211_noLabel)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.noLabel = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[22] = true;
+                }
+                else if (!paramsRead[23] && ((object)(Reader.LocalName) == (object)(this.id1212_showSelectOption)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.showSelectOption = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[23] = true;
+                }
+                else if (!paramsRead[24] && ((object)(Reader.LocalName) == (object)(this.id4024_showInSimpleFindForm)) && ((object)(Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.showInSimpleFindForm = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[24] = true;
+                }
+                else if (!this.IsXmlnsAttribute(Reader.Name)) {
+                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :persHidden, :persDisabled, :dynamicBackendActivated, :labelVisible, :customStyle, :isMashup, :SupportedModes, :isPSMExtensionField, :isScopeRelevant, :extendedBy, :referenceFieldName, :referenceFieldBundleKey, :colSpan, :rowSpan, :forceNewLine, :noLabel, :showSelectOption, :showInSimpleFindForm");
                 }
             }
+            // The reader must return from the attributes to the element node before the
+            // empty-element test and ReadStartElement.
             Reader.MoveToElement();
+            // For a self-closing element, Skip consumes it and leaves the reader after it. In that
+            // case only attribute values are set, and PropertyBag, Label, Item, SupportedDevices
+            // and Scopes stay at their defaults.
             if (Reader.IsEmptyElement) {
                 Reader.Skip();
                 return o;
             }
             Reader.ReadStartElement();
             Reader.MoveToContent();
-            int whileIterations5023 = 0;
-            int readerCount5023 = ReaderCount;
-            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
-                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
-                    if (!paramsRead[10] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
-                        o.@PropertyBag = Read596_PropertyBagType(false, true);
-                        paramsRead[10] = true;
+            // These two counters feed CheckReaderCount, which detects a loop pass that fails to
+            // advance the reader. Without them, malformed content could spin the loop forever.
+            int whileIterations191 = 0;
+            int readerCount191 = ReaderCount;
+            // The loop ends at this element's end tag, or at None when the input runs out. Text,
+            // comments and other non-element nodes go through UnknownNode.
+            while (((Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    // PropertyBag is the only child matched in the id743_Item namespace. All the
+                    // others use id768_Item, so a PropertyBag in the wrong namespace falls to
+                    // UnknownNode.
+                    if (!paramsRead[0] && ((object)(Reader.LocalName) == (object)(this.id742_PropertyBag)) && ((object)(Reader.NamespaceURI) == (object)(this.id743_Item))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
                     }
-                    else if (!paramsRead[11] && ((object) Reader.LocalName == (object)id1072_Label && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Label = Read67_DependentPropertyType(false, true);
-                        paramsRead[11] = true;
+                    else if (!paramsRead[3] && ((object)(Reader.LocalName) == (object)(this.id1072_Label)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Label = this.Read67_DependentPropertyType(false, true);
+                        paramsRead[3] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1226_MediaPlayer && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Item = Read336_MediaPlayerType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4025_ObjectNumber)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        // Every control kind from here to FeedEdit writes the same Item member and
+                        // shares slot 4. Only the first control child is kept. A second control
+                        // child, of any kind, fails the slot test and goes to UnknownNode, so the
+                        // first one wins.
+                        o.Item = this.Read1578_ObjectNumberType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1227_ObjectValueSelector && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Item = Read306_ObjectValueSelectorType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1222_FileDownload)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read300_FileDownloadControlType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1228_ProgressBar && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Item = Read330_ProgressBarType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1214_FileUpload)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read318_FileUploadControlType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1235_TriStateCheckBox && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Item = Read316_TriStateCheckBoxType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4026_FlagControl)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1505_FlagControlType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1225_LineSeparator && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Item = Read327_LineSeparatorType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4027_FlagStatusControl)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1579_FlagStatusControlType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1137_Link && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Item = Read329_LinkType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4015_HTML)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1542_HTMLType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1232_StaticText && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Item = Read322_StaticTextType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id693_Icon)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read326_IconType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1233_TextEdit && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Item = Read310_TextEditControlType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1223_Image)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read324_ImageType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1234_TreeView && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Item = Read298_TreeViewControlType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1224_InputField)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read317_InputFieldType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1229_RadioButtonGroup && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Item = Read313_RadioButtonGroupType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4028_LayoutContainerControl)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1606_LayoutContainerControlType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1230_Rating && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Item = Read309_RatingType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1225_LineSeparator)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read327_LineSeparatorType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1231_RichTextEdit && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Item = Read301_RichTextEditControlType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1137_Link)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read329_LinkType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1216_CheckBox && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Item = Read311_CheckBoxType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1226_MediaPlayer)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read336_MediaPlayerType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1218_CustomControl && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Item = Read302_CustomControlType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4016_MultiValueDropDownListBox)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1513_MultiValueDropDownListBoxType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1215_Button && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Item = Read340_ButtonType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4029_CalendarControl)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1582_CalendarControlType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1224_InputField && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Item = Read317_InputFieldType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1227_ObjectValueSelector)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read306_ObjectValueSelectorType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1214_FileUpload && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Item = Read318_FileUploadControlType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1228_ProgressBar)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read330_ProgressBarType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1219_CustomValueSelector && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Item = Read303_CustomValueSelectorType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1229_RadioButtonGroup)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read313_RadioButtonGroupType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1222_FileDownload && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Item = Read300_FileDownloadControlType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1230_Rating)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read309_RatingType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id693_Icon && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Item = Read326_IconType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1231_RichTextEdit)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read301_RichTextEditControlType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1223_Image && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Item = Read324_ImageType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1098_Select)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1508_SelectType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1220_DataPager && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Item = Read334_DataPagerType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4014_Slider)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1611_SliderType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1221_DropDownListBox && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Item = Read320_DropDownListBoxType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1232_StaticText)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read322_StaticTextType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1213_FieldSelector && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Item = Read333_FieldSelectorType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4030_SwatchControl)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1584_SwatchControlType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1217_CompoundField && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        o.@Item = Read331_CompoundFieldType(false, true);
-                        paramsRead[12] = true;
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4031_TagControl)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1497_TagControlType(false, true);
+                        paramsRead[4] = true;
                     }
-                    else if (((object) Reader.LocalName == (object)id633_StableAnchor && (object) Reader.NamespaceURI == (object)id768_Item)) {
-                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read83_FlexBaseAnchorType(false, true));
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1233_TextEdit)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read310_TextEditControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1234_TreeView)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read298_TreeViewControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1235_TriStateCheckBox)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read316_TriStateCheckBoxType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4091_AvailabilityCalendarCellControl)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        // This branch matches the element named by id4091_AvailabilityCalendarCellControl and reads it with
+                        // Read153_Item.
+                        o.Item = this.Read1553_Item(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1215_Button)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read340_ButtonType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4032_DateTimeInputField)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1507_DateTimeInputFieldType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4033_CalendarControlLegend)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1585_CalendarControlLegendType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id3093_CardControl)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1588_CardControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1216_CheckBox)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read311_CheckBoxType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1217_CompoundField)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read331_CompoundFieldType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1218_CustomControl)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read302_CustomControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1219_CustomValueSelector)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read303_CustomValueSelectorType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1220_DataPager)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read334_DataPagerType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4034_FavoriteStatusControl)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1590_FavoriteStatusControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1221_DropDownListBox)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read320_DropDownListBoxType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4017_EnterpriseSearch)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1519_EnterpriseSearchControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4035_FavoriteControl)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1521_FavoriteControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id1213_FieldSelector)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read333_FieldSelectorType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[4] && ((object)(Reader.LocalName) == (object)(this.id4018_FeedEdit)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Item = this.Read1520_FeedEditControlType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[5] && ((object)(Reader.LocalName) == (object)(this.id3012_SupportedDevices)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.SupportedDevices = this.Read1417_SupportedDeviceTypes(false, true);
+                        paramsRead[5] = true;
+                    }
+                    else if (!paramsRead[6] && ((object)(Reader.LocalName) == (object)(this.id3011_Scopes)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        o.Scopes = this.Read1415_ScopesType(false, true);
+                        paramsRead[6] = true;
+                    }
+                    else if (((object)(Reader.LocalName) == (object)(this.id633_StableAnchor)) && ((object)(Reader.NamespaceURI) == (object)(this.id768_Item))) {
+                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(this.Read83_FlexBaseAnchorType(false, true));
                     }
                     else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Label, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MediaPlayer, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ObjectValueSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ProgressBar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TriStateCheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LineSeparator, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StaticText, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TreeView, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RadioButtonGroup, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Rating, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RichTextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Button, http://www.sap.com/a1s/cd/oberon/uxview-1.0:InputField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileUpload, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomValueSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileDownload, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Icon, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Image, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DataPager, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropDownListBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FieldSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CompoundField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor");
+                        // An element child that matches nothing, or repeats an already-read
+                        // member, is passed to UnknownNode. The long string only lists the
+                        // expected qualified names. It does not affect matching, so edits to the
+                        // branches above do not update it.
+                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Label, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ObjectNumber, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileDownload, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileUpload, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FlagControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FlagStatusControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:HTML, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:Icon, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Image, http://www.sap.com/a1s/cd/oberon/uxview-1.0:InputField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LayoutContainerControl, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:LegendControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LineSeparator, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MediaPlayer, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:MultiValueDropDownListBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CalendarControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ObjectValueSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ProgressBar, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:RadioButtonGroup, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Rating, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RichTextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Select, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:Slider, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StaticText, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SwatchControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TagControl, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:TextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TreeView, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TriStateCheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:AvailabilityCalendarCellControl, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:Button, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DateTimeInputField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CalendarControlLegend, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CardControl, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:CheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CompoundField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomValueSelector, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:DataPager, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FavoriteStatusControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropDownListBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:EnterpriseSearch, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:FavoriteControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FieldSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FeedEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SupportedDevices, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes");
                     }
                 }
                 else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Label, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MediaPlayer, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ObjectValueSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ProgressBar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TriStateCheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LineSeparator, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StaticText, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TreeView, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RadioButtonGroup, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Rating, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RichTextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Button, http://www.sap.com/a1s/cd/oberon/uxview-1.0:InputField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileUpload, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomValueSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileDownload, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Icon, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Image, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DataPager, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropDownListBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FieldSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CompoundField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor");
+                    // Non-element nodes such as text or comments also go to UnknownNode with the
+                    // same list of expected names.
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Label, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ObjectNumber, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileDownload, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileUpload, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FlagControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FlagStatusControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:HTML, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:Icon, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Image, http://www.sap.com/a1s/cd/oberon/uxview-1.0:InputField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LayoutContainerControl, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:LegendControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LineSeparator, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MediaPlayer, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:MultiValueDropDownListBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CalendarControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ObjectValueSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ProgressBar, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:RadioButtonGroup, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Rating, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RichTextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Select, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:Slider, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StaticText, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SwatchControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TagControl, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:TextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TreeView, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TriStateCheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:AvailabilityCalendarCellControl, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:Button, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DateTimeInputField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CalendarControlLegend, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CardControl, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:CheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CompoundField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomValueSelector, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:DataPager, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FavoriteStatusControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropDownListBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:EnterpriseSearch, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:FavoriteControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FieldSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FeedEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:SupportedDevices, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:Scopes");
                 }
+                // MoveToContent skips whitespace and processing instructions so that the next test
+                // sees a real node.
                 Reader.MoveToContent();
-                CheckReaderCount(ref whileIterations5023, ref readerCount5023);
+                // This must run on every pass. It compares ReaderCount with the value saved on the
+                // previous pass to catch a reader that did not move forward.
+                this.CheckReaderCount(ref whileIterations191, ref readerCount191);
             }
+            // Consumes this element's end tag, so the caller resumes at the next sibling. If the
+            // loop stopped at None, this fails on the truncated input.
             ReadEndElement();
             return o;
         }
@@ -2595,6 +2872,10 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case @"MashupPaneWithoutPort": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.MashupPaneWithoutPort;
                 case @"PANE": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.PANE;
                 case @"BUTTONGENERIC": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.BUTTONGENERIC;
+                case @"FunctionBar": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.FunctionBar;
+                case @"Section": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.Section;
+                case @"Toolbar": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.Toolbar;
+                case @"ViewSwitch": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.ViewSwitch;
                 default: throw CreateUnknownConstantException(s, typeof(global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType));
             }
         }
@@ -4698,6 +4979,10 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return PatternType.printTemplate;
                 case "quickThingInspector":
                     return PatternType.quickThingInspector;
+                case "Freestyle":
+                    return PatternType.Freestyle;
+                case "OVP":
+                    return PatternType.OVP;
             }
             throw base.CreateUnknownConstantException(s, typeof(PatternType));
         }
@@ -10744,6 +11029,1978 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             else {
                 UnknownNode(null, @":Modes");
+            }
+            return (object)o;
+        }
+        
+        public object Read3727_ActionNavigationItemType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3785_ActionNavigationItemType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1421_ActionNavigationItemType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ActionNavigationItemType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2694_ApplicationModeType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3021_ApplicationModeType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1413_ApplicationModeType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ApplicationModeType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2693_ApplicationModesType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3019_ApplicationModesType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1414_ApplicationModesType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ApplicationModesType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2711_BOBindingType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3843_BOBindingType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1430_BOBindingType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":BOBindingType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2748_BrushType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3770_BrushType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1564_BrushType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":BrushType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3728_CardControlType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3721_CardControlType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1588_CardControlType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":CardControlType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2678_ChangeColSpanType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3878_ChangeColSpanType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2255_ChangeColSpanType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ChangeColSpanType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2677_ChangeCompanyLogoType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3876_ChangeCompanyLogoType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2256_ChangeCompanyLogoType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ChangeCompanyLogoType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2681_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3889_Item && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2251_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ChangeElementSequenceElementType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2682_ChangeElementSequenceType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3888_ChangeElementSequenceType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2252_ChangeElementSequenceType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ChangeElementSequenceType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2679_ChangePropertiesPropertyType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3884_ChangePropertiesPropertyType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2253_ChangePropertiesPropertyType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ChangePropertiesPropertyType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2680_ChangePropertiesType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3880_ChangePropertiesType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2254_ChangePropertiesType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ChangePropertiesType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2750_ColorBrushType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3772_ColorBrushType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1562_ColorBrushType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ColorBrushType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2741_ColumnDefinitionType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3908_ColumnDefinitionType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1568_ColumnDefinitionType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ColumnDefinitionType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3276_ComplexConditionListType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3360_ComplexConditionListType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1831_ComplexConditionListType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ComplexConditionListType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2683_CreateNewSectionGroupType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3890_CreateNewSectionGroupType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2250_CreateNewSectionGroupType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":CreateNewSectionGroupType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2749_CustomBrushType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3771_CustomBrushType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1563_CustomBrushType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":CustomBrushType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2732_CustomThicknessType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3761_CustomThicknessType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1557_CustomThicknessType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":CustomThicknessType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3278_DataColumnType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3364_DataColumnType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1829_DataColumnType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DataColumnType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3729_DateTimeInputFieldType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3201_DateTimeInputFieldType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1507_DateTimeInputFieldType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DateTimeInputFieldType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3518_DependenciesType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3303_DependenciesType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2318_DependenciesType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DependenciesType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3428_DownloadCenterDownloadLinkType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3341_DownloadCenterDownloadLinkType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1844_DownloadCenterDownloadLinkType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DownloadCenterDownloadLinkType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3429_DownloadCenterRegistryInfoType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3338_DownloadCenterRegistryInfoType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1845_DownloadCenterRegistryInfoType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DownloadCenterRegistryInfoType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3426_DownloadCenterSoftwareType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3330_DownloadCenterSoftwareType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1846_DownloadCenterSoftwareType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DownloadCenterSoftwareType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3427_DownloadCenterVersionInfoType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3344_DownloadCenterVersionInfoType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1843_DownloadCenterVersionInfoType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DownloadCenterVersionInfoType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3633_FarcasterDataGroupNameType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3481_FarcasterDataGroupNameType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2465_FarcasterDataGroupNameType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FarcasterDataGroupNameType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2684_FlexAddButtonType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3635_FlexAddButtonType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2248_FlexAddButtonType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexAddButtonType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3279_FlexAddDefaultSetNewType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3381_FlexAddDefaultSetNewType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2092_FlexAddDefaultSetNewType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexAddDefaultSetNewType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3289_FlexAddEmbeddedICPType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3383_FlexAddEmbeddedICPType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2083_FlexAddEmbeddedICPType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexAddEmbeddedICPType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3303_FlexAddViewSwitchType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3900_FlexAddViewSwitchType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2075_FlexAddViewSwitchType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexAddViewSwitchType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3281_FlexConfigMashupURLType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3382_FlexConfigMashupURLType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2090_FlexConfigMashupURLType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexConfigMashupURLType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2709_FlexContractAttributeType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3848_FlexContractAttributeType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1426_FlexContractAttributeType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexContractAttributeType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2708_FlexContractElementType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3845_FlexContractElementType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1427_FlexContractElementType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexContractElementType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3265_FlexRemoveButtonType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3377_FlexRemoveButtonType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2099_FlexRemoveButtonType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexRemoveButtonType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3266_FlexRemoveWoCOrderType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3380_FlexRemoveWoCOrderType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2098_FlexRemoveWoCOrderType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexRemoveWoCOrderType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2735_IteratorElementSortType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3912_IteratorElementSortType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1575_IteratorElementSortType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":IteratorElementSortType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2734_IteratorElementType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3753_IteratorElementType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1576_IteratorElementType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":IteratorElementType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3503_KeyIdentificationType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3329_KeyIdentificationType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2300_KeyIdentificationType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":KeyIdentificationType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2747_LayoutBorderType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3756_LayoutBorderType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1565_LayoutBorderType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":LayoutBorderType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2730_LayoutElementType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3750_LayoutElementType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1605_LayoutElementType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":LayoutElementType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2744_LayoutGridItemType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3775_LayoutGridItemType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1572_LayoutGridItemType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":LayoutGridItemType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2740_LayoutGridType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3755_LayoutGridType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1573_LayoutGridType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":LayoutGridType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2738_LayoutPanelType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3754_LayoutPanelType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1566_LayoutPanelType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":LayoutPanelType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2752_LayoutToolbarType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3752_LayoutToolbarType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1603_LayoutToolbarType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":LayoutToolbarType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3388_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3448_Item && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2457_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":MashupActionTypeODataServiceFetchSkip");
+            }
+            return (object)o;
+        }
+        
+        public object Read3387_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3449_Item && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2456_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":MashupActionTypeODataServiceFetchTop");
+            }
+            return (object)o;
+        }
+        
+        public object Read3477_MashupOutputType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3351_MashupOutputType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1888_MashupOutputType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":MashupOutputType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3515_OCMKeyType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3313_OCMKeyType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2313_OCMKeyType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":OCMKeyType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3514_OCMKeysType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3312_OCMKeysType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2314_OCMKeysType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":OCMKeysType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3508_OCMNodeIdentificationType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3314_OCMNodeIdentificationType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2305_OCMNodeIdentificationType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":OCMNodeIdentificationType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3326_ODataOrderByTypeOrderByEntry() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3454_ODataOrderByTypeOrderByEntry && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2451_ODataOrderByTypeOrderByEntry(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ODataOrderByTypeOrderByEntry");
+            }
+            return (object)o;
+        }
+        
+        public object Read3386_ODataSelectTypeSelectEntry() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3450_ODataSelectTypeSelectEntry && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2455_ODataSelectTypeSelectEntry(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ODataSelectTypeSelectEntry");
+            }
+            return (object)o;
+        }
+        
+        public object Read3328_ODataSelectedEntityType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3206_ODataSelectedEntityType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1652_ODataSelectedEntityType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ODataSelectedEntityType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2863_PropertyRuleBindingType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3610_PropertyRuleBindingType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1699_PropertyRuleBindingType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":PropertyRuleBindingType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3504_ReferenceAssociationType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3325_ReferenceAssociationType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2301_ReferenceAssociationType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ReferenceAssociationType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2743_RowDefinitionType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3909_RowDefinitionType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1569_RowDefinitionType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":RowDefinitionType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3277_RowType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3361_RowType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1830_RowType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":RowType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2695_ScopesType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3016_ScopesType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1415_ScopesType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ScopesType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3519_SourceFileType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3305_SourceFileType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2317_SourceFileType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":SourceFileType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2733_StandardThicknessType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3760_StandardThicknessType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1558_StandardThicknessType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":StandardThicknessType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2696_SupportedDeviceTypes() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3895_SupportedDeviceTypes && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1417_SupportedDeviceTypes(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":SupportedDeviceTypes");
+            }
+            return (object)o;
+        }
+        
+        public object Read3505_TargetSpecializationType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3322_TargetSpecializationType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2302_TargetSpecializationType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":TargetSpecializationType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2731_ThicknessType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3759_ThicknessType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1559_ThicknessType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ThicknessType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3730_ThingHeaderRegionType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3087_ThingHeaderRegionType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2417_ThingHeaderRegionType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ThingHeaderRegionType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2692_ThingTypeRefFieldType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3022_ThingTypeRefFieldType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1412_ThingTypeRefFieldType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ThingTypeRefFieldType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3627_UISwitch() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4053_UISwitch && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2461_UISwitch(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UISwitch");
+            }
+            return (object)o;
+        }
+        
+        public object Read2717_UXBaseDragDataType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3465_UXBaseDragDataType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1481_UXBaseDragDataType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXBaseDragDataType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2722_UXBaseDropTargetType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3460_UXBaseDropTargetType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1486_UXBaseDropTargetType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXBaseDropTargetType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2716_UXDragDataContainerType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3641_UXDragDataContainerType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1484_UXDragDataContainerType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXDragDataContainerType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2721_UXDropTargetDefinitionsType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3958_UXDropTargetDefinitionsType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1488_UXDropTargetDefinitionsType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXDropTargetDefinitionsType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2899_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4054_UXEventHandlerOperationPostType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1777_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXEventHandlerOperationPostType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2900_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4055_UXEventHandlerOperationPrintPreview && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1778_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXEventHandlerOperationPrintPreview");
+            }
+            return (object)o;
+        }
+        
+        public object Read2876_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3611_Item && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1795_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXEventHandlerOperationTypeCheckAndDetermine");
+            }
+            return (object)o;
+        }
+        
+        public object Read2877_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3959_UXEventHandlerOperationTypeControllerOperation && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1807_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXEventHandlerOperationTypeControllerOperation");
+            }
+            return (object)o;
+        }
+        
+        public object Read2878_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3459_Item && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2437_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXEventHandlerOperationTypeControllerOperationSource");
+            }
+            return (object)o;
+        }
+        
+        public object Read2894_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4056_UXEventHandlerOperationTypeListModification && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1774_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXEventHandlerOperationTypeListModification");
+            }
+            return (object)o;
+        }
+        
+        public object Read2718_UXGenericDragDataType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3466_UXGenericDragDataType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1482_UXGenericDragDataType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXGenericDragDataType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2723_UXGenericDropTargetType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3462_UXGenericDropTargetType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1485_UXGenericDropTargetType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXGenericDropTargetType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2872_UXSearchParameterType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3982_UXSearchParameterType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read90_UXSearchParameterType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXSearchParameterType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2719_UXThingDragDataType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3467_UXThingDragDataType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1480_UXThingDragDataType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXThingDragDataType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2724_UXThingDropTargetType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3461_UXThingDropTargetType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1487_UXThingDropTargetType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXThingDropTargetType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3700_WhatsNewLanguageLink() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4057_WhatsNewLanguageLink && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2531_WhatsNewLanguageLink(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":WhatsNewLanguageLink");
+            }
+            return (object)o;
+        }
+        
+        public object Read3331_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3452_Item && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2453_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ZZ_Deleted_CalculationRuleTypeJScriptSource");
+            }
+            return (object)o;
+        }
+        
+        public object Read2761_CardDislayType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4058_CardDislayType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1586_CardDislayType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":CardDislayType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3731_ConditionSectionType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4059_ConditionSectionType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1406_ConditionSectionType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ConditionSectionType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2698_ControlSemantics() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4060_ControlSemantics && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1418_ControlSemantics(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ControlSemantics");
+            }
+            return (object)o;
+        }
+        
+        public object Read2697_DeviceTypes() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4061_DeviceTypes && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1416_DeviceTypes(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DeviceTypes");
+            }
+            return (object)o;
+        }
+        
+        public object Read3416_DirectSearchDefaultType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4062_DirectSearchDefaultType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1822_DirectSearchDefaultType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DirectSearchDefaultType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2720_DragDropOperationType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4063_DragDropOperationType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1483_DragDropOperationType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":DragDropOperationType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2726_EditGroupFieldType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4064_EditGroupFieldType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1490_EditGroupFieldType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":EditGroupFieldType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3622_EditModeType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4065_EditModeType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2421_EditModeType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":EditModeType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3300_EmbeddingAlignment() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4066_EmbeddingAlignment && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1916_EmbeddingAlignment(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":EmbeddingAlignment");
+            }
+            return (object)o;
+        }
+        
+        public object Read2700_ExecutionModes() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4067_ExecutionModes && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1420_ExecutionModes(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ExecutionModes");
+            }
+            return (object)o;
+        }
+        
+        public object Read3319_FlexClientMode() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4068_FlexClientMode && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2286_FlexClientMode(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexClientMode");
+            }
+            return (object)o;
+        }
+        
+        public object Read3318_FlexClientType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4069_FlexClientType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2285_FlexClientType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexClientType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3320_FlexDeviceType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4070_FlexDeviceType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2287_FlexDeviceType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexDeviceType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2742_GridLengthType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4071_GridLengthType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1567_GridLengthType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":GridLengthType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2763_HeaderLayoutType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4072_HeaderLayoutType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1587_HeaderLayoutType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":HeaderLayoutType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2728_HeaderTypes() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4073_HeaderTypes && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1492_HeaderTypes(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":HeaderTypes");
+            }
+            return (object)o;
+        }
+        
+        public object Read2727_InplaceEditTypes() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4074_InplaceEditTypes && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1491_InplaceEditTypes(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":InplaceEditTypes");
+            }
+            return (object)o;
+        }
+        
+        public object Read2736_IteratorElementSortOptionType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4075_IteratorElementSortOptionType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1574_IteratorElementSortOptionType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":IteratorElementSortOptionType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3327_MashupActionOrderType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4076_MashupActionOrderType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1656_MashupActionOrderType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":MashupActionOrderType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3511_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4077_OCMTargetSpecializationOptionType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2306_Item(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":OCMTargetSpecializationOptionType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3329_ODataSelectedEntityTypeValues() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4078_ODataSelectedEntityTypeValues && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1651_ODataSelectedEntityTypeValues(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ODataSelectedEntityTypeValues");
+            }
+            return (object)o;
+        }
+        
+        public object Read3625_OcmType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4079_OcmType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2433_OcmType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":OcmType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3626_PSMStatusType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4080_PSMStatusType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2434_PSMStatusType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":PSMStatusType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3705_SemanticThemeIdType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4081_SemanticThemeIdType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2550_SemanticThemeIdType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":SemanticThemeIdType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2762_SwatchImageSizeType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4082_SwatchImageSizeType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1583_SwatchImageSizeType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":SwatchImageSizeType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2699_TabAppearanceType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4083_TabAppearanceType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1419_TabAppearanceType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":TabAppearanceType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2751_ThemeColorType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4084_ThemeColorType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1561_ThemeColorType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ThemeColorType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3618_ThingHeaderAppearanceType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4085_ThingHeaderAppearanceType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2416_ThingHeaderAppearanceType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ThingHeaderAppearanceType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3732_ThingHeaderPlacementType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4086_ThingHeaderPlacementType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2415_ThingHeaderPlacementType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ThingHeaderPlacementType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2879_UXControllerOperationType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4087_UXControllerOperationType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1806_UXControllerOperationType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXControllerOperationType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2890_UXFastDataEntryOperationType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4088_UXFastDataEntryOperationType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1768_UXFastDataEntryOperationType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXFastDataEntryOperationType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2895_UXListModificationTypes() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4089_UXListModificationTypes && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1773_UXListModificationTypes(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXListModificationTypes");
+            }
+            return (object)o;
+        }
+        
+        public object Read2746_VerticalAlignmentType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4090_VerticalAlignmentType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1571_VerticalAlignmentType(Reader.ReadElementString());
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":VerticalAlignmentType");
             }
             return (object)o;
         }

@@ -6877,7 +6877,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             if (checkType) {
             // A missing xsi:type is accepted, as is one that names exactly this type in its
             // namespace. Any other type throws, and it does so before a nil check can return null.
-            if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id54_Item && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
+            if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id4112_AvailabilityCalendarCellControlType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
             }
             else
                 throw CreateUnknownTypeException(xsiType);
@@ -7879,6 +7879,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         global::FENVETIX.LS.UI.Core.Model.GridLengthType Read1567_GridLengthType(string s) {
             switch (s) {
+                case @"auto": return global::FENVETIX.LS.UI.Core.Model.GridLengthType.auto;
+                case @"star": return global::FENVETIX.LS.UI.Core.Model.GridLengthType.star;
+                case @"pixel": return global::FENVETIX.LS.UI.Core.Model.GridLengthType.pixel;
                 default: throw CreateUnknownConstantException(s, typeof(global::FENVETIX.LS.UI.Core.Model.GridLengthType));
             }
         }
@@ -8406,6 +8409,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         global::FENVETIX.LS.UI.Core.Model.IteratorElementSortOptionType Read1574_IteratorElementSortOptionType(string s) {
             switch (s) {
+                case @"ascending": return global::FENVETIX.LS.UI.Core.Model.IteratorElementSortOptionType.ascending;
+                case @"descending": return global::FENVETIX.LS.UI.Core.Model.IteratorElementSortOptionType.descending;
                 default: throw CreateUnknownConstantException(s, typeof(global::FENVETIX.LS.UI.Core.Model.IteratorElementSortOptionType));
             }
         }
@@ -14787,7 +14792,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (((checkType == true) 
                         && (xsiType != null))) {
-                // The type check expects the name held in id147_Item, in the namespace held in
+                // The type check expects the name held in id4113_UXEventHandlerOperationTypeTileDataLoaded, in the namespace held in
                 // id820_Item.
                 if (((((object)(xsiType.Name) != (object)(this.id147_Item)) 
                             || ((object)(xsiType.Namespace) != (object)(this.id820_Item))) == false)) {
@@ -14920,7 +14925,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             // The xsi:type must name this type in the namespace held in id820_Item, otherwise
             // this throws. A missing xsi:type is accepted.
             if (((checkType && (xsiType != null)) 
-                        && (((object)(xsiType.Name) != (object)(this.id153_Item)) 
+                        && (((object)(xsiType.Name) != (object)(this.id4114_UXEventHandlerOperationNotesTransferType)) 
                         || ((object)(xsiType.Namespace) != (object)(this.id820_Item))))) {
                 throw this.CreateUnknownTypeException(xsiType);
             }
@@ -15065,7 +15070,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 isNull = this.ReadNull();
             }
             if ((checkType && (xsiType != null))) {
-                if ((((object)(xsiType.Name) != (object)(id169_Item)) 
+                if ((((object)(xsiType.Name) != (object)(id4115_UXEventHandlerOperationTypeFastDataEntry)) 
                             || ((object)(xsiType.Namespace) != (object)(id820_Item)))) {
                     throw this.CreateUnknownTypeException(xsiType);
                 }
@@ -15660,7 +15665,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             if (((checkType == true) 
                         && (xsiType != null))) {
-                // The expected xsi:type name is held in id166_Item.
+                // The expected xsi:type name is held in id4116_UXEventHandlerOperationTypeQCAfterSaveAction.
                 if (((((object)(xsiType.Name) != (object)(this.id166_Item)) 
                             || ((object)(xsiType.Namespace) != (object)(this.id820_Item))) == false)) {
                 }
@@ -36740,5 +36745,270 @@ namespace FENVETIX.LS.UI.Core.Model {
             return o350;
         }
         
+        
+        private UXEventHandlerOperationTypeGetICPAdd Read1772_Item(bool isNullable, bool checkType) {
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) {
+                isNull = this.ReadNull();
+            }
+            if (checkType) {
+                if (!((xsiType == null) 
+                            || (((object)(xsiType.Name) == (object)(this.id4108_UXEventHandlerOperationTypeGetICPAdd)) 
+                            && ((object)(xsiType.Namespace) == (object)(this.id820_Item))))) {
+                    throw this.CreateUnknownTypeException(xsiType);
+                }
+            }
+            if ((isNull == true)) {
+                return null;
+            }
+            UXEventHandlerOperationTypeGetICPAdd o = new UXEventHandlerOperationTypeGetICPAdd();
+            bool[] paramsRead = new bool[7];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.id = this.Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id698_name)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.name = this.Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(this.id3584_relevantForWorkProtect)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.relevantForWorkProtect = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object)(this.Reader.LocalName) == (object)(this.id3585_associatedBusinessAction)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.associatedBusinessAction = this.Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object)(this.Reader.LocalName) == (object)(this.id3586_performClientSideKUTChecks)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.performClientSideKUTChecks = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[6] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :name, :relevantForWorkProtect, :associatedBusinessAction, :performClientSideKUTChecks");
+                }
+            }
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
+                return o;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations = 0;
+            int readerCount = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if ((!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else {
+                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    }
+                }
+                else {
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations, ref readerCount);
+            }
+            this.ReadEndElement();
+            return o;
+        }
+        
+        private UXEventHandlerOperationTypeCheckAndAdd Read1809_Item(bool isNullable, bool checkType) {
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) {
+                isNull = this.ReadNull();
+            }
+            if (checkType) {
+                if (!((xsiType == null) 
+                            || (((object)(xsiType.Name) == (object)(this.id4110_UXEventHandlerOperationTypeCheckAndAdd)) 
+                            && ((object)(xsiType.Namespace) == (object)(this.id820_Item))))) {
+                    throw this.CreateUnknownTypeException(xsiType);
+                }
+            }
+            if ((isNull == true)) {
+                return null;
+            }
+            UXEventHandlerOperationTypeCheckAndAdd o = new UXEventHandlerOperationTypeCheckAndAdd();
+            bool[] paramsRead = new bool[9];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.id = this.Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id698_name)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.name = this.Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(this.id3584_relevantForWorkProtect)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.relevantForWorkProtect = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object)(this.Reader.LocalName) == (object)(this.id3585_associatedBusinessAction)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.associatedBusinessAction = this.Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object)(this.Reader.LocalName) == (object)(this.id3586_performClientSideKUTChecks)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.performClientSideKUTChecks = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[6] = true;
+                }
+                else if (!paramsRead[7] && ((object)(this.Reader.LocalName) == (object)(this.id1087_targetList)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.targetList = this.Reader.Value;
+                    paramsRead[7] = true;
+                }
+                else if (!paramsRead[8] && ((object)(this.Reader.LocalName) == (object)(this.id4109_filterColumn)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.filterColumn = this.Reader.Value;
+                    paramsRead[8] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :name, :relevantForWorkProtect, :associatedBusinessAction, :performClientSideKUTChecks, :targetList, :filterColumn");
+                }
+            }
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
+                return o;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations = 0;
+            int readerCount = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if ((!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else {
+                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    }
+                }
+                else {
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations, ref readerCount);
+            }
+            this.ReadEndElement();
+            return o;
+        }
+        
+        private DataServiceOperationType Read1810_DataServiceOperationType(string s) {
+            switch (s) {
+                case @"Read": return DataServiceOperationType.Read;
+                case @"Update": return DataServiceOperationType.Update;
+                default: throw CreateUnknownConstantException(s, typeof(DataServiceOperationType));
+            }
+        }
+        
+        private UXEventHandlerOperationTypeDataServiceOperation Read1811_Item(bool isNullable, bool checkType) {
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) {
+                isNull = this.ReadNull();
+            }
+            if (checkType) {
+                if (!((xsiType == null) 
+                            || (((object)(xsiType.Name) == (object)(this.id4111_UXEventHandlerOperationTypeDataServiceOperation)) 
+                            && ((object)(xsiType.Namespace) == (object)(this.id820_Item))))) {
+                    throw this.CreateUnknownTypeException(xsiType);
+                }
+            }
+            if ((isNull == true)) {
+                return null;
+            }
+            UXEventHandlerOperationTypeDataServiceOperation o = new UXEventHandlerOperationTypeDataServiceOperation();
+            bool[] paramsRead = new bool[10];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)(this.Reader.LocalName) == (object)(this.id681_id)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.id = this.Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object)(this.Reader.LocalName) == (object)(this.id3001_isOrphan)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.isOrphan = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    o.isOrphanSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)(this.Reader.LocalName) == (object)(this.id698_name)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.name = this.Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object)(this.Reader.LocalName) == (object)(this.id3584_relevantForWorkProtect)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.relevantForWorkProtect = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object)(this.Reader.LocalName) == (object)(this.id3585_associatedBusinessAction)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.associatedBusinessAction = this.Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object)(this.Reader.LocalName) == (object)(this.id3586_performClientSideKUTChecks)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.performClientSideKUTChecks = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[6] = true;
+                }
+                else if (!paramsRead[7] && ((object)(this.Reader.LocalName) == (object)(this.id1079_operation)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.operation = this.Read1810_DataServiceOperationType(this.Reader.Value);
+                    paramsRead[7] = true;
+                }
+                else if (!paramsRead[8] && ((object)(this.Reader.LocalName) == (object)(this.id759_binding)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.binding = this.Reader.Value;
+                    paramsRead[8] = true;
+                }
+                else if (!paramsRead[9] && ((object)(this.Reader.LocalName) == (object)(this.id997_key)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id2_Item))) {
+                    o.key = this.Reader.Value;
+                    paramsRead[9] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    this.UnknownNode(((object)(o)), ":id, :isOrphan, :name, :relevantForWorkProtect, :associatedBusinessAction, :performClientSideKUTChecks, :operation, :binding, :key");
+                }
+            }
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
+                return o;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations = 0;
+            int readerCount = this.ReaderCount;
+            while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if ((!paramsRead[0] && ((object)(this.Reader.LocalName) == (object)(this.id742_PropertyBag)) 
+                                && ((object)(this.Reader.NamespaceURI) == (object)(this.id743_Item)))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else {
+                        this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    }
+                }
+                else {
+                    this.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations, ref readerCount);
+            }
+            this.ReadEndElement();
+            return o;
+        }
     }
 }

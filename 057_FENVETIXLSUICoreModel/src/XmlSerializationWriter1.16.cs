@@ -16,171 +16,169 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// object graph that loops back on itself would recurse until the stack overflows.
         /// </summary>
         private void Write176_UXEventHandlerType(string n, string ns, UXEventHandlerType o, bool isNullable, bool needType) {
-            if ((o == null)) {
-                if ((isNullable == true)) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
+            if ((object)(o) == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
-            // When no xsi:type is requested, the object must be exactly UXEventHandlerType. A
-            // subclass is rejected here rather than written without the type information it would
-            // need to be read back.
-            if ((needType == false)) {
+            if (!needType) {
                 System.Type t = o.GetType();
-                if ((t != typeof(UXEventHandlerType))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
+                if (t != typeof(UXEventHandlerType)) throw this.CreateUnknownTypeException(o);
             }
+
             this.WriteStartElement(n, ns, o, false, null);
-            if ((needType == true)) {
-                this.WriteXsiType("UXEventHandlerType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            // The xsi:type names the uxcontroller namespace even when the element itself is
+            // written in the uimodelchange namespace by its caller.
+            if (needType) this.WriteXsiType(@"UXEventHandlerType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", @"", ((string)o.id));
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", @"", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
             }
-            // XmlSerializationWriter.WriteAttribute writes nothing for a null string value, so a
-            // null id or name leaves the attribute out instead of writing it empty.
-            this.WriteAttribute("id", "", o.id);
-            this.WriteAttribute("name", "", o.name);
-            // suppressFinalize is written only when true. A reader has to treat a missing
-            // attribute as false, or the round trip changes the value.
-            if ((o.suppressFinalize != false)) {
-                this.WriteAttribute("suppressFinalize", "", System.Xml.XmlConvert.ToString(((bool)(o.suppressFinalize))));
+
+            this.WriteAttribute("name", @"", ((string)o.name));
+            // suppressFinalize and removeEventOnLeanification are written only when true, so false
+            // is their default.
+            if (o.suppressFinalize) {
+                this.WriteAttribute("suppressFinalize", @"", System.Xml.XmlConvert.ToString((bool)o.suppressFinalize));
             }
-            // PropertyBag is written before the operations. The child order here is the element
-            // order readers will see, so moving these calls reorders the XML.
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
-            System.Collections.Generic.List<UXEventHandlerOperationType> a2 = ((System.Collections.Generic.List<UXEventHandlerOperationType>)(o.Items));
-            if ((a2 != null)) {
-                // Null entries in the list are skipped without writing anything. A list of three
-                // items with one null gives two operation elements.
-                for (int ae = 0; (ae < a2.Count); ae = (ae + 1)) {
-                    UXEventHandlerOperationType af = ((UXEventHandlerOperationType)(a2[ae]));
-                    if ((af != null)) {
-                        // The first "is" test that matches picks the element name and writer. If
-                        // one of these operation types derives from another, the derived test must
-                        // come before the base test. Otherwise the object is written under the
-                        // base element name and its own fields are lost. The element name for each
-                        // type ("DataOperation", "ListOperation", "ExecuteContainerExitAction" and
-                        // so on) must stay the same as the one the reader expects.
-                        if ((af is UXEventHandlerOperationTypeSyncDataContainer)) {
-                            this.Write137_Item("SyncDataContainer", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeSyncDataContainer)(af)), false, false);
-                        }
-                        else {
-                            if ((af is UXEventHandlerOperationTypeRestartClient)) {
-                                this.Write166_Item("RestartClient", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeRestartClient)(af)), false, false);
-                            }
-                            else {
-                                if ((af is UXEventHandlerOperationTypeShowModalDialog)) {
-                                    this.Write168_Item("ShowModalDialog", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeShowModalDialog)(af)), false, false);
-                                }
-                                else {
-                                    if ((af is UXEventHandlerOperationTypeQueryOperation)) {
-                                        this.Write157_Item("QueryOperation", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeQueryOperation)(af)), false, false);
-                                    }
-                                    else {
-                                        if ((af is UXEventHandlerOperationTypeList)) {
-                                            this.Write153_Item("ListOperation", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeList)(af)), false, false);
-                                        }
-                                        else {
-                                            if ((af is UXEventHandlerOperationTypeCustomControllerExtensionAction)) {
-                                                this.Write163_Item("CustomControllerExtensionAction", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeCustomControllerExtensionAction)(af)), false, false);
-                                            }
-                                            else {
-                                                if ((af is UXEventHandlerOperationTypeOpenLink)) {
-                                                    this.Write165_Item("OpenLink", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeOpenLink)(af)), false, false);
-                                                }
-                                                else {
-                                                    if ((af is UXEventHandlerOperationTypeALVPaging)) {
-                                                        this.Write161_Item("ALVPaging", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeALVPaging)(af)), false, false);
-                                                    }
-                                                    else {
-                                                        if ((af is UXEventHandlerOperationTypeMessageBox)) {
-                                                            this.Write143_Item("MessageBox", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeMessageBox)(af)), false, false);
-                                                        }
-                                                        else {
-                                                            if ((af is UXEventHandlerOperationTypeValueHelpOperation)) {
-                                                                this.Write151_Item("ValueHelpOperation", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeValueHelpOperation)(af)), false, false);
-                                                            }
-                                                            else {
-                                                                if ((af is UXEventHandlerOperationTypeWindowAction)) {
-                                                                    this.Write147_Item("WindowAction", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeWindowAction)(af)), false, false);
-                                                                }
-                                                                else {
-                                                                    if ((af is UXEventHandlerOperationFireEventHandler)) {
-                                                                        this.Write144_Item("FireEventHandler", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationFireEventHandler)(af)), false, false);
-                                                                    }
-                                                                    else {
-                                                                        if ((af is UXEventHandlerVCardInputOperation)) {
-                                                                            this.Write169_Item("VCardInputOperation", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerVCardInputOperation)(af)), false, false);
-                                                                        }
-                                                                        else {
-                                                                            if ((af is UXEventHandlerOperationTypeFirePlug)) {
-                                                                                this.Write170_Item("FirePlug", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeFirePlug)(af)), false, false);
-                                                                            }
-                                                                            else {
-                                                                                if ((af is UXEventHandlerOperationTypeBoOperation)) {
-                                                                                    this.Write159_Item("BoOperation", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeBoOperation)(af)), false, false);
-                                                                                }
-                                                                                else {
-                                                                                    if ((af is UXEventHandlerOperationCreateSupportRequest)) {
-                                                                                        this.Write175_Item("CreateSupportRequest", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationCreateSupportRequest)(af)), false, false);
-                                                                                    }
-                                                                                    else {
-                                                                                        if ((af is UXEventHandlerOperationTypeBoAction)) {
-                                                                                            this.Write156_Item("BoAction", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeBoAction)(af)), false, false);
-                                                                                        }
-                                                                                        else {
-                                                                                            if ((af is UXEventHandlerOperationTypeCondition)) {
-                                                                                                this.Write172_Item("Condition", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeCondition)(af)), false, false);
-                                                                                            }
-                                                                                            else {
-                                                                                                if ((af is UXEventHandlerOperationContainerExit)) {
-                                                                                                    this.Write162_Item("ExecuteContainerExitAction", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationContainerExit)(af)), false, false);
-                                                                                                }
-                                                                                                else {
-                                                                                                    if ((af is UXEventHandlerOperationTypeExecuteDefaultSet)) {
-                                                                                                        this.Write164_Item("ExecuteDefaultSet", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeExecuteDefaultSet)(af)), false, false);
-                                                                                                    }
-                                                                                                    else {
-                                                                                                        if ((af is UXEventHandlerOperationDocumentOutput)) {
-                                                                                                            this.Write160_Item("DocumentOutputOperation", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationDocumentOutput)(af)), false, false);
-                                                                                                        }
-                                                                                                        else {
-                                                                                                            if ((af is UXEventHandlerOperationTypeScript)) {
-                                                                                                                this.Write167_Item("Script", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeScript)(af)), false, false);
-                                                                                                            }
-                                                                                                            else {
-                                                                                                                if ((af is UXEventHandlerOperationTypeDataContainer)) {
-                                                                                                                    this.Write149_Item("DataOperation", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeDataContainer)(af)), false, false);
-                                                                                                                }
-                                                                                                                else {
-                                                                                                                    // Reached only by an operation subclass that none of
-                                                                                                                    // the tests above recognise. It throws instead of
-                                                                                                                    // dropping the operation from the output.
-                                                                                                                    if ((af != null)) {
-                                                                                                                        throw this.CreateUnknownTypeException(((object)(af)));
-                                                                                                                    }
-                                                                                                                }
-                                                                                                            }
-                                                                                                        }
-                                                                                                    }
-                                                                                                }
-                                                                                            }
-                                                                                        }
-                                                                                    }
-                                                                                }
-                                                                            }
-                                                                        }
-                                                                    }
-                                                                }
-                                                            }
-                                                        }
-                                                    }
-                                                }
-                                            }
-                                        }
-                                    }
-                                }
-                            }
-                        }
+
+            if (o.removeEventOnLeanification) {
+                this.WriteAttribute("removeEventOnLeanification", @"", System.Xml.XmlConvert.ToString((bool)o.removeEventOnLeanification));
+            }
+
+            // The PropertyBag is written before the operations, so in the output it always
+            // precedes them regardless of list order.
+            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+
+            System.Collections.Generic.List<UXEventHandlerOperationType> items = o.Items;
+            if ((object)(items) != null) {
+                for (int i = 0; i < ((System.Collections.ICollection)items).Count; i++) {
+                    UXEventHandlerOperationType item = ((UXEventHandlerOperationType)items[i]);
+                    // Null entries in the operation list are skipped silently rather than written
+                    // as empty or nil elements.
+                    if ((object)item == null) continue;
+                    // Each item goes through the type tests in this order and the first match
+                    // wins, so a type derived from another operation type has to be tested before
+                    // its base type; otherwise it would be written with the base type's element
+                    // name and lose its own attributes.
+                    if (item is UXEventHandlerOperationTypeGetICPAdd) {
+                        this.Write1772_Item("GetICPData", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeGetICPAdd)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeCondition) {
+                        this.Write172_Item("Condition", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeCondition)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeScript) {
+                        this.Write167_Item("Script", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeScript)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeRestartClient) {
+                        this.Write166_Item("RestartClient", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeRestartClient)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeTileDataLoaded) {
+                        this.Write1756_Item("TileDataLoadedOperation", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeTileDataLoaded)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeQCAfterSaveAction) {
+                        this.Write1780_Item("QCAfterSaveAction", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeQCAfterSaveAction)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationContainerExit) {
+                        this.Write162_Item("ExecuteContainerExitAction", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationContainerExit)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeMessageBox) {
+                        this.Write143_Item("MessageBox", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeMessageBox)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeQueryOperation) {
+                        this.Write157_Item("QueryOperation", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeQueryOperation)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeShowModalDialog) {
+                        this.Write168_Item("ShowModalDialog", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeShowModalDialog)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeARC) {
+                        this.Write1798_UXEventHandlerOperationTypeARC("ARC", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeARC)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationNotesTransferType) {
+                        this.Write1758_Item("NotesTransfer", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationNotesTransferType)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeSideCarAction) {
+                        this.Write1786_Item("SideCarAction", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeSideCarAction)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationPostType) {
+                        this.Write1777_Item("Post", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationPostType)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeControllerOperation) {
+                        this.Write1807_Item("ControllerOperation", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeControllerOperation)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeExecuteDefaultSet) {
+                        this.Write164_Item("ExecuteDefaultSet", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeExecuteDefaultSet)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeOpenLink) {
+                        this.Write165_Item("OpenLink", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeOpenLink)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeCustomControllerExtensionAction) {
+                        this.Write163_Item("CustomControllerExtensionAction", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeCustomControllerExtensionAction)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationCreateSupportRequest) {
+                        this.Write175_Item("CreateSupportRequest", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationCreateSupportRequest)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationPrintPreview) {
+                        this.Write1778_Item("PrintPreview", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationPrintPreview)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeFirePlug) {
+                        this.Write170_Item("FirePlug", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeFirePlug)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeValueHelpOperation) {
+                        this.Write151_Item("ValueHelpOperation", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeValueHelpOperation)item), false, false);
+                    }
+                    else if (item is UXEventHandlerVCardInputOperation) {
+                        this.Write169_Item("VCardInputOperation", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerVCardInputOperation)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationFireEventHandler) {
+                        this.Write144_Item("FireEventHandler", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationFireEventHandler)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeFastDataEntry) {
+                        this.Write1769_Item("FastDataEntryOperation", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeFastDataEntry)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeSyncDataContainer) {
+                        this.Write137_Item("SyncDataContainer", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeSyncDataContainer)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeCheckAndDetermine) {
+                        this.Write1795_Item("CheckAndDetermine", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeCheckAndDetermine)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeCheckAndAdd) {
+                        this.Write1809_Item("CheckAndAdd", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeCheckAndAdd)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeListModification) {
+                        this.Write1774_Item("ListModification", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeListModification)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeBoAction) {
+                        this.Write156_Item("BoAction", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeBoAction)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationDocumentOutput) {
+                        this.Write160_Item("DocumentOutputOperation", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationDocumentOutput)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeALVPaging) {
+                        this.Write161_Item("ALVPaging", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeALVPaging)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeBoOperation) {
+                        this.Write159_Item("BoOperation", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeBoOperation)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeDataServiceOperation) {
+                        this.Write1811_Item("DataServiceOperation", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeDataServiceOperation)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeWebServiceData) {
+                        this.Write1791_Item("WebServiceDataOperation", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeWebServiceData)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeList) {
+                        this.Write153_Item("ListOperation", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeList)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeDataContainer) {
+                        this.Write149_Item("DataOperation", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeDataContainer)item), false, false);
+                    }
+                    else if (item is UXEventHandlerOperationTypeWindowAction) {
+                        this.Write147_Item("WindowAction", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEventHandlerOperationTypeWindowAction)item), false, false);
+                    }
+                    else {
+                        // An operation type that matches none of the tests above stops
+                        // serialization with an exception instead of being dropped, so every new
+                        // operation subclass needs its own branch here.
+                        throw this.CreateUnknownTypeException(((object)(item)));
                     }
                 }
             }

@@ -507,8 +507,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>
         /// Writes a link. The attributes are written first. Then come the property children, the
-        /// one CCTS configuration element and EventArguments, followed by Text, RawAddress, Menu,
-        /// ScopeRules and LoadRules. The split into two blocks does not change the output, which is
+        /// one CCTS configuration element, drag and drop, EventArguments and ThingType, followed by
+        /// Text, RawAddress, Menu, ScopeRules, LoadRules, AllowEdit and Mandatory. The split into two blocks does not change the output, which is
         /// a single sequence.
         /// </summary>
         private void Write329_LinkType(string n, string ns, LinkType o, bool isNullable, bool needType) {
@@ -525,22 +525,54 @@ namespace FENVETIX.LS.UI.Core.Model {
             base.WriteStartElement(n, ns, ((object)(o)), false, null);
             if (needType) WriteXsiType("LinkType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             base.WriteAttribute("id", "", ((System.String)o.id));
+            if (o.isOrphanSpecified) {
+                base.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((bool)o.isOrphan));
+            }
             base.WriteAttribute("name", "", ((System.String)o.name));
             // cctsType is written only when cctsTypeSpecified is set, whatever the enum value.
             if (o.cctsTypeSpecified) {
                 base.WriteAttribute("cctsType", "", Write129_UXCCTSTypes(((FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.cctsType)));
             }
             base.WriteAttribute("fieldWidth", "", ((System.String)o.fieldWidth));
+            if (o.editGroupMode != EditGroupFieldType.Standard) {
+                base.WriteAttribute("editGroupMode", "", Write1490_EditGroupFieldType(o.editGroupMode));
+            }
+            base.WriteAttribute("groupId", "", ((System.String)o.groupId));
+            if (o.InplaceEdit != InplaceEditTypes.Standard) {
+                base.WriteAttribute("InplaceEdit", "", Write1491_InplaceEditTypes(o.InplaceEdit));
+            }
+            if (o.customStyle != null && o.customStyle.Length != 0) {
+                base.WriteAttribute("customStyle", "", ((System.String)o.customStyle));
+            }
+            if (o.headerType != HeaderTypes.Primary) {
+                base.WriteAttribute("headerType", "", Write1492_HeaderTypes(o.headerType));
+            }
             base.WriteAttribute("onClick", "", ((System.String)o.onClick));
+            if (o.semanticSpecified) {
+                base.WriteAttribute("semantic", "", Write1418_ControlSemantics(o.semantic));
+            }
+            if (o.isMassCreateRelevant) {
+                base.WriteAttribute("isMassCreateRelevant", "", System.Xml.XmlConvert.ToString((bool)o.isMassCreateRelevant));
+            }
             // Standard is the default link style and is omitted. Any other style goes through the
             // enum writer, which throws on an undefined value.
             if (((FENVETIX.LS.UI.Core.Model.LinkStyleType)o.LinkStyle) != (LinkStyleType.Standard)) {
                 base.WriteAttribute("LinkStyle", "", Write328_LinkStyleType(((FENVETIX.LS.UI.Core.Model.LinkStyleType)o.LinkStyle)));
             }
+            if (o.textStyle != TextStyleType.Standard) {
+                base.WriteAttribute("textStyle", "", Write1540_TextStyleType(o.textStyle));
+            }
+            if (o.isEmphasized) {
+                base.WriteAttribute("isEmphasized", "", System.Xml.XmlConvert.ToString((bool)o.isEmphasized));
+            }
             // As for the open-link operation, processProtocol defaults to true and only false is
             // written.
             if (((bool)o.processProtocol) != ((bool)true)) {
                 base.WriteAttribute("processProtocol", "", System.Xml.XmlConvert.ToString((bool)((bool)o.processProtocol)));
+            }
+            base.WriteAttribute("onAfterClick", "", ((System.String)o.onAfterClick));
+            if (o.forcePlainURL) {
+                base.WriteAttribute("forcePlainURL", "", System.Xml.XmlConvert.ToString((bool)o.forcePlainURL));
             }
             // Here targetFeatures is left out when it is null or empty. The open-link operation
             // above passes it to WriteAttribute in every case.
@@ -562,11 +594,35 @@ namespace FENVETIX.LS.UI.Core.Model {
                 Write67_DependentPropertyType("ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.ToolTip), false, false);
                 Write67_DependentPropertyType("Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Explanation), false, false);
                 Write67_DependentPropertyType("BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.BackgroundColor), false, false);
+                Write67_DependentPropertyType("ForegroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.ForegroundColor), false, false);
+                Write67_DependentPropertyType("MachineLearningContext", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.MachineLearningContext), false, false);
+                Write67_DependentPropertyType("MachineLearningIconColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.MachineLearningIconColor), false, false);
                 {
                     // Item holds at most one CCTS configuration. The first matching type test
                     // decides the element name, so the order of these tests matters if one of
                     // these types derives from another.
-                    if (((object)(o.Item) is DateTimeCCTSType)) {
+                    if (((object)(o.Item) is AmountCCTSType)) {
+                        Write1457_AmountCCTSType("AmountCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.AmountCCTSType)o.Item), false, false);
+                    }
+                    else if (((object)(o.Item) is QuantityCCTSType)) {
+                        Write1464_QuantityCCTSType("QuantityCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.QuantityCCTSType)o.Item), false, false);
+                    }
+                    else if (((object)(o.Item) is ValueCCTSType)) {
+                        Write1462_ValueCCTSType("ValueCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ValueCCTSType)o.Item), false, false);
+                    }
+                    else if (((object)(o.Item) is NumericCCTSType)) {
+                        Write1461_NumericCCTSType("NumericCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.NumericCCTSType)o.Item), false, false);
+                    }
+                    else if (((object)(o.Item) is MeasureCCTSType)) {
+                        Write1459_MeasureCCTSType("MeasureCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.MeasureCCTSType)o.Item), false, false);
+                    }
+                    else if (((object)(o.Item) is IndicatorCCTSType)) {
+                        Write1479_IndicatorCCTSType("IndicatorCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)o.Item), false, false);
+                    }
+                    else if (((object)(o.Item) is PercentageCCTSType)) {
+                        Write1454_PercentageCCTSType("PercentageCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PercentageCCTSType)o.Item), false, false);
+                    }
+                    else if (((object)(o.Item) is DateTimeCCTSType)) {
                         Write285_DateTimeCCTSType("DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)o.Item), false, false);
                     }
                     else if (((object)(o.Item) is TimeCCTSType)) {
@@ -591,7 +647,10 @@ namespace FENVETIX.LS.UI.Core.Model {
                         throw base.CreateUnknownTypeException(((object)o.Item));
                     }
                 }
+                Write1484_UXDragDataContainerType("Drag", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UXDragDataContainerType)o.Drag), false, false);
+                Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.DropTargetDefinitions), false, false);
                 Write59_EventArgumentsType("EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.EventArguments), false, false);
+                Write1412_ThingTypeRefFieldType("ThingType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ThingTypeRefFieldType)o.ThingType), false, false);
             }
             {
                 Write67_DependentPropertyType("Text", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Text), false, false);
@@ -599,6 +658,8 @@ namespace FENVETIX.LS.UI.Core.Model {
                 Write64_NavigationType("Menu", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.NavigationType)o.Menu), false, false);
                 Write186_ScopeRulesType("ScopeRules", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ScopeRulesType)o.ScopeRules), false, false);
                 Write188_LoadRulesType("LoadRules", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.LoadRulesType)o.LoadRules), false, false);
+                Write67_DependentPropertyType("AllowEdit", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.AllowEdit), false, false);
+                Write67_DependentPropertyType("Mandatory", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Mandatory), false, false);
             }
             WriteEndElement(o);
         }

@@ -425,136 +425,253 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// Writes one section group item: its attributes, then PropertyBag, Label, at most one
         /// control, and its stable anchors, in that order.
         /// </summary>
-        private void Write347_SectionGroupItemType(string n, string ns, FENVETIX.LS.UI.Core.Model.SectionGroupItemType o, bool isNullable, bool needType) {
+        private void Write347_SectionGroupItemType(string n, string ns, SectionGroupItemType o, bool isNullable, bool needType) {
             if ((o == null)) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
+            // When no xsi:type will be written, only the exact SectionGroupItemType can be
+            // written. A subclass would lose its type information on a round trip, so it is
+            // rejected with an exception instead of being written silently as the base type.
             if ((needType == false)) {
                 System.Type t = o.GetType();
-                if ((t != typeof(FENVETIX.LS.UI.Core.Model.SectionGroupItemType))) throw this.CreateUnknownTypeException(o);
+                if ((t != typeof(SectionGroupItemType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
+            // All attributes below must be written after the start element and before the first
+            // child element. Moving any WriteAttribute call below the PropertyBag call would make
+            // the writer fail.
             this.WriteStartElement(n, ns, o, false, null);
-            // The xsi:type is placed in the uxview namespace, whatever element namespace the
-            // caller passes.
-            if (needType) WriteXsiType("SectionGroupItemType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute("id", "", ((string)(o.id)));
-            if ((o.persHiddenSpecified == true)) {
-                this.WriteAttribute("persHidden", "", System.Xml.XmlConvert.ToString(((bool)(o.persHidden))));
+            if ((needType != false)) {
+                this.WriteXsiType("SectionGroupItemType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             }
-            if ((o.dynamicBackendActivated != false)) {
-                this.WriteAttribute("dynamicBackendActivated", "", System.Xml.XmlConvert.ToString(((bool)(o.dynamicBackendActivated))));
+            // id is passed through without a check. A null value writes no attribute, so an item
+            // without an id serializes without one rather than failing.
+            this.WriteAttribute("id", "", o.id);
+            // Attributes with a matching *Specified flag are written only when that flag is set. A
+            // value of false or 0 is still emitted if the flag says it was specified.
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
             }
-            // labelVisible and showSelectOption default to true, so they are written only when
-            // they are false. noLabel and dynamicBackendActivated default to false, so they are
-            // written only when they are true.
-            if ((o.labelVisible != true)) {
-                this.WriteAttribute("labelVisible", "", System.Xml.XmlConvert.ToString(((bool)(o.labelVisible))));
+            if (o.persHiddenSpecified) {
+                this.WriteAttribute("persHidden", "", System.Xml.XmlConvert.ToString(o.persHidden));
             }
-            this.WriteAttribute("extendedBy", "", ((string)(o.extendedBy)));
-            // colSpan and rowSpan are written only when they are flagged as specified. XmlConvert
-            // gives plain invariant digits, for example 2 becomes "2".
-            if ((o.colSpanSpecified == true)) {
-                this.WriteAttribute("colSpan", "", System.Xml.XmlConvert.ToString(((int)(o.colSpan))));
+            // Boolean attributes without a Specified flag use false as the omitted default, so
+            // only true is written. A reader must treat a missing attribute as false.
+            if (o.persDisabled) {
+                this.WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString(o.persDisabled));
             }
-            if ((o.rowSpanSpecified == true)) {
-                this.WriteAttribute("rowSpan", "", System.Xml.XmlConvert.ToString(((int)(o.rowSpan))));
+            if (o.dynamicBackendActivated) {
+                this.WriteAttribute("dynamicBackendActivated", "", System.Xml.XmlConvert.ToString(o.dynamicBackendActivated));
             }
-            if ((o.forceNewLineSpecified == true)) {
-                this.WriteAttribute("forceNewLine", "", System.Xml.XmlConvert.ToString(((bool)(o.forceNewLine))));
+            // labelVisible is inverted compared with the other flags. Its default is true, so the
+            // attribute appears only when it is false, and a missing attribute means visible.
+            if ((o.labelVisible == false)) {
+                this.WriteAttribute("labelVisible", "", System.Xml.XmlConvert.ToString(o.labelVisible));
             }
-            if ((o.noLabel != false)) {
-                this.WriteAttribute("noLabel", "", System.Xml.XmlConvert.ToString(((bool)(o.noLabel))));
+            // An empty customStyle is treated the same as null, and no attribute is written for
+            // either. An empty string therefore does not survive a round trip as an empty
+            // attribute.
+            if (((o.customStyle != null) 
+                        && (o.customStyle.Length != 0))) {
+                this.WriteAttribute("customStyle", "", o.customStyle);
             }
-            if ((o.showSelectOption != true)) {
-                this.WriteAttribute("showSelectOption", "", System.Xml.XmlConvert.ToString(((bool)(o.showSelectOption))));
+            if (o.isMashup) {
+                this.WriteAttribute("isMashup", "", System.Xml.XmlConvert.ToString(o.isMashup));
             }
+            // All is the default execution mode and is omitted. Any other combination is
+            // converted to its text form by Write1420_ExecutionModes.
+            if ((o.SupportedModes != ExecutionModes.All)) {
+                this.WriteAttribute("SupportedModes", "", this.Write1420_ExecutionModes(o.SupportedModes));
+            }
+            if (o.isPSMExtensionField) {
+                this.WriteAttribute("isPSMExtensionField", "", System.Xml.XmlConvert.ToString(o.isPSMExtensionField));
+            }
+            if (o.isScopeRelevant) {
+                this.WriteAttribute("isScopeRelevant", "", System.Xml.XmlConvert.ToString(o.isScopeRelevant));
+            }
+            // These three string attributes are likewise written only when they are not null. An
+            // empty string, unlike with customStyle, is still written as an empty attribute.
+            this.WriteAttribute("extendedBy", "", o.extendedBy);
+            this.WriteAttribute("referenceFieldName", "", o.referenceFieldName);
+            this.WriteAttribute("referenceFieldBundleKey", "", o.referenceFieldBundleKey);
+            // colSpan and rowSpan are written as integers with the invariant format from
+            // XmlConvert, so the output does not depend on the current culture.
+            if (o.colSpanSpecified) {
+                this.WriteAttribute("colSpan", "", System.Xml.XmlConvert.ToString(o.colSpan));
+            }
+            if (o.rowSpanSpecified) {
+                this.WriteAttribute("rowSpan", "", System.Xml.XmlConvert.ToString(o.rowSpan));
+            }
+            if (o.forceNewLineSpecified) {
+                this.WriteAttribute("forceNewLine", "", System.Xml.XmlConvert.ToString(o.forceNewLine));
+            }
+            if (o.noLabel) {
+                this.WriteAttribute("noLabel", "", System.Xml.XmlConvert.ToString(o.noLabel));
+            }
+            // As with labelVisible, showSelectOption defaults to true and is written only when it
+            // is false.
+            if ((o.showSelectOption == false)) {
+                this.WriteAttribute("showSelectOption", "", System.Xml.XmlConvert.ToString(o.showSelectOption));
+            }
+            if (o.showInSimpleFindForm) {
+                this.WriteAttribute("showInSimpleFindForm", "", System.Xml.XmlConvert.ToString(o.showInSimpleFindForm));
+            }
+            // The child elements are written in a fixed order: PropertyBag, Label, the control,
+            // SupportedDevices, then Scopes. Reordering them changes the produced document, and a
+            // reader that expects this sequence may fail on it.
             this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
             this.Write67_DependentPropertyType("Label", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Label, false, false);
-            // Item holds at most one control. Its runtime class picks the element name.
+            // A null Item writes no control element at all, and the item still gets its Label and
+            // the trailing children.
             if ((o.Item != null)) {
-                // The checks run in order, and the first match wins. If one control class derived
-                // from another, the derived check would have to come first, or it would be written
-                // under the base element name.
-                if ((o.Item is FENVETIX.LS.UI.Core.Model.MediaPlayerType)) {
-                    this.Write336_MediaPlayerType("MediaPlayer", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.MediaPlayerType)(o.Item)), false, false);
+                // Each test uses "is", so it also matches subclasses, and the first match wins. If
+                // a control type derives from another type in this chain, it must stay above its
+                // base; otherwise it would be written under the base's element name and lose its
+                // own data.
+                if ((o.Item is MultiValueDropDownListBoxType)) {
+                    this.Write1513_MultiValueDropDownListBoxType("MultiValueDropDownListBox", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MultiValueDropDownListBoxType)(o.Item)), false, false);
                 }
-                else if ((o.Item is FENVETIX.LS.UI.Core.Model.ObjectValueSelectorType)) {
-                    this.Write306_ObjectValueSelectorType("ObjectValueSelector", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ObjectValueSelectorType)(o.Item)), false, false);
+                else if ((o.Item is TriStateCheckBoxType)) {
+                    this.Write316_TriStateCheckBoxType("TriStateCheckBox", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TriStateCheckBoxType)(o.Item)), false, false);
                 }
-                else if ((o.Item is FENVETIX.LS.UI.Core.Model.ProgressBarType)) {
-                    this.Write330_ProgressBarType("ProgressBar", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ProgressBarType)(o.Item)), false, false);
+                else if ((o.Item is AvailabilityCalendarCellControlType)) {
+                    this.Write1553_Item("AvailabilityCalendarCellControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((AvailabilityCalendarCellControlType)(o.Item)), false, false);
                 }
-                else if ((o.Item is FENVETIX.LS.UI.Core.Model.TriStateCheckBoxType)) {
-                    this.Write316_TriStateCheckBoxType("TriStateCheckBox", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.TriStateCheckBoxType)(o.Item)), false, false);
+                else if ((o.Item is DateTimeInputFieldType)) {
+                    this.Write1507_DateTimeInputFieldType("DateTimeInputField", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateTimeInputFieldType)(o.Item)), false, false);
                 }
-                else if ((o.Item is FENVETIX.LS.UI.Core.Model.LineSeparatorType)) {
-                    this.Write327_LineSeparatorType("LineSeparator", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.LineSeparatorType)(o.Item)), false, false);
+                else if ((o.Item is ButtonType)) {
+                    this.Write340_ButtonType("Button", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ButtonType)(o.Item)), false, false);
                 }
-                else if ((o.Item is FENVETIX.LS.UI.Core.Model.LinkType)) {
-                    this.Write329_LinkType("Link", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.LinkType)(o.Item)), false, false);
+                else if ((o.Item is TreeViewControlType)) {
+                    this.Write298_TreeViewControlType("TreeView", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TreeViewControlType)(o.Item)), false, false);
                 }
-                else if ((o.Item is FENVETIX.LS.UI.Core.Model.StaticTextType)) {
-                    this.Write322_StaticTextType("StaticText", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.StaticTextType)(o.Item)), false, false);
+                else if ((o.Item is StaticTextType)) {
+                    this.Write322_StaticTextType("StaticText", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((StaticTextType)(o.Item)), false, false);
                 }
-                else if ((o.Item is FENVETIX.LS.UI.Core.Model.TextEditControlType)) {
-                    this.Write310_TextEditControlType("TextEdit", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.TextEditControlType)(o.Item)), false, false);
+                else if ((o.Item is SliderType)) {
+                    this.Write1611_SliderType("Slider", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((SliderType)(o.Item)), false, false);
                 }
-                else if ((o.Item is FENVETIX.LS.UI.Core.Model.TreeViewControlType)) {
-                    this.Write298_TreeViewControlType("TreeView", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.TreeViewControlType)(o.Item)), false, false);
+                else if ((o.Item is SwatchControlType)) {
+                    this.Write1584_SwatchControlType("SwatchControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((SwatchControlType)(o.Item)), false, false);
                 }
-                else if ((o.Item is FENVETIX.LS.UI.Core.Model.RadioButtonGroupType)) {
-                    this.Write313_RadioButtonGroupType("RadioButtonGroup", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.RadioButtonGroupType)(o.Item)), false, false);
+                else if ((o.Item is TextEditControlType)) {
+                    this.Write310_TextEditControlType("TextEdit", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TextEditControlType)(o.Item)), false, false);
                 }
-                else if ((o.Item is FENVETIX.LS.UI.Core.Model.RatingType)) {
-                    this.Write309_RatingType("Rating", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.RatingType)(o.Item)), false, false);
+                else if ((o.Item is TagControlType)) {
+                    this.Write1497_TagControlType("TagControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TagControlType)(o.Item)), false, false);
                 }
-                else if ((o.Item is FENVETIX.LS.UI.Core.Model.RichTextEditControlType)) {
-                    this.Write301_RichTextEditControlType("RichTextEdit", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.RichTextEditControlType)(o.Item)), false, false);
+                else if ((o.Item is DropDownListBoxType)) {
+                    this.Write320_DropDownListBoxType("DropDownListBox", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DropDownListBoxType)(o.Item)), false, false);
                 }
-                else if ((o.Item is FENVETIX.LS.UI.Core.Model.CheckBoxType)) {
-                    this.Write311_CheckBoxType("CheckBox", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CheckBoxType)(o.Item)), false, false);
+                else if ((o.Item is FavoriteStatusControlType)) {
+                    this.Write1590_FavoriteStatusControlType("FavoriteStatusControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FavoriteStatusControlType)(o.Item)), false, false);
                 }
-                else if ((o.Item is FENVETIX.LS.UI.Core.Model.CustomControlType)) {
-                    this.Write302_CustomControlType("CustomControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CustomControlType)(o.Item)), false, false);
+                else if ((o.Item is EnterpriseSearchControlType)) {
+                    this.Write1519_EnterpriseSearchControlType("EnterpriseSearch", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((EnterpriseSearchControlType)(o.Item)), false, false);
                 }
-                else if ((o.Item is FENVETIX.LS.UI.Core.Model.ButtonType)) {
-                    this.Write340_ButtonType("Button", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ButtonType)(o.Item)), false, false);
+                else if ((o.Item is FeedEditControlType)) {
+                    this.Write1520_FeedEditControlType("FeedEdit", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FeedEditControlType)(o.Item)), false, false);
                 }
-                else if ((o.Item is FENVETIX.LS.UI.Core.Model.InputFieldType)) {
-                    this.Write317_InputFieldType("InputField", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.InputFieldType)(o.Item)), false, false);
+                else if ((o.Item is FavoriteControlType)) {
+                    this.Write1521_FavoriteControlType("FavoriteControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FavoriteControlType)(o.Item)), false, false);
                 }
-                else if ((o.Item is FENVETIX.LS.UI.Core.Model.FileUploadControlType)) {
-                    this.Write318_FileUploadControlType("FileUpload", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.FileUploadControlType)(o.Item)), false, false);
+                else if ((o.Item is DataPagerType)) {
+                    this.Write334_DataPagerType("DataPager", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DataPagerType)(o.Item)), false, false);
                 }
-                else if ((o.Item is FENVETIX.LS.UI.Core.Model.CustomValueSelectorType)) {
-                    this.Write303_CustomValueSelectorType("CustomValueSelector", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CustomValueSelectorType)(o.Item)), false, false);
+                else if ((o.Item is CardControlType)) {
+                    this.Write1588_CardControlType("CardControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CardControlType)(o.Item)), false, false);
                 }
-                else if ((o.Item is FENVETIX.LS.UI.Core.Model.FileDownloadControlType)) {
-                    this.Write300_FileDownloadControlType("FileDownload", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.FileDownloadControlType)(o.Item)), false, false);
+                else if ((o.Item is CalendarControlLegendType)) {
+                    this.Write1585_CalendarControlLegendType("CalendarControlLegend", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CalendarControlLegendType)(o.Item)), false, false);
                 }
-                else if ((o.Item is FENVETIX.LS.UI.Core.Model.IconType)) {
-                    this.Write326_IconType("Icon", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.IconType)(o.Item)), false, false);
+                else if ((o.Item is CheckBoxType)) {
+                    this.Write311_CheckBoxType("CheckBox", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CheckBoxType)(o.Item)), false, false);
                 }
-                else if ((o.Item is FENVETIX.LS.UI.Core.Model.ImageType)) {
-                    this.Write324_ImageType("Image", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ImageType)(o.Item)), false, false);
+                else if ((o.Item is CustomValueSelectorType)) {
+                    this.Write303_CustomValueSelectorType("CustomValueSelector", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CustomValueSelectorType)(o.Item)), false, false);
                 }
-                else if ((o.Item is FENVETIX.LS.UI.Core.Model.DataPagerType)) {
-                    this.Write334_DataPagerType("DataPager", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DataPagerType)(o.Item)), false, false);
+                else if ((o.Item is CustomControlType)) {
+                    this.Write302_CustomControlType("CustomControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CustomControlType)(o.Item)), false, false);
                 }
-                else if ((o.Item is FENVETIX.LS.UI.Core.Model.DropDownListBoxType)) {
-                    this.Write320_DropDownListBoxType("DropDownListBox", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DropDownListBoxType)(o.Item)), false, false);
+                else if ((o.Item is ImageType)) {
+                    this.Write324_ImageType("Image", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ImageType)(o.Item)), false, false);
                 }
-                else if ((o.Item is FENVETIX.LS.UI.Core.Model.FieldSelectorType)) {
-                    this.Write333_FieldSelectorType("FieldSelector", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.FieldSelectorType)(o.Item)), false, false);
+                else if ((o.Item is IconType)) {
+                    this.Write326_IconType("Icon", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IconType)(o.Item)), false, false);
                 }
-                else if ((o.Item is FENVETIX.LS.UI.Core.Model.CompoundFieldType)) {
-                    this.Write331_CompoundFieldType("CompoundField", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CompoundFieldType)(o.Item)), false, false);
+                else if ((o.Item is ObjectNumberType)) {
+                    this.Write1578_ObjectNumberType("ObjectNumber", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ObjectNumberType)(o.Item)), false, false);
+                }
+                else if ((o.Item is InputFieldType)) {
+                    this.Write317_InputFieldType("InputField", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((InputFieldType)(o.Item)), false, false);
+                }
+                else if ((o.Item is HTMLType)) {
+                    this.Write1542_HTMLType("HTML", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((HTMLType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FileUploadControlType)) {
+                    this.Write318_FileUploadControlType("FileUpload", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FileUploadControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FileDownloadControlType)) {
+                    this.Write300_FileDownloadControlType("FileDownload", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FileDownloadControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FlagStatusControlType)) {
+                    this.Write1579_FlagStatusControlType("FlagStatusControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FlagStatusControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FlagControlType)) {
+                    this.Write1505_FlagControlType("FlagControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FlagControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is LineSeparatorType)) {
+                    this.Write327_LineSeparatorType("LineSeparator", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((LineSeparatorType)(o.Item)), false, false);
+                }
+                else if ((o.Item is RadioButtonGroupType)) {
+                    this.Write313_RadioButtonGroupType("RadioButtonGroup", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((RadioButtonGroupType)(o.Item)), false, false);
+                }
+                else if ((o.Item is ObjectValueSelectorType)) {
+                    this.Write306_ObjectValueSelectorType("ObjectValueSelector", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ObjectValueSelectorType)(o.Item)), false, false);
+                }
+                else if ((o.Item is RatingType)) {
+                    this.Write309_RatingType("Rating", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((RatingType)(o.Item)), false, false);
+                }
+                else if ((o.Item is SelectType)) {
+                    this.Write1508_SelectType("Select", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((SelectType)(o.Item)), false, false);
+                }
+                else if ((o.Item is RichTextEditControlType)) {
+                    this.Write301_RichTextEditControlType("RichTextEdit", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((RichTextEditControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is MediaPlayerType)) {
+                    this.Write336_MediaPlayerType("MediaPlayer", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MediaPlayerType)(o.Item)), false, false);
+                }
+                else if ((o.Item is LinkType)) {
+                    this.Write329_LinkType("Link", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((LinkType)(o.Item)), false, false);
+                }
+                else if ((o.Item is ProgressBarType)) {
+                    this.Write330_ProgressBarType("ProgressBar", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ProgressBarType)(o.Item)), false, false);
+                }
+                else if ((o.Item is CalendarControlType)) {
+                    this.Write1582_CalendarControlType("CalendarControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CalendarControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is LayoutContainerControlType)) {
+                    this.Write1606_LayoutContainerControlType("LayoutContainerControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((LayoutContainerControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FieldSelectorType)) {
+                    this.Write333_FieldSelectorType("FieldSelector", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FieldSelectorType)(o.Item)), false, false);
+                }
+                else if ((o.Item is CompoundFieldType)) {
+                    this.Write331_CompoundFieldType("CompoundField", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CompoundFieldType)(o.Item)), false, false);
                 }
                 else if ((o.Item != null)) {
                     throw this.CreateUnknownTypeException(o.Item);
                 }
             }
+            // SupportedDevices and Scopes are passed with isNullable false, so a null value for
+            // either writes no element.
+            this.Write1417_SupportedDeviceTypes("SupportedDevices", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.SupportedDevices, false, false);
+            this.Write1415_ScopesType("Scopes", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Scopes, false, false);
             // Each anchor is written as its own StableAnchor element, in list order. A null list
             // or an empty list writes none.
             System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a = o.StableAnchor;
@@ -564,6 +681,8 @@ namespace FENVETIX.LS.UI.Core.Model {
                     this.Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", a[ia], false, false);
                 }
             }
+            // Closes the element opened above. This is reached only when writing succeeds, because
+            // an unknown control type throws before any end tag is written.
             this.WriteEndElement(o);
         }
     }

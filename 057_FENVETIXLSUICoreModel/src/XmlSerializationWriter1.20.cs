@@ -400,68 +400,137 @@ namespace FENVETIX.LS.UI.Core.Model {
                 if (isNullable) this.WriteNullTagLiteral(n, ns);
                 return;
             }
+            // When no xsi:type is requested the object must be exactly this class; a subclass
+            // would need its type recorded, so it is rejected instead of being written as the
+            // base.
             if (!needType) {
                 System.Type t = o.GetType();
-                if ((object)(t) != (object)(typeof(global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType))) {
-                    throw this.CreateUnknownTypeException(((object)(o)));
-                }
+                if ((object)(t) != (object)(typeof(global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType))) throw this.CreateUnknownTypeException(o);
             }
-            this.WriteStartElement(n, ns, ((object)(o)), false, null);
+            // Attributes can only be written while the start tag is open, so every WriteAttribute
+            // call must stay between this call and the first child element.
+            this.WriteStartElement(n, ns, o, false, null);
             if (needType) this.WriteXsiType("FileDownloadControlType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute("id", @"", ((global::System.String)o.@id));
-            this.WriteAttribute("name", @"", ((global::System.String)o.@name));
-            if (o.@cctsTypeSpecified) {
-                this.WriteAttribute("cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.@cctsType)));
+            // id, name, fieldWidth, groupId and onClick are written unconditionally;
+            // WriteAttribute leaves out a null string value, so null means the attribute is absent
+            // while an empty string is still written.
+            this.WriteAttribute("id", "", ((string)o.@id));
+            // The Specified flag, not the value, decides output, so isOrphan=false is written only
+            // when isOrphanSpecified is true.
+            if (((bool)o.@isOrphanSpecified)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)o.@isOrphan)));
             }
-            this.WriteAttribute("fieldWidth", @"", ((global::System.String)o.@fieldWidth));
-            // onClick goes out as a plain string attribute; it is not checked or resolved here.
-            this.WriteAttribute("onClick", @"", ((global::System.String)o.@onClick));
-            // Button is the default Style, so the attribute is left out when Style is Button. A
-            // reader that falls back to Button gets the same value back, and only Link ever
-            // appears in the output.
-            if (((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlStyleType)o.@Style) != FENVETIX.LS.UI.Core.Model.FileDownloadControlStyleType.@Button) {
-                this.WriteAttribute("Style", @"", Write299_FileDownloadControlStyleType(((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlStyleType)o.@Style)));
+            this.WriteAttribute("name", "", ((string)o.@name));
+            if (((bool)o.@cctsTypeSpecified)) {
+                this.WriteAttribute("cctsType", "", this.Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.@cctsType)));
             }
-            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
-            Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Enabled), false, false);
-            Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
-            Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ToolTip), false, false);
-            Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Explanation), false, false);
-            Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@BackgroundColor), false, false);
-            if ((object)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item != null) {
-                if ((object)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType) {
-                    Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item), false, false);
+            this.WriteAttribute("fieldWidth", "", ((string)o.@fieldWidth));
+            // Each enum attribute is left out when it holds the value treated as its default
+            // (Standard, Standard, Primary, Button), so a reader must restore that same default
+            // when the attribute is missing.
+            if ((((global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.@editGroupMode) != global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType.Standard)) {
+                this.WriteAttribute("editGroupMode", "", this.Write1490_EditGroupFieldType(((global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.@editGroupMode)));
+            }
+            this.WriteAttribute("groupId", "", ((string)o.@groupId));
+            if ((((global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.@InplaceEdit) != global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes.Standard)) {
+                this.WriteAttribute("InplaceEdit", "", this.Write1491_InplaceEditTypes(((global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.@InplaceEdit)));
+            }
+            // Unlike the plain string attributes, customStyle is skipped when empty as well as
+            // when null.
+            if ((((string)o.@customStyle) != null) && ((string)o.@customStyle).Length > 0) {
+                this.WriteAttribute("customStyle", "", ((string)o.@customStyle));
+            }
+            if ((((global::FENVETIX.LS.UI.Core.Model.HeaderTypes)o.@headerType) != global::FENVETIX.LS.UI.Core.Model.HeaderTypes.Primary)) {
+                this.WriteAttribute("headerType", "", this.Write1492_HeaderTypes(((global::FENVETIX.LS.UI.Core.Model.HeaderTypes)o.@headerType)));
+            }
+            this.WriteAttribute("onClick", "", ((string)o.@onClick));
+            if (((bool)o.@semanticSpecified)) {
+                this.WriteAttribute("semantic", "", this.Write1418_ControlSemantics(((global::FENVETIX.LS.UI.Core.Model.ControlSemantics)o.@semantic)));
+            }
+            // Only true is ever written here, since the check is the value itself; false is
+            // represented by leaving the attribute out.
+            if (((bool)o.@isMassCreateRelevant)) {
+                this.WriteAttribute("isMassCreateRelevant", "", System.Xml.XmlConvert.ToString(((bool)o.@isMassCreateRelevant)));
+            }
+            if ((((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlStyleType)o.@Style) != global::FENVETIX.LS.UI.Core.Model.FileDownloadControlStyleType.Button)) {
+                this.WriteAttribute("Style", "", this.Write299_FileDownloadControlStyleType(((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlStyleType)o.@Style)));
+            }
+            // PropertyBag belongs to the base-1.0 namespace while every other child here is in
+            // uxview-1.0; changing the namespace would stop readers from matching the element.
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            this.Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.BooleanDependentPropertyType)o.@Enabled), false, false);
+            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.BooleanDependentPropertyType)o.@Visible), false, false);
+            this.Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ToolTip), false, false);
+            this.Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Explanation), false, false);
+            this.Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@BackgroundColor), false, false);
+            this.Write67_DependentPropertyType("ForegroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ForegroundColor), false, false);
+            this.Write67_DependentPropertyType("MachineLearningContext", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@MachineLearningContext), false, false);
+            this.Write67_DependentPropertyType("MachineLearningIconColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@MachineLearningIconColor), false, false);
+            // At most one CCTS configuration child is written, and its element name is chosen from
+            // the runtime type of Item, e.g. an AmountCCTSType becomes AmountCCTSConfig.
+            if (((global::FENVETIX.LS.UI.Core.Model.AbstractCCTSType)o.@Item) != null) {
+                // These are "is" checks tested in order, so if one CCTS type derives from another,
+                // the earlier branch wins; new subtypes must be placed before any of their base
+                // types.
+                if (o.Item is global::FENVETIX.LS.UI.Core.Model.AmountCCTSType) {
+                    this.Write1457_AmountCCTSType("AmountCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)o.@Item), false, false);
                 }
-                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType) {
-                    Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item), false, false);
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType) {
+                    this.Write1464_QuantityCCTSType("QuantityCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)o.@Item), false, false);
                 }
-                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType) {
-                    Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item), false, false);
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.ValueCCTSType) {
+                    this.Write1462_ValueCCTSType("ValueCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ValueCCTSType)o.@Item), false, false);
                 }
-                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.DateCCTSType) {
-                    Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item), false, false);
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.NumericCCTSType) {
+                    this.Write1461_NumericCCTSType("NumericCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)o.@Item), false, false);
                 }
-                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType) {
-                    Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item), false, false);
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType) {
+                    this.Write1459_MeasureCCTSType("MeasureCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType)o.@Item), false, false);
                 }
-                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType) {
-                    Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item), false, false);
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType) {
+                    this.Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)o.@Item), false, false);
                 }
-                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType) {
-                    Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item), false, false);
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType) {
+                    this.Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.DateCCTSType) {
+                    this.Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType) {
+                    this.Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType) {
+                    this.Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType) {
+                    this.Write1479_IndicatorCCTSType("IndicatorCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType) {
+                    this.Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType) {
+                    this.Write1454_PercentageCCTSType("PercentageCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType) {
+                    this.Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)o.@Item), false, false);
                 }
                 else {
-                    throw this.CreateUnknownTypeException(((object)(((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item)));
+                    if (o.Item != null) {
+                        throw this.CreateUnknownTypeException(o.@Item);
+                    }
                 }
             }
-            // After the common children come the download-specific properties, in the fixed order
-            // Text, Content, FileName, Filter.
-            Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.@EventArguments), false, false);
-            Write67_DependentPropertyType("Text", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Text), false, false);
-            Write67_DependentPropertyType("Content", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Content), false, false);
-            Write67_DependentPropertyType("FileName", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@FileName), false, false);
-            Write67_DependentPropertyType("Filter", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Filter), false, false);
-            this.WriteEndElement(((object)(o)));
+            this.Write1484_UXDragDataContainerType("Drag", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDragDataContainerType)o.@Drag), false, false);
+            this.Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.@DropTargetDefinitions), false, false);
+            this.Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.@EventArguments), false, false);
+            this.Write1412_ThingTypeRefFieldType("ThingType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ThingTypeRefFieldType)o.@ThingType), false, false);
+            this.Write67_DependentPropertyType("Text", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Text), false, false);
+            this.Write67_DependentPropertyType("Content", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Content), false, false);
+            this.Write67_DependentPropertyType("FileName", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@FileName), false, false);
+            this.Write67_DependentPropertyType("Filter", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Filter), false, false);
+            // Closes the element opened at the start; every child written above becomes nested
+            // inside it.
+            this.WriteEndElement(o);
         }
         /// <summary>
         /// Maps a FileDownloadControlStyleType to its XML text. The names match the enum members

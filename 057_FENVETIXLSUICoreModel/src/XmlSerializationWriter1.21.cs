@@ -11,112 +11,198 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// child elements in a fixed order. Readers of this format expect that order, so moving a
         /// call changes the document shape. A null object writes nothing unless isNullable is set.
         /// </summary>
-        private void Write326_IconType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.IconType o, bool isNullable, bool needType) {
-            // A null object with isNullable false returns with nothing written. The parent element
-            // then simply lacks this child rather than holding an empty or nil element.
-            if ((object)o == null) {
-                if (isNullable) {
-                    // Writes an empty element marked xsi:nil, so a reader can tell an explicit
-                    // null apart from an absent element.
-                    base.WriteNullTagLiteral(n, ns);
-                }
-                return;
-            }
-            // When no xsi:type is written, only the exact declared type is accepted. A derived
-            // instance would be written under this element name without any marker, and a reader
-            // would rebuild it as the base type. Such an instance is rejected with an exception
-            // instead.
-            if (!needType) {
-                System.Type t = o.GetType();
-                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.IconType))) {
-                    throw base.CreateUnknownTypeException(o);
-                }
-            }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                // Called with needType true, the element carries xsi:type so a reader expecting a
-                // wider type can pick this one. The exact-type check above is skipped in that
-                // case.
-                base.WriteXsiType("IconType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            }
-            // WriteAttribute with a null string value writes nothing, so a null id, name or
-            // fieldWidth leaves that attribute out instead of writing an empty one.
-            base.WriteAttribute("id", @"", ((string)(o.id)));
-            base.WriteAttribute("name", @"", ((string)(o.name)));
-            // cctsType is a value type and cannot be null. The paired Specified flag decides
-            // whether it appears at all. When the flag is false, the attribute is omitted whatever
-            // cctsType holds.
-            if (((bool)(o.cctsTypeSpecified))) {
-                base.WriteAttribute("cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)(o.cctsType))));
-            }
-            base.WriteAttribute("fieldWidth", @"", ((string)(o.fieldWidth)));
-            base.WriteAttribute("onClick", @"", ((string)(o.onClick)));
-            base.WriteAttribute("defaultIconResource", @"", ((string)(o.defaultIconResource)));
-            // Only true is written. False is treated as the default and omitted, so a round trip
-            // cannot tell an explicit false from an unset value.
-            if (((bool)(o.acquireLeadSelection))) {
-                base.WriteAttribute("acquireLeadSelection", @"", System.Xml.XmlConvert.ToString(((bool)(o.acquireLeadSelection))));
-            }
-            // PropertyBag belongs to the base namespace, while every other child here uses the
-            // uxview namespace. Changing the namespace string would make readers miss the element.
-            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            // Each dependent property is written with isNullable false, so a null property
-            // produces no element. The five common properties always come in this order: Enabled,
-            // Visible, ToolTip, Explanation, BackgroundColor.
-            Write67_DependentPropertyType("Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Enabled)), false, false);
-            Write67_DependentPropertyType("Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
-            Write67_DependentPropertyType("ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ToolTip)), false, false);
-            Write67_DependentPropertyType("Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Explanation)), false, false);
-            Write67_DependentPropertyType("BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.BackgroundColor)), false, false);
-            // Item is a choice between the CCTS configuration types, and its runtime type picks
-            // the element name. For example, a CodeCCTSType instance is written as CodeCCTSConfig.
-            // The first matching test wins, so the test order decides the name for any object that
-            // matches more than one. A null Item writes no configuration element.
-            if ((o.Item != null)) {
-                if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)) {
-                    Write285_DateTimeCCTSType("DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)((object)(o.Item))), false, false);
-                }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)) {
-                    Write278_TimeCCTSType("TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)((object)(o.Item))), false, false);
-                }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)) {
-                    Write292_CodeCCTSType("CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)((object)(o.Item))), false, false);
-                }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.DateCCTSType)) {
-                    Write275_DateCCTSType("DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)((object)(o.Item))), false, false);
-                }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)) {
-                    Write296_UnitCCTSType("UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)((object)(o.Item))), false, false);
-                }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)) {
-                    Write288_IdentifierCCTSType("IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)((object)(o.Item))), false, false);
-                }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)) {
-                    Write282_DurationCCTSType("DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)((object)(o.Item))), false, false);
-                }
-                else {
-                    if ((o.Item != null)) {
-                        throw base.CreateUnknownTypeException(((object)(o.Item)));
-                    }
-                }
-            }
-            // EventArguments comes after the CCTS configuration and before Value. This keeps the
-            // sequence readers expect for this control.
-            Write59_EventArgumentsType("EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)(o.EventArguments)), false, false);
-            Write67_DependentPropertyType("Value", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Value)), false, false);
-            // Mappings are written in list order, one IconMapping element each. A null list and an
-            // empty list both produce no elements. A null entry is skipped because isNullable is
-            // false.
-            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.IconMappingType> a_14 = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.IconMappingType>)(o.IconMapping));
-            if ((a_14 != null)) {
-                for (int ia = 0; (ia < ((global::System.Collections.ICollection)(a_14)).Count); ia++) {
-                    Write325_IconMappingType("IconMapping", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IconMappingType)(a_14[ia])), false, false);
-                }
-            }
-            // Closes the element started above. Every return path after WriteStartElement must
-            // reach this line or the document is left unbalanced.
-            base.WriteEndElement(o);
-        }
+		private void Write326_IconType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.IconType o, bool isNullable, bool needType)
+		{
+			// A null object produces an element marked nil only when isNullable is set. Otherwise
+			// nothing is written and the caller's output has no element for it.
+			if ((object)o == null)
+			{
+				if (isNullable)
+				{
+					WriteNullTagLiteral(n, ns);
+				}
+			}
+			else
+			{
+				// Without needType no xsi:type is written, so the element can only stand for the
+				// exact declared type. A derived instance would lose its real type, so it is
+				// rejected here instead of being written wrongly.
+				if (!needType)
+				{
+					System.Type t = o.GetType();
+					if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.IconType)))
+					{
+						throw CreateUnknownTypeException(o);
+					}
+				}
+				// Every attribute has to be written before the first child element. WriteAttribute
+				// cannot be called once content has started inside this element.
+				WriteStartElement(n, ns, o, false, null);
+				// When needType is set, the xsi:type annotation names this type so a reader can
+				// tell it apart from other types allowed in the same place.
+				if (needType)
+					WriteXsiType(@"IconType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+				WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+				// isOrphan is written only when its Specified flag is set, so a false value is
+				// still written if it was set on purpose. Without the flag the attribute is left
+				// out entirely.
+				if (((bool)o.@isOrphanSpecified))
+				{
+					WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@isOrphan)));
+				}
+				WriteAttribute(@"name", @"", ((global::System.String)o.@name));
+				if (((bool)o.@cctsTypeSpecified))
+				{
+					WriteAttribute(@"cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.@cctsType)));
+				}
+				WriteAttribute(@"fieldWidth", @"", ((global::System.String)o.@fieldWidth));
+				// Enum attributes are left out when they hold their default value. Here that
+				// default is None, so a control in mode None gets no editGroupMode attribute.
+				if (((global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.@editGroupMode) != global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType.Standard)
+				{
+					WriteAttribute(@"editGroupMode", @"", Write1490_EditGroupFieldType(((global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.@editGroupMode)));
+				}
+				WriteAttribute(@"groupId", @"", ((global::System.String)o.@groupId));
+				// Standard is the value left out for InplaceEdit. Any other mode is written
+				// through its enum-to-text mapping.
+				if (((global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.@InplaceEdit) != global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes.@Standard)
+				{
+					WriteAttribute(@"InplaceEdit", @"", Write1491_InplaceEditTypes(((global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.@InplaceEdit)));
+				}
+				// Both null and empty strings leave customStyle out, so "" and null give the same
+				// output.
+				if (((global::System.String)o.@customStyle != null) && ((global::System.String)o.@customStyle).Length != 0)
+				{
+					WriteAttribute(@"customStyle", @"", ((global::System.String)o.@customStyle));
+				}
+				// Primary is the headerType value that is left out.
+				if (((global::FENVETIX.LS.UI.Core.Model.HeaderTypes)o.@headerType) != global::FENVETIX.LS.UI.Core.Model.HeaderTypes.@Primary)
+				{
+					WriteAttribute(@"headerType", @"", Write1492_HeaderTypes(((global::FENVETIX.LS.UI.Core.Model.HeaderTypes)o.@headerType)));
+				}
+				WriteAttribute(@"onClick", @"", ((global::System.String)o.@onClick));
+				if (((bool)o.@semanticSpecified))
+				{
+					WriteAttribute(@"semantic", @"", Write1418_ControlSemantics(((global::FENVETIX.LS.UI.Core.Model.ControlSemantics)o.@semantic)));
+				}
+				// Boolean flags without a Specified partner are written only when true. A false
+				// flag produces no attribute.
+				if (((bool)o.@isMassCreateRelevant) != default(System.Boolean))
+				{
+					WriteAttribute(@"isMassCreateRelevant", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@isMassCreateRelevant)));
+				}
+				WriteAttribute(@"defaultIconResource", @"", ((global::System.String)o.@defaultIconResource));
+				if (((bool)o.@acquireLeadSelection) != default(System.Boolean))
+				{
+					WriteAttribute(@"acquireLeadSelection", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@acquireLeadSelection)));
+				}
+				// PropertyBag belongs to the base-1.0 namespace, unlike the other children, which
+				// use the uxview-1.0 namespace.
+				Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+				System.Boolean @__unionIsSetted = o.@isOrphanSpecified;
+				Write67_DependentPropertyType(@"Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Enabled), false, false);
+				Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+				Write67_DependentPropertyType(@"ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ToolTip), false, false);
+				Write67_DependentPropertyType(@"Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Explanation), false, false);
+				Write67_DependentPropertyType(@"BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@BackgroundColor), false, false);
+				Write67_DependentPropertyType(@"ForegroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ForegroundColor), false, false);
+				Write67_DependentPropertyType(@"MachineLearningContext", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@MachineLearningContext), false, false);
+				Write67_DependentPropertyType(@"MachineLearningIconColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@MachineLearningIconColor), false, false);
+				// Item holds at most one data-type configuration. Its runtime type picks the
+				// element name, for example an AmountCCTSType is written as AmountCCTSConfig. A
+				// null Item writes no configuration element.
+				if (((global::FENVETIX.LS.UI.Core.Model.AbstractCCTSType)o.@Item) != null)
+				{
+					// The first type test that matches wins. If one of these types derived from
+					// another one listed earlier, it would be written under the earlier element
+					// name, so a derived type has to be tested before its base.
+					if (o.@Item is global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)
+					{
+						Write1457_AmountCCTSType(@"AmountCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)
+					{
+						Write1464_QuantityCCTSType(@"QuantityCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.ValueCCTSType)
+					{
+						Write1462_ValueCCTSType(@"ValueCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ValueCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)
+					{
+						Write1461_NumericCCTSType(@"NumericCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType)
+					{
+						Write1459_MeasureCCTSType(@"MeasureCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)
+					{
+						Write288_IdentifierCCTSType(@"IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)
+					{
+						Write292_CodeCCTSType(@"CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DateCCTSType)
+					{
+						Write275_DateCCTSType(@"DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)
+					{
+						Write282_DurationCCTSType(@"DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)
+					{
+						Write285_DateTimeCCTSType(@"DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)
+					{
+						Write1479_IndicatorCCTSType(@"IndicatorCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)
+					{
+						Write278_TimeCCTSType(@"TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType)
+					{
+						Write1454_PercentageCCTSType(@"PercentageCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)
+					{
+						Write296_UnitCCTSType(@"UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)o.@Item), false, false);
+					}
+					else
+					{
+						// A AbstractCCTSType subtype not listed above cannot be written and stops
+						// serialization with an exception.
+						throw CreateUnknownTypeException(((global::FENVETIX.LS.UI.Core.Model.AbstractCCTSType)o.@Item));
+					}
+				}
+				Write1484_UXDragDataContainerType(@"Drag", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDragDataContainerType)o.@Drag), false, false);
+				Write1488_UXDropTargetDefinitionsType(@"DropTargetDefinitions", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.@DropTargetDefinitions), false, false);
+				Write59_EventArgumentsType(@"EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.@EventArguments), false, false);
+				__unionIsSetted |= o.@cctsTypeSpecified;
+				Write1412_ThingTypeRefFieldType(@"ThingType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ThingTypeRefFieldType)o.@ThingType), false, false);
+				__unionIsSetted |= o.@semanticSpecified;
+				Write67_DependentPropertyType(@"Value", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Value), false, false);
+				{
+					// Each mapping becomes its own IconMapping element, in list order. A null or
+					// empty list writes no elements at all.
+					global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.IconMappingType> a = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.IconMappingType>)o.@IconMapping);
+					if (a != null)
+					{
+						for (int ia = 0; ia < ((global::System.Collections.ICollection)a).Count; ia++)
+						{
+							Write325_IconMappingType(@"IconMapping", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", a[ia], false, false);
+						}
+					}
+				}
+				// Closes the element opened above. Each non-null object opens and closes exactly
+				// one element.
+				WriteEndElement(o);
+			}
+		}
         
         /// <summary>
         /// Writes one icon mapping: id, value and iconResource attributes, then an optional
@@ -421,80 +507,166 @@ WriteEndElement(o);
         }
         
         /// <summary>
-        /// Writes a TriStateCheckBoxType. It ends with Value, Readonly, Mandatory and then the
-        /// StateMapping list.
+        /// Writes a TriStateCheckBoxType. It ends with Value, Readonly, Mandatory, ShadeText and
+        /// then the StateMapping list.
         /// </summary>
-        private void Write316_TriStateCheckBoxType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.TriStateCheckBoxType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+        private void Write316_TriStateCheckBoxType(string n, string ns, FENVETIX.LS.UI.Core.Model.TriStateCheckBoxType o, bool isNullable, bool needType) {
+            if ((o == null)) {
                 if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
+                    this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            if (!needType) {
+            // When no xsi:type will be written, the element name alone must identify the type, so
+            // only an exact TriStateCheckBoxType is accepted. A derived object would lose its extra
+            // members silently, so it throws instead.
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.TriStateCheckBoxType))) {
-                    throw base.CreateUnknownTypeException(o);
+                if ((t != typeof(FENVETIX.LS.UI.Core.Model.TriStateCheckBoxType))) {
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                base.WriteXsiType("TriStateCheckBoxType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            // All attributes must follow the start tag and come before the first child element,
+            // because the underlying XmlWriter cannot add attributes once content has begun. New
+            // attributes therefore belong above the PropertyBag call, never after it.
+            this.WriteStartElement(n, ns, o, false, null);
+            // needType is true when the caller writes through a base-typed member, so the xsi:type
+            // attribute tells a reader which concrete type to build.
+            if ((needType == true)) {
+                this.WriteXsiType("TriStateCheckBoxType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             }
-            base.WriteAttribute("id", @"", ((string)(o.id)));
-            base.WriteAttribute("name", @"", ((string)(o.name)));
-            if (((bool)(o.cctsTypeSpecified))) {
-                base.WriteAttribute("cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)(o.cctsType))));
+            // A null string passed to WriteAttribute produces no attribute, so id, name,
+            // fieldWidth, groupId and onClick simply vanish when unset rather than appearing
+            // empty.
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            // isOrphan is a bool and cannot be null, so the companion Specified flag alone decides
+            // whether it is written. A false value with the flag set is still written as "false".
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
             }
-            base.WriteAttribute("fieldWidth", @"", ((string)(o.fieldWidth)));
-            base.WriteAttribute("onClick", @"", ((string)(o.onClick)));
-            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            Write67_DependentPropertyType("Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Enabled)), false, false);
-            Write67_DependentPropertyType("Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
-            Write67_DependentPropertyType("ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ToolTip)), false, false);
-            Write67_DependentPropertyType("Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Explanation)), false, false);
-            Write67_DependentPropertyType("BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.BackgroundColor)), false, false);
+            this.WriteAttribute("name", "", ((string)(o.name)));
+            if ((o.cctsTypeSpecified == true)) {
+                // The enum is turned into its schema text by the shared helper; an enum value the
+                // helper does not know would fail there, not here.
+                this.WriteAttribute("cctsType", "", this.Write129_UXCCTSTypes(((FENVETIX.LS.UI.Core.Model.UXCCTSTypes)(o.cctsType))));
+            }
+            this.WriteAttribute("fieldWidth", "", ((string)(o.fieldWidth)));
+            // Values equal to the schema default (Standard, Standard, Primary, false) are left out to
+            // keep the XML short. A reader must assume these same defaults, or a round trip
+            // changes the control. If a default changes in the model, these comparisons have to
+            // change with it.
+            if ((o.editGroupMode != FENVETIX.LS.UI.Core.Model.EditGroupFieldType.Standard)) {
+                this.WriteAttribute("editGroupMode", "", this.Write1490_EditGroupFieldType(((FENVETIX.LS.UI.Core.Model.EditGroupFieldType)(o.editGroupMode))));
+            }
+            this.WriteAttribute("groupId", "", ((string)(o.groupId)));
+            if ((o.InplaceEdit != FENVETIX.LS.UI.Core.Model.InplaceEditTypes.Standard)) {
+                this.WriteAttribute("InplaceEdit", "", this.Write1491_InplaceEditTypes(((FENVETIX.LS.UI.Core.Model.InplaceEditTypes)(o.InplaceEdit))));
+            }
+            // Both null and the empty string omit customStyle, so a round trip cannot tell them
+            // apart; both read back as absent.
+            if (((o.customStyle != null) 
+                        && (o.customStyle.Length > 0))) {
+                this.WriteAttribute("customStyle", "", ((string)(o.customStyle)));
+            }
+            if ((o.headerType != FENVETIX.LS.UI.Core.Model.HeaderTypes.Primary)) {
+                this.WriteAttribute("headerType", "", this.Write1492_HeaderTypes(((FENVETIX.LS.UI.Core.Model.HeaderTypes)(o.headerType))));
+            }
+            this.WriteAttribute("onClick", "", ((string)(o.onClick)));
+            // XmlConvert writes booleans as lowercase "true" or "false" regardless of culture.
+            // Since false is never written here, only "true" can appear.
+            if ((o.disableOnValueValidationError != false)) {
+                this.WriteAttribute("disableOnValueValidationError", "", System.Xml.XmlConvert.ToString(((bool)(o.disableOnValueValidationError))));
+            }
+            if ((o.formatSpecified == true)) {
+                this.WriteAttribute("format", "", this.Write321_FormatType(((FENVETIX.LS.UI.Core.Model.FormatType)(o.format))));
+            }
+            // PropertyBag lives in the base namespace while every other child uses the uxview
+            // namespace; a reader matching by namespace must keep that difference.
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            // Each dependent property is written with isNullable false, so a null property emits
+            // no element rather than an xsi:nil one.
+            this.Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Enabled)), false, false);
+            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
+            this.Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ToolTip)), false, false);
+            this.Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Explanation)), false, false);
+            this.Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.BackgroundColor)), false, false);
+            this.Write67_DependentPropertyType("ForegroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ForegroundColor)), false, false);
+            this.Write67_DependentPropertyType("MachineLearningContext", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.MachineLearningContext)), false, false);
+            this.Write67_DependentPropertyType("MachineLearningIconColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.MachineLearningIconColor)), false, false);
+            // Item holds at most one data-type setting, and the element name written
+            // (AmountCCTSConfig, DateCCTSConfig and so on) is what lets a reader know which type
+            // it was. The first matching test wins, so if one of these types ever derives from
+            // another, the derived type must be tested before its base or it will be written under
+            // the base's name.
             if ((o.Item != null)) {
-                if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)) {
-                    Write285_DateTimeCCTSType("DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)((object)(o.Item))), false, false);
+                if ((o.Item is FENVETIX.LS.UI.Core.Model.AmountCCTSType)) {
+                    this.Write1457_AmountCCTSType("AmountCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.AmountCCTSType)(o.Item)), false, false);
                 }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)) {
-                    Write278_TimeCCTSType("TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)((object)(o.Item))), false, false);
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.QuantityCCTSType)) {
+                    this.Write1464_QuantityCCTSType("QuantityCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.QuantityCCTSType)(o.Item)), false, false);
                 }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)) {
-                    Write292_CodeCCTSType("CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)((object)(o.Item))), false, false);
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.ValueCCTSType)) {
+                    this.Write1462_ValueCCTSType("ValueCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ValueCCTSType)(o.Item)), false, false);
                 }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.DateCCTSType)) {
-                    Write275_DateCCTSType("DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)((object)(o.Item))), false, false);
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.NumericCCTSType)) {
+                    this.Write1461_NumericCCTSType("NumericCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.NumericCCTSType)(o.Item)), false, false);
                 }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)) {
-                    Write296_UnitCCTSType("UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)((object)(o.Item))), false, false);
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.MeasureCCTSType)) {
+                    this.Write1459_MeasureCCTSType("MeasureCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.MeasureCCTSType)(o.Item)), false, false);
                 }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)) {
-                    Write288_IdentifierCCTSType("IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)((object)(o.Item))), false, false);
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)) {
+                    this.Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)(o.Item)), false, false);
                 }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)) {
-                    Write282_DurationCCTSType("DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)((object)(o.Item))), false, false);
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.CodeCCTSType)) {
+                    this.Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CodeCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.DateCCTSType)) {
+                    this.Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DateCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.DurationCCTSType)) {
+                    this.Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DurationCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)) {
+                    this.Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)) {
+                    this.Write1479_IndicatorCCTSType("IndicatorCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.TimeCCTSType)) {
+                    this.Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.TimeCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.PercentageCCTSType)) {
+                    this.Write1454_PercentageCCTSType("PercentageCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PercentageCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.UnitCCTSType)) {
+                    this.Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UnitCCTSType)(o.Item)), false, false);
                 }
                 else {
                     if ((o.Item != null)) {
-                        throw base.CreateUnknownTypeException(((object)(o.Item)));
+                        throw this.CreateUnknownTypeException(((object)(o.Item)));
                     }
                 }
             }
-            Write59_EventArgumentsType("EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)(o.EventArguments)), false, false);
-            Write67_DependentPropertyType("Value", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Value)), false, false);
-            Write67_DependentPropertyType("Readonly", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Readonly)), false, false);
-            Write67_DependentPropertyType("Mandatory", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Mandatory)), false, false);
-            // Each StateMapping entry is written in list order through Write315_Item. A null or
-            // empty list writes nothing, and null entries are skipped.
+            // Drag, drop targets and event arguments follow the data-type setting in this fixed
+            // place in the sequence; moving them would change element order in the output.
+            this.Write1484_UXDragDataContainerType("Drag", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UXDragDataContainerType)(o.Drag)), false, false);
+            this.Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)(o.DropTargetDefinitions)), false, false);
+            this.Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.EventArgumentsType)(o.EventArguments)), false, false);
+            // Value, Readonly, Mandatory and ShadeText come last for a check box, after the shared
+            // children.
+            this.Write67_DependentPropertyType("Value", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Value)), false, false);
+            this.Write67_DependentPropertyType("Readonly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Readonly, false, false);
+            this.Write67_DependentPropertyType("Mandatory", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Mandatory, false, false);
+            this.Write67_DependentPropertyType("ShadeText", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ShadeText, false, false);
+            // Closes the element opened above with the same object, so every early throw above
+            // leaves the element unclosed and the output unusable.
             global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.TriStateCheckBoxStateMappingType> a_15 = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.TriStateCheckBoxStateMappingType>)(o.StateMapping));
             if ((a_15 != null)) {
                 for (int ia = 0; (ia < ((global::System.Collections.ICollection)(a_15)).Count); ia++) {
                     Write315_Item("StateMapping", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TriStateCheckBoxStateMappingType)(a_15[ia])), false, false);
                 }
             }
-            base.WriteEndElement(o);
+            this.WriteEndElement(o);
         }
         
         /// <summary>
@@ -681,79 +853,160 @@ WriteEndElement(o);
         /// Writes a CheckBoxType. It is the same as the dropdown writer except for the
         /// disableThreeState attribute.
         /// </summary>
-        private void Write311_CheckBoxType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.CheckBoxType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
+        private void Write311_CheckBoxType(string n, string ns, FENVETIX.LS.UI.Core.Model.CheckBoxType o, bool isNullable, bool needType) {
+            if ((o == null)) {
                 if (isNullable) {
-                    base.WriteNullTagLiteral(n, ns);
+                    this.WriteNullTagLiteral(n, ns);
                 }
                 return;
             }
-            if (!needType) {
+            // When no xsi:type will be written, the element name alone must identify the type, so
+            // only an exact CheckBoxType is accepted. A derived object would lose its extra
+            // members silently, so it throws instead.
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if ((t != typeof(global::FENVETIX.LS.UI.Core.Model.CheckBoxType))) {
-                    throw base.CreateUnknownTypeException(o);
+                if ((t != typeof(FENVETIX.LS.UI.Core.Model.CheckBoxType))) {
+                    throw this.CreateUnknownTypeException(o);
                 }
             }
-            base.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                base.WriteXsiType("CheckBoxType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            // All attributes must follow the start tag and come before the first child element,
+            // because the underlying XmlWriter cannot add attributes once content has begun. New
+            // attributes therefore belong above the PropertyBag call, never after it.
+            this.WriteStartElement(n, ns, o, false, null);
+            // needType is true when the caller writes through a base-typed member, so the xsi:type
+            // attribute tells a reader which concrete type to build.
+            if ((needType == true)) {
+                this.WriteXsiType("CheckBoxType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             }
-            base.WriteAttribute("id", @"", ((string)(o.id)));
-            base.WriteAttribute("name", @"", ((string)(o.name)));
-            if (((bool)(o.cctsTypeSpecified))) {
-                base.WriteAttribute("cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)(o.cctsType))));
+            // A null string passed to WriteAttribute produces no attribute, so id, name,
+            // fieldWidth, groupId and onClick simply vanish when unset rather than appearing
+            // empty.
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            // isOrphan is a bool and cannot be null, so the companion Specified flag alone decides
+            // whether it is written. A false value with the flag set is still written as "false".
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
             }
-            base.WriteAttribute("fieldWidth", @"", ((string)(o.fieldWidth)));
-            base.WriteAttribute("onClick", @"", ((string)(o.onClick)));
-            // Only true is written. A false value is omitted as the default, which readers must
-            // treat the same as an absent attribute.
-            if (((bool)(o.disableThreeState))) {
-                base.WriteAttribute("disableThreeState", @"", System.Xml.XmlConvert.ToString(((bool)(o.disableThreeState))));
+            this.WriteAttribute("name", "", ((string)(o.name)));
+            if ((o.cctsTypeSpecified == true)) {
+                // The enum is turned into its schema text by the shared helper; an enum value the
+                // helper does not know would fail there, not here.
+                this.WriteAttribute("cctsType", "", this.Write129_UXCCTSTypes(((FENVETIX.LS.UI.Core.Model.UXCCTSTypes)(o.cctsType))));
             }
-            Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            Write67_DependentPropertyType("Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Enabled)), false, false);
-            Write67_DependentPropertyType("Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
-            Write67_DependentPropertyType("ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ToolTip)), false, false);
-            Write67_DependentPropertyType("Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Explanation)), false, false);
-            Write67_DependentPropertyType("BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.BackgroundColor)), false, false);
+            this.WriteAttribute("fieldWidth", "", ((string)(o.fieldWidth)));
+            // Values equal to the schema default (Standard, Standard, Primary, false) are left out to
+            // keep the XML short. A reader must assume these same defaults, or a round trip
+            // changes the control. If a default changes in the model, these comparisons have to
+            // change with it.
+            if ((o.editGroupMode != FENVETIX.LS.UI.Core.Model.EditGroupFieldType.Standard)) {
+                this.WriteAttribute("editGroupMode", "", this.Write1490_EditGroupFieldType(((FENVETIX.LS.UI.Core.Model.EditGroupFieldType)(o.editGroupMode))));
+            }
+            this.WriteAttribute("groupId", "", ((string)(o.groupId)));
+            if ((o.InplaceEdit != FENVETIX.LS.UI.Core.Model.InplaceEditTypes.Standard)) {
+                this.WriteAttribute("InplaceEdit", "", this.Write1491_InplaceEditTypes(((FENVETIX.LS.UI.Core.Model.InplaceEditTypes)(o.InplaceEdit))));
+            }
+            // Both null and the empty string omit customStyle, so a round trip cannot tell them
+            // apart; both read back as absent.
+            if (((o.customStyle != null) 
+                        && (o.customStyle.Length > 0))) {
+                this.WriteAttribute("customStyle", "", ((string)(o.customStyle)));
+            }
+            if ((o.headerType != FENVETIX.LS.UI.Core.Model.HeaderTypes.Primary)) {
+                this.WriteAttribute("headerType", "", this.Write1492_HeaderTypes(((FENVETIX.LS.UI.Core.Model.HeaderTypes)(o.headerType))));
+            }
+            this.WriteAttribute("onClick", "", ((string)(o.onClick)));
+            // XmlConvert writes booleans as lowercase "true" or "false" regardless of culture.
+            // Since false is never written here, only "true" can appear.
+            if ((o.disableOnValueValidationError != false)) {
+                this.WriteAttribute("disableOnValueValidationError", "", System.Xml.XmlConvert.ToString(((bool)(o.disableOnValueValidationError))));
+            }
+            if ((o.formatSpecified == true)) {
+                this.WriteAttribute("format", "", this.Write321_FormatType(((FENVETIX.LS.UI.Core.Model.FormatType)(o.format))));
+            }
+            if ((o.disableThreeState != false)) {
+                this.WriteAttribute("disableThreeState", "", System.Xml.XmlConvert.ToString(((bool)(o.disableThreeState))));
+            }
+            // PropertyBag lives in the base namespace while every other child uses the uxview
+            // namespace; a reader matching by namespace must keep that difference.
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            // Each dependent property is written with isNullable false, so a null property emits
+            // no element rather than an xsi:nil one.
+            this.Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Enabled)), false, false);
+            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
+            this.Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ToolTip)), false, false);
+            this.Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Explanation)), false, false);
+            this.Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.BackgroundColor)), false, false);
+            this.Write67_DependentPropertyType("ForegroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ForegroundColor)), false, false);
+            this.Write67_DependentPropertyType("MachineLearningContext", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.MachineLearningContext)), false, false);
+            this.Write67_DependentPropertyType("MachineLearningIconColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.MachineLearningIconColor)), false, false);
+            // Item holds at most one data-type setting, and the element name written
+            // (AmountCCTSConfig, DateCCTSConfig and so on) is what lets a reader know which type
+            // it was. The first matching test wins, so if one of these types ever derives from
+            // another, the derived type must be tested before its base or it will be written under
+            // the base's name.
             if ((o.Item != null)) {
-                if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)) {
-                    Write285_DateTimeCCTSType("DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)((object)(o.Item))), false, false);
+                if ((o.Item is FENVETIX.LS.UI.Core.Model.AmountCCTSType)) {
+                    this.Write1457_AmountCCTSType("AmountCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.AmountCCTSType)(o.Item)), false, false);
                 }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)) {
-                    Write278_TimeCCTSType("TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)((object)(o.Item))), false, false);
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.QuantityCCTSType)) {
+                    this.Write1464_QuantityCCTSType("QuantityCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.QuantityCCTSType)(o.Item)), false, false);
                 }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)) {
-                    Write292_CodeCCTSType("CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)((object)(o.Item))), false, false);
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.ValueCCTSType)) {
+                    this.Write1462_ValueCCTSType("ValueCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ValueCCTSType)(o.Item)), false, false);
                 }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.DateCCTSType)) {
-                    Write275_DateCCTSType("DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)((object)(o.Item))), false, false);
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.NumericCCTSType)) {
+                    this.Write1461_NumericCCTSType("NumericCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.NumericCCTSType)(o.Item)), false, false);
                 }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)) {
-                    Write296_UnitCCTSType("UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)((object)(o.Item))), false, false);
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.MeasureCCTSType)) {
+                    this.Write1459_MeasureCCTSType("MeasureCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.MeasureCCTSType)(o.Item)), false, false);
                 }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)) {
-                    Write288_IdentifierCCTSType("IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)((object)(o.Item))), false, false);
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)) {
+                    this.Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)(o.Item)), false, false);
                 }
-                else if ((((object)(o.Item)) is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)) {
-                    Write282_DurationCCTSType("DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)((object)(o.Item))), false, false);
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.CodeCCTSType)) {
+                    this.Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CodeCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.DateCCTSType)) {
+                    this.Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DateCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.DurationCCTSType)) {
+                    this.Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DurationCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)) {
+                    this.Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)) {
+                    this.Write1479_IndicatorCCTSType("IndicatorCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.TimeCCTSType)) {
+                    this.Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.TimeCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.PercentageCCTSType)) {
+                    this.Write1454_PercentageCCTSType("PercentageCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PercentageCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.UnitCCTSType)) {
+                    this.Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UnitCCTSType)(o.Item)), false, false);
                 }
                 else {
                     if ((o.Item != null)) {
-                        throw base.CreateUnknownTypeException(((object)(o.Item)));
+                        throw this.CreateUnknownTypeException(((object)(o.Item)));
                     }
                 }
             }
-            // Value, Readonly and Mandatory follow EventArguments in the same order as in the
-            // dropdown and tri-state writers. Keeping them aligned keeps the control elements
-            // consistent.
-            Write59_EventArgumentsType("EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)(o.EventArguments)), false, false);
-            Write67_DependentPropertyType("Value", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Value)), false, false);
-            Write67_DependentPropertyType("Readonly", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Readonly)), false, false);
-            Write67_DependentPropertyType("Mandatory", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Mandatory)), false, false);
-            // Ends the checkbox element. Attributes can only be added before the first child
-            // element, so any new attribute has to go above the PropertyBag call.
-            base.WriteEndElement(o);
+            // Drag, drop targets and event arguments follow the data-type setting in this fixed
+            // place in the sequence; moving them would change element order in the output.
+            this.Write1484_UXDragDataContainerType("Drag", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UXDragDataContainerType)(o.Drag)), false, false);
+            this.Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)(o.DropTargetDefinitions)), false, false);
+            this.Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.EventArgumentsType)(o.EventArguments)), false, false);
+            // Value, Readonly, Mandatory and ShadeText come last for a check box, after the shared
+            // children.
+            this.Write67_DependentPropertyType("Value", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Value)), false, false);
+            this.Write67_DependentPropertyType("Readonly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Readonly, false, false);
+            this.Write67_DependentPropertyType("Mandatory", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Mandatory, false, false);
+            this.Write67_DependentPropertyType("ShadeText", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ShadeText, false, false);
+            // Closes the element opened above with the same object, so every early throw above
+            // leaves the element unclosed and the output unusable.
+            this.WriteEndElement(o);
         }
     }
 }

@@ -315,75 +315,143 @@ WriteEndElement(o);
         /// Writes a RichTextEditControlType. The row count can appear twice: as the plain rows
         /// attribute and as the Rows child element. Each is controlled separately.
         /// </summary>
-        private void Write301_RichTextEditControlType(string n, string ns, RichTextEditControlType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+        private void Write301_RichTextEditControlType(string n, string ns, FENVETIX.LS.UI.Core.Model.RichTextEditControlType o, bool isNullable, bool needType) {
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            if (!needType) {
+            if ((needType == false)) {
                 System.Type t = o.GetType();
-                if (t != typeof(RichTextEditControlType)) throw this.CreateUnknownTypeException(o);
+                if ((t != typeof(FENVETIX.LS.UI.Core.Model.RichTextEditControlType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
             }
-
+            // Attributes must come before the first child element, so every attribute, including
+            // rows, is written above PropertyBag.
             this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"RichTextEditControlType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute(@"id", @"", ((string)o.@id));
-            this.WriteAttribute(@"name", @"", ((string)o.@name));
-            if (o.@cctsTypeSpecified) {
-                this.WriteAttribute(@"cctsType", @"", Write129_UXCCTSTypes(((UXCCTSTypes)o.@cctsType)));
+            if ((needType == true)) {
+                this.WriteXsiType("RichTextEditControlType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             }
-            this.WriteAttribute(@"fieldWidth", @"", ((string)o.@fieldWidth));
-            this.WriteAttribute(@"onClick", @"", ((string)o.@onClick));
-            // rows is an int, so rowsSpecified alone decides whether it is written. A rows value
-            // of 0 with the flag set is still written as "0".
-            if (((System.Boolean)o.@rowsSpecified)) {
-                // XmlConvert formats the number without culture, so 5 is written as "5" and never
-                // with group separators.
-                this.WriteAttribute(@"rows", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@rows)));
+            // Null strings produce no attribute, so unset id, name, fieldWidth, groupId and
+            // onClick are absent from the output.
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
             }
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
-            Write67_DependentPropertyType(@"Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@Enabled), false, false);
-            Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@Visible), false, false);
-            Write67_DependentPropertyType(@"ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@ToolTip), false, false);
-            Write67_DependentPropertyType(@"Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@Explanation), false, false);
-            Write67_DependentPropertyType(@"BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@BackgroundColor), false, false);
-            if ((object)o.@Item != null) {
-                if (o.@Item is DateTimeCCTSType) {
-                    Write285_DateTimeCCTSType(@"DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateTimeCCTSType)o.@Item), false, false);
+            this.WriteAttribute("name", "", ((string)(o.name)));
+            if ((o.cctsTypeSpecified == true)) {
+                this.WriteAttribute("cctsType", "", this.Write129_UXCCTSTypes(((FENVETIX.LS.UI.Core.Model.UXCCTSTypes)(o.cctsType))));
+            }
+            this.WriteAttribute("fieldWidth", "", ((string)(o.fieldWidth)));
+            // Default values are omitted; the reader must assume the same defaults.
+            if ((o.editGroupMode != FENVETIX.LS.UI.Core.Model.EditGroupFieldType.Standard)) {
+                this.WriteAttribute("editGroupMode", "", this.Write1490_EditGroupFieldType(((FENVETIX.LS.UI.Core.Model.EditGroupFieldType)(o.editGroupMode))));
+            }
+            this.WriteAttribute("groupId", "", ((string)(o.groupId)));
+            if ((o.InplaceEdit != FENVETIX.LS.UI.Core.Model.InplaceEditTypes.Standard)) {
+                this.WriteAttribute("InplaceEdit", "", this.Write1491_InplaceEditTypes(((FENVETIX.LS.UI.Core.Model.InplaceEditTypes)(o.InplaceEdit))));
+            }
+            // Null and empty customStyle are written the same way, by leaving it out.
+            if (((o.customStyle != null) 
+                        && (o.customStyle.Length > 0))) {
+                this.WriteAttribute("customStyle", "", ((string)(o.customStyle)));
+            }
+            if ((o.headerType != FENVETIX.LS.UI.Core.Model.HeaderTypes.Primary)) {
+                this.WriteAttribute("headerType", "", this.Write1492_HeaderTypes(((FENVETIX.LS.UI.Core.Model.HeaderTypes)(o.headerType))));
+            }
+            this.WriteAttribute("onClick", "", ((string)(o.onClick)));
+            if ((o.disableOnValueValidationError != false)) {
+                this.WriteAttribute("disableOnValueValidationError", "", System.Xml.XmlConvert.ToString(((bool)(o.disableOnValueValidationError))));
+            }
+            if ((o.formatSpecified == true)) {
+                this.WriteAttribute("format", "", this.Write321_FormatType(((FENVETIX.LS.UI.Core.Model.FormatType)(o.format))));
+            }
+            // rows is an int guarded by its Specified flag, so zero is written when the flag is
+            // set and nothing when it is not. XmlConvert uses invariant digits, for example 12
+            // becomes "12".
+            if ((o.rowsSpecified == true)) {
+                this.WriteAttribute("rows", "", System.Xml.XmlConvert.ToString(((int)(o.rows))));
+            }
+            // PropertyBag uses the base namespace; the remaining children use the uxview
+            // namespace.
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            // Dependent properties use isNullable false, so a null one emits no element.
+            this.Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Enabled)), false, false);
+            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
+            this.Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ToolTip)), false, false);
+            this.Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Explanation)), false, false);
+            this.Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.BackgroundColor)), false, false);
+            this.Write67_DependentPropertyType("ForegroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ForegroundColor)), false, false);
+            this.Write67_DependentPropertyType("MachineLearningContext", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.MachineLearningContext)), false, false);
+            this.Write67_DependentPropertyType("MachineLearningIconColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.MachineLearningIconColor)), false, false);
+            // At most one data-type setting is written, named after its type. The first matching
+            // test wins, so a derived type must stay ahead of its base.
+            if ((o.Item != null)) {
+                if ((o.Item is FENVETIX.LS.UI.Core.Model.AmountCCTSType)) {
+                    this.Write1457_AmountCCTSType("AmountCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.AmountCCTSType)(o.Item)), false, false);
                 }
-                else if (o.@Item is TimeCCTSType) {
-                    Write278_TimeCCTSType(@"TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TimeCCTSType)o.@Item), false, false);
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.QuantityCCTSType)) {
+                    this.Write1464_QuantityCCTSType("QuantityCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.QuantityCCTSType)(o.Item)), false, false);
                 }
-                else if (o.@Item is CodeCCTSType) {
-                    Write292_CodeCCTSType(@"CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CodeCCTSType)o.@Item), false, false);
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.ValueCCTSType)) {
+                    this.Write1462_ValueCCTSType("ValueCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ValueCCTSType)(o.Item)), false, false);
                 }
-                else if (o.@Item is DateCCTSType) {
-                    Write275_DateCCTSType(@"DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateCCTSType)o.@Item), false, false);
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.NumericCCTSType)) {
+                    this.Write1461_NumericCCTSType("NumericCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.NumericCCTSType)(o.Item)), false, false);
                 }
-                else if (o.@Item is UnitCCTSType) {
-                    Write296_UnitCCTSType(@"UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UnitCCTSType)o.@Item), false, false);
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.MeasureCCTSType)) {
+                    this.Write1459_MeasureCCTSType("MeasureCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.MeasureCCTSType)(o.Item)), false, false);
                 }
-                else if (o.@Item is IdentifierCCTSType) {
-                    Write288_IdentifierCCTSType(@"IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IdentifierCCTSType)o.@Item), false, false);
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)) {
+                    this.Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)(o.Item)), false, false);
                 }
-                else if (o.@Item is DurationCCTSType) {
-                    Write282_DurationCCTSType(@"DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DurationCCTSType)o.@Item), false, false);
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.CodeCCTSType)) {
+                    this.Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CodeCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.DateCCTSType)) {
+                    this.Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DateCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.DurationCCTSType)) {
+                    this.Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DurationCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)) {
+                    this.Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)) {
+                    this.Write1479_IndicatorCCTSType("IndicatorCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.TimeCCTSType)) {
+                    this.Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.TimeCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.PercentageCCTSType)) {
+                    this.Write1454_PercentageCCTSType("PercentageCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PercentageCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.UnitCCTSType)) {
+                    this.Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UnitCCTSType)(o.Item)), false, false);
                 }
                 else {
-                    if (o.@Item != null) {
-                        throw this.CreateUnknownTypeException(o.@Item);
+                    if ((o.Item != null)) {
+                        throw this.CreateUnknownTypeException(((object)(o.Item)));
                     }
                 }
             }
-            Write59_EventArgumentsType(@"EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((EventArgumentsType)o.@EventArguments), false, false);
-            Write67_DependentPropertyType(@"Value", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@Value), false, false);
-            Write67_DependentPropertyType(@"Readonly", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@Readonly), false, false);
-            Write67_DependentPropertyType(@"Mandatory", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@Mandatory), false, false);
-            // These three children come after Mandatory, so the shared input-style members keep
-            // the same relative order as in InputFieldType.
-            Write67_DependentPropertyType(@"Rows", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@Rows), false, false);
-            Write67_DependentPropertyType(@"ShowToolBar", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@ShowToolBar), false, false);
-            Write67_DependentPropertyType(@"ShowBorder", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@ShowBorder), false, false);
+            this.Write1484_UXDragDataContainerType("Drag", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UXDragDataContainerType)(o.Drag)), false, false);
+            this.Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)(o.DropTargetDefinitions)), false, false);
+            this.Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.EventArgumentsType)(o.EventArguments)), false, false);
+            // Value, Readonly, Mandatory and ShadeText are written in the same order as for the
+            // check box, and are followed by the editor's own Rows, ShowToolBar and ShowBorder.
+            this.Write67_DependentPropertyType("Value", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Value, false, false);
+            this.Write67_DependentPropertyType("Readonly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Readonly, false, false);
+            this.Write67_DependentPropertyType("Mandatory", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Mandatory, false, false);
+            this.Write67_DependentPropertyType("ShadeText", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ShadeText, false, false);
+            // The Rows element is separate from the rows attribute above; both can appear in the
+            // same output.
+            this.Write67_DependentPropertyType("Rows", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Rows, false, false);
+            this.Write67_DependentPropertyType("ShowToolBar", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ShowToolBar, false, false);
+            this.Write67_DependentPropertyType("ShowBorder", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ShowBorder, false, false);
+            // Closes the editor element; an exception above leaves it open.
             this.WriteEndElement(o);
         }
 
@@ -580,72 +648,190 @@ WriteEndElement(o);
         /// Writes a StaticTextType. Its only child of its own is Text, written after
         /// EventArguments.
         /// </summary>
-        private void Write322_StaticTextType(string n, string ns, StaticTextType o, bool isNullable, bool needType) {
-            if ((object)o == null) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
-                return;
-            }
-            if (!needType) {
-                System.Type t = o.GetType();
-                if (t != typeof(StaticTextType)) throw this.CreateUnknownTypeException(o);
-            }
-
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) this.WriteXsiType(@"StaticTextType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute(@"id", @"", ((string)o.@id));
-            this.WriteAttribute(@"name", @"", ((string)o.@name));
-            if (o.@cctsTypeSpecified) {
-                this.WriteAttribute(@"cctsType", @"", Write129_UXCCTSTypes(((UXCCTSTypes)o.@cctsType)));
-            }
-            this.WriteAttribute(@"fieldWidth", @"", ((string)o.@fieldWidth));
-            this.WriteAttribute(@"onClick", @"", ((string)o.@onClick));
-            // format is written only when formatSpecified is set. Otherwise the attribute is left
-            // out.
-            if (((System.Boolean)o.@formatSpecified)) {
-                this.WriteAttribute(@"format", @"", Write321_FormatType(((FormatType)o.@format)));
-            }
-            // allowWrap is written only when true, so false leaves no attribute.
-            if (o.@allowWrap) {
-                this.WriteAttribute(@"allowWrap", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@allowWrap)));
-            }
-            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
-            Write67_DependentPropertyType(@"Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@Enabled), false, false);
-            Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@Visible), false, false);
-            Write67_DependentPropertyType(@"ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@ToolTip), false, false);
-            Write67_DependentPropertyType(@"Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@Explanation), false, false);
-            Write67_DependentPropertyType(@"BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@BackgroundColor), false, false);
-            if ((object)o.@Item != null) {
-                if (o.@Item is DateTimeCCTSType) {
-                    Write285_DateTimeCCTSType(@"DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateTimeCCTSType)o.@Item), false, false);
-                }
-                else if (o.@Item is TimeCCTSType) {
-                    Write278_TimeCCTSType(@"TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TimeCCTSType)o.@Item), false, false);
-                }
-                else if (o.@Item is CodeCCTSType) {
-                    Write292_CodeCCTSType(@"CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CodeCCTSType)o.@Item), false, false);
-                }
-                else if (o.@Item is DateCCTSType) {
-                    Write275_DateCCTSType(@"DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateCCTSType)o.@Item), false, false);
-                }
-                else if (o.@Item is UnitCCTSType) {
-                    Write296_UnitCCTSType(@"UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UnitCCTSType)o.@Item), false, false);
-                }
-                else if (o.@Item is IdentifierCCTSType) {
-                    Write288_IdentifierCCTSType(@"IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IdentifierCCTSType)o.@Item), false, false);
-                }
-                else if (o.@Item is DurationCCTSType) {
-                    Write282_DurationCCTSType(@"DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DurationCCTSType)o.@Item), false, false);
-                }
-                else {
-                    if (o.@Item != null) {
-                        throw this.CreateUnknownTypeException(o.@Item);
-                    }
-                }
-            }
-            Write59_EventArgumentsType(@"EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((EventArgumentsType)o.@EventArguments), false, false);
-            Write67_DependentPropertyType(@"Text", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)o.@Text), false, false);
-            this.WriteEndElement(o);
-        }
+		private void Write322_StaticTextType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.StaticTextType o, bool isNullable, bool needType)
+		{
+			// A null object is written as a nil element only when isNullable is set. Otherwise
+			// nothing is written.
+			if ((object)o == null)
+			{
+				if (isNullable)
+				{
+					WriteNullTagLiteral(n, ns);
+				}
+			}
+			else
+			{
+				// Without needType only the exact StaticTextType is accepted. A derived instance
+				// throws.
+				if (!needType)
+				{
+					System.Type t = o.GetType();
+					if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.StaticTextType)))
+					{
+						throw CreateUnknownTypeException(o);
+					}
+				}
+				// All attributes below must come before the first child element.
+				WriteStartElement(n, ns, o, false, null);
+				if (needType)
+					WriteXsiType(@"StaticTextType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+				WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+				if (((bool)o.@isOrphanSpecified))
+				{
+					WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@isOrphan)));
+				}
+				WriteAttribute(@"name", @"", ((global::System.String)o.@name));
+				if (((bool)o.@cctsTypeSpecified))
+				{
+					WriteAttribute(@"cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.@cctsType)));
+				}
+				WriteAttribute(@"fieldWidth", @"", ((global::System.String)o.@fieldWidth));
+				if (((global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.@editGroupMode) != global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType.Standard)
+				{
+					WriteAttribute(@"editGroupMode", @"", Write1490_EditGroupFieldType(((global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.@editGroupMode)));
+				}
+				WriteAttribute(@"groupId", @"", ((global::System.String)o.@groupId));
+				if (((global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.@InplaceEdit) != global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes.@Standard)
+				{
+					WriteAttribute(@"InplaceEdit", @"", Write1491_InplaceEditTypes(((global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.@InplaceEdit)));
+				}
+				if (((global::System.String)o.@customStyle != null) && ((global::System.String)o.@customStyle).Length != 0)
+				{
+					WriteAttribute(@"customStyle", @"", ((global::System.String)o.@customStyle));
+				}
+				if (((global::FENVETIX.LS.UI.Core.Model.HeaderTypes)o.@headerType) != global::FENVETIX.LS.UI.Core.Model.HeaderTypes.@Primary)
+				{
+					WriteAttribute(@"headerType", @"", Write1492_HeaderTypes(((global::FENVETIX.LS.UI.Core.Model.HeaderTypes)o.@headerType)));
+				}
+				WriteAttribute(@"onClick", @"", ((global::System.String)o.@onClick));
+				if (((bool)o.@semanticSpecified))
+				{
+					WriteAttribute(@"semantic", @"", Write1418_ControlSemantics(((global::FENVETIX.LS.UI.Core.Model.ControlSemantics)o.@semantic)));
+				}
+				if (((bool)o.@isMassCreateRelevant) != default(System.Boolean))
+				{
+					WriteAttribute(@"isMassCreateRelevant", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@isMassCreateRelevant)));
+				}
+				// format and fontSize are written only when their Specified flags are set. Both
+				// are turned into text through the FormatType mapping.
+				if (((bool)o.@formatSpecified))
+				{
+					WriteAttribute(@"format", @"", Write321_FormatType(((global::FENVETIX.LS.UI.Core.Model.FormatType)o.@format)));
+				}
+				if (((bool)o.@fontSizeSpecified))
+				{
+					WriteAttribute(@"fontSize", @"", Write321_FormatType(((global::FENVETIX.LS.UI.Core.Model.FormatType)o.@fontSize)));
+				}
+				// None is the textStyle value that is left out.
+				if (((global::FENVETIX.LS.UI.Core.Model.TextStyleType)o.@textStyle) != global::FENVETIX.LS.UI.Core.Model.TextStyleType.@Standard)
+				{
+					WriteAttribute(@"textStyle", @"", Write1540_TextStyleType(((global::FENVETIX.LS.UI.Core.Model.TextStyleType)o.@textStyle)));
+				}
+				// allowWrap, supportTextFormatting and disableWhiteListCheck are each written only
+				// when true.
+				if (((bool)o.@allowWrap) != default(System.Boolean))
+				{
+					WriteAttribute(@"allowWrap", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@allowWrap)));
+				}
+				if (((bool)o.@supportTextFormatting) != default(System.Boolean))
+				{
+					WriteAttribute(@"supportTextFormatting", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@supportTextFormatting)));
+				}
+				if (((bool)o.@disableWhiteListCheck) != default(System.Boolean))
+				{
+					WriteAttribute(@"disableWhiteListCheck", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@disableWhiteListCheck)));
+				}
+				// PropertyBag uses the base-1.0 namespace. The remaining children use uxview-1.0.
+				Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+				System.Boolean @__unionIsSetted = o.@isOrphanSpecified;
+				Write67_DependentPropertyType(@"Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Enabled), false, false);
+				Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+				Write67_DependentPropertyType(@"ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ToolTip), false, false);
+				Write67_DependentPropertyType(@"Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Explanation), false, false);
+				Write67_DependentPropertyType(@"BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@BackgroundColor), false, false);
+				Write67_DependentPropertyType(@"ForegroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ForegroundColor), false, false);
+				Write67_DependentPropertyType(@"MachineLearningContext", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@MachineLearningContext), false, false);
+				Write67_DependentPropertyType(@"MachineLearningIconColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@MachineLearningIconColor), false, false);
+				// The first matching type test decides the element name. An unlisted subtype
+				// throws, and a null Item writes nothing.
+				if (((global::FENVETIX.LS.UI.Core.Model.AbstractCCTSType)o.@Item) != null)
+				{
+					if (o.@Item is global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)
+					{
+						Write1457_AmountCCTSType(@"AmountCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)
+					{
+						Write1464_QuantityCCTSType(@"QuantityCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.ValueCCTSType)
+					{
+						Write1462_ValueCCTSType(@"ValueCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ValueCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)
+					{
+						Write1461_NumericCCTSType(@"NumericCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType)
+					{
+						Write1459_MeasureCCTSType(@"MeasureCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)
+					{
+						Write288_IdentifierCCTSType(@"IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)
+					{
+						Write292_CodeCCTSType(@"CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DateCCTSType)
+					{
+						Write275_DateCCTSType(@"DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)
+					{
+						Write282_DurationCCTSType(@"DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)
+					{
+						Write285_DateTimeCCTSType(@"DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)
+					{
+						Write1479_IndicatorCCTSType(@"IndicatorCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)
+					{
+						Write278_TimeCCTSType(@"TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType)
+					{
+						Write1454_PercentageCCTSType(@"PercentageCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)
+					{
+						Write296_UnitCCTSType(@"UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)o.@Item), false, false);
+					}
+					else
+					{
+						throw CreateUnknownTypeException(((global::FENVETIX.LS.UI.Core.Model.AbstractCCTSType)o.@Item));
+					}
+				}
+				Write1484_UXDragDataContainerType(@"Drag", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDragDataContainerType)o.@Drag), false, false);
+				Write1488_UXDropTargetDefinitionsType(@"DropTargetDefinitions", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.@DropTargetDefinitions), false, false);
+				Write59_EventArgumentsType(@"EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.@EventArguments), false, false);
+				__unionIsSetted |= o.@cctsTypeSpecified;
+				Write1412_ThingTypeRefFieldType(@"ThingType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ThingTypeRefFieldType)o.@ThingType), false, false);
+				__unionIsSetted |= o.@semanticSpecified;
+				// Text and MaxLines come after ThingType, so they are the last children of a
+				// static text element.
+				Write67_DependentPropertyType(@"Text", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Text), false, false);
+				Write67_DependentPropertyType(@"MaxLines", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@MaxLines), false, false);
+				__unionIsSetted |= o.@formatSpecified;
+				__unionIsSetted |= o.@fontSizeSpecified;
+				WriteEndElement(o);
+			}
+		}
 
         /// <summary>
         /// FormatType values are written in lower case, unlike the other enums here. The strings

@@ -11,105 +11,153 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// then the child elements in a fixed order. A reader built on the same schema expects that
         /// order, so keep it when adding members.
         /// </summary>
-        private void Write298_TreeViewControlType(string n, string ns, TreeViewControlType o, bool isNullable, bool needType) {
-            // A null object produces nothing unless isNullable is set. In that case it produces an
-            // empty element marked xsi:nil, so a reader can tell null from absent.
-            if ((o == null)) {
-                if (isNullable) {
-                    this.WriteNullTagLiteral(n, ns);
-                }
-                return;
-            }
-            // Without an xsi:type the element must hold exactly this type. A subclass is rejected
-            // here rather than written with its extra members silently dropped.
-            if ((needType == false)) {
-                System.Type t = o.GetType();
-                if ((t != typeof(TreeViewControlType))) {
-                    throw this.CreateUnknownTypeException(o);
-                }
-            }
-            // Every attribute must be written after the start tag and before the first child
-            // element. The XmlWriter does not accept attributes once content has started.
-            this.WriteStartElement(n, ns, o, false, null);
-            if (needType) {
-                this.WriteXsiType("TreeViewControlType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            }
-            // A null string leaves the attribute out, so an unset id or name produces no attribute
-            // at all.
-            this.WriteAttribute("id", "", ((string)(o.id)));
-            this.WriteAttribute("name", "", ((string)(o.name)));
-            // The cctsType value is written only when its Specified flag is set. Setting cctsType
-            // alone has no effect on the output.
-            if (o.cctsTypeSpecified) {
-                this.WriteAttribute("cctsType", "", this.Write129_UXCCTSTypes(o.cctsType));
-            }
-            this.WriteAttribute("fieldWidth", "", ((string)(o.fieldWidth)));
-            this.WriteAttribute("textField", "", ((string)(o.textField)));
-            this.WriteAttribute("iconField", "", ((string)(o.iconField)));
-            this.WriteAttribute("onItemClick", "", ((string)(o.onItemClick)));
-            // The rows value is an int and is always written, even at zero. XmlConvert renders it
-            // culture-independent, so 12 becomes "12" on every locale.
-            this.WriteAttribute("rows", "", System.Xml.XmlConvert.ToString(o.rows));
-            // PropertyBag lives in the base-1.0 namespace, unlike the other children, which use
-            // uxview-1.0.
-            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
-            this.Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Enabled, false, false);
-            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Visible, false, false);
-            this.Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ToolTip, false, false);
-            this.Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Explanation, false, false);
-            this.Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.BackgroundColor, false, false);
-            // Item is a choice: the runtime type picks the element name, for example a
-            // CodeCCTSType becomes CodeCCTSConfig. A null Item writes no element. Any type outside
-            // these seven throws instead of producing XML the reader could not map back.
-            if ((o.Item != null)) {
-                // The tests run in this order, and the first match wins. If one of these types
-                // ever derives from another, the base type must stay below it or the derived
-                // object gets the base element name.
-                if ((o.Item is DateTimeCCTSType)) {
-                    this.Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateTimeCCTSType)(o.Item)), false, false);
-                }
-                else {
-                    if ((o.Item is TimeCCTSType)) {
-                        this.Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TimeCCTSType)(o.Item)), false, false);
-                    }
-                    else {
-                        if ((o.Item is CodeCCTSType)) {
-                            this.Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CodeCCTSType)(o.Item)), false, false);
-                        }
-                        else {
-                            if ((o.Item is DateCCTSType)) {
-                                this.Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateCCTSType)(o.Item)), false, false);
-                            }
-                            else {
-                                if ((o.Item is UnitCCTSType)) {
-                                    this.Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((UnitCCTSType)(o.Item)), false, false);
-                                }
-                                else {
-                                    if ((o.Item is IdentifierCCTSType)) {
-                                        this.Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IdentifierCCTSType)(o.Item)), false, false);
-                                    }
-                                    else {
-                                        if ((o.Item is DurationCCTSType)) {
-                                            this.Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DurationCCTSType)(o.Item)), false, false);
-                                        }
-                                        else {
-                                            if ((o.Item != null)) {
-                                                throw this.CreateUnknownTypeException(o.Item);
-                                            }
-                                        }
-                                    }
-                                }
-                            }
-                        }
-                    }
-                }
-            }
-            // EventArguments and List follow the Item choice. Their position after it is part of
-            // the schema sequence.
-            this.Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.EventArguments, false, false);
-            this.Write67_DependentPropertyType("List", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.List, false, false);
-            this.WriteEndElement(o);
-        }
+		private void Write298_TreeViewControlType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.TreeViewControlType o, bool isNullable, bool needType)
+		{
+			// A null object gives a nil element only when isNullable is set. Otherwise nothing is
+			// written.
+			if ((object)o == null)
+			{
+				if (isNullable)
+				{
+					WriteNullTagLiteral(n, ns);
+				}
+			}
+			else
+			{
+				// Without needType only the exact TreeViewControlType is accepted.
+				if (!needType)
+				{
+					System.Type t = o.GetType();
+					if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.TreeViewControlType)))
+					{
+						throw CreateUnknownTypeException(o);
+					}
+				}
+				WriteStartElement(n, ns, o, false, null);
+				if (needType)
+					WriteXsiType(@"TreeViewControlType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+				WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+				if (((bool)o.@isOrphanSpecified))
+				{
+					WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@isOrphan)));
+				}
+				WriteAttribute(@"name", @"", ((global::System.String)o.@name));
+				if (((bool)o.@cctsTypeSpecified))
+				{
+					WriteAttribute(@"cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.@cctsType)));
+				}
+				WriteAttribute(@"fieldWidth", @"", ((global::System.String)o.@fieldWidth));
+				if (((global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.@editGroupMode) != global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType.Standard)
+				{
+					WriteAttribute(@"editGroupMode", @"", Write1490_EditGroupFieldType(((global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.@editGroupMode)));
+				}
+				WriteAttribute(@"groupId", @"", ((global::System.String)o.@groupId));
+				if (((global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.@InplaceEdit) != global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes.@Standard)
+				{
+					WriteAttribute(@"InplaceEdit", @"", Write1491_InplaceEditTypes(((global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.@InplaceEdit)));
+				}
+				if (((global::System.String)o.@customStyle != null) && ((global::System.String)o.@customStyle).Length != 0)
+				{
+					WriteAttribute(@"customStyle", @"", ((global::System.String)o.@customStyle));
+				}
+				if (((global::FENVETIX.LS.UI.Core.Model.HeaderTypes)o.@headerType) != global::FENVETIX.LS.UI.Core.Model.HeaderTypes.@Primary)
+				{
+					WriteAttribute(@"headerType", @"", Write1492_HeaderTypes(((global::FENVETIX.LS.UI.Core.Model.HeaderTypes)o.@headerType)));
+				}
+				// textField, iconField and onItemClick are written as given, with no default
+				// check.
+				WriteAttribute(@"textField", @"", ((global::System.String)o.@textField));
+				WriteAttribute(@"iconField", @"", ((global::System.String)o.@iconField));
+				WriteAttribute(@"onItemClick", @"", ((global::System.String)o.@onItemClick));
+				// rows has no Specified flag and no default check, so it is always written.
+				// XmlConvert gives invariant text, for example 0 becomes "0" and 12 becomes "12".
+				WriteAttribute(@"rows", @"", System.Xml.XmlConvert.ToString((int)((int)o.@rows)));
+				// PropertyBag uses the base-1.0 namespace. The other children use uxview-1.0.
+				Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+				System.Boolean @__unionIsSetted = o.@isOrphanSpecified;
+				Write67_DependentPropertyType(@"Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Enabled), false, false);
+				Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+				Write67_DependentPropertyType(@"ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ToolTip), false, false);
+				Write67_DependentPropertyType(@"Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Explanation), false, false);
+				Write67_DependentPropertyType(@"BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@BackgroundColor), false, false);
+				Write67_DependentPropertyType(@"ForegroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ForegroundColor), false, false);
+				Write67_DependentPropertyType(@"MachineLearningContext", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@MachineLearningContext), false, false);
+				Write67_DependentPropertyType(@"MachineLearningIconColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@MachineLearningIconColor), false, false);
+				// The first matching type test decides the element name. An unlisted subtype
+				// throws, and a null Item writes nothing.
+				if (((global::FENVETIX.LS.UI.Core.Model.AbstractCCTSType)o.@Item) != null)
+				{
+					if (o.@Item is global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)
+					{
+						Write1457_AmountCCTSType(@"AmountCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)
+					{
+						Write1464_QuantityCCTSType(@"QuantityCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.ValueCCTSType)
+					{
+						Write1462_ValueCCTSType(@"ValueCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ValueCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)
+					{
+						Write1461_NumericCCTSType(@"NumericCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType)
+					{
+						Write1459_MeasureCCTSType(@"MeasureCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)
+					{
+						Write288_IdentifierCCTSType(@"IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)
+					{
+						Write292_CodeCCTSType(@"CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DateCCTSType)
+					{
+						Write275_DateCCTSType(@"DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)
+					{
+						Write282_DurationCCTSType(@"DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)
+					{
+						Write285_DateTimeCCTSType(@"DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)
+					{
+						Write1479_IndicatorCCTSType(@"IndicatorCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)
+					{
+						Write278_TimeCCTSType(@"TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType)
+					{
+						Write1454_PercentageCCTSType(@"PercentageCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType)o.@Item), false, false);
+					}
+					else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)
+					{
+						Write296_UnitCCTSType(@"UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)o.@Item), false, false);
+					}
+					else
+					{
+						throw CreateUnknownTypeException(((global::FENVETIX.LS.UI.Core.Model.AbstractCCTSType)o.@Item));
+					}
+				}
+				Write1484_UXDragDataContainerType(@"Drag", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDragDataContainerType)o.@Drag), false, false);
+				Write1488_UXDropTargetDefinitionsType(@"DropTargetDefinitions", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.@DropTargetDefinitions), false, false);
+				Write59_EventArgumentsType(@"EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.@EventArguments), false, false);
+				__unionIsSetted |= o.@cctsTypeSpecified;
+				// List is the last child of a tree view element. This control has no ThingType
+				// element.
+				Write67_DependentPropertyType(@"List", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@List), false, false);
+				WriteEndElement(o);
+			}
+		}
         
         /// <summary>
         /// Writes one text editor. The shared members are in the same order as the tree view, and

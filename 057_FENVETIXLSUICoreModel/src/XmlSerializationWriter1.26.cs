@@ -122,7 +122,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                             this.Write2064_GridPaneType("GridPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((GridPaneType)item), false, false);
                         }
                         else if ((item is AvailabilityCalendarPaneType)) {
-                            throw CreateUnknownTypeException(item);
+                            this.Write2014_AvailabilityCalendarPaneType("AvailabilityCalendarPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((AvailabilityCalendarPaneType)item), false, false);
                         }
                         else if ((item is LayoutContainerPaneType)) {
                             // This element name differs from the type name:
@@ -252,7 +252,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     this.Write454_ServiceMapType("ServiceMap", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ServiceMapType)o.Item), false, false);
                 }
                 else if ((o.Item is AvailabilityCalendarPaneType)) {
-                    throw CreateUnknownTypeException(o.Item);
+                    this.Write2014_AvailabilityCalendarPaneType("AvailabilityCalendarPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((AvailabilityCalendarPaneType)o.Item), false, false);
                 }
                 else if ((o.Item is GanttChartPaneType)) {
                     this.Write375_GanttChartPaneType("GanttChartPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((GanttChartPaneType)o.Item), false, false);

@@ -15,157 +15,348 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// nil tag only when isNullable is set, and otherwise writes nothing. The three subclasses
         /// below are passed on to their own writers so that their extra members are kept.
         /// </summary>
-        private void Write348_ControlUsageType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.ControlUsageType o, bool isNullable, bool needType) {
+        private void Write348_ControlUsageType(string n, string ns, ControlUsageType o, bool isNullable, bool needType) {
             if ((o == null)) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
-            // When needType is false, the exact runtime type decides which writer runs. The check
-            // uses type equality rather than "is", so a subclass not listed here throws instead of
-            // being written as its base type.
+            // When the caller did not ask for a type marker, the runtime type must match exactly.
+            // A known derived type is handed to its own writer with needType set to true, so the
+            // derived element records its real type in xsi:type. Without this, the derived type's
+            // extra members would be lost, and a reader would rebuild the object as the base type.
             if ((needType == false)) {
                 System.Type t = o.GetType();
-                if ((t == typeof(global::FENVETIX.LS.UI.Core.Model.ControlUsageType))) {
-                }
-                else if ((t == typeof(global::FENVETIX.LS.UI.Core.Model.SectionGroupItemType))) {
-                    // needType is passed as true so the subclass writer adds an xsi:type
-                    // attribute. Without it, a reader would expect the plain ControlUsageType that
-                    // the element name implies.
-                    this.Write347_SectionGroupItemType(n, ns, ((global::FENVETIX.LS.UI.Core.Model.SectionGroupItemType)(o)), isNullable, true);
-                    return;
-                }
-                else if ((t == typeof(global::FENVETIX.LS.UI.Core.Model.ListColumnType))) {
-                    this.Write346_ListColumnType(n, ns, ((global::FENVETIX.LS.UI.Core.Model.ListColumnType)(o)), isNullable, true);
-                    return;
-                }
-                else if ((t == typeof(global::FENVETIX.LS.UI.Core.Model.CellDataType))) {
-                    this.Write342_CellDataType(n, ns, ((global::FENVETIX.LS.UI.Core.Model.CellDataType)(o)), isNullable, true);
-                    return;
-                }
-                else {
-                    // Any runtime type not listed above fails here, so a new subclass of
-                    // ControlUsageType needs its own branch.
+                // An exact ControlUsageType skips this dispatch and is written directly below with
+                // no xsi:type. A subclass that is not listed here throws, instead of being written
+                // silently as its base type. A new subclass therefore needs its own branch here.
+                if ((t != typeof(ControlUsageType))) {
+                    if ((t == typeof(CellDataType))) {
+                        this.Write342_CellDataType(n, ns, ((CellDataType)(o)), isNullable, true);
+                        return;
+                    }
+                    if ((t == typeof(ListColumnType))) {
+                        this.Write346_ListColumnType(n, ns, ((ListColumnType)(o)), isNullable, true);
+                        return;
+                    }
+                    if ((t == typeof(SectionGroupItemType))) {
+                        this.Write347_SectionGroupItemType(n, ns, ((SectionGroupItemType)(o)), isNullable, true);
+                        return;
+                    }
+                    // Reached only for a subclass of ControlUsageType that has no branch above.
+                    // Throwing here keeps an incomplete element from being written.
                     throw this.CreateUnknownTypeException(o);
                 }
             }
-            // All attributes must be written after the start tag and before the first child
-            // element, which is why PropertyBag and Label come after every WriteAttribute call.
+            // The attributes must all be written after the start tag and before any child element.
+            // XmlWriter rejects attributes once content has been written, so no child element may
+            // move above the attribute block.
             this.WriteStartElement(n, ns, o, false, null);
-            if ((needType == true)) this.WriteXsiType("ControlUsageType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            // WriteAttribute leaves out the attribute when the value is null, so a null id
-            // produces no id attribute at all.
-            this.WriteAttribute("id", @"", ((string)(o.id)));
-            // persHidden is written only when its Specified flag is set, whatever its value. A
-            // false value with the flag set still appears as persHidden="false".
+            if ((needType == true)) {
+                this.WriteXsiType("ControlUsageType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            }
+            // The id attribute is always passed to WriteAttribute. The base writer leaves out an
+            // attribute whose value is null, so a null id does not appear in the output.
+            this.WriteAttribute("id", "", o.id);
+            // For value-type attributes, the matching Specified flag decides whether the attribute
+            // appears at all. If the flag is false, isOrphan is left out even when its value is
+            // true, and a reader sees it as absent rather than as false.
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
             if ((o.persHiddenSpecified == true)) {
-                this.WriteAttribute("persHidden", @"", System.Xml.XmlConvert.ToString(((bool)(o.persHidden))));
+                this.WriteAttribute("persHidden", "", System.Xml.XmlConvert.ToString(o.persHidden));
             }
-            // Written only when true, because false is the default and is left out. A reader
-            // therefore has to treat a missing attribute as false.
-            if ((o.dynamicBackendActivated != default(bool))) {
-                this.WriteAttribute("dynamicBackendActivated", @"", System.Xml.XmlConvert.ToString(((bool)(o.dynamicBackendActivated))));
+            // persDisabled is written only when it is true. A false value produces no attribute,
+            // which keeps output small for the common case. A reader must therefore treat a
+            // missing attribute as false.
+            if ((o.persDisabled == true)) {
+                this.WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString(o.persDisabled));
             }
-            // labelVisible defaults to true, so it is written only when it is false. A missing
-            // attribute means the label is visible.
-            if ((o.labelVisible != true)) {
-                this.WriteAttribute("labelVisible", @"", System.Xml.XmlConvert.ToString(((bool)(o.labelVisible))));
+            // The same rule applies here: dynamicBackendActivated appears only when true, and its
+            // absence means false.
+            if ((o.dynamicBackendActivated == true)) {
+                this.WriteAttribute("dynamicBackendActivated", "", System.Xml.XmlConvert.ToString(o.dynamicBackendActivated));
             }
-            // Child elements appear in this fixed order: PropertyBag, Label, then the single
-            // control. The order matches the schema sequence, and reordering them produces XML
-            // that does not follow it.
-            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            this.Write67_DependentPropertyType("Label", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Label)), false, false);
-            // Item holds at most one control. A null Item writes no control element, which is
-            // valid output.
+            // The test is reversed compared with the flags above. labelVisible is written only
+            // when it is false, so a missing attribute must be read as true. Changing the test to
+            // match the other flags would drop every hidden label from the saved layout.
+            if ((o.labelVisible == false)) {
+                this.WriteAttribute("labelVisible", "", System.Xml.XmlConvert.ToString(o.labelVisible));
+            }
+            // A null customStyle and an empty customStyle are both left out. An empty value
+            // therefore does not survive a save and reload; it comes back as absent.
+            if (((o.customStyle != null) 
+                        && (o.customStyle.Length != 0))) {
+                this.WriteAttribute("customStyle", "", o.customStyle);
+            }
+            // isMashup, isPSMExtensionField and isScopeRelevant follow the same rule: they are
+            // written only when true.
+            if ((o.isMashup == true)) {
+                this.WriteAttribute("isMashup", "", System.Xml.XmlConvert.ToString(o.isMashup));
+            }
+            // SupportedModes is left out when it equals Create_Change_Display, so a missing
+            // attribute must be read as that value. Any other value is turned into its XML text by
+            // the enum writer. For example, a control set to the default writes no SupportedModes
+            // attribute at all.
+            if ((o.SupportedModes != ExecutionModes.All)) {
+                this.WriteAttribute("SupportedModes", "", this.Write1420_ExecutionModes(o.SupportedModes));
+            }
+            if ((o.isPSMExtensionField == true)) {
+                this.WriteAttribute("isPSMExtensionField", "", System.Xml.XmlConvert.ToString(o.isPSMExtensionField));
+            }
+            if ((o.isScopeRelevant == true)) {
+                this.WriteAttribute("isScopeRelevant", "", System.Xml.XmlConvert.ToString(o.isScopeRelevant));
+            }
+            // The child elements start here, in a fixed order: PropertyBag, then Label, then the
+            // control choice, then SupportedDevices, then Scopes. PropertyBag uses the base
+            // namespace while the other children use the uxview namespace. Both are passed with
+            // isNullable false, so a null PropertyBag or Label writes nothing instead of a nil
+            // element.
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            this.Write67_DependentPropertyType("Label", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Label, false, false);
+            // Item holds one control out of a choice. Its runtime type picks the element name, for
+            // example Button for ButtonType. A null Item writes no control element. The checks use
+            // "is", so the first match wins. If any type listed here derives from a type listed
+            // later, it has to stay above its base. Otherwise it would be written under the base
+            // element name and read back as the base type.
             if ((o.Item != null)) {
-                // The first "is" test that matches wins. If one control type derives from another,
-                // the derived type has to be tested before its base, or it is written under the
-                // base element name.
-                if ((o.Item is global::FENVETIX.LS.UI.Core.Model.MediaPlayerType)) {
-                    // needType is false and the element name already states the type, so no
-                    // xsi:type is written. An Item that is a subclass of one of these types would
-                    // pass the "is" test here but then throw inside the called writer's exact-type
-                    // check.
-                    this.Write336_MediaPlayerType("MediaPlayer", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MediaPlayerType)(o.Item)), false, false);
-                }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.ObjectValueSelectorType)) {
-                    this.Write306_ObjectValueSelectorType("ObjectValueSelector", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ObjectValueSelectorType)(o.Item)), false, false);
-                }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.ProgressBarType)) {
-                    this.Write330_ProgressBarType("ProgressBar", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ProgressBarType)(o.Item)), false, false);
-                }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.TriStateCheckBoxType)) {
-                    this.Write316_TriStateCheckBoxType("TriStateCheckBox", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TriStateCheckBoxType)(o.Item)), false, false);
-                }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.LineSeparatorType)) {
-                    this.Write327_LineSeparatorType("LineSeparator", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.LineSeparatorType)(o.Item)), false, false);
-                }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.LinkType)) {
-                    this.Write329_LinkType("Link", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.LinkType)(o.Item)), false, false);
-                }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.StaticTextType)) {
-                    this.Write322_StaticTextType("StaticText", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.StaticTextType)(o.Item)), false, false);
-                }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.TextEditControlType)) {
-                    this.Write310_TextEditControlType("TextEdit", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TextEditControlType)(o.Item)), false, false);
-                }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.TreeViewControlType)) {
-                    this.Write298_TreeViewControlType("TreeView", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TreeViewControlType)(o.Item)), false, false);
-                }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.RadioButtonGroupType)) {
-                    this.Write313_RadioButtonGroupType("RadioButtonGroup", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RadioButtonGroupType)(o.Item)), false, false);
-                }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.RatingType)) {
-                    this.Write309_RatingType("Rating", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RatingType)(o.Item)), false, false);
-                }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.RichTextEditControlType)) {
-                    this.Write301_RichTextEditControlType("RichTextEdit", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RichTextEditControlType)(o.Item)), false, false);
-                }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.CheckBoxType)) {
-                    this.Write311_CheckBoxType("CheckBox", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CheckBoxType)(o.Item)), false, false);
-                }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.CustomControlType)) {
-                    this.Write302_CustomControlType("CustomControl", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CustomControlType)(o.Item)), false, false);
-                }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.ButtonType)) {
-                    this.Write340_ButtonType("Button", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ButtonType)(o.Item)), false, false);
-                }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.InputFieldType)) {
-                    this.Write317_InputFieldType("InputField", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.InputFieldType)(o.Item)), false, false);
-                }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)) {
-                    this.Write318_FileUploadControlType("FileUpload", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)(o.Item)), false, false);
-                }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.CustomValueSelectorType)) {
-                    this.Write303_CustomValueSelectorType("CustomValueSelector", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CustomValueSelectorType)(o.Item)), false, false);
-                }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)) {
-                    this.Write300_FileDownloadControlType("FileDownload", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)(o.Item)), false, false);
-                }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.IconType)) {
-                    this.Write326_IconType("Icon", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IconType)(o.Item)), false, false);
-                }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.ImageType)) {
-                    this.Write324_ImageType("Image", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ImageType)(o.Item)), false, false);
-                }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.DataPagerType)) {
-                    this.Write334_DataPagerType("DataPager", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DataPagerType)(o.Item)), false, false);
-                }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.DropDownListBoxType)) {
-                    this.Write320_DropDownListBoxType("DropDownListBox", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DropDownListBoxType)(o.Item)), false, false);
-                }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)) {
-                    this.Write333_FieldSelectorType("FieldSelector", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)(o.Item)), false, false);
-                }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)) {
-                    this.Write331_CompoundFieldType("CompoundField", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)(o.Item)), false, false);
+                if ((o.Item is MultiValueDropDownListBoxType)) {
+                    this.Write1513_MultiValueDropDownListBoxType("MultiValueDropDownListBox", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MultiValueDropDownListBoxType)(o.Item)), false, false);
                 }
                 else {
-                    // Item is set to an object that is not one of the listed control types, so it
-                    // cannot be given an element name.
-                    throw this.CreateUnknownTypeException(((object)(o.Item)));
+                    if ((o.Item is TriStateCheckBoxType)) {
+                        this.Write316_TriStateCheckBoxType("TriStateCheckBox", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TriStateCheckBoxType)(o.Item)), false, false);
+                    }
+                    else {
+                        if ((o.Item is AvailabilityCalendarCellControlType)) {
+                            this.Write1553_Item("AvailabilityCalendarCellControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((AvailabilityCalendarCellControlType)(o.Item)), false, false);
+                        }
+                        else {
+                            if ((o.Item is DateTimeInputFieldType)) {
+                                this.Write1507_DateTimeInputFieldType("DateTimeInputField", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateTimeInputFieldType)(o.Item)), false, false);
+                            }
+                            else {
+                                if ((o.Item is ButtonType)) {
+                                    this.Write340_ButtonType("Button", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ButtonType)(o.Item)), false, false);
+                                }
+                                else {
+                                    if ((o.Item is TreeViewControlType)) {
+                                        this.Write298_TreeViewControlType("TreeView", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TreeViewControlType)(o.Item)), false, false);
+                                    }
+                                    else {
+                                        if ((o.Item is StaticTextType)) {
+                                            this.Write322_StaticTextType("StaticText", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((StaticTextType)(o.Item)), false, false);
+                                        }
+                                        else {
+                                            if ((o.Item is SliderType)) {
+                                                this.Write1611_SliderType("Slider", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((SliderType)(o.Item)), false, false);
+                                            }
+                                            else {
+                                                if ((o.Item is SwatchControlType)) {
+                                                    this.Write1584_SwatchControlType("SwatchControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((SwatchControlType)(o.Item)), false, false);
+                                                }
+                                                else {
+                                                    if ((o.Item is TextEditControlType)) {
+                                                        this.Write310_TextEditControlType("TextEdit", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TextEditControlType)(o.Item)), false, false);
+                                                    }
+                                                    else {
+                                                        if ((o.Item is TagControlType)) {
+                                                            this.Write1497_TagControlType("TagControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TagControlType)(o.Item)), false, false);
+                                                        }
+                                                        else {
+                                                            if ((o.Item is DropDownListBoxType)) {
+                                                                this.Write320_DropDownListBoxType("DropDownListBox", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DropDownListBoxType)(o.Item)), false, false);
+                                                            }
+                                                            else {
+                                                                if ((o.Item is FavoriteStatusControlType)) {
+                                                                    this.Write1590_FavoriteStatusControlType("FavoriteStatusControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FavoriteStatusControlType)(o.Item)), false, false);
+                                                                }
+                                                                else {
+                                                                    if ((o.Item is EnterpriseSearchControlType)) {
+                                                                        this.Write1519_EnterpriseSearchControlType("EnterpriseSearch", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((EnterpriseSearchControlType)(o.Item)), false, false);
+                                                                    }
+                                                                    else {
+                                                                        if ((o.Item is FeedEditControlType)) {
+                                                                            this.Write1520_FeedEditControlType("FeedEdit", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FeedEditControlType)(o.Item)), false, false);
+                                                                        }
+                                                                        else {
+                                                                            if ((o.Item is FavoriteControlType)) {
+                                                                                this.Write1521_FavoriteControlType("FavoriteControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FavoriteControlType)(o.Item)), false, false);
+                                                                            }
+                                                                            else {
+                                                                                if ((o.Item is DataPagerType)) {
+                                                                                    this.Write334_DataPagerType("DataPager", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DataPagerType)(o.Item)), false, false);
+                                                                                }
+                                                                                else {
+                                                                                    if ((o.Item is CardControlType)) {
+                                                                                        this.Write1588_CardControlType("CardControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CardControlType)(o.Item)), false, false);
+                                                                                    }
+                                                                                    else {
+                                                                                        if ((o.Item is CalendarControlLegendType)) {
+                                                                                            this.Write1585_CalendarControlLegendType("CalendarControlLegend", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CalendarControlLegendType)(o.Item)), false, false);
+                                                                                        }
+                                                                                        else {
+                                                                                            if ((o.Item is CheckBoxType)) {
+                                                                                                this.Write311_CheckBoxType("CheckBox", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CheckBoxType)(o.Item)), false, false);
+                                                                                            }
+                                                                                            else {
+                                                                                                if ((o.Item is CustomValueSelectorType)) {
+                                                                                                    this.Write303_CustomValueSelectorType("CustomValueSelector", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CustomValueSelectorType)(o.Item)), false, false);
+                                                                                                }
+                                                                                                else {
+                                                                                                    if ((o.Item is CustomControlType)) {
+                                                                                                        this.Write302_CustomControlType("CustomControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CustomControlType)(o.Item)), false, false);
+                                                                                                    }
+                                                                                                    else {
+                                                                                                        if ((o.Item is ImageType)) {
+                                                                                                            this.Write324_ImageType("Image", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ImageType)(o.Item)), false, false);
+                                                                                                        }
+                                                                                                        else {
+                                                                                                            if ((o.Item is IconType)) {
+                                                                                                                this.Write326_IconType("Icon", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IconType)(o.Item)), false, false);
+                                                                                                            }
+                                                                                                            else {
+                                                                                                                if ((o.Item is ObjectNumberType)) {
+                                                                                                                    this.Write1578_ObjectNumberType("ObjectNumber", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ObjectNumberType)(o.Item)), false, false);
+                                                                                                                }
+                                                                                                                else {
+                                                                                                                    if ((o.Item is InputFieldType)) {
+                                                                                                                        this.Write317_InputFieldType("InputField", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((InputFieldType)(o.Item)), false, false);
+                                                                                                                    }
+                                                                                                                    else {
+                                                                                                                        if ((o.Item is HTMLType)) {
+                                                                                                                            this.Write1542_HTMLType("HTML", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((HTMLType)(o.Item)), false, false);
+                                                                                                                        }
+                                                                                                                        else {
+                                                                                                                            if ((o.Item is FileUploadControlType)) {
+                                                                                                                                this.Write318_FileUploadControlType("FileUpload", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FileUploadControlType)(o.Item)), false, false);
+                                                                                                                            }
+                                                                                                                            else {
+                                                                                                                                if ((o.Item is FileDownloadControlType)) {
+                                                                                                                                    this.Write300_FileDownloadControlType("FileDownload", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FileDownloadControlType)(o.Item)), false, false);
+                                                                                                                                }
+                                                                                                                                else {
+                                                                                                                                    if ((o.Item is FlagStatusControlType)) {
+                                                                                                                                        this.Write1579_FlagStatusControlType("FlagStatusControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FlagStatusControlType)(o.Item)), false, false);
+                                                                                                                                    }
+                                                                                                                                    else {
+                                                                                                                                        if ((o.Item is FlagControlType)) {
+                                                                                                                                            this.Write1505_FlagControlType("FlagControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FlagControlType)(o.Item)), false, false);
+                                                                                                                                        }
+                                                                                                                                        else {
+                                                                                                                                            if ((o.Item is LineSeparatorType)) {
+                                                                                                                                                this.Write327_LineSeparatorType("LineSeparator", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((LineSeparatorType)(o.Item)), false, false);
+                                                                                                                                            }
+                                                                                                                                            else {
+                                                                                                                                                if ((o.Item is RadioButtonGroupType)) {
+                                                                                                                                                    this.Write313_RadioButtonGroupType("RadioButtonGroup", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((RadioButtonGroupType)(o.Item)), false, false);
+                                                                                                                                                }
+                                                                                                                                                else {
+                                                                                                                                                    if ((o.Item is ObjectValueSelectorType)) {
+                                                                                                                                                        this.Write306_ObjectValueSelectorType("ObjectValueSelector", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ObjectValueSelectorType)(o.Item)), false, false);
+                                                                                                                                                    }
+                                                                                                                                                    else {
+                                                                                                                                                        if ((o.Item is RatingType)) {
+                                                                                                                                                            this.Write309_RatingType("Rating", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((RatingType)(o.Item)), false, false);
+                                                                                                                                                        }
+                                                                                                                                                        else {
+                                                                                                                                                            if ((o.Item is SelectType)) {
+                                                                                                                                                                this.Write1508_SelectType("Select", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((SelectType)(o.Item)), false, false);
+                                                                                                                                                            }
+                                                                                                                                                            else {
+                                                                                                                                                                if ((o.Item is RichTextEditControlType)) {
+                                                                                                                                                                    this.Write301_RichTextEditControlType("RichTextEdit", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((RichTextEditControlType)(o.Item)), false, false);
+                                                                                                                                                                }
+                                                                                                                                                                else {
+                                                                                                                                                                    if ((o.Item is MediaPlayerType)) {
+                                                                                                                                                                        this.Write336_MediaPlayerType("MediaPlayer", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MediaPlayerType)(o.Item)), false, false);
+                                                                                                                                                                    }
+                                                                                                                                                                    else {
+                                                                                                                                                                        if ((o.Item is LinkType)) {
+                                                                                                                                                                            this.Write329_LinkType("Link", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((LinkType)(o.Item)), false, false);
+                                                                                                                                                                        }
+                                                                                                                                                                        else {
+                                                                                                                                                                            if ((o.Item is ProgressBarType)) {
+                                                                                                                                                                                this.Write330_ProgressBarType("ProgressBar", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ProgressBarType)(o.Item)), false, false);
+                                                                                                                                                                            }
+                                                                                                                                                                            else {
+                                                                                                                                                                                if ((o.Item is CalendarControlType)) {
+                                                                                                                                                                                    this.Write1582_CalendarControlType("CalendarControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CalendarControlType)(o.Item)), false, false);
+                                                                                                                                                                                }
+                                                                                                                                                                                else {
+                                                                                                                                                                                    if ((o.Item is LayoutContainerControlType)) {
+                                                                                                                                                                                        this.Write1606_LayoutContainerControlType("LayoutContainerControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((LayoutContainerControlType)(o.Item)), false, false);
+                                                                                                                                                                                    }
+                                                                                                                                                                                    else {
+                                                                                                                                                                                        if ((o.Item is FieldSelectorType)) {
+                                                                                                                                                                                            this.Write333_FieldSelectorType("FieldSelector", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FieldSelectorType)(o.Item)), false, false);
+                                                                                                                                                                                        }
+                                                                                                                                                                                        else {
+                                                                                                                                                                                            if ((o.Item is CompoundFieldType)) {
+                                                                                                                                                                                                this.Write331_CompoundFieldType("CompoundField", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CompoundFieldType)(o.Item)), false, false);
+                                                                                                                                                                                            }
+                                                                                                                                                                                            else {
+                                                                                                                                                                                                    // Reached only when Item is not null and matches
+                                                                                                                                                                                                    // none of the control types above. Throwing here
+                                                                                                                                                                                                    // stops an element from being written with its
+                                                                                                                                                                                                    // control left out. A new control type therefore
+                                                                                                                                                                                                    // needs its own branch in this chain.
+                                                                                                                                                                                                    if ((o.Item != null)) {
+                                                                                                                                                                                                        throw this.CreateUnknownTypeException(o.Item);
+                                                                                                                                                                                                    }
+                                                                                                                                                                                            }
+                                                                                                                                                                                        }
+                                                                                                                                                                                    }
+                                                                                                                                                                                }
+                                                                                                                                                                            }
+                                                                                                                                                                        }
+                                                                                                                                                                    }
+                                                                                                                                                                }
+                                                                                                                                                            }
+                                                                                                                                                        }
+                                                                                                                                                    }
+                                                                                                                                                }
+                                                                                                                                            }
+                                                                                                                                        }
+                                                                                                                                    }
+                                                                                                                                }
+                                                                                                                            }
+                                                                                                                        }
+                                                                                                                    }
+                                                                                                                }
+                                                                                                            }
+                                                                                                        }
+                                                                                                    }
+                                                                                                }
+                                                                                            }
+                                                                                        }
+                                                                                    }
+                                                                                }
+                                                                            }
+                                                                        }
+                                                                    }
+                                                                }
+                                                            }
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
                 }
             }
+            // SupportedDevices and Scopes come after the control element. Moving them would change
+            // the element order that readers expect.
+            this.Write1417_SupportedDeviceTypes("SupportedDevices", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.SupportedDevices, false, false);
+            this.Write1415_ScopesType("Scopes", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Scopes, false, false);
+            // The end tag closes the element opened above. Every return taken before the start tag
+            // writes nothing, so the start and end tags are never left unbalanced.
             this.WriteEndElement(o);
         }
         
@@ -173,122 +364,223 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// Writes a CellDataType. It has the same attributes and children as ControlUsageType plus
         /// a position attribute. Only the exact type is accepted because no subclasses are handled.
         /// </summary>
-        private void Write342_CellDataType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.CellDataType o, bool isNullable, bool needType) {
+        private void Write342_CellDataType(string n, string ns, CellDataType o, bool isNullable, bool needType) {
             if ((o == null)) {
-                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
                 return;
             }
+            // needType is false when the caller expects exactly CellDataType. A derived instance
+            // arriving here is rejected rather than written without its xsi:type, which a reader
+            // could not map back to the right class.
             if ((needType == false)) {
                 System.Type t = o.GetType();
-                // The empty branch is the accepted case. Every other runtime type, including
-                // subclasses, is rejected.
-                if ((t == typeof(global::FENVETIX.LS.UI.Core.Model.CellDataType))) {
-                }
-                else {
+                if ((t == typeof(CellDataType)) == false) {
                     throw this.CreateUnknownTypeException(o);
                 }
             }
             this.WriteStartElement(n, ns, o, false, null);
-            if ((needType == true)) this.WriteXsiType("CellDataType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
-            this.WriteAttribute("id", @"", ((string)(o.id)));
-            if ((o.persHiddenSpecified == true)) {
-                this.WriteAttribute("persHidden", @"", System.Xml.XmlConvert.ToString(((bool)(o.persHidden))));
+            // needType is true when the caller dispatched from a base type. The xsi:type lets the
+            // reader choose the derived class.
+            if ((needType ==true)) {
+                this.WriteXsiType("CellDataType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             }
-            if ((o.dynamicBackendActivated != default(bool))) {
-                this.WriteAttribute("dynamicBackendActivated", @"", System.Xml.XmlConvert.ToString(((bool)(o.dynamicBackendActivated))));
+            this.WriteAttribute("id", "", o.id);
+            // isOrphan and persHidden use the Specified pattern. The value is written only when
+            // its flag is set, so an explicit false can be told apart from an absent value.
+            if ((o.isOrphanSpecified ==true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
             }
-            // As in ControlUsageType, only a false labelVisible is written, because true is the
-            // default.
-            if ((o.labelVisible != true)) {
-                this.WriteAttribute("labelVisible", @"", System.Xml.XmlConvert.ToString(((bool)(o.labelVisible))));
+            if ((o.persHiddenSpecified ==true)) {
+                this.WriteAttribute("persHidden", "", System.Xml.XmlConvert.ToString(((bool)(o.persHidden))));
             }
-            // position is always written, even when it is 0, because it has no Specified flag or
-            // default check. It must stay after labelVisible and before the child elements.
-            this.WriteAttribute("position", @"", System.Xml.XmlConvert.ToString(((int)(o.position))));
-            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
-            this.Write67_DependentPropertyType("Label", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Label)), false, false);
+            // These flags are written only when true. A false value is left out and reads back as
+            // false.
+            if ((o.persDisabled ==true)) {
+                this.WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString(((bool)(o.persDisabled))));
+            }
+            if ((o.dynamicBackendActivated ==true)) {
+                this.WriteAttribute("dynamicBackendActivated", "", System.Xml.XmlConvert.ToString(((bool)(o.dynamicBackendActivated))));
+            }
+            // This test is inverted on purpose: labelVisible is written only when it is false. A
+            // true value is left out, so the reader must treat a missing attribute as true.
+            if ((o.labelVisible !=true)) {
+                this.WriteAttribute("labelVisible", "", System.Xml.XmlConvert.ToString(((bool)(o.labelVisible))));
+            }
+            // A null or empty customStyle is skipped entirely, so "" does not round-trip as an
+            // empty attribute.
+            if (((o.customStyle != null) 
+                        && (o.customStyle.Length > 0))) {
+                this.WriteAttribute("customStyle", "", o.customStyle);
+            }
+            if ((o.isMashup ==true)) {
+                this.WriteAttribute("isMashup", "", System.Xml.XmlConvert.ToString(((bool)(o.isMashup))));
+            }
+            // ExecutionModes.All is the omitted default. Any other value, including combined
+            // flags, goes through Write1420_ExecutionModes.
+            if ((o.SupportedModes != ExecutionModes.All)) {
+                this.WriteAttribute("SupportedModes", "", this.Write1420_ExecutionModes(((ExecutionModes)(o.SupportedModes))));
+            }
+            if ((o.isPSMExtensionField ==true)) {
+                this.WriteAttribute("isPSMExtensionField", "", System.Xml.XmlConvert.ToString(((bool)(o.isPSMExtensionField))));
+            }
+            if ((o.isScopeRelevant ==true)) {
+                this.WriteAttribute("isScopeRelevant", "", System.Xml.XmlConvert.ToString(((bool)(o.isScopeRelevant))));
+            }
+            // position has no default check and is always written, including 0.
+            this.WriteAttribute("position", "", System.Xml.XmlConvert.ToString(((int)(o.position))));
+            // The order of child elements is PropertyBag, Label, the control item,
+            // SupportedDevices, then Scopes. It follows the schema sequence, and reordering it
+            // changes the output a strict reader expects. The child writers are passed isNullable
+            // false, so a null child is left out rather than written as nil.
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write67_DependentPropertyType("Label", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DependentPropertyType)(o.Label)), false, false);
+            // Only one embedded control is written, and its element name comes from its runtime
+            // type. The "is" tests run top to bottom and the first match wins. A class deriving
+            // from a listed type must therefore sit above its base, or it is written under the
+            // base element name.
             if ((o.Item != null)) {
-                // The control chain and its order must be kept the same as in
-                // Write348_ControlUsageType so that both write identical control elements.
-                if ((o.Item is global::FENVETIX.LS.UI.Core.Model.MediaPlayerType)) {
-                    this.Write336_MediaPlayerType("MediaPlayer", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MediaPlayerType)(o.Item)), false, false);
+                if ((o.Item is MultiValueDropDownListBoxType)) {
+                    this.Write1513_MultiValueDropDownListBoxType("MultiValueDropDownListBox", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MultiValueDropDownListBoxType)(o.Item)), false, false);
                 }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.ObjectValueSelectorType)) {
-                    this.Write306_ObjectValueSelectorType("ObjectValueSelector", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ObjectValueSelectorType)(o.Item)), false, false);
+                else if ((o.Item is TriStateCheckBoxType)) {
+                    this.Write316_TriStateCheckBoxType("TriStateCheckBox", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TriStateCheckBoxType)(o.Item)), false, false);
                 }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.ProgressBarType)) {
-                    this.Write330_ProgressBarType("ProgressBar", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ProgressBarType)(o.Item)), false, false);
+                else if ((o.Item is AvailabilityCalendarCellControlType)) {
+                    this.Write1553_Item("AvailabilityCalendarCellControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((AvailabilityCalendarCellControlType)(o.Item)), false, false);
                 }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.TriStateCheckBoxType)) {
-                    this.Write316_TriStateCheckBoxType("TriStateCheckBox", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TriStateCheckBoxType)(o.Item)), false, false);
+                else if ((o.Item is DateTimeInputFieldType)) {
+                    this.Write1507_DateTimeInputFieldType("DateTimeInputField", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DateTimeInputFieldType)(o.Item)), false, false);
                 }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.LineSeparatorType)) {
-                    this.Write327_LineSeparatorType("LineSeparator", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.LineSeparatorType)(o.Item)), false, false);
+                else if ((o.Item is ButtonType)) {
+                    this.Write340_ButtonType("Button", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ButtonType)(o.Item)), false, false);
                 }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.LinkType)) {
-                    this.Write329_LinkType("Link", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.LinkType)(o.Item)), false, false);
+                else if ((o.Item is TreeViewControlType)) {
+                    this.Write298_TreeViewControlType("TreeView", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TreeViewControlType)(o.Item)), false, false);
                 }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.StaticTextType)) {
-                    this.Write322_StaticTextType("StaticText", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.StaticTextType)(o.Item)), false, false);
+                else if ((o.Item is StaticTextType)) {
+                    this.Write322_StaticTextType("StaticText", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((StaticTextType)(o.Item)), false, false);
                 }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.TextEditControlType)) {
-                    this.Write310_TextEditControlType("TextEdit", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TextEditControlType)(o.Item)), false, false);
+                else if ((o.Item is SliderType)) {
+                    this.Write1611_SliderType("Slider", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((SliderType)(o.Item)), false, false);
                 }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.TreeViewControlType)) {
-                    this.Write298_TreeViewControlType("TreeView", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TreeViewControlType)(o.Item)), false, false);
+                else if ((o.Item is SwatchControlType)) {
+                    this.Write1584_SwatchControlType("SwatchControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((SwatchControlType)(o.Item)), false, false);
                 }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.RadioButtonGroupType)) {
-                    this.Write313_RadioButtonGroupType("RadioButtonGroup", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RadioButtonGroupType)(o.Item)), false, false);
+                else if ((o.Item is TextEditControlType)) {
+                    this.Write310_TextEditControlType("TextEdit", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TextEditControlType)(o.Item)), false, false);
                 }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.RatingType)) {
-                    this.Write309_RatingType("Rating", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RatingType)(o.Item)), false, false);
+                else if ((o.Item is TagControlType)) {
+                    this.Write1497_TagControlType("TagControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((TagControlType)(o.Item)), false, false);
                 }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.RichTextEditControlType)) {
-                    this.Write301_RichTextEditControlType("RichTextEdit", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RichTextEditControlType)(o.Item)), false, false);
+                else if ((o.Item is DropDownListBoxType)) {
+                    this.Write320_DropDownListBoxType("DropDownListBox", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DropDownListBoxType)(o.Item)), false, false);
                 }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.CheckBoxType)) {
-                    this.Write311_CheckBoxType("CheckBox", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CheckBoxType)(o.Item)), false, false);
+                else if ((o.Item is FavoriteStatusControlType)) {
+                    this.Write1590_FavoriteStatusControlType("FavoriteStatusControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FavoriteStatusControlType)(o.Item)), false, false);
                 }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.CustomControlType)) {
-                    this.Write302_CustomControlType("CustomControl", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CustomControlType)(o.Item)), false, false);
+                else if ((o.Item is EnterpriseSearchControlType)) {
+                    this.Write1519_EnterpriseSearchControlType("EnterpriseSearch", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((EnterpriseSearchControlType)(o.Item)), false, false);
                 }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.ButtonType)) {
-                    this.Write340_ButtonType("Button", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ButtonType)(o.Item)), false, false);
+                else if ((o.Item is FeedEditControlType)) {
+                    this.Write1520_FeedEditControlType("FeedEdit", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FeedEditControlType)(o.Item)), false, false);
                 }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.InputFieldType)) {
-                    this.Write317_InputFieldType("InputField", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.InputFieldType)(o.Item)), false, false);
+                else if ((o.Item is FavoriteControlType)) {
+                    this.Write1521_FavoriteControlType("FavoriteControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FavoriteControlType)(o.Item)), false, false);
                 }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)) {
-                    this.Write318_FileUploadControlType("FileUpload", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)(o.Item)), false, false);
+                else if ((o.Item is DataPagerType)) {
+                    this.Write334_DataPagerType("DataPager", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((DataPagerType)(o.Item)), false, false);
                 }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.CustomValueSelectorType)) {
-                    this.Write303_CustomValueSelectorType("CustomValueSelector", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CustomValueSelectorType)(o.Item)), false, false);
+                else if ((o.Item is CardControlType)) {
+                    this.Write1588_CardControlType("CardControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CardControlType)(o.Item)), false, false);
                 }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)) {
-                    this.Write300_FileDownloadControlType("FileDownload", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)(o.Item)), false, false);
+                else if ((o.Item is CalendarControlLegendType)) {
+                    this.Write1585_CalendarControlLegendType("CalendarControlLegend", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CalendarControlLegendType)(o.Item)), false, false);
                 }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.IconType)) {
-                    this.Write326_IconType("Icon", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IconType)(o.Item)), false, false);
+                else if ((o.Item is CheckBoxType)) {
+                    this.Write311_CheckBoxType("CheckBox", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CheckBoxType)(o.Item)), false, false);
                 }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.ImageType)) {
-                    this.Write324_ImageType("Image", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ImageType)(o.Item)), false, false);
+                else if ((o.Item is CustomValueSelectorType)) {
+                    this.Write303_CustomValueSelectorType("CustomValueSelector", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CustomValueSelectorType)(o.Item)), false, false);
                 }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.DataPagerType)) {
-                    this.Write334_DataPagerType("DataPager", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DataPagerType)(o.Item)), false, false);
+                else if ((o.Item is CustomControlType)) {
+                    this.Write302_CustomControlType("CustomControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CustomControlType)(o.Item)), false, false);
                 }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.DropDownListBoxType)) {
-                    this.Write320_DropDownListBoxType("DropDownListBox", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DropDownListBoxType)(o.Item)), false, false);
+                else if ((o.Item is ImageType)) {
+                    this.Write324_ImageType("Image", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ImageType)(o.Item)), false, false);
                 }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)) {
-                    this.Write333_FieldSelectorType("FieldSelector", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)(o.Item)), false, false);
+                else if ((o.Item is IconType)) {
+                    this.Write326_IconType("Icon", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((IconType)(o.Item)), false, false);
                 }
-                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)) {
-                    this.Write331_CompoundFieldType("CompoundField", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)(o.Item)), false, false);
+                else if ((o.Item is ObjectNumberType)) {
+                    this.Write1578_ObjectNumberType("ObjectNumber", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ObjectNumberType)(o.Item)), false, false);
                 }
-                else {
-                    throw this.CreateUnknownTypeException(((object)(o.Item)));
+                else if ((o.Item is InputFieldType)) {
+                    this.Write317_InputFieldType("InputField", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((InputFieldType)(o.Item)), false, false);
+                }
+                else if ((o.Item is HTMLType)) {
+                    this.Write1542_HTMLType("HTML", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((HTMLType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FileUploadControlType)) {
+                    this.Write318_FileUploadControlType("FileUpload", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FileUploadControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FileDownloadControlType)) {
+                    this.Write300_FileDownloadControlType("FileDownload", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FileDownloadControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FlagStatusControlType)) {
+                    this.Write1579_FlagStatusControlType("FlagStatusControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FlagStatusControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FlagControlType)) {
+                    this.Write1505_FlagControlType("FlagControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FlagControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is LineSeparatorType)) {
+                    this.Write327_LineSeparatorType("LineSeparator", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((LineSeparatorType)(o.Item)), false, false);
+                }
+                else if ((o.Item is RadioButtonGroupType)) {
+                    this.Write313_RadioButtonGroupType("RadioButtonGroup", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((RadioButtonGroupType)(o.Item)), false, false);
+                }
+                else if ((o.Item is ObjectValueSelectorType)) {
+                    this.Write306_ObjectValueSelectorType("ObjectValueSelector", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ObjectValueSelectorType)(o.Item)), false, false);
+                }
+                else if ((o.Item is RatingType)) {
+                    this.Write309_RatingType("Rating", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((RatingType)(o.Item)), false, false);
+                }
+                else if ((o.Item is SelectType)) {
+                    this.Write1508_SelectType("Select", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((SelectType)(o.Item)), false, false);
+                }
+                else if ((o.Item is RichTextEditControlType)) {
+                    this.Write301_RichTextEditControlType("RichTextEdit", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((RichTextEditControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is MediaPlayerType)) {
+                    this.Write336_MediaPlayerType("MediaPlayer", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MediaPlayerType)(o.Item)), false, false);
+                }
+                else if ((o.Item is LinkType)) {
+                    this.Write329_LinkType("Link", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((LinkType)(o.Item)), false, false);
+                }
+                else if ((o.Item is ProgressBarType)) {
+                    this.Write330_ProgressBarType("ProgressBar", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ProgressBarType)(o.Item)), false, false);
+                }
+                else if ((o.Item is CalendarControlType)) {
+                    this.Write1582_CalendarControlType("CalendarControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CalendarControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is LayoutContainerControlType)) {
+                    this.Write1606_LayoutContainerControlType("LayoutContainerControl", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((LayoutContainerControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FieldSelectorType)) {
+                    this.Write333_FieldSelectorType("FieldSelector", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FieldSelectorType)(o.Item)), false, false);
+                }
+                else if ((o.Item is CompoundFieldType)) {
+                    this.Write331_CompoundFieldType("CompoundField", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((CompoundFieldType)(o.Item)), false, false);
+                }
+                else if ((o.Item != null)) {
+                    throw this.CreateUnknownTypeException(o.Item);
                 }
             }
+            // SupportedDevices and Scopes come after the control so they keep their place at the
+            // end of the sequence.
+            this.Write1417_SupportedDeviceTypes("SupportedDevices", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((SupportedDeviceTypes)(o.SupportedDevices)), false, false);
+            this.Write1415_ScopesType("Scopes", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ScopesType)(o.Scopes)), false, false);
             this.WriteEndElement(o);
         }
         

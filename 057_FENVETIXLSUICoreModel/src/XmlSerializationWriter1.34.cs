@@ -185,7 +185,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                             this.Write375_GanttChartPaneType("GanttChartPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((GanttChartPaneType)item), false, false);
                         }
                         else if ((item is AvailabilityCalendarPaneType)) {
-                            throw CreateUnknownTypeException(item);
+                            this.Write2014_AvailabilityCalendarPaneType("AvailabilityCalendarPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((AvailabilityCalendarPaneType)item), false, false);
                         }
                         else if ((item is AdvancedDataSetPaneType)) {
                             throw CreateUnknownTypeException(item);

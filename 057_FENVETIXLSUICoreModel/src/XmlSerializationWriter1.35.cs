@@ -371,6 +371,13 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case PatternType.ovs: s = @"ovs"; break;
                 case PatternType.owl: s = @"owl"; break;
                 case PatternType.technical: s = @"technical"; break;
+                case PatternType.thingInspector: s = @"thingInspector"; break;
+                case PatternType.quickView: s = @"quickView"; break;
+                case PatternType.quickCreate: s = @"quickCreate"; break;
+                case PatternType.tile: s = @"tile"; break;
+                case PatternType.mobileApp: s = @"mobileApp"; break;
+                case PatternType.printTemplate: s = @"printTemplate"; break;
+                case PatternType.quickThingInspector: s = @"quickThingInspector"; break;
                 case PatternType.Freestyle: s = @"Freestyle"; break;
                 case PatternType.OVP: s = @"OVP"; break;
                 default: throw CreateInvalidEnumValueException(((System.Int64)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.PatternType");

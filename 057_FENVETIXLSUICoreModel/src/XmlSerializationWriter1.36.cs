@@ -174,7 +174,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         /// <summary>
-        /// The literals are lower camel case because they must match the schema tokens, not the
+        /// The literals are the member names, lower camel case for the schema tokens rather than the
         /// usual C# style. Adding a member to the enum without a case here makes serializing it
         /// throw.
         /// </summary>
@@ -191,6 +191,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case global::FENVETIX.LS.UI.Core.Model.UXComponentType.mashupRegistry: s = @"mashupRegistry"; break;
                 case global::FENVETIX.LS.UI.Core.Model.UXComponentType.tasklistView: s = @"tasklistView"; break;
                 case global::FENVETIX.LS.UI.Core.Model.UXComponentType.analytics: s = @"analytics"; break;
+                case global::FENVETIX.LS.UI.Core.Model.UXComponentType.OverviewPage: s = @"OverviewPage"; break;
                 default: throw this.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.UXComponentType");
             }
             return s;

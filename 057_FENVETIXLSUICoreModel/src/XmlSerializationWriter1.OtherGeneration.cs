@@ -6265,7 +6265,7 @@ WriteEndElement(o);
       if (((bool)o.isScopeRelevant) != false) {
       WriteAttribute("isScopeRelevant", "", System.Xml.XmlConvert.ToString(((bool)o.isScopeRelevant)));
       }
-      // ExecutionModes.none is the default and is omitted. Any other value is turned into text by
+      // ExecutionModes.All is the default and is omitted. Any other value is turned into text by
       // Write1420_ExecutionModes.
       if (((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)o.SupportedModes) != global::FENVETIX.LS.UI.Core.Model.ExecutionModes.All) {
       WriteAttribute("SupportedModes", "", Write1420_ExecutionModes(((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)o.SupportedModes)));
@@ -15275,6 +15275,1377 @@ WriteEndElement(o);
             }
             TopLevelElement();
             Write2392_UXSystemMessageTypeMappingType(@"UXSystemMessageTypeMappingType", @"", ((UXSystemMessageTypeMappingType)o), true, false);
+        }
+        
+        public void Write3727_ActionNavigationItemType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"ActionNavigationItemType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1421_ActionNavigationItemType(@"ActionNavigationItemType", @"", ((ActionNavigationItemType)o), true, false);
+        }
+        
+        public void Write3728_CardControlType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"CardControlType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1588_CardControlType(@"CardControlType", @"", ((CardControlType)o), true, false);
+        }
+        
+        public void Write3729_DateTimeInputFieldType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"DateTimeInputFieldType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1507_DateTimeInputFieldType(@"DateTimeInputFieldType", @"", ((DateTimeInputFieldType)o), true, false);
+        }
+        
+        public void Write3730_ThingHeaderRegionType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"ThingHeaderRegionType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2417_ThingHeaderRegionType(@"ThingHeaderRegionType", @"", ((ThingHeaderRegionType)o), true, false);
+        }
+        
+        public void Write3731_ConditionSectionType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteEmptyTag(@"ConditionSectionType", @"");
+                return;
+            }
+            WriteElementString(@"ConditionSectionType", @"", Write1406_ConditionSectionType(((ConditionSectionType)o)));
+        }
+        
+        public void Write3732_ThingHeaderPlacementType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteEmptyTag(@"ThingHeaderPlacementType", @"");
+                return;
+            }
+            WriteElementString(@"ThingHeaderPlacementType", @"", Write2415_ThingHeaderPlacementType(((ThingHeaderPlacementType)o)));
+        }
+        
+        private void Write1542_HTMLType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.HTMLType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            // Outside xsi:type mode only the exact HTMLType class is accepted; a subclass throws
+            // rather than being written as HTMLType.
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)(t) != (object)(typeof(global::FENVETIX.LS.UI.Core.Model.HTMLType))) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("HTMLType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", ((string)o.@id));
+            if (((bool)o.@isOrphanSpecified)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)o.@isOrphan)));
+            }
+            this.WriteAttribute("name", "", ((string)o.@name));
+            if (((bool)o.@cctsTypeSpecified)) {
+                this.WriteAttribute("cctsType", "", this.Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.@cctsType)));
+            }
+            this.WriteAttribute("fieldWidth", "", ((string)o.@fieldWidth));
+            if ((((global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.@editGroupMode) != global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType.Standard)) {
+                this.WriteAttribute("editGroupMode", "", this.Write1490_EditGroupFieldType(((global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.@editGroupMode)));
+            }
+            this.WriteAttribute("groupId", "", ((string)o.@groupId));
+            if ((((global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.@InplaceEdit) != global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes.Standard)) {
+                this.WriteAttribute("InplaceEdit", "", this.Write1491_InplaceEditTypes(((global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.@InplaceEdit)));
+            }
+            // customStyle is left out when null or empty; the other string attributes are written
+            // even when empty.
+            if ((((string)o.@customStyle) != null) && ((string)o.@customStyle).Length > 0) {
+                this.WriteAttribute("customStyle", "", ((string)o.@customStyle));
+            }
+            if ((((global::FENVETIX.LS.UI.Core.Model.HeaderTypes)o.@headerType) != global::FENVETIX.LS.UI.Core.Model.HeaderTypes.Primary)) {
+                this.WriteAttribute("headerType", "", this.Write1492_HeaderTypes(((global::FENVETIX.LS.UI.Core.Model.HeaderTypes)o.@headerType)));
+            }
+            this.WriteAttribute("onClick", "", ((string)o.@onClick));
+            if (((bool)o.@semanticSpecified)) {
+                this.WriteAttribute("semantic", "", this.Write1418_ControlSemantics(((global::FENVETIX.LS.UI.Core.Model.ControlSemantics)o.@semantic)));
+            }
+            // Only a true value is written; false is shown by the attribute being absent.
+            if (((bool)o.@isMassCreateRelevant)) {
+                this.WriteAttribute("isMassCreateRelevant", "", System.Xml.XmlConvert.ToString(((bool)o.@isMassCreateRelevant)));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            this.Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.BooleanDependentPropertyType)o.@Enabled), false, false);
+            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.BooleanDependentPropertyType)o.@Visible), false, false);
+            this.Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ToolTip), false, false);
+            this.Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Explanation), false, false);
+            this.Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@BackgroundColor), false, false);
+            this.Write67_DependentPropertyType("ForegroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ForegroundColor), false, false);
+            this.Write67_DependentPropertyType("MachineLearningContext", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@MachineLearningContext), false, false);
+            this.Write67_DependentPropertyType("MachineLearningIconColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@MachineLearningIconColor), false, false);
+            // Writes at most one CCTS configuration child, named after the runtime type of Item;
+            // the first matching "is" check decides.
+            if (((global::FENVETIX.LS.UI.Core.Model.AbstractCCTSType)o.@Item) != null) {
+                if (o.Item is global::FENVETIX.LS.UI.Core.Model.AmountCCTSType) {
+                    this.Write1457_AmountCCTSType("AmountCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType) {
+                    this.Write1464_QuantityCCTSType("QuantityCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.ValueCCTSType) {
+                    this.Write1462_ValueCCTSType("ValueCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ValueCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.NumericCCTSType) {
+                    this.Write1461_NumericCCTSType("NumericCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType) {
+                    this.Write1459_MeasureCCTSType("MeasureCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType) {
+                    this.Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType) {
+                    this.Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.DateCCTSType) {
+                    this.Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType) {
+                    this.Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType) {
+                    this.Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType) {
+                    this.Write1479_IndicatorCCTSType("IndicatorCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType) {
+                    this.Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType) {
+                    this.Write1454_PercentageCCTSType("PercentageCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType) {
+                    this.Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)o.@Item), false, false);
+                }
+                else {
+                    if (o.Item != null) {
+                        throw this.CreateUnknownTypeException(o.@Item);
+                    }
+                }
+            }
+            this.Write1484_UXDragDataContainerType("Drag", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDragDataContainerType)o.@Drag), false, false);
+            this.Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.@DropTargetDefinitions), false, false);
+            this.Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.@EventArguments), false, false);
+            this.Write1412_ThingTypeRefFieldType("ThingType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ThingTypeRefFieldType)o.@ThingType), false, false);
+            this.Write67_DependentPropertyType("Value", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Value), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        private void Write1582_CalendarControlType(string n, string ns, FENVETIX.LS.UI.Core.Model.CalendarControlType o, bool isNullable, bool needType) {
+            if ((o == null)) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            // With needType false, the caller has promised an object of exactly this class. A
+            // subclass instance is rejected here rather than written without the xsi:type it would
+            // need to be read back as that subclass.
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t == typeof(FENVETIX.LS.UI.Core.Model.CalendarControlType)) == false) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            // xsi:type is only emitted when the caller asks for it, which is the path for
+            // polymorphic references.
+            if (needType) this.WriteXsiType("CalendarControlType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            // Plain string attributes such as id, name, fieldWidth, groupId and onClick go
+            // straight to WriteAttribute. The base writer skips the attribute when the value is
+            // null, so a null string is simply absent rather than written as an empty value.
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            // isOrphan goes through the Specified pattern. The flag decides presence, so a false
+            // isOrphan is still written when isOrphanSpecified is true, and a true isOrphan is
+            // dropped when the flag is false.
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute("name", "", ((string)(o.name)));
+            if (o.cctsTypeSpecified) {
+                this.WriteAttribute("cctsType", "", this.Write129_UXCCTSTypes(o.cctsType));
+            }
+            this.WriteAttribute("fieldWidth", "", ((string)(o.fieldWidth)));
+            // Enum attributes are left out when they hold their default value. Here the defaults
+            // are editGroupMode None, InplaceEdit Standard and headerType Primary. A reader must
+            // therefore treat a missing attribute as that default, and changing the default on one
+            // side only would silently change meaning.
+            if ((o.editGroupMode != FENVETIX.LS.UI.Core.Model.EditGroupFieldType.Standard)) {
+                this.WriteAttribute("editGroupMode", "", this.Write1490_EditGroupFieldType(o.editGroupMode));
+            }
+            this.WriteAttribute("groupId", "", ((string)(o.groupId)));
+            if ((o.InplaceEdit != FENVETIX.LS.UI.Core.Model.InplaceEditTypes.Standard)) {
+                this.WriteAttribute("InplaceEdit", "", this.Write1491_InplaceEditTypes(o.InplaceEdit));
+            }
+            // customStyle is written only when it is non-empty. Null and "" both produce no
+            // attribute, so the two cannot be told apart after a round trip.
+            if (((o.customStyle != null) 
+                        && (o.customStyle.Length != 0))) {
+                this.WriteAttribute("customStyle", "", ((string)(o.customStyle)));
+            }
+            if ((o.headerType != FENVETIX.LS.UI.Core.Model.HeaderTypes.Primary)) {
+                this.WriteAttribute("headerType", "", this.Write1492_HeaderTypes(o.headerType));
+            }
+            this.WriteAttribute("onClick", "", ((string)(o.onClick)));
+            if (o.semanticSpecified) {
+                this.WriteAttribute("semantic", "", this.Write1418_ControlSemantics(o.semantic));
+            }
+            // isMassCreateRelevant appears only when true. False is the implied value when the
+            // attribute is missing.
+            if (o.isMassCreateRelevant) {
+                this.WriteAttribute("isMassCreateRelevant", "", System.Xml.XmlConvert.ToString(((bool)(o.isMassCreateRelevant))));
+            }
+            // This test is inverted compared with the booleans above. enableMultiSelection is
+            // written only when it is false, so a missing attribute means true. Emitting it when
+            // true would still be readable but would change the output.
+            if ((o.enableMultiSelection == false)) {
+                this.WriteAttribute("enableMultiSelection", "", System.Xml.XmlConvert.ToString(((bool)(o.enableMultiSelection))));
+            }
+            this.WriteAttribute("startDateBindingExpression", "", ((string)(o.startDateBindingExpression)));
+            this.WriteAttribute("endDateBindingExpression", "", ((string)(o.endDateBindingExpression)));
+            // PropertyBag lives in the base-1.0 namespace. All the other child elements here use
+            // uxview-1.0. The namespace is part of the element's identity, so it cannot be unified
+            // with the rest.
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            // Each dependent property is passed with isNullable false. A null property therefore
+            // writes no element at all rather than an xsi:nil placeholder.
+            this.Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Enabled, false, false);
+            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Visible, false, false);
+            this.Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ToolTip, false, false);
+            this.Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Explanation, false, false);
+            this.Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.BackgroundColor, false, false);
+            this.Write67_DependentPropertyType("ForegroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ForegroundColor, false, false);
+            this.Write67_DependentPropertyType("MachineLearningContext", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.MachineLearningContext, false, false);
+            this.Write67_DependentPropertyType("MachineLearningIconColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.MachineLearningIconColor, false, false);
+            // Item is a choice: the CLR type of the value picks both the element name and the
+            // writer. The inner writers get needType false, so no xsi:type is written and the
+            // element name alone tells the reader which type follows. The first matching branch
+            // wins. If any of these types derives from another listed one, the derived type must
+            // be tested before its base, or it would be written under the base's element name and
+            // rejected by the exact-type check inside that writer.
+            if ((o.Item != null)) {
+                if ((o.Item is FENVETIX.LS.UI.Core.Model.AmountCCTSType)) {
+                    this.Write1457_AmountCCTSType("AmountCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.AmountCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.QuantityCCTSType)) {
+                    this.Write1464_QuantityCCTSType("QuantityCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.QuantityCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.ValueCCTSType)) {
+                    this.Write1462_ValueCCTSType("ValueCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ValueCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.NumericCCTSType)) {
+                    this.Write1461_NumericCCTSType("NumericCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.NumericCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.MeasureCCTSType)) {
+                    this.Write1459_MeasureCCTSType("MeasureCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.MeasureCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)) {
+                    this.Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.CodeCCTSType)) {
+                    this.Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CodeCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.DateCCTSType)) {
+                    this.Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DateCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.DurationCCTSType)) {
+                    this.Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DurationCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)) {
+                    this.Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)) {
+                    this.Write1479_IndicatorCCTSType("IndicatorCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.TimeCCTSType)) {
+                    this.Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.TimeCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.PercentageCCTSType)) {
+                    this.Write1454_PercentageCCTSType("PercentageCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PercentageCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.UnitCCTSType)) {
+                    this.Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UnitCCTSType)(o.Item)), false, false);
+                }
+                else {
+                    // An Item of any type not listed above raises an unknown-type error. Adding a
+                    // new configuration type needs a new branch here as well as in the other
+                    // control writers.
+                    if ((o.Item != null)) {
+                        throw this.CreateUnknownTypeException(o.Item);
+                    }
+                }
+            }
+            // Drag, drop targets, event arguments and ThingType follow the data-type configuration
+            // in this fixed order. A null value for any of them writes nothing.
+            this.Write1484_UXDragDataContainerType("Drag", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Drag, false, false);
+            this.Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.DropTargetDefinitions, false, false);
+            this.Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.EventArguments, false, false);
+            this.Write1412_ThingTypeRefFieldType("ThingType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ThingType, false, false);
+            // The calendar-specific dependent properties come last, after the members shared with
+            // the other controls.
+            this.Write67_DependentPropertyType("FirstDayOffset", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.FirstDayOffset, false, false);
+            this.Write67_DependentPropertyType("CurrentDate", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.CurrentDate, false, false);
+            this.Write67_DependentPropertyType("MonthsPerRow", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.MonthsPerRow, false, false);
+            this.Write67_DependentPropertyType("MonthsToDisplay", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.MonthsToDisplay, false, false);
+            this.WriteEndElement(o);
+        }
+        
+        private void Write1584_SwatchControlType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.SwatchControlType o, bool isNullable, bool needType)
+        {
+            // A null object produces either an xsi:nil element or nothing at all, depending on
+            // isNullable; callers in this class pass false, so a null child is simply left out.
+            if ((object)o == null)
+            {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            // When no xsi:type is requested, only the exact type is accepted. A subclass instance
+            // would lose its extra data silently, so it is rejected with an exception instead.
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.SwatchControlType))
+                    throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            // needType is true when the declared type differs from the runtime type, so the reader
+            // needs xsi:type to pick the right class back up.
+            if (needType) this.WriteXsiType(@"SwatchControlType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            // WriteAttribute skips a null value, so id, name, groupId and onClick are omitted when
+            // null rather than written as empty strings.
+            this.WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            // The ...Specified flag decides whether the value is written; a false isOrphan is
+            // still written when isOrphanSpecified is true, and a true value is dropped when the
+            // flag is false.
+            if (((bool)o.@isOrphanSpecified))
+            {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+            }
+            this.WriteAttribute(@"name", @"", ((global::System.String)o.@name));
+            if (((bool)o.@cctsTypeSpecified))
+            {
+                this.WriteAttribute(@"cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.@cctsType)));
+            }
+            // fieldWidth is written as it stands; WriteAttribute leaves out a null value.
+            this.WriteAttribute(@"fieldWidth", @"", ((global::System.String)o.@fieldWidth));
+            // Enum attributes equal to their schema default (Standard, Standard, Primary) are left out
+            // so the reader restores the default. Changing these comparisons changes which values
+            // round-trip implicitly.
+            if (((global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.@editGroupMode) != global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType.Standard)
+            {
+                this.WriteAttribute(@"editGroupMode", @"", Write1490_EditGroupFieldType(((global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.@editGroupMode)));
+            }
+            this.WriteAttribute(@"groupId", @"", ((global::System.String)o.@groupId));
+            if (((global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.@InplaceEdit) != global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes.Standard)
+            {
+                this.WriteAttribute(@"InplaceEdit", @"", Write1491_InplaceEditTypes(((global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.@InplaceEdit)));
+            }
+            // An empty customStyle is treated like null and not written, so "" and null read back
+            // the same way.
+            if (((global::System.String)o.@customStyle) != null && ((global::System.String)o.@customStyle).Length != 0)
+            {
+                this.WriteAttribute(@"customStyle", @"", ((global::System.String)o.@customStyle));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.HeaderTypes)o.@headerType) != global::FENVETIX.LS.UI.Core.Model.HeaderTypes.Primary)
+            {
+                this.WriteAttribute(@"headerType", @"", Write1492_HeaderTypes(((global::FENVETIX.LS.UI.Core.Model.HeaderTypes)o.@headerType)));
+            }
+            this.WriteAttribute(@"onClick", @"", ((global::System.String)o.@onClick));
+            if (((bool)o.@semanticSpecified))
+            {
+                this.WriteAttribute(@"semantic", @"", Write1418_ControlSemantics(((global::FENVETIX.LS.UI.Core.Model.ControlSemantics)o.@semantic)));
+            }
+            // isMassCreateRelevant has no Specified flag; it is written only when true, so false
+            // is expressed by absence.
+            if (((bool)o.@isMassCreateRelevant))
+            {
+                this.WriteAttribute(@"isMassCreateRelevant", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isMassCreateRelevant)));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.SwatchImageSizeType)o.@imageSize) != global::FENVETIX.LS.UI.Core.Model.SwatchImageSizeType.Small)
+            {
+                this.WriteAttribute(@"imageSize", @"", Write1583_SwatchImageSizeType(((global::FENVETIX.LS.UI.Core.Model.SwatchImageSizeType)o.@imageSize)));
+            }
+           // Child elements are written in schema sequence order; reordering these calls would
+           // produce XML that a schema-validating reader rejects or misreads.
+           Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            Write67_DependentPropertyType(@"Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Enabled), false, false);
+            Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+            Write67_DependentPropertyType(@"ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ToolTip), false, false);
+            Write67_DependentPropertyType(@"Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Explanation), false, false);
+            Write67_DependentPropertyType(@"BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@BackgroundColor), false, false);
+            Write67_DependentPropertyType(@"ForegroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ForegroundColor), false, false);
+            Write67_DependentPropertyType(@"MachineLearningContext", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@MachineLearningContext), false, false);
+            Write67_DependentPropertyType(@"MachineLearningIconColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@MachineLearningIconColor), false, false);
+            // Item is a choice: its runtime type picks the element name, for example an
+            // AmountCCTSType is written as AmountCCTSConfig. Only one of these elements is ever
+            // written.
+            if (((object)o.@Item) != null)
+            {
+                // The is-checks run in this order and the first match wins. A subclass of a later
+                // type placed before it would be written under the earlier element name, so new
+                // types derived from these must be ordered before their bases.
+                if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)
+                {
+                    Write1457_AmountCCTSType(@"AmountCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)((global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)
+                {
+                    Write1464_QuantityCCTSType(@"QuantityCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)((global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.ValueCCTSType)
+                {
+                    Write1462_ValueCCTSType(@"ValueCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ValueCCTSType)((global::FENVETIX.LS.UI.Core.Model.ValueCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)
+                {
+                    Write1461_NumericCCTSType(@"NumericCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)((global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType)
+                {
+                    Write1459_MeasureCCTSType(@"MeasureCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType)((global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)
+                {
+                    Write288_IdentifierCCTSType(@"IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)
+                {
+                    Write292_CodeCCTSType(@"CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.DateCCTSType)
+                {
+                    Write275_DateCCTSType(@"DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)
+                {
+                    Write282_DurationCCTSType(@"DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)
+                {
+                    Write285_DateTimeCCTSType(@"DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)
+                {
+                    Write1479_IndicatorCCTSType(@"IndicatorCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)((global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)
+                {
+                    Write278_TimeCCTSType(@"TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType)
+                {
+                    Write1454_PercentageCCTSType(@"PercentageCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType)((global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)
+                {
+                    Write296_UnitCCTSType(@"UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)o.@Item)), false, false);
+                }
+                else
+                {
+                    // Any other non-null Item type has no element name in the choice, so an
+                    // exception is thrown rather than silently dropping the data.
+                    if (((object)o.@Item) != null)
+                        throw this.CreateUnknownTypeException(((object)o.@Item));
+                }
+            }
+            Write1484_UXDragDataContainerType(@"Drag", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDragDataContainerType)o.@Drag), false, false);
+            Write1488_UXDropTargetDefinitionsType(@"DropTargetDefinitions", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.@DropTargetDefinitions), false, false);
+            Write59_EventArgumentsType(@"EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.@EventArguments), false, false);
+            Write1412_ThingTypeRefFieldType(@"ThingType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ThingTypeRefFieldType)o.@ThingType), false, false);
+            Write67_DependentPropertyType(@"Source", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Source), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        private void Write1585_CalendarControlLegendType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.CalendarControlLegendType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            // When no xsi:type is written, only the exact declared type is accepted. A subclass
+            // would serialize without its type marker and could not be read back as that subclass,
+            // so it throws here.
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (!(t == typeof(global::FENVETIX.LS.UI.Core.Model.CalendarControlLegendType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            // All attributes must be written before the first child element, because the XmlWriter
+            // cannot add attributes once element content has started.
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType)
+                this.WriteXsiType("CalendarControlLegendType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", ((string)o.id));
+            // isOrphan depends on its Specified flag, not on its value. A Specified false is still
+            // written as "false", and an unspecified true is left out.
+            if (((bool)o.isOrphanSpecified)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString((bool)((bool)o.isOrphan)));
+            }
+            this.WriteAttribute("name", "", ((string)o.name));
+            if (((bool)o.cctsTypeSpecified)) {
+                this.WriteAttribute("cctsType", "", this.Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.cctsType)));
+            }
+            this.WriteAttribute("fieldWidth", "", ((string)o.fieldWidth));
+            // Enum settings at their default (Standard, Standard, Primary) are left out. A
+            // reader must treat a missing attribute as that default, or round-tripping changes the
+            // value.
+            if (((global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.editGroupMode) != global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType.Standard) {
+                this.WriteAttribute("editGroupMode", "", this.Write1490_EditGroupFieldType(((global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.editGroupMode)));
+            }
+            this.WriteAttribute("groupId", "", ((string)o.groupId));
+            if (((global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.InplaceEdit) != global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes.Standard) {
+                this.WriteAttribute("InplaceEdit", "", this.Write1491_InplaceEditTypes(((global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.InplaceEdit)));
+            }
+            // Null and empty customStyle are handled the same and both leave the attribute out, so
+            // an empty string does not survive a round trip.
+            if (((string)o.customStyle) != null && ((string)o.customStyle).Length > 0) {
+                this.WriteAttribute("customStyle", "", ((string)o.customStyle));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.HeaderTypes)o.headerType) != global::FENVETIX.LS.UI.Core.Model.HeaderTypes.Primary) {
+                this.WriteAttribute("headerType", "", this.Write1492_HeaderTypes(((global::FENVETIX.LS.UI.Core.Model.HeaderTypes)o.headerType)));
+            }
+            this.WriteAttribute("onClick", "", ((string)o.onClick));
+            if (((bool)o.semanticSpecified)) {
+                this.WriteAttribute("semantic", "", this.Write1418_ControlSemantics(((global::FENVETIX.LS.UI.Core.Model.ControlSemantics)o.semantic)));
+            }
+            // These bools are written only when true, so "false" never appears. A reader sees
+            // false and absent as the same.
+            if (((bool)o.isMassCreateRelevant)) {
+                this.WriteAttribute("isMassCreateRelevant", "", System.Xml.XmlConvert.ToString((bool)((bool)o.isMassCreateRelevant)));
+            }
+            if (((bool)o.isInitiallyCollapsed)) {
+                this.WriteAttribute("isInitiallyCollapsed", "", System.Xml.XmlConvert.ToString((bool)((bool)o.isInitiallyCollapsed)));
+            }
+            if (((bool)o.isCollapsible)) {
+                this.WriteAttribute("isCollapsible", "", System.Xml.XmlConvert.ToString((bool)((bool)o.isCollapsible)));
+            }
+            // PropertyBag goes in the base-1.0 namespace, while every other child element here
+            // goes in uxview-1.0.
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            // Child elements are written in a fixed order. A schema with a sequence expects
+            // exactly this order, so new children must go in the matching place.
+            this.Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Enabled), false, false);
+            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Visible), false, false);
+            this.Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.ToolTip), false, false);
+            this.Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Explanation), false, false);
+            this.Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.BackgroundColor), false, false);
+            this.Write67_DependentPropertyType("ForegroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.ForegroundColor), false, false);
+            this.Write67_DependentPropertyType("MachineLearningContext", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.MachineLearningContext), false, false);
+            this.Write67_DependentPropertyType("MachineLearningIconColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.MachineLearningIconColor), false, false);
+            // Item holds at most one value-type config. Its runtime type picks the element name:
+            // for example, a DateCCTSType instance is written as DateCCTSConfig. A null Item
+            // writes no config element.
+            if (((object)o.Item) != null) {
+                // The "is" tests also match derived types, so the first branch that matches
+                // decides the element name.
+                if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.AmountCCTSType) {
+                    this.Write1457_AmountCCTSType("AmountCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType) {
+                    this.Write1464_QuantityCCTSType("QuantityCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.ValueCCTSType) {
+                    this.Write1462_ValueCCTSType("ValueCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ValueCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.NumericCCTSType) {
+                    this.Write1461_NumericCCTSType("NumericCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType) {
+                    this.Write1459_MeasureCCTSType("MeasureCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType) {
+                    this.Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType) {
+                    this.Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.DateCCTSType) {
+                    this.Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType) {
+                    this.Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType) {
+                    this.Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType) {
+                    this.Write1479_IndicatorCCTSType("IndicatorCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType) {
+                    this.Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType) {
+                    this.Write1454_PercentageCCTSType("PercentageCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType) {
+                    this.Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)o.Item), false, false);
+                }
+                else if (((object)o.Item) != null) {
+                    throw this.CreateUnknownTypeException(((object)o.Item));
+                }
+            }
+            this.Write1484_UXDragDataContainerType("Drag", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDragDataContainerType)o.Drag), false, false);
+            this.Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.DropTargetDefinitions), false, false);
+            this.Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.EventArguments), false, false);
+            this.Write1412_ThingTypeRefFieldType("ThingType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ThingTypeRefFieldType)o.ThingType), false, false);
+            // Each legend entry is written only when it is set, using the non-nullable call. Their
+            // order is part of the element layout.
+            this.Write67_DependentPropertyType("LegendForType00", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.LegendForType00), false, false);
+            this.Write67_DependentPropertyType("LegendForType01", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.LegendForType01), false, false);
+            this.Write67_DependentPropertyType("LegendForType04", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.LegendForType04), false, false);
+            this.Write67_DependentPropertyType("LegendForType06", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.LegendForType06), false, false);
+            this.Write67_DependentPropertyType("LegendForType07", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.LegendForType07), false, false);
+            this.Write67_DependentPropertyType("LegendForToday", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.LegendForToday), false, false);
+            this.Write67_DependentPropertyType("LegendForSelected", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.LegendForSelected), false, false);
+            this.Write67_DependentPropertyType("LegendForSelected00", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.LegendForSelected00), false, false);
+            this.Write67_DependentPropertyType("LegendForNormal", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.LegendForNormal), false, false);
+            this.Write67_DependentPropertyType("Design", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Design), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        private void Write1606_LayoutContainerControlType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.LayoutContainerControlType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            // Outside xsi:type mode only the exact LayoutContainerControlType class is accepted.
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)(t) != (object)(typeof(global::FENVETIX.LS.UI.Core.Model.LayoutContainerControlType))) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("LayoutContainerControlType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", ((string)o.@id));
+            if (((bool)o.@isOrphanSpecified)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)o.@isOrphan)));
+            }
+            this.WriteAttribute("name", "", ((string)o.@name));
+            if (((bool)o.@cctsTypeSpecified)) {
+                this.WriteAttribute("cctsType", "", this.Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.@cctsType)));
+            }
+            this.WriteAttribute("fieldWidth", "", ((string)o.@fieldWidth));
+            if ((((global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.@editGroupMode) != global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType.Standard)) {
+                this.WriteAttribute("editGroupMode", "", this.Write1490_EditGroupFieldType(((global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.@editGroupMode)));
+            }
+            this.WriteAttribute("groupId", "", ((string)o.@groupId));
+            if ((((global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.@InplaceEdit) != global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes.Standard)) {
+                this.WriteAttribute("InplaceEdit", "", this.Write1491_InplaceEditTypes(((global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.@InplaceEdit)));
+            }
+            // customStyle is left out when null or empty; id, name, fieldWidth and groupId are
+            // written even when empty.
+            if ((((string)o.@customStyle) != null) && ((string)o.@customStyle).Length > 0) {
+                this.WriteAttribute("customStyle", "", ((string)o.@customStyle));
+            }
+            if ((((global::FENVETIX.LS.UI.Core.Model.HeaderTypes)o.@headerType) != global::FENVETIX.LS.UI.Core.Model.HeaderTypes.Primary)) {
+                this.WriteAttribute("headerType", "", this.Write1492_HeaderTypes(((global::FENVETIX.LS.UI.Core.Model.HeaderTypes)o.@headerType)));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            this.Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.BooleanDependentPropertyType)o.@Enabled), false, false);
+            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.BooleanDependentPropertyType)o.@Visible), false, false);
+            this.Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ToolTip), false, false);
+            this.Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Explanation), false, false);
+            this.Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@BackgroundColor), false, false);
+            this.Write67_DependentPropertyType("ForegroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ForegroundColor), false, false);
+            this.Write67_DependentPropertyType("MachineLearningContext", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@MachineLearningContext), false, false);
+            this.Write67_DependentPropertyType("MachineLearningIconColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@MachineLearningIconColor), false, false);
+            // Writes at most one CCTS configuration child, named after the runtime type of Item.
+            if (((global::FENVETIX.LS.UI.Core.Model.AbstractCCTSType)o.@Item) != null) {
+                if (o.Item is global::FENVETIX.LS.UI.Core.Model.AmountCCTSType) {
+                    this.Write1457_AmountCCTSType("AmountCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType) {
+                    this.Write1464_QuantityCCTSType("QuantityCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.ValueCCTSType) {
+                    this.Write1462_ValueCCTSType("ValueCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ValueCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.NumericCCTSType) {
+                    this.Write1461_NumericCCTSType("NumericCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType) {
+                    this.Write1459_MeasureCCTSType("MeasureCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType) {
+                    this.Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType) {
+                    this.Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.DateCCTSType) {
+                    this.Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType) {
+                    this.Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType) {
+                    this.Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType) {
+                    this.Write1479_IndicatorCCTSType("IndicatorCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType) {
+                    this.Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType) {
+                    this.Write1454_PercentageCCTSType("PercentageCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType)o.@Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType) {
+                    this.Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)o.@Item), false, false);
+                }
+                else {
+                    if (o.Item != null) {
+                        throw this.CreateUnknownTypeException(o.@Item);
+                    }
+                }
+            }
+            this.Write1484_UXDragDataContainerType("Drag", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDragDataContainerType)o.@Drag), false, false);
+            this.Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.@DropTargetDefinitions), false, false);
+            this.Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.@EventArguments), false, false);
+            // Content goes through the polymorphic dispatcher, so its concrete type is recorded
+            // with xsi:type, and a plain base LayoutElementType produces no Content element.
+            this.Write1605_LayoutElementType("Content", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.LayoutElementType)o.@Content), false, false);
+            // Anchors are written as repeated StableAnchor siblings with no wrapper, so a null
+            // list and an empty list both produce nothing and cannot be told apart.
+            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> anchors = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)o.@StableAnchor);
+            if (anchors != null) {
+                // Anchors are written in list order; a null entry is skipped because the nested
+                // writer is called with isNullable false.
+                for (int i = 0; i < ((System.Collections.ICollection)(anchors)).Count; i++) {
+                    this.Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)anchors[i]), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        private void Write1611_SliderType(string n, string ns, FENVETIX.LS.UI.Core.Model.SliderType o, bool isNullable, bool needType) {
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(FENVETIX.LS.UI.Core.Model.SliderType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            // All attributes must be written before the PropertyBag child, since no attribute can
+            // follow element content.
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("SliderType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            }
+            // Null strings are skipped by WriteAttribute, so unset id, name, fieldWidth, groupId
+            // and onClick produce no attribute.
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.isOrphanSpecified == true)) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(((bool)(o.isOrphan))));
+            }
+            this.WriteAttribute("name", "", ((string)(o.name)));
+            if ((o.cctsTypeSpecified == true)) {
+                this.WriteAttribute("cctsType", "", this.Write129_UXCCTSTypes(((FENVETIX.LS.UI.Core.Model.UXCCTSTypes)(o.cctsType))));
+            }
+            this.WriteAttribute("fieldWidth", "", ((string)(o.fieldWidth)));
+            // Default values (Standard, Standard, Primary) are omitted; a reader must apply the same
+            // defaults for a round trip to hold.
+            if ((o.editGroupMode != FENVETIX.LS.UI.Core.Model.EditGroupFieldType.Standard)) {
+                this.WriteAttribute("editGroupMode", "", this.Write1490_EditGroupFieldType(((FENVETIX.LS.UI.Core.Model.EditGroupFieldType)(o.editGroupMode))));
+            }
+            this.WriteAttribute("groupId", "", ((string)(o.groupId)));
+            if ((o.InplaceEdit != FENVETIX.LS.UI.Core.Model.InplaceEditTypes.Standard)) {
+                this.WriteAttribute("InplaceEdit", "", this.Write1491_InplaceEditTypes(((FENVETIX.LS.UI.Core.Model.InplaceEditTypes)(o.InplaceEdit))));
+            }
+            // Null and empty customStyle are both omitted and read back the same way.
+            if (((o.customStyle != null) 
+                        && (o.customStyle.Length > 0))) {
+                this.WriteAttribute("customStyle", "", ((string)(o.customStyle)));
+            }
+            if ((o.headerType != FENVETIX.LS.UI.Core.Model.HeaderTypes.Primary)) {
+                this.WriteAttribute("headerType", "", this.Write1492_HeaderTypes(((FENVETIX.LS.UI.Core.Model.HeaderTypes)(o.headerType))));
+            }
+            this.WriteAttribute("onClick", "", ((string)(o.onClick)));
+            // semantic is an enum with a Specified flag, so it is written only when the flag is
+            // set, whatever its value.
+            if ((o.semanticSpecified == true)) {
+                this.WriteAttribute("semantic", "", this.Write1418_ControlSemantics(((FENVETIX.LS.UI.Core.Model.ControlSemantics)(o.semantic))));
+            }
+            // The three slider flags are written only when true; false is the implied default.
+            if ((o.isMassCreateRelevant != false)) {
+                this.WriteAttribute("isMassCreateRelevant", "", System.Xml.XmlConvert.ToString(((bool)(o.isMassCreateRelevant))));
+            }
+            if ((o.rangeEnabled != false)) {
+                this.WriteAttribute("rangeEnabled", "", System.Xml.XmlConvert.ToString(((bool)(o.rangeEnabled))));
+            }
+            if ((o.showStepLabels != false)) {
+                this.WriteAttribute("showStepLabels", "", System.Xml.XmlConvert.ToString(((bool)(o.showStepLabels))));
+            }
+            // PropertyBag uses the base namespace; the other children use the uxview namespace.
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            // Dependent properties are written with isNullable false, so a null one is left out
+            // entirely.
+            this.Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Enabled)), false, false);
+            this.Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
+            this.Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ToolTip)), false, false);
+            this.Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Explanation)), false, false);
+            this.Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.BackgroundColor)), false, false);
+            this.Write67_DependentPropertyType("ForegroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ForegroundColor)), false, false);
+            this.Write67_DependentPropertyType("MachineLearningContext", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.MachineLearningContext)), false, false);
+            this.Write67_DependentPropertyType("MachineLearningIconColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.MachineLearningIconColor)), false, false);
+            // At most one data-type setting is written, under an element name that identifies its
+            // type. The first matching test wins, so a derived type must stay ahead of any base it
+            // extends.
+            if ((o.Item != null)) {
+                if ((o.Item is FENVETIX.LS.UI.Core.Model.AmountCCTSType)) {
+                    this.Write1457_AmountCCTSType("AmountCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.AmountCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.QuantityCCTSType)) {
+                    this.Write1464_QuantityCCTSType("QuantityCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.QuantityCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.ValueCCTSType)) {
+                    this.Write1462_ValueCCTSType("ValueCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ValueCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.NumericCCTSType)) {
+                    this.Write1461_NumericCCTSType("NumericCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.NumericCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.MeasureCCTSType)) {
+                    this.Write1459_MeasureCCTSType("MeasureCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.MeasureCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)) {
+                    this.Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.CodeCCTSType)) {
+                    this.Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CodeCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.DateCCTSType)) {
+                    this.Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DateCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.DurationCCTSType)) {
+                    this.Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DurationCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)) {
+                    this.Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)) {
+                    this.Write1479_IndicatorCCTSType("IndicatorCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.TimeCCTSType)) {
+                    this.Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.TimeCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.PercentageCCTSType)) {
+                    this.Write1454_PercentageCCTSType("PercentageCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PercentageCCTSType)(o.Item)), false, false);
+                }
+                else if ((o.Item is FENVETIX.LS.UI.Core.Model.UnitCCTSType)) {
+                    this.Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UnitCCTSType)(o.Item)), false, false);
+                }
+                else {
+                    if ((o.Item != null)) {
+                        throw this.CreateUnknownTypeException(((object)(o.Item)));
+                    }
+                }
+            }
+            this.Write1484_UXDragDataContainerType("Drag", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UXDragDataContainerType)(o.Drag)), false, false);
+            this.Write1488_UXDropTargetDefinitionsType("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)(o.DropTargetDefinitions)), false, false);
+            this.Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.EventArgumentsType)(o.EventArguments)), false, false);
+            // ThingType appears only for sliders, placed after the event arguments and before the
+            // values.
+            this.Write1412_ThingTypeRefFieldType("ThingType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ThingTypeRefFieldType)(o.ThingType)), false, false);
+            this.Write67_DependentPropertyType("Value", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Value)), false, false);
+            // Value2 is a second value beside Value, and MaxValue and Step follow; their order
+            // here is the element order a reader sees.
+            this.Write67_DependentPropertyType("Value2", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Value2)), false, false);
+            this.Write67_DependentPropertyType("MaxValue", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.MaxValue)), false, false);
+            this.Write67_DependentPropertyType("Step", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Step)), false, false);
+            // Closes the slider element; an exception above leaves it open.
+            this.WriteEndElement(o);
+        }
+        
+        private void Write1756_Item(string n, string ns, UXEventHandlerOperationTypeTileDataLoaded o, bool isNullable, bool needType)
+        {
+            if ((object)o == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(UXEventHandlerOperationTypeTileDataLoaded))
+                    throw CreateUnknownTypeException(o);
+            }
+
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"UXEventHandlerOperationTypeTileDataLoaded", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((System.String)o.id));
+            if (((UXEventHandlerOperationTypeTileDataLoaded)o).isOrphanSpecified)
+            {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((System.Boolean)o.isOrphan)));
+            }
+            WriteAttribute(@"name", @"", ((System.String)o.name));
+            if (!((System.Boolean)o.relevantForWorkProtect))
+            {
+                WriteAttribute(@"relevantForWorkProtect", @"", System.Xml.XmlConvert.ToString(((System.Boolean)o.relevantForWorkProtect)));
+            }
+            if (((UXEventHandlerOperationTypeTileDataLoaded)o).associatedBusinessAction != null && ((UXEventHandlerOperationTypeTileDataLoaded)o).associatedBusinessAction.Length != 0)
+            {
+                WriteAttribute(@"associatedBusinessAction", @"", ((System.String)o.associatedBusinessAction));
+            }
+            if ((bool)o.performClientSideKUTChecks)
+            {
+                WriteAttribute(@"performClientSideKUTChecks", @"", System.Xml.XmlConvert.ToString(((System.Boolean)o.performClientSideKUTChecks)));
+            }
+            {
+                Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            }
+            WriteEndElement(o);
+        }
+        
+        private void Write1758_Item(string n, string ns, UXEventHandlerOperationNotesTransferType o, bool isNullable, bool needType)
+        {
+            if ((object)o == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(UXEventHandlerOperationNotesTransferType))
+                    throw CreateUnknownTypeException(o);
+            }
+
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"UXEventHandlerOperationNotesTransferType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((System.String)o.id));
+            if (((UXEventHandlerOperationNotesTransferType)o).isOrphanSpecified)
+            {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((System.Boolean)o.isOrphan)));
+            }
+            WriteAttribute(@"name", @"", ((System.String)o.name));
+            if (!((System.Boolean)o.relevantForWorkProtect))
+            {
+                WriteAttribute(@"relevantForWorkProtect", @"", System.Xml.XmlConvert.ToString(((System.Boolean)o.relevantForWorkProtect)));
+            }
+            if (((UXEventHandlerOperationNotesTransferType)o).associatedBusinessAction != null && ((UXEventHandlerOperationNotesTransferType)o).associatedBusinessAction.Length != 0)
+            {
+                WriteAttribute(@"associatedBusinessAction", @"", ((System.String)o.associatedBusinessAction));
+            }
+            if ((bool)o.performClientSideKUTChecks)
+            {
+                WriteAttribute(@"performClientSideKUTChecks", @"", System.Xml.XmlConvert.ToString(((System.Boolean)o.performClientSideKUTChecks)));
+            }
+            WriteAttribute(@"transferId", @"", ((System.String)o.transferId));
+            WriteAttribute(@"transferType", @"", Write1757_NotesTransferType(((FENVETIX.LS.UI.Core.Model.NotesTransferType)o.transferType)));
+            {
+                Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            }
+            WriteEndElement(o);
+        }
+        
+        private void Write1769_Item(string n, string ns, global::FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeFastDataEntry o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeFastDataEntry)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"UXEventHandlerOperationTypeFastDataEntry", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            if (((global::System.Boolean)o.@isOrphanSpecified))
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+            WriteAttribute(@"name", @"", ((global::System.String)o.@name));
+            if (!((global::System.Boolean)o.@relevantForWorkProtect))
+                WriteAttribute(@"relevantForWorkProtect", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@relevantForWorkProtect)));
+            if (o.@associatedBusinessAction != null) {
+                if (((global::System.String)o.@associatedBusinessAction).Length != 0) WriteAttribute(@"associatedBusinessAction", @"", ((global::System.String)o.@associatedBusinessAction));
+            }
+            if (((global::System.Boolean)o.@performClientSideKUTChecks))
+                WriteAttribute(@"performClientSideKUTChecks", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@performClientSideKUTChecks)));
+            // The operation text comes from a mapping function that throws on an unknown value.
+            WriteAttribute(@"operation", @"", Write1768_UXFastDataEntryOperationType(((global::FENVETIX.LS.UI.Core.Model.UXFastDataEntryOperationType)o.@operation)));
+            WriteAttribute(@"sourceList", @"", ((global::System.String)o.@sourceList));
+            WriteAttribute(@"targetList", @"", ((global::System.String)o.@targetList));
+            // 25 is the default page size and is left out. For example, 25 writes no attribute,
+            // while 50 writes pageSize="50" through XmlConvert in invariant form. Changing the 25
+            // here would change how every stored document is read.
+            if (((global::System.Int32)o.@pageSize) != 25) WriteAttribute(@"pageSize", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@pageSize)));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            global::System.Boolean has_anyAttribute = ((global::System.Boolean)o.@isOrphanSpecified);
+            WriteEndElement(o);
+        }
+        
+        private void Write1780_Item(string n, string ns, UXEventHandlerOperationTypeQCAfterSaveAction o, bool isNullable, bool needType)
+        {
+            if ((object)o == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(UXEventHandlerOperationTypeQCAfterSaveAction))
+                    throw CreateUnknownTypeException(o);
+            }
+
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"UXEventHandlerOperationTypeQCAfterSaveAction", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((System.String)o.id));
+            if (((UXEventHandlerOperationTypeQCAfterSaveAction)o).isOrphanSpecified)
+            {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((System.Boolean)o.isOrphan)));
+            }
+            WriteAttribute(@"name", @"", ((System.String)o.name));
+            if (!((System.Boolean)o.relevantForWorkProtect))
+            {
+                WriteAttribute(@"relevantForWorkProtect", @"", System.Xml.XmlConvert.ToString(((System.Boolean)o.relevantForWorkProtect)));
+            }
+            if (((UXEventHandlerOperationTypeQCAfterSaveAction)o).associatedBusinessAction != null && ((UXEventHandlerOperationTypeQCAfterSaveAction)o).associatedBusinessAction.Length != 0)
+            {
+                WriteAttribute(@"associatedBusinessAction", @"", ((System.String)o.associatedBusinessAction));
+            }
+            if ((bool)o.performClientSideKUTChecks)
+            {
+                WriteAttribute(@"performClientSideKUTChecks", @"", System.Xml.XmlConvert.ToString(((System.Boolean)o.performClientSideKUTChecks)));
+            }
+            WriteAttribute(@"action", @"", Write1779_UXQCAfterSaveActionType(((FENVETIX.LS.UI.Core.Model.UXQCAfterSaveActionType)o.action)));
+            {
+                Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            }
+            WriteEndElement(o);
+        }
+        
+        private void Write1798_UXEventHandlerOperationTypeARC(string n, string ns, UXEventHandlerOperationTypeARC o, bool isNullable, bool needType)
+        {
+            if ((object)o == null)
+            {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(UXEventHandlerOperationTypeARC))
+                    throw CreateUnknownTypeException(o);
+            }
+
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"UXEventHandlerOperationTypeARC", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((System.String)o.id));
+            if (((UXEventHandlerOperationTypeARC)o).isOrphanSpecified)
+            {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString(((System.Boolean)o.isOrphan)));
+            }
+            WriteAttribute(@"name", @"", ((System.String)o.name));
+            if (!((System.Boolean)o.relevantForWorkProtect))
+            {
+                WriteAttribute(@"relevantForWorkProtect", @"", System.Xml.XmlConvert.ToString(((System.Boolean)o.relevantForWorkProtect)));
+            }
+            if (((UXEventHandlerOperationTypeARC)o).associatedBusinessAction != null && ((UXEventHandlerOperationTypeARC)o).associatedBusinessAction.Length != 0)
+            {
+                WriteAttribute(@"associatedBusinessAction", @"", ((System.String)o.associatedBusinessAction));
+            }
+            if ((bool)o.performClientSideKUTChecks)
+            {
+                WriteAttribute(@"performClientSideKUTChecks", @"", System.Xml.XmlConvert.ToString(((System.Boolean)o.performClientSideKUTChecks)));
+            }
+            WriteAttribute(@"entityType", @"", Write1797_UXARCEntityType(((FENVETIX.LS.UI.Core.Model.UXARCEntityType)o.entityType)));
+            WriteAttribute(@"entityName", @"", ((System.String)o.entityName));
+            WriteAttribute(@"flavour", @"", ((System.String)o.flavour));
+            WriteAttribute(@"bindingRoot", @"", ((System.String)o.bindingRoot));
+            {
+                Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            }
+            WriteEndElement(o);
+        }
+        
+        private void Write2014_AvailabilityCalendarPaneType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.AvailabilityCalendarPaneType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.AvailabilityCalendarPaneType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"AvailabilityCalendarPaneType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            if (((bool)o.@isOrphanSpecified)) {
+                WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle) != ((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)0)) {
+                WriteAttribute(@"bodyStyle", @"", Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle)));
+            }
+            if (((bool)o.@fixedHeightSpecified)) {
+                WriteAttribute(@"fixedHeight", @"", System.Xml.XmlConvert.ToString((int)o.@fixedHeight));
+            }
+            if (((bool)o.@persHidden) != ((bool)false)) {
+                WriteAttribute(@"persHidden", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@persHidden)));
+            }
+            if (((bool)o.@persDisabled) != ((bool)false)) {
+                WriteAttribute(@"persDisabled", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@persDisabled)));
+            }
+            if (((bool)o.@alwaysShowPrimaryHelpExplanation) != ((bool)false)) {
+                WriteAttribute(@"alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@alwaysShowPrimaryHelpExplanation)));
+            }
+            if (((bool)o.@isCollapsible) != ((bool)false)) {
+                WriteAttribute(@"isCollapsible", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isCollapsible)));
+            }
+            if (((bool)o.@isCollapsedInitially) != ((bool)false)) {
+                WriteAttribute(@"isCollapsedInitially", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isCollapsedInitially)));
+            }
+            if (((bool)o.@autoExpand) != ((bool)false)) {
+                WriteAttribute(@"autoExpand", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@autoExpand)));
+            }
+            // A null or empty customStyle is omitted, the same as on the Gantt pane.
+            if (((global::System.String)o.@customStyle) != null) {
+                if (o.@customStyle.Length != 0) {
+                    WriteAttribute(@"customStyle", @"", ((global::System.String)o.@customStyle));
+                }
+            }
+            if (((bool)o.@isScopeRelevant) != ((bool)false)) {
+                WriteAttribute(@"isScopeRelevant", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isScopeRelevant)));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)o.@SupportedModes) != ((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)0)) {
+                WriteAttribute(@"SupportedModes", @"", Write1420_ExecutionModes(((global::FENVETIX.LS.UI.Core.Model.ExecutionModes)o.@SupportedModes)));
+            }
+            if (((bool)o.@isMachineLearningPane) != ((bool)false)) {
+                WriteAttribute(@"isMachineLearningPane", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isMachineLearningPane)));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            // Empty: isOrphan is attribute-only, so no element is written for it.
+            if (((bool)o.@isOrphanSpecified)) {
+            }
+            Write66_PaneHeaderType(@"Header", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o.@Header), false, false);
+            Write67_DependentPropertyType(@"PrimaryHelpExplanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@PrimaryHelpExplanation), false, false);
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> stableAnchors = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)o.@StableAnchor);
+            if (stableAnchors != null) {
+                for (int i = 0; i < ((global::System.Collections.ICollection)stableAnchors).Count; i++) {
+                    Write83_FlexBaseAnchorType(@"StableAnchor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)stableAnchors[i]), false, false);
+                }
+            }
+            Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+            Write1928_DragDropHandlersType(@"DragDropHandlers", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DragDropHandlersType)o.@DragDropHandlers), false, false);
+            Write1488_UXDropTargetDefinitionsType(@"DropTargetDefinitions", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.@DropTargetDefinitions), false, false);
+            Write1415_ScopesType(@"Scopes", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ScopesType)o.@Scopes), false, false);
+            Write1417_SupportedDeviceTypes(@"SupportedDevices", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.SupportedDeviceTypes)o.@SupportedDevices), false, false);
+            // Empty: fixedHeight is attribute-only, so nothing is written at this point.
+            if (((bool)o.@fixedHeightSpecified)) {
+            }
+            Write351_ToolbarType(@"Toolbar", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ToolbarType)o.@Toolbar), false, false);
+            // These three children come after Toolbar and in this order, matching the schema
+            // sequence for this pane type.
+            Write1999_AvailabilityCalendarListType(@"AvailabilityCalendarList", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.AvailabilityCalendarListType)o.@AvailabilityCalendarList), false, false);
+            Write407_LegendType(@"Legend", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.LegendType)o.@Legend), false, false);
+            Write444_GridLayoutType(@"PreviewArea", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.GridLayoutType)o.@PreviewArea), false, false);
+            WriteEndElement(o);
+        }
+        
+        private string Write1540_TextStyleType(TextStyleType v) {
+            string s = null;
+            switch (v) {
+                case TextStyleType.Standard: s = @"Standard"; break;
+                case TextStyleType.SmallLite: s = @"SmallLite"; break;
+                case TextStyleType.Small: s = @"Small"; break;
+                case TextStyleType.MediumLite: s = @"MediumLite"; break;
+                case TextStyleType.Medium: s = @"Medium"; break;
+                case TextStyleType.LargeLite: s = @"LargeLite"; break;
+                case TextStyleType.Large: s = @"Large"; break;
+                case TextStyleType.Header1: s = @"Header1"; break;
+                case TextStyleType.Header2: s = @"Header2"; break;
+                case TextStyleType.Header3: s = @"Header3"; break;
+                case TextStyleType.Header4: s = @"Header4"; break;
+                case TextStyleType.Header5: s = @"Header5"; break;
+                case TextStyleType.Header6: s = @"Header6"; break;
+                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.TextStyleType");
+            }
+            return s;
+        }
+        
+        private void Write1553_Item(string n, string ns, global::FENVETIX.LS.UI.Core.Model.AvailabilityCalendarCellControlType o, bool isNullable, bool needType)
+        {
+            // A null object produces either an xsi:nil element or nothing at all, depending on
+            // isNullable; callers in this class pass false, so a null child is simply left out.
+            if ((object)o == null)
+            {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            // When no xsi:type is requested, only the exact type is accepted. A subclass instance
+            // would lose its extra data silently, so it is rejected with an exception instead.
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.AvailabilityCalendarCellControlType))
+                    throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            // needType is true when the declared type differs from the runtime type, so the reader
+            // needs xsi:type to pick the right class back up.
+            if (needType) this.WriteXsiType(@"AvailabilityCalendarCellControlType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            // WriteAttribute skips a null value, so id, name, groupId and onClick are omitted when
+            // null rather than written as empty strings.
+            this.WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            // The ...Specified flag decides whether the value is written; a false isOrphan is
+            // still written when isOrphanSpecified is true, and a true value is dropped when the
+            // flag is false.
+            if (((bool)o.@isOrphanSpecified))
+            {
+                this.WriteAttribute(@"isOrphan", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isOrphan)));
+            }
+            this.WriteAttribute(@"name", @"", ((global::System.String)o.@name));
+            if (((bool)o.@cctsTypeSpecified))
+            {
+                this.WriteAttribute(@"cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.@cctsType)));
+            }
+            // fieldWidth is written as it stands; WriteAttribute leaves out a null value.
+            this.WriteAttribute(@"fieldWidth", @"", ((global::System.String)o.@fieldWidth));
+            // Enum attributes equal to their schema default (Standard, Standard, Primary) are left out
+            // so the reader restores the default. Changing these comparisons changes which values
+            // round-trip implicitly.
+            if (((global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.@editGroupMode) != global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType.Standard)
+            {
+                this.WriteAttribute(@"editGroupMode", @"", Write1490_EditGroupFieldType(((global::FENVETIX.LS.UI.Core.Model.EditGroupFieldType)o.@editGroupMode)));
+            }
+            this.WriteAttribute(@"groupId", @"", ((global::System.String)o.@groupId));
+            if (((global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.@InplaceEdit) != global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes.Standard)
+            {
+                this.WriteAttribute(@"InplaceEdit", @"", Write1491_InplaceEditTypes(((global::FENVETIX.LS.UI.Core.Model.InplaceEditTypes)o.@InplaceEdit)));
+            }
+            // An empty customStyle is treated like null and not written, so "" and null read back
+            // the same way.
+            if (((global::System.String)o.@customStyle) != null && ((global::System.String)o.@customStyle).Length != 0)
+            {
+                this.WriteAttribute(@"customStyle", @"", ((global::System.String)o.@customStyle));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.HeaderTypes)o.@headerType) != global::FENVETIX.LS.UI.Core.Model.HeaderTypes.Primary)
+            {
+                this.WriteAttribute(@"headerType", @"", Write1492_HeaderTypes(((global::FENVETIX.LS.UI.Core.Model.HeaderTypes)o.@headerType)));
+            }
+            this.WriteAttribute(@"onClick", @"", ((global::System.String)o.@onClick));
+            if (((bool)o.@semanticSpecified))
+            {
+                this.WriteAttribute(@"semantic", @"", Write1418_ControlSemantics(((global::FENVETIX.LS.UI.Core.Model.ControlSemantics)o.@semantic)));
+            }
+            // isMassCreateRelevant has no Specified flag; it is written only when true, so false
+            // is expressed by absence.
+            if (((bool)o.@isMassCreateRelevant))
+            {
+                this.WriteAttribute(@"isMassCreateRelevant", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isMassCreateRelevant)));
+            }
+           // Child elements are written in schema sequence order; reordering these calls would
+           // produce XML that a schema-validating reader rejects or misreads.
+           Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            Write67_DependentPropertyType(@"Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Enabled), false, false);
+            Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+            Write67_DependentPropertyType(@"ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ToolTip), false, false);
+            Write67_DependentPropertyType(@"Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Explanation), false, false);
+            Write67_DependentPropertyType(@"BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@BackgroundColor), false, false);
+            Write67_DependentPropertyType(@"ForegroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ForegroundColor), false, false);
+            Write67_DependentPropertyType(@"MachineLearningContext", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@MachineLearningContext), false, false);
+            Write67_DependentPropertyType(@"MachineLearningIconColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@MachineLearningIconColor), false, false);
+            // Item is a choice: its runtime type picks the element name, for example an
+            // AmountCCTSType is written as AmountCCTSConfig. Only one of these elements is ever
+            // written.
+            if (((object)o.@Item) != null)
+            {
+                // The is-checks run in this order and the first match wins. A subclass of a later
+                // type placed before it would be written under the earlier element name, so new
+                // types derived from these must be ordered before their bases.
+                if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)
+                {
+                    Write1457_AmountCCTSType(@"AmountCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)((global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)
+                {
+                    Write1464_QuantityCCTSType(@"QuantityCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)((global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.ValueCCTSType)
+                {
+                    Write1462_ValueCCTSType(@"ValueCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ValueCCTSType)((global::FENVETIX.LS.UI.Core.Model.ValueCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)
+                {
+                    Write1461_NumericCCTSType(@"NumericCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)((global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType)
+                {
+                    Write1459_MeasureCCTSType(@"MeasureCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType)((global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)
+                {
+                    Write288_IdentifierCCTSType(@"IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)
+                {
+                    Write292_CodeCCTSType(@"CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.DateCCTSType)
+                {
+                    Write275_DateCCTSType(@"DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)
+                {
+                    Write282_DurationCCTSType(@"DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)
+                {
+                    Write285_DateTimeCCTSType(@"DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)
+                {
+                    Write1479_IndicatorCCTSType(@"IndicatorCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)((global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)
+                {
+                    Write278_TimeCCTSType(@"TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType)
+                {
+                    Write1454_PercentageCCTSType(@"PercentageCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType)((global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType)o.@Item)), false, false);
+                }
+                else if (((object)o.@Item) is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)
+                {
+                    Write296_UnitCCTSType(@"UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)o.@Item)), false, false);
+                }
+                else
+                {
+                    // Any other non-null Item type has no element name in the choice, so an
+                    // exception is thrown rather than silently dropping the data.
+                    if (((object)o.@Item) != null)
+                        throw this.CreateUnknownTypeException(((object)o.@Item));
+                }
+            }
+            Write1484_UXDragDataContainerType(@"Drag", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDragDataContainerType)o.@Drag), false, false);
+            Write1488_UXDropTargetDefinitionsType(@"DropTargetDefinitions", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType)o.@DropTargetDefinitions), false, false);
+            Write59_EventArgumentsType(@"EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.@EventArguments), false, false);
+            Write1412_ThingTypeRefFieldType(@"ThingType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ThingTypeRefFieldType)o.@ThingType), false, false);
+            Write67_DependentPropertyType(@"Text", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Text), false, false);
+            Write67_DependentPropertyType(@"Date", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Date), false, false);
+            Write67_DependentPropertyType(@"SoftBookedColorCode", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@SoftBookedColorCode), false, false);
+            Write67_DependentPropertyType(@"AbsenceRequestedColorCode", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@AbsenceRequestedColorCode), false, false);
+            Write67_DependentPropertyType(@"PartialLeaveColorCode", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@PartialLeaveColorCode), false, false);
+            Write67_DependentPropertyType(@"IsStriped", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@IsStriped), false, false);
+            this.WriteEndElement(o);
         }
     }
 }

@@ -3468,4 +3468,1835 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
     }
     
+    
+    public sealed class ActionNavigationItemTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ActionNavigationItemType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3727_ActionNavigationItemType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3727_ActionNavigationItemType();
+        }
+    }
+    
+    public sealed class ApplicationModeTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ApplicationModeType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2694_ApplicationModeType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2694_ApplicationModeType();
+        }
+    }
+    
+    public sealed class ApplicationModesTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ApplicationModesType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2693_ApplicationModesType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2693_ApplicationModesType();
+        }
+    }
+    
+    public sealed class BOBindingTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"BOBindingType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2711_BOBindingType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2711_BOBindingType();
+        }
+    }
+    
+    public sealed class BrushTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"BrushType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2748_BrushType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2748_BrushType();
+        }
+    }
+    
+    public sealed class CardControlTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"CardControlType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3728_CardControlType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3728_CardControlType();
+        }
+    }
+    
+    public sealed class ChangeColSpanTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ChangeColSpanType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2678_ChangeColSpanType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2678_ChangeColSpanType();
+        }
+    }
+    
+    public sealed class ChangeCompanyLogoTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ChangeCompanyLogoType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2677_ChangeCompanyLogoType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2677_ChangeCompanyLogoType();
+        }
+    }
+    
+    public sealed class ChangeElementSequenceElementTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ChangeElementSequenceElementType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2681_Item(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2681_Item();
+        }
+    }
+    
+    public sealed class ChangeElementSequenceTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ChangeElementSequenceType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2682_ChangeElementSequenceType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2682_ChangeElementSequenceType();
+        }
+    }
+    
+    public sealed class ChangePropertiesPropertyTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ChangePropertiesPropertyType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2679_ChangePropertiesPropertyType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2679_ChangePropertiesPropertyType();
+        }
+    }
+    
+    public sealed class ChangePropertiesTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ChangePropertiesType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2680_ChangePropertiesType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2680_ChangePropertiesType();
+        }
+    }
+    
+    public sealed class ColorBrushTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ColorBrushType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2750_ColorBrushType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2750_ColorBrushType();
+        }
+    }
+    
+    public sealed class ColumnDefinitionTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ColumnDefinitionType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2741_ColumnDefinitionType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2741_ColumnDefinitionType();
+        }
+    }
+    
+    public sealed class ComplexConditionListTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ComplexConditionListType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3276_ComplexConditionListType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3276_ComplexConditionListType();
+        }
+    }
+    
+    public sealed class CreateNewSectionGroupTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"CreateNewSectionGroupType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2683_CreateNewSectionGroupType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2683_CreateNewSectionGroupType();
+        }
+    }
+    
+    public sealed class CustomBrushTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"CustomBrushType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2749_CustomBrushType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2749_CustomBrushType();
+        }
+    }
+    
+    public sealed class CustomThicknessTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"CustomThicknessType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2732_CustomThicknessType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2732_CustomThicknessType();
+        }
+    }
+    
+    public sealed class DataColumnTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DataColumnType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3278_DataColumnType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3278_DataColumnType();
+        }
+    }
+    
+    public sealed class DateTimeInputFieldTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DateTimeInputFieldType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3729_DateTimeInputFieldType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3729_DateTimeInputFieldType();
+        }
+    }
+    
+    public sealed class DependenciesTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DependenciesType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3518_DependenciesType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3518_DependenciesType();
+        }
+    }
+    
+    public sealed class DownloadCenterDownloadLinkTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DownloadCenterDownloadLinkType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3428_DownloadCenterDownloadLinkType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3428_DownloadCenterDownloadLinkType();
+        }
+    }
+    
+    public sealed class DownloadCenterRegistryInfoTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DownloadCenterRegistryInfoType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3429_DownloadCenterRegistryInfoType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3429_DownloadCenterRegistryInfoType();
+        }
+    }
+    
+    public sealed class DownloadCenterSoftwareTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DownloadCenterSoftwareType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3426_DownloadCenterSoftwareType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3426_DownloadCenterSoftwareType();
+        }
+    }
+    
+    public sealed class DownloadCenterVersionInfoTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DownloadCenterVersionInfoType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3427_DownloadCenterVersionInfoType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3427_DownloadCenterVersionInfoType();
+        }
+    }
+    
+    public sealed class EnterpriseSearchContextTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"EnterpriseSearchContextType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3726_EnterpriseSearchContextType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3726_EnterpriseSearchContextType();
+        }
+    }
+    
+    public sealed class FarcasterDataGroupNameTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FarcasterDataGroupNameType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3633_FarcasterDataGroupNameType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3633_FarcasterDataGroupNameType();
+        }
+    }
+    
+    public sealed class FlexAddButtonTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexAddButtonType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2684_FlexAddButtonType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2684_FlexAddButtonType();
+        }
+    }
+    
+    public sealed class FlexAddDefaultSetNewTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexAddDefaultSetNewType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3279_FlexAddDefaultSetNewType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3279_FlexAddDefaultSetNewType();
+        }
+    }
+    
+    public sealed class FlexAddEmbeddedICPTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexAddEmbeddedICPType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3289_FlexAddEmbeddedICPType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3289_FlexAddEmbeddedICPType();
+        }
+    }
+    
+    public sealed class FlexAddViewSwitchTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexAddViewSwitchType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3303_FlexAddViewSwitchType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3303_FlexAddViewSwitchType();
+        }
+    }
+    
+    public sealed class FlexConfigMashupURLTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexConfigMashupURLType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3281_FlexConfigMashupURLType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3281_FlexConfigMashupURLType();
+        }
+    }
+    
+    public sealed class FlexContractAttributeTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexContractAttributeType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2709_FlexContractAttributeType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2709_FlexContractAttributeType();
+        }
+    }
+    
+    public sealed class FlexContractElementTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexContractElementType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2708_FlexContractElementType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2708_FlexContractElementType();
+        }
+    }
+    
+    public sealed class FlexRemoveButtonTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexRemoveButtonType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3265_FlexRemoveButtonType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3265_FlexRemoveButtonType();
+        }
+    }
+    
+    public sealed class FlexRemoveWoCOrderTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexRemoveWoCOrderType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3266_FlexRemoveWoCOrderType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3266_FlexRemoveWoCOrderType();
+        }
+    }
+    
+    public sealed class IteratorElementSortTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"IteratorElementSortType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2735_IteratorElementSortType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2735_IteratorElementSortType();
+        }
+    }
+    
+    public sealed class IteratorElementTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"IteratorElementType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2734_IteratorElementType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2734_IteratorElementType();
+        }
+    }
+    
+    public sealed class KeyIdentificationTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"KeyIdentificationType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3503_KeyIdentificationType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3503_KeyIdentificationType();
+        }
+    }
+    
+    public sealed class LayoutBorderTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"LayoutBorderType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2747_LayoutBorderType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2747_LayoutBorderType();
+        }
+    }
+    
+    public sealed class LayoutElementTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"LayoutElementType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2730_LayoutElementType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2730_LayoutElementType();
+        }
+    }
+    
+    public sealed class LayoutGridItemTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"LayoutGridItemType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2744_LayoutGridItemType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2744_LayoutGridItemType();
+        }
+    }
+    
+    public sealed class LayoutGridTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"LayoutGridType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2740_LayoutGridType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2740_LayoutGridType();
+        }
+    }
+    
+    public sealed class LayoutPanelTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"LayoutPanelType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2738_LayoutPanelType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2738_LayoutPanelType();
+        }
+    }
+    
+    public sealed class LayoutToolbarTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"LayoutToolbarType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2752_LayoutToolbarType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2752_LayoutToolbarType();
+        }
+    }
+    
+    public sealed class MashupActionTypeODataServiceFetchSkipSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"MashupActionTypeODataServiceFetchSkip", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3388_Item(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3388_Item();
+        }
+    }
+    
+    public sealed class MashupActionTypeODataServiceFetchTopSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"MashupActionTypeODataServiceFetchTop", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3387_Item(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3387_Item();
+        }
+    }
+    
+    public sealed class MashupOutputTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"MashupOutputType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3477_MashupOutputType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3477_MashupOutputType();
+        }
+    }
+    
+    public sealed class OCMKeyTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"OCMKeyType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3515_OCMKeyType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3515_OCMKeyType();
+        }
+    }
+    
+    public sealed class OCMKeysTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"OCMKeysType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3514_OCMKeysType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3514_OCMKeysType();
+        }
+    }
+    
+    public sealed class OCMNodeIdentificationTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"OCMNodeIdentificationType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3508_OCMNodeIdentificationType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3508_OCMNodeIdentificationType();
+        }
+    }
+    
+    public sealed class ODataOrderByTypeOrderByEntrySerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ODataOrderByTypeOrderByEntry", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3326_ODataOrderByTypeOrderByEntry(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3326_ODataOrderByTypeOrderByEntry();
+        }
+    }
+    
+    public sealed class ODataSelectTypeSelectEntrySerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ODataSelectTypeSelectEntry", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3386_ODataSelectTypeSelectEntry(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3386_ODataSelectTypeSelectEntry();
+        }
+    }
+    
+    public sealed class ODataSelectedEntityTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ODataSelectedEntityType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3328_ODataSelectedEntityType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3328_ODataSelectedEntityType();
+        }
+    }
+    
+    public sealed class OberonApplicationEnterpriseSearchSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"OberonApplicationEnterpriseSearch", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3725_Item(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3725_Item();
+        }
+    }
+    
+    public sealed class OberonApplicationIgnoreThemeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"OberonApplicationIgnoreTheme", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3720_OberonApplicationIgnoreTheme(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3720_OberonApplicationIgnoreTheme();
+        }
+    }
+    
+    public sealed class OberonApplicationLoginDialogSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"OberonApplicationLoginDialog", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3721_OberonApplicationLoginDialog(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3721_OberonApplicationLoginDialog();
+        }
+    }
+    
+    public sealed class OberonApplicationShellSettingsSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"OberonApplicationShellSettings", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3722_OberonApplicationShellSettings(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3722_OberonApplicationShellSettings();
+        }
+    }
+    
+    public sealed class OberonApplicationSolutionInfoSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"OberonApplicationSolutionInfo", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3724_OberonApplicationSolutionInfo(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3724_OberonApplicationSolutionInfo();
+        }
+    }
+    
+    public sealed class PropertyRuleBindingTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"PropertyRuleBindingType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2863_PropertyRuleBindingType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2863_PropertyRuleBindingType();
+        }
+    }
+    
+    public sealed class ReferenceAssociationTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ReferenceAssociationType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3504_ReferenceAssociationType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3504_ReferenceAssociationType();
+        }
+    }
+    
+    public sealed class RowDefinitionTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"RowDefinitionType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2743_RowDefinitionType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2743_RowDefinitionType();
+        }
+    }
+    
+    public sealed class RowTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"RowType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3277_RowType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3277_RowType();
+        }
+    }
+    
+    public sealed class ScopesTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ScopesType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2695_ScopesType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2695_ScopesType();
+        }
+    }
+    
+    public sealed class SourceFileTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"SourceFileType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3519_SourceFileType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3519_SourceFileType();
+        }
+    }
+    
+    public sealed class StandardThicknessTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"StandardThicknessType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2733_StandardThicknessType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2733_StandardThicknessType();
+        }
+    }
+    
+    public sealed class SupportedDeviceTypesSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"SupportedDeviceTypes", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2696_SupportedDeviceTypes(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2696_SupportedDeviceTypes();
+        }
+    }
+    
+    public sealed class TargetSpecializationTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"TargetSpecializationType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3505_TargetSpecializationType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3505_TargetSpecializationType();
+        }
+    }
+    
+    public sealed class ThicknessTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ThicknessType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2731_ThicknessType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2731_ThicknessType();
+        }
+    }
+    
+    public sealed class ThingHeaderRegionTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ThingHeaderRegionType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3730_ThingHeaderRegionType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3730_ThingHeaderRegionType();
+        }
+    }
+    
+    public sealed class ThingTypeRefFieldTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ThingTypeRefFieldType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2692_ThingTypeRefFieldType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2692_ThingTypeRefFieldType();
+        }
+    }
+    
+    public sealed class UISwitchSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UISwitch", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3627_UISwitch(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3627_UISwitch();
+        }
+    }
+    
+    public sealed class UXBaseDragDataTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXBaseDragDataType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2717_UXBaseDragDataType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2717_UXBaseDragDataType();
+        }
+    }
+    
+    public sealed class UXBaseDropTargetTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXBaseDropTargetType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2722_UXBaseDropTargetType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2722_UXBaseDropTargetType();
+        }
+    }
+    
+    public sealed class UXDragDataContainerTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXDragDataContainerType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2716_UXDragDataContainerType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2716_UXDragDataContainerType();
+        }
+    }
+    
+    public sealed class UXDropTargetDefinitionsTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXDropTargetDefinitionsType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2721_UXDropTargetDefinitionsType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2721_UXDropTargetDefinitionsType();
+        }
+    }
+    
+    public sealed class UXEventHandlerOperationPostTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXEventHandlerOperationPostType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2899_Item(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2899_Item();
+        }
+    }
+    
+    public sealed class UXEventHandlerOperationPrintPreviewSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXEventHandlerOperationPrintPreview", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2900_Item(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2900_Item();
+        }
+    }
+    
+    public sealed class UXEventHandlerOperationTypeCheckAndDetermineSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXEventHandlerOperationTypeCheckAndDetermine", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2876_Item(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2876_Item();
+        }
+    }
+    
+    public sealed class UXEventHandlerOperationTypeControllerOperationSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXEventHandlerOperationTypeControllerOperation", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2877_Item(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2877_Item();
+        }
+    }
+    
+    public sealed class UXEventHandlerOperationTypeControllerOperationSourceSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXEventHandlerOperationTypeControllerOperationSource", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2878_Item(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2878_Item();
+        }
+    }
+    
+    public sealed class UXEventHandlerOperationTypeListModificationSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXEventHandlerOperationTypeListModification", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2894_Item(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2894_Item();
+        }
+    }
+    
+    public sealed class UXGenericDragDataTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXGenericDragDataType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2718_UXGenericDragDataType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2718_UXGenericDragDataType();
+        }
+    }
+    
+    public sealed class UXGenericDropTargetTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXGenericDropTargetType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2723_UXGenericDropTargetType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2723_UXGenericDropTargetType();
+        }
+    }
+    
+    public sealed class UXSearchParameterTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXSearchParameterType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2872_UXSearchParameterType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2872_UXSearchParameterType();
+        }
+    }
+    
+    public sealed class UXThingDragDataTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXThingDragDataType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2719_UXThingDragDataType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2719_UXThingDragDataType();
+        }
+    }
+    
+    public sealed class UXThingDropTargetTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXThingDropTargetType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2724_UXThingDropTargetType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2724_UXThingDropTargetType();
+        }
+    }
+    
+    public sealed class WhatsNewLanguageLinkSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"WhatsNewLanguageLink", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3700_WhatsNewLanguageLink(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3700_WhatsNewLanguageLink();
+        }
+    }
+    
+    public sealed class ZZ_Deleted_CalculationRuleTypeJScriptSourceSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ZZ_Deleted_CalculationRuleTypeJScriptSource", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3331_Item(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3331_Item();
+        }
+    }
+    
+    public sealed class CardDislayTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"CardDislayType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2761_CardDislayType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2761_CardDislayType();
+        }
+    }
+    
+    public sealed class ConditionSectionTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ConditionSectionType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3731_ConditionSectionType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3731_ConditionSectionType();
+        }
+    }
+    
+    public sealed class ControlSemanticsSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ControlSemantics", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2698_ControlSemantics(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2698_ControlSemantics();
+        }
+    }
+    
+    public sealed class DeviceTypesSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DeviceTypes", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2697_DeviceTypes(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2697_DeviceTypes();
+        }
+    }
+    
+    public sealed class DirectSearchDefaultTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DirectSearchDefaultType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3416_DirectSearchDefaultType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3416_DirectSearchDefaultType();
+        }
+    }
+    
+    public sealed class DragDropOperationTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DragDropOperationType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2720_DragDropOperationType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2720_DragDropOperationType();
+        }
+    }
+    
+    public sealed class EditGroupFieldTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"EditGroupFieldType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2726_EditGroupFieldType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2726_EditGroupFieldType();
+        }
+    }
+    
+    public sealed class EditModeTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"EditModeType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3622_EditModeType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3622_EditModeType();
+        }
+    }
+    
+    public sealed class EmbeddingAlignmentSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"EmbeddingAlignment", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3300_EmbeddingAlignment(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3300_EmbeddingAlignment();
+        }
+    }
+    
+    public sealed class ExecutionModesSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ExecutionModes", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2700_ExecutionModes(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2700_ExecutionModes();
+        }
+    }
+    
+    public sealed class FlexClientModeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexClientMode", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3319_FlexClientMode(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3319_FlexClientMode();
+        }
+    }
+    
+    public sealed class FlexClientTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexClientType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3318_FlexClientType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3318_FlexClientType();
+        }
+    }
+    
+    public sealed class FlexDeviceTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexDeviceType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3320_FlexDeviceType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3320_FlexDeviceType();
+        }
+    }
+    
+    public sealed class GridLengthTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"GridLengthType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2742_GridLengthType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2742_GridLengthType();
+        }
+    }
+    
+    public sealed class HeaderLayoutTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"HeaderLayoutType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2763_HeaderLayoutType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2763_HeaderLayoutType();
+        }
+    }
+    
+    public sealed class HeaderTypesSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"HeaderTypes", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2728_HeaderTypes(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2728_HeaderTypes();
+        }
+    }
+    
+    public sealed class InplaceEditTypesSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"InplaceEditTypes", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2727_InplaceEditTypes(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2727_InplaceEditTypes();
+        }
+    }
+    
+    public sealed class IteratorElementSortOptionTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"IteratorElementSortOptionType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2736_IteratorElementSortOptionType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2736_IteratorElementSortOptionType();
+        }
+    }
+    
+    public sealed class MashupActionOrderTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"MashupActionOrderType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3327_MashupActionOrderType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3327_MashupActionOrderType();
+        }
+    }
+    
+    public sealed class OCMTargetSpecializationOptionTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"OCMTargetSpecializationOptionType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3511_Item(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3511_Item();
+        }
+    }
+    
+    public sealed class ODataSelectedEntityTypeValuesSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ODataSelectedEntityTypeValues", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3329_ODataSelectedEntityTypeValues(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3329_ODataSelectedEntityTypeValues();
+        }
+    }
+    
+    public sealed class OcmTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"OcmType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3625_OcmType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3625_OcmType();
+        }
+    }
+    
+    public sealed class PSMStatusTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"PSMStatusType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3626_PSMStatusType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3626_PSMStatusType();
+        }
+    }
+    
+    public sealed class SemanticThemeIdTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"SemanticThemeIdType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3705_SemanticThemeIdType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3705_SemanticThemeIdType();
+        }
+    }
+    
+    public sealed class SwatchImageSizeTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"SwatchImageSizeType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2762_SwatchImageSizeType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2762_SwatchImageSizeType();
+        }
+    }
+    
+    public sealed class TabAppearanceTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"TabAppearanceType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2699_TabAppearanceType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2699_TabAppearanceType();
+        }
+    }
+    
+    public sealed class ThemeColorTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ThemeColorType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2751_ThemeColorType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2751_ThemeColorType();
+        }
+    }
+    
+    public sealed class ThingHeaderAppearanceTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ThingHeaderAppearanceType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3618_ThingHeaderAppearanceType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3618_ThingHeaderAppearanceType();
+        }
+    }
+    
+    public sealed class ThingHeaderPlacementTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ThingHeaderPlacementType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3732_ThingHeaderPlacementType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3732_ThingHeaderPlacementType();
+        }
+    }
+    
+    public sealed class UXControllerOperationTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXControllerOperationType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2879_UXControllerOperationType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2879_UXControllerOperationType();
+        }
+    }
+    
+    public sealed class UXFastDataEntryOperationTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXFastDataEntryOperationType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2890_UXFastDataEntryOperationType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2890_UXFastDataEntryOperationType();
+        }
+    }
+    
+    public sealed class UXListModificationTypesSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXListModificationTypes", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2895_UXListModificationTypes(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2895_UXListModificationTypes();
+        }
+    }
+    
+    public sealed class VerticalAlignmentTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"VerticalAlignmentType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2746_VerticalAlignmentType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2746_VerticalAlignmentType();
+        }
+    }
+    
 }

@@ -2627,6 +2627,375 @@ namespace FENVETIX.LS.UI.Core.Model
 			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ZZ_Deleted_UXEventHandlerOperationTypeScriptJScriptSource))) {
 				return new FENVETIX.LS.UI.Core.Model.ZZ_Deleted_UXEventHandlerOperationTypeScriptJScriptSourceSerializer();
 			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ActionNavigationItemType))) {
+				return new FENVETIX.LS.UI.Core.Model.ActionNavigationItemTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ApplicationModeType))) {
+				return new FENVETIX.LS.UI.Core.Model.ApplicationModeTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ApplicationModesType))) {
+				return new FENVETIX.LS.UI.Core.Model.ApplicationModesTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.BOBindingType))) {
+				return new FENVETIX.LS.UI.Core.Model.BOBindingTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.BrushType))) {
+				return new FENVETIX.LS.UI.Core.Model.BrushTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.CardControlType))) {
+				return new FENVETIX.LS.UI.Core.Model.CardControlTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ChangeColSpanType))) {
+				return new FENVETIX.LS.UI.Core.Model.ChangeColSpanTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ChangeCompanyLogoType))) {
+				return new FENVETIX.LS.UI.Core.Model.ChangeCompanyLogoTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ChangeElementSequenceElementType))) {
+				return new FENVETIX.LS.UI.Core.Model.ChangeElementSequenceElementTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ChangeElementSequenceType))) {
+				return new FENVETIX.LS.UI.Core.Model.ChangeElementSequenceTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ChangePropertiesPropertyType))) {
+				return new FENVETIX.LS.UI.Core.Model.ChangePropertiesPropertyTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ChangePropertiesType))) {
+				return new FENVETIX.LS.UI.Core.Model.ChangePropertiesTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ColorBrushType))) {
+				return new FENVETIX.LS.UI.Core.Model.ColorBrushTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ColumnDefinitionType))) {
+				return new FENVETIX.LS.UI.Core.Model.ColumnDefinitionTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ComplexConditionListType))) {
+				return new FENVETIX.LS.UI.Core.Model.ComplexConditionListTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.CreateNewSectionGroupType))) {
+				return new FENVETIX.LS.UI.Core.Model.CreateNewSectionGroupTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.CustomBrushType))) {
+				return new FENVETIX.LS.UI.Core.Model.CustomBrushTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.CustomThicknessType))) {
+				return new FENVETIX.LS.UI.Core.Model.CustomThicknessTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DataColumnType))) {
+				return new FENVETIX.LS.UI.Core.Model.DataColumnTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DateTimeInputFieldType))) {
+				return new FENVETIX.LS.UI.Core.Model.DateTimeInputFieldTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DependenciesType))) {
+				return new FENVETIX.LS.UI.Core.Model.DependenciesTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DownloadCenterDownloadLinkType))) {
+				return new FENVETIX.LS.UI.Core.Model.DownloadCenterDownloadLinkTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DownloadCenterRegistryInfoType))) {
+				return new FENVETIX.LS.UI.Core.Model.DownloadCenterRegistryInfoTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DownloadCenterSoftwareType))) {
+				return new FENVETIX.LS.UI.Core.Model.DownloadCenterSoftwareTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DownloadCenterVersionInfoType))) {
+				return new FENVETIX.LS.UI.Core.Model.DownloadCenterVersionInfoTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.EnterpriseSearchContextType))) {
+				return new FENVETIX.LS.UI.Core.Model.EnterpriseSearchContextTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FarcasterDataGroupNameType))) {
+				return new FENVETIX.LS.UI.Core.Model.FarcasterDataGroupNameTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexAddButtonType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexAddButtonTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexAddDefaultSetNewType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexAddDefaultSetNewTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexAddEmbeddedICPType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexAddEmbeddedICPTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexAddViewSwitchType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexAddViewSwitchTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexConfigMashupURLType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexConfigMashupURLTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexContractAttributeType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexContractAttributeTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexContractElementType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexContractElementTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexRemoveButtonType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexRemoveButtonTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexRemoveWoCOrderType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexRemoveWoCOrderTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.IteratorElementSortType))) {
+				return new FENVETIX.LS.UI.Core.Model.IteratorElementSortTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.IteratorElementType))) {
+				return new FENVETIX.LS.UI.Core.Model.IteratorElementTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.KeyIdentificationType))) {
+				return new FENVETIX.LS.UI.Core.Model.KeyIdentificationTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.LayoutBorderType))) {
+				return new FENVETIX.LS.UI.Core.Model.LayoutBorderTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.LayoutElementType))) {
+				return new FENVETIX.LS.UI.Core.Model.LayoutElementTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.LayoutGridItemType))) {
+				return new FENVETIX.LS.UI.Core.Model.LayoutGridItemTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.LayoutGridType))) {
+				return new FENVETIX.LS.UI.Core.Model.LayoutGridTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.LayoutPanelType))) {
+				return new FENVETIX.LS.UI.Core.Model.LayoutPanelTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.LayoutStackPanelType))) {
+				return new FENVETIX.LS.UI.Core.Model.LayoutStackPanelTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.LayoutToolbarType))) {
+				return new FENVETIX.LS.UI.Core.Model.LayoutToolbarTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.MashupActionTypeODataServiceFetchSkip))) {
+				return new FENVETIX.LS.UI.Core.Model.MashupActionTypeODataServiceFetchSkipSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.MashupActionTypeODataServiceFetchTop))) {
+				return new FENVETIX.LS.UI.Core.Model.MashupActionTypeODataServiceFetchTopSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.MashupOutputType))) {
+				return new FENVETIX.LS.UI.Core.Model.MashupOutputTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.OCMKeyType))) {
+				return new FENVETIX.LS.UI.Core.Model.OCMKeyTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.OCMKeysType))) {
+				return new FENVETIX.LS.UI.Core.Model.OCMKeysTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.OCMNodeIdentificationType))) {
+				return new FENVETIX.LS.UI.Core.Model.OCMNodeIdentificationTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ODataOrderByTypeOrderByEntry))) {
+				return new FENVETIX.LS.UI.Core.Model.ODataOrderByTypeOrderByEntrySerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ODataSelectTypeSelectEntry))) {
+				return new FENVETIX.LS.UI.Core.Model.ODataSelectTypeSelectEntrySerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ODataSelectedEntityType))) {
+				return new FENVETIX.LS.UI.Core.Model.ODataSelectedEntityTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.OberonApplicationEnterpriseSearch))) {
+				return new FENVETIX.LS.UI.Core.Model.OberonApplicationEnterpriseSearchSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.OberonApplicationIgnoreTheme))) {
+				return new FENVETIX.LS.UI.Core.Model.OberonApplicationIgnoreThemeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.OberonApplicationLoginDialog))) {
+				return new FENVETIX.LS.UI.Core.Model.OberonApplicationLoginDialogSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.OberonApplicationShellSettings))) {
+				return new FENVETIX.LS.UI.Core.Model.OberonApplicationShellSettingsSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.OberonApplicationSolutionInfo))) {
+				return new FENVETIX.LS.UI.Core.Model.OberonApplicationSolutionInfoSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.PropertyRuleBindingType))) {
+				return new FENVETIX.LS.UI.Core.Model.PropertyRuleBindingTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ReferenceAssociationType))) {
+				return new FENVETIX.LS.UI.Core.Model.ReferenceAssociationTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.RowDefinitionType))) {
+				return new FENVETIX.LS.UI.Core.Model.RowDefinitionTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.RowType))) {
+				return new FENVETIX.LS.UI.Core.Model.RowTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ScopesType))) {
+				return new FENVETIX.LS.UI.Core.Model.ScopesTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.SourceFileType))) {
+				return new FENVETIX.LS.UI.Core.Model.SourceFileTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.StandardThicknessType))) {
+				return new FENVETIX.LS.UI.Core.Model.StandardThicknessTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.SupportedDeviceTypes))) {
+				return new FENVETIX.LS.UI.Core.Model.SupportedDeviceTypesSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.TargetSpecializationType))) {
+				return new FENVETIX.LS.UI.Core.Model.TargetSpecializationTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ThicknessType))) {
+				return new FENVETIX.LS.UI.Core.Model.ThicknessTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ThingHeaderRegionType))) {
+				return new FENVETIX.LS.UI.Core.Model.ThingHeaderRegionTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ThingTypeRefFieldType))) {
+				return new FENVETIX.LS.UI.Core.Model.ThingTypeRefFieldTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UISwitch))) {
+				return new FENVETIX.LS.UI.Core.Model.UISwitchSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXBaseDragDataType))) {
+				return new FENVETIX.LS.UI.Core.Model.UXBaseDragDataTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXBaseDropTargetType))) {
+				return new FENVETIX.LS.UI.Core.Model.UXBaseDropTargetTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXDragDataContainerType))) {
+				return new FENVETIX.LS.UI.Core.Model.UXDragDataContainerTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsType))) {
+				return new FENVETIX.LS.UI.Core.Model.UXDropTargetDefinitionsTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationPostType))) {
+				return new FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationPostTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationPrintPreview))) {
+				return new FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationPrintPreviewSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeCheckAndDetermine))) {
+				return new FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeCheckAndDetermineSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeControllerOperation))) {
+				return new FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeControllerOperationSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeControllerOperationSource))) {
+				return new FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeControllerOperationSourceSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeListModification))) {
+				return new FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeListModificationSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXGenericDragDataType))) {
+				return new FENVETIX.LS.UI.Core.Model.UXGenericDragDataTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXGenericDropTargetType))) {
+				return new FENVETIX.LS.UI.Core.Model.UXGenericDropTargetTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXSearchParameterType))) {
+				return new FENVETIX.LS.UI.Core.Model.UXSearchParameterTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXThingDragDataType))) {
+				return new FENVETIX.LS.UI.Core.Model.UXThingDragDataTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXThingDropTargetType))) {
+				return new FENVETIX.LS.UI.Core.Model.UXThingDropTargetTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.WhatsNewLanguageLink))) {
+				return new FENVETIX.LS.UI.Core.Model.WhatsNewLanguageLinkSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ZZ_Deleted_CalculationRuleTypeJScriptSource))) {
+				return new FENVETIX.LS.UI.Core.Model.ZZ_Deleted_CalculationRuleTypeJScriptSourceSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.CardDislayType))) {
+				return new FENVETIX.LS.UI.Core.Model.CardDislayTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ConditionSectionType))) {
+				return new FENVETIX.LS.UI.Core.Model.ConditionSectionTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ControlSemantics))) {
+				return new FENVETIX.LS.UI.Core.Model.ControlSemanticsSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DeviceTypes))) {
+				return new FENVETIX.LS.UI.Core.Model.DeviceTypesSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DirectSearchDefaultType))) {
+				return new FENVETIX.LS.UI.Core.Model.DirectSearchDefaultTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.DragDropOperationType))) {
+				return new FENVETIX.LS.UI.Core.Model.DragDropOperationTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.EditGroupFieldType))) {
+				return new FENVETIX.LS.UI.Core.Model.EditGroupFieldTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.EditModeType))) {
+				return new FENVETIX.LS.UI.Core.Model.EditModeTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.EmbeddingAlignment))) {
+				return new FENVETIX.LS.UI.Core.Model.EmbeddingAlignmentSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ExecutionModes))) {
+				return new FENVETIX.LS.UI.Core.Model.ExecutionModesSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexClientMode))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexClientModeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexClientType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexClientTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexDeviceType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexDeviceTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.GridLengthType))) {
+				return new FENVETIX.LS.UI.Core.Model.GridLengthTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.HeaderLayoutType))) {
+				return new FENVETIX.LS.UI.Core.Model.HeaderLayoutTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.HeaderTypes))) {
+				return new FENVETIX.LS.UI.Core.Model.HeaderTypesSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.InplaceEditTypes))) {
+				return new FENVETIX.LS.UI.Core.Model.InplaceEditTypesSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.IteratorElementSortOptionType))) {
+				return new FENVETIX.LS.UI.Core.Model.IteratorElementSortOptionTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.MashupActionOrderType))) {
+				return new FENVETIX.LS.UI.Core.Model.MashupActionOrderTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.OCMTargetSpecializationOptionType))) {
+				return new FENVETIX.LS.UI.Core.Model.OCMTargetSpecializationOptionTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ODataSelectedEntityTypeValues))) {
+				return new FENVETIX.LS.UI.Core.Model.ODataSelectedEntityTypeValuesSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.OcmType))) {
+				return new FENVETIX.LS.UI.Core.Model.OcmTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.PSMStatusType))) {
+				return new FENVETIX.LS.UI.Core.Model.PSMStatusTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.SemanticThemeIdType))) {
+				return new FENVETIX.LS.UI.Core.Model.SemanticThemeIdTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.SwatchImageSizeType))) {
+				return new FENVETIX.LS.UI.Core.Model.SwatchImageSizeTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.TabAppearanceType))) {
+				return new FENVETIX.LS.UI.Core.Model.TabAppearanceTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ThemeColorType))) {
+				return new FENVETIX.LS.UI.Core.Model.ThemeColorTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ThingHeaderAppearanceType))) {
+				return new FENVETIX.LS.UI.Core.Model.ThingHeaderAppearanceTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ThingHeaderPlacementType))) {
+				return new FENVETIX.LS.UI.Core.Model.ThingHeaderPlacementTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXControllerOperationType))) {
+				return new FENVETIX.LS.UI.Core.Model.UXControllerOperationTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXFastDataEntryOperationType))) {
+				return new FENVETIX.LS.UI.Core.Model.UXFastDataEntryOperationTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXListModificationTypes))) {
+				return new FENVETIX.LS.UI.Core.Model.UXListModificationTypesSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.VerticalAlignmentType))) {
+				return new FENVETIX.LS.UI.Core.Model.VerticalAlignmentTypeSerializer();
+			}
 			// Reached for any type without an entry, including null, generic or array types and
 			// subclasses of listed types. Callers must handle null. A new model type added without
 			// a matching entry here silently gets no serializer.

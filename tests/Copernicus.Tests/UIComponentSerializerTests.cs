@@ -3,6 +3,7 @@ using System.IO;
 using System.Xml.Linq;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Flexibility.ProtocolHandling;
+using FENVETIX.LS.UIDesigner.Model.Core;
 using Xunit;
 
 namespace Copernicus.Tests
@@ -79,6 +80,43 @@ namespace Copernicus.Tests
             }
             Assert.Equal("PH1", ((UXViewType)reread).PrintStyles[0].HeaderStyle.id);
             Assert.Equal("TH1", ((UXViewType)reread).ThingHeaderRegion.id);
+        }
+
+        [Fact]
+        public void EveryValueAWriterWritesIsReadBack()
+        {
+            XmlSerializerContract contract = new XmlSerializerContract();
+            System.Type[] enums = { typeof(TextCategoryType), typeof(PatternType), typeof(UXComponentType), typeof(HorizontalAlignmentType),
+                typeof(GridLengthType), typeof(IteratorElementSortOptionType), typeof(ValueHelpSortOrderType), typeof(ApplicationBorderStyleType),
+                typeof(ApplicationBorderControlContainerLocationType), typeof(FlexRevertMashupEnumType) };
+            foreach (System.Type type in enums)
+            {
+                System.Xml.Serialization.XmlSerializer serializer = contract.GetSerializer(type);
+                foreach (object value in System.Enum.GetValues(type))
+                {
+                    string written;
+                    try
+                    {
+                        written = Write(serializer, value);
+                    }
+                    catch (System.InvalidOperationException)
+                    {
+                        continue; // a value its writer does not write
+                    }
+                    Assert.Equal(value, serializer.Deserialize(new StringReader(written)));
+                }
+            }
+        }
+
+        [Fact]
+        public void ModelEntitiesAreClonedThroughTheModelsSerializer()
+        {
+            LayoutGridType grid = new LayoutGridType { id = "G1", ColumnDefinitions = new List<ColumnDefinitionType> { new ColumnDefinitionType { id = "CD1", type = GridLengthType.star } } };
+
+            LayoutGridType copy = (LayoutGridType)FENVETIX.LS.UIDesigner.Model.Utilities.GetClonedObject(grid, CloningMode.CopyPasteMode);
+
+            Assert.Equal(GridLengthType.star, copy.ColumnDefinitions[0].type);
+            Assert.NotEqual("G1", copy.id);
         }
 
         private static string Write(System.Xml.Serialization.XmlSerializer serializer, object value)

@@ -5,12 +5,15 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
+using System.Xml.Linq;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Flexibility;
 using FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Model.Core;
+using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 using FENVETIX.LS.UIDesigner.Model.RepositoryLayer;
 using Xunit;
@@ -45,9 +48,61 @@ namespace Copernicus.Tests
             {
                 new ControlUsageType { id = "F1", Label = new DependentPropertyType { id = "L1", fallbackValue = "Customer" } }
             };
+            return Utf8(component);
+        }
+
+        // A component as the designer reads it from the repository: a field whose label is bound
+        // to the text pool and shows an amount with its configuration, a select field, a handler
+        // with a controller operation and a layout grid with a star column.
+        private static UXComponent RichComponent(string label)
+        {
+            UXComponent component = new UXComponent { id = "C3", name = "C3", componentType = UXComponentType.embedded };
+            component.TextPool = new List<TextBlockType> { new TextBlockType { language = "EN", TextPoolEntry = new List<TextPoolEntryType>
+            {
+                new TextPoolEntryType { id = "T1", textUuid = "T1", text = label, textCategory = TextCategoryType.InputFieldOutput }
+            } } };
+            component.Implementation = new UXControllerTypeImplementation { id = "I1", EventHandlers = new EventHandlersType { id = "EH", EventHandler = new List<UXEventHandlerType>
+            {
+                new UXEventHandlerType { id = "E1", name = "Go", Items = new List<UXEventHandlerOperationType> { new UXEventHandlerOperationTypeControllerOperation { id = "O1", name = "Op" } } }
+            } } };
+            LayoutGridType grid = new LayoutGridType { id = "G1", ColumnDefinitions = new List<ColumnDefinitionType> { new ColumnDefinitionType { id = "CD1", type = GridLengthType.star, width = 2 } } };
+            PaneContainerType panes = new PaneContainerType { id = "PC1", Items = new List<ModelEntity> { new LayoutContainerPaneType { id = "LR1", LayoutContainerRoot = grid } } };
+            component.UXView = new UXViewType { id = "V1", GridLayoutSnippets = new GridLayoutSnippets { GridLayoutSnippet = new List<GridLayoutType> { new GridLayoutType { id = "GL1", PaneContainer = new List<PaneContainerType> { panes } } } } };
+            component.UXView.IdentificationRegion = new IdentificationRegionType { id = "I1", TicketArea = new TicketAreaType { id = "T1A" } };
+            component.UXView.IdentificationRegion.TicketArea.Item = new List<ControlUsageType>
+            {
+                new ControlUsageType { id = "F1", Label = new DependentPropertyType { id = "L1", textPoolId = "T1" }, Item = new StaticTextType { id = "A1", Item = new AmountCCTSType { id = "AC1" } } },
+                new ControlUsageType { id = "F2", Item = new SelectType { id = "S1" } },
+            };
+            return component;
+        }
+
+        private static string Utf8(UXComponent component)
+        {
             MemoryStream written = new MemoryStream(); // UTF-8, as the repository keeps it
             new UXComponentSerializer().Serialize(written, component);
             return Encoding.UTF8.GetString(written.ToArray()).TrimStart('\uFEFF');
+        }
+
+        // Opens a component with an edit lock, lets the designer change it, saves it as the
+        // studio does (logistics from the logon) and reads the saved content back.
+        private static UXComponent SaveAndReopen(string path, UXComponent component, Action<IFloorplan> edit)
+        {
+            Backend.Content = Utf8(component);
+            IFloorplan model = ObjectManager.GetFloorplanModel(ProjectWorkspaceManager.Instance.GetComponentDetails(path), true);
+            edit(model);
+            DTModes mode = LoginManager.Instance.DTMode;
+            LoginManager.Instance.DTMode = DTModes.Partner;
+            try
+            {
+                Assert.True(ObjectManager.SaveConfiguration(model));
+            }
+            finally
+            {
+                LoginManager.Instance.DTMode = mode;
+            }
+            FloorplanInfo info = ProjectWorkspaceManager.Instance.GetComponentDetails(path);
+            return ProjectWorkspaceManager.Instance.GetUXComponent(ref info);
         }
 
         private static ChangeTransaction RelabelF1()
@@ -112,6 +167,32 @@ namespace Copernicus.Tests
             Assert.Equal("Buyer", Label(model));
         }
 
+        [Fact]
+        public void AComponentOpensIsEditedSavesAndReopensUnchanged()
+        {
+            UXComponent reopened = SaveAndReopen("/TEST/Rich.EC.uicomponent", RichComponent("Customer"),
+                model => ((ControlUsage)model.GetIdToModelDictionary()["F1"]).Label.Text = "Buyer");
+
+            // The designer adds the parts a component must have (interface, dialogs); what was
+            // read stays as the serializer reads it, with the label edited.
+            XElement expected = XElement.Parse(Utf8((UXComponent)new UXComponentSerializer().Deserialize(new StringReader(Utf8(RichComponent("Buyer"))))));
+            XElement actual = XElement.Parse(Utf8(reopened));
+            foreach (string part in new[] { "TextPool", "EventHandlers", "TicketArea", "LayoutRoot" })
+            {
+                Assert.Equal(expected.Descendants().Single(e => e.Name.LocalName == part).ToString(), actual.Descendants().Single(e => e.Name.LocalName == part).ToString());
+            }
+        }
+
+        [Fact]
+        public void AnOverviewPageAndAThingInspectorSaveAndReadBack()
+        {
+            UXComponent owl = new UXComponent { id = "C4", name = "C4", UXView = new UXViewType { id = "V1", patternType = PatternType.owl } };
+            UXComponent ti = new UXComponent { id = "C5", name = "C5", UXView = new UXViewType { id = "V1", patternType = PatternType.thingInspector } };
+
+            Assert.Equal(UXComponentType.OverviewPage, SaveAndReopen("/TEST/Overview.OWL.uicomponent", owl, model => { }).componentType);
+            Assert.Equal(PatternType.thingInspector, SaveAndReopen("/TEST/Thing.TI.uicomponent", ti, model => { }).UXView.patternType);
+        }
+
         /// <summary>
         /// One listener for the test run: the designer's logon is kept for the process, so every
         /// test class whose job reaches the system logs on here first (LogOn).
@@ -147,7 +228,7 @@ namespace Copernicus.Tests
                 while (server.IsListening)
                 {
                     HttpListenerContext context = server.GetContext();
-                    new StreamReader(context.Request.InputStream).ReadToEnd();
+                    string request = new StreamReader(context.Request.InputStream).ReadToEnd();
                     string reply;
                     if (context.Request.Url.AbsolutePath == "/sap/ap/ui/login")
                     {
@@ -161,6 +242,12 @@ namespace Copernicus.Tests
                         lock (Calls)
                         {
                             Calls.Add(context.Request.QueryString["fm"]);
+                        }
+                        // A save keeps the content it sends, as the repository does.
+                        Match saved = Regex.Match(request, "\"IV_CONTENT\"\\s*:\\s*\"([^\"]*)\"");
+                        if (saved.Success)
+                        {
+                            Content = Encoding.UTF8.GetString(Convert.FromBase64String(saved.Groups[1].Value.Replace("\\/", "/")));
                         }
                         context.Response.ContentType = "text/json";
                         reply = "{\"EXPORTING\":{\"EV_RC\":\"0\",\"EV_SUBRC\":\"0\",\"EV_CHANGEABILITY\":\"E\",\"ET_ATTR\":[],\"EV_CONTENT\":\"" +

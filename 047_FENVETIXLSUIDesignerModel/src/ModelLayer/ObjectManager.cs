@@ -162,13 +162,12 @@ namespace FENVETIX.LS.UIDesigner.Model.ModelLayer
             {
                 return null;
             }
-            StringBuilder xml = new StringBuilder();
-            using (StringWriter writer = new StringWriter(xml))
-            {
-                new UXComponentSerializer().Serialize(writer, component);
-            }
+            // Written as UTF-8, the encoding the repository saves and reads the component in.
+            MemoryStream xml = new MemoryStream();
+            new UXComponentSerializer().Serialize(xml, component);
+            xml.Position = 0;
             XmlDocument document = new XmlDocument();
-            document.LoadXml(xml.ToString());
+            document.Load(xml);
             return document;
         }
 

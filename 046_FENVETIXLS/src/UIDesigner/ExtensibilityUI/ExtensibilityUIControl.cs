@@ -99,11 +99,11 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI
 
                 if (floorplanObject != null)
                 {
-                    // The panel is usable when creation is allowed, or when the floorplan has no
-                    // content changeability. In every other case it is disabled and its data is
-                    // cleared.
+                    // The panel is usable when creation is allowed, or when the floorplan takes
+                    // only change transactions (as the designer opens such components here). In
+                    // every other case it is disabled and its data is cleared.
                     if (this.IsChangeTransactionCreationAllowed(floorplanObject) ||
-                        floorplanObject.Changeability == ContentChangeability.None)
+                        floorplanObject.Changeability == ContentChangeability.ChangeTransaction)
                     {
                         this.rootGrid.IsEnabled = true;
 
@@ -251,10 +251,10 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI
                     IFloorplan floorplanObject =
                         Utilities.GetFloorplanObject(parent);
 
-                    // With no content changeability every allowed kind is listed. Otherwise only
-                    // kinds allowed in the same layer are listed, and only when creation is
-                    // permitted.
-                    if (floorplanObject.Changeability == ContentChangeability.None)
+                    // For a floorplan that takes only change transactions every allowed kind is
+                    // listed. Otherwise only kinds allowed in the same layer are listed, and only
+                    // when creation is permitted.
+                    if (floorplanObject.Changeability == ContentChangeability.ChangeTransaction)
                     {
                         m_treeView.Items.Clear();
 
