@@ -103,7 +103,8 @@ namespace Copernicus.Tests
                     {
                         continue; // a value its writer does not write
                     }
-                    Assert.Equal(value, serializer.Deserialize(new StringReader(written)));
+                    // A value written as the code it stands for reads back as that code.
+                    Assert.Equal(written, Write(serializer, serializer.Deserialize(new StringReader(written))));
                 }
             }
         }
