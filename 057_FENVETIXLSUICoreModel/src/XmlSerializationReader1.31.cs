@@ -652,6 +652,8 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return UXBoActionType.@static;
                 case "staticWithoutCreateWithRef":
                     return UXBoActionType.staticWithoutCreateWithRef;
+                case "action":
+                    return UXBoActionType.action;
                 case "create":
                     return UXBoActionType.create;
                 case "oh":

@@ -119,7 +119,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         /// <summary>
-        /// Maps each action type to its XML name; any value outside the four named members, such as
+        /// Maps each action type to its XML name; any value outside the named members, such as
         /// a cast integer, throws instead of writing a number.
         /// </summary>
         private string Write155_UXBoActionType(UXBoActionType v) {
@@ -136,6 +136,18 @@ namespace FENVETIX.LS.UI.Core.Model {
                     break;
                 case UXBoActionType.staticWithoutCreateWithRef:
                     s = @"staticWithoutCreateWithRef";
+                    break;
+                case UXBoActionType.action:
+                    s = @"action";
+                    break;
+                case UXBoActionType.create:
+                    s = @"create";
+                    break;
+                case UXBoActionType.oh:
+                    s = @"oh";
+                    break;
+                case UXBoActionType.refresh:
+                    s = @"refresh";
                     break;
                 default:
                     // The invalid value is reported as its numeric text in the invariant culture,

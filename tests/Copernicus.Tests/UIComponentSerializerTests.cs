@@ -88,7 +88,7 @@ namespace Copernicus.Tests
             XmlSerializerContract contract = new XmlSerializerContract();
             System.Type[] enums = { typeof(TextCategoryType), typeof(PatternType), typeof(UXComponentType), typeof(HorizontalAlignmentType),
                 typeof(GridLengthType), typeof(IteratorElementSortOptionType), typeof(ValueHelpSortOrderType), typeof(ApplicationBorderStyleType),
-                typeof(ApplicationBorderControlContainerLocationType), typeof(FlexRevertMashupEnumType) };
+                typeof(ApplicationBorderControlContainerLocationType), typeof(FlexRevertMashupEnumType), typeof(UXBoActionType) };
             foreach (System.Type type in enums)
             {
                 System.Xml.Serialization.XmlSerializer serializer = contract.GetSerializer(type);
