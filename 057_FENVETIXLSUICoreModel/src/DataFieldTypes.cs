@@ -79,8 +79,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         BindableAndCalculated,
         
         /// <remarks/>
-        STRING,
-        /// <remarks/>
         UIHint,
         /// <remarks/>
         I,

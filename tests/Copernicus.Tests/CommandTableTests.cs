@@ -66,12 +66,15 @@ namespace Copernicus.Tests
             Assert.Empty(buttons.Except(registered));
         }
 
-        /// <summary>Commands that only project nodes handle, as "set.id" field names of 030's PkgCmdIDList.</summary>
+        /// <summary>
+        /// Commands that only project nodes handle, as "set.id" field names of 030's PkgCmdIDList; an id
+        /// given as a number is the one the node compares.
+        /// </summary>
         private static IEnumerable<(Guid, int)> NodeCommands(params string[] names)
         {
             Type list = Studio.GetType("SAP.Copernicus.PkgCmdIDList", true);
             return names.Select(n => n.Split('.')).Select(n =>
-                ((Guid)list.GetField(n[0]).GetValue(null), (int)(uint)list.GetField(n[1]).GetValue(null)));
+                ((Guid)list.GetField(n[0]).GetValue(null), char.IsDigit(n[1][0]) ? int.Parse(n[1]) : (int)(uint)list.GetField(n[1]).GetValue(null)));
         }
 
         /// <summary>The command tables that Copernicus.csproj compiles, with their ResourceName.</summary>
@@ -138,7 +141,8 @@ namespace Copernicus.Tests
             AssertSame(NodeCommands("guidCopernicusCmdSet.cmdidCompanyXRep_Mashup", "guidCopernicusCmdSet.cmdidCopernicusAddExistingItemXref",
                 "cmdSetMashupAuthoringNode.cmdidCreateDataMashup", "cmdSetMashupAuthoringNode.cmdidCreateHtmlMashup", "cmdSetMashupAuthoringNode.cmdidCreateUrlMashup",
                 "cmdSetMashupServiceNode.cmdidCreateRestService", "cmdSetMashupServiceNode.cmdidCreateRssService", "cmdSetMashupServiceNode.cmdidCreateSoapService",
-                "cmdSetMashupPortBindingNode.cmdidMashupPortBindingAdd", "cmdSetMashupUsage.cmdMashupOpenUIComponentWithUIDesigner"),
+                "cmdSetMashupPortBindingNode.cmdidMashupPortBindingAdd", "cmdSetMashupUsage.cmdMashupOpenUIComponentWithUIDesigner",
+                "cmdSetMashupCommandNode.769", "cmdSetMashupCommandNode.770", "cmdSetMashupCommandNode.1281", "cmdSetMashupCommandNode.1282", "cmdSetMashupCommandNode.1283"),
                 "037_SAPCopernicusExtension/src/CopernicusExtensionPackage.vsct");
         }
 

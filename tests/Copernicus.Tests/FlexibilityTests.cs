@@ -73,7 +73,12 @@ namespace Copernicus.Tests
             handler.ChangeFieldOrder(anchor, group, group.SectionGroupItem[1], 0);
             handler.AddNewFacet(anchor, new ViewSwitchNavigationType { id = "VS1", NavigationItem = new List<NavigationItemType>() }, new ViewContainerRegionType { id = "VC1", View = new List<ViewType>() }, new TextBlockType { TextPoolEntry = new List<TextPoolEntryType>() }, 0, "Notes", out textUuid);
             handler.AddWoC(anchor, "WoC1", null, "1", FlexWoCPositionType.Absolute, true, "/Home.uiwoclist");
-            handler.AddUIDependency(new FlexBaseAnchorType { type = FlexAnchorEnumType.UIDependencyAnchor, xrepPath = "/C1.uicomponent/UIDependency" }, new FlexAddUIDependencyType(), "/C1.uidependency");
+            // The UI dependency modeler records each conflict as a change of its own, its texts typed as strings.
+            FlexBaseAnchorType dependencies = new FlexBaseAnchorType { type = FlexAnchorEnumType.UIDependencyAnchor, xrepPath = "/C1.uicomponent/UIDependency" };
+            DependentPropertyType reason = new DependentPropertyType { id = "R1", textPoolId = "R1", fallbackValue = "Same data", fallbackValueType = DataFieldTypes.@string, fallbackValueTypeSpecified = true };
+            DependentPropertyType resolution = new DependentPropertyType { id = "R2", textPoolId = "R2", fallbackValue = "Split the roles", fallbackValueType = DataFieldTypes.@string, fallbackValueTypeSpecified = true };
+            handler.AddUIDependency(dependencies, new FlexAddUIDependencyType { TechnicalConflict = new UXConflictType { id = "TC1", ObjectID1 = "WoC1", ObjectID2 = "WoC2", ObjectType1 = "uiwocview", ObjectType2 = "uiwocview", Reason = reason } }, "/C1.uidependency");
+            handler.AddUIDependency(dependencies, new FlexAddUIDependencyType { SoDConflict = new UXSoDConflictType { id = "SC1", ObjectID1 = "WoC1", ObjectID2 = "WoC3", ObjectType1 = "uiwocview", ObjectType2 = "uiwocview", Reason = reason, Resolution = resolution } }, "/C1.uidependency");
 
             List<ChangeTransaction> read = handler.GetChangeTransactionsFromProtocol();
             Assert.All(read, ct => Assert.Equal(FlexUserEnumType.CUSTOMER_EXPERT, ct.userType));
@@ -85,6 +90,8 @@ namespace Copernicus.Tests
             Assert.Equal(anchor.xrepPath, ((ChangeTransaction)stored).UsedAnchor.xrepPath);
             Assert.Equal(FlexChangeEnumType.ADD_WOC, read[2].type);
             Assert.Equal(FlexWoCPositionType.Absolute, read[2].UsedAnchor.AddWoCOrder.Single().position);
+            Assert.Equal("Same data", read[3].UsedAnchor.AddUIDependency.Single().TechnicalConflict.Reason.fallbackValue);
+            Assert.Equal("Split the roles", read[4].UsedAnchor.AddUIDependency.Single().SoDConflict.Resolution.fallbackValue);
 
             SectionGroupType merged;
             ChangeTransactionHandler.Instance.ApplyChangeChangeTransaction(new ComponentKey("C1", null), WithGroup(out merged), read[0], "EN");

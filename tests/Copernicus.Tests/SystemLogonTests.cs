@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Runtime.Serialization.Json;
@@ -137,8 +138,8 @@ namespace Copernicus.Tests
         [Fact]
         public void LogOffAfterAOneOffSolutionWasOpenedTellsEveryHandler()
         {
-            AnswerSolutionInDevelopment();
-            answers["PDI_1O_KUT_SOLUTION_CHECK"] = "{\"EXPORTING\":{\"EV_KUT_SOLUTION\":\"\"}}";
+            AnswerSolutionInDevelopment(true);
+            answers["PDI_1O_KUT_SOLUTION_CHECK"] = "{\"EXPORTING\":{\"EV_KUT_SOLUTION\":\"X\"}}";
             string solutionFolder = Path.Combine(SAP.Copernicus.Core.Util.Util.ProjectsLocation, "LOC", "YONE 1");
             RunAgainstSystem(OneOffLogon(), connection =>
             {
@@ -150,8 +151,13 @@ namespace Copernicus.Tests
                 connection.disconnectEvent += counter;
                 try
                 {
+                    // The callers close the open solution first; its closing clears the mapper, and the
+                    // new solution's patch and key-user flags stay.
+                    SolutionEventHandlerRegistry.INSTANCE.RaiseSolutionCloseEvent();
                     XRepMapper.GetInstance().GetSolutionFromXRepository("YONE", "1", SolutionType.OneOff_Solutions.GetSolutionTypeCode());
                     Assert.Equal("ONE_OFF", XRepMapper.GetInstance().CurrentOpenSolutionType);
+                    Assert.True(XRepMapper.GetInstance().CurrentOpenSolutionIsPatch);
+                    Assert.True(XRepMapper.GetInstance().Iskeyusersoln);
 
                     // The log-off closes the solution first; the shell's closing event reaches the
                     // studio through the solution event registry.
@@ -172,30 +178,15 @@ namespace Copernicus.Tests
         [Fact]
         public void BCSetWizardWritesTheSetOnItsReviewPage()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "SystemLogonTests" + Guid.NewGuid().ToString("N"), "YSET 1");
-            Directory.CreateDirectory(Path.Combine(folder, "SRC"));
-            Directory.CreateDirectory(Path.Combine(folder, "BC"));
-            string projectFile = Path.Combine(folder, "SRC", "YSET.myproj");
-            XNamespace ns = "http://schemas.microsoft.com/developer/msbuild/2003";
-            new XDocument(new XElement(ns + "Project", new XElement(ns + "PropertyGroup",
-                new XElement(ns + "ProjectSourceFolderinXRep", "/YSET_MAIN/SRC"), new XElement(ns + "BCSourceFolderInXRep", "/YSET_BC/SRC")))).Save(projectFile);
+            string projectFile = WriteSolutionOnDisk("YSET");
+            string folder = Path.GetDirectoryName(Path.GetDirectoryName(projectFile));
             AnswerSolutionInDevelopment();
             answers[new PDI_LM_IS_BCS_FOR_SAPBCO_ALLWD().FunctionName] = "{\"EXPORTING\":{\"EV_SUCCESS\":\"X\",\"EV_IS_ALLOWED\":\"\"}}";
             answers[new PDI_RI_XREP_CREATE_OR_UPDATE().FunctionName] = "{\"EXPORTING\":{\"EV_SUCCESS\":\"X\",\"ET_ATTR\":[]}}";
             RunAgainstSystem(OneOffLogon(), connection =>
             {
                 Assert.True(connection.Connect("LOC", "dev_alias", Password(), true));
-                CopernicusProjectNode project = new CopernicusProjectNode(new CopernicusProjectViewPackage());
-                Guid iid = Guid.Empty;
-                int canceled;
-                try
-                {
-                    project.Load(projectFile, null, null, 0, ref iid, out canceled);
-                }
-                catch (EntryPointNotFoundException)
-                {
-                    // Under Mono the load stops at its business configuration step (PackageJoinTests).
-                }
+                CopernicusProjectNode project = LoadFromDisk(projectFile);
                 // A solution in development that is opened from disk while logged on may be changed.
                 Assert.True(XRepMapper.GetInstance().IsSolutionEditable());
 
@@ -227,10 +218,66 @@ namespace Copernicus.Tests
             Assert.Contains("<Value>Red</Value>", written);
         }
 
-        // The system's answers about the solution: version "1", in development.
-        private void AnswerSolutionInDevelopment()
+        [Fact]
+        public void SolutionTheSystemDoesNotKnowLoadsFromDiskWithStatusNone()
         {
-            answers["PDI_LM_PRODUCT_GET"] = "{\"EXPORTING\":{\"ES_PRODUCT\":{\"VERSIONS\":[{\"PRODUCT_VERSION\":{\"VERSION\":\"1\"},"
+            string projectFile = WriteSolutionOnDisk("YOLD");
+            answers["PDI_LM_PRODUCT_GET"] = "{\"EXPORTING\":{\"ES_PRODUCT\":{\"VERSIONS\":[]}}}";
+            RunAgainstSystem(OneOffLogon(), connection =>
+            {
+                Assert.True(connection.Connect("LOC", "dev_alias", Password(), true));
+                // The user is told that the system has no such solution, and closes the message.
+                using (Timer close = new Timer { Interval = 200 })
+                {
+                    close.Tick += delegate
+                    {
+                        foreach (Form message in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                        {
+                            message.DialogResult = DialogResult.OK;
+                        }
+                    };
+                    close.Start();
+                    LoadFromDisk(projectFile);
+                }
+                Assert.Equal(XRepMapper.EditModes.NONE, XRepMapper.GetInstance().GetSolutionEditStatus());
+            });
+            Directory.Delete(Path.GetDirectoryName(Path.GetDirectoryName(Path.GetDirectoryName(projectFile))), true);
+        }
+
+        // A solution's local copy "<name> 1\SRC\<name>.myproj" with a BC folder beside SRC, in a
+        // temporary folder of its own; its project file names its repository folders.
+        private static string WriteSolutionOnDisk(string name)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "SystemLogonTests" + Guid.NewGuid().ToString("N"), name + " 1");
+            Directory.CreateDirectory(Path.Combine(folder, "SRC"));
+            Directory.CreateDirectory(Path.Combine(folder, "BC"));
+            string projectFile = Path.Combine(folder, "SRC", name + ".myproj");
+            XNamespace ns = "http://schemas.microsoft.com/developer/msbuild/2003";
+            new XDocument(new XElement(ns + "Project", new XElement(ns + "PropertyGroup",
+                new XElement(ns + "ProjectSourceFolderinXRep", "/" + name + "_MAIN/SRC"), new XElement(ns + "BCSourceFolderInXRep", "/" + name + "_BC/SRC")))).Save(projectFile);
+            return projectFile;
+        }
+
+        private static CopernicusProjectNode LoadFromDisk(string projectFile)
+        {
+            CopernicusProjectNode project = new CopernicusProjectNode(new CopernicusProjectViewPackage());
+            Guid iid = Guid.Empty;
+            int canceled;
+            try
+            {
+                project.Load(projectFile, null, null, 0, ref iid, out canceled);
+            }
+            catch (EntryPointNotFoundException)
+            {
+                // Under Mono the load stops at its business configuration step (PackageJoinTests).
+            }
+            return project;
+        }
+
+        // The system's answers about the solution: version "1", in development, a patch when asked.
+        private void AnswerSolutionInDevelopment(bool patch = false)
+        {
+            answers["PDI_LM_PRODUCT_GET"] = "{\"EXPORTING\":{\"ES_PRODUCT\":{\"VERSIONS\":[{\"PRODUCT_VERSION\":{\"VERSION\":\"1\"}," + (patch ? "\"PV_1O_PATCH_SOLUTION\":\"X\"," : "")
                 + "\"PV_OVERALL_STATUS\":\"In Development\",\"PRODUCT_VERSION_TEXTS\":[{\"DDTEXT\":\"Solution\"}],\"COMP_VERSIONS\":[{\"COMPONENT\":{}}]}]}}}";
             answers["PDI_LM_PRODUCT_UI_GET_STATUS"] = "{\"EXPORTING\":{\"EV_OVERALL_STATUS\":\"In Development\"}}";
         }

@@ -626,8 +626,17 @@ namespace SAP.CopernicusProjectView.XRepSynchronizer
             string overallStatus;
             string certificationStatus;
             string solutionDescription;
-            PDI_S_PRODUCT_V_AND_COMPONENTS version = handler.GetSolutionVersion(solutionName, solutionVersion,
-                out overallStatus, out certificationStatus, out solutionDescription);
+            PDI_S_PRODUCT_V_AND_COMPONENTS version;
+            try
+            {
+                version = handler.GetSolutionVersion(solutionName, solutionVersion,
+                    out overallStatus, out certificationStatus, out solutionDescription);
+            }
+            catch (ProtocolException)
+            {
+                // GetSolutionVersion tells the user and throws when the system has no such solution.
+                return null;
+            }
             if (version == null)
             {
                 return null;

@@ -71,7 +71,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             // owner, unlike the legend and read-only property.
             m_calendarViewContainerField = CalendarView.CreateInstance(oberonCalendarPane.CalendarViewContainer, parent);
             m_calendarLegendField = Legend.CreateInstance(oberonCalendarPane.CalendarLegend, this);
-            m_ReadOnly = ObjectDependentProperty.CreateInstance(oberonCalendarPane.ReadOnly, this, ReadOnlyProperty, Oberon.DataFieldTypes.STRING, false);
+            m_ReadOnly = ObjectDependentProperty.CreateInstance(oberonCalendarPane.ReadOnly, this, ReadOnlyProperty, Oberon.DataFieldTypes.@string, false);
 
             // The toolbar flag follows the presence of a stored toolbar, so a definition without
             // one loads with HasToolBar false.
@@ -326,7 +326,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             m_calendarViewContainerField = new CalendarView(this);
             HasToolBar = true;
             m_calendarLegendField = new Legend(this);
-            m_ReadOnly = new ObjectDependentProperty(this, CalendarPane.ReadOnlyProperty, Oberon.DataFieldTypes.STRING, false);
+            m_ReadOnly = new ObjectDependentProperty(this, CalendarPane.ReadOnlyProperty, Oberon.DataFieldTypes.@string, false);
             m_ReadOnly.IsTextPoolSupported = false;
             // A freshly created container is expected to have no year view, which sets the flag
             // false and removes nothing; if it had one, the flag becomes true without adding a

@@ -108,7 +108,15 @@ namespace SAP.Copernicus.ABAPScriptLanguage.DumpAnalysis
                         // Single throws unless exactly one cached solution has this name. Any
                         // exception here ends in the no-access message.
                         var solutions = (RepositoryDataSet.SolutionsRow[])RepositoryDataCache.GetInstance().RepositoryDataSet.Tables["Solutions"].Select();
-                        SAP.CopernicusProjectView.XRepSynchronizer.XRepMapper.GetInstance().GetSolutionFromXRepository(solution, solutions.Where(s => s.Name == solution).Single().Version);
+                        string solutionVersion = solutions.Where(s => s.Name == solution).Single().Version;
+                        // The current solution is closed first, as the other callers do, so that its
+                        // closing doesn't clear what the new solution's load sets; nothing is loaded
+                        // unless it closed.
+                        if (!CopernicusProjectSystemUtil.CloseCurrentSolution(true))
+                        {
+                            return;
+                        }
+                        SAP.CopernicusProjectView.XRepSynchronizer.XRepMapper.GetInstance().GetSolutionFromXRepository(solution, solutionVersion);
                     }
 
                     CopernicusProjectNode openProj = CopernicusProjectSystemUtil.getSelectedProject();

@@ -449,7 +449,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                                 id = reasonId,
                                 textPoolId = reasonId,
                                 fallbackValue = reason,
-                                fallbackValueType = DataFieldTypes.STRING,
+                                fallbackValueType = DataFieldTypes.@string,
                                 fallbackValueTypeSpecified = true
 
                             }
@@ -490,7 +490,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                                 id = reasonId,
                                 textPoolId = reasonId,
                                 fallbackValue = reason,
-                                fallbackValueType = DataFieldTypes.STRING,
+                                fallbackValueType = DataFieldTypes.@string,
                                 fallbackValueTypeSpecified = true
 
                             },
@@ -499,7 +499,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                                 id = resolutionId,
                                 textPoolId = resolutionId,
                                 fallbackValue = resolution,
-                                fallbackValueType = DataFieldTypes.STRING,
+                                fallbackValueType = DataFieldTypes.@string,
                                 fallbackValueTypeSpecified = true
                             }
                         };
