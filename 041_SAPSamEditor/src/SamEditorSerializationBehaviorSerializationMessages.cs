@@ -52,6 +52,12 @@ namespace SAP.SamEditor
 				string.Format(CultureInfo.CurrentCulture, "A '{0}' link names no target element; it was skipped.", relationshipName));
 		}
 
+		internal static void UnresolvedTarget(SerializationContext serializationContext, Moniker moniker, string relationshipName)
+		{
+			SerializationUtilities.AddMessage(serializationContext, SerializationMessageKind.Warning,
+				string.Format(CultureInfo.CurrentCulture, "The target '{0}' of a '{1}' link is not in the file; the link was skipped.", moniker.MonikerName, relationshipName), moniker.Line, moniker.Column);
+		}
+
 		internal static void ExpectingShortFormRelationship(SerializationContext serializationContext, XmlReader reader, Type relationshipType)
 		{
 			Add(serializationContext, reader, SerializationMessageKind.Warning,

@@ -78,6 +78,15 @@ namespace SAP.SamEditor
 						modelRootSerializer.ReadRootElement(serializationContext, modelRoot, reader, schemaResolver);
 					}
 				}
+				// A connector whose target names no element of the file is reported and left out.
+				foreach (SamModelingElementReferencesTargetSamModelingElements link in partition.ElementDirectory.FindElements<SamModelingElementReferencesTargetSamModelingElements>())
+				{
+					if (link.TargetSamModelingElement == null)
+					{
+						SamEditorSerializationBehaviorSerializationMessages.UnresolvedTarget(serializationContext, SamModelingElementReferencesTargetSamModelingElements.TargetSamModelingElementDomainRole.GetRolePlayerMoniker(link), "SamModelingElementReferencesTargetSamModelingElements");
+						link.Delete();
+					}
+				}
 				if (!serializationResult.Failed)
 				{
 					transaction.Commit();
@@ -86,20 +95,24 @@ namespace SAP.SamEditor
 			return serializationResult.Failed ? null : modelRoot;
 		}
 
-		/// <summary>Reads the model and makes the diagram that shows it in the diagram partition.</summary>
+		/// <summary>
+		/// Reads the model and makes the diagram that shows it in the diagram partition, in one
+		/// transaction: at its commit the diagram rules give the loaded elements and links their
+		/// shapes as they do for new ones.
+		/// </summary>
 		public virtual BusinessObjectNode LoadModelAndDiagram(SerializationResult serializationResult, Partition modelPartition, string modelFileName, Partition diagramPartition, string diagramFileName, ISchemaResolver schemaResolver, ValidationController validationController, ISerializerLocator serializerLocator)
 		{
-			BusinessObjectNode modelRoot = LoadModel(serializationResult, modelPartition, modelFileName, schemaResolver, validationController, serializerLocator);
-			if (modelRoot != null)
+			using (Transaction transaction = diagramPartition.Store.TransactionManager.BeginTransaction("Load model and diagram", true))
 			{
-				using (Transaction transaction = diagramPartition.Store.TransactionManager.BeginTransaction("Create diagram", true))
+				BusinessObjectNode modelRoot = LoadModel(serializationResult, modelPartition, modelFileName, schemaResolver, validationController, serializerLocator);
+				if (modelRoot != null)
 				{
 					SamEditorDiagram diagram = new SamEditorDiagram(diagramPartition);
 					diagram.Associate(modelRoot);
 					transaction.Commit();
 				}
+				return modelRoot;
 			}
-			return modelRoot;
 		}
 
 		/// <summary>Writes the model to the file.</summary>

@@ -104,8 +104,9 @@ namespace SAP.SamEditor
 				}
 				else
 				{
-					// An empty element names no target.
+					// An empty element names no target: the link is left out.
 					SamEditorSerializationBehaviorSerializationMessages.DanglingRelationship(serializationContext, reader, "SamModelingElementReferencesTargetSamModelingElements");
+					element.Delete();
 				}
 			}
 			SerializationUtilities.Skip(reader);
@@ -149,6 +150,7 @@ namespace SAP.SamEditor
 			if (targetMoniker == null)
 			{
 				SamEditorSerializationBehaviorSerializationMessages.DanglingRelationship(serializationContext, reader, "SamModelingElementReferencesTargetSamModelingElements");
+				element.Delete();
 			}
 		}
 		/// <summary>

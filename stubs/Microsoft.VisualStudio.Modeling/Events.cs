@@ -1,6 +1,6 @@
 // Stand-in for the DSL modeling runtime (Microsoft.VisualStudio.Modeling): store events and rules.
 // Rules (AddRule, DeleteRule, ChangeRule, RolePlayerChangeRule) run on the changes of the classes
-// their RuleOn attributes name: inline, or at the top-level commit. Store events (EventManagerDirectory)
+// their RuleOn attributes name: inline, or at the top-level commit (by priority, the lower first). Store events (EventManagerDirectory)
 // are raised once the top-level transaction commits (at once outside a transaction), and dropped on rollback.
 using System;
 using System.Collections.Generic;
@@ -214,7 +214,8 @@ namespace Microsoft.VisualStudio.Modeling
 				TRule rule = (TRule)pair.Key;
 				Transaction top = store.TransactionManager.TopLevelTransaction;
 				if (pair.Value.FireTime == TimeToFire.Inline || top == null) fire(rule);
-				else top.PendingRules.Add(() => { if (!element.IsDeleted || typeof(TRule) == typeof(DeleteRule)) fire(rule); });
+				else top.PendingRules.Insert(top.PendingRules.FindLastIndex(r => r.Key <= pair.Value.Priority) + 1,
+					new KeyValuePair<int, Action>(pair.Value.Priority, () => { if (!element.IsDeleted || typeof(TRule) == typeof(DeleteRule)) fire(rule); }));
 			}
 		}
 	}

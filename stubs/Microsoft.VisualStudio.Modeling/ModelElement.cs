@@ -226,8 +226,9 @@ namespace Microsoft.VisualStudio.Modeling
 			return ownRole != null && players.TryGetValue(ownRole.Id, out player) && player == element;
 		}
 
+		/// <summary>The player of each role, in role order (a player given by moniker is resolved as GetRolePlayer does).</summary>
 		public ReadOnlyCollection<ModelElement> LinkedElements
-			=> GetDomainRelationship().DomainRoles.Select(r => { ModelElement p; players.TryGetValue(r.Id, out p); return p; }).ToList().AsReadOnly();
+			=> GetDomainRelationship().DomainRoles.Select(r => GetRolePlayer(r)).ToList().AsReadOnly();
 
 		private void Attach(DomainRoleInfo role, ModelElement player)
 		{

@@ -81,7 +81,7 @@ namespace Microsoft.VisualStudio.Modeling
 	{
 		private readonly TransactionManager manager;
 		internal readonly List<Action> Undo = new List<Action>();
-		internal readonly List<Action> PendingRules = new List<Action>();
+		internal readonly List<KeyValuePair<int, Action>> PendingRules = new List<KeyValuePair<int, Action>>();
 		internal readonly List<Action> PendingEvents = new List<Action>();
 
 		internal Transaction(TransactionManager manager, Transaction parent, string name, bool isSerializing, TransactionContext context)
@@ -115,7 +115,7 @@ namespace Microsoft.VisualStudio.Modeling
 			if (Parent == null)
 				while (PendingRules.Count > 0)
 				{
-					Action rule = PendingRules[0];
+					Action rule = PendingRules[0].Value;
 					PendingRules.RemoveAt(0);
 					rule();
 				}

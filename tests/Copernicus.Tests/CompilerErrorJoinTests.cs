@@ -67,6 +67,33 @@ namespace Copernicus.Tests
             Assert.Equal(new[] { "BOUsageIndexProvider", "DOCompilerServiceProvider" }, selected[CompilerEvent.BOElementsGenerated]);
         }
 
+        private class FailingCheck : IBOCompilerServiceProvider
+        {
+            public void Compile(string sourceFilePath, BOCompilerHelper compilerHelper, BOCompilerErrors errors, BOCompilerContext context)
+            {
+                throw new InvalidOperationException("node table is locked");
+            }
+
+            public bool CanCompile(string fileName)
+            {
+                return true;
+            }
+        }
+
+        [Fact]
+        public void CompilerRegistryReportsAFailingProviderWithItsMessage()
+        {
+            Type type = typeof(BOFileHandler).Assembly.GetType("SAP.Copernicus.BusinessObjectLanguage.BOCompilerRegistry");
+            BOCompilerResult result = new BOCompilerResult("Bonus.bo", null);
+            var context = new BOCompilerContext(new URLStore(), null, new Dictionary<string, string[]>(), null, null, CompilerEvent.BOComplete);
+            type.GetMethod("Compile", Members).Invoke(FormatterServices.GetUninitializedObject(type), new object[] { new FailingCheck(), null, context, result });
+
+            string message = result.Errors.Single().Message;
+            Assert.Contains("'FailingCheck'", message);
+            Assert.Contains("'Bonus.bo'", message);
+            Assert.Contains("node table is locked", message);
+        }
+
         [Fact]
         public void FileHandlerRegistryRaisesAndRemovesEachKind()
         {

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Text;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Diagrams;
+using Microsoft.VisualStudio.Modeling.Shell;
 using SAP.Copernicus.Model;
 using SAP.Copernicus.Model.BusinessObject;
 using SAP.SamEditor;
@@ -92,6 +93,118 @@ namespace Copernicus.Tests
                     SamModelingElementReferencesTargetSamModelingElements connector = SamModelingElementReferencesTargetSamModelingElements.GetLinksToTargetSamModelingElements(open).Single();
                     Assert.Equal("Done", connector.TargetSamModelingElement.Label);
                     Assert.Equal(SamModelRelationshipTypes.StatusTransition, connector.Type);
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        /// <summary>Opens a .sam file as the editor does: the editor factory's document, loaded through LoadDocData.</summary>
+        private static ModelingDocData OpenSam(string file)
+        {
+            ModelingEditorFactory factory = (ModelingEditorFactory)System.Activator.CreateInstance(
+                typeof(SamEditorDomainModel).Assembly.GetType("SAP.SamEditor.SamEditorEditorFactory", true), new object[] { null });
+            ModelingDocData doc = factory.CreateDocData(file, null, 0);
+            doc.Initialize(null);
+            doc.LoadDocData(file, false);
+            return doc;
+        }
+
+        private static NodeShape ShapeOf(ModelElement element)
+        {
+            return PresentationViewsSubject.GetPresentation(element).OfType<NodeShape>().Single();
+        }
+
+        [Fact]
+        public void SamDocumentReopensItsStatesOperatorAndConnectorsWithTheirShapes()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "T44-" + System.Guid.NewGuid().ToString("N") + ".sam");
+            try
+            {
+                using (Store store = new Store(typeof(CoreDesignSurfaceDomainModel), typeof(SamEditorDomainModel)))
+                {
+                    BusinessObjectNode empty;
+                    using (Transaction t = store.TransactionManager.BeginTransaction("new model"))
+                    {
+                        empty = new BusinessObjectNode(store);
+                        t.Commit();
+                    }
+                    SamEditorSerializationHelper.Instance.SaveModel(new SerializationResult(), empty, file, Encoding.UTF8, false);
+                }
+                using (ModelingDocData doc = OpenSam(file))
+                {
+                    Store store = doc.Store;
+                    using (Transaction t = store.TransactionManager.BeginTransaction("draw"))
+                    {
+                        StatusVariable variable = new StatusVariable(store) { Label = "Status" };
+                        ((BusinessObjectNode)doc.RootElement).StatusVariables.Add(variable);
+                        StatusValue open = new StatusValue(store) { Label = "Open" }, released = new StatusValue(store) { Label = "Released" }, done = new StatusValue(store) { Label = "Done" };
+                        variable.StatusValues.Add(open);
+                        variable.StatusValues.Add(released);
+                        variable.StatusValues.Add(done);
+                        AndOperator both = new AndOperator(store) { Label = "Both" };
+                        ((BusinessObjectNode)doc.RootElement).AndOperators.Add(both);
+                        new SamModelingElementReferencesTargetSamModelingElements(open, both).Type = SamModelRelationshipTypes.EnablingPreCondition;
+                        new SamModelingElementReferencesTargetSamModelingElements(released, both).Type = SamModelRelationshipTypes.RequiringPreCondition;
+                        new SamModelingElementReferencesTargetSamModelingElements(both, done).Type = SamModelRelationshipTypes.StatusTransition;
+                        t.Commit();
+                    }
+                    Assert.True(doc.SaveDocData(file));
+                }
+                using (ModelingDocData doc = OpenSam(file))
+                {
+                    Assert.Empty(doc.ErrorListItems);
+                    Assert.Equal(5, doc.Store.ElementDirectory.FindElements<SamModelingElement>().Count);
+                    foreach (SamModelingElement element in doc.Store.ElementDirectory.FindElements<SamModelingElement>())
+                    {
+                        Assert.NotNull(ShapeOf(element).Diagram);
+                    }
+                    var links = doc.Store.ElementDirectory.FindElements<SamModelingElementReferencesTargetSamModelingElements>();
+                    Assert.Equal(new[] { "Open>Both:EnablingPreCondition", "Released>Both:RequiringPreCondition", "Both>Done:StatusTransition" },
+                        links.Select(l => l.SourceSamModelingElement.Label + ">" + l.TargetSamModelingElement.Label + ":" + l.Type));
+                    foreach (SamModelingElementReferencesTargetSamModelingElements link in links)
+                    {
+                        SamModelingElementConnector connector = PresentationViewsSubject.GetPresentation(link).OfType<SamModelingElementConnector>().Single();
+                        Assert.Same(ShapeOf(link.SourceSamModelingElement), connector.FromShape);
+                        Assert.Same(ShapeOf(link.TargetSamModelingElement), connector.ToShape);
+                    }
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void SamDocumentLeavesOutAndReportsConnectorsWithoutTargetAndSavesAgain()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "T44-" + System.Guid.NewGuid().ToString("N") + ".sam");
+            string missing = System.Guid.NewGuid().ToString();
+            const string link = "samModelingElementReferencesTargetSamModelingElements";
+            File.WriteAllText(file,
+                "<businessObjectNode Id=\"" + System.Guid.NewGuid() + "\"><andOperators>" +
+                "<andOperator Id=\"9a0c1d8e-0000-4000-8000-000000000001\" label=\"Both\"><samModelingElements>" +
+                "<" + link + " type=\"StatusTransition\"><statusValueMoniker Id=\"" + missing + "\" /></" + link + ">" +
+                "<" + link + " type=\"StatusTransition\" />" +
+                "<" + link + " type=\"StatusTransition\"><extensions /></" + link + ">" +
+                "<" + link + " type=\"EnablingPreCondition\"><andOperatorMoniker Id=\"9a0c1d8e-0000-4000-8000-000000000002\" /></" + link + ">" +
+                "</samModelingElements></andOperator>" +
+                "<andOperator Id=\"9a0c1d8e-0000-4000-8000-000000000002\" label=\"Other\" /></andOperators></businessObjectNode>");
+            try
+            {
+                using (ModelingDocData doc = OpenSam(file))
+                {
+                    Assert.Equal(3, doc.ErrorListItems.Count);
+                    Assert.Contains(doc.ErrorListItems, item => item.Message.Contains(missing));
+                    SamModelingElementReferencesTargetSamModelingElements kept = doc.Store.ElementDirectory.FindElements<SamModelingElementReferencesTargetSamModelingElements>().Single();
+                    Assert.Equal("Other", kept.TargetSamModelingElement.Label);
+                    Assert.Single(PresentationViewsSubject.GetPresentation(kept).OfType<SamModelingElementConnector>());
+
+                    Assert.True(doc.SaveDocData(file));
+                    Assert.DoesNotContain(missing, File.ReadAllText(file));
                 }
             }
             finally

@@ -349,7 +349,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Parameter %1 of Forced Consumption Policy and Predecessor Node Creation Scenario must be 0 or 1..
+        ///   Looks up a localized string similar to Parameter &apos;{0}&apos; of Forced Consumption Policy and Predecessor Node Creation Scenario must be 0 or 1..
         /// </summary>
         public static string LEVEL1_BODLMSG_SCEANRIO_ANNOTATION_PARAMETER_MULT {
             get {
@@ -358,7 +358,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Parameter %1 of Forced Consumption Policy and Predecessor Node Creation Scenario must be a number..
+        ///   Looks up a localized string similar to Parameters of Forced Consumption Policy and Predecessor Node Creation Scenario must be a number..
         /// </summary>
         public static string LEVEL1_BODLMSG_SCEANRIO_ANNOTATION_PARAMETER_NUMBER {
             get {
@@ -448,7 +448,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The name &apos;{0}&apos; should be equal to the Object Name &apos;{1}&apos;..
+        ///   Looks up a localized string similar to The file name should be equal to the Object Name..
         /// </summary>
         public static string LEVEL3_BODLMSG_BO_NAME_SHOULD_BE_FILE_NAME {
             get {
@@ -502,7 +502,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Association &apos;{0}&apos; from Node &apos;{1}&apos; (type: {4}) to target node &apos;{2}&apos; (type: {5}) of BO &apos;{3}&apos; is defining the ACL association with the specified source and target node..
+        ///   Looks up a localized string similar to Only one association of the BO can define the ACL association..
         /// </summary>
         public static string LEVEL3_BODLMSG_DUPLICATE_ACL_ASSOC {
             get {
@@ -520,7 +520,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Alternative Key &apos;{0}&apos; of Node &apos;{1}&apos; on BO &apos;{2}&apos; uses duplicate elements..
+        ///   Looks up a localized string similar to Alternative Key uses duplicate elements..
         /// </summary>
         public static string LEVEL3_BODLMSG_DUPLICATE_ALTERNATIVE_KEY {
             get {
@@ -565,7 +565,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to An unexpected exception occurred in Validation &apos;{0}&apos;:&apos;{1}&apos;..
+        ///   Looks up a localized string similar to An unexpected exception occurred in Validation &apos;{0}&apos; while analyzing &apos;{1}&apos;: &apos;{2}&apos;..
         /// </summary>
         public static string LEVEL3_BODLMSG_EXCEPTION_IN_P1_WHILE_ANALYZING_P2_MESSAGE_P3 {
             get {
@@ -592,7 +592,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The file associated to the object &apos;{0}&apos; does not exist in Temp&apos;+projectpath..
+        ///   Looks up a localized string similar to The file associated to the object does not exist..
         /// </summary>
         public static string LEVEL3_BODLMSG_FILE_DOES_NOT_EXIST {
             get {
