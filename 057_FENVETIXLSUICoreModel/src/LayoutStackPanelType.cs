@@ -17,7 +17,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("orientation")]
-        public OrientationType orientation { get; set; }
+        public OrientationType orientation { get; set; } = OrientationType.horizontal;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("StableAnchor", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]

@@ -453,7 +453,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                                                                                                                     this.Reader.Skip();
                                                                                                                 }
                                                                                                                 else {
-                                                                                                                    UnknownNode((object)o);
+                                                                                                                    items.Add(((ModelEntity)(this.Read2014_AvailabilityCalendarPaneType(false, true))));
                                                                                                                 }
                                                                                                             }
                                                                                                             else {
@@ -1006,7 +1006,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                             Reader.Skip();
                         }
                         else {
-                            UnknownNode((object)o);
+                            member.Add(((ModelEntity)(Read2014_AvailabilityCalendarPaneType(false, true))));
                         }
                     }
                     else if (((object)(Reader.LocalName) == (object)(id1340_CalendarPane)) && ((object)(Reader.NamespaceURI) == (object)(id768_Item))) {

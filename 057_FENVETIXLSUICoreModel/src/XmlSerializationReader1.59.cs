@@ -778,7 +778,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                         paramsRead[3] = true;
                     }
                     else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id3159_AvailabilityCalendarPane) && ((object)Reader.NamespaceURI == (object)id768_Item)) {
-                        UnknownNode((object)o);
+                        o.Item = Read2014_AvailabilityCalendarPaneType(false, true);
                         paramsRead[3] = true;
                     }
                     else if (!paramsRead[3] && ((object)Reader.LocalName == (object)id3156_TimelinePane) && ((object)Reader.NamespaceURI == (object)id768_Item)) {

@@ -5182,6 +5182,12 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return PatternType.Freestyle;
                 case "OVP":
                     return PatternType.OVP;
+                case "GenericFactSheet":
+                    return PatternType.GenericFactSheet;
+                case "OverviewPage":
+                    return PatternType.OverviewPage;
+                case "QuickActivityWithTasks":
+                    return PatternType.QuickActivityWithTasks;
             }
             throw base.CreateUnknownConstantException(s, typeof(PatternType));
         }

@@ -561,6 +561,9 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case PatternType.quickThingInspector: s = @"quickThingInspector"; break;
                 case PatternType.Freestyle: s = @"Freestyle"; break;
                 case PatternType.OVP: s = @"OVP"; break;
+                case PatternType.GenericFactSheet: s = @"GenericFactSheet"; break;
+                case PatternType.OverviewPage: s = @"OverviewPage"; break;
+                case PatternType.QuickActivityWithTasks: s = @"QuickActivityWithTasks"; break;
                 default: throw CreateInvalidEnumValueException(((System.Int64)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.PatternType");
             }
             return s;

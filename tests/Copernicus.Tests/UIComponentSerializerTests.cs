@@ -1,9 +1,14 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Xml.Linq;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Flexibility.ProtocolHandling;
 using FENVETIX.LS.UIDesigner.Model.Core;
+using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
+using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
+using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
+using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 using Xunit;
 
 namespace Copernicus.Tests
@@ -11,14 +16,15 @@ namespace Copernicus.Tests
     public class UIComponentSerializerTests
     {
         [Fact]
-        public void SplitPaneLayoutRootAndDetailVisualizationAreReadAndWrittenBackUnchanged()
+        public void SplitPaneLayoutRootDetailVisualizationAndPaneContainerMemberAreReadAndWrittenBackUnchanged()
         {
             DetailVisualizationType detail = new DetailVisualizationType { id = "DV1", sideBySide = true };
             AlternativeListVisualizationType visualization = new AlternativeListVisualizationType { id = "AV1", DetailVisualization = detail };
             AdvancedListPaneVariantType variant = new AdvancedListPaneVariantType { id = "ALV1", AlternativeVisualizations = new List<AlternativeListVisualizationType> { visualization } };
             AdvancedListPaneType list = new AdvancedListPaneType { id = "ALP1", alwaysShowPrimaryHelpExplanation = true, PaneVariant = new List<AdvancedListPaneVariantType> { variant } };
             LayoutContainerPaneType root = new LayoutContainerPaneType { id = "LR1", LayoutContainerRoot = new LayoutStackPanelType { id = "SP1", Items = new List<LayoutElementType>() } };
-            PaneContainerType container = new PaneContainerType { id = "PC1", Items = new List<ModelEntity> { new SplitPaneType { id = "SPL1" }, root, list } };
+            PaneContainerMemberType member = new PaneContainerMemberType { id = "M1", Items = new List<ModelEntity> { new AvailabilityCalendarPaneType { id = "AC1" } } };
+            PaneContainerType container = new PaneContainerType { id = "PC1", Items = new List<ModelEntity> { new SplitPaneType { id = "SPL1" }, root, list, new PaneContainerMemberCollectionType { id = "MC1", Member = new List<PaneContainerMemberType> { member } } } };
             GridLayoutType grid = new GridLayoutType { id = "G1", PaneContainer = new List<PaneContainerType> { container } };
             UXComponent component = new UXComponent
             {
@@ -118,6 +124,37 @@ namespace Copernicus.Tests
 
             Assert.Equal(GridLengthType.star, copy.ColumnDefinitions[0].type);
             Assert.NotEqual("G1", copy.id);
+        }
+
+        [Fact]
+        public void TheDesignersGridColumnVisibleSettingCalendarPaneAndTypeSwitchesSaveAndReopenUnchanged()
+        {
+            QuickActivityFloorplan activity = new QuickActivityFloorplan { Type = FloorplanType.QuickActivityWithTasks };
+            PaneContainer cell = activity.View.PaneContainers.Single();
+            cell.AddModelObject(new ToolboxSelectedControlInfo(null, typeof(LayoutStackPanel).FullName, "LayoutStackPanel"));
+            LayoutStackPanel panel = (LayoutStackPanel)((LayoutContainerPane)cell.Items.Single()).Item;
+            panel.Visible.FallbackValue = "false";
+            panel.AddModelObject(new ToolboxSelectedControlInfo(null, typeof(LayoutGrid).FullName, "LayoutGridControl"));
+            ((LayoutGrid)panel.Items.Single()).InsertColumn(1);
+            activity.View.AddNewRow();
+            activity.View.AddNewRow();
+            // A calendar pane alone in a cell, and one that a variant added in the collection editor wraps.
+            foreach (PaneContainer below in activity.View.PaneContainers.Skip(1))
+            {
+                below.AddModelObject(new ToolboxSelectedControlInfo(null, typeof(AvailabilityCalendarPane).FullName, "AvailabilityCalendarPane"));
+            }
+            PaneContainer last = activity.View.PaneContainers.Last();
+            last.AddToCollection(last.Items);
+
+            foreach (IFloorplan model in new IFloorplan[] { activity, new FactSheetComponent { Type = FloorplanType.OIF }, new FactSheetComponent { Type = FloorplanType.FACT_SHEET } })
+            {
+                string saved = ObjectManager.GetOberonPersistedXml(model).OuterXml;
+                IFloorplan reopened = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(saved), null, false, true, null);
+
+                Assert.Equal(model.Type, reopened.Type);
+                Assert.Equal(saved, ObjectManager.GetOberonPersistedXml(reopened).OuterXml);
+            }
+            Assert.Contains("AvailabilityCalendarPane", ObjectManager.GetOberonPersistedXml(activity).OuterXml);
         }
 
         private static string Write(System.Xml.Serialization.XmlSerializer serializer, object value)

@@ -124,8 +124,11 @@ namespace FENVETIX.LS.UIDesigner.Model.ModelLayer
                 case PatternType.objectInstance:
                     return ObjectInstanceFloorplan.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
                 case PatternType.quickActivity:
+                case PatternType.QuickActivityWithTasks:
                     return QuickActivityFloorplan.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
                 case PatternType.factsheet:
+                case PatternType.GenericFactSheet:
+                case PatternType.OverviewPage:
                     return FactSheetComponent.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
                 case PatternType.embedded:
                     return EmbeddedComponent.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
