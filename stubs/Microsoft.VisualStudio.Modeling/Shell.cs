@@ -116,10 +116,11 @@ namespace Microsoft.VisualStudio.Modeling.Shell
 
 		protected abstract ModelingDocView CreateDocView(ModelingDocData docData, string physicalView, out string editorCaption);
 
-		/// <summary>Opens a file: makes its document data, loads it, and makes a view over it.</summary>
+		/// <summary>Opens a file: makes its document data with its own store, loads it, and makes a view over it.</summary>
 		public ModelingDocView OpenFile(string fileName, IVsHierarchy hierarchy, uint itemId, string physicalView, out string editorCaption)
 		{
 			ModelingDocData docData = CreateDocData(fileName, hierarchy, itemId);
+			docData.Initialize(null);
 			docData.Hierarchy = hierarchy;
 			docData.ItemId = itemId;
 			docData.LoadDocData(fileName, false);

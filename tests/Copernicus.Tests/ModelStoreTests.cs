@@ -101,15 +101,12 @@ namespace Copernicus.Tests
             }
         }
 
-        /// <summary>Opens a .sam file as the editor does: the editor factory's document, loaded through LoadDocData.</summary>
+        /// <summary>Opens a .sam file as the editor does: through the editor factory, whose document loads it.</summary>
         private static ModelingDocData OpenSam(string file)
         {
             ModelingEditorFactory factory = (ModelingEditorFactory)System.Activator.CreateInstance(
                 typeof(SamEditorDomainModel).Assembly.GetType("SAP.SamEditor.SamEditorEditorFactory", true), new object[] { null });
-            ModelingDocData doc = factory.CreateDocData(file, null, 0);
-            doc.Initialize(null);
-            doc.LoadDocData(file, false);
-            return doc;
+            return factory.OpenFile(file, null, 0, null, out string caption).DocData;
         }
 
         private static NodeShape ShapeOf(ModelElement element)
