@@ -368,6 +368,8 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return DataFieldTypes.time;
                 case "datetime":
                     return DataFieldTypes.datetime;
+                case "numeric":
+                    return DataFieldTypes.numeric;
                 case "UIHint":
                     return DataFieldTypes.UIHint;
                 case "I":

@@ -25,6 +25,7 @@ namespace FENVETIX.LS.UI.Core.Model
                 case DataFieldTypes.binary: s = @"binary"; break;
                 case DataFieldTypes.time: s = @"time"; break;
                 case DataFieldTypes.datetime: s = @"datetime"; break;
+                case DataFieldTypes.numeric: s = @"numeric"; break;
                 // A value with no matching case, such as an integer cast to the enum, throws
                 // instead of writing an attribute. Its number goes into the message in invariant
                 // culture so the text does not depend on the current locale. Adding an enum member

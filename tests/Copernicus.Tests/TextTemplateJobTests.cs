@@ -21,15 +21,22 @@ namespace Copernicus.Tests
     public class TextTemplateJobTests
     {
         [Fact]
-        public void TheQuickActivityTemplateWritesTheScreenTheWizardSaves()
+        public void TheQuickActivityOwlAndOvsTemplatesWriteScreensThatOpenWithTheirViews()
+        {
+            // TaskUI.tt is the approval wizards' task screen, saved as a quick activity.
+            Assert.NotNull(Assert.IsType<QuickActivityFloorplan>(Screen("TaskUI.tt", "taskID")).View.PaneContainers.Single());
+            Assert.NotNull(Assert.IsType<OWLComponent>(Screen("OWL.tt", "screenName")).View.PaneContainers.Single());
+            Assert.NotNull(Assert.IsType<OVSComponent>(Screen("OVS.tt", "screenName")).View.PaneContainers.Single());
+        }
+
+        private static IFloorplan Screen(string template, string nameProperty)
         {
             CompilerErrorCollection errors;
-            string document = new TextTemplateHelper(Templates.Instance).ProcessTemplate(null, "QA.tt",
-                new Dictionary<string, string> { { "screenName", "Order_QA" }, { "tagValue", string.Empty } }, out errors);
+            string document = new TextTemplateHelper(Templates.Instance).ProcessTemplate(null, template,
+                new Dictionary<string, string> { { nameProperty, "Order_QA" }, { "tagValue", string.Empty } }, out errors);
 
             Assert.False(errors.HasErrors, string.Join("\n", errors.Cast<CompilerError>()));
-            IFloorplan screen = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(document), null, false, true, null);
-            Assert.IsType<QuickActivityFloorplan>(screen);
+            return ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(document), null, false, true, null);
         }
 
         [Fact]

@@ -48,6 +48,15 @@ namespace Copernicus.Tests
             target.AddModelObject(tag);
         }
 
+        // A data model drop: the field as its data model node drags it; the drag over asks the
+        // validator, the drop hands it to the model.
+        private static void Drop(IModelObject target, IDataField field)
+        {
+            DataModelDragEventArgs dragged = new DataModelDragEventArgs(field);
+            Assert.True(ValidationManager.GetInstance().ValidateModel(target, dragged.DataElement));
+            target.AddModelObject(dragged);
+        }
+
         // As the model reads a template: ids assigned, then the XML deserialized to the type.
         private static object Template(Type type, string xml)
         {
@@ -59,33 +68,71 @@ namespace Copernicus.Tests
             return read;
         }
 
-        [Fact]
-        public void ANewQuickActivityTakesALabelEditAndAListPaneAndTheOtherNewComponentsOpen()
+        // A new quick activity as the designer's "new" entry makes it: a form pane with a section
+        // group dropped in its cell, a list pane in a row added below.
+        private static QuickActivityFloorplan NewScreen(out FieldGroup group, out AdvancedListPane listPane)
         {
             UIDesignerRepositoryTests.Backend.LogOn(); // a new section group's anchor asks the system for its release
-            QuickActivityFloorplan activity = new QuickActivityFloorplan(); // as the designer's "new" entry makes it
+            QuickActivityFloorplan activity = new QuickActivityFloorplan();
             PaneContainer cell = activity.View.PaneContainers.Single();
             Drop(cell, "Form Pane");
             FormPane form = (FormPane)cell.Items.Single();
             Drop(form, "Section Group");
-            FieldGroup group = form.SectionGroups.Single();
+            group = form.SectionGroups.Single();
+            activity.View.AddNewRow();
+            PaneContainer below = activity.View.PaneContainers.Last();
+            Drop(below, "List Pane");
+            listPane = (AdvancedListPane)below.Items.Single();
+            return activity;
+        }
+
+        // Saved as the repository keeps it and opened again.
+        private static IFloorplan Reopen(IFloorplan screen)
+        {
+            return ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(ObjectManager.GetOberonPersistedXml(screen).OuterXml), null, false, true, null);
+        }
+
+        [Fact]
+        public void ANewQuickActivityTakesALabelEditAndAListPaneAndTheOtherNewComponentsOpen()
+        {
+            FieldGroup group;
+            AdvancedListPane listPane;
+            QuickActivityFloorplan activity = NewScreen(out group, out listPane);
             group.AddModelObject(new ToolboxSelectedControlInfo(null, typeof(AbstractControl).FullName, "Description"));
             activity.IsDirty = false;
 
             group.Fields.Single().Label.Text = "Customer";
 
             Assert.True(activity.IsDirty);
-            activity.View.AddNewRow();
-            PaneContainer below = activity.View.PaneContainers.Last();
-            Drop(below, "List Pane");
-            Assert.Single(((AdvancedListPane)below.Items.Single()).PaneVariants);
+            Assert.Single(listPane.PaneVariants);
 
             Assert.NotNull(new OWLComponent().View);
             OVSComponent selector = new OVSComponent();
             Assert.NotNull(selector.View);
-            Assert.IsType<OVSComponent>(ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(ObjectManager.GetOberonPersistedXml(selector).OuterXml), null, false, true, null));
+            Assert.IsType<OVSComponent>(Reopen(selector));
             Assert.NotNull(new MashupComponent().UXComponent);
             Assert.Equal(UXComponentType.mashupRegistry, new MashupRegistryComponent().UXComponent.componentType);
+        }
+
+        [Fact]
+        public void ADataFieldDraggedFromTheDataModelLandsOnASectionGroupAndAListAndIsSaved()
+        {
+            FieldGroup group;
+            AdvancedListPane listPane;
+            QuickActivityFloorplan activity = NewScreen(out group, out listPane);
+            List list = listPane.PaneVariants.Single().ListDefinition;
+            list.BoundList = activity.ImplementationController.DataModel.CreateDataFieldList();
+            IDataField customer = activity.ImplementationController.DataModel.CreateDataField();
+            IDataField amount = list.BoundList.CreateDataField();
+
+            Drop(group, customer);
+            Drop(list, amount);
+
+            Assert.Same(customer, group.Fields.Single().BoundField);
+            Assert.Same(amount, list.Headers.Single().BoundField);
+            QuickActivityFloorplan reopened = (QuickActivityFloorplan)Reopen(activity);
+            Assert.Equal(customer.FullPath, ((FormPane)reopened.View.PaneContainers.First().Items.Single()).SectionGroups.Single().Fields.Single().BoundField.FullPath);
+            Assert.Equal(amount.FullPath, ((AdvancedListPane)reopened.View.PaneContainers.Last().Items.Single()).PaneVariants.Single().ListDefinition.Headers.Single().BoundField.FullPath);
         }
 
         [Fact]

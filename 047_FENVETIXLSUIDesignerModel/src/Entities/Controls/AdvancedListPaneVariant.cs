@@ -677,7 +677,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 modelEntity.ListDefintion = null;
                 if (null != ListDefinition)
                 {
-                    modelEntity.ListDefintion = ListDefinition.ListModel;
+                    modelEntity.ListDefintion = ListDefinition.GetOberonModel() as ListType;
                    
                 }
 

@@ -389,6 +389,14 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             InsertColumn(new ListColumn(this, info.ControlName), index);
         }
 
+        /// <summary>
+        /// Adds a column bound to the data element dragged from the data model at the end.
+        /// </summary>
+        public override void AddModelObject(DataModelDragEventArgs dataModelArg)
+        {
+            InsertColumn(new ListColumn(this, dataModelArg.DataElement), -1);
+        }
+
         private void InsertColumn(ListColumn column, int index)
         {
             if (index < 0 || index > m_Headers.Count)

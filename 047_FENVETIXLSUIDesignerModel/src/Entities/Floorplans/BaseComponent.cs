@@ -145,13 +145,15 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 component.TextPool = new List<TextBlockType>();
             }
             m_TextPoolController = FENVETIX.LS.UIDesigner.Model.Entities.Controller.TextPoolController.CreateInstance(component.TextPool, this);
-            if (component.UXView != null)
-            {
-                m_UXView = new UXView(this, component.UXView);
-            }
+            // The controller comes before the view: the view's bound properties look up their
+            // fields in its data model.
             if (component.Implementation != null)
             {
                 m_ImplementationController = new OberonImplementationController(component.Implementation, this);
+            }
+            if (component.UXView != null)
+            {
+                m_UXView = new UXView(this, component.UXView);
             }
             m_ControllerInterface = component.Interface != null ? Interface.CreateInstance(component.Interface, this) : Interface.CreateInstance(this);
             if (component.Navigation != null)
@@ -264,7 +266,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
             }
             if (m_ImplementationController != null)
             {
-                component.Implementation = m_ImplementationController.GetOberonModel() as UXControllerTypeImplementation;
+                component.Implementation = m_ImplementationController.UXControllerTypeImplementation;
             }
             if (m_ControllerInterface != null)
             {
