@@ -13203,5 +13203,991 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             return (object)o;
         }
+        
+        public object Read2952_AddConditionType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4722_AddConditionType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2219_AddConditionType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":AddConditionType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2675_AddLaunchpadTileType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3580_AddLaunchpadTileType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2259_AddLaunchpadTileType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":AddLaunchpadTileType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2757_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4112_AvailabilityCalendarCellControlType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1553_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":AvailabilityCalendarCellControlType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3032_AvailabilityCalendarPaneType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3013_AvailabilityCalendarPaneType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2014_AvailabilityCalendarPaneType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":AvailabilityCalendarPaneType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2950_BindingConditionType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4719_BindingConditionType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2216_BindingConditionType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":BindingConditionType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2759_CalendarControlLegendType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3728_CalendarControlLegendType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1585_CalendarControlLegendType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":CalendarControlLegendType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2758_CalendarControlType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3741_CalendarControlType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1582_CalendarControlType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":CalendarControlType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2669_ChangeLogoAlignmentType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3571_ChangeLogoAlignmentType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2265_ChangeLogoAlignmentType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ChangeLogoAlignmentType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2659_ChangePrintStyleType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3550_ChangePrintStyleType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2273_ChangePrintStyleType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ChangePrintStyleType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2951_FallbackConditionType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4746_FallbackConditionType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2217_FallbackConditionType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FallbackConditionType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3173_FlexAddCommonTaskType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4697_FlexAddCommonTaskType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2190_FlexAddCommonTaskType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexAddCommonTaskType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2961_FlexAddDashboardType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3662_FlexAddDashboardType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2208_FlexAddDashboardType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexAddDashboardType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3261_FlexAddUIDependencyType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4664_FlexAddUIDependencyType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2103_FlexAddUIDependencyType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexAddUIDependencyType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3267_FlexAddWoCOrderType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4661_FlexAddWoCOrderType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2097_FlexAddWoCOrderType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexAddWoCOrderType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2956_FlexAssignDashboardType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4714_FlexAssignDashboardType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2213_FlexAssignDashboardType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexAssignDashboardType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3225_FlexChangeColumnWidthType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3371_FlexChangeColumnWidthType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2149_FlexChangeColumnWidthType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexChangeColumnWidthType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3172_FlexChangeCommonTaskTitleType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4699_FlexChangeCommonTaskTitleType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2191_FlexChangeCommonTaskTitleType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexChangeCommonTaskTitleType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3253_FlexChangeFieldOrderType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4695_FlexChangeFieldOrderType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2116_FlexChangeFieldOrderType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexChangeFieldOrderType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3260_FlexChangeImageSettingsType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4736_FlexChangeImageSettingsType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2104_FlexChangeImageSettingsType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexChangeImageSettingsType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2954_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4717_FlexChangePaneContainerVisibilityType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2215_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexChangePaneContainerVisibilityType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2957_FlexChangeTitleDashboardType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4713_FlexChangeTitleDashboardType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2212_FlexChangeTitleDashboardType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexChangeTitleDashboardType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3168_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4704_FlexChangingTextEditRowCountType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2195_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexChangingTextEditRowCountType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2926_FlexCollapseExpandBasePane() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3652_FlexCollapseExpandBasePane && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2242_FlexCollapseExpandBasePane(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexCollapseExpandBasePane");
+            }
+            return (object)o;
+        }
+        
+        public object Read3219_FlexConfigureGroupSequenceType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4682_FlexConfigureGroupSequenceType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2155_FlexConfigureGroupSequenceType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexConfigureGroupSequenceType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2925_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4688_FlexExpandCollapseSectionGroupType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2243_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexExpandCollapseSectionGroupType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3170_FlexFavouriteListType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4702_FlexFavouriteListType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2194_FlexFavouriteListType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexFavouriteListType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3171_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4700_FlexFavouriteListTypeFavouriteListItem && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2193_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexFavouriteListTypeFavouriteListItem");
+            }
+            return (object)o;
+        }
+        
+        public object Read3161_FlexIDConfigType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4684_FlexIDConfigType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2198_FlexIDConfigType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexIDConfigType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3231_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4680_FlexIdentificationRegionLabelType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2144_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexIdentificationRegionLabelType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3163_FlexOBNBindingListType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4737_FlexOBNBindingListType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2110_FlexOBNBindingListType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexOBNBindingListType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3165_FlexOBNInfoOnSectionGroupType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4670_FlexOBNInfoOnSectionGroupType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2111_FlexOBNInfoOnSectionGroupType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexOBNInfoOnSectionGroupType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3167_FlexOBNInfoOnToolbarType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4669_FlexOBNInfoOnToolbarType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2112_FlexOBNInfoOnToolbarType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexOBNInfoOnToolbarType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3162_FlexOBNInfoType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4668_FlexOBNInfoType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2113_FlexOBNInfoType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexOBNInfoType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3119_FlexOVSContextParameterType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4742_FlexOVSContextParameterType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2196_FlexOVSContextParameterType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexOVSContextParameterType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3120_FlexOVSInfoType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4706_FlexOVSInfoType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2197_FlexOVSInfoType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexOVSInfoType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2955_FlexPinDashboardType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4716_FlexPinDashboardType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2214_FlexPinDashboardType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexPinDashboardType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3174_FlexRemoveCommonTaskType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4696_FlexRemoveCommonTaskType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2189_FlexRemoveCommonTaskType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexRemoveCommonTaskType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2958_FlexResizeDashboardType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4712_FlexResizeDashboardType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2211_FlexResizeDashboardType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexResizeDashboardType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3237_FlexShowHideKPIType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3373_FlexShowHideKPIType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2137_FlexShowHideKPIType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":FlexShowHideKPIType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2805_HTMLType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3712_HTMLType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1542_HTMLType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":HTMLType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2604_InstanceTypeValuationType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3650_InstanceTypeValuationType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2244_InstanceTypeValuationType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":InstanceTypeValuationType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2729_LayoutContainerControlType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3749_LayoutContainerControlType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1606_LayoutContainerControlType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":LayoutContainerControlType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2603_PageLayoutConditionType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3645_PageLayoutConditionType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2247_PageLayoutConditionType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":PageLayoutConditionType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2819_SliderType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3696_SliderType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1611_SliderType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":SliderType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2829_SwatchControlType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3739_SwatchControlType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1584_SwatchControlType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":SwatchControlType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3263_UXConflictType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4727_UXConflictType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2100_UXConflictType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXConflictType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3733_UXDependencyType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4735_UXDependencyType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2102_UXDependencyType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXDependencyType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2847_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4114_UXEventHandlerOperationNotesTransferType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1758_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXEventHandlerOperationNotesTransferType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2857_UXEventHandlerOperationTypeARC() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3595_UXEventHandlerOperationTypeARC && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1798_UXEventHandlerOperationTypeARC(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXEventHandlerOperationTypeARC");
+            }
+            return (object)o;
+        }
+        
+        public object Read2875_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4110_UXEventHandlerOperationTypeCheckAndAdd && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1809_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXEventHandlerOperationTypeCheckAndAdd");
+            }
+            return (object)o;
+        }
+        
+        public object Read2884_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4111_UXEventHandlerOperationTypeDataServiceOperation && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1811_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXEventHandlerOperationTypeDataServiceOperation");
+            }
+            return (object)o;
+        }
+        
+        public object Read2889_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4115_UXEventHandlerOperationTypeFastDataEntry && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1769_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXEventHandlerOperationTypeFastDataEntry");
+            }
+            return (object)o;
+        }
+        
+        public object Read2893_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4108_UXEventHandlerOperationTypeGetICPAdd && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1772_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXEventHandlerOperationTypeGetICPAdd");
+            }
+            return (object)o;
+        }
+        
+        public object Read2901_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4116_UXEventHandlerOperationTypeQCAfterSaveAction && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1780_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXEventHandlerOperationTypeQCAfterSaveAction");
+            }
+            return (object)o;
+        }
+        
+        public object Read2915_Item() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4113_UXEventHandlerOperationTypeTileDataLoaded && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1756_Item(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXEventHandlerOperationTypeTileDataLoaded");
+            }
+            return (object)o;
+        }
+        
+        public object Read3264_UXSoDConflictType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id4733_UXSoDConflictType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2101_UXSoDConflictType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UXSoDConflictType");
+            }
+            return (object)o;
+        }
+        
+        public object Read2605_UserAttributeValuationType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3649_UserAttributeValuationType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read2246_UserAttributeValuationType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":UserAttributeValuationType");
+            }
+            return (object)o;
+        }
+        
+        public object Read3129_ReadAccessLoggingType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3029_ReadAccessLoggingType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = Read1730_ReadAccessLoggingType(true, true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":ReadAccessLoggingType");
+            }
+            return (object)o;
+        }
     }
 }

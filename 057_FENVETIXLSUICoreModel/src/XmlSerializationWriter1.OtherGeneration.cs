@@ -14128,6 +14128,51 @@ WriteEndElement(o);
             this.WriteEndElement(o);
         }
         
+        private void Write1730_ReadAccessLoggingType(string n, string ns, ReadAccessLoggingType o, bool isNullable, bool needType) {
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(ReadAccessLoggingType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) {
+                this.WriteXsiType("ReadAccessLoggingType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            }
+            this.WriteAttribute("id", "", o.id);
+            if (o.isOrphanSpecified) {
+                this.WriteAttribute("isOrphan", "", System.Xml.XmlConvert.ToString(o.isOrphan));
+            }
+            this.WriteAttribute("determinationType", "", this.Write1729_RALDeterminationType(o.determinationType));
+            if (((o.boKeyBindingPath != null) 
+                        && (o.boKeyBindingPath.Length != 0))) {
+                this.WriteAttribute("boKeyBindingPath", "", o.boKeyBindingPath);
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            System.Collections.Generic.List<RALFieldGroupDataType> groupItems = o.RALFieldGroupData;
+            if ((groupItems != null)) {
+                int i;
+                for (i = 0; (i < groupItems.Count); i = (i + 1)) {
+                    Write1728_RALFieldGroupDataType("RALFieldGroupData", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", groupItems[i], false, false);
+                }
+            }
+            System.Collections.Generic.List<BOBindingType> sensitiveItems = o.PersonalSensitiveAttribute;
+            if ((sensitiveItems != null)) {
+                int j;
+                for (j = 0; (j < sensitiveItems.Count); j = (j + 1)) {
+                    Write1430_BOBindingType("PersonalSensitiveAttribute", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", sensitiveItems[j], false, false);
+                }
+            }
+            Write1430_BOBindingType("CoreFieldBinding", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", o.CoreFieldBinding, false, false);
+            this.WriteEndElement(o);
+        }
+        
         private void Write1988_HierarchySearchTextBoxType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.HierarchySearchTextBoxType o, bool isNullable, bool needType) {
             if ((object)o == null) {
                 if (isNullable) WriteNullTagLiteral(n, ns);
@@ -15334,6 +15379,456 @@ WriteEndElement(o);
                 return;
             }
             WriteElementString(@"ThingHeaderPlacementType", @"", Write2415_ThingHeaderPlacementType(((ThingHeaderPlacementType)o)));
+        }
+        
+        public void Write2952_AddConditionType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"AddConditionType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2219_AddConditionType(@"AddConditionType", @"", ((AddConditionType)o), true, false);
+        }
+        
+        public void Write2675_AddLaunchpadTileType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"AddLaunchpadTileType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2259_AddLaunchpadTileType(@"AddLaunchpadTileType", @"", ((AddLaunchpadTileType)o), true, false);
+        }
+        
+        public void Write2757_Item(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"AvailabilityCalendarCellControlType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1553_Item(@"AvailabilityCalendarCellControlType", @"", ((AvailabilityCalendarCellControlType)o), true, false);
+        }
+        
+        public void Write3032_AvailabilityCalendarPaneType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"AvailabilityCalendarPaneType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2014_AvailabilityCalendarPaneType(@"AvailabilityCalendarPaneType", @"", ((AvailabilityCalendarPaneType)o), true, false);
+        }
+        
+        public void Write2950_BindingConditionType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"BindingConditionType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2216_BindingConditionType(@"BindingConditionType", @"", ((BindingConditionType)o), true, false);
+        }
+        
+        public void Write2759_CalendarControlLegendType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"CalendarControlLegendType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1585_CalendarControlLegendType(@"CalendarControlLegendType", @"", ((CalendarControlLegendType)o), true, false);
+        }
+        
+        public void Write2758_CalendarControlType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"CalendarControlType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1582_CalendarControlType(@"CalendarControlType", @"", ((CalendarControlType)o), true, false);
+        }
+        
+        public void Write2669_ChangeLogoAlignmentType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"ChangeLogoAlignmentType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2265_ChangeLogoAlignmentType(@"ChangeLogoAlignmentType", @"", ((ChangeLogoAlignmentType)o), true, false);
+        }
+        
+        public void Write2659_ChangePrintStyleType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"ChangePrintStyleType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2273_ChangePrintStyleType(@"ChangePrintStyleType", @"", ((ChangePrintStyleType)o), true, false);
+        }
+        
+        public void Write2961_FlexAddDashboardType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"FlexAddDashboardType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2208_FlexAddDashboardType(@"FlexAddDashboardType", @"", ((FlexAddDashboardType)o), true, false);
+        }
+        
+        public void Write3261_FlexAddUIDependencyType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"FlexAddUIDependencyType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2103_FlexAddUIDependencyType(@"FlexAddUIDependencyType", @"", ((FlexAddUIDependencyType)o), true, false);
+        }
+        
+        public void Write3267_FlexAddWoCOrderType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"FlexAddWoCOrderType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2097_FlexAddWoCOrderType(@"FlexAddWoCOrderType", @"", ((FlexAddWoCOrderType)o), true, false);
+        }
+        
+        public void Write2956_FlexAssignDashboardType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"FlexAssignDashboardType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2213_FlexAssignDashboardType(@"FlexAssignDashboardType", @"", ((FlexAssignDashboardType)o), true, false);
+        }
+        
+        public void Write3225_FlexChangeColumnWidthType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"FlexChangeColumnWidthType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2149_FlexChangeColumnWidthType(@"FlexChangeColumnWidthType", @"", ((FlexChangeColumnWidthType)o), true, false);
+        }
+        
+        public void Write3253_FlexChangeFieldOrderType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"FlexChangeFieldOrderType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2116_FlexChangeFieldOrderType(@"FlexChangeFieldOrderType", @"", ((FlexChangeFieldOrderType)o), true, false);
+        }
+        
+        public void Write3260_FlexChangeImageSettingsType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"FlexChangeImageSettingsType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2104_FlexChangeImageSettingsType(@"FlexChangeImageSettingsType", @"", ((FlexChangeImageSettingsType)o), true, false);
+        }
+        
+        public void Write2954_Item(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"FlexChangePaneContainerVisibilityType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2215_Item(@"FlexChangePaneContainerVisibilityType", @"", ((FlexChangePaneContainerVisibilityType)o), true, false);
+        }
+        
+        public void Write2926_FlexCollapseExpandBasePane(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"FlexCollapseExpandBasePane", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2242_FlexCollapseExpandBasePane(@"FlexCollapseExpandBasePane", @"", ((FlexCollapseExpandBasePane)o), true, false);
+        }
+        
+        public void Write3219_FlexConfigureGroupSequenceType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"FlexConfigureGroupSequenceType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2155_FlexConfigureGroupSequenceType(@"FlexConfigureGroupSequenceType", @"", ((FlexConfigureGroupSequenceType)o), true, false);
+        }
+        
+        public void Write2925_Item(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"FlexExpandCollapseSectionGroupType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2243_Item(@"FlexExpandCollapseSectionGroupType", @"", ((FlexExpandCollapseSectionGroupType)o), true, false);
+        }
+        
+        public void Write3170_FlexFavouriteListType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"FlexFavouriteListType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2194_FlexFavouriteListType(@"FlexFavouriteListType", @"", ((FlexFavouriteListType)o), true, false);
+        }
+        
+        public void Write3171_Item(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"FlexFavouriteListTypeFavouriteListItem", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2193_Item(@"FlexFavouriteListTypeFavouriteListItem", @"", ((FlexFavouriteListTypeFavouriteListItem)o), true, false);
+        }
+        
+        public void Write3161_FlexIDConfigType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"FlexIDConfigType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2198_FlexIDConfigType(@"FlexIDConfigType", @"", ((FlexIDConfigType)o), true, false);
+        }
+        
+        public void Write3231_Item(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"FlexIdentificationRegionLabelType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2144_Item(@"FlexIdentificationRegionLabelType", @"", ((FlexIdentificationRegionLabelType)o), true, false);
+        }
+        
+        public void Write3163_FlexOBNBindingListType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"FlexOBNBindingListType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2110_FlexOBNBindingListType(@"FlexOBNBindingListType", @"", ((FlexOBNBindingListType)o), true, false);
+        }
+        
+        public void Write3165_FlexOBNInfoOnSectionGroupType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"FlexOBNInfoOnSectionGroupType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2111_FlexOBNInfoOnSectionGroupType(@"FlexOBNInfoOnSectionGroupType", @"", ((FlexOBNInfoOnSectionGroupType)o), true, false);
+        }
+        
+        public void Write3167_FlexOBNInfoOnToolbarType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"FlexOBNInfoOnToolbarType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2112_FlexOBNInfoOnToolbarType(@"FlexOBNInfoOnToolbarType", @"", ((FlexOBNInfoOnToolbarType)o), true, false);
+        }
+        
+        public void Write3162_FlexOBNInfoType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"FlexOBNInfoType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2113_FlexOBNInfoType(@"FlexOBNInfoType", @"", ((FlexOBNInfoType)o), true, false);
+        }
+        
+        public void Write3237_FlexShowHideKPIType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"FlexShowHideKPIType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2137_FlexShowHideKPIType(@"FlexShowHideKPIType", @"", ((FlexShowHideKPIType)o), true, false);
+        }
+        
+        public void Write2805_HTMLType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"HTMLType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1542_HTMLType(@"HTMLType", @"", ((HTMLType)o), true, false);
+        }
+        
+        public void Write2604_InstanceTypeValuationType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"InstanceTypeValuationType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2244_InstanceTypeValuationType(@"InstanceTypeValuationType", @"", ((InstanceTypeValuationType)o), true, false);
+        }
+        
+        public void Write2729_LayoutContainerControlType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"LayoutContainerControlType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1606_LayoutContainerControlType(@"LayoutContainerControlType", @"", ((LayoutContainerControlType)o), true, false);
+        }
+        
+        public void Write2603_PageLayoutConditionType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"PageLayoutConditionType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2247_PageLayoutConditionType(@"PageLayoutConditionType", @"", ((PageLayoutConditionType)o), true, false);
+        }
+        
+        public void Write2819_SliderType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"SliderType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1611_SliderType(@"SliderType", @"", ((SliderType)o), true, false);
+        }
+        
+        public void Write2829_SwatchControlType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"SwatchControlType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1584_SwatchControlType(@"SwatchControlType", @"", ((SwatchControlType)o), true, false);
+        }
+        
+        public void Write3263_UXConflictType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"UXConflictType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2100_UXConflictType(@"UXConflictType", @"", ((UXConflictType)o), true, false);
+        }
+        
+        public void Write3733_UXDependencyType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"UXDependencyType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2102_UXDependencyType(@"UXDependencyType", @"", ((UXDependencyType)o), true, false);
+        }
+        
+        public void Write2847_Item(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"UXEventHandlerOperationNotesTransferType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1758_Item(@"UXEventHandlerOperationNotesTransferType", @"", ((UXEventHandlerOperationNotesTransferType)o), true, false);
+        }
+        
+        public void Write2857_UXEventHandlerOperationTypeARC(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"UXEventHandlerOperationTypeARC", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1798_UXEventHandlerOperationTypeARC(@"UXEventHandlerOperationTypeARC", @"", ((UXEventHandlerOperationTypeARC)o), true, false);
+        }
+        
+        public void Write2889_Item(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"UXEventHandlerOperationTypeFastDataEntry", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1769_Item(@"UXEventHandlerOperationTypeFastDataEntry", @"", ((UXEventHandlerOperationTypeFastDataEntry)o), true, false);
+        }
+        
+        public void Write2901_Item(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"UXEventHandlerOperationTypeQCAfterSaveAction", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1780_Item(@"UXEventHandlerOperationTypeQCAfterSaveAction", @"", ((UXEventHandlerOperationTypeQCAfterSaveAction)o), true, false);
+        }
+        
+        public void Write2915_Item(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"UXEventHandlerOperationTypeTileDataLoaded", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1756_Item(@"UXEventHandlerOperationTypeTileDataLoaded", @"", ((UXEventHandlerOperationTypeTileDataLoaded)o), true, false);
+        }
+        
+        public void Write3264_UXSoDConflictType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"UXSoDConflictType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2101_UXSoDConflictType(@"UXSoDConflictType", @"", ((UXSoDConflictType)o), true, false);
+        }
+        
+        public void Write2605_UserAttributeValuationType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"UserAttributeValuationType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write2246_UserAttributeValuationType(@"UserAttributeValuationType", @"", ((UserAttributeValuationType)o), true, false);
+        }
+        
+        public void Write3129_ReadAccessLoggingType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"ReadAccessLoggingType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write1730_ReadAccessLoggingType(@"ReadAccessLoggingType", @"", ((ReadAccessLoggingType)o), true, false);
         }
         
         private void Write1542_HTMLType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.HTMLType o, bool isNullable, bool needType) {

@@ -5299,4 +5299,874 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
     }
     
+    public sealed class AddConditionTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"AddConditionType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2952_AddConditionType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2952_AddConditionType();
+        }
+    }
+    
+    public sealed class AddLaunchpadTileTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"AddLaunchpadTileType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2675_AddLaunchpadTileType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2675_AddLaunchpadTileType();
+        }
+    }
+    
+    public sealed class AvailabilityCalendarCellControlTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"AvailabilityCalendarCellControlType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2757_Item(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2757_Item();
+        }
+    }
+    
+    public sealed class AvailabilityCalendarPaneTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"AvailabilityCalendarPaneType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3032_AvailabilityCalendarPaneType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3032_AvailabilityCalendarPaneType();
+        }
+    }
+    
+    public sealed class BindingConditionTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"BindingConditionType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2950_BindingConditionType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2950_BindingConditionType();
+        }
+    }
+    
+    public sealed class CalendarControlLegendTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"CalendarControlLegendType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2759_CalendarControlLegendType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2759_CalendarControlLegendType();
+        }
+    }
+    
+    public sealed class CalendarControlTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"CalendarControlType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2758_CalendarControlType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2758_CalendarControlType();
+        }
+    }
+    
+    public sealed class ChangeLogoAlignmentTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ChangeLogoAlignmentType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2669_ChangeLogoAlignmentType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2669_ChangeLogoAlignmentType();
+        }
+    }
+    
+    public sealed class ChangePrintStyleTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ChangePrintStyleType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2659_ChangePrintStyleType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2659_ChangePrintStyleType();
+        }
+    }
+    
+    public sealed class FallbackConditionTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FallbackConditionType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2951_FallbackConditionType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2951_FallbackConditionType();
+        }
+    }
+    
+    public sealed class FlexAddCommonTaskTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexAddCommonTaskType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3173_FlexAddCommonTaskType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3173_FlexAddCommonTaskType();
+        }
+    }
+    
+    public sealed class FlexAddDashboardTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexAddDashboardType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2961_FlexAddDashboardType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2961_FlexAddDashboardType();
+        }
+    }
+    
+    public sealed class FlexAddUIDependencyTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexAddUIDependencyType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3261_FlexAddUIDependencyType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3261_FlexAddUIDependencyType();
+        }
+    }
+    
+    public sealed class FlexAddWoCOrderTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexAddWoCOrderType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3267_FlexAddWoCOrderType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3267_FlexAddWoCOrderType();
+        }
+    }
+    
+    public sealed class FlexAssignDashboardTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexAssignDashboardType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2956_FlexAssignDashboardType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2956_FlexAssignDashboardType();
+        }
+    }
+    
+    public sealed class FlexChangeColumnWidthTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexChangeColumnWidthType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3225_FlexChangeColumnWidthType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3225_FlexChangeColumnWidthType();
+        }
+    }
+    
+    public sealed class FlexChangeCommonTaskTitleTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexChangeCommonTaskTitleType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3172_FlexChangeCommonTaskTitleType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3172_FlexChangeCommonTaskTitleType();
+        }
+    }
+    
+    public sealed class FlexChangeFieldOrderTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexChangeFieldOrderType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3253_FlexChangeFieldOrderType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3253_FlexChangeFieldOrderType();
+        }
+    }
+    
+    public sealed class FlexChangeImageSettingsTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexChangeImageSettingsType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3260_FlexChangeImageSettingsType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3260_FlexChangeImageSettingsType();
+        }
+    }
+    
+    public sealed class FlexChangePaneContainerVisibilityTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexChangePaneContainerVisibilityType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2954_Item(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2954_Item();
+        }
+    }
+    
+    public sealed class FlexChangeTitleDashboardTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexChangeTitleDashboardType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2957_FlexChangeTitleDashboardType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2957_FlexChangeTitleDashboardType();
+        }
+    }
+    
+    public sealed class FlexChangingTextEditRowCountTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexChangingTextEditRowCountType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3168_Item(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3168_Item();
+        }
+    }
+    
+    public sealed class FlexCollapseExpandBasePaneSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexCollapseExpandBasePane", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2926_FlexCollapseExpandBasePane(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2926_FlexCollapseExpandBasePane();
+        }
+    }
+    
+    public sealed class FlexConfigureGroupSequenceTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexConfigureGroupSequenceType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3219_FlexConfigureGroupSequenceType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3219_FlexConfigureGroupSequenceType();
+        }
+    }
+    
+    public sealed class FlexExpandCollapseSectionGroupTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexExpandCollapseSectionGroupType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2925_Item(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2925_Item();
+        }
+    }
+    
+    public sealed class FlexFavouriteListTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexFavouriteListType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3170_FlexFavouriteListType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3170_FlexFavouriteListType();
+        }
+    }
+    
+    public sealed class FlexFavouriteListTypeFavouriteListItemSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexFavouriteListTypeFavouriteListItem", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3171_Item(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3171_Item();
+        }
+    }
+    
+    public sealed class FlexIDConfigTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexIDConfigType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3161_FlexIDConfigType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3161_FlexIDConfigType();
+        }
+    }
+    
+    public sealed class FlexIdentificationRegionLabelTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexIdentificationRegionLabelType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3231_Item(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3231_Item();
+        }
+    }
+    
+    public sealed class FlexOBNBindingListTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexOBNBindingListType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3163_FlexOBNBindingListType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3163_FlexOBNBindingListType();
+        }
+    }
+    
+    public sealed class FlexOBNInfoOnSectionGroupTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexOBNInfoOnSectionGroupType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3165_FlexOBNInfoOnSectionGroupType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3165_FlexOBNInfoOnSectionGroupType();
+        }
+    }
+    
+    public sealed class FlexOBNInfoOnToolbarTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexOBNInfoOnToolbarType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3167_FlexOBNInfoOnToolbarType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3167_FlexOBNInfoOnToolbarType();
+        }
+    }
+    
+    public sealed class FlexOBNInfoTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexOBNInfoType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3162_FlexOBNInfoType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3162_FlexOBNInfoType();
+        }
+    }
+    
+    public sealed class FlexOVSContextParameterTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexOVSContextParameterType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3119_FlexOVSContextParameterType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3119_FlexOVSContextParameterType();
+        }
+    }
+    
+    public sealed class FlexOVSInfoTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexOVSInfoType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3120_FlexOVSInfoType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3120_FlexOVSInfoType();
+        }
+    }
+    
+    public sealed class FlexPinDashboardTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexPinDashboardType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2955_FlexPinDashboardType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2955_FlexPinDashboardType();
+        }
+    }
+    
+    public sealed class FlexRemoveCommonTaskTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexRemoveCommonTaskType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3174_FlexRemoveCommonTaskType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3174_FlexRemoveCommonTaskType();
+        }
+    }
+    
+    public sealed class FlexResizeDashboardTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexResizeDashboardType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2958_FlexResizeDashboardType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2958_FlexResizeDashboardType();
+        }
+    }
+    
+    public sealed class FlexShowHideKPITypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexShowHideKPIType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3237_FlexShowHideKPIType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3237_FlexShowHideKPIType();
+        }
+    }
+    
+    public sealed class HTMLTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"HTMLType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2805_HTMLType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2805_HTMLType();
+        }
+    }
+    
+    public sealed class InstanceTypeValuationTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"InstanceTypeValuationType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2604_InstanceTypeValuationType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2604_InstanceTypeValuationType();
+        }
+    }
+    
+    public sealed class LayoutContainerControlTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"LayoutContainerControlType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2729_LayoutContainerControlType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2729_LayoutContainerControlType();
+        }
+    }
+    
+    public sealed class PageLayoutConditionTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"PageLayoutConditionType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2603_PageLayoutConditionType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2603_PageLayoutConditionType();
+        }
+    }
+    
+    public sealed class SliderTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"SliderType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2819_SliderType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2819_SliderType();
+        }
+    }
+    
+    public sealed class SwatchControlTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"SwatchControlType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2829_SwatchControlType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2829_SwatchControlType();
+        }
+    }
+    
+    public sealed class UXConflictTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXConflictType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3263_UXConflictType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3263_UXConflictType();
+        }
+    }
+    
+    public sealed class UXDependencyTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXDependencyType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3733_UXDependencyType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3733_UXDependencyType();
+        }
+    }
+    
+    public sealed class UXEventHandlerOperationNotesTransferTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXEventHandlerOperationNotesTransferType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2847_Item(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2847_Item();
+        }
+    }
+    
+    public sealed class UXEventHandlerOperationTypeARCSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXEventHandlerOperationTypeARC", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2857_UXEventHandlerOperationTypeARC(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2857_UXEventHandlerOperationTypeARC();
+        }
+    }
+    
+    public sealed class UXEventHandlerOperationTypeCheckAndAddSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXEventHandlerOperationTypeCheckAndAdd", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2875_Item(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2875_Item();
+        }
+    }
+    
+    public sealed class UXEventHandlerOperationTypeDataServiceOperationSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXEventHandlerOperationTypeDataServiceOperation", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2884_Item(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2884_Item();
+        }
+    }
+    
+    public sealed class UXEventHandlerOperationTypeFastDataEntrySerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXEventHandlerOperationTypeFastDataEntry", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2889_Item(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2889_Item();
+        }
+    }
+    
+    public sealed class UXEventHandlerOperationTypeGetICPAddSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXEventHandlerOperationTypeGetICPAdd", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2893_Item(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2893_Item();
+        }
+    }
+    
+    public sealed class UXEventHandlerOperationTypeQCAfterSaveActionSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXEventHandlerOperationTypeQCAfterSaveAction", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2901_Item(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2901_Item();
+        }
+    }
+    
+    public sealed class UXEventHandlerOperationTypeTileDataLoadedSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXEventHandlerOperationTypeTileDataLoaded", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2915_Item(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2915_Item();
+        }
+    }
+    
+    public sealed class UXSoDConflictTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXSoDConflictType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3264_UXSoDConflictType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3264_UXSoDConflictType();
+        }
+    }
+    
+    public sealed class UserAttributeValuationTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UserAttributeValuationType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2605_UserAttributeValuationType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2605_UserAttributeValuationType();
+        }
+    }
+    
+    public sealed class ReadAccessLoggingTypeSerializer : XmlSerializer1 {
+
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ReadAccessLoggingType", @"");
+        }
+
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write3129_ReadAccessLoggingType(objectToSerialize);
+        }
+
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read3129_ReadAccessLoggingType();
+        }
+    }
+    
 }

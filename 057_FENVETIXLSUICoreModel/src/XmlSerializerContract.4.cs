@@ -1707,6 +1707,64 @@ namespace FENVETIX.LS.UI.Core.Model
             if (type == typeof(UXFastDataEntryOperationType)) { return true; }
             if (type == typeof(UXListModificationTypes)) { return true; }
             if (type == typeof(VerticalAlignmentType)) { return true; }
+            if (type == typeof(AddConditionType)) { return true; }
+            if (type == typeof(AddLaunchpadTileType)) { return true; }
+            if (type == typeof(AvailabilityCalendarCellControlType)) { return true; }
+            if (type == typeof(AvailabilityCalendarPaneType)) { return true; }
+            if (type == typeof(BindingConditionType)) { return true; }
+            if (type == typeof(CalendarControlLegendType)) { return true; }
+            if (type == typeof(CalendarControlType)) { return true; }
+            if (type == typeof(ChangeLogoAlignmentType)) { return true; }
+            if (type == typeof(ChangePrintStyleType)) { return true; }
+            if (type == typeof(FallbackConditionType)) { return true; }
+            if (type == typeof(FlexAddCommonTaskType)) { return true; }
+            if (type == typeof(FlexAddDashboardType)) { return true; }
+            if (type == typeof(FlexAddUIDependencyType)) { return true; }
+            if (type == typeof(FlexAddWoCOrderType)) { return true; }
+            if (type == typeof(FlexAssignDashboardType)) { return true; }
+            if (type == typeof(FlexChangeColumnWidthType)) { return true; }
+            if (type == typeof(FlexChangeCommonTaskTitleType)) { return true; }
+            if (type == typeof(FlexChangeFieldOrderType)) { return true; }
+            if (type == typeof(FlexChangeImageSettingsType)) { return true; }
+            if (type == typeof(FlexChangePaneContainerVisibilityType)) { return true; }
+            if (type == typeof(FlexChangeTitleDashboardType)) { return true; }
+            if (type == typeof(FlexChangingTextEditRowCountType)) { return true; }
+            if (type == typeof(FlexCollapseExpandBasePane)) { return true; }
+            if (type == typeof(FlexConfigureGroupSequenceType)) { return true; }
+            if (type == typeof(FlexExpandCollapseSectionGroupType)) { return true; }
+            if (type == typeof(FlexFavouriteListType)) { return true; }
+            if (type == typeof(FlexFavouriteListTypeFavouriteListItem)) { return true; }
+            if (type == typeof(FlexIDConfigType)) { return true; }
+            if (type == typeof(FlexIdentificationRegionLabelType)) { return true; }
+            if (type == typeof(FlexOBNBindingListType)) { return true; }
+            if (type == typeof(FlexOBNInfoOnSectionGroupType)) { return true; }
+            if (type == typeof(FlexOBNInfoOnToolbarType)) { return true; }
+            if (type == typeof(FlexOBNInfoType)) { return true; }
+            if (type == typeof(FlexOVSContextParameterType)) { return true; }
+            if (type == typeof(FlexOVSInfoType)) { return true; }
+            if (type == typeof(FlexPinDashboardType)) { return true; }
+            if (type == typeof(FlexRemoveCommonTaskType)) { return true; }
+            if (type == typeof(FlexResizeDashboardType)) { return true; }
+            if (type == typeof(FlexShowHideKPIType)) { return true; }
+            if (type == typeof(HTMLType)) { return true; }
+            if (type == typeof(InstanceTypeValuationType)) { return true; }
+            if (type == typeof(LayoutContainerControlType)) { return true; }
+            if (type == typeof(PageLayoutConditionType)) { return true; }
+            if (type == typeof(SliderType)) { return true; }
+            if (type == typeof(SwatchControlType)) { return true; }
+            if (type == typeof(UXConflictType)) { return true; }
+            if (type == typeof(UXDependencyType)) { return true; }
+            if (type == typeof(UXEventHandlerOperationNotesTransferType)) { return true; }
+            if (type == typeof(UXEventHandlerOperationTypeARC)) { return true; }
+            if (type == typeof(UXEventHandlerOperationTypeCheckAndAdd)) { return true; }
+            if (type == typeof(UXEventHandlerOperationTypeDataServiceOperation)) { return true; }
+            if (type == typeof(UXEventHandlerOperationTypeFastDataEntry)) { return true; }
+            if (type == typeof(UXEventHandlerOperationTypeGetICPAdd)) { return true; }
+            if (type == typeof(UXEventHandlerOperationTypeQCAfterSaveAction)) { return true; }
+            if (type == typeof(UXEventHandlerOperationTypeTileDataLoaded)) { return true; }
+            if (type == typeof(UXSoDConflictType)) { return true; }
+            if (type == typeof(UserAttributeValuationType)) { return true; }
+            if (type == typeof(ReadAccessLoggingType)) { return true; }
 
             // This is reached for null, for any type not listed, and for subclasses of listed
             // types that are not listed themselves. A duplicate entry would be harmless, since the

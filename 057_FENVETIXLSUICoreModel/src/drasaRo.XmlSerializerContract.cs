@@ -2996,6 +2996,180 @@ namespace FENVETIX.LS.UI.Core.Model
 			if ((type == typeof(FENVETIX.LS.UI.Core.Model.VerticalAlignmentType))) {
 				return new FENVETIX.LS.UI.Core.Model.VerticalAlignmentTypeSerializer();
 			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.AddConditionType))) {
+				return new FENVETIX.LS.UI.Core.Model.AddConditionTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.AddLaunchpadTileType))) {
+				return new FENVETIX.LS.UI.Core.Model.AddLaunchpadTileTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.AvailabilityCalendarCellControlType))) {
+				return new FENVETIX.LS.UI.Core.Model.AvailabilityCalendarCellControlTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.AvailabilityCalendarPaneType))) {
+				return new FENVETIX.LS.UI.Core.Model.AvailabilityCalendarPaneTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.BindingConditionType))) {
+				return new FENVETIX.LS.UI.Core.Model.BindingConditionTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.CalendarControlLegendType))) {
+				return new FENVETIX.LS.UI.Core.Model.CalendarControlLegendTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.CalendarControlType))) {
+				return new FENVETIX.LS.UI.Core.Model.CalendarControlTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ChangeLogoAlignmentType))) {
+				return new FENVETIX.LS.UI.Core.Model.ChangeLogoAlignmentTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ChangePrintStyleType))) {
+				return new FENVETIX.LS.UI.Core.Model.ChangePrintStyleTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FallbackConditionType))) {
+				return new FENVETIX.LS.UI.Core.Model.FallbackConditionTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexAddCommonTaskType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexAddCommonTaskTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexAddDashboardType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexAddDashboardTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexAddUIDependencyType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexAddUIDependencyTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexAddWoCOrderType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexAddWoCOrderTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexAssignDashboardType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexAssignDashboardTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexChangeColumnWidthType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexChangeColumnWidthTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexChangeCommonTaskTitleType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexChangeCommonTaskTitleTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexChangeFieldOrderType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexChangeFieldOrderTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexChangeImageSettingsType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexChangeImageSettingsTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexChangePaneContainerVisibilityType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexChangePaneContainerVisibilityTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexChangeTitleDashboardType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexChangeTitleDashboardTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexChangingTextEditRowCountType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexChangingTextEditRowCountTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexCollapseExpandBasePane))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexCollapseExpandBasePaneSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexConfigureGroupSequenceType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexConfigureGroupSequenceTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexExpandCollapseSectionGroupType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexExpandCollapseSectionGroupTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexFavouriteListType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexFavouriteListTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexFavouriteListTypeFavouriteListItem))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexFavouriteListTypeFavouriteListItemSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexIDConfigType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexIDConfigTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexIdentificationRegionLabelType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexIdentificationRegionLabelTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexOBNBindingListType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexOBNBindingListTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexOBNInfoOnSectionGroupType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexOBNInfoOnSectionGroupTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexOBNInfoOnToolbarType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexOBNInfoOnToolbarTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexOBNInfoType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexOBNInfoTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexOVSContextParameterType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexOVSContextParameterTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexOVSInfoType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexOVSInfoTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexPinDashboardType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexPinDashboardTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexRemoveCommonTaskType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexRemoveCommonTaskTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexResizeDashboardType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexResizeDashboardTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.FlexShowHideKPIType))) {
+				return new FENVETIX.LS.UI.Core.Model.FlexShowHideKPITypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.HTMLType))) {
+				return new FENVETIX.LS.UI.Core.Model.HTMLTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.InstanceTypeValuationType))) {
+				return new FENVETIX.LS.UI.Core.Model.InstanceTypeValuationTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.LayoutContainerControlType))) {
+				return new FENVETIX.LS.UI.Core.Model.LayoutContainerControlTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.PageLayoutConditionType))) {
+				return new FENVETIX.LS.UI.Core.Model.PageLayoutConditionTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.SliderType))) {
+				return new FENVETIX.LS.UI.Core.Model.SliderTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.SwatchControlType))) {
+				return new FENVETIX.LS.UI.Core.Model.SwatchControlTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXConflictType))) {
+				return new FENVETIX.LS.UI.Core.Model.UXConflictTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXDependencyType))) {
+				return new FENVETIX.LS.UI.Core.Model.UXDependencyTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationNotesTransferType))) {
+				return new FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationNotesTransferTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeARC))) {
+				return new FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeARCSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeCheckAndAdd))) {
+				return new FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeCheckAndAddSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeDataServiceOperation))) {
+				return new FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeDataServiceOperationSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeFastDataEntry))) {
+				return new FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeFastDataEntrySerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeGetICPAdd))) {
+				return new FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeGetICPAddSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeQCAfterSaveAction))) {
+				return new FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeQCAfterSaveActionSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeTileDataLoaded))) {
+				return new FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeTileDataLoadedSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UXSoDConflictType))) {
+				return new FENVETIX.LS.UI.Core.Model.UXSoDConflictTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.UserAttributeValuationType))) {
+				return new FENVETIX.LS.UI.Core.Model.UserAttributeValuationTypeSerializer();
+			}
+			if ((type == typeof(FENVETIX.LS.UI.Core.Model.ReadAccessLoggingType))) {
+				return new FENVETIX.LS.UI.Core.Model.ReadAccessLoggingTypeSerializer();
+			}
 			// Reached for any type without an entry, including null, generic or array types and
 			// subclasses of listed types. Callers must handle null. A new model type added without
 			// a matching entry here silently gets no serializer.

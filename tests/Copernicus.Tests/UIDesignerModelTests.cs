@@ -2,6 +2,8 @@ using System.Linq;
 using System.Xml;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
+using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
+using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
@@ -38,6 +40,30 @@ namespace Copernicus.Tests
             IEventHandler rereadSave = rereadModel.ImplementationController.EventHandlers.Single(h => h.Name == "Save");
             Assert.Equal("O1", rereadSave.Operations.Single().Id);
             Assert.Equal(UXEventHandlerOperationTypes.WindowAction, rereadSave.Operations.Single().OperationType);
+        }
+
+        [Fact]
+        public void ADataFieldAndACalendarControlAreCopiedAndPastedWithTheirContent()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            IDataStructure dataModel = (IDataStructure)model.ImplementationController.DataModel;
+            DataField field = (DataField)dataModel.CreateDataField("Amount");
+            field.ReadAccessLogging.Type = ReadAccessLogging.DeterminationType.Manual;
+            field.ReadAccessLogging.BOKeyBindingPath = "Root.ID";
+            CalendarControl calendar = (CalendarControl)AbstractControl.CreateControlInstance(model, "CalendarControl");
+            calendar.EnableMultiSelection = true;
+            calendar.startDateBindingExpression = "/Root/Start";
+
+            // The designer's paste clones the copied object (CopyPasteManager.PasteModel).
+            DataField fieldCopy = (DataField)field.Clone(CloningMode.Copy);
+            dataModel.AddDataField(fieldCopy);
+            CalendarControl calendarCopy = (CalendarControl)calendar.Clone(CloningMode.Copy);
+
+            Assert.Equal(2, dataModel.DataFields.Count(f => f.Name == "Amount"));
+            Assert.Equal(ReadAccessLogging.DeterminationType.Manual, fieldCopy.ReadAccessLogging.Type);
+            Assert.Equal("Root.ID", fieldCopy.ReadAccessLogging.BOKeyBindingPath);
+            Assert.True(calendarCopy.EnableMultiSelection);
+            Assert.Equal("/Root/Start", calendarCopy.startDateBindingExpression);
         }
     }
 }
