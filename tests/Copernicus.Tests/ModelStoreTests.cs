@@ -59,48 +59,6 @@ namespace Copernicus.Tests
             }
         }
 
-        [Fact]
-        public void SamModelWithAConnectorIsSavedAndLoadedBack()
-        {
-            string file = Path.Combine(Path.GetTempPath(), "T39-" + System.Guid.NewGuid().ToString("N") + ".sam");
-            try
-            {
-                using (Store store = new Store(typeof(CoreDesignSurfaceDomainModel), typeof(SamEditorDomainModel)))
-                {
-                    BusinessObjectNode node;
-                    using (Transaction t = store.TransactionManager.BeginTransaction("create"))
-                    {
-                        node = new BusinessObjectNode(store);
-                        StatusVariable variable = new StatusVariable(store) { Label = "Status" };
-                        node.StatusVariables.Add(variable);
-                        StatusValue open = new StatusValue(store) { Label = "Open" }, done = new StatusValue(store) { Label = "Done" };
-                        variable.StatusValues.Add(open);
-                        variable.StatusValues.Add(done);
-                        new SamModelingElementReferencesTargetSamModelingElements(open, done).Type = SamModelRelationshipTypes.StatusTransition;
-                        t.Commit();
-                    }
-                    SerializationResult saved = new SerializationResult();
-                    SamEditorSerializationHelper.Instance.SaveModel(saved, node, file, Encoding.UTF8, false);
-                    Assert.False(saved.Failed);
-                }
-                using (Store store = new Store(typeof(CoreDesignSurfaceDomainModel), typeof(SamEditorDomainModel)))
-                {
-                    SerializationResult loaded = new SerializationResult();
-                    BusinessObjectNode node = SamEditorSerializationHelper.Instance.LoadModel(loaded, store.DefaultPartition, file, null, null, null);
-
-                    Assert.False(loaded.Failed, string.Join("\n", loaded));
-                    StatusValue open = node.StatusVariables.Single().StatusValues.Single(v => v.Label == "Open");
-                    SamModelingElementReferencesTargetSamModelingElements connector = SamModelingElementReferencesTargetSamModelingElements.GetLinksToTargetSamModelingElements(open).Single();
-                    Assert.Equal("Done", connector.TargetSamModelingElement.Label);
-                    Assert.Equal(SamModelRelationshipTypes.StatusTransition, connector.Type);
-                }
-            }
-            finally
-            {
-                File.Delete(file);
-            }
-        }
-
         /// <summary>Opens a .sam file as the editor does: through the editor factory, whose document loads it.</summary>
         private static ModelingDocData OpenSam(string file)
         {

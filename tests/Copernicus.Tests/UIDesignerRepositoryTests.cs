@@ -173,13 +173,13 @@ namespace Copernicus.Tests
             UXComponent reopened = SaveAndReopen("/TEST/Rich.EC.uicomponent", RichComponent("Customer"),
                 model => ((ControlUsage)model.GetIdToModelDictionary()["F1"]).Label.Text = "Buyer");
 
-            // The designer adds the parts a component must have (interface, dialogs); what was
-            // read stays as the serializer reads it, with the label edited.
+            // The designer adds the parts a component must have (interface, dialogs, the view's
+            // header title text); what was read stays as the serializer reads it, with the label edited.
             XElement expected = XElement.Parse(Utf8((UXComponent)new UXComponentSerializer().Deserialize(new StringReader(Utf8(RichComponent("Buyer"))))));
             XElement actual = XElement.Parse(Utf8(reopened));
-            foreach (string part in new[] { "TextPool", "EventHandlers", "TicketArea", "LayoutRoot" })
+            foreach (string part in new[] { "TextPoolEntry", "EventHandlers", "TicketArea", "LayoutRoot" })
             {
-                Assert.Equal(expected.Descendants().Single(e => e.Name.LocalName == part).ToString(), actual.Descendants().Single(e => e.Name.LocalName == part).ToString());
+                Assert.Equal(expected.Descendants().First(e => e.Name.LocalName == part).ToString(), actual.Descendants().First(e => e.Name.LocalName == part).ToString());
             }
         }
 

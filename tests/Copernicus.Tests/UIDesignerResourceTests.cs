@@ -105,6 +105,7 @@ namespace Copernicus.Tests
 
             Assert.True(activity.IsDirty);
             Assert.Single(listPane.PaneVariants);
+            Assert.Equal("Customer", ((FormPane)((QuickActivityFloorplan)Reopen(activity)).View.PaneContainers.First().Items.Single()).SectionGroups.Single().Fields.Single().Label.Text);
 
             Assert.NotNull(new OWLComponent().View);
             OVSComponent selector = new OVSComponent();

@@ -260,6 +260,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
             {
                 return null;
             }
+            if (m_TextPoolController != null)
+            {
+                component.TextPool = m_TextPoolController.TextPool;
+            }
             if (m_UXView != null)
             {
                 component.UXView = m_UXView.GetOberonModel() as UXViewType;
