@@ -970,4 +970,2279 @@ namespace SAP.SamEditor
 	}
 
 
+	/// <summary>
+	/// This serializer reads and writes ingoing aggregation derivation elements, and the monikers that
+	/// refer to them, in the same way as the AND operator serializer.
+	/// </summary>
+	public class IngoingAggregationDerivationSerializer : SamModelingElementSerializer
+	{
+		private Dictionary<string, DomainClassInfo> derivedClasses;
+		private Dictionary<string, DomainClassInfo> derivedClassMonikers;
+
+		public IngoingAggregationDerivationSerializer()
+		{
+		}
+
+		#region Reset method
+		/// <summary>
+		/// Clears the cached lookup tables of derived classes.
+		/// </summary>
+		public override void Reset()
+		{
+			base.Reset();
+			derivedClasses = null;
+			derivedClassMonikers = null;
+		}
+		#endregion
+		#region XmlTagName property
+		public override string XmlTagName
+		{
+			[System.Diagnostics.DebuggerStepThrough]
+			get { return @"ingoingAggregationDerivation"; }
+		}
+		#endregion
+		#region MonikerTagName property
+		public override string MonikerTagName
+		{
+			[System.Diagnostics.DebuggerStepThrough]
+			get { return @"ingoingAggregationDerivationMoniker"; }
+		}
+		#endregion
+		#region MonikerAttributeName property
+		public override string MonikerAttributeName
+		{
+			[System.Diagnostics.DebuggerStepThrough]
+			get { return @"Id"; }
+		}
+		#endregion
+		#region Read method
+		/// <summary>
+		/// Called when the serializer should populate a DomainElement from the serialization stream.
+		/// </summary>
+		/// <param name="serializationContext">Serialization context.</param>
+		/// <param name="element">Element to populate during deserialization.</param>
+		/// <param name="reader">The reader from which to deserialize the element. The reader is guaranteed to be positioned on a start element tag for this type.</param>
+		public override void Read(SerializationContext serializationContext, ModelElement element, XmlReader reader)
+		{
+			if (serializationContext == null)
+				throw new ArgumentNullException("serializationContext");
+			if (element == null)
+				throw new ArgumentNullException("element");
+			if (reader == null)
+				throw new ArgumentNullException("reader");
+			this.ReadPropertiesFromAttributes(serializationContext, element, reader);
+			if (!serializationContext.Result.Failed && !reader.IsEmptyElement)
+			{
+				SerializationUtilities.SkipToFirstChild(reader);
+				SamEditorSerializationHelper.Instance.ReadExtensions(serializationContext, element, reader);
+				while (!serializationContext.Result.Failed && !reader.EOF && reader.NodeType == XmlNodeType.Element)
+				{
+					this.ReadElements(serializationContext, element, reader);
+					if (!serializationContext.Result.Failed && !reader.EOF && reader.NodeType == XmlNodeType.Element)
+					{
+						SamEditorSerializationBehaviorSerializationMessages.UnexpectedXmlElement(serializationContext, reader);
+						SerializationUtilities.Skip(reader);
+					}
+				}
+			}
+			SerializationUtilities.Skip(reader);
+		}
+		#endregion
+		#region TryCreateInstance method
+		/// <summary>
+		/// Tries to create an instance of the element being represented by the model element tag.
+		/// </summary>
+		/// <param name="serializationContext">SerializationContext. Used to report errors.</param>
+		/// <param name="reader">XmlWriter positioned on the start tag for the element.</param>
+		/// <param name="partition">Partition that this element will be created in.</param>
+		/// <returns>ModelElement or null if the element specified in the XML cannot be instantiated.</returns>
+		public override ModelElement TryCreateInstance(SerializationContext serializationContext, XmlReader reader, Partition partition)
+		{
+			if (serializationContext == null)
+				throw new ArgumentNullException("serializationContext");
+			if (reader == null)
+				throw new ArgumentNullException("reader");
+			if (partition == null)
+				throw new ArgumentNullException("partition");
+			ModelElement element = null;
+			if (!serializationContext.Result.Failed && !reader.EOF && reader.NodeType == XmlNodeType.Element)
+			{
+				string xmlElementName = reader.LocalName;
+				// An exact tag match means this class itself. Any other tag is looked up among
+				// descendant classes.
+				if (0 == String.Compare(xmlElementName, this.XmlTagName, StringComparison.CurrentCulture))
+					element = this.CreateInstance(serializationContext, reader, partition);
+				else
+				{
+					// The table is built once, on the first tag that does not match, and is kept
+					// until Reset clears it.
+					if (derivedClasses == null)
+						ConstructDerivedClassesLookupTable(serializationContext, partition.DomainDataDirectory);
+					DomainClassInfo derivedClassInfo = null;
+					if (derivedClasses.TryGetValue(xmlElementName, out derivedClassInfo) && (derivedClassInfo != null))
+					{
+						IngoingAggregationDerivationSerializer serializer = serializationContext.Directory.GetSerializer(derivedClassInfo.Id) as IngoingAggregationDerivationSerializer;
+						element = serializer.CreateInstance(serializationContext, reader, partition);
+					}
+				}
+			}
+			return element;
+		}
+		#endregion
+		#region CreateInstance method
+		/// <summary>
+		/// Called to create an instance of the target class.
+		/// </summary>
+		/// <param name="serializationContext">SerializationContext. Used to report errors.</param>
+		/// <param name="reader">XmlWriter positioned on the start tag for the element.</param>
+		/// <param name="partition">Partition that this element is being created in.</param>
+		/// <returns>ModelElement</returns>
+		protected override ModelElement CreateInstance(SerializationContext serializationContext, XmlReader reader, Partition partition)
+		{
+			string idString = reader.GetAttribute("Id");
+			try
+			{
+				Guid id;
+				// A missing Id gets a newly generated Guid and a MissingId message, so the load
+				// continues.
+				if (String.IsNullOrEmpty(idString))
+				{
+					id = System.Guid.NewGuid();
+					SamEditorSerializationBehaviorSerializationMessages.MissingId(serializationContext, reader, id);
+				}
+				else
+					id = new System.Guid(idString);
+				return new IngoingAggregationDerivation(partition,
+					new PropertyAssignment(ElementFactory.IdPropertyAssignment, id)
+				);
+			}
+			catch (ArgumentNullException)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.InvalidPropertyValue(serializationContext, reader, "Id", typeof(System.Guid), idString);
+			}
+			catch (System.FormatException)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.InvalidPropertyValue(serializationContext, reader, "Id", typeof(System.Guid), idString);
+			}
+			catch (System.OverflowException)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.InvalidPropertyValue(serializationContext, reader, "Id", typeof(System.Guid), idString);
+			}
+
+			return null;
+		}
+		#endregion
+		#region ConstructDerivedClassesLookupTable method
+		/// <summary>
+		/// Constructs a lookup table of DomainClassInfo objects indexed by element name. The table contains classes
+		/// derived from the current serializer's domain class. Classes which don't have a serializer or which are abstract are not
+		/// included in the result.
+		/// </summary>
+		/// <param name="serializationContext">Serialization context.</param>
+		/// <param name="domainDataDirectory">Domain data directory to retrieve DomainClassInfo objects and to use when assembling XmlQualifiedName objects.</param>
+		private void ConstructDerivedClassesLookupTable(SerializationContext serializationContext, DomainDataDirectory domainDataDirectory)
+		{
+			// Create the collection which maps element names to DomainClassInfo. We use a case-sensitive
+			// comparer since XML elements are case sensitive.
+			derivedClasses = new Dictionary<string, DomainClassInfo>(StringComparer.CurrentCulture);
+			// Get the inheritance hierarchy
+			DomainClassInfo classInfo = domainDataDirectory.GetDomainClass(IngoingAggregationDerivation.DomainClassId);
+			System.Collections.ObjectModel.ReadOnlyCollection<DomainClassInfo> classDescendents = classInfo.AllDescendants;
+			if (classDescendents != null)
+			{
+				foreach (DomainClassInfo descendent in classDescendents)
+				{
+					// Do not include abstract classes!
+					Type classType = descendent.ImplementationClass;
+					// Abstract classes are left out because no element can be created for them.
+					if (!classType.IsAbstract)
+					{
+						// Get the serializer for the class
+						DomainClassXmlSerializer serializer = serializationContext.Directory.GetSerializer(descendent.Id);
+						if (serializer != null)
+						{
+							// Get the XML element name used by the serializer
+							string xmlTagName = serializer.XmlTagName;
+							if (!string.IsNullOrEmpty(xmlTagName))
+							{
+								// Each tag name must be unique among the descendants, or
+								// Dictionary.Add throws.
+								derivedClasses.Add(xmlTagName, descendent);
+							}
+						}
+					}
+				}
+			}
+		}
+		#endregion
+		#region TryCreateMonikerInstance method
+		/// <summary>
+		/// <para>
+		/// Tries to create an instance of the type of Moniker that this serializer is responsible for instantiating
+		/// based upon the specified model element tag. If the specified tag does not represent an element or monikers
+		/// handled by this serializer then null is returned.
+		/// </para>
+		/// </summary>
+		/// <param name="serializationContext">SerializationContext. Used to report errors.</param>
+		/// <param name="reader">XmlReader positioned on the start tag for the element.</param>
+		/// <param name="sourceRolePlayer">The source element that this moniker appears a child of.</param>
+		/// <param name="relDomainClassId">The domain class id identifying the relationship of the relationship this moniker will appear on.</param>
+		/// <param name="partition">Partition that this moniker will be created in.</param>
+		/// <returns>Moniker or null if a Moniker cannot be instantiated from the specified XML tag.</returns>
+		public override Moniker TryCreateMonikerInstance(SerializationContext serializationContext, XmlReader reader, ModelElement sourceRolePlayer, Guid relDomainClassId, Partition partition)
+		{
+			if (serializationContext == null)
+				throw new ArgumentNullException("serializationContext");
+			if (reader == null)
+				throw new ArgumentNullException("reader");
+			if (sourceRolePlayer == null)
+				throw new ArgumentNullException("sourceRolePlayer");
+			if (partition == null)
+				throw new ArgumentNullException("partition");
+
+			Moniker moniker = null;
+			if (!serializationContext.Result.Failed && !reader.EOF && reader.NodeType == XmlNodeType.Element)
+			{
+				string xmlElementName = reader.LocalName;
+				if (0 == String.Compare(xmlElementName, this.MonikerTagName, StringComparison.CurrentCulture))
+					moniker = this.CreateMonikerInstance(serializationContext, reader, sourceRolePlayer, relDomainClassId, partition);
+				else
+				{
+					// This table includes abstract descendants, unlike the element table.
+					if (derivedClassMonikers == null)
+						ConstructDerivedClassMonikersLookupTable(serializationContext, partition.DomainDataDirectory);
+					DomainClassInfo derivedClassInfo = null;
+					if (derivedClassMonikers.TryGetValue(xmlElementName, out derivedClassInfo) && (derivedClassInfo != null))
+					{
+						IngoingAggregationDerivationSerializer serializer = serializationContext.Directory.GetSerializer(derivedClassInfo.Id) as IngoingAggregationDerivationSerializer;
+						moniker = serializer.CreateMonikerInstance(serializationContext, reader, sourceRolePlayer, relDomainClassId, partition);
+					}
+				}
+			}
+
+			return moniker;
+		}
+		#endregion
+		#region CreateMonikerInstance method
+		/// <summary>
+		/// <para>
+		/// Creates an instance of the Moniker based upon the information specified on the xml start tag.
+		/// </para>
+		/// </summary>
+		/// <param name="serializationContext">SerializationContext. Used to report errors.</param>
+		/// <param name="reader">XmlReader.</param>
+		/// <param name="sourceRolePlayer">ModelElement.</param>
+		/// <param name="relDomainClassId">Guid.</param>
+		/// <param name="partition">Partition.</param>
+		/// <returns>Moniker</returns>
+		protected override Moniker CreateMonikerInstance(SerializationContext serializationContext, XmlReader reader, ModelElement sourceRolePlayer, Guid relDomainClassId, Partition partition)
+		{
+			string singleId = SamEditorSerializationHelper.Instance.ReadAttribute(serializationContext, sourceRolePlayer, reader, MonikerAttributeName);
+			// An empty or missing Id cannot be resolved. The moniker is dropped and a
+			// MissingMoniker message is recorded.
+			if (String.IsNullOrEmpty(singleId))
+			{
+				SamEditorSerializationBehaviorSerializationMessages.MissingMoniker(serializationContext, reader, MonikerAttributeName);
+				return null;
+			}
+
+			try
+			{
+				Guid id = new Guid(singleId);
+				// The Id is normalized to the "D" form so that it matches the key written by
+				// CalculateQualifiedName.
+				singleId = id.ToString("D", CultureInfo.CurrentCulture);
+				Moniker moniker = new Moniker(new MonikerKey(singleId, relDomainClassId, IngoingAggregationDerivation.DomainClassId, partition.Store), partition.Store);
+				// The file location is kept on the moniker so that an unresolved reference can be
+				// reported at its place in the file.
+				moniker.Location = serializationContext.Location;
+				IXmlLineInfo lineInfo = reader as IXmlLineInfo;
+				if (lineInfo != null)
+				{
+					moniker.Line = lineInfo.LineNumber;
+					moniker.Column = lineInfo.LinePosition;
+				}
+
+				return moniker;
+			}
+			catch (System.FormatException)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.InvalidPropertyValue(serializationContext, reader, MonikerAttributeName, typeof(System.Guid), singleId);
+				return null;
+			}
+			catch (System.OverflowException)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.InvalidPropertyValue(serializationContext, reader, MonikerAttributeName, typeof(System.Guid), singleId);
+				return null;
+			}
+		}
+		#endregion
+		#region ConstructDerivedClassMonikersLookupTable method
+		/// <summary>
+		/// Constructs a lookup table of DomainClassInfo objects indexed by moniker element name. The table contains classes
+		/// derived from the current serializer's domain class. Classes which don't have a serializer are not
+		/// included in the result.
+		/// </summary>
+		/// <param name="serializationContext">Serialization context.</param>
+		/// <param name="domainDataDirectory">Domain data directory to retrieve DomainClassInfo objects and to use when assembling XmlQualifiedName objects.</param>
+		private void ConstructDerivedClassMonikersLookupTable(SerializationContext serializationContext, DomainDataDirectory domainDataDirectory)
+		{
+			// Create the collection which maps element names to DomainClassInfo. We use a case-sensitive
+			// comparer since XML elements are case sensitive.
+			derivedClassMonikers = new Dictionary<string, DomainClassInfo>(StringComparer.CurrentCulture);
+			// Get the inheritance hierarchy
+			DomainClassInfo classInfo = domainDataDirectory.GetDomainClass(IngoingAggregationDerivation.DomainClassId);
+			System.Collections.ObjectModel.ReadOnlyCollection<DomainClassInfo> classDescendents = classInfo.AllDescendants;
+			if (classDescendents != null)
+			{
+				foreach (DomainClassInfo descendent in classDescendents)
+				{
+					// Get the serializer for the class
+					DomainClassXmlSerializer serializer = serializationContext.Directory.GetSerializer(descendent.Id);
+					if (serializer != null)
+					{
+						// Get the XML element name used by the serializer
+						string xmlTagName = serializer.MonikerTagName;
+						if (!string.IsNullOrEmpty(xmlTagName))
+						{
+							derivedClassMonikers.Add(xmlTagName, descendent);
+						}
+					}
+				}
+			}
+		}
+		#endregion
+		#region WriteMoniker method
+		/// <summary>
+		/// <para>
+		/// Writes a moniker for an element.
+		/// </para>
+		/// </summary>
+		/// <param name="serializationContext">Serialization context</param>
+		/// <param name="element">Element to write as a moniker.</param>
+		/// <param name="writer">Writer to output moniker stream to.</param>
+		/// <param name="sourceRolePlayer">The source element that this moniker will be written as a child of.</param>
+		/// <param name="relSerializer">The DomainRelationshipXmlSerializer for the parent/child relationship between the
+		/// sourceRolePlayer and the element parameters.</param>
+		public override void WriteMoniker(SerializationContext serializationContext, ModelElement element, XmlWriter writer, ModelElement sourceRolePlayer, DomainRelationshipXmlSerializer relSerializer)
+		{
+			if (serializationContext == null)
+				throw new ArgumentNullException("serializationContext");
+			if (element == null)
+				throw new ArgumentNullException("element");
+			if (writer == null)
+				throw new ArgumentNullException("writer");
+			if (sourceRolePlayer == null)
+				throw new ArgumentNullException("sourceRolePlayer");
+			if (relSerializer == null)
+				throw new ArgumentNullException("relSerializer");
+			string qualifiedName = this.CalculateQualifiedName(serializationContext.Directory, element);
+			writer.WriteStartElement(this.MonikerTagName);
+			SamEditorSerializationHelper.Instance.WriteAttributeString(serializationContext, element, writer, this.MonikerAttributeName, qualifiedName);
+			writer.WriteEndElement();
+		}
+		#endregion
+		#region Write method
+		/// <summary>
+		/// Writes the specified model element to the specified serialization stream.
+		/// </summary>
+		/// <param name="serializationContext"> Serialization context.</param>
+		/// <param name="element">Element to write.</param>
+		/// <param name="writer">Writer to output xml stream to. The xml stream will represent a domain model of any extension to generate.</param>
+		/// <param name="rootElementSettings">Settings controlling how the root element is serialized or null. If the value is not null then the serialized output can be parsed directly to create an instance of the root element.</param>
+		public override void Write(SerializationContext serializationContext, ModelElement element, XmlWriter writer, RootElementSettings rootElementSettings)
+		{
+			if (serializationContext == null)
+				throw new ArgumentNullException("serializationContext");
+			if (element == null)
+				throw new ArgumentNullException("element");
+			if (writer == null)
+				throw new ArgumentNullException("writer");
+			// If rootElementSettings contains a namespace then we need to add the namespace declarations for
+			// all the domain models on the root element.
+			if ((rootElementSettings != null) && !string.IsNullOrEmpty(rootElementSettings.SchemaTargetNamespace))
+			{
+				writer.WriteStartElement(this.XmlTagName, rootElementSettings.SchemaTargetNamespace);
+				SerializationUtilities.WriteDomainModelNamespaces(serializationContext.Directory, writer, rootElementSettings.SchemaTargetNamespace);
+			}
+			else
+				writer.WriteStartElement(this.XmlTagName);
+			// Is the version of this dsl info required as part of the root element?
+			if ((rootElementSettings != null) && (rootElementSettings.Version != null))
+				writer.WriteAttributeString("dslVersion", rootElementSettings.Version.ToString(4));
+			// Id is always written in "D" form, which is the form the readers parse back.
+			writer.WriteAttributeString("Id", element.Id.ToString("D", CultureInfo.CurrentCulture));
+			this.WritePropertiesAsAttributes(serializationContext, element, writer);
+			if ((rootElementSettings != null) && !serializationContext.Result.Failed)
+				SamEditorSerializationHelper.Instance.WriteExtensions(serializationContext, element, writer);
+			// Child elements are skipped after a failure, but the end tag is still written.
+			if (!serializationContext.Result.Failed)
+				this.WriteElements(serializationContext, element, writer);
+			writer.WriteEndElement();
+		}
+		#endregion
+		#region CalculateQualifiedName method
+		/// <summary>
+		/// Calculates the qualified name for the specified element, which is its Id.
+		/// </summary>
+		/// <param name="directory">DomainDataDirectory for the domain class being serialized.</param>
+		/// <param name="element">Element to create the qualified name for.</param>
+		/// <returns>The element's Id as a string.</returns>
+		public override string CalculateQualifiedName(DomainXmlSerializerDirectory directory, ModelElement element)
+		{
+		    if(directory == null)
+				throw new ArgumentNullException("directory");
+			if (element == null)
+				throw new ArgumentNullException("element");
+
+            global::SAP.SamEditor.IngoingAggregationDerivation ingoingAggregationDerivationInstance = element as IngoingAggregationDerivation;
+
+			// The qualified name is the Id in "D" form, the same text that CreateMonikerInstance
+			// builds its key from.
+			return ingoingAggregationDerivationInstance.Id.ToString("D", CultureInfo.CurrentCulture);
+		}
+		#endregion
+		#region GetMonikerQualifier method
+		/// <summary>
+		/// <para>
+		/// Return in qualifier part of the moniker that is associated with an element. Since the moniker contains custom informatiion
+		/// specific the element being monikered the moniker contains the qualifier information directly within it.
+		/// </para>
+		/// </summary>
+		/// <param name="directory">DomainXmlSerializerDirectory.</param>
+		/// <param name="element">ModelElement.</param>
+		/// <returns>String</returns>
+		public override string GetMonikerQualifier(DomainXmlSerializerDirectory directory, ModelElement element)
+		{
+			if (directory == null)
+				throw new ArgumentNullException("directory");
+			if (element == null)
+				throw new ArgumentNullException("element");
+			// The moniker holds the full Id, so no qualifier is needed.
+			return string.Empty;
+		}
+		#endregion
+	}
+
+
+	/// <summary>
+	/// This serializer reads and writes outgoing aggregation derivation elements, and the monikers that
+	/// refer to them, in the same way as the AND operator serializer.
+	/// </summary>
+	public class OutgoingAggregationDerivationSerializer : SamModelingElementSerializer
+	{
+		private Dictionary<string, DomainClassInfo> derivedClasses;
+		private Dictionary<string, DomainClassInfo> derivedClassMonikers;
+
+		public OutgoingAggregationDerivationSerializer()
+		{
+		}
+
+		#region Reset method
+		/// <summary>
+		/// Clears the cached lookup tables of derived classes.
+		/// </summary>
+		public override void Reset()
+		{
+			base.Reset();
+			derivedClasses = null;
+			derivedClassMonikers = null;
+		}
+		#endregion
+		#region XmlTagName property
+		public override string XmlTagName
+		{
+			[System.Diagnostics.DebuggerStepThrough]
+			get { return @"outgoingAggregationDerivation"; }
+		}
+		#endregion
+		#region MonikerTagName property
+		public override string MonikerTagName
+		{
+			[System.Diagnostics.DebuggerStepThrough]
+			get { return @"outgoingAggregationDerivationMoniker"; }
+		}
+		#endregion
+		#region MonikerAttributeName property
+		public override string MonikerAttributeName
+		{
+			[System.Diagnostics.DebuggerStepThrough]
+			get { return @"Id"; }
+		}
+		#endregion
+		#region Read method
+		/// <summary>
+		/// Called when the serializer should populate a DomainElement from the serialization stream.
+		/// </summary>
+		/// <param name="serializationContext">Serialization context.</param>
+		/// <param name="element">Element to populate during deserialization.</param>
+		/// <param name="reader">The reader from which to deserialize the element. The reader is guaranteed to be positioned on a start element tag for this type.</param>
+		public override void Read(SerializationContext serializationContext, ModelElement element, XmlReader reader)
+		{
+			if (serializationContext == null)
+				throw new ArgumentNullException("serializationContext");
+			if (element == null)
+				throw new ArgumentNullException("element");
+			if (reader == null)
+				throw new ArgumentNullException("reader");
+			this.ReadPropertiesFromAttributes(serializationContext, element, reader);
+			if (!serializationContext.Result.Failed && !reader.IsEmptyElement)
+			{
+				SerializationUtilities.SkipToFirstChild(reader);
+				SamEditorSerializationHelper.Instance.ReadExtensions(serializationContext, element, reader);
+				while (!serializationContext.Result.Failed && !reader.EOF && reader.NodeType == XmlNodeType.Element)
+				{
+					this.ReadElements(serializationContext, element, reader);
+					if (!serializationContext.Result.Failed && !reader.EOF && reader.NodeType == XmlNodeType.Element)
+					{
+						SamEditorSerializationBehaviorSerializationMessages.UnexpectedXmlElement(serializationContext, reader);
+						SerializationUtilities.Skip(reader);
+					}
+				}
+			}
+			SerializationUtilities.Skip(reader);
+		}
+		#endregion
+		#region TryCreateInstance method
+		/// <summary>
+		/// Tries to create an instance of the element being represented by the model element tag.
+		/// </summary>
+		/// <param name="serializationContext">SerializationContext. Used to report errors.</param>
+		/// <param name="reader">XmlWriter positioned on the start tag for the element.</param>
+		/// <param name="partition">Partition that this element will be created in.</param>
+		/// <returns>ModelElement or null if the element specified in the XML cannot be instantiated.</returns>
+		public override ModelElement TryCreateInstance(SerializationContext serializationContext, XmlReader reader, Partition partition)
+		{
+			if (serializationContext == null)
+				throw new ArgumentNullException("serializationContext");
+			if (reader == null)
+				throw new ArgumentNullException("reader");
+			if (partition == null)
+				throw new ArgumentNullException("partition");
+			ModelElement element = null;
+			if (!serializationContext.Result.Failed && !reader.EOF && reader.NodeType == XmlNodeType.Element)
+			{
+				string xmlElementName = reader.LocalName;
+				// An exact tag match means this class itself. Any other tag is looked up among
+				// descendant classes.
+				if (0 == String.Compare(xmlElementName, this.XmlTagName, StringComparison.CurrentCulture))
+					element = this.CreateInstance(serializationContext, reader, partition);
+				else
+				{
+					// The table is built once, on the first tag that does not match, and is kept
+					// until Reset clears it.
+					if (derivedClasses == null)
+						ConstructDerivedClassesLookupTable(serializationContext, partition.DomainDataDirectory);
+					DomainClassInfo derivedClassInfo = null;
+					if (derivedClasses.TryGetValue(xmlElementName, out derivedClassInfo) && (derivedClassInfo != null))
+					{
+						OutgoingAggregationDerivationSerializer serializer = serializationContext.Directory.GetSerializer(derivedClassInfo.Id) as OutgoingAggregationDerivationSerializer;
+						element = serializer.CreateInstance(serializationContext, reader, partition);
+					}
+				}
+			}
+			return element;
+		}
+		#endregion
+		#region CreateInstance method
+		/// <summary>
+		/// Called to create an instance of the target class.
+		/// </summary>
+		/// <param name="serializationContext">SerializationContext. Used to report errors.</param>
+		/// <param name="reader">XmlWriter positioned on the start tag for the element.</param>
+		/// <param name="partition">Partition that this element is being created in.</param>
+		/// <returns>ModelElement</returns>
+		protected override ModelElement CreateInstance(SerializationContext serializationContext, XmlReader reader, Partition partition)
+		{
+			string idString = reader.GetAttribute("Id");
+			try
+			{
+				Guid id;
+				// A missing Id gets a newly generated Guid and a MissingId message, so the load
+				// continues.
+				if (String.IsNullOrEmpty(idString))
+				{
+					id = System.Guid.NewGuid();
+					SamEditorSerializationBehaviorSerializationMessages.MissingId(serializationContext, reader, id);
+				}
+				else
+					id = new System.Guid(idString);
+				return new OutgoingAggregationDerivation(partition,
+					new PropertyAssignment(ElementFactory.IdPropertyAssignment, id)
+				);
+			}
+			catch (ArgumentNullException)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.InvalidPropertyValue(serializationContext, reader, "Id", typeof(System.Guid), idString);
+			}
+			catch (System.FormatException)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.InvalidPropertyValue(serializationContext, reader, "Id", typeof(System.Guid), idString);
+			}
+			catch (System.OverflowException)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.InvalidPropertyValue(serializationContext, reader, "Id", typeof(System.Guid), idString);
+			}
+
+			return null;
+		}
+		#endregion
+		#region ConstructDerivedClassesLookupTable method
+		/// <summary>
+		/// Constructs a lookup table of DomainClassInfo objects indexed by element name. The table contains classes
+		/// derived from the current serializer's domain class. Classes which don't have a serializer or which are abstract are not
+		/// included in the result.
+		/// </summary>
+		/// <param name="serializationContext">Serialization context.</param>
+		/// <param name="domainDataDirectory">Domain data directory to retrieve DomainClassInfo objects and to use when assembling XmlQualifiedName objects.</param>
+		private void ConstructDerivedClassesLookupTable(SerializationContext serializationContext, DomainDataDirectory domainDataDirectory)
+		{
+			// Create the collection which maps element names to DomainClassInfo. We use a case-sensitive
+			// comparer since XML elements are case sensitive.
+			derivedClasses = new Dictionary<string, DomainClassInfo>(StringComparer.CurrentCulture);
+			// Get the inheritance hierarchy
+			DomainClassInfo classInfo = domainDataDirectory.GetDomainClass(OutgoingAggregationDerivation.DomainClassId);
+			System.Collections.ObjectModel.ReadOnlyCollection<DomainClassInfo> classDescendents = classInfo.AllDescendants;
+			if (classDescendents != null)
+			{
+				foreach (DomainClassInfo descendent in classDescendents)
+				{
+					// Do not include abstract classes!
+					Type classType = descendent.ImplementationClass;
+					// Abstract classes are left out because no element can be created for them.
+					if (!classType.IsAbstract)
+					{
+						// Get the serializer for the class
+						DomainClassXmlSerializer serializer = serializationContext.Directory.GetSerializer(descendent.Id);
+						if (serializer != null)
+						{
+							// Get the XML element name used by the serializer
+							string xmlTagName = serializer.XmlTagName;
+							if (!string.IsNullOrEmpty(xmlTagName))
+							{
+								// Each tag name must be unique among the descendants, or
+								// Dictionary.Add throws.
+								derivedClasses.Add(xmlTagName, descendent);
+							}
+						}
+					}
+				}
+			}
+		}
+		#endregion
+		#region TryCreateMonikerInstance method
+		/// <summary>
+		/// <para>
+		/// Tries to create an instance of the type of Moniker that this serializer is responsible for instantiating
+		/// based upon the specified model element tag. If the specified tag does not represent an element or monikers
+		/// handled by this serializer then null is returned.
+		/// </para>
+		/// </summary>
+		/// <param name="serializationContext">SerializationContext. Used to report errors.</param>
+		/// <param name="reader">XmlReader positioned on the start tag for the element.</param>
+		/// <param name="sourceRolePlayer">The source element that this moniker appears a child of.</param>
+		/// <param name="relDomainClassId">The domain class id identifying the relationship of the relationship this moniker will appear on.</param>
+		/// <param name="partition">Partition that this moniker will be created in.</param>
+		/// <returns>Moniker or null if a Moniker cannot be instantiated from the specified XML tag.</returns>
+		public override Moniker TryCreateMonikerInstance(SerializationContext serializationContext, XmlReader reader, ModelElement sourceRolePlayer, Guid relDomainClassId, Partition partition)
+		{
+			if (serializationContext == null)
+				throw new ArgumentNullException("serializationContext");
+			if (reader == null)
+				throw new ArgumentNullException("reader");
+			if (sourceRolePlayer == null)
+				throw new ArgumentNullException("sourceRolePlayer");
+			if (partition == null)
+				throw new ArgumentNullException("partition");
+
+			Moniker moniker = null;
+			if (!serializationContext.Result.Failed && !reader.EOF && reader.NodeType == XmlNodeType.Element)
+			{
+				string xmlElementName = reader.LocalName;
+				if (0 == String.Compare(xmlElementName, this.MonikerTagName, StringComparison.CurrentCulture))
+					moniker = this.CreateMonikerInstance(serializationContext, reader, sourceRolePlayer, relDomainClassId, partition);
+				else
+				{
+					// This table includes abstract descendants, unlike the element table.
+					if (derivedClassMonikers == null)
+						ConstructDerivedClassMonikersLookupTable(serializationContext, partition.DomainDataDirectory);
+					DomainClassInfo derivedClassInfo = null;
+					if (derivedClassMonikers.TryGetValue(xmlElementName, out derivedClassInfo) && (derivedClassInfo != null))
+					{
+						OutgoingAggregationDerivationSerializer serializer = serializationContext.Directory.GetSerializer(derivedClassInfo.Id) as OutgoingAggregationDerivationSerializer;
+						moniker = serializer.CreateMonikerInstance(serializationContext, reader, sourceRolePlayer, relDomainClassId, partition);
+					}
+				}
+			}
+
+			return moniker;
+		}
+		#endregion
+		#region CreateMonikerInstance method
+		/// <summary>
+		/// <para>
+		/// Creates an instance of the Moniker based upon the information specified on the xml start tag.
+		/// </para>
+		/// </summary>
+		/// <param name="serializationContext">SerializationContext. Used to report errors.</param>
+		/// <param name="reader">XmlReader.</param>
+		/// <param name="sourceRolePlayer">ModelElement.</param>
+		/// <param name="relDomainClassId">Guid.</param>
+		/// <param name="partition">Partition.</param>
+		/// <returns>Moniker</returns>
+		protected override Moniker CreateMonikerInstance(SerializationContext serializationContext, XmlReader reader, ModelElement sourceRolePlayer, Guid relDomainClassId, Partition partition)
+		{
+			string singleId = SamEditorSerializationHelper.Instance.ReadAttribute(serializationContext, sourceRolePlayer, reader, MonikerAttributeName);
+			// An empty or missing Id cannot be resolved. The moniker is dropped and a
+			// MissingMoniker message is recorded.
+			if (String.IsNullOrEmpty(singleId))
+			{
+				SamEditorSerializationBehaviorSerializationMessages.MissingMoniker(serializationContext, reader, MonikerAttributeName);
+				return null;
+			}
+
+			try
+			{
+				Guid id = new Guid(singleId);
+				// The Id is normalized to the "D" form so that it matches the key written by
+				// CalculateQualifiedName.
+				singleId = id.ToString("D", CultureInfo.CurrentCulture);
+				Moniker moniker = new Moniker(new MonikerKey(singleId, relDomainClassId, OutgoingAggregationDerivation.DomainClassId, partition.Store), partition.Store);
+				// The file location is kept on the moniker so that an unresolved reference can be
+				// reported at its place in the file.
+				moniker.Location = serializationContext.Location;
+				IXmlLineInfo lineInfo = reader as IXmlLineInfo;
+				if (lineInfo != null)
+				{
+					moniker.Line = lineInfo.LineNumber;
+					moniker.Column = lineInfo.LinePosition;
+				}
+
+				return moniker;
+			}
+			catch (System.FormatException)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.InvalidPropertyValue(serializationContext, reader, MonikerAttributeName, typeof(System.Guid), singleId);
+				return null;
+			}
+			catch (System.OverflowException)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.InvalidPropertyValue(serializationContext, reader, MonikerAttributeName, typeof(System.Guid), singleId);
+				return null;
+			}
+		}
+		#endregion
+		#region ConstructDerivedClassMonikersLookupTable method
+		/// <summary>
+		/// Constructs a lookup table of DomainClassInfo objects indexed by moniker element name. The table contains classes
+		/// derived from the current serializer's domain class. Classes which don't have a serializer are not
+		/// included in the result.
+		/// </summary>
+		/// <param name="serializationContext">Serialization context.</param>
+		/// <param name="domainDataDirectory">Domain data directory to retrieve DomainClassInfo objects and to use when assembling XmlQualifiedName objects.</param>
+		private void ConstructDerivedClassMonikersLookupTable(SerializationContext serializationContext, DomainDataDirectory domainDataDirectory)
+		{
+			// Create the collection which maps element names to DomainClassInfo. We use a case-sensitive
+			// comparer since XML elements are case sensitive.
+			derivedClassMonikers = new Dictionary<string, DomainClassInfo>(StringComparer.CurrentCulture);
+			// Get the inheritance hierarchy
+			DomainClassInfo classInfo = domainDataDirectory.GetDomainClass(OutgoingAggregationDerivation.DomainClassId);
+			System.Collections.ObjectModel.ReadOnlyCollection<DomainClassInfo> classDescendents = classInfo.AllDescendants;
+			if (classDescendents != null)
+			{
+				foreach (DomainClassInfo descendent in classDescendents)
+				{
+					// Get the serializer for the class
+					DomainClassXmlSerializer serializer = serializationContext.Directory.GetSerializer(descendent.Id);
+					if (serializer != null)
+					{
+						// Get the XML element name used by the serializer
+						string xmlTagName = serializer.MonikerTagName;
+						if (!string.IsNullOrEmpty(xmlTagName))
+						{
+							derivedClassMonikers.Add(xmlTagName, descendent);
+						}
+					}
+				}
+			}
+		}
+		#endregion
+		#region WriteMoniker method
+		/// <summary>
+		/// <para>
+		/// Writes a moniker for an element.
+		/// </para>
+		/// </summary>
+		/// <param name="serializationContext">Serialization context</param>
+		/// <param name="element">Element to write as a moniker.</param>
+		/// <param name="writer">Writer to output moniker stream to.</param>
+		/// <param name="sourceRolePlayer">The source element that this moniker will be written as a child of.</param>
+		/// <param name="relSerializer">The DomainRelationshipXmlSerializer for the parent/child relationship between the
+		/// sourceRolePlayer and the element parameters.</param>
+		public override void WriteMoniker(SerializationContext serializationContext, ModelElement element, XmlWriter writer, ModelElement sourceRolePlayer, DomainRelationshipXmlSerializer relSerializer)
+		{
+			if (serializationContext == null)
+				throw new ArgumentNullException("serializationContext");
+			if (element == null)
+				throw new ArgumentNullException("element");
+			if (writer == null)
+				throw new ArgumentNullException("writer");
+			if (sourceRolePlayer == null)
+				throw new ArgumentNullException("sourceRolePlayer");
+			if (relSerializer == null)
+				throw new ArgumentNullException("relSerializer");
+			string qualifiedName = this.CalculateQualifiedName(serializationContext.Directory, element);
+			writer.WriteStartElement(this.MonikerTagName);
+			SamEditorSerializationHelper.Instance.WriteAttributeString(serializationContext, element, writer, this.MonikerAttributeName, qualifiedName);
+			writer.WriteEndElement();
+		}
+		#endregion
+		#region Write method
+		/// <summary>
+		/// Writes the specified model element to the specified serialization stream.
+		/// </summary>
+		/// <param name="serializationContext"> Serialization context.</param>
+		/// <param name="element">Element to write.</param>
+		/// <param name="writer">Writer to output xml stream to. The xml stream will represent a domain model of any extension to generate.</param>
+		/// <param name="rootElementSettings">Settings controlling how the root element is serialized or null. If the value is not null then the serialized output can be parsed directly to create an instance of the root element.</param>
+		public override void Write(SerializationContext serializationContext, ModelElement element, XmlWriter writer, RootElementSettings rootElementSettings)
+		{
+			if (serializationContext == null)
+				throw new ArgumentNullException("serializationContext");
+			if (element == null)
+				throw new ArgumentNullException("element");
+			if (writer == null)
+				throw new ArgumentNullException("writer");
+			// If rootElementSettings contains a namespace then we need to add the namespace declarations for
+			// all the domain models on the root element.
+			if ((rootElementSettings != null) && !string.IsNullOrEmpty(rootElementSettings.SchemaTargetNamespace))
+			{
+				writer.WriteStartElement(this.XmlTagName, rootElementSettings.SchemaTargetNamespace);
+				SerializationUtilities.WriteDomainModelNamespaces(serializationContext.Directory, writer, rootElementSettings.SchemaTargetNamespace);
+			}
+			else
+				writer.WriteStartElement(this.XmlTagName);
+			// Is the version of this dsl info required as part of the root element?
+			if ((rootElementSettings != null) && (rootElementSettings.Version != null))
+				writer.WriteAttributeString("dslVersion", rootElementSettings.Version.ToString(4));
+			// Id is always written in "D" form, which is the form the readers parse back.
+			writer.WriteAttributeString("Id", element.Id.ToString("D", CultureInfo.CurrentCulture));
+			this.WritePropertiesAsAttributes(serializationContext, element, writer);
+			if ((rootElementSettings != null) && !serializationContext.Result.Failed)
+				SamEditorSerializationHelper.Instance.WriteExtensions(serializationContext, element, writer);
+			// Child elements are skipped after a failure, but the end tag is still written.
+			if (!serializationContext.Result.Failed)
+				this.WriteElements(serializationContext, element, writer);
+			writer.WriteEndElement();
+		}
+		#endregion
+		#region CalculateQualifiedName method
+		/// <summary>
+		/// Calculates the qualified name for the specified element, which is its Id.
+		/// </summary>
+		/// <param name="directory">DomainDataDirectory for the domain class being serialized.</param>
+		/// <param name="element">Element to create the qualified name for.</param>
+		/// <returns>The element's Id as a string.</returns>
+		public override string CalculateQualifiedName(DomainXmlSerializerDirectory directory, ModelElement element)
+		{
+		    if(directory == null)
+				throw new ArgumentNullException("directory");
+			if (element == null)
+				throw new ArgumentNullException("element");
+
+            global::SAP.SamEditor.OutgoingAggregationDerivation outgoingAggregationDerivationInstance = element as OutgoingAggregationDerivation;
+
+			// The qualified name is the Id in "D" form, the same text that CreateMonikerInstance
+			// builds its key from.
+			return outgoingAggregationDerivationInstance.Id.ToString("D", CultureInfo.CurrentCulture);
+		}
+		#endregion
+		#region GetMonikerQualifier method
+		/// <summary>
+		/// <para>
+		/// Return in qualifier part of the moniker that is associated with an element. Since the moniker contains custom informatiion
+		/// specific the element being monikered the moniker contains the qualifier information directly within it.
+		/// </para>
+		/// </summary>
+		/// <param name="directory">DomainXmlSerializerDirectory.</param>
+		/// <param name="element">ModelElement.</param>
+		/// <returns>String</returns>
+		public override string GetMonikerQualifier(DomainXmlSerializerDirectory directory, ModelElement element)
+		{
+			if (directory == null)
+				throw new ArgumentNullException("directory");
+			if (element == null)
+				throw new ArgumentNullException("element");
+			// The moniker holds the full Id, so no qualifier is needed.
+			return string.Empty;
+		}
+		#endregion
+	}
+
+
+	/// <summary>
+	/// This serializer reads and writes ingoing population derivation elements, and the monikers that
+	/// refer to them, in the same way as the AND operator serializer.
+	/// </summary>
+	public class IngoingPopulationDerivationSerializer : SamModelingElementSerializer
+	{
+		private Dictionary<string, DomainClassInfo> derivedClasses;
+		private Dictionary<string, DomainClassInfo> derivedClassMonikers;
+
+		public IngoingPopulationDerivationSerializer()
+		{
+		}
+
+		#region Reset method
+		/// <summary>
+		/// Clears the cached lookup tables of derived classes.
+		/// </summary>
+		public override void Reset()
+		{
+			base.Reset();
+			derivedClasses = null;
+			derivedClassMonikers = null;
+		}
+		#endregion
+		#region XmlTagName property
+		public override string XmlTagName
+		{
+			[System.Diagnostics.DebuggerStepThrough]
+			get { return @"ingoingPopulationDerivation"; }
+		}
+		#endregion
+		#region MonikerTagName property
+		public override string MonikerTagName
+		{
+			[System.Diagnostics.DebuggerStepThrough]
+			get { return @"ingoingPopulationDerivationMoniker"; }
+		}
+		#endregion
+		#region MonikerAttributeName property
+		public override string MonikerAttributeName
+		{
+			[System.Diagnostics.DebuggerStepThrough]
+			get { return @"Id"; }
+		}
+		#endregion
+		#region Read method
+		/// <summary>
+		/// Called when the serializer should populate a DomainElement from the serialization stream.
+		/// </summary>
+		/// <param name="serializationContext">Serialization context.</param>
+		/// <param name="element">Element to populate during deserialization.</param>
+		/// <param name="reader">The reader from which to deserialize the element. The reader is guaranteed to be positioned on a start element tag for this type.</param>
+		public override void Read(SerializationContext serializationContext, ModelElement element, XmlReader reader)
+		{
+			if (serializationContext == null)
+				throw new ArgumentNullException("serializationContext");
+			if (element == null)
+				throw new ArgumentNullException("element");
+			if (reader == null)
+				throw new ArgumentNullException("reader");
+			this.ReadPropertiesFromAttributes(serializationContext, element, reader);
+			if (!serializationContext.Result.Failed && !reader.IsEmptyElement)
+			{
+				SerializationUtilities.SkipToFirstChild(reader);
+				SamEditorSerializationHelper.Instance.ReadExtensions(serializationContext, element, reader);
+				while (!serializationContext.Result.Failed && !reader.EOF && reader.NodeType == XmlNodeType.Element)
+				{
+					this.ReadElements(serializationContext, element, reader);
+					if (!serializationContext.Result.Failed && !reader.EOF && reader.NodeType == XmlNodeType.Element)
+					{
+						SamEditorSerializationBehaviorSerializationMessages.UnexpectedXmlElement(serializationContext, reader);
+						SerializationUtilities.Skip(reader);
+					}
+				}
+			}
+			SerializationUtilities.Skip(reader);
+		}
+		#endregion
+		#region TryCreateInstance method
+		/// <summary>
+		/// Tries to create an instance of the element being represented by the model element tag.
+		/// </summary>
+		/// <param name="serializationContext">SerializationContext. Used to report errors.</param>
+		/// <param name="reader">XmlWriter positioned on the start tag for the element.</param>
+		/// <param name="partition">Partition that this element will be created in.</param>
+		/// <returns>ModelElement or null if the element specified in the XML cannot be instantiated.</returns>
+		public override ModelElement TryCreateInstance(SerializationContext serializationContext, XmlReader reader, Partition partition)
+		{
+			if (serializationContext == null)
+				throw new ArgumentNullException("serializationContext");
+			if (reader == null)
+				throw new ArgumentNullException("reader");
+			if (partition == null)
+				throw new ArgumentNullException("partition");
+			ModelElement element = null;
+			if (!serializationContext.Result.Failed && !reader.EOF && reader.NodeType == XmlNodeType.Element)
+			{
+				string xmlElementName = reader.LocalName;
+				// An exact tag match means this class itself. Any other tag is looked up among
+				// descendant classes.
+				if (0 == String.Compare(xmlElementName, this.XmlTagName, StringComparison.CurrentCulture))
+					element = this.CreateInstance(serializationContext, reader, partition);
+				else
+				{
+					// The table is built once, on the first tag that does not match, and is kept
+					// until Reset clears it.
+					if (derivedClasses == null)
+						ConstructDerivedClassesLookupTable(serializationContext, partition.DomainDataDirectory);
+					DomainClassInfo derivedClassInfo = null;
+					if (derivedClasses.TryGetValue(xmlElementName, out derivedClassInfo) && (derivedClassInfo != null))
+					{
+						IngoingPopulationDerivationSerializer serializer = serializationContext.Directory.GetSerializer(derivedClassInfo.Id) as IngoingPopulationDerivationSerializer;
+						element = serializer.CreateInstance(serializationContext, reader, partition);
+					}
+				}
+			}
+			return element;
+		}
+		#endregion
+		#region CreateInstance method
+		/// <summary>
+		/// Called to create an instance of the target class.
+		/// </summary>
+		/// <param name="serializationContext">SerializationContext. Used to report errors.</param>
+		/// <param name="reader">XmlWriter positioned on the start tag for the element.</param>
+		/// <param name="partition">Partition that this element is being created in.</param>
+		/// <returns>ModelElement</returns>
+		protected override ModelElement CreateInstance(SerializationContext serializationContext, XmlReader reader, Partition partition)
+		{
+			string idString = reader.GetAttribute("Id");
+			try
+			{
+				Guid id;
+				// A missing Id gets a newly generated Guid and a MissingId message, so the load
+				// continues.
+				if (String.IsNullOrEmpty(idString))
+				{
+					id = System.Guid.NewGuid();
+					SamEditorSerializationBehaviorSerializationMessages.MissingId(serializationContext, reader, id);
+				}
+				else
+					id = new System.Guid(idString);
+				return new IngoingPopulationDerivation(partition,
+					new PropertyAssignment(ElementFactory.IdPropertyAssignment, id)
+				);
+			}
+			catch (ArgumentNullException)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.InvalidPropertyValue(serializationContext, reader, "Id", typeof(System.Guid), idString);
+			}
+			catch (System.FormatException)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.InvalidPropertyValue(serializationContext, reader, "Id", typeof(System.Guid), idString);
+			}
+			catch (System.OverflowException)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.InvalidPropertyValue(serializationContext, reader, "Id", typeof(System.Guid), idString);
+			}
+
+			return null;
+		}
+		#endregion
+		#region ConstructDerivedClassesLookupTable method
+		/// <summary>
+		/// Constructs a lookup table of DomainClassInfo objects indexed by element name. The table contains classes
+		/// derived from the current serializer's domain class. Classes which don't have a serializer or which are abstract are not
+		/// included in the result.
+		/// </summary>
+		/// <param name="serializationContext">Serialization context.</param>
+		/// <param name="domainDataDirectory">Domain data directory to retrieve DomainClassInfo objects and to use when assembling XmlQualifiedName objects.</param>
+		private void ConstructDerivedClassesLookupTable(SerializationContext serializationContext, DomainDataDirectory domainDataDirectory)
+		{
+			// Create the collection which maps element names to DomainClassInfo. We use a case-sensitive
+			// comparer since XML elements are case sensitive.
+			derivedClasses = new Dictionary<string, DomainClassInfo>(StringComparer.CurrentCulture);
+			// Get the inheritance hierarchy
+			DomainClassInfo classInfo = domainDataDirectory.GetDomainClass(IngoingPopulationDerivation.DomainClassId);
+			System.Collections.ObjectModel.ReadOnlyCollection<DomainClassInfo> classDescendents = classInfo.AllDescendants;
+			if (classDescendents != null)
+			{
+				foreach (DomainClassInfo descendent in classDescendents)
+				{
+					// Do not include abstract classes!
+					Type classType = descendent.ImplementationClass;
+					// Abstract classes are left out because no element can be created for them.
+					if (!classType.IsAbstract)
+					{
+						// Get the serializer for the class
+						DomainClassXmlSerializer serializer = serializationContext.Directory.GetSerializer(descendent.Id);
+						if (serializer != null)
+						{
+							// Get the XML element name used by the serializer
+							string xmlTagName = serializer.XmlTagName;
+							if (!string.IsNullOrEmpty(xmlTagName))
+							{
+								// Each tag name must be unique among the descendants, or
+								// Dictionary.Add throws.
+								derivedClasses.Add(xmlTagName, descendent);
+							}
+						}
+					}
+				}
+			}
+		}
+		#endregion
+		#region TryCreateMonikerInstance method
+		/// <summary>
+		/// <para>
+		/// Tries to create an instance of the type of Moniker that this serializer is responsible for instantiating
+		/// based upon the specified model element tag. If the specified tag does not represent an element or monikers
+		/// handled by this serializer then null is returned.
+		/// </para>
+		/// </summary>
+		/// <param name="serializationContext">SerializationContext. Used to report errors.</param>
+		/// <param name="reader">XmlReader positioned on the start tag for the element.</param>
+		/// <param name="sourceRolePlayer">The source element that this moniker appears a child of.</param>
+		/// <param name="relDomainClassId">The domain class id identifying the relationship of the relationship this moniker will appear on.</param>
+		/// <param name="partition">Partition that this moniker will be created in.</param>
+		/// <returns>Moniker or null if a Moniker cannot be instantiated from the specified XML tag.</returns>
+		public override Moniker TryCreateMonikerInstance(SerializationContext serializationContext, XmlReader reader, ModelElement sourceRolePlayer, Guid relDomainClassId, Partition partition)
+		{
+			if (serializationContext == null)
+				throw new ArgumentNullException("serializationContext");
+			if (reader == null)
+				throw new ArgumentNullException("reader");
+			if (sourceRolePlayer == null)
+				throw new ArgumentNullException("sourceRolePlayer");
+			if (partition == null)
+				throw new ArgumentNullException("partition");
+
+			Moniker moniker = null;
+			if (!serializationContext.Result.Failed && !reader.EOF && reader.NodeType == XmlNodeType.Element)
+			{
+				string xmlElementName = reader.LocalName;
+				if (0 == String.Compare(xmlElementName, this.MonikerTagName, StringComparison.CurrentCulture))
+					moniker = this.CreateMonikerInstance(serializationContext, reader, sourceRolePlayer, relDomainClassId, partition);
+				else
+				{
+					// This table includes abstract descendants, unlike the element table.
+					if (derivedClassMonikers == null)
+						ConstructDerivedClassMonikersLookupTable(serializationContext, partition.DomainDataDirectory);
+					DomainClassInfo derivedClassInfo = null;
+					if (derivedClassMonikers.TryGetValue(xmlElementName, out derivedClassInfo) && (derivedClassInfo != null))
+					{
+						IngoingPopulationDerivationSerializer serializer = serializationContext.Directory.GetSerializer(derivedClassInfo.Id) as IngoingPopulationDerivationSerializer;
+						moniker = serializer.CreateMonikerInstance(serializationContext, reader, sourceRolePlayer, relDomainClassId, partition);
+					}
+				}
+			}
+
+			return moniker;
+		}
+		#endregion
+		#region CreateMonikerInstance method
+		/// <summary>
+		/// <para>
+		/// Creates an instance of the Moniker based upon the information specified on the xml start tag.
+		/// </para>
+		/// </summary>
+		/// <param name="serializationContext">SerializationContext. Used to report errors.</param>
+		/// <param name="reader">XmlReader.</param>
+		/// <param name="sourceRolePlayer">ModelElement.</param>
+		/// <param name="relDomainClassId">Guid.</param>
+		/// <param name="partition">Partition.</param>
+		/// <returns>Moniker</returns>
+		protected override Moniker CreateMonikerInstance(SerializationContext serializationContext, XmlReader reader, ModelElement sourceRolePlayer, Guid relDomainClassId, Partition partition)
+		{
+			string singleId = SamEditorSerializationHelper.Instance.ReadAttribute(serializationContext, sourceRolePlayer, reader, MonikerAttributeName);
+			// An empty or missing Id cannot be resolved. The moniker is dropped and a
+			// MissingMoniker message is recorded.
+			if (String.IsNullOrEmpty(singleId))
+			{
+				SamEditorSerializationBehaviorSerializationMessages.MissingMoniker(serializationContext, reader, MonikerAttributeName);
+				return null;
+			}
+
+			try
+			{
+				Guid id = new Guid(singleId);
+				// The Id is normalized to the "D" form so that it matches the key written by
+				// CalculateQualifiedName.
+				singleId = id.ToString("D", CultureInfo.CurrentCulture);
+				Moniker moniker = new Moniker(new MonikerKey(singleId, relDomainClassId, IngoingPopulationDerivation.DomainClassId, partition.Store), partition.Store);
+				// The file location is kept on the moniker so that an unresolved reference can be
+				// reported at its place in the file.
+				moniker.Location = serializationContext.Location;
+				IXmlLineInfo lineInfo = reader as IXmlLineInfo;
+				if (lineInfo != null)
+				{
+					moniker.Line = lineInfo.LineNumber;
+					moniker.Column = lineInfo.LinePosition;
+				}
+
+				return moniker;
+			}
+			catch (System.FormatException)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.InvalidPropertyValue(serializationContext, reader, MonikerAttributeName, typeof(System.Guid), singleId);
+				return null;
+			}
+			catch (System.OverflowException)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.InvalidPropertyValue(serializationContext, reader, MonikerAttributeName, typeof(System.Guid), singleId);
+				return null;
+			}
+		}
+		#endregion
+		#region ConstructDerivedClassMonikersLookupTable method
+		/// <summary>
+		/// Constructs a lookup table of DomainClassInfo objects indexed by moniker element name. The table contains classes
+		/// derived from the current serializer's domain class. Classes which don't have a serializer are not
+		/// included in the result.
+		/// </summary>
+		/// <param name="serializationContext">Serialization context.</param>
+		/// <param name="domainDataDirectory">Domain data directory to retrieve DomainClassInfo objects and to use when assembling XmlQualifiedName objects.</param>
+		private void ConstructDerivedClassMonikersLookupTable(SerializationContext serializationContext, DomainDataDirectory domainDataDirectory)
+		{
+			// Create the collection which maps element names to DomainClassInfo. We use a case-sensitive
+			// comparer since XML elements are case sensitive.
+			derivedClassMonikers = new Dictionary<string, DomainClassInfo>(StringComparer.CurrentCulture);
+			// Get the inheritance hierarchy
+			DomainClassInfo classInfo = domainDataDirectory.GetDomainClass(IngoingPopulationDerivation.DomainClassId);
+			System.Collections.ObjectModel.ReadOnlyCollection<DomainClassInfo> classDescendents = classInfo.AllDescendants;
+			if (classDescendents != null)
+			{
+				foreach (DomainClassInfo descendent in classDescendents)
+				{
+					// Get the serializer for the class
+					DomainClassXmlSerializer serializer = serializationContext.Directory.GetSerializer(descendent.Id);
+					if (serializer != null)
+					{
+						// Get the XML element name used by the serializer
+						string xmlTagName = serializer.MonikerTagName;
+						if (!string.IsNullOrEmpty(xmlTagName))
+						{
+							derivedClassMonikers.Add(xmlTagName, descendent);
+						}
+					}
+				}
+			}
+		}
+		#endregion
+		#region WriteMoniker method
+		/// <summary>
+		/// <para>
+		/// Writes a moniker for an element.
+		/// </para>
+		/// </summary>
+		/// <param name="serializationContext">Serialization context</param>
+		/// <param name="element">Element to write as a moniker.</param>
+		/// <param name="writer">Writer to output moniker stream to.</param>
+		/// <param name="sourceRolePlayer">The source element that this moniker will be written as a child of.</param>
+		/// <param name="relSerializer">The DomainRelationshipXmlSerializer for the parent/child relationship between the
+		/// sourceRolePlayer and the element parameters.</param>
+		public override void WriteMoniker(SerializationContext serializationContext, ModelElement element, XmlWriter writer, ModelElement sourceRolePlayer, DomainRelationshipXmlSerializer relSerializer)
+		{
+			if (serializationContext == null)
+				throw new ArgumentNullException("serializationContext");
+			if (element == null)
+				throw new ArgumentNullException("element");
+			if (writer == null)
+				throw new ArgumentNullException("writer");
+			if (sourceRolePlayer == null)
+				throw new ArgumentNullException("sourceRolePlayer");
+			if (relSerializer == null)
+				throw new ArgumentNullException("relSerializer");
+			string qualifiedName = this.CalculateQualifiedName(serializationContext.Directory, element);
+			writer.WriteStartElement(this.MonikerTagName);
+			SamEditorSerializationHelper.Instance.WriteAttributeString(serializationContext, element, writer, this.MonikerAttributeName, qualifiedName);
+			writer.WriteEndElement();
+		}
+		#endregion
+		#region Write method
+		/// <summary>
+		/// Writes the specified model element to the specified serialization stream.
+		/// </summary>
+		/// <param name="serializationContext"> Serialization context.</param>
+		/// <param name="element">Element to write.</param>
+		/// <param name="writer">Writer to output xml stream to. The xml stream will represent a domain model of any extension to generate.</param>
+		/// <param name="rootElementSettings">Settings controlling how the root element is serialized or null. If the value is not null then the serialized output can be parsed directly to create an instance of the root element.</param>
+		public override void Write(SerializationContext serializationContext, ModelElement element, XmlWriter writer, RootElementSettings rootElementSettings)
+		{
+			if (serializationContext == null)
+				throw new ArgumentNullException("serializationContext");
+			if (element == null)
+				throw new ArgumentNullException("element");
+			if (writer == null)
+				throw new ArgumentNullException("writer");
+			// If rootElementSettings contains a namespace then we need to add the namespace declarations for
+			// all the domain models on the root element.
+			if ((rootElementSettings != null) && !string.IsNullOrEmpty(rootElementSettings.SchemaTargetNamespace))
+			{
+				writer.WriteStartElement(this.XmlTagName, rootElementSettings.SchemaTargetNamespace);
+				SerializationUtilities.WriteDomainModelNamespaces(serializationContext.Directory, writer, rootElementSettings.SchemaTargetNamespace);
+			}
+			else
+				writer.WriteStartElement(this.XmlTagName);
+			// Is the version of this dsl info required as part of the root element?
+			if ((rootElementSettings != null) && (rootElementSettings.Version != null))
+				writer.WriteAttributeString("dslVersion", rootElementSettings.Version.ToString(4));
+			// Id is always written in "D" form, which is the form the readers parse back.
+			writer.WriteAttributeString("Id", element.Id.ToString("D", CultureInfo.CurrentCulture));
+			this.WritePropertiesAsAttributes(serializationContext, element, writer);
+			if ((rootElementSettings != null) && !serializationContext.Result.Failed)
+				SamEditorSerializationHelper.Instance.WriteExtensions(serializationContext, element, writer);
+			// Child elements are skipped after a failure, but the end tag is still written.
+			if (!serializationContext.Result.Failed)
+				this.WriteElements(serializationContext, element, writer);
+			writer.WriteEndElement();
+		}
+		#endregion
+		#region CalculateQualifiedName method
+		/// <summary>
+		/// Calculates the qualified name for the specified element, which is its Id.
+		/// </summary>
+		/// <param name="directory">DomainDataDirectory for the domain class being serialized.</param>
+		/// <param name="element">Element to create the qualified name for.</param>
+		/// <returns>The element's Id as a string.</returns>
+		public override string CalculateQualifiedName(DomainXmlSerializerDirectory directory, ModelElement element)
+		{
+		    if(directory == null)
+				throw new ArgumentNullException("directory");
+			if (element == null)
+				throw new ArgumentNullException("element");
+
+            global::SAP.SamEditor.IngoingPopulationDerivation ingoingPopulationDerivationInstance = element as IngoingPopulationDerivation;
+
+			// The qualified name is the Id in "D" form, the same text that CreateMonikerInstance
+			// builds its key from.
+			return ingoingPopulationDerivationInstance.Id.ToString("D", CultureInfo.CurrentCulture);
+		}
+		#endregion
+		#region GetMonikerQualifier method
+		/// <summary>
+		/// <para>
+		/// Return in qualifier part of the moniker that is associated with an element. Since the moniker contains custom informatiion
+		/// specific the element being monikered the moniker contains the qualifier information directly within it.
+		/// </para>
+		/// </summary>
+		/// <param name="directory">DomainXmlSerializerDirectory.</param>
+		/// <param name="element">ModelElement.</param>
+		/// <returns>String</returns>
+		public override string GetMonikerQualifier(DomainXmlSerializerDirectory directory, ModelElement element)
+		{
+			if (directory == null)
+				throw new ArgumentNullException("directory");
+			if (element == null)
+				throw new ArgumentNullException("element");
+			// The moniker holds the full Id, so no qualifier is needed.
+			return string.Empty;
+		}
+		#endregion
+	}
+
+
+	/// <summary>
+	/// This serializer reads and writes outgoing population derivation elements, and the monikers that
+	/// refer to them, in the same way as the AND operator serializer.
+	/// </summary>
+	public class OutgoingPopulationDerivationSerializer : SamModelingElementSerializer
+	{
+		private Dictionary<string, DomainClassInfo> derivedClasses;
+		private Dictionary<string, DomainClassInfo> derivedClassMonikers;
+
+		public OutgoingPopulationDerivationSerializer()
+		{
+		}
+
+		#region Reset method
+		/// <summary>
+		/// Clears the cached lookup tables of derived classes.
+		/// </summary>
+		public override void Reset()
+		{
+			base.Reset();
+			derivedClasses = null;
+			derivedClassMonikers = null;
+		}
+		#endregion
+		#region XmlTagName property
+		public override string XmlTagName
+		{
+			[System.Diagnostics.DebuggerStepThrough]
+			get { return @"outgoingPopulationDerivation"; }
+		}
+		#endregion
+		#region MonikerTagName property
+		public override string MonikerTagName
+		{
+			[System.Diagnostics.DebuggerStepThrough]
+			get { return @"outgoingPopulationDerivationMoniker"; }
+		}
+		#endregion
+		#region MonikerAttributeName property
+		public override string MonikerAttributeName
+		{
+			[System.Diagnostics.DebuggerStepThrough]
+			get { return @"Id"; }
+		}
+		#endregion
+		#region Read method
+		/// <summary>
+		/// Called when the serializer should populate a DomainElement from the serialization stream.
+		/// </summary>
+		/// <param name="serializationContext">Serialization context.</param>
+		/// <param name="element">Element to populate during deserialization.</param>
+		/// <param name="reader">The reader from which to deserialize the element. The reader is guaranteed to be positioned on a start element tag for this type.</param>
+		public override void Read(SerializationContext serializationContext, ModelElement element, XmlReader reader)
+		{
+			if (serializationContext == null)
+				throw new ArgumentNullException("serializationContext");
+			if (element == null)
+				throw new ArgumentNullException("element");
+			if (reader == null)
+				throw new ArgumentNullException("reader");
+			this.ReadPropertiesFromAttributes(serializationContext, element, reader);
+			if (!serializationContext.Result.Failed && !reader.IsEmptyElement)
+			{
+				SerializationUtilities.SkipToFirstChild(reader);
+				SamEditorSerializationHelper.Instance.ReadExtensions(serializationContext, element, reader);
+				while (!serializationContext.Result.Failed && !reader.EOF && reader.NodeType == XmlNodeType.Element)
+				{
+					this.ReadElements(serializationContext, element, reader);
+					if (!serializationContext.Result.Failed && !reader.EOF && reader.NodeType == XmlNodeType.Element)
+					{
+						SamEditorSerializationBehaviorSerializationMessages.UnexpectedXmlElement(serializationContext, reader);
+						SerializationUtilities.Skip(reader);
+					}
+				}
+			}
+			SerializationUtilities.Skip(reader);
+		}
+		#endregion
+		#region TryCreateInstance method
+		/// <summary>
+		/// Tries to create an instance of the element being represented by the model element tag.
+		/// </summary>
+		/// <param name="serializationContext">SerializationContext. Used to report errors.</param>
+		/// <param name="reader">XmlWriter positioned on the start tag for the element.</param>
+		/// <param name="partition">Partition that this element will be created in.</param>
+		/// <returns>ModelElement or null if the element specified in the XML cannot be instantiated.</returns>
+		public override ModelElement TryCreateInstance(SerializationContext serializationContext, XmlReader reader, Partition partition)
+		{
+			if (serializationContext == null)
+				throw new ArgumentNullException("serializationContext");
+			if (reader == null)
+				throw new ArgumentNullException("reader");
+			if (partition == null)
+				throw new ArgumentNullException("partition");
+			ModelElement element = null;
+			if (!serializationContext.Result.Failed && !reader.EOF && reader.NodeType == XmlNodeType.Element)
+			{
+				string xmlElementName = reader.LocalName;
+				// An exact tag match means this class itself. Any other tag is looked up among
+				// descendant classes.
+				if (0 == String.Compare(xmlElementName, this.XmlTagName, StringComparison.CurrentCulture))
+					element = this.CreateInstance(serializationContext, reader, partition);
+				else
+				{
+					// The table is built once, on the first tag that does not match, and is kept
+					// until Reset clears it.
+					if (derivedClasses == null)
+						ConstructDerivedClassesLookupTable(serializationContext, partition.DomainDataDirectory);
+					DomainClassInfo derivedClassInfo = null;
+					if (derivedClasses.TryGetValue(xmlElementName, out derivedClassInfo) && (derivedClassInfo != null))
+					{
+						OutgoingPopulationDerivationSerializer serializer = serializationContext.Directory.GetSerializer(derivedClassInfo.Id) as OutgoingPopulationDerivationSerializer;
+						element = serializer.CreateInstance(serializationContext, reader, partition);
+					}
+				}
+			}
+			return element;
+		}
+		#endregion
+		#region CreateInstance method
+		/// <summary>
+		/// Called to create an instance of the target class.
+		/// </summary>
+		/// <param name="serializationContext">SerializationContext. Used to report errors.</param>
+		/// <param name="reader">XmlWriter positioned on the start tag for the element.</param>
+		/// <param name="partition">Partition that this element is being created in.</param>
+		/// <returns>ModelElement</returns>
+		protected override ModelElement CreateInstance(SerializationContext serializationContext, XmlReader reader, Partition partition)
+		{
+			string idString = reader.GetAttribute("Id");
+			try
+			{
+				Guid id;
+				// A missing Id gets a newly generated Guid and a MissingId message, so the load
+				// continues.
+				if (String.IsNullOrEmpty(idString))
+				{
+					id = System.Guid.NewGuid();
+					SamEditorSerializationBehaviorSerializationMessages.MissingId(serializationContext, reader, id);
+				}
+				else
+					id = new System.Guid(idString);
+				return new OutgoingPopulationDerivation(partition,
+					new PropertyAssignment(ElementFactory.IdPropertyAssignment, id)
+				);
+			}
+			catch (ArgumentNullException)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.InvalidPropertyValue(serializationContext, reader, "Id", typeof(System.Guid), idString);
+			}
+			catch (System.FormatException)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.InvalidPropertyValue(serializationContext, reader, "Id", typeof(System.Guid), idString);
+			}
+			catch (System.OverflowException)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.InvalidPropertyValue(serializationContext, reader, "Id", typeof(System.Guid), idString);
+			}
+
+			return null;
+		}
+		#endregion
+		#region ConstructDerivedClassesLookupTable method
+		/// <summary>
+		/// Constructs a lookup table of DomainClassInfo objects indexed by element name. The table contains classes
+		/// derived from the current serializer's domain class. Classes which don't have a serializer or which are abstract are not
+		/// included in the result.
+		/// </summary>
+		/// <param name="serializationContext">Serialization context.</param>
+		/// <param name="domainDataDirectory">Domain data directory to retrieve DomainClassInfo objects and to use when assembling XmlQualifiedName objects.</param>
+		private void ConstructDerivedClassesLookupTable(SerializationContext serializationContext, DomainDataDirectory domainDataDirectory)
+		{
+			// Create the collection which maps element names to DomainClassInfo. We use a case-sensitive
+			// comparer since XML elements are case sensitive.
+			derivedClasses = new Dictionary<string, DomainClassInfo>(StringComparer.CurrentCulture);
+			// Get the inheritance hierarchy
+			DomainClassInfo classInfo = domainDataDirectory.GetDomainClass(OutgoingPopulationDerivation.DomainClassId);
+			System.Collections.ObjectModel.ReadOnlyCollection<DomainClassInfo> classDescendents = classInfo.AllDescendants;
+			if (classDescendents != null)
+			{
+				foreach (DomainClassInfo descendent in classDescendents)
+				{
+					// Do not include abstract classes!
+					Type classType = descendent.ImplementationClass;
+					// Abstract classes are left out because no element can be created for them.
+					if (!classType.IsAbstract)
+					{
+						// Get the serializer for the class
+						DomainClassXmlSerializer serializer = serializationContext.Directory.GetSerializer(descendent.Id);
+						if (serializer != null)
+						{
+							// Get the XML element name used by the serializer
+							string xmlTagName = serializer.XmlTagName;
+							if (!string.IsNullOrEmpty(xmlTagName))
+							{
+								// Each tag name must be unique among the descendants, or
+								// Dictionary.Add throws.
+								derivedClasses.Add(xmlTagName, descendent);
+							}
+						}
+					}
+				}
+			}
+		}
+		#endregion
+		#region TryCreateMonikerInstance method
+		/// <summary>
+		/// <para>
+		/// Tries to create an instance of the type of Moniker that this serializer is responsible for instantiating
+		/// based upon the specified model element tag. If the specified tag does not represent an element or monikers
+		/// handled by this serializer then null is returned.
+		/// </para>
+		/// </summary>
+		/// <param name="serializationContext">SerializationContext. Used to report errors.</param>
+		/// <param name="reader">XmlReader positioned on the start tag for the element.</param>
+		/// <param name="sourceRolePlayer">The source element that this moniker appears a child of.</param>
+		/// <param name="relDomainClassId">The domain class id identifying the relationship of the relationship this moniker will appear on.</param>
+		/// <param name="partition">Partition that this moniker will be created in.</param>
+		/// <returns>Moniker or null if a Moniker cannot be instantiated from the specified XML tag.</returns>
+		public override Moniker TryCreateMonikerInstance(SerializationContext serializationContext, XmlReader reader, ModelElement sourceRolePlayer, Guid relDomainClassId, Partition partition)
+		{
+			if (serializationContext == null)
+				throw new ArgumentNullException("serializationContext");
+			if (reader == null)
+				throw new ArgumentNullException("reader");
+			if (sourceRolePlayer == null)
+				throw new ArgumentNullException("sourceRolePlayer");
+			if (partition == null)
+				throw new ArgumentNullException("partition");
+
+			Moniker moniker = null;
+			if (!serializationContext.Result.Failed && !reader.EOF && reader.NodeType == XmlNodeType.Element)
+			{
+				string xmlElementName = reader.LocalName;
+				if (0 == String.Compare(xmlElementName, this.MonikerTagName, StringComparison.CurrentCulture))
+					moniker = this.CreateMonikerInstance(serializationContext, reader, sourceRolePlayer, relDomainClassId, partition);
+				else
+				{
+					// This table includes abstract descendants, unlike the element table.
+					if (derivedClassMonikers == null)
+						ConstructDerivedClassMonikersLookupTable(serializationContext, partition.DomainDataDirectory);
+					DomainClassInfo derivedClassInfo = null;
+					if (derivedClassMonikers.TryGetValue(xmlElementName, out derivedClassInfo) && (derivedClassInfo != null))
+					{
+						OutgoingPopulationDerivationSerializer serializer = serializationContext.Directory.GetSerializer(derivedClassInfo.Id) as OutgoingPopulationDerivationSerializer;
+						moniker = serializer.CreateMonikerInstance(serializationContext, reader, sourceRolePlayer, relDomainClassId, partition);
+					}
+				}
+			}
+
+			return moniker;
+		}
+		#endregion
+		#region CreateMonikerInstance method
+		/// <summary>
+		/// <para>
+		/// Creates an instance of the Moniker based upon the information specified on the xml start tag.
+		/// </para>
+		/// </summary>
+		/// <param name="serializationContext">SerializationContext. Used to report errors.</param>
+		/// <param name="reader">XmlReader.</param>
+		/// <param name="sourceRolePlayer">ModelElement.</param>
+		/// <param name="relDomainClassId">Guid.</param>
+		/// <param name="partition">Partition.</param>
+		/// <returns>Moniker</returns>
+		protected override Moniker CreateMonikerInstance(SerializationContext serializationContext, XmlReader reader, ModelElement sourceRolePlayer, Guid relDomainClassId, Partition partition)
+		{
+			string singleId = SamEditorSerializationHelper.Instance.ReadAttribute(serializationContext, sourceRolePlayer, reader, MonikerAttributeName);
+			// An empty or missing Id cannot be resolved. The moniker is dropped and a
+			// MissingMoniker message is recorded.
+			if (String.IsNullOrEmpty(singleId))
+			{
+				SamEditorSerializationBehaviorSerializationMessages.MissingMoniker(serializationContext, reader, MonikerAttributeName);
+				return null;
+			}
+
+			try
+			{
+				Guid id = new Guid(singleId);
+				// The Id is normalized to the "D" form so that it matches the key written by
+				// CalculateQualifiedName.
+				singleId = id.ToString("D", CultureInfo.CurrentCulture);
+				Moniker moniker = new Moniker(new MonikerKey(singleId, relDomainClassId, OutgoingPopulationDerivation.DomainClassId, partition.Store), partition.Store);
+				// The file location is kept on the moniker so that an unresolved reference can be
+				// reported at its place in the file.
+				moniker.Location = serializationContext.Location;
+				IXmlLineInfo lineInfo = reader as IXmlLineInfo;
+				if (lineInfo != null)
+				{
+					moniker.Line = lineInfo.LineNumber;
+					moniker.Column = lineInfo.LinePosition;
+				}
+
+				return moniker;
+			}
+			catch (System.FormatException)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.InvalidPropertyValue(serializationContext, reader, MonikerAttributeName, typeof(System.Guid), singleId);
+				return null;
+			}
+			catch (System.OverflowException)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.InvalidPropertyValue(serializationContext, reader, MonikerAttributeName, typeof(System.Guid), singleId);
+				return null;
+			}
+		}
+		#endregion
+		#region ConstructDerivedClassMonikersLookupTable method
+		/// <summary>
+		/// Constructs a lookup table of DomainClassInfo objects indexed by moniker element name. The table contains classes
+		/// derived from the current serializer's domain class. Classes which don't have a serializer are not
+		/// included in the result.
+		/// </summary>
+		/// <param name="serializationContext">Serialization context.</param>
+		/// <param name="domainDataDirectory">Domain data directory to retrieve DomainClassInfo objects and to use when assembling XmlQualifiedName objects.</param>
+		private void ConstructDerivedClassMonikersLookupTable(SerializationContext serializationContext, DomainDataDirectory domainDataDirectory)
+		{
+			// Create the collection which maps element names to DomainClassInfo. We use a case-sensitive
+			// comparer since XML elements are case sensitive.
+			derivedClassMonikers = new Dictionary<string, DomainClassInfo>(StringComparer.CurrentCulture);
+			// Get the inheritance hierarchy
+			DomainClassInfo classInfo = domainDataDirectory.GetDomainClass(OutgoingPopulationDerivation.DomainClassId);
+			System.Collections.ObjectModel.ReadOnlyCollection<DomainClassInfo> classDescendents = classInfo.AllDescendants;
+			if (classDescendents != null)
+			{
+				foreach (DomainClassInfo descendent in classDescendents)
+				{
+					// Get the serializer for the class
+					DomainClassXmlSerializer serializer = serializationContext.Directory.GetSerializer(descendent.Id);
+					if (serializer != null)
+					{
+						// Get the XML element name used by the serializer
+						string xmlTagName = serializer.MonikerTagName;
+						if (!string.IsNullOrEmpty(xmlTagName))
+						{
+							derivedClassMonikers.Add(xmlTagName, descendent);
+						}
+					}
+				}
+			}
+		}
+		#endregion
+		#region WriteMoniker method
+		/// <summary>
+		/// <para>
+		/// Writes a moniker for an element.
+		/// </para>
+		/// </summary>
+		/// <param name="serializationContext">Serialization context</param>
+		/// <param name="element">Element to write as a moniker.</param>
+		/// <param name="writer">Writer to output moniker stream to.</param>
+		/// <param name="sourceRolePlayer">The source element that this moniker will be written as a child of.</param>
+		/// <param name="relSerializer">The DomainRelationshipXmlSerializer for the parent/child relationship between the
+		/// sourceRolePlayer and the element parameters.</param>
+		public override void WriteMoniker(SerializationContext serializationContext, ModelElement element, XmlWriter writer, ModelElement sourceRolePlayer, DomainRelationshipXmlSerializer relSerializer)
+		{
+			if (serializationContext == null)
+				throw new ArgumentNullException("serializationContext");
+			if (element == null)
+				throw new ArgumentNullException("element");
+			if (writer == null)
+				throw new ArgumentNullException("writer");
+			if (sourceRolePlayer == null)
+				throw new ArgumentNullException("sourceRolePlayer");
+			if (relSerializer == null)
+				throw new ArgumentNullException("relSerializer");
+			string qualifiedName = this.CalculateQualifiedName(serializationContext.Directory, element);
+			writer.WriteStartElement(this.MonikerTagName);
+			SamEditorSerializationHelper.Instance.WriteAttributeString(serializationContext, element, writer, this.MonikerAttributeName, qualifiedName);
+			writer.WriteEndElement();
+		}
+		#endregion
+		#region Write method
+		/// <summary>
+		/// Writes the specified model element to the specified serialization stream.
+		/// </summary>
+		/// <param name="serializationContext"> Serialization context.</param>
+		/// <param name="element">Element to write.</param>
+		/// <param name="writer">Writer to output xml stream to. The xml stream will represent a domain model of any extension to generate.</param>
+		/// <param name="rootElementSettings">Settings controlling how the root element is serialized or null. If the value is not null then the serialized output can be parsed directly to create an instance of the root element.</param>
+		public override void Write(SerializationContext serializationContext, ModelElement element, XmlWriter writer, RootElementSettings rootElementSettings)
+		{
+			if (serializationContext == null)
+				throw new ArgumentNullException("serializationContext");
+			if (element == null)
+				throw new ArgumentNullException("element");
+			if (writer == null)
+				throw new ArgumentNullException("writer");
+			// If rootElementSettings contains a namespace then we need to add the namespace declarations for
+			// all the domain models on the root element.
+			if ((rootElementSettings != null) && !string.IsNullOrEmpty(rootElementSettings.SchemaTargetNamespace))
+			{
+				writer.WriteStartElement(this.XmlTagName, rootElementSettings.SchemaTargetNamespace);
+				SerializationUtilities.WriteDomainModelNamespaces(serializationContext.Directory, writer, rootElementSettings.SchemaTargetNamespace);
+			}
+			else
+				writer.WriteStartElement(this.XmlTagName);
+			// Is the version of this dsl info required as part of the root element?
+			if ((rootElementSettings != null) && (rootElementSettings.Version != null))
+				writer.WriteAttributeString("dslVersion", rootElementSettings.Version.ToString(4));
+			// Id is always written in "D" form, which is the form the readers parse back.
+			writer.WriteAttributeString("Id", element.Id.ToString("D", CultureInfo.CurrentCulture));
+			this.WritePropertiesAsAttributes(serializationContext, element, writer);
+			if ((rootElementSettings != null) && !serializationContext.Result.Failed)
+				SamEditorSerializationHelper.Instance.WriteExtensions(serializationContext, element, writer);
+			// Child elements are skipped after a failure, but the end tag is still written.
+			if (!serializationContext.Result.Failed)
+				this.WriteElements(serializationContext, element, writer);
+			writer.WriteEndElement();
+		}
+		#endregion
+		#region CalculateQualifiedName method
+		/// <summary>
+		/// Calculates the qualified name for the specified element, which is its Id.
+		/// </summary>
+		/// <param name="directory">DomainDataDirectory for the domain class being serialized.</param>
+		/// <param name="element">Element to create the qualified name for.</param>
+		/// <returns>The element's Id as a string.</returns>
+		public override string CalculateQualifiedName(DomainXmlSerializerDirectory directory, ModelElement element)
+		{
+		    if(directory == null)
+				throw new ArgumentNullException("directory");
+			if (element == null)
+				throw new ArgumentNullException("element");
+
+            global::SAP.SamEditor.OutgoingPopulationDerivation outgoingPopulationDerivationInstance = element as OutgoingPopulationDerivation;
+
+			// The qualified name is the Id in "D" form, the same text that CreateMonikerInstance
+			// builds its key from.
+			return outgoingPopulationDerivationInstance.Id.ToString("D", CultureInfo.CurrentCulture);
+		}
+		#endregion
+		#region GetMonikerQualifier method
+		/// <summary>
+		/// <para>
+		/// Return in qualifier part of the moniker that is associated with an element. Since the moniker contains custom informatiion
+		/// specific the element being monikered the moniker contains the qualifier information directly within it.
+		/// </para>
+		/// </summary>
+		/// <param name="directory">DomainXmlSerializerDirectory.</param>
+		/// <param name="element">ModelElement.</param>
+		/// <returns>String</returns>
+		public override string GetMonikerQualifier(DomainXmlSerializerDirectory directory, ModelElement element)
+		{
+			if (directory == null)
+				throw new ArgumentNullException("directory");
+			if (element == null)
+				throw new ArgumentNullException("element");
+			// The moniker holds the full Id, so no qualifier is needed.
+			return string.Empty;
+		}
+		#endregion
+	}
+
+
+	/// <summary>
+	/// This serializer reads and writes overall derivation elements, and the monikers that
+	/// refer to them, in the same way as the AND operator serializer.
+	/// </summary>
+	public class OverallDerivationSerializer : SamModelingElementSerializer
+	{
+		private Dictionary<string, DomainClassInfo> derivedClasses;
+		private Dictionary<string, DomainClassInfo> derivedClassMonikers;
+
+		public OverallDerivationSerializer()
+		{
+		}
+
+		#region Reset method
+		/// <summary>
+		/// Clears the cached lookup tables of derived classes.
+		/// </summary>
+		public override void Reset()
+		{
+			base.Reset();
+			derivedClasses = null;
+			derivedClassMonikers = null;
+		}
+		#endregion
+		#region XmlTagName property
+		public override string XmlTagName
+		{
+			[System.Diagnostics.DebuggerStepThrough]
+			get { return @"overallDerivation"; }
+		}
+		#endregion
+		#region MonikerTagName property
+		public override string MonikerTagName
+		{
+			[System.Diagnostics.DebuggerStepThrough]
+			get { return @"overallDerivationMoniker"; }
+		}
+		#endregion
+		#region MonikerAttributeName property
+		public override string MonikerAttributeName
+		{
+			[System.Diagnostics.DebuggerStepThrough]
+			get { return @"Id"; }
+		}
+		#endregion
+		#region Read method
+		/// <summary>
+		/// Called when the serializer should populate a DomainElement from the serialization stream.
+		/// </summary>
+		/// <param name="serializationContext">Serialization context.</param>
+		/// <param name="element">Element to populate during deserialization.</param>
+		/// <param name="reader">The reader from which to deserialize the element. The reader is guaranteed to be positioned on a start element tag for this type.</param>
+		public override void Read(SerializationContext serializationContext, ModelElement element, XmlReader reader)
+		{
+			if (serializationContext == null)
+				throw new ArgumentNullException("serializationContext");
+			if (element == null)
+				throw new ArgumentNullException("element");
+			if (reader == null)
+				throw new ArgumentNullException("reader");
+			this.ReadPropertiesFromAttributes(serializationContext, element, reader);
+			if (!serializationContext.Result.Failed && !reader.IsEmptyElement)
+			{
+				SerializationUtilities.SkipToFirstChild(reader);
+				SamEditorSerializationHelper.Instance.ReadExtensions(serializationContext, element, reader);
+				while (!serializationContext.Result.Failed && !reader.EOF && reader.NodeType == XmlNodeType.Element)
+				{
+					this.ReadElements(serializationContext, element, reader);
+					if (!serializationContext.Result.Failed && !reader.EOF && reader.NodeType == XmlNodeType.Element)
+					{
+						SamEditorSerializationBehaviorSerializationMessages.UnexpectedXmlElement(serializationContext, reader);
+						SerializationUtilities.Skip(reader);
+					}
+				}
+			}
+			SerializationUtilities.Skip(reader);
+		}
+		#endregion
+		#region TryCreateInstance method
+		/// <summary>
+		/// Tries to create an instance of the element being represented by the model element tag.
+		/// </summary>
+		/// <param name="serializationContext">SerializationContext. Used to report errors.</param>
+		/// <param name="reader">XmlWriter positioned on the start tag for the element.</param>
+		/// <param name="partition">Partition that this element will be created in.</param>
+		/// <returns>ModelElement or null if the element specified in the XML cannot be instantiated.</returns>
+		public override ModelElement TryCreateInstance(SerializationContext serializationContext, XmlReader reader, Partition partition)
+		{
+			if (serializationContext == null)
+				throw new ArgumentNullException("serializationContext");
+			if (reader == null)
+				throw new ArgumentNullException("reader");
+			if (partition == null)
+				throw new ArgumentNullException("partition");
+			ModelElement element = null;
+			if (!serializationContext.Result.Failed && !reader.EOF && reader.NodeType == XmlNodeType.Element)
+			{
+				string xmlElementName = reader.LocalName;
+				// An exact tag match means this class itself. Any other tag is looked up among
+				// descendant classes.
+				if (0 == String.Compare(xmlElementName, this.XmlTagName, StringComparison.CurrentCulture))
+					element = this.CreateInstance(serializationContext, reader, partition);
+				else
+				{
+					// The table is built once, on the first tag that does not match, and is kept
+					// until Reset clears it.
+					if (derivedClasses == null)
+						ConstructDerivedClassesLookupTable(serializationContext, partition.DomainDataDirectory);
+					DomainClassInfo derivedClassInfo = null;
+					if (derivedClasses.TryGetValue(xmlElementName, out derivedClassInfo) && (derivedClassInfo != null))
+					{
+						OverallDerivationSerializer serializer = serializationContext.Directory.GetSerializer(derivedClassInfo.Id) as OverallDerivationSerializer;
+						element = serializer.CreateInstance(serializationContext, reader, partition);
+					}
+				}
+			}
+			return element;
+		}
+		#endregion
+		#region CreateInstance method
+		/// <summary>
+		/// Called to create an instance of the target class.
+		/// </summary>
+		/// <param name="serializationContext">SerializationContext. Used to report errors.</param>
+		/// <param name="reader">XmlWriter positioned on the start tag for the element.</param>
+		/// <param name="partition">Partition that this element is being created in.</param>
+		/// <returns>ModelElement</returns>
+		protected override ModelElement CreateInstance(SerializationContext serializationContext, XmlReader reader, Partition partition)
+		{
+			string idString = reader.GetAttribute("Id");
+			try
+			{
+				Guid id;
+				// A missing Id gets a newly generated Guid and a MissingId message, so the load
+				// continues.
+				if (String.IsNullOrEmpty(idString))
+				{
+					id = System.Guid.NewGuid();
+					SamEditorSerializationBehaviorSerializationMessages.MissingId(serializationContext, reader, id);
+				}
+				else
+					id = new System.Guid(idString);
+				return new OverallDerivation(partition,
+					new PropertyAssignment(ElementFactory.IdPropertyAssignment, id)
+				);
+			}
+			catch (ArgumentNullException)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.InvalidPropertyValue(serializationContext, reader, "Id", typeof(System.Guid), idString);
+			}
+			catch (System.FormatException)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.InvalidPropertyValue(serializationContext, reader, "Id", typeof(System.Guid), idString);
+			}
+			catch (System.OverflowException)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.InvalidPropertyValue(serializationContext, reader, "Id", typeof(System.Guid), idString);
+			}
+
+			return null;
+		}
+		#endregion
+		#region ConstructDerivedClassesLookupTable method
+		/// <summary>
+		/// Constructs a lookup table of DomainClassInfo objects indexed by element name. The table contains classes
+		/// derived from the current serializer's domain class. Classes which don't have a serializer or which are abstract are not
+		/// included in the result.
+		/// </summary>
+		/// <param name="serializationContext">Serialization context.</param>
+		/// <param name="domainDataDirectory">Domain data directory to retrieve DomainClassInfo objects and to use when assembling XmlQualifiedName objects.</param>
+		private void ConstructDerivedClassesLookupTable(SerializationContext serializationContext, DomainDataDirectory domainDataDirectory)
+		{
+			// Create the collection which maps element names to DomainClassInfo. We use a case-sensitive
+			// comparer since XML elements are case sensitive.
+			derivedClasses = new Dictionary<string, DomainClassInfo>(StringComparer.CurrentCulture);
+			// Get the inheritance hierarchy
+			DomainClassInfo classInfo = domainDataDirectory.GetDomainClass(OverallDerivation.DomainClassId);
+			System.Collections.ObjectModel.ReadOnlyCollection<DomainClassInfo> classDescendents = classInfo.AllDescendants;
+			if (classDescendents != null)
+			{
+				foreach (DomainClassInfo descendent in classDescendents)
+				{
+					// Do not include abstract classes!
+					Type classType = descendent.ImplementationClass;
+					// Abstract classes are left out because no element can be created for them.
+					if (!classType.IsAbstract)
+					{
+						// Get the serializer for the class
+						DomainClassXmlSerializer serializer = serializationContext.Directory.GetSerializer(descendent.Id);
+						if (serializer != null)
+						{
+							// Get the XML element name used by the serializer
+							string xmlTagName = serializer.XmlTagName;
+							if (!string.IsNullOrEmpty(xmlTagName))
+							{
+								// Each tag name must be unique among the descendants, or
+								// Dictionary.Add throws.
+								derivedClasses.Add(xmlTagName, descendent);
+							}
+						}
+					}
+				}
+			}
+		}
+		#endregion
+		#region TryCreateMonikerInstance method
+		/// <summary>
+		/// <para>
+		/// Tries to create an instance of the type of Moniker that this serializer is responsible for instantiating
+		/// based upon the specified model element tag. If the specified tag does not represent an element or monikers
+		/// handled by this serializer then null is returned.
+		/// </para>
+		/// </summary>
+		/// <param name="serializationContext">SerializationContext. Used to report errors.</param>
+		/// <param name="reader">XmlReader positioned on the start tag for the element.</param>
+		/// <param name="sourceRolePlayer">The source element that this moniker appears a child of.</param>
+		/// <param name="relDomainClassId">The domain class id identifying the relationship of the relationship this moniker will appear on.</param>
+		/// <param name="partition">Partition that this moniker will be created in.</param>
+		/// <returns>Moniker or null if a Moniker cannot be instantiated from the specified XML tag.</returns>
+		public override Moniker TryCreateMonikerInstance(SerializationContext serializationContext, XmlReader reader, ModelElement sourceRolePlayer, Guid relDomainClassId, Partition partition)
+		{
+			if (serializationContext == null)
+				throw new ArgumentNullException("serializationContext");
+			if (reader == null)
+				throw new ArgumentNullException("reader");
+			if (sourceRolePlayer == null)
+				throw new ArgumentNullException("sourceRolePlayer");
+			if (partition == null)
+				throw new ArgumentNullException("partition");
+
+			Moniker moniker = null;
+			if (!serializationContext.Result.Failed && !reader.EOF && reader.NodeType == XmlNodeType.Element)
+			{
+				string xmlElementName = reader.LocalName;
+				if (0 == String.Compare(xmlElementName, this.MonikerTagName, StringComparison.CurrentCulture))
+					moniker = this.CreateMonikerInstance(serializationContext, reader, sourceRolePlayer, relDomainClassId, partition);
+				else
+				{
+					// This table includes abstract descendants, unlike the element table.
+					if (derivedClassMonikers == null)
+						ConstructDerivedClassMonikersLookupTable(serializationContext, partition.DomainDataDirectory);
+					DomainClassInfo derivedClassInfo = null;
+					if (derivedClassMonikers.TryGetValue(xmlElementName, out derivedClassInfo) && (derivedClassInfo != null))
+					{
+						OverallDerivationSerializer serializer = serializationContext.Directory.GetSerializer(derivedClassInfo.Id) as OverallDerivationSerializer;
+						moniker = serializer.CreateMonikerInstance(serializationContext, reader, sourceRolePlayer, relDomainClassId, partition);
+					}
+				}
+			}
+
+			return moniker;
+		}
+		#endregion
+		#region CreateMonikerInstance method
+		/// <summary>
+		/// <para>
+		/// Creates an instance of the Moniker based upon the information specified on the xml start tag.
+		/// </para>
+		/// </summary>
+		/// <param name="serializationContext">SerializationContext. Used to report errors.</param>
+		/// <param name="reader">XmlReader.</param>
+		/// <param name="sourceRolePlayer">ModelElement.</param>
+		/// <param name="relDomainClassId">Guid.</param>
+		/// <param name="partition">Partition.</param>
+		/// <returns>Moniker</returns>
+		protected override Moniker CreateMonikerInstance(SerializationContext serializationContext, XmlReader reader, ModelElement sourceRolePlayer, Guid relDomainClassId, Partition partition)
+		{
+			string singleId = SamEditorSerializationHelper.Instance.ReadAttribute(serializationContext, sourceRolePlayer, reader, MonikerAttributeName);
+			// An empty or missing Id cannot be resolved. The moniker is dropped and a
+			// MissingMoniker message is recorded.
+			if (String.IsNullOrEmpty(singleId))
+			{
+				SamEditorSerializationBehaviorSerializationMessages.MissingMoniker(serializationContext, reader, MonikerAttributeName);
+				return null;
+			}
+
+			try
+			{
+				Guid id = new Guid(singleId);
+				// The Id is normalized to the "D" form so that it matches the key written by
+				// CalculateQualifiedName.
+				singleId = id.ToString("D", CultureInfo.CurrentCulture);
+				Moniker moniker = new Moniker(new MonikerKey(singleId, relDomainClassId, OverallDerivation.DomainClassId, partition.Store), partition.Store);
+				// The file location is kept on the moniker so that an unresolved reference can be
+				// reported at its place in the file.
+				moniker.Location = serializationContext.Location;
+				IXmlLineInfo lineInfo = reader as IXmlLineInfo;
+				if (lineInfo != null)
+				{
+					moniker.Line = lineInfo.LineNumber;
+					moniker.Column = lineInfo.LinePosition;
+				}
+
+				return moniker;
+			}
+			catch (System.FormatException)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.InvalidPropertyValue(serializationContext, reader, MonikerAttributeName, typeof(System.Guid), singleId);
+				return null;
+			}
+			catch (System.OverflowException)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.InvalidPropertyValue(serializationContext, reader, MonikerAttributeName, typeof(System.Guid), singleId);
+				return null;
+			}
+		}
+		#endregion
+		#region ConstructDerivedClassMonikersLookupTable method
+		/// <summary>
+		/// Constructs a lookup table of DomainClassInfo objects indexed by moniker element name. The table contains classes
+		/// derived from the current serializer's domain class. Classes which don't have a serializer are not
+		/// included in the result.
+		/// </summary>
+		/// <param name="serializationContext">Serialization context.</param>
+		/// <param name="domainDataDirectory">Domain data directory to retrieve DomainClassInfo objects and to use when assembling XmlQualifiedName objects.</param>
+		private void ConstructDerivedClassMonikersLookupTable(SerializationContext serializationContext, DomainDataDirectory domainDataDirectory)
+		{
+			// Create the collection which maps element names to DomainClassInfo. We use a case-sensitive
+			// comparer since XML elements are case sensitive.
+			derivedClassMonikers = new Dictionary<string, DomainClassInfo>(StringComparer.CurrentCulture);
+			// Get the inheritance hierarchy
+			DomainClassInfo classInfo = domainDataDirectory.GetDomainClass(OverallDerivation.DomainClassId);
+			System.Collections.ObjectModel.ReadOnlyCollection<DomainClassInfo> classDescendents = classInfo.AllDescendants;
+			if (classDescendents != null)
+			{
+				foreach (DomainClassInfo descendent in classDescendents)
+				{
+					// Get the serializer for the class
+					DomainClassXmlSerializer serializer = serializationContext.Directory.GetSerializer(descendent.Id);
+					if (serializer != null)
+					{
+						// Get the XML element name used by the serializer
+						string xmlTagName = serializer.MonikerTagName;
+						if (!string.IsNullOrEmpty(xmlTagName))
+						{
+							derivedClassMonikers.Add(xmlTagName, descendent);
+						}
+					}
+				}
+			}
+		}
+		#endregion
+		#region WriteMoniker method
+		/// <summary>
+		/// <para>
+		/// Writes a moniker for an element.
+		/// </para>
+		/// </summary>
+		/// <param name="serializationContext">Serialization context</param>
+		/// <param name="element">Element to write as a moniker.</param>
+		/// <param name="writer">Writer to output moniker stream to.</param>
+		/// <param name="sourceRolePlayer">The source element that this moniker will be written as a child of.</param>
+		/// <param name="relSerializer">The DomainRelationshipXmlSerializer for the parent/child relationship between the
+		/// sourceRolePlayer and the element parameters.</param>
+		public override void WriteMoniker(SerializationContext serializationContext, ModelElement element, XmlWriter writer, ModelElement sourceRolePlayer, DomainRelationshipXmlSerializer relSerializer)
+		{
+			if (serializationContext == null)
+				throw new ArgumentNullException("serializationContext");
+			if (element == null)
+				throw new ArgumentNullException("element");
+			if (writer == null)
+				throw new ArgumentNullException("writer");
+			if (sourceRolePlayer == null)
+				throw new ArgumentNullException("sourceRolePlayer");
+			if (relSerializer == null)
+				throw new ArgumentNullException("relSerializer");
+			string qualifiedName = this.CalculateQualifiedName(serializationContext.Directory, element);
+			writer.WriteStartElement(this.MonikerTagName);
+			SamEditorSerializationHelper.Instance.WriteAttributeString(serializationContext, element, writer, this.MonikerAttributeName, qualifiedName);
+			writer.WriteEndElement();
+		}
+		#endregion
+		#region Write method
+		/// <summary>
+		/// Writes the specified model element to the specified serialization stream.
+		/// </summary>
+		/// <param name="serializationContext"> Serialization context.</param>
+		/// <param name="element">Element to write.</param>
+		/// <param name="writer">Writer to output xml stream to. The xml stream will represent a domain model of any extension to generate.</param>
+		/// <param name="rootElementSettings">Settings controlling how the root element is serialized or null. If the value is not null then the serialized output can be parsed directly to create an instance of the root element.</param>
+		public override void Write(SerializationContext serializationContext, ModelElement element, XmlWriter writer, RootElementSettings rootElementSettings)
+		{
+			if (serializationContext == null)
+				throw new ArgumentNullException("serializationContext");
+			if (element == null)
+				throw new ArgumentNullException("element");
+			if (writer == null)
+				throw new ArgumentNullException("writer");
+			// If rootElementSettings contains a namespace then we need to add the namespace declarations for
+			// all the domain models on the root element.
+			if ((rootElementSettings != null) && !string.IsNullOrEmpty(rootElementSettings.SchemaTargetNamespace))
+			{
+				writer.WriteStartElement(this.XmlTagName, rootElementSettings.SchemaTargetNamespace);
+				SerializationUtilities.WriteDomainModelNamespaces(serializationContext.Directory, writer, rootElementSettings.SchemaTargetNamespace);
+			}
+			else
+				writer.WriteStartElement(this.XmlTagName);
+			// Is the version of this dsl info required as part of the root element?
+			if ((rootElementSettings != null) && (rootElementSettings.Version != null))
+				writer.WriteAttributeString("dslVersion", rootElementSettings.Version.ToString(4));
+			// Id is always written in "D" form, which is the form the readers parse back.
+			writer.WriteAttributeString("Id", element.Id.ToString("D", CultureInfo.CurrentCulture));
+			this.WritePropertiesAsAttributes(serializationContext, element, writer);
+			if ((rootElementSettings != null) && !serializationContext.Result.Failed)
+				SamEditorSerializationHelper.Instance.WriteExtensions(serializationContext, element, writer);
+			// Child elements are skipped after a failure, but the end tag is still written.
+			if (!serializationContext.Result.Failed)
+				this.WriteElements(serializationContext, element, writer);
+			writer.WriteEndElement();
+		}
+		#endregion
+		#region CalculateQualifiedName method
+		/// <summary>
+		/// Calculates the qualified name for the specified element, which is its Id.
+		/// </summary>
+		/// <param name="directory">DomainDataDirectory for the domain class being serialized.</param>
+		/// <param name="element">Element to create the qualified name for.</param>
+		/// <returns>The element's Id as a string.</returns>
+		public override string CalculateQualifiedName(DomainXmlSerializerDirectory directory, ModelElement element)
+		{
+		    if(directory == null)
+				throw new ArgumentNullException("directory");
+			if (element == null)
+				throw new ArgumentNullException("element");
+
+            global::SAP.SamEditor.OverallDerivation overallDerivationInstance = element as OverallDerivation;
+
+			// The qualified name is the Id in "D" form, the same text that CreateMonikerInstance
+			// builds its key from.
+			return overallDerivationInstance.Id.ToString("D", CultureInfo.CurrentCulture);
+		}
+		#endregion
+		#region GetMonikerQualifier method
+		/// <summary>
+		/// <para>
+		/// Return in qualifier part of the moniker that is associated with an element. Since the moniker contains custom informatiion
+		/// specific the element being monikered the moniker contains the qualifier information directly within it.
+		/// </para>
+		/// </summary>
+		/// <param name="directory">DomainXmlSerializerDirectory.</param>
+		/// <param name="element">ModelElement.</param>
+		/// <returns>String</returns>
+		public override string GetMonikerQualifier(DomainXmlSerializerDirectory directory, ModelElement element)
+		{
+			if (directory == null)
+				throw new ArgumentNullException("directory");
+			if (element == null)
+				throw new ArgumentNullException("element");
+			// The moniker holds the full Id, so no qualifier is needed.
+			return string.Empty;
+		}
+		#endregion
+	}
+
+
 }

@@ -167,5 +167,59 @@ namespace Copernicus.Tests
                 File.Delete(file);
             }
         }
+
+        [Fact]
+        public void SamDocumentReopensItsAggregationPopulationAndOverallDerivationWithShapesAndConnectors()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "T48-" + System.Guid.NewGuid().ToString("N") + ".sam");
+            File.WriteAllText(file, "<businessObjectNode Id=\"" + System.Guid.NewGuid() + "\" />");
+            try
+            {
+                using (ModelingDocData doc = OpenSam(file))
+                {
+                    Store store = doc.Store;
+                    BusinessObjectNode node = (BusinessObjectNode)doc.RootElement;
+                    using (Transaction t = store.TransactionManager.BeginTransaction("draw"))
+                    {
+                        StatusVariable variable = new StatusVariable(store) { Label = "Status" };
+                        node.StatusVariables.Add(variable);
+                        StatusValue open = new StatusValue(store) { Label = "Open" };
+                        variable.StatusValues.Add(open);
+                        IngoingAggregationDerivation items = new IngoingAggregationDerivation(store) { Label = "Items" };
+                        node.IngoingAggregationDerivations.Add(items);
+                        IngoingPopulationDerivation header = new IngoingPopulationDerivation(store) { Label = "Header" };
+                        node.IngoingPopulationDerivations.Add(header);
+                        OverallDerivation overall = new OverallDerivation(store) { Label = "Overall" };
+                        node.OverallDerivations.Add(overall);
+                        new SamModelingElementReferencesTargetSamModelingElements(open, items).Type = SamModelRelationshipTypes.MultipleAggregation;
+                        new SamModelingElementReferencesTargetSamModelingElements(header, open).Type = SamModelRelationshipTypes.SinglePopulation;
+                        new SamModelingElementReferencesTargetSamModelingElements(overall, open).Type = SamModelRelationshipTypes.Standard;
+                        t.Commit();
+                    }
+                    Assert.True(doc.SaveDocData(file));
+                }
+                using (ModelingDocData doc = OpenSam(file))
+                {
+                    Assert.Empty(doc.ErrorListItems);
+                    ElementDirectory elements = doc.Store.ElementDirectory;
+                    Assert.NotNull(Assert.IsType<AggregationImage>(ShapeOf(elements.FindElements<IngoingAggregationDerivation>().Single())).Diagram);
+                    Assert.NotNull(Assert.IsType<PopulationImage>(ShapeOf(elements.FindElements<IngoingPopulationDerivation>().Single())).Diagram);
+                    Assert.NotNull(Assert.IsType<DerivationShape>(ShapeOf(elements.FindElements<OverallDerivation>().Single())).Diagram);
+                    var links = elements.FindElements<SamModelingElementReferencesTargetSamModelingElements>();
+                    Assert.Equal(new[] { "Open>Items:MultipleAggregation", "Header>Open:SinglePopulation", "Overall>Open:Standard" },
+                        links.Select(l => l.SourceSamModelingElement.Label + ">" + l.TargetSamModelingElement.Label + ":" + l.Type));
+                    foreach (SamModelingElementReferencesTargetSamModelingElements link in links)
+                    {
+                        SamModelingElementConnector connector = PresentationViewsSubject.GetPresentation(link).OfType<SamModelingElementConnector>().Single();
+                        Assert.Same(ShapeOf(link.SourceSamModelingElement), connector.FromShape);
+                        Assert.Same(ShapeOf(link.TargetSamModelingElement), connector.ToShape);
+                    }
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
     }
 }
