@@ -1095,8 +1095,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         /// <summary>
-        /// This is a narrower set that accepts only four of the codes known to TextCategoryType.
-        /// Any other code, even one valid in TextCategoryType, throws here.
+        /// This is a narrower set that accepts five codes and the nine designer categories its
+        /// writer writes. Any other code, even one valid in TextCategoryType, throws here.
         /// </summary>
         private ESRTextCategoryType Read463_ESRTextCategoryType(string s) {
             switch (s) {
@@ -1110,6 +1110,24 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return ESRTextCategoryType.XBUT;
                 case @"HEADING":
                     return ESRTextCategoryType.HEADING;
+                case @"YY_Standard":
+                    return ESRTextCategoryType.YY_Standard;
+                case @"YY_Column":
+                    return ESRTextCategoryType.YY_Column;
+                case @"YY_Tooltip":
+                    return ESRTextCategoryType.YY_Tooltip;
+                case @"YY_StandardAction":
+                    return ESRTextCategoryType.YY_StandardAction;
+                case @"Dynamic":
+                    return ESRTextCategoryType.Dynamic;
+                case @"Label":
+                    return ESRTextCategoryType.Label;
+                case @"Title":
+                    return ESRTextCategoryType.Title;
+                case @"Tooltip":
+                    return ESRTextCategoryType.Tooltip;
+                case @"ValueHelp":
+                    return ESRTextCategoryType.ValueHelp;
                 default:
                     throw this.CreateUnknownConstantException(s, typeof(ESRTextCategoryType));
             }

@@ -3102,6 +3102,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             id4744_isValueBound = Reader.NameTable.Add(@"isValueBound");
             id4745_isVisibleBound = Reader.NameTable.Add(@"isVisibleBound");
             id4746_FallbackConditionType = Reader.NameTable.Add(@"FallbackConditionType");
+            id4747_ReadAccessLogging = Reader.NameTable.Add(@"ReadAccessLogging");
             id3973_cleanUpExisting = Reader.NameTable.Add(@"cleanUpExisting");
             id3974_isExistingChangeTransaction = Reader.NameTable.Add(@"isExistingChangeTransaction");
             id3975_AdditionalAnchors = Reader.NameTable.Add(@"AdditionalAnchors");

@@ -1484,7 +1484,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             if (isNull) return null;
             global::FENVETIX.LS.UI.Core.Model.UXDataFieldType o;
             o = new global::FENVETIX.LS.UI.Core.Model.UXDataFieldType();
-            bool[] paramsRead = new bool[28];
+            bool[] paramsRead = new bool[29];
             while (Reader.MoveToNextAttribute()) {
                 if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
                     o.@id = Reader.Value;
@@ -1617,12 +1617,16 @@ namespace FENVETIX.LS.UI.Core.Model {
                         o.@Parameters = Read128_DataFieldParametersType(false, true);
                         paramsRead[27] = true;
                     }
+                    else if (!paramsRead[28] && ((object) Reader.LocalName == (object)id4747_ReadAccessLogging && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@ReadAccessLogging = Read1730_ReadAccessLoggingType(false, true);
+                        paramsRead[28] = true;
+                    }
                     else {
-                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Bind, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:BindQueryParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:BindActionParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:DependentFields, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Codelist, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Parameters");
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Bind, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:BindQueryParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:BindActionParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:DependentFields, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Codelist, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Parameters, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ReadAccessLogging");
                     }
                 }
                 else {
-                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Bind, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:BindQueryParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:BindActionParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:DependentFields, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Codelist, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Parameters");
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Bind, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:BindQueryParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:BindActionParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:DependentFields, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Codelist, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Parameters, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ReadAccessLogging");
                 }
                 Reader.MoveToContent();
                 CheckReaderCount(ref whileIterations5016, ref readerCount5016);

@@ -147,6 +147,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         private string id4744_isValueBound;
         private string id4745_isVisibleBound;
         private string id4746_FallbackConditionType;
+        private string id4747_ReadAccessLogging;
         
         private FlexAddWoCOrderType Read2097_FlexAddWoCOrderType(bool isNullable, bool checkType) {
             System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;

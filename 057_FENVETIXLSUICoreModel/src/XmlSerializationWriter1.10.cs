@@ -162,8 +162,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         /// <summary>
-        /// Covers only four of the codes TextCategoryType knows. Any other ESRTextCategoryType
-        /// value throws rather than falling back to a generic code.
+        /// Covers five codes (XFLD, XCOL, XTOL, XBUT, HEADING) and the nine categories the designer
+        /// gives backend texts, written as their names. Any other ESRTextCategoryType value throws
+        /// rather than falling back to a generic code.
         /// </summary>
         private string Write463_ESRTextCategoryType(ESRTextCategoryType v) {
             string s = null;
@@ -173,6 +174,15 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case ESRTextCategoryType.XTOL: s = @"XTOL"; break;
                 case ESRTextCategoryType.XBUT: s = @"XBUT"; break;
                 case ESRTextCategoryType.HEADING: s = @"HEADING"; break;
+                case ESRTextCategoryType.YY_Standard: s = @"YY_Standard"; break;
+                case ESRTextCategoryType.YY_Column: s = @"YY_Column"; break;
+                case ESRTextCategoryType.YY_Tooltip: s = @"YY_Tooltip"; break;
+                case ESRTextCategoryType.YY_StandardAction: s = @"YY_StandardAction"; break;
+                case ESRTextCategoryType.Dynamic: s = @"Dynamic"; break;
+                case ESRTextCategoryType.Label: s = @"Label"; break;
+                case ESRTextCategoryType.Title: s = @"Title"; break;
+                case ESRTextCategoryType.Tooltip: s = @"Tooltip"; break;
+                case ESRTextCategoryType.ValueHelp: s = @"ValueHelp"; break;
                 default: throw CreateInvalidEnumValueException(((System.Int64)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.ESRTextCategoryType");
             }
             return s;

@@ -618,10 +618,11 @@ namespace FENVETIX.LS.UI.Core.Model {
             this.Write117_QueryParameterBindType("BindQueryParameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", o.BindQueryParameter, false, false);
             this.Write118_ActionParameterBindType("BindActionParameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", o.BindActionParameter, false, false);
             // These child elements follow the fixed order PropertyBag, Bind, the parameter binds,
-            // DependentFields, Codelist and Parameters. Each one is omitted when it is null.
+            // DependentFields, Codelist, Parameters and ReadAccessLogging. Each one is omitted when it is null.
             this.Write123_DataFieldDependentType("DependentFields", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", o.DependentFields, false, false);
             this.Write126_DataFieldCodelistType("Codelist", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", o.Codelist, false, false);
             this.Write128_DataFieldParametersType("Parameters", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", o.Parameters, false, false);
+            this.Write1730_ReadAccessLoggingType("ReadAccessLogging", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", o.ReadAccessLogging, false, false);
             base.WriteEndElement(o);
         }
         

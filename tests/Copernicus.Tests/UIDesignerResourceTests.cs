@@ -9,6 +9,7 @@ using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.ComponentModelers;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
+using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.MigrationLayer;
@@ -160,6 +161,32 @@ namespace Copernicus.Tests
             Assert.NotNull(ObjectManager.CreateWorkCenterQuickLinkModel());
             Assert.NotNull(ObjectManager.CreateWorkCenterMyTaskModel());
             Assert.NotEmpty(ToolboxUtilities.DeserialzeToolboxComponent(DesignerResource("PdiFSComponent")).ToolboxGroups); // the factsheet designer outside development mode
+        }
+
+        [Fact]
+        public void ALabelThatTakesItsBoundFieldsBackendTextIsSavedAndReopenedWithItsCategory()
+        {
+            FieldGroup group;
+            AdvancedListPane listPane;
+            QuickActivityFloorplan activity = NewScreen(out group, out listPane);
+            Drop(group, activity.ImplementationController.DataModel.CreateDataField());
+
+            group.Fields.Single().Label.IsOverridden = false; // the label's "Overridden" box cleared: the backend text of its field
+
+            Assert.Equal(ESRTextCategoryType.YY_Standard, ((FormPane)((QuickActivityFloorplan)Reopen(activity)).View.PaneContainers.First().Items.Single()).SectionGroups.Single().Fields.Single().Label.TextBlockEntry.ESRTextCategory);
+        }
+
+        [Fact]
+        public void ADataFieldsReadAccessLoggingIsSavedAndReopened()
+        {
+            QuickActivityFloorplan activity = new QuickActivityFloorplan();
+            DataField field = (DataField)activity.ImplementationController.DataModel.CreateDataField("Customer");
+            field.ReadAccessLogging.Type = ReadAccessLogging.DeterminationType.Manual;
+            field.ReadAccessLogging.BOKeyBindingPath = "Root.ID";
+
+            DataField reopened = (DataField)Reopen(activity).ImplementationController.DataModel.DataFields.Single(f => f.Name == "Customer");
+            Assert.Equal(ReadAccessLogging.DeterminationType.Manual, reopened.ReadAccessLogging.Type);
+            Assert.Equal("Root.ID", reopened.ReadAccessLogging.BOKeyBindingPath);
         }
     }
 }
