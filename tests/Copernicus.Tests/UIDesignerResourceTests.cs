@@ -6,6 +6,7 @@ using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
 using FENVETIX.LS.UI.Core.Model;
+using FENVETIX.LS.UIDesigner.BOConnector;
 using FENVETIX.LS.UIDesigner.ComponentModelers;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
@@ -160,6 +161,33 @@ namespace Copernicus.Tests
             Assert.NotNull(ObjectManager.CreateWorkCenterQuickLinkModel());
             Assert.NotNull(ObjectManager.CreateWorkCenterMyTaskModel());
             Assert.NotEmpty(ToolboxUtilities.DeserialzeToolboxComponent(DesignerResource("PdiFSComponent")).ToolboxGroups); // the factsheet designer outside development mode
+        }
+
+        [Fact]
+        public void ABOElementDraggedFromTheBOBrowserOntoAListOrOneOfItsColumnsAddsAColumn()
+        {
+            FieldGroup group;
+            AdvancedListPane listPane;
+            QuickActivityFloorplan activity = NewScreen(out group, out listPane);
+            List list = listPane.PaneVariants.Single().ListDefinition;
+            list.BoundList = activity.ImplementationController.DataModel.CreateDataFieldList();
+            // The BO as the BO browser has read it (its root node's metadata, kept by the model
+            // manager), and its elements as the browser drags them.
+            BOModel salesOrder = new BOModel(null, BODataSource.BO) { BoNamespace = "http://example.com/ns", Name = "SalesOrder" };
+            salesOrder.RootNode = new BONode(salesOrder, null, null) { Name = "Root" };
+            salesOrder.RootNode.FillByMetadata("<BOMetaData><Structure><Element name=\"Amount\" /><Element name=\"Quantity\" /></Structure></BOMetaData>", true);
+            ModelManager.GetInstance().Add(salesOrder);
+            Func<string, BOBrowserDragEventArg> dragged = name => new BOBrowserDragEventArg(salesOrder.RootNode.Elements.Single(e => e.Name == name), salesOrder.BoNamespace, salesOrder.Name, "Root-~" + name, salesOrder.Name, "ROOT-~" + name, "", "") { DataSourceType = BODataSource.BO.ToString() };
+
+            Assert.True(ValidationManager.GetInstance().ValidateModel(list, typeof(BOElement).FullName));
+            list.AddModelObject(dragged("Amount"));
+            ListColumn column = list.Headers.Single();
+            Assert.Equal("Amount", column.BoundField.Name);
+
+            // On a column the drop adds a column in its place, as the column's control hands it on.
+            Assert.True(ValidationManager.GetInstance().ValidateModel(column, typeof(BOElement).FullName));
+            list.AddListColumn(dragged("Quantity"), list.Headers.IndexOf(column), column);
+            Assert.Equal(new[] { "Quantity", "Amount" }, list.Headers.Select(h => h.BoundField.Name));
         }
     }
 }

@@ -397,6 +397,14 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             InsertColumn(new ListColumn(this, dataModelArg.DataElement), -1);
         }
 
+        /// <summary>
+        /// Adds a column bound to the BO element dragged from the BO browser at the end.
+        /// </summary>
+        public override void AddModelObject(BOConnector.BOBrowserDragEventArg boBrowserDragArg)
+        {
+            AddListColumn(boBrowserDragArg, -1, null);
+        }
+
         private void InsertColumn(ListColumn column, int index)
         {
             if (index < 0 || index > m_Headers.Count)
