@@ -161,5 +161,43 @@ namespace Copernicus.Tests
             Assert.NotNull(ObjectManager.CreateWorkCenterMyTaskModel());
             Assert.NotEmpty(ToolboxUtilities.DeserialzeToolboxComponent(DesignerResource("PdiFSComponent")).ToolboxGroups); // the factsheet designer outside development mode
         }
+
+        [Fact]
+        public void AQuickActivitySwitchedToWithTasksReopensWithItsView()
+        {
+            FieldGroup group;
+            AdvancedListPane listPane;
+            QuickActivityFloorplan activity = NewScreen(out group, out listPane);
+
+            activity.Type = FloorplanType.QuickActivityWithTasks;
+
+            QuickActivityFloorplan reopened = (QuickActivityFloorplan)Reopen(activity);
+            Assert.Equal(FloorplanType.QuickActivityWithTasks, reopened.Type);
+            Assert.IsType<FormPane>(reopened.View.PaneContainers.First().Items.Single());
+            Assert.NotNull(reopened.ContextNavigationPanel); // the quick activity designer shows both
+        }
+
+        [Fact]
+        public void AFieldCopiedFromOneScreenIsPastedIntoAnother()
+        {
+            FieldGroup group, target;
+            AdvancedListPane listPane;
+            QuickActivityFloorplan source = NewScreen(out group, out listPane);
+            QuickActivityFloorplan other = NewScreen(out target, out listPane);
+            // Bound to a data field of the screen: a BO element's backend text label can't be cloned
+            // until the text category writer knows its category (issue 47 item 1).
+            Drop(group, source.ImplementationController.DataModel.CreateDataField());
+            IDataStructure dataModel = other.ImplementationController.DataModel;
+            int fields = dataModel.DataFields.Count;
+
+            // As the designer pastes (CopyPasteManager.PasteModel): a clone, parented to the target.
+            SectionGroupItem pasted = (SectionGroupItem)group.Fields.Single().Clone(CloningMode.Copy);
+            pasted.Parent = target;
+            target.PasteModel(pasted, false);
+
+            Assert.Same(pasted, target.Fields.Single());
+            Assert.Equal(fields + 1, dataModel.DataFields.Count);
+            Assert.Contains(pasted.BoundField, dataModel.DataFields);
+        }
     }
 }

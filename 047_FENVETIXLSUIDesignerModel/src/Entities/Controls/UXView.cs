@@ -652,7 +652,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 
                 case PatternType.ActvityCenter:
                 case PatternType.quickActivity:
-                    // Quick activity navigation is always present for these two patterns. The
+                case PatternType.QuickActivityWithTasks:
+                    // Quick activity navigation is always present for these patterns. The
                     // container exists only when saved.
                     if (UXViewType.ContextualNavigationRegion != null)
                     {

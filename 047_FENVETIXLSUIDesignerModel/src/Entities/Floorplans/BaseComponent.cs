@@ -387,6 +387,15 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
             get { return this.Name; }
         }
 
+        /// <summary>
+        /// The component is the root of the paths its objects build, such as
+        /// "Name--->Button-Save"; it has no parent to ask.
+        /// </summary>
+        protected override string GetComponentPath()
+        {
+            return this.Name;
+        }
+
         #endregion
 
         #region IFloorplan
