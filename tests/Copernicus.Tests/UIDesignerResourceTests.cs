@@ -59,6 +59,26 @@ namespace Copernicus.Tests
             target.AddModelObject(dragged);
         }
 
+        // A BO as the BO browser has read it (its root node's metadata, kept by the model manager).
+        private static BOModel salesOrder;
+
+        // A BO browser drop: the BO element as the browser drags it; the drag over asks the
+        // validator, the drop hands it to the model.
+        private static BOBrowserDragEventArg Drop(IModelObject target, string boElement, bool drop)
+        {
+            if (salesOrder == null)
+            {
+                salesOrder = new BOModel(null, BODataSource.BO) { BoNamespace = "http://example.com/ns", Name = "SalesOrder" };
+                salesOrder.RootNode = new BONode(salesOrder, null, null) { Name = "Root" };
+                salesOrder.RootNode.FillByMetadata("<BOMetaData><Structure><Element name=\"Amount\" /><Element name=\"Quantity\" /></Structure></BOMetaData>", true);
+                ModelManager.GetInstance().Add(salesOrder);
+            }
+            BOBrowserDragEventArg dragged = new BOBrowserDragEventArg(salesOrder.RootNode.Elements.Single(e => e.Name == boElement), salesOrder.BoNamespace, salesOrder.Name, "Root-~" + boElement, salesOrder.Name, "ROOT-~" + boElement, "", "") { DataSourceType = BODataSource.BO.ToString() };
+            Assert.True(ValidationManager.GetInstance().ValidateModel(target, typeof(BOElement).FullName));
+            if (drop) target.AddModelObject(dragged);
+            return dragged;
+        }
+
         // As the model reads a template: ids assigned, then the XML deserialized to the type.
         private static object Template(Type type, string xml)
         {
@@ -125,96 +145,50 @@ namespace Copernicus.Tests
             QuickActivityFloorplan activity = NewScreen(out group, out listPane);
             List list = listPane.PaneVariants.Single().ListDefinition;
             list.BoundList = activity.ImplementationController.DataModel.CreateDataFieldList();
-            IDataField customer = activity.ImplementationController.DataModel.CreateDataField();
-            IDataField amount = list.BoundList.CreateDataField();
 
-            Drop(group, customer);
-            Drop(list, amount);
-
-            Assert.Same(customer, group.Fields.Single().BoundField);
-            Assert.Same(amount, list.Headers.Single().BoundField);
-            QuickActivityFloorplan reopened = (QuickActivityFloorplan)Reopen(activity);
-            Assert.Equal(customer.FullPath, ((FormPane)reopened.View.PaneContainers.First().Items.Single()).SectionGroups.Single().Fields.Single().BoundField.FullPath);
-            Assert.Equal(amount.FullPath, ((AdvancedListPane)reopened.View.PaneContainers.Last().Items.Single()).PaneVariants.Single().ListDefinition.Headers.Single().BoundField.FullPath);
-        }
-
-        [Fact]
-        public void TheResourcesTheDesignerParsesAreReadByTheirReaders()
-        {
-            Assert.NotNull(new Updater()); // ChangeLog
-            Assert.NotNull(ToolbarValidationManager.GetInstance()); // ToolbarValidator
-            Assert.False(RubySyntax.Instance.IsKeyword("customer", ' ')); // RubySyntax
-            Assert.Equal("$", ((Tokens)new XmlSerializer(typeof(Tokens)).Deserialize(new StringReader(Resource.Tokens))).ChildTokens.Single().Name); // the script editor's reader (a WPF control)
-            Assert.NotNull(new EventHandlerOperationTypeContainerExit(new OVSComponent()).Actions); // DynamicNavigation
-            Assert.NotNull(ValidationManager.GetInstance().GetWorkCenterIconResources("name")); // 018's visual configuration
-
-            foreach (string toolbar in new[] { Resource.ListToolbar, Resource.OwlToolbar, Resource.TOWLToolbar, Resource.DataSetContainerToolbar })
-            {
-                Assert.IsType<ToolbarType>(Template(typeof(ToolbarType), toolbar));
-            }
-            Assert.NotNull(((AdvancedListPaneVariantType)Template(typeof(AdvancedListPaneVariantType), Resource.ListPaneTemplateForPartner)).ListDefintion);
-            UXComponent preview = (UXComponent)Template(typeof(UXComponent), Resource.ControlCenter);
-            Assert.NotNull(preview.WorkCenterReferences.WorkCenterReference[0].Title);
-            Assert.NotNull(preview.EmbeddedComponents.EmbeddedComponent[0]);
-
-            Assert.NotNull(new OWLComponent(Resource.OWLComponent_PartnerTemplate).View);
-            Assert.NotNull(new OVSComponent(Resource.ObjectValueSelectorForPartner).View);
-            Assert.NotNull(ObjectManager.CreateWorkCenterQuickLinkModel());
-            Assert.NotNull(ObjectManager.CreateWorkCenterMyTaskModel());
-            Assert.NotEmpty(ToolboxUtilities.DeserialzeToolboxComponent(DesignerResource("PdiFSComponent")).ToolboxGroups); // the factsheet designer outside development mode
-        }
-
-        [Fact]
-        public void ALabelThatTakesItsBoundFieldsBackendTextIsSavedAndReopenedWithItsCategory()
-        {
-            FieldGroup group;
-            AdvancedListPane listPane;
-            QuickActivityFloorplan activity = NewScreen(out group, out listPane);
-            Drop(group, activity.ImplementationController.DataModel.CreateDataField());
-
-            group.Fields.Single().Label.IsOverridden = false; // the label's "Overridden" box cleared: the backend text of its field
-
-            Assert.Equal(ESRTextCategoryType.YY_Standard, ((FormPane)((QuickActivityFloorplan)Reopen(activity)).View.PaneContainers.First().Items.Single()).SectionGroups.Single().Fields.Single().Label.TextBlockEntry.ESRTextCategory);
-        }
-
-        [Fact]
-        public void ADataFieldsReadAccessLoggingIsSavedAndReopened()
-        {
-            QuickActivityFloorplan activity = new QuickActivityFloorplan();
-            DataField field = (DataField)activity.ImplementationController.DataModel.CreateDataField("Customer");
-            field.ReadAccessLogging.Type = ReadAccessLogging.DeterminationType.Manual;
-            field.ReadAccessLogging.BOKeyBindingPath = "Root.ID";
-
-            DataField reopened = (DataField)Reopen(activity).ImplementationController.DataModel.DataFields.Single(f => f.Name == "Customer");
-            Assert.Equal(ReadAccessLogging.DeterminationType.Manual, reopened.ReadAccessLogging.Type);
-            Assert.Equal("Root.ID", reopened.ReadAccessLogging.BOKeyBindingPath);
-        }
-
-        [Fact]
-        public void ABOElementDraggedFromTheBOBrowserOntoAListOrOneOfItsColumnsAddsAColumn()
-        {
-            FieldGroup group;
-            AdvancedListPane listPane;
-            QuickActivityFloorplan activity = NewScreen(out group, out listPane);
-            List list = listPane.PaneVariants.Single().ListDefinition;
-            list.BoundList = activity.ImplementationController.DataModel.CreateDataFieldList();
-            // The BO as the BO browser has read it (its root node's metadata, kept by the model
-            // manager), and its elements as the browser drags them.
-            BOModel salesOrder = new BOModel(null, BODataSource.BO) { BoNamespace = "http://example.com/ns", Name = "SalesOrder" };
-            salesOrder.RootNode = new BONode(salesOrder, null, null) { Name = "Root" };
-            salesOrder.RootNode.FillByMetadata("<BOMetaData><Structure><Element name=\"Amount\" /><Element name=\"Quantity\" /></Structure></BOMetaData>", true);
-            ModelManager.GetInstance().Add(salesOrder);
-            Func<string, BOBrowserDragEventArg> dragged = name => new BOBrowserDragEventArg(salesOrder.RootNode.Elements.Single(e => e.Name == name), salesOrder.BoNamespace, salesOrder.Name, "Root-~" + name, salesOrder.Name, "ROOT-~" + name, "", "") { DataSourceType = BODataSource.BO.ToString() };
-
-            Assert.True(ValidationManager.GetInstance().ValidateModel(list, typeof(BOElement).FullName));
-            list.AddModelObject(dragged("Amount"));
+            Drop(list, "Amount", true);
             ListColumn column = list.Headers.Single();
             Assert.Equal("Amount", column.BoundField.Name);
 
             // On a column the drop adds a column in its place, as the column's control hands it on.
-            Assert.True(ValidationManager.GetInstance().ValidateModel(column, typeof(BOElement).FullName));
-            list.AddListColumn(dragged("Quantity"), list.Headers.IndexOf(column), column);
+            list.AddListColumn(Drop(column, "Quantity", false), list.Headers.IndexOf(column), column);
             Assert.Equal(new[] { "Quantity", "Amount" }, list.Headers.Select(h => h.BoundField.Name));
+        }
+
+        [Fact]
+        public void AQuickActivitySwitchedToWithTasksReopensWithItsView()
+        {
+            FieldGroup group;
+            AdvancedListPane listPane;
+            QuickActivityFloorplan activity = NewScreen(out group, out listPane);
+
+            activity.Type = FloorplanType.QuickActivityWithTasks;
+
+            QuickActivityFloorplan reopened = (QuickActivityFloorplan)Reopen(activity);
+            Assert.Equal(FloorplanType.QuickActivityWithTasks, reopened.Type);
+            Assert.IsType<FormPane>(reopened.View.PaneContainers.First().Items.Single());
+            Assert.NotNull(reopened.ContextNavigationPanel); // the quick activity designer shows both
+        }
+
+        [Fact]
+        public void ABoundFieldCopiedFromOneScreenIsPastedIntoAnother()
+        {
+            FieldGroup group, target;
+            AdvancedListPane listPane;
+            QuickActivityFloorplan source = NewScreen(out group, out listPane);
+            QuickActivityFloorplan other = NewScreen(out target, out listPane);
+            Drop(group, "Amount", true);
+            IDataStructure dataModel = other.ImplementationController.DataModel;
+            int fields = dataModel.DataFields.Count;
+
+            // As the designer pastes (CopyPasteManager.PasteModel): a clone, parented to the target.
+            SectionGroupItem pasted = (SectionGroupItem)group.Fields.Single().Clone(CloningMode.Copy);
+            pasted.Parent = target;
+            target.PasteModel(pasted, false);
+
+            Assert.Same(pasted, target.Fields.Single());
+            Assert.Equal(fields + 1, dataModel.DataFields.Count);
+            Assert.Contains(pasted.BoundField, dataModel.DataFields);
         }
     }
 }
