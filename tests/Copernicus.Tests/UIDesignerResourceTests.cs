@@ -145,6 +145,79 @@ namespace Copernicus.Tests
             QuickActivityFloorplan activity = NewScreen(out group, out listPane);
             List list = listPane.PaneVariants.Single().ListDefinition;
             list.BoundList = activity.ImplementationController.DataModel.CreateDataFieldList();
+            IDataField customer = activity.ImplementationController.DataModel.CreateDataField();
+            IDataField amount = list.BoundList.CreateDataField();
+
+            Drop(group, customer);
+            Drop(list, amount);
+
+            Assert.Same(customer, group.Fields.Single().BoundField);
+            Assert.Same(amount, list.Headers.Single().BoundField);
+            QuickActivityFloorplan reopened = (QuickActivityFloorplan)Reopen(activity);
+            Assert.Equal(customer.FullPath, ((FormPane)reopened.View.PaneContainers.First().Items.Single()).SectionGroups.Single().Fields.Single().BoundField.FullPath);
+            Assert.Equal(amount.FullPath, ((AdvancedListPane)reopened.View.PaneContainers.Last().Items.Single()).PaneVariants.Single().ListDefinition.Headers.Single().BoundField.FullPath);
+        }
+
+        [Fact]
+        public void TheResourcesTheDesignerParsesAreReadByTheirReaders()
+        {
+            Assert.NotNull(new Updater()); // ChangeLog
+            Assert.NotNull(ToolbarValidationManager.GetInstance()); // ToolbarValidator
+            Assert.False(RubySyntax.Instance.IsKeyword("customer", ' ')); // RubySyntax
+            Assert.Equal("$", ((Tokens)new XmlSerializer(typeof(Tokens)).Deserialize(new StringReader(Resource.Tokens))).ChildTokens.Single().Name); // the script editor's reader (a WPF control)
+            Assert.NotNull(new EventHandlerOperationTypeContainerExit(new OVSComponent()).Actions); // DynamicNavigation
+            Assert.NotNull(ValidationManager.GetInstance().GetWorkCenterIconResources("name")); // 018's visual configuration
+
+            foreach (string toolbar in new[] { Resource.ListToolbar, Resource.OwlToolbar, Resource.TOWLToolbar, Resource.DataSetContainerToolbar })
+            {
+                Assert.IsType<ToolbarType>(Template(typeof(ToolbarType), toolbar));
+            }
+            Assert.NotNull(((AdvancedListPaneVariantType)Template(typeof(AdvancedListPaneVariantType), Resource.ListPaneTemplateForPartner)).ListDefintion);
+            UXComponent preview = (UXComponent)Template(typeof(UXComponent), Resource.ControlCenter);
+            Assert.NotNull(preview.WorkCenterReferences.WorkCenterReference[0].Title);
+            Assert.NotNull(preview.EmbeddedComponents.EmbeddedComponent[0]);
+
+            Assert.NotNull(new OWLComponent(Resource.OWLComponent_PartnerTemplate).View);
+            Assert.NotNull(new OVSComponent(Resource.ObjectValueSelectorForPartner).View);
+            Assert.NotNull(ObjectManager.CreateWorkCenterQuickLinkModel());
+            Assert.NotNull(ObjectManager.CreateWorkCenterMyTaskModel());
+            Assert.NotEmpty(ToolboxUtilities.DeserialzeToolboxComponent(DesignerResource("PdiFSComponent")).ToolboxGroups); // the factsheet designer outside development mode
+        }
+
+        [Fact]
+        public void AFieldBoundToABOElementIsSavedAndReopenedWithItsBackendText()
+        {
+            FieldGroup group;
+            AdvancedListPane listPane;
+            QuickActivityFloorplan activity = NewScreen(out group, out listPane);
+            Drop(group, "Amount", true);
+
+            SectionGroupItem field = ((FormPane)((QuickActivityFloorplan)Reopen(activity)).View.PaneContainers.First().Items.Single()).SectionGroups.Single().Fields.Single();
+            Assert.Equal(ESRTextCategoryType.YY_Standard, field.Label.TextBlockEntry.ESRTextCategory);
+            Assert.Equal("Amount", field.BoundField.Name);
+        }
+
+        [Fact]
+        public void ADataFieldsReadAccessLoggingIsSavedAndReopened()
+        {
+            QuickActivityFloorplan activity = new QuickActivityFloorplan();
+            DataField field = (DataField)activity.ImplementationController.DataModel.CreateDataField("Customer");
+            field.ReadAccessLogging.Type = ReadAccessLogging.DeterminationType.Manual;
+            field.ReadAccessLogging.BOKeyBindingPath = "Root.ID";
+
+            DataField reopened = (DataField)Reopen(activity).ImplementationController.DataModel.DataFields.Single(f => f.Name == "Customer");
+            Assert.Equal(ReadAccessLogging.DeterminationType.Manual, reopened.ReadAccessLogging.Type);
+            Assert.Equal("Root.ID", reopened.ReadAccessLogging.BOKeyBindingPath);
+        }
+
+        [Fact]
+        public void ABOElementDraggedFromTheBOBrowserOntoAListOrOneOfItsColumnsAddsAColumn()
+        {
+            FieldGroup group;
+            AdvancedListPane listPane;
+            QuickActivityFloorplan activity = NewScreen(out group, out listPane);
+            List list = listPane.PaneVariants.Single().ListDefinition;
+            list.BoundList = activity.ImplementationController.DataModel.CreateDataFieldList();
 
             Drop(list, "Amount", true);
             ListColumn column = list.Headers.Single();
