@@ -62,9 +62,9 @@ namespace Copernicus.Tests
         // A BO as the BO browser has read it (its root node's metadata, kept by the model manager).
         private static BOModel salesOrder;
 
-        // A BO browser drop: the BO element as the browser drags it; the drag over asks the
-        // validator, the drop hands it to the model.
-        private static BOBrowserDragEventArg Drop(IModelObject target, string boElement, bool drop)
+        // A BO browser drag: the BO element as the browser drags it; the drag over asks the
+        // validator. The drop hands it to the model, or the target's control hands it on.
+        private static BOBrowserDragEventArg DragOver(IModelObject target, string boElement)
         {
             if (salesOrder == null)
             {
@@ -75,7 +75,6 @@ namespace Copernicus.Tests
             }
             BOBrowserDragEventArg dragged = new BOBrowserDragEventArg(salesOrder.RootNode.Elements.Single(e => e.Name == boElement), salesOrder.BoNamespace, salesOrder.Name, "Root-~" + boElement, salesOrder.Name, "ROOT-~" + boElement, "", "") { DataSourceType = BODataSource.BO.ToString() };
             Assert.True(ValidationManager.GetInstance().ValidateModel(target, typeof(BOElement).FullName));
-            if (drop) target.AddModelObject(dragged);
             return dragged;
         }
 
@@ -190,7 +189,7 @@ namespace Copernicus.Tests
             FieldGroup group;
             AdvancedListPane listPane;
             QuickActivityFloorplan activity = NewScreen(out group, out listPane);
-            Drop(group, "Amount", true);
+            group.AddModelObject(DragOver(group, "Amount"));
 
             SectionGroupItem field = ((FormPane)((QuickActivityFloorplan)Reopen(activity)).View.PaneContainers.First().Items.Single()).SectionGroups.Single().Fields.Single();
             Assert.Equal(ESRTextCategoryType.YY_Standard, field.Label.TextBlockEntry.ESRTextCategory);
@@ -219,12 +218,12 @@ namespace Copernicus.Tests
             List list = listPane.PaneVariants.Single().ListDefinition;
             list.BoundList = activity.ImplementationController.DataModel.CreateDataFieldList();
 
-            Drop(list, "Amount", true);
+            list.AddModelObject(DragOver(list, "Amount"));
             ListColumn column = list.Headers.Single();
             Assert.Equal("Amount", column.BoundField.Name);
 
             // On a column the drop adds a column in its place, as the column's control hands it on.
-            list.AddListColumn(Drop(column, "Quantity", false), list.Headers.IndexOf(column), column);
+            list.AddListColumn(DragOver(column, "Quantity"), list.Headers.IndexOf(column), column);
             Assert.Equal(new[] { "Quantity", "Amount" }, list.Headers.Select(h => h.BoundField.Name));
         }
 
@@ -250,7 +249,7 @@ namespace Copernicus.Tests
             AdvancedListPane listPane;
             QuickActivityFloorplan source = NewScreen(out group, out listPane);
             QuickActivityFloorplan other = NewScreen(out target, out listPane);
-            Drop(group, "Amount", true);
+            group.AddModelObject(DragOver(group, "Amount"));
             IDataStructure dataModel = other.ImplementationController.DataModel;
             int fields = dataModel.DataFields.Count;
 
