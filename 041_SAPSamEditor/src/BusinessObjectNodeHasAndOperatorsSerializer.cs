@@ -661,4 +661,175 @@ namespace SAP.SamEditor
 
 		#endregion
 	}
+
+	/// <summary>
+	/// Reads the link between a business object node and one of its derivations or OR conditions
+	/// (link class TLink), as BusinessObjectNodeHasAndOperatorsSerializer does for the AND
+	/// conditions: the target is stored nested inside the link element, and writing the link in
+	/// full or by reference is not supported. Each link's serializer below names its roles, its
+	/// target class and its tag.
+	/// </summary>
+	public class BusinessObjectNodeHasElementsSerializer<TLink> : DomainRelationshipXmlSerializer where TLink : ElementLink
+	{
+		private readonly Guid nodeDomainRoleId;
+		private readonly Guid targetDomainRoleId;
+		private readonly Guid targetDomainClassId;
+		private readonly string xmlTagName;
+
+		protected BusinessObjectNodeHasElementsSerializer(Guid nodeDomainRoleId, Guid targetDomainRoleId, Guid targetDomainClassId, string xmlTagName)
+		{
+			this.nodeDomainRoleId = nodeDomainRoleId;
+			this.targetDomainRoleId = targetDomainRoleId;
+			this.targetDomainClassId = targetDomainClassId;
+			this.xmlTagName = xmlTagName;
+		}
+
+		public override string XmlTagName
+		{
+			get { return xmlTagName; }
+		}
+
+		public override string MonikerTagName
+		{
+			get { return string.Empty; }
+		}
+
+		public override string MonikerAttributeName
+		{
+			get { return string.Empty; }
+		}
+
+		public override void Read(SerializationContext serializationContext, ModelElement element, XmlReader reader)
+		{
+			ReadPropertiesFromAttributes(serializationContext, element, reader);
+			if (!serializationContext.Result.Failed)
+			{
+				if (!reader.IsEmptyElement)
+				{
+					SerializationUtilities.SkipToFirstChild(reader);
+					SamEditorSerializationHelper.Instance.ReadExtensions(serializationContext, element, reader);
+					ReadTargetRolePlayer(serializationContext, element, reader);
+					while (!serializationContext.Result.Failed && !reader.EOF && reader.NodeType == XmlNodeType.Element)
+					{
+						ReadElements(serializationContext, element, reader);
+						if (!serializationContext.Result.Failed && !reader.EOF && reader.NodeType == XmlNodeType.Element)
+						{
+							SamEditorSerializationBehaviorSerializationMessages.UnexpectedXmlElement(serializationContext, reader);
+							SerializationUtilities.Skip(reader);
+						}
+					}
+				}
+				else
+				{
+					SamEditorSerializationBehaviorSerializationMessages.DanglingRelationship(serializationContext, reader, typeof(TLink).Name);
+				}
+			}
+			SerializationUtilities.Skip(reader);
+		}
+
+		protected virtual void ReadTargetRolePlayer(SerializationContext serializationContext, ModelElement element, XmlReader reader)
+		{
+			ModelElement target = null;
+			DomainClassXmlSerializer serializer = serializationContext.Directory.GetSerializer(targetDomainClassId);
+			while (!serializationContext.Result.Failed && !reader.EOF && reader.NodeType == XmlNodeType.Element)
+			{
+				target = serializer.TryCreateInstance(serializationContext, reader, element.Partition);
+				if (target != null)
+				{
+					DomainRoleInfo.SetRolePlayer(element as ElementLink, targetDomainRoleId, target);
+					DomainClassXmlSerializer targetSerializer = serializationContext.Directory.GetSerializer(target.GetDomainClass().Id);
+					targetSerializer.Read(serializationContext, target, reader);
+					break;
+				}
+				else
+				{
+					SamEditorSerializationBehaviorSerializationMessages.UnexpectedXmlElement(serializationContext, reader);
+					SerializationUtilities.Skip(reader);
+				}
+			}
+			if (target == null)
+			{
+				SamEditorSerializationBehaviorSerializationMessages.DanglingRelationship(serializationContext, reader, typeof(TLink).Name);
+			}
+		}
+
+		// A tag other than this link's own is not one of its elements; there are no derived links.
+		public override ModelElement TryCreateInstance(SerializationContext serializationContext, XmlReader reader, Partition partition)
+		{
+			if (!serializationContext.Result.Failed && !reader.EOF && reader.NodeType == XmlNodeType.Element
+				&& string.Compare(reader.LocalName, this.XmlTagName, StringComparison.CurrentCulture) == 0)
+				return CreateInstance(serializationContext, reader, partition);
+			return null;
+		}
+
+		protected override ModelElement CreateInstance(SerializationContext serializationContext, XmlReader reader, Partition partition)
+		{
+			return (TLink)Activator.CreateInstance(typeof(TLink), partition, new RoleAssignment[] {
+				RoleAssignment.CreatePlaceholderRoleAssignment(nodeDomainRoleId),
+				RoleAssignment.CreatePlaceholderRoleAssignment(targetDomainRoleId) });
+		}
+
+		public override void WriteMoniker(SerializationContext serializationContext, ModelElement element, XmlWriter writer, ModelElement sourceRolePlayer, DomainRelationshipXmlSerializer relSerializer)
+		{
+			SamEditorSerializationBehaviorSerializationMessages.CannotMonikerizeElement(serializationContext, typeof(TLink).Name);
+		}
+
+		public override void Write(SerializationContext serializationContext, ModelElement element, XmlWriter writer, RootElementSettings rootElementSettings)
+		{
+			throw new NotSupportedException();
+		}
+
+		// The link's qualified name is the one of its business object node.
+		public override string CalculateQualifiedName(DomainXmlSerializerDirectory directory, ModelElement element)
+		{
+			ModelElement node = DomainRoleInfo.GetRolePlayer(element as ElementLink, nodeDomainRoleId);
+			return node != null ? directory.GetSerializer(node.GetDomainClass().Id).CalculateQualifiedName(directory, node) : string.Empty;
+		}
+
+		public override string GetMonikerQualifier(DomainXmlSerializerDirectory directory, ModelElement element)
+		{
+			ModelElement node = DomainRoleInfo.GetRolePlayer(element as ElementLink, nodeDomainRoleId);
+			return node != null ? directory.GetSerializer(node.GetDomainClass().Id).GetMonikerQualifier(directory, node) : string.Empty;
+		}
+
+		public override bool SerializesId
+		{
+			get { return false; }
+		}
+
+		public override bool UsesFullForm
+		{
+			get { return false; }
+		}
+	}
+
+	public class BusinessObjectNodeHasIngoingAggregationDerivationsSerializer : BusinessObjectNodeHasElementsSerializer<BusinessObjectNodeHasIngoingAggregationDerivations>
+	{
+		public BusinessObjectNodeHasIngoingAggregationDerivationsSerializer() : base(BusinessObjectNodeHasIngoingAggregationDerivations.BusinessObjectNodeDomainRoleId, BusinessObjectNodeHasIngoingAggregationDerivations.IngoingAggregationDerivationDomainRoleId, IngoingAggregationDerivation.DomainClassId, "businessObjectNodeHasIngoingAggregationDerivations") { }
+	}
+
+	public class BusinessObjectNodeHasOutgoingAggregationDerivationsSerializer : BusinessObjectNodeHasElementsSerializer<BusinessObjectNodeHasOutgoingAggregationDerivations>
+	{
+		public BusinessObjectNodeHasOutgoingAggregationDerivationsSerializer() : base(BusinessObjectNodeHasOutgoingAggregationDerivations.BusinessObjectNodeDomainRoleId, BusinessObjectNodeHasOutgoingAggregationDerivations.OutgoingAggregationDerivationDomainRoleId, OutgoingAggregationDerivation.DomainClassId, "businessObjectNodeHasOutgoingAggregationDerivations") { }
+	}
+
+	public class BusinessObjectNodeHasIngoingPopulationDerivationsSerializer : BusinessObjectNodeHasElementsSerializer<BusinessObjectNodeHasIngoingPopulationDerivations>
+	{
+		public BusinessObjectNodeHasIngoingPopulationDerivationsSerializer() : base(BusinessObjectNodeHasIngoingPopulationDerivations.BusinessObjectNodeDomainRoleId, BusinessObjectNodeHasIngoingPopulationDerivations.IngoingPopulationDerivationDomainRoleId, IngoingPopulationDerivation.DomainClassId, "businessObjectNodeHasIngoingPopulationDerivations") { }
+	}
+
+	public class BusinessObjectNodeHasOutgoingPopulationDerivationsSerializer : BusinessObjectNodeHasElementsSerializer<BusinessObjectNodeHasOutgoingPopulationDerivations>
+	{
+		public BusinessObjectNodeHasOutgoingPopulationDerivationsSerializer() : base(BusinessObjectNodeHasOutgoingPopulationDerivations.BusinessObjectNodeDomainRoleId, BusinessObjectNodeHasOutgoingPopulationDerivations.OutgoingPopulationDerivationDomainRoleId, OutgoingPopulationDerivation.DomainClassId, "businessObjectNodeHasOutgoingPopulationDerivations") { }
+	}
+
+	public class BusinessObjectNodeHasOverallDerivationsSerializer : BusinessObjectNodeHasElementsSerializer<BusinessObjectNodeHasOverallDerivations>
+	{
+		public BusinessObjectNodeHasOverallDerivationsSerializer() : base(BusinessObjectNodeHasOverallDerivations.BusinessObjectNodeDomainRoleId, BusinessObjectNodeHasOverallDerivations.OverallDerivationDomainRoleId, OverallDerivation.DomainClassId, "businessObjectNodeHasOverallDerivations") { }
+	}
+
+	public class BusinessObjectNodeHasOrOperatorsSerializer : BusinessObjectNodeHasElementsSerializer<BusinessObjectNodeHasOrOperators>
+	{
+		public BusinessObjectNodeHasOrOperatorsSerializer() : base(BusinessObjectNodeHasOrOperators.BusinessObjectNodeDomainRoleId, BusinessObjectNodeHasOrOperators.OrOperatorDomainRoleId, OrOperator.DomainClassId, "businessObjectNodeHasOrOperators") { }
+	}
 }

@@ -973,12 +973,15 @@ namespace SAP.SamEditor
 	/// <summary>
 	/// This serializer reads and writes the derivation elements (aggregation, population, overall
 	/// derivation) of class T, and the monikers that refer to them, keyed by their Guid Id as the
-	/// AND operator serializer does. Each derivation's serializer below names its class and tag.
+	/// AND operator serializer does, with their IsDisabled and IsLinked flags as the attributes
+	/// isDisabled and isLinked. Each derivation's serializer below names its class and tag.
 	/// </summary>
 	public class DerivationSerializer<T> : SamModelingElementSerializer where T : SamModelingElement
 	{
 		private readonly Guid domainClassId;
 		private readonly string xmlTagName;
+		// Every derivation class declares these two flags; each is found by name on the element's class.
+		private static readonly string[] flagPropertyNames = { "IsDisabled", "IsLinked" };
 
 		protected DerivationSerializer(Guid domainClassId, string xmlTagName)
 		{
@@ -1019,6 +1022,26 @@ namespace SAP.SamEditor
 				}
 			}
 			SerializationUtilities.Skip(reader);
+		}
+
+		protected override void ReadPropertiesFromAttributes(SerializationContext serializationContext, ModelElement element, XmlReader reader)
+		{
+			base.ReadPropertiesFromAttributes(serializationContext, element, reader);
+			foreach (string propertyName in flagPropertyNames)
+			{
+				if (serializationContext.Result.Failed)
+					break;
+				string attributeName = Char.ToLowerInvariant(propertyName[0]) + propertyName.Substring(1);
+				string stringValue = SamEditorSerializationHelper.Instance.ReadAttribute(serializationContext, element, reader, attributeName);
+				if (stringValue != null)
+				{
+					bool value;
+					if (SerializationUtilities.TryGetValue<bool>(serializationContext, stringValue, out value))
+						element.GetDomainClass().FindDomainProperty(propertyName, true).SetValue(element, value);
+					else
+						SamEditorSerializationBehaviorSerializationMessages.IgnoredPropertyValue(serializationContext, reader, attributeName, typeof(bool), stringValue);
+				}
+			}
 		}
 
 		// A tag other than this class's own is not one of its elements; there are no derived classes.
@@ -1095,6 +1118,19 @@ namespace SAP.SamEditor
 			if (!serializationContext.Result.Failed)
 				this.WriteElements(serializationContext, element, writer);
 			writer.WriteEndElement();
+		}
+
+		protected override void WritePropertiesAsAttributes(SerializationContext serializationContext, ModelElement element, XmlWriter writer)
+		{
+			base.WritePropertiesAsAttributes(serializationContext, element, writer);
+			foreach (string propertyName in flagPropertyNames)
+			{
+				if (serializationContext.Result.Failed)
+					break;
+				string stringValue = SerializationUtilities.GetString<bool>(serializationContext, (bool)element.GetDomainClass().FindDomainProperty(propertyName, true).GetValue(element));
+				if (!serializationContext.Result.Failed)
+					SamEditorSerializationHelper.Instance.WriteAttributeString(serializationContext, element, writer, Char.ToLowerInvariant(propertyName[0]) + propertyName.Substring(1), stringValue);
+			}
 		}
 
 		public override string CalculateQualifiedName(DomainXmlSerializerDirectory directory, ModelElement element)

@@ -185,11 +185,11 @@ namespace Copernicus.Tests
                         node.StatusVariables.Add(variable);
                         StatusValue open = new StatusValue(store) { Label = "Open" };
                         variable.StatusValues.Add(open);
-                        IngoingAggregationDerivation items = new IngoingAggregationDerivation(store) { Label = "Items" };
+                        IngoingAggregationDerivation items = new IngoingAggregationDerivation(store) { Label = "Items", IsDisabled = true };
                         node.IngoingAggregationDerivations.Add(items);
                         IngoingPopulationDerivation header = new IngoingPopulationDerivation(store) { Label = "Header" };
                         node.IngoingPopulationDerivations.Add(header);
-                        OverallDerivation overall = new OverallDerivation(store) { Label = "Overall" };
+                        OverallDerivation overall = new OverallDerivation(store) { Label = "Overall", IsLinked = true };
                         node.OverallDerivations.Add(overall);
                         new SamModelingElementReferencesTargetSamModelingElements(open, items).Type = SamModelRelationshipTypes.MultipleAggregation;
                         new SamModelingElementReferencesTargetSamModelingElements(header, open).Type = SamModelRelationshipTypes.SinglePopulation;
@@ -205,6 +205,8 @@ namespace Copernicus.Tests
                     Assert.NotNull(Assert.IsType<AggregationImage>(ShapeOf(elements.FindElements<IngoingAggregationDerivation>().Single())).Diagram);
                     Assert.NotNull(Assert.IsType<PopulationImage>(ShapeOf(elements.FindElements<IngoingPopulationDerivation>().Single())).Diagram);
                     Assert.NotNull(Assert.IsType<DerivationShape>(ShapeOf(elements.FindElements<OverallDerivation>().Single())).Diagram);
+                    Assert.True(elements.FindElements<IngoingAggregationDerivation>().Single().IsDisabled);
+                    Assert.True(elements.FindElements<OverallDerivation>().Single().IsLinked);
                     var links = elements.FindElements<SamModelingElementReferencesTargetSamModelingElements>();
                     Assert.Equal(new[] { "Open>Items:MultipleAggregation", "Header>Open:SinglePopulation", "Overall>Open:Standard" },
                         links.Select(l => l.SourceSamModelingElement.Label + ">" + l.TargetSamModelingElement.Label + ":" + l.Type));
@@ -214,6 +216,36 @@ namespace Copernicus.Tests
                         Assert.Same(ShapeOf(link.SourceSamModelingElement), connector.FromShape);
                         Assert.Same(ShapeOf(link.TargetSamModelingElement), connector.ToShape);
                     }
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void SamDocumentSkipsAnUnknownTagInTheOverallDerivationsAndRefusesAnAggregationWithoutGuid()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "T52-" + System.Guid.NewGuid().ToString("N") + ".sam");
+            try
+            {
+                File.WriteAllText(file, "<businessObjectNode Id=\"" + System.Guid.NewGuid() + "\"><overallDerivations><unknown />" +
+                    "<overallDerivation Id=\"" + System.Guid.NewGuid() + "\" label=\"Overall\" /></overallDerivations></businessObjectNode>");
+                using (ModelingDocData doc = OpenSam(file))
+                {
+                    Assert.Empty(doc.ErrorListItems);
+                    Assert.Equal("Overall", doc.Store.ElementDirectory.FindElements<OverallDerivation>().Single().Label);
+                }
+                File.WriteAllText(file, "<businessObjectNode Id=\"" + System.Guid.NewGuid() + "\"><ingoingAggregationDerivations>" +
+                    "<ingoingAggregationDerivation Id=\"not-a-guid\" /></ingoingAggregationDerivations></businessObjectNode>");
+                ModelingEditorFactory factory = (ModelingEditorFactory)System.Activator.CreateInstance(
+                    typeof(SamEditorDomainModel).Assembly.GetType("SAP.SamEditor.SamEditorEditorFactory", true), new object[] { null });
+                using (ModelingDocData doc = factory.CreateDocData(file, null, 0))
+                {
+                    doc.Initialize(null);
+                    Assert.Throws<System.InvalidOperationException>(() => doc.LoadDocData(file, false));
+                    Assert.Contains(doc.ErrorListItems, item => item.Message.Contains("not-a-guid"));
                 }
             }
             finally
