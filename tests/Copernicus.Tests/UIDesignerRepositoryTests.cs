@@ -193,6 +193,21 @@ namespace Copernicus.Tests
             Assert.Equal(PatternType.thingInspector, SaveAndReopen("/TEST/Thing.TI.uicomponent", ti, model => { }).UXView.patternType);
         }
 
+        [Fact]
+        public void InvalidateLoadSendsTheComponentsFilePathToTheTestClient()
+        {
+            const string path = "/TEST/C1.EmbeddedComponent.uicomponent"; // as the designer names C1's file
+            Backend.Content = Component("Save");
+            IFloorplan model = ObjectManager.GetFloorplanModel(ProjectWorkspaceManager.Instance.GetComponentDetails(path), true);
+
+            // "Invalidate Load" (UIManager.LoadInvalidation) on the component shown in the designer,
+            // whose window and WPF designer don't run here: the path joined as it joins it.
+            int sent = Backend.Requests.Count;
+            Assert.True(XRepositoryProxy.Instance.InvalidateLoadInTestClient(model.RepositoryPath + "/" + model.CompletePath));
+
+            Assert.Contains("\"IV_PATH\":\"" + path + "\"", Backend.Requests[sent].Replace("\\/", "/"));
+        }
+
         /// <summary>
         /// One listener for the test run: the designer's logon is kept for the process, so every
         /// test class whose job reaches the system logs on here first (LogOn).
@@ -206,6 +221,7 @@ namespace Copernicus.Tests
 
             public static volatile string Content;
             public static readonly List<string> Calls = new List<string>();
+            public static readonly List<string> Requests = new List<string>();
             private static readonly HttpListener Server = Start();
 
             private static HttpListener Start()
@@ -242,6 +258,7 @@ namespace Copernicus.Tests
                         lock (Calls)
                         {
                             Calls.Add(context.Request.QueryString["fm"]);
+                            Requests.Add(request);
                         }
                         // A save keeps the content it sends, as the repository does.
                         Match saved = Regex.Match(request, "\"IV_CONTENT\"\\s*:\\s*\"([^\"]*)\"");

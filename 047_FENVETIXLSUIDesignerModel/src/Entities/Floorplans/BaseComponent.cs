@@ -388,12 +388,13 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
         }
 
         /// <summary>
-        /// The component is the root of the paths its objects build, such as
-        /// "Name--->Button-Save"; it has no parent to ask.
+        /// The component's file name as the designer saves it, such as "Order.ObjectInstance.uicomponent";
+        /// it is the root of the paths its objects build, such as
+        /// "Order.ObjectInstance.uicomponent--->Button-Save", and has no parent to ask.
         /// </summary>
         protected override string GetComponentPath()
         {
-            return this.Name;
+            return this.Name + "." + this.Type.ToString() + RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentExtension(this);
         }
 
         #endregion
