@@ -1088,6 +1088,8 @@ namespace FENVETIX.LS.UI.Core.Model {
             switch (s) {
                 case @"standard": return global::FENVETIX.LS.UI.Core.Model.DataLoadingType.standard;
                 case @"lazy": return global::FENVETIX.LS.UI.Core.Model.DataLoadingType.lazy;
+                case @"Lead": return global::FENVETIX.LS.UI.Core.Model.DataLoadingType.Lead;
+                case @"denormalized": return global::FENVETIX.LS.UI.Core.Model.DataLoadingType.denormalized;
                 default: throw CreateUnknownConstantException(s, typeof(global::FENVETIX.LS.UI.Core.Model.DataLoadingType));
             }
         }

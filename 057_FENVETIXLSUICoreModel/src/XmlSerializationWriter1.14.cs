@@ -476,13 +476,15 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         /// <summary>
-        /// Translates a DataLoadingType into its XML token. Only standard and lazy are valid.
+        /// Translates a DataLoadingType into its XML token: the member's name.
         /// </summary>
         private string Write119_DataLoadingType(FENVETIX.LS.UI.Core.Model.DataLoadingType v) {
             string s = null;
             switch (v) {
                 case FENVETIX.LS.UI.Core.Model.DataLoadingType.standard: s = @"standard"; break;
                 case FENVETIX.LS.UI.Core.Model.DataLoadingType.lazy: s = @"lazy"; break;
+                case FENVETIX.LS.UI.Core.Model.DataLoadingType.Lead: s = @"Lead"; break;
+                case FENVETIX.LS.UI.Core.Model.DataLoadingType.denormalized: s = @"denormalized"; break;
                 default: throw base.CreateInvalidEnumValueException(((long)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.DataLoadingType");
             }
             return s;

@@ -262,5 +262,17 @@ namespace Copernicus.Tests
             Assert.Equal(fields + 1, dataModel.DataFields.Count);
             Assert.Contains(pasted.BoundField, dataModel.DataFields);
         }
+
+        [Fact]
+        public void AStructureAddedUnderADataListIsSavedAndReopenedWithItsLoadingType()
+        {
+            QuickActivityFloorplan activity = new QuickActivityFloorplan();
+            // As the data model's "add list" and "add structure" add them to the selected node.
+            IDataStructure list = activity.ImplementationController.DataModel.CreateDataFieldList("DataList");
+            list.CreateStructure("Structure", false);
+
+            IDataStructure reopened = (IDataStructure)Reopen(activity).ImplementationController.DataModel.DataFields.Single(f => f.Name == "DataList");
+            Assert.Equal(DataLoadingType.Lead, ((DataStructure)reopened.DataFields.Single(f => f.Name == "Structure")).LoadingType);
+        }
     }
 }
