@@ -236,9 +236,10 @@ namespace FENVETIX.LS.UI.Core.Model {
                     else if (((paramsRead109[8] == false) 
                                 && ((((object)(this.Reader.LocalName)) == ((object)(this.id765_UnitCCTSConfig))) 
                                 && (((object)(this.Reader.NamespaceURI)) == ((object)(this.id768_Item)))))) {
-                        // Slots 8 to 14 of paramsRead109 form a choice. Unit, Identifier,
-                        // Duration, Date, DateTime, Time and Code configs all share slot 8 and all
-                        // write o405.Item, so only the first of them is kept. A second config
+                        // Slot 8 of paramsRead109 is a choice. All the CCTS configs (Unit,
+                        // Identifier, Duration, Date, DateTime, Time, Code, Amount, Quantity, Value,
+                        // Numeric, Measure, Indicator and Percentage) share it and all write
+                        // o405.Item, so only the first of them is kept. A second config
                         // element finds the slot already set, falls through every branch and
                         // reaches UnknownNode instead of replacing Item.
                         o405.Item = ((UnitCCTSType)(this.Read296_UnitCCTSType(false, true)));
@@ -281,6 +282,48 @@ namespace FENVETIX.LS.UI.Core.Model {
                                 && ((((object)(this.Reader.LocalName)) == ((object)(this.id766_CodeCCTSConfig))) 
                                 && (((object)(this.Reader.NamespaceURI)) == ((object)(this.id768_Item)))))) {
                         o405.Item = ((CodeCCTSType)(this.Read292_CodeCCTSType(false, true)));
+                        paramsRead109[8] = true;
+                    }
+                    else if (((paramsRead109[8] == false) 
+                                && ((((object)(this.Reader.LocalName)) == ((object)(this.id3078_AmountCCTSConfig))) 
+                                && (((object)(this.Reader.NamespaceURI)) == ((object)(this.id768_Item)))))) {
+                        o405.Item = ((AmountCCTSType)(this.Read1457_AmountCCTSType(false, true)));
+                        paramsRead109[8] = true;
+                    }
+                    else if (((paramsRead109[8] == false) 
+                                && ((((object)(this.Reader.LocalName)) == ((object)(this.id3076_QuantityCCTSConfig))) 
+                                && (((object)(this.Reader.NamespaceURI)) == ((object)(this.id768_Item)))))) {
+                        o405.Item = ((QuantityCCTSType)(this.Read1464_QuantityCCTSType(false, true)));
+                        paramsRead109[8] = true;
+                    }
+                    else if (((paramsRead109[8] == false) 
+                                && ((((object)(this.Reader.LocalName)) == ((object)(this.id3079_ValueCCTSConfig))) 
+                                && (((object)(this.Reader.NamespaceURI)) == ((object)(this.id768_Item)))))) {
+                        o405.Item = ((ValueCCTSType)(this.Read1462_ValueCCTSType(false, true)));
+                        paramsRead109[8] = true;
+                    }
+                    else if (((paramsRead109[8] == false) 
+                                && ((((object)(this.Reader.LocalName)) == ((object)(this.id3075_NumericCCTSConfig))) 
+                                && (((object)(this.Reader.NamespaceURI)) == ((object)(this.id768_Item)))))) {
+                        o405.Item = ((NumericCCTSType)(this.Read1461_NumericCCTSType(false, true)));
+                        paramsRead109[8] = true;
+                    }
+                    else if (((paramsRead109[8] == false) 
+                                && ((((object)(this.Reader.LocalName)) == ((object)(this.id3074_MeasureCCTSConfig))) 
+                                && (((object)(this.Reader.NamespaceURI)) == ((object)(this.id768_Item)))))) {
+                        o405.Item = ((MeasureCCTSType)(this.Read1459_MeasureCCTSType(false, true)));
+                        paramsRead109[8] = true;
+                    }
+                    else if (((paramsRead109[8] == false) 
+                                && ((((object)(this.Reader.LocalName)) == ((object)(this.id3073_IndicatorCCTSConfig))) 
+                                && (((object)(this.Reader.NamespaceURI)) == ((object)(this.id768_Item)))))) {
+                        o405.Item = ((IndicatorCCTSType)(this.Read1479_IndicatorCCTSType(false, true)));
+                        paramsRead109[8] = true;
+                    }
+                    else if (((paramsRead109[8] == false) 
+                                && ((((object)(this.Reader.LocalName)) == ((object)(this.id3077_PercentageCCTSConfig))) 
+                                && (((object)(this.Reader.NamespaceURI)) == ((object)(this.id768_Item)))))) {
+                        o405.Item = ((PercentageCCTSType)(this.Read1454_PercentageCCTSType(false, true)));
                         paramsRead109[8] = true;
                     }
                     else if (((paramsRead109[9] == false) 
@@ -504,7 +547,11 @@ namespace FENVETIX.LS.UI.Core.Model {
                                 "beron/uxview-1.0:DurationCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:" +
                                 "DateCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DateTimeCCTSConfig, " +
                                 "http://www.sap.com/a1s/cd/oberon/uxview-1.0:TimeCCTSConfig, http://www.sap.com/a1" +
-                                "s/cd/oberon/uxview-1.0:CodeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1." +
+                                "s/cd/oberon/uxview-1.0:CodeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:AmountCCTSConfig, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:QuantityCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ValueCCTSConfig, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:NumericCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MeasureCCTSConfig, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1.0:IndicatorCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PercentageCCTSConfig, " +
+                                "http://www.sap.com/a1s/cd/oberon/uxview-1." +
                                 "0:EventArguments, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TreeView, http://ww" +
                                 "w.sap.com/a1s/cd/oberon/uxview-1.0:StaticText, http://www.sap.com/a1s/cd/oberon/u" +
                                 "xview-1.0:TextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CheckBox, http://w" +
@@ -533,7 +580,11 @@ namespace FENVETIX.LS.UI.Core.Model {
                             "beron/uxview-1.0:DurationCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:" +
                             "DateCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DateTimeCCTSConfig, " +
                             "http://www.sap.com/a1s/cd/oberon/uxview-1.0:TimeCCTSConfig, http://www.sap.com/a1" +
-                            "s/cd/oberon/uxview-1.0:CodeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1." +
+                            "s/cd/oberon/uxview-1.0:CodeCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:AmountCCTSConfig, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:QuantityCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ValueCCTSConfig, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:NumericCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MeasureCCTSConfig, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1.0:IndicatorCCTSConfig, http://www.sap.com/a1s/cd/oberon/uxview-1.0:PercentageCCTSConfig, " +
+                            "http://www.sap.com/a1s/cd/oberon/uxview-1." +
                             "0:EventArguments, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TreeView, http://ww" +
                             "w.sap.com/a1s/cd/oberon/uxview-1.0:StaticText, http://www.sap.com/a1s/cd/oberon/u" +
                             "xview-1.0:TextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CheckBox, http://w" +

@@ -78,6 +78,27 @@ namespace FENVETIX.LS.UI.Core.Model {
                 else if ((object)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType) {
                     Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item), false, false);
                 }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item is global::FENVETIX.LS.UI.Core.Model.AmountCCTSType) {
+                    Write1457_AmountCCTSType("AmountCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.AmountCCTSType)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item is global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType) {
+                    Write1464_QuantityCCTSType("QuantityCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.QuantityCCTSType)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item is global::FENVETIX.LS.UI.Core.Model.ValueCCTSType) {
+                    Write1462_ValueCCTSType("ValueCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ValueCCTSType)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item is global::FENVETIX.LS.UI.Core.Model.NumericCCTSType) {
+                    Write1461_NumericCCTSType("NumericCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NumericCCTSType)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item is global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType) {
+                    Write1459_MeasureCCTSType("MeasureCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MeasureCCTSType)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item is global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType) {
+                    Write1479_IndicatorCCTSType("IndicatorCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IndicatorCCTSType)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item is global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType) {
+                    Write1454_PercentageCCTSType("PercentageCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PercentageCCTSType)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item), false, false);
+                }
                 else {
                     throw this.CreateUnknownTypeException(((object)(((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item)));
                 }

@@ -9,6 +9,7 @@ using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.BOConnector;
 using FENVETIX.LS.UIDesigner.ComponentModelers;
 using FENVETIX.LS.UIDesigner.Model.Core;
+using FENVETIX.LS.UIDesigner.Model.Entities.CCTS;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
@@ -70,7 +71,9 @@ namespace Copernicus.Tests
             {
                 salesOrder = new BOModel(null, BODataSource.BO) { BoNamespace = "http://example.com/ns", Name = "SalesOrder" };
                 salesOrder.RootNode = new BONode(salesOrder, null, null) { Name = "Root" };
-                salesOrder.RootNode.FillByMetadata("<BOMetaData><Structure><Element name=\"Amount\" /><Element name=\"Quantity\" /></Structure></BOMetaData>", true);
+                salesOrder.RootNode.FillByMetadata("<BOMetaData><Structure><Element name=\"Amount\" /><Element name=\"Quantity\" />"
+                    + "<Element name=\"NetAmount\" ccts=\"Amount\"><Attribute name=\"currencyCode\" ccts=\"Code\" /></Element>"
+                    + "<Element name=\"OrderQuantity\" ccts=\"Quantity\"><Attribute name=\"unitCode\" ccts=\"Code\" /></Element></Structure></BOMetaData>", true);
                 ModelManager.GetInstance().Add(salesOrder);
             }
             BOBrowserDragEventArg dragged = new BOBrowserDragEventArg(salesOrder.RootNode.Elements.Single(e => e.Name == boElement), salesOrder.BoNamespace, salesOrder.Name, "Root-~" + boElement, salesOrder.Name, "ROOT-~" + boElement, "", "") { DataSourceType = BODataSource.BO.ToString() };
@@ -261,6 +264,31 @@ namespace Copernicus.Tests
             Assert.Same(pasted, target.Fields.Single());
             Assert.Equal(fields + 1, dataModel.DataFields.Count);
             Assert.Contains(pasted.BoundField, dataModel.DataFields);
+        }
+
+        [Fact]
+        public void AmountAndQuantityFieldsAreSavedAndReopenedWithTheirConfigsAndPastedIntoAnotherScreen()
+        {
+            FieldGroup group, target;
+            AdvancedListPane listPane;
+            QuickActivityFloorplan source = NewScreen(out group, out listPane);
+            QuickActivityFloorplan other = NewScreen(out target, out listPane);
+            group.AddModelObject(DragOver(group, "NetAmount"));
+            group.AddModelObject(DragOver(group, "OrderQuantity"));
+            ((AmountCCTS)group.Fields.First().Item.CCTSItem).DisplayBehaviorOnZero = DisplayBehaviorOnZeroType.DisplayEmptyString;
+            ((QuantityCCTS)group.Fields.Last().Item.CCTSItem).DisplayBehaviorOnZero = DisplayBehaviorOnZeroType.DisplayValue;
+
+            FieldGroup reopened = ((FormPane)((QuickActivityFloorplan)Reopen(source)).View.PaneContainers.First().Items.Single()).SectionGroups.Single();
+            Assert.Equal(new[] { "NetAmount", "OrderQuantity" }, reopened.Fields.Select(f => f.BoundField.Name));
+            Assert.Equal(DisplayBehaviorOnZeroType.DisplayEmptyString, ((AmountCCTS)reopened.Fields.First().Item.CCTSItem).DisplayBehaviorOnZero);
+            Assert.Equal(DisplayBehaviorOnZeroType.DisplayValue, ((QuantityCCTS)reopened.Fields.Last().Item.CCTSItem).DisplayBehaviorOnZero);
+
+            // Copied (through the writer) and pasted as in ABoundFieldCopiedFromOneScreenIsPastedIntoAnother.
+            SectionGroupItem pasted = (SectionGroupItem)group.Fields.First().Clone(CloningMode.Copy);
+            pasted.Parent = target;
+            target.PasteModel(pasted, false);
+            Assert.Same(pasted, target.Fields.Single());
+            Assert.Contains(pasted.BoundField, other.ImplementationController.DataModel.DataFields);
         }
     }
 }
