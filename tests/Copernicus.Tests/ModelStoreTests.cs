@@ -60,11 +60,15 @@ namespace Copernicus.Tests
         }
 
         /// <summary>Opens a .sam file as the editor does: through the editor factory, whose document loads it.</summary>
+        private static ModelingEditorFactory SamEditorFactory()
+        {
+            return (ModelingEditorFactory)System.Activator.CreateInstance(
+                typeof(SamEditorDomainModel).Assembly.GetType("SAP.SamEditor.SamEditorEditorFactory", true), new object[] { null });
+        }
+
         private static ModelingDocData OpenSam(string file)
         {
-            ModelingEditorFactory factory = (ModelingEditorFactory)System.Activator.CreateInstance(
-                typeof(SamEditorDomainModel).Assembly.GetType("SAP.SamEditor.SamEditorEditorFactory", true), new object[] { null });
-            return factory.OpenFile(file, null, 0, null, out string caption).DocData;
+            return SamEditorFactory().OpenFile(file, null, 0, null, out string caption).DocData;
         }
 
         private static NodeShape ShapeOf(ModelElement element)
@@ -239,9 +243,7 @@ namespace Copernicus.Tests
                 }
                 File.WriteAllText(file, "<businessObjectNode Id=\"" + System.Guid.NewGuid() + "\"><ingoingAggregationDerivations>" +
                     "<ingoingAggregationDerivation Id=\"not-a-guid\" /></ingoingAggregationDerivations></businessObjectNode>");
-                ModelingEditorFactory factory = (ModelingEditorFactory)System.Activator.CreateInstance(
-                    typeof(SamEditorDomainModel).Assembly.GetType("SAP.SamEditor.SamEditorEditorFactory", true), new object[] { null });
-                using (ModelingDocData doc = factory.CreateDocData(file, null, 0))
+                using (ModelingDocData doc = SamEditorFactory().CreateDocData(file, null, 0))
                 {
                     doc.Initialize(null);
                     Assert.Throws<System.InvalidOperationException>(() => doc.LoadDocData(file, false));
