@@ -196,7 +196,7 @@ namespace Copernicus.Tests
         [Fact]
         public void InvalidateLoadSendsTheComponentsFilePathToTheTestClient()
         {
-            const string path = "/TEST/C1.EmbeddedComponent.uicomponent"; // as the designer names C1's file
+            const string path = "/TEST/Sub/C1.EC.uicomponent"; // as the studio names the screens it creates
             Backend.Content = Component("Save");
             IFloorplan model = ObjectManager.GetFloorplanModel(ProjectWorkspaceManager.Instance.GetComponentDetails(path), true);
 

@@ -599,8 +599,8 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                     if (fp != null && ValidationManager.GetInstance().IsComponentEditable(fp, true))
                     {
                         // The path is joined with a single "/" and is not normalised. For example,
-                        // RepositoryPath "/Repo/UI" and CompletePath "Order.ObjectInstance.uicomponent"
-                        // give "/Repo/UI/Order.ObjectInstance.uicomponent".
+                        // RepositoryPath "/Repo/UI" and CompletePath "Order.EC.uicomponent" (the file
+                        // the component was opened from) give "/Repo/UI/Order.EC.uicomponent".
                         completePath = fp.RepositoryPath + "/" + fp.CompletePath;
                         if (XRepositoryProxy.Instance.InvalidateLoadInTestClient(completePath))
                         {

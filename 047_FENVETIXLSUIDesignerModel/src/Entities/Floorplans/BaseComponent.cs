@@ -388,12 +388,16 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
         }
 
         /// <summary>
-        /// The component's file name as the designer saves it, such as "Order.ObjectInstance.uicomponent";
-        /// it is the root of the paths its objects build, such as
-        /// "Order.ObjectInstance.uicomponent--->Button-Save", and has no parent to ask.
+        /// The component's file name: the last part of the path it was opened from or saved under
+        /// (UniqueId), such as "Order.EC.uicomponent", or for a screen never saved the name the
+        /// designer will save it under, such as "Order.ObjectInstance.uicomponent"; it is the root
+        /// of the paths its objects build, such as "Order.EC.uicomponent--->Button-Save", and has
+        /// no parent to ask.
         /// </summary>
         protected override string GetComponentPath()
         {
+            if (!string.IsNullOrEmpty(m_UniqueId))
+                return m_UniqueId.Substring(m_UniqueId.LastIndexOf('/') + 1);
             return this.Name + "." + this.Type.ToString() + RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentExtension(this);
         }
 
