@@ -274,9 +274,9 @@ namespace SAP.Copernicus.ABAPScriptLanguage.CodeKiller
                                 break;
                             case "WritePreparedDataLog":
                                 if (isChannelContextSelected)
-                                    codeBlock = codeBlock + "SensitivePersonalData.WriteDirectAccessLog(<<Enter_Path_To_Document_FileContent_Node>>," + PSDLogItemVarStr + ", " + PSDCHCDDescVar + ", " + PSDCHCDDetailsVar +");\r\n";
+                                    codeBlock = codeBlock + "SensitivePersonalData.WritePreparedDataLog(<<Enter_Path_To_Document_FileContent_Node>>," + PSDLogItemVarStr + ", " + PSDCHCDDescVar + ", " + PSDCHCDDetailsVar +");\r\n";
                                 else
-                                    codeBlock = codeBlock + "SensitivePersonalData.WriteDirectAccessLog(<<Enter_Path_To_Document_FileContent_Node>>," + PSDLogItemVarStr + ");\r\n";
+                                    codeBlock = codeBlock + "SensitivePersonalData.WritePreparedDataLog(<<Enter_Path_To_Document_FileContent_Node>>," + PSDLogItemVarStr + ");\r\n";
                                 break;
                         }
 
