@@ -220,9 +220,8 @@ namespace SAP.Copernicus.ABAPScriptLanguage.CodeKiller.Constructs
                 checkedListBoxSelectAll.Enabled = false;
                 string root = "Root.QueryByElements";
                 // The root query key is removed from all four maps so the newly selected object's
-                // root query replaces the earlier entry. Other keys remain from earlier
-                // selections, and the check further down keeps the first values stored under a
-                // key.
+                // root query replaces the earlier entry. All other keys are then cleared too, so
+                // the maps hold only the newly selected object's queries.
                 if (queryNameNodeMap.ContainsKey(root))
                 {
                     queryNameNodeMap.Remove(root);
@@ -230,6 +229,10 @@ namespace SAP.Copernicus.ABAPScriptLanguage.CodeKiller.Constructs
                     queryNameDOPathMap.Remove(root);
                     queryNodeMap.Remove(root);
                 }
+                queryNameNodeMap.Clear();
+                queryNameMap.Clear();
+                queryNameDOPathMap.Clear();
+                queryNodeMap.Clear();
 
                 // The combo texts, not the cached fields, identify the object. LoadBusinessObject
                 // supplies the model whose nodes are matched by name below.
