@@ -143,15 +143,14 @@ namespace SAP.Copernicus.ABAPScriptLanguage.DumpAnalysis
             get
             {
                 // Only the first 10 characters of the caption count as the solution code. A
-                // caption shorter than that gives an empty prefix, which the search treats as no
-                // solution at all.
+                // caption shorter than that is returned whole, so the length check can reject it.
                 if (SolutionCaption != null && SolutionCaption.Length >= 10)
                 {
                     return SolutionCaption.Substring(0, 10);
                 }
                 else
                 {
-                    return string.Empty;
+                    return SolutionCaption ?? string.Empty;
                 }
             }
             set
