@@ -139,15 +139,25 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Env
                 var tokens = new List<IToken>();
 
                 int ii = 1;
+                int lexParenDepth = 0;
                 IToken token;
                 while ((token = lexer.NextToken()).Type != ByDScriptingLanguageLexer.EOF)
                 {
-                    // A DOT from tokenPos onward ends the scan, so the argument search stays
-                    // within one member access.
+                    // A DOT from tokenPos onward, outside any paren opened there, ends the scan,
+                    // so the argument search stays within one member access.
                     if (token.Type == ByDScriptingLanguageLexer.DOT &&
-                        ii >= tokenPos)
+                        ii >= tokenPos && lexParenDepth <= 0)
                     {
                         break;
+                    }
+
+                    if (ii >= tokenPos && token.Type == ByDScriptingLanguageLexer.LEFTPARENTHESIS)
+                    {
+                        lexParenDepth++;
+                    }
+                    else if (ii >= tokenPos && token.Type == ByDScriptingLanguageLexer.RIGHTPARENTHESIS)
+                    {
+                        lexParenDepth--;
                     }
 
                     if (token.Channel != ByDScriptingLanguageLexer.HIDDEN &&
