@@ -34,7 +34,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Formatter
                 // is covered.
                 if (Reader.CurrentIndex != Reader.CharCountSinceLastToken)
                 {
-                    num = currentIndex;
+                    num = currentIndex - Reader.CharCountSinceLastToken;
                 }
                 return this.CorrectIndentSpacesInSpan(Reader.CurrentLine, num, currentIndex, Reader.SpaceCountSinceLastToken, Indent);
             }
