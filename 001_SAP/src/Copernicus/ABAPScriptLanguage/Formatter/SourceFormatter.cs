@@ -287,7 +287,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Formatter
             {
                 if (hasInitValue)
                 {
-                    format = new string[] { "$0", "#ws", "$1", "#ws", ":", "#ws", "$2", "=", "$3", ";" };
+                    format = new string[] { "$0", "#ws", "$1", "#ws", ":", "#ws", "$2", "#ws", "=", "#ws", "$3", ";" };
                 }
                 else
                 {
