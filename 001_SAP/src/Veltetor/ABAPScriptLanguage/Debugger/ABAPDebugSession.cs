@@ -553,9 +553,12 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
             // The detach is queued on fifoExecution, so it runs after any breakpoint batches
             // already queued.
             this.fifoExecution.QueueUserWorkItem((Object ignored)=>{
-                foreach (var debugThread in this.m_DebugThreadList)
+                lock (this.m_DebugThreadList)
                 {
-                    debugThread.Schedule_Detach();
+                    foreach (var debugThread in this.m_DebugThreadList)
+                    {
+                        debugThread.Schedule_Detach();
+                    }
                 }
             }, null, false);
             // Visual Studio may reject the event when the program is already gone. That exception

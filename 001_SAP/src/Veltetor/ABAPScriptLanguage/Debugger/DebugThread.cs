@@ -103,9 +103,11 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
                 // The thread list is shared with the session, so it is changed only under its
                 // lock. This thread is removed before the loop below, so it does not notify
                 // itself.
+                List<DebugThread> remainingThreads;
                 lock (ABAPSession.m_DebugThreadList)
                 {
                     ABAPSession.m_DebugThreadList.Remove(this);
+                    remainingThreads = new List<DebugThread>(ABAPSession.m_DebugThreadList);
                 }
                 // Any status other than 2 or 3 sends no message, but the thread is still
                 // destroyed.
@@ -125,7 +127,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
                 ThreadDestroyEvent.Send(m_engine, this, 0);
                 //In case a connection is lost/debuggee is reset multiple threads are waiting for stepping. As the waiting for input flag is shared between all threads only one thread may issue a delete breakpoint event. If all other threads also release all breakpoints, they will be rebound to the source =>
                 //The other threads are informed that all breakpoints are invalid, as one of the other threads has deleted all breakpoints.
-                foreach (DebugThread debugThread in ABAPSession.m_DebugThreadList)
+                foreach (DebugThread debugThread in remainingThreads)
                 {
                     if (debugThread.waitingForInput)
                     {
