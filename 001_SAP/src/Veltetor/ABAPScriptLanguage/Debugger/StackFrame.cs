@@ -295,7 +295,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
         int IDebugProperty2.EnumChildren(enum_DEBUGPROP_INFO_FLAGS dwFields, uint dwRadix, ref Guid guidFilter, enum_DBG_ATTRIB_FLAGS dwAttribFilter, string pszNameFilter, uint dwTimeout, out IEnumDebugPropertyInfo2 ppEnum)
         {
             uint nCount;
-            Guid localsPlusGuid = guidFilter;
+            Guid localsPlusGuid = DebugConstants.guidFilterLocalsPlusArgs;
             return ((IDebugStackFrame2)this).EnumProperties(dwFields, dwRadix, ref localsPlusGuid, dwTimeout, out nCount, out ppEnum);
         }
 
