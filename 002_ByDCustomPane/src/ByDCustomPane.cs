@@ -160,7 +160,7 @@ namespace ByDCustomPane
             {
                 // Only the first entry of the list is used; the assert states that this pane
                 // expects exactly one person.
-                if (e._bestPerson == null) return;
+                if (e._bestPerson == null || e._bestPerson.Count == 0) return;
 
                 Debug.Assert(e._bestPerson.Count == 1);
 
