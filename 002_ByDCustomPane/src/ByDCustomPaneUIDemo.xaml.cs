@@ -147,6 +147,7 @@ namespace ByDCustomPane {
                 {
                     ContextMenuId.Header = "Disable Group Syn Back";
                     ContextMenuId.IsEnabled = false;
+                    this.Data.IsReadOnly = true;
                 }
             }
         }
