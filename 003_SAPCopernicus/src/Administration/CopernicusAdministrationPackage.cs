@@ -305,7 +305,7 @@ namespace SAP.Copernicus.Administration
                     }
                 }
                 SAP.CopernicusProjectView.CopernicusProjectNode cpn = CopernicusProjectSystemUtil.getSelectedProject();
-                HierarchyNode bCnode = cpn.GetBusinessConfigurationNode();
+                HierarchyNode bCnode = cpn != null ? cpn.GetBusinessConfigurationNode() : null;
                 String localBCpath;
                 // Obsolete business configuration assignments are only cleaned up when the
                 // selected project has a business configuration node. The cleanup runs before the
