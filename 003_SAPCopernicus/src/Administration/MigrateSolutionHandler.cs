@@ -73,7 +73,7 @@ namespace SAP.Copernicus.Administration
                 CustomToken c2 = tree.Children[1] as CustomToken;
                 TextSpan span = new TextSpan();
                 span.iStartIndex = ((CommonTree)c1).Token.StartIndex;
-                span.iEndIndex = ((CommonTree)c2).Token.StopIndex;
+                span.iEndIndex = ((CommonTree)c2).Token.StopIndex + 1;
                 string replace;
                 if (tree.Children[0].Text.Equals("-1"))
                 {
@@ -323,6 +323,11 @@ namespace SAP.Copernicus.Administration
                 return;
             }
             currentProject = getProject(solution);
+            if (currentProject == null)
+            {
+                CopernicusMessageBox.Show(Resources.MsgNeedOpenSolution);
+                return;
+            }
             XRepMapper xrepMapper = XRepMapper.GetInstance();
             xrepMapper.RefreshSolution(false);
             DialogResult dr;
