@@ -258,8 +258,13 @@ namespace SAP.Copernicus.Core.PDI
             }
             errorProvider.SetError(this.SolutionTypesCombo, ValidateSolutionType(SolutionTypesCombo.Text));
             errorProvider.SetError(this.DeploymentUnitComboBox, ValidateDeploymentUnit(DeploymentUnitComboBox.Text));
+            if (textBoxSolName.Enabled)
+            {
+                errorProvider.SetError(this.textBoxSolName, ValidateName(textBoxSolName.Text));
+            }
 
-            return (string.IsNullOrWhiteSpace(errorProvider.GetError(this.textBoxDevPartner)) &&
+            return ((!textBoxSolName.Enabled || string.IsNullOrWhiteSpace(errorProvider.GetError(this.textBoxSolName))) &&
+                    string.IsNullOrWhiteSpace(errorProvider.GetError(this.textBoxDevPartner)) &&
                     string.IsNullOrWhiteSpace(errorProvider.GetError(this.textBoxContactPerson)) &&
                     string.IsNullOrWhiteSpace(errorProvider.GetError(this.textBoxEmail)) &&
                      string.IsNullOrWhiteSpace(errorProvider.GetError(this.textBoxDescription)) &&
