@@ -2,6 +2,7 @@ namespace SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI
 {
 	using SAP.Copernicus.ApprovalStepNS.Wizard;
     using System;
+    using System.IO;
     using System.Xml.Serialization;
 
     /// <summary>
@@ -71,11 +72,28 @@ namespace SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI
         /// <param name="in_task"></param>
         public ApprovalTask(ApprovalTask in_task)
         {
-            // Only the task type is copied; the agent starts empty, and the string properties and
-            // flags are not carried over.
+            // The task type and agent are copied, along with the string properties and flags.
             this.TaskType = new ApprovalTaskType(in_task.TaskType);
             
-            this.TaskAgent = new ApprovalTaskAgent();
+            this.TaskAgent = CopyAgent(in_task.TaskAgent);
+            this.isUpdated = in_task.isUpdated;
+            this.isCreated = in_task.isCreated;
+            this.TaskExecutionUI = in_task.TaskExecutionUI;
+            this.TaskTLV = in_task.TaskTLV;
+            this.TaskBCSetID = in_task.TaskBCSetID;
+        }
+
+        private static ApprovalTaskAgent CopyAgent(ApprovalTaskAgent agent)
+        {
+            if (agent == null)
+                return new ApprovalTaskAgent();
+            XmlSerializer serializer = new XmlSerializer(typeof(ApprovalTaskAgent));
+            using (MemoryStream stream = new MemoryStream())
+            {
+                serializer.Serialize(stream, agent);
+                stream.Position = 0;
+                return (ApprovalTaskAgent)serializer.Deserialize(stream);
+            }
         }
 
 		#endregion
