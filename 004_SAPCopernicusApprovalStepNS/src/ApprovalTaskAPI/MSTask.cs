@@ -77,7 +77,21 @@ namespace SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI
         public MSApprovalTask(MSApprovalTask in_task)
         {
             this.TaskType = new MSApprovalTaskType(in_task.TaskType);
-            this.TaskAgent = new MSApprovalTaskAgent();
+            this.TaskAgent = in_task.TaskAgent != null ? CopyAgent(in_task.TaskAgent) : new MSApprovalTaskAgent();
+            this.TaskExecutionUI = in_task.TaskExecutionUI;
+            this.TaskTLV = in_task.TaskTLV;
+            this.TaskBCSetID = in_task.TaskBCSetID;
+        }
+
+        private static MSApprovalTaskAgent CopyAgent(MSApprovalTaskAgent agent)
+        {
+            XmlSerializer serializer = new XmlSerializer(typeof(MSApprovalTaskAgent));
+            using (MemoryStream stream = new MemoryStream())
+            {
+                serializer.Serialize(stream, agent);
+                stream.Position = 0;
+                return (MSApprovalTaskAgent)serializer.Deserialize(stream);
+            }
         }
     }
 
