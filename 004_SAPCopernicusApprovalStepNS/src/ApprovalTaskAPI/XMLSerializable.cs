@@ -23,8 +23,8 @@ namespace SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI
         {
             try
             {
-                // A new serializer for T is built on each call, and any failure is only written to
-                // the console, so the caller cannot tell whether the file was written.
+                // A new serializer for T is built on each call, and any failure is written to
+                // the console and then passed on to the caller.
                 XmlSerializer x = new XmlSerializer(typeof(T));
                 // If Serialize throws, Close is skipped and the file handle stays open until
                 // finalisation.
@@ -35,6 +35,7 @@ namespace SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI
             catch (Exception e)
             {
                 System.Console.WriteLine(e);
+                throw;
             }
         }
 
