@@ -179,9 +179,10 @@ namespace SAP.Copernicus.ApprovalStepNS.MSBTMWizard
         private string getAssociationPath(SelBoNode node)
         {
             // Recursion ends at the business object's root node, matched on both node and BO proxy
-            // names; each level above it appends its association, e.g. "Root.Items.Notes".
-            if (node.BONode.Key.ProxyName == bo.RootNode.Key.ProxyName
+            // names, or at the tree root; each level above it appends its association, e.g. "Root.Items.Notes".
+            if ((node.BONode.Key.ProxyName == bo.RootNode.Key.ProxyName
                 && node.BONode.Key.BusinessObjectProxyKey.ProxyName == bo.Key.ProxyName)
+                || node.Parent == null)
                 return node.BONode.Key.ProxyName;
 
             string p = this.getAssociationPath(node.Parent);
