@@ -347,6 +347,12 @@ namespace SAP.Copernicus.ApprovalStepNS.MSBTMWizard
                     return false;
                 }
 
+                if (showErrorMsg && !isValidTaskTypeID(approvalStep.ApprovalNotification.TaskType.taskAttributes.taskTypeName))
+                {
+                    CopernicusMessageBox.Show("Task Type ID for approval notification must not exceed " + maxIDLength + " characters.");
+                    ApprovalStep = null;
+                    return false;
+                }
                 if (showErrorMsg && !isValidTaskTypeID(approvalStep.RejectionNotification.TaskType.taskAttributes.taskTypeName))
                 {
                     CopernicusMessageBox.Show("Task Type ID for rejection notification must not exceed " + maxIDLength + " characters.");
@@ -681,7 +687,7 @@ namespace SAP.Copernicus.ApprovalStepNS.MSBTMWizard
 
         /// <summary>
         /// Double-clicking inside a placeholder opens the attribute dialog for it. The character
-        /// before the selection and the last selected character must both be "&amp;". The selection
+        /// before the selection and the character after the selection must both be "&amp;". The selection
         /// is then moved back by one and made two characters longer before the dialog reads it.
         /// </summary>
         private void textBoxDoubleClick(object sender, EventArgs e)
@@ -689,7 +695,7 @@ namespace SAP.Copernicus.ApprovalStepNS.MSBTMWizard
             RichTextBox rtb = (RichTextBox)sender;
             String selText = rtb.SelectedText;
             int selectionStart = rtb.SelectionStart - 1;
-            int slectionEnd = rtb.SelectionStart -1 + selText.Length;
+            int slectionEnd = rtb.SelectionStart + selText.Length;
             char[] chrs = rtb.Text.ToCharArray();
             // The bounds tests keep both index lookups inside the text. A selection that starts at
             // the first character never qualifies.
