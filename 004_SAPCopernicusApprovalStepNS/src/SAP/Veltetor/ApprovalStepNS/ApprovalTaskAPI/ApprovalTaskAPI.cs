@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
 
@@ -92,14 +93,27 @@ namespace SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI
         /// <param name="in_tasktype"></param>
         public ApprovalTaskType(ApprovalTaskType in_tasktype)
         {
-            // Copies the attributes, but shares the parameter list with the source, so adding or
-            // removing a binding on either task changes both. Texts and deadlines start empty, and
-            // taskWorkList stays null, so code reading the worklist of a copied task must check
-            // for null.
+            // Copies the attributes and the worklist, but shares the parameter list with the source,
+            // so adding or removing a binding on either task changes both. Texts and deadlines start
+            // empty.
             taskAttributes = new TaskAttributes(in_tasktype.taskAttributes);
             parameterList = in_tasktype.parameterList;
             taskTexts = new TaskTexts();
+            taskWorkList = copyWorkList(in_tasktype.taskWorkList);
             taskDeadlines = new ArrayList();
+        }
+
+        private static TaskWorkList copyWorkList(TaskWorkList in_worklist)
+        {
+            if (in_worklist == null)
+                return null;
+            XmlSerializer serializer = new XmlSerializer(typeof(TaskWorkList));
+            using (MemoryStream stream = new MemoryStream())
+            {
+                serializer.Serialize(stream, in_worklist);
+                stream.Position = 0;
+                return (TaskWorkList)serializer.Deserialize(stream);
+            }
         }
 
 
