@@ -1707,13 +1707,13 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
         {
             RichTextBox sendingTextBox = (RichTextBox)sender;
             string selectedTextStr = sendingTextBox.SelectedText;
-            // These are the character before the selection and the selection's last character. For
-            // a selection at 4 with length 3, Text[3] and Text[6] are checked. The new selection
+            // These are the character before the selection and the character after it. For
+            // a selection at 4 with length 3, Text[3] and Text[7] are checked. The new selection
             // then covers 3 through 7.
             int start = sendingTextBox.SelectionStart - 1;
-            int end = sendingTextBox.SelectionStart - 1 + selectedTextStr.Length;
+            int end = sendingTextBox.SelectionStart + selectedTextStr.Length;
             char[] Text = sendingTextBox.Text.ToCharArray();
-            if (Text != null && Text.Length > 0 && start >= 0 && Text[start].Equals('&') && Text[end].Equals('&'))
+            if (Text != null && Text.Length > 0 && start >= 0 && end < Text.Length && Text[start].Equals('&') && Text[end].Equals('&'))
             {
                 sendingTextBox.SelectionStart = start;
                 sendingTextBox.SelectionLength = selectedTextStr.Length + 2;
