@@ -88,10 +88,13 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
             MSTaskAttributes attributes = approvalStep.ApprovalTask.TaskType.taskAttributes;
 
             referenceBONode = attributes.attribReferenceBO.Node;
-            BusinessObject_Node refBONode = MSBTMUtil.getBONodebyName(bo, referenceBONode);
+            BusinessObject_Node refBONode = bo != null ? MSBTMUtil.getBONodebyName(bo, referenceBONode) : null;
 
-            referenceBONodeName = refBONode.Name;
-            referenceBONodeName = refBONode.Name;
+            if (refBONode != null)
+            {
+                referenceBONodeName = refBONode.Name;
+                referenceBONodeName = refBONode.Name;
+            }
 
             localFilePath = taskFileName;
             xrepFilePath = x_map.GetXrepPathforLocalFile(taskFileName);
