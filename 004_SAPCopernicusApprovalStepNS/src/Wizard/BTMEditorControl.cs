@@ -136,9 +136,12 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
 
             TaskAttributes taskAttributes = approvalStep.ApprovalTask.TaskType.taskAttributes;
             referenceBONode = taskAttributes.attribReferenceBO.Node;
-            BusinessObject_Node referenceBONodeObj= BTMUtil.getBONodebyName(bo, referenceBONode);
-            referenceBONodeName=referenceBONodeObj.Name;
-            referenceBONodeName = referenceBONodeObj.Name;
+            BusinessObject_Node referenceBONodeObj= bo != null ? BTMUtil.getBONodebyName(bo, referenceBONode) : null;
+            if (referenceBONodeObj != null)
+            {
+                referenceBONodeName=referenceBONodeObj.Name;
+                referenceBONodeName = referenceBONodeObj.Name;
+            }
 
             localFilePath = taskFileName;
             xrepFilePath = x_map.GetXrepPathforLocalFile(taskFileName);
@@ -462,7 +465,10 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
         public void SaveFiles(String taskFilename)
         {
 
-            ValidateValues();
+            if (!ValidateValues())
+            {
+                return;
+            }
             //Show WaitCursor
             Cursor OldCursor = Cursor.Current;
             Cursor.Current = Cursors.WaitCursor;
@@ -664,7 +670,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
 
                     //validate entered Paramertes in Description exists in Paramter List or not 
                     string tabHeader = this.tbRevisionTask.Text.Replace("*", "");
-                    Boolean ok = BTMUtil.CheckBTMDescConsistancy(tabHeader, revisionTaskDesc.Text, approvalStep.RevisionTask.TaskType.parameterList);
+                    Boolean ok = BTMUtil.CheckBTMDescConsistancy(tabHeader, revisionTaskDesc.Text, taskParamList);
                     if (ok == true)
                         errorProviderApproval.SetError(revisionTaskDesc, string.Empty);
                     else
@@ -702,7 +708,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
 
                     //validate entered Paramertes in Description exists in Paramter List or not 
                     string tabHeader = this.tbApprovalNotification.Text.Replace("*", "");
-                    Boolean ok = BTMUtil.CheckBTMDescConsistancy(tabHeader, appNotifDesc.Text, approvalStep.ApprovalNotification.TaskType.parameterList);
+                    Boolean ok = BTMUtil.CheckBTMDescConsistancy(tabHeader, appNotifDesc.Text, taskParamList);
                     if (ok == true)
                         errorProviderApproval.SetError(appNotifDesc, string.Empty);
                     else
@@ -737,7 +743,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
 
                     //validate entered Paramertes in Description exists in Paramter List or not 
                     string tabHeader = this.tbRejectionNotifications.Text.Replace("*", "");
-                    Boolean ok = BTMUtil.CheckBTMDescConsistancy(tabHeader, rejNotifDesc.Text, approvalStep.RejectionNotification.TaskType.parameterList);
+                    Boolean ok = BTMUtil.CheckBTMDescConsistancy(tabHeader, rejNotifDesc.Text, taskParamList);
                     if (ok == true)
                         errorProviderApproval.SetError(rejNotifDesc, string.Empty);
                     else
