@@ -321,12 +321,12 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
             List<BTMValidationResult> notFoundResultList = new List<BTMValidationResult>();
 
             //Check if status element still exists in the PSM
-            string statusElementESRName = approvalStep.ApprovalTask.TaskAgent.actionRule.Conditions.StatusAttributeName;
+            string statusElementESRName = approvalStep.ApprovalTask != null ? approvalStep.ApprovalTask.TaskAgent.actionRule.Conditions.StatusAttributeName : null;
             // The status element is looked up by its ESR name, while parameter paths below are
             // resolved by proxy names.
             BusinessObject_NodeElement statusElement = getNodeElementByESRName(boNode, statusElementESRName);
 
-            if (statusElement == null)
+            if (statusElement == null && approvalStep.ApprovalTask != null)
             {
                 notFoundResultList.Add(new BTMValidationResult(null, statusElementESRName, "Element"));
             }
