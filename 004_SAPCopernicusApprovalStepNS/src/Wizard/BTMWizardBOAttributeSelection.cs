@@ -257,7 +257,6 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
                             // "Item" matches at 1. Position 2 is then _NODE_DATA, so the attribute
                             // index becomes 3.
                             currentNodePos = currentNodePos + 1;
-                            populateTreeNode(childTreeNode);
 
                             // check for attribute
                             if (existingParamPath[currentNodePos].Equals(__NODE_DATA_LABEL__))
@@ -265,6 +264,8 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
                                 currentAttribPos = currentNodePos + 1;
                                 currentNodePos = -2;
                             }
+
+                            populateTreeNode(childTreeNode);
                         }
                     }
                 }
@@ -469,7 +470,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
             resExpression = getBindingExpression(selectedNode);
 
             if (createNewParam && !paramNameAvailable
-                && !tagList[1].Equals(__NODE_LABEL__) )
+                && !__NODE_LABEL__.Equals(tagList[1]) )
             {
                 // The ID is prefilled from the element name only while no parameter name was
                 // passed in.
@@ -506,12 +507,12 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
                 parentTags = (String[])parent.Tag;
             }
 
-            if (tagList[1].Equals(__ATTRIBUTE_LABEL__) || tagList[1].Equals(__CONTENT_LABEL__))
+            if (__ATTRIBUTE_LABEL__.Equals(tagList[1]) || __CONTENT_LABEL__.Equals(tagList[1]))
             {
                 // Attribute and content parts bind to their enclosing element's expression.
                 return getBindingExpression(parent);
             }
-            else if (tagList[1].Equals(__NODE_LABEL__))
+            else if (__NODE_LABEL__.Equals(tagList[1]))
             {
                 // Only the root tree node leaves slot [4] unset, so it always yields REF_BO_NODE.
                 if (tagList[4] == null)

@@ -603,13 +603,13 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
 
             // Attribute and Content parts bind as their owning element, so they take the parent's
             // expression unchanged.
-            if (nodeAttribs[1].Equals(MSBTMWizardBOAttributeSelection.__ATTRIBUTE_LABEL__) || nodeAttribs[1].Equals(MSBTMWizardBOAttributeSelection.__CONTENT_LABEL__))
+            if (MSBTMWizardBOAttributeSelection.__ATTRIBUTE_LABEL__.Equals(nodeAttribs[1]) || MSBTMWizardBOAttributeSelection.__CONTENT_LABEL__.Equals(nodeAttribs[1]))
             {
                 return getBindingExpression(parent);
             }
 
             // -------II-----------
-            if (nodeAttribs[1].Equals(MSBTMWizardBOAttributeSelection.__NODE_LABEL__))
+            if (MSBTMWizardBOAttributeSelection.__NODE_LABEL__.Equals(nodeAttribs[1]))
             {
                 if (nodeAttribs[4] == null)
                 {
