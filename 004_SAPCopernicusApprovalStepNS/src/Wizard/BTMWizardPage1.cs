@@ -180,7 +180,8 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
             }
 
             // Recorded after the comparison, so the next Next compares against this selection.
-            prevSelectedNode = referenceBONode;
+            if (!e.Cancel)
+                prevSelectedNode = referenceBONode;
             ((BTMWizard)(ParentForm)).page2Responsibles.forwardMove = true;
             base.OnWizardNext(e);
         }

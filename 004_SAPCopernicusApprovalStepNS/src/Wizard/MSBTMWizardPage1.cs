@@ -206,7 +206,8 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
             {
                 isNodeChanged = false;
             }
-            prevSelectedNode = referenceBONode;
+            if (!e.Cancel)
+                prevSelectedNode = referenceBONode;
             ((MSBTMWizard)ParentForm).page4.forwardMove = true;
             base.OnWizardNext(e);
         }
