@@ -89,10 +89,11 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
 
         /// <summary>
         /// BT-category tasks get a LatestEnd deadline and NO-category tasks an Expiration deadline;
-        /// other categories get none. Each call appends a new entry to taskDeadlines.
+        /// other categories get none. Each call replaces the entries in taskDeadlines.
         /// </summary>
         public void buildTaskDeadline(ApprovalTask task)
         {
+            (task.TaskType).taskDeadlines.Clear();
             if (((task.TaskType).taskAttributes.attribClassification.taskCategory).Equals("BT"))
             {
                 (task.TaskType).taskDeadlines.Add(new TaskDeadline("LatestEnd", "P", "2", "W"));
