@@ -387,8 +387,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
                             strTagAssocNode[0] = MSBTMWizardBOAttributeSelection.__EXPANDED__;
                             newNode.Tag = strTagAssocNode;
                             currentNodePos++;
-                            populateTreeNode(newNode);
-                            // After the recursion, a _NODE_DATA segment ends association matching.
+                            // Before the recursion, a _NODE_DATA segment ends association matching.
                             // The segment after it is the element proxy name that addBONodeElement
                             // compares against.
                             if (existingParamPath[currentNodePos].Equals(MSBTMWizardBOAttributeSelection.__NODE_DATA_LABEL__))
@@ -396,6 +395,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
                                 currentAttribPos = currentNodePos + 1;
                                 currentNodePos = -2;
                             }
+                            populateTreeNode(newNode);
                         }
                     }
                 }
@@ -511,7 +511,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
                         if (newChildNode != null)
                         {
                             if (this.paramDataType == null
-                                || ((string[])(newChildNode.Tag))[3].Equals((Object)this.paramDataType))
+                                || this.isAllowedDataType(((string[])(newChildNode.Tag))[3]))
                             {
                                 newNode.Nodes.Add(newChildNode);
                             }
