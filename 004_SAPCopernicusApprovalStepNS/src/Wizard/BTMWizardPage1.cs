@@ -160,11 +160,20 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
                         setAttributes(approvalStep.ApprovalNotification.TaskType.taskAttributes, processID.ToString() + "_NTF_APPR", "NO");
                         setAttributes(approvalStep.RejectionNotification.TaskType.taskAttributes, processID.ToString() + "_NTF_RJTD", "NO");
                     }
+                    else
+                    {
+                        approvalStep.ApprovalNotification = null;
+                        approvalStep.RejectionNotification = null;
+                    }
 
                     if (revisionTaskAvailable)
                     {
                         approvalStep.RevisionTask = new ApprovalTask();
                         setAttributes(approvalStep.RevisionTask.TaskType.taskAttributes, processID.ToString() + "_RVS_APP", "BT");
+                    }
+                    else
+                    {
+                        approvalStep.RevisionTask = null;
                     }
                     ((BTMWizard)(ParentForm)).approvalStep = approvalStep;
                 }

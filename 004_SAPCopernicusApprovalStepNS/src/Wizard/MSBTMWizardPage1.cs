@@ -174,24 +174,36 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
                 setAttributes(approvalStep.ApprovalTask.TaskType.taskAttributes, processID + "_APP", "BT", "AP");
                 if (taskNotificationAvailable)
                 {
-                    // Notification and revision tasks are created only when still null. Revisiting
-                    // the page keeps their UUIDs, and clearing a checkbox does not remove a task
-                    // created earlier.
+                    // Notification and revision tasks are created only when still null and are
+                    // refilled on every Next like the approval task. Clearing a checkbox removes
+                    // the task created earlier.
                     if (approvalStep.ApprovalNotification == null)
                     {
                         approvalStep.ApprovalNotification = new MSApprovalTask();
-                        setAttributes(approvalStep.ApprovalNotification.TaskType.taskAttributes, processID + "_NTF_APPR", "NO", "ST");
                     }
+                    setAttributes(approvalStep.ApprovalNotification.TaskType.taskAttributes, processID + "_NTF_APPR", "NO", "ST");
                     if (approvalStep.RejectionNotification == null)
                     {
                         approvalStep.RejectionNotification = new MSApprovalTask();
-                        setAttributes(approvalStep.RejectionNotification.TaskType.taskAttributes, processID + "_NTF_RJTD", "NO", "ST");
                     }
+                    setAttributes(approvalStep.RejectionNotification.TaskType.taskAttributes, processID + "_NTF_RJTD", "NO", "ST");
                 }
-                if (revisionTaskAvailable && approvalStep.RevisionTask == null)
+                else
                 {
-                    approvalStep.RevisionTask = new MSApprovalTask();
+                    approvalStep.ApprovalNotification = null;
+                    approvalStep.RejectionNotification = null;
+                }
+                if (revisionTaskAvailable)
+                {
+                    if (approvalStep.RevisionTask == null)
+                    {
+                        approvalStep.RevisionTask = new MSApprovalTask();
+                    }
                     setAttributes(approvalStep.RevisionTask.TaskType.taskAttributes, processID + "_RVS_APP", "BT", "ST");
+                }
+                else
+                {
+                    approvalStep.RevisionTask = null;
                 }
                 ((MSBTMWizard)ParentForm).approvalStep = approvalStep;
             }
