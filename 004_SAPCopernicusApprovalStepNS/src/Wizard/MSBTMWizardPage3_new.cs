@@ -67,14 +67,9 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
         SelBoNode selBoNode;
         public MSBTMWizardPage3_new(MSBTMWizard btmWizard) : base(HELP_IDS.BDS_APPROVALPROCESS)
         {
-            // A BO already held by the wizard is reused; one loaded here is written back so other
-            // pages share it.
+            // A BO already held by the wizard is reused; otherwise one is loaded on activation and
+            // written back so other pages share it.
             this.bo = btmWizard.bo;
-            if (this.bo == null)
-            {
-                this.bo = MSBTMUtil.getBObyName(referenceBOProxyName);
-                btmWizard.bo = this.bo;
-            }
             InitializeComponent();
             setUITexts();
         }
@@ -132,6 +127,16 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
             approvalStep = ((MSBTMWizard)this.ParentForm).approvalStep;
 
             referenceBONode = ((MSBTMWizard)this.ParentForm).page1.referenceBONode;
+
+            if (this.bo == null)
+            {
+                this.bo = ((MSBTMWizard)this.ParentForm).bo;
+            }
+            if (this.bo == null)
+            {
+                this.bo = MSBTMUtil.getBObyName(referenceBOProxyName);
+                ((MSBTMWizard)this.ParentForm).bo = this.bo;
+            }
 
             selectionCondition1.SetActive(this.bo, this.approvalStep, false);
         }
