@@ -178,9 +178,9 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
             this.bo = BO;
             this.referenceBONode = ReferenceBONode;
             this.referenceBONodeName = ReferenceBONodeName;
-            // The id counter starts at the incoming list size. With 3 entries, the next element
-            // picked in GridClick gets id 4.
-            this.numParameters = pList.Count;
+            // The id counter starts at the larger of the passed counter and the incoming list size.
+            // With 3 entries and a counter of 3, the next element picked in GridClick gets id 4.
+            this.numParameters = Math.Max(NumParameters, pList.Count);
             // This keeps a reference to the caller's list, not a copy. OK clears and refills it in
             // place.
             paramList = pList;
@@ -216,8 +216,9 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
         private void buttonOK_Click(object sender, EventArgs e)
         {
             isCancelled = false;
-            // The list is rebuilt on every OK press, including one that fails validation and
-            // leaves the dialog open.
+            // The list is rebuilt on every OK press. A press that fails validation and leaves the
+            // dialog open restores the previous contents.
+            ArrayList previousList = new ArrayList(this.paramList);
             this.paramList.Clear();
             selectedParam = null;
 
@@ -252,6 +253,8 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
             }
             else
             {
+                this.paramList.Clear();
+                this.paramList.AddRange(previousList);
                 CopernicusMessageBox.Show(Resources.AllFieldsReq);
             }
 
