@@ -374,7 +374,10 @@ namespace SAP.Copernicus.MassDataRun.Controls
                     {
                         param = createQueryParameterTypeFromName(sbNode.Name, query);
                     }
-                    list.Add(param);
+                    if (param.QueryEsrParameterName != null)
+                    {
+                        list.Add(param);
+                    }
                 }
             }
 
