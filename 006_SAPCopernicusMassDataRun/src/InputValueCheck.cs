@@ -387,10 +387,9 @@ namespace SAP.Copernicus.MassDataRun
             {
                 return false;
             }
-            int intVall;
-            // The integer part must fit an int, so longer digit strings fail even when the data
-            // type allows them.
-            if (!int.TryParse(numericParts[0], out intVall))
+            decimal intVall;
+            // The integer part must be a whole number that fits a decimal.
+            if (!decimal.TryParse(numericParts[0], System.Globalization.NumberStyles.Integer, null, out intVall))
             {
                 return false;
             }
