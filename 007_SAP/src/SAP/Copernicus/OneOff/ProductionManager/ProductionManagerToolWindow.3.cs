@@ -249,7 +249,8 @@ namespace SAP.Copernicus.OneOff.ProductionManager
                         // The BO picker is limited to the selected project's repository namespace
                         // and to business transaction documents, with no name preset.
                         comboxBOSelection.BONamePreset = null;
-                        comboxBOSelection.NamespacePreset = projectNode.RepositoryNamespace;
+                        if (projectNode != null)
+                            comboxBOSelection.NamespacePreset = projectNode.RepositoryNamespace;
                         comboxBOSelection.ObjectCategoryPreset = BusinessObjectCategory.BusinessTransactionDocument;
                         isCBOselected = true;
                         break;
