@@ -263,7 +263,7 @@ namespace SAP.Copernicus.OneOff.TemplateSolution
             }
             else
             {
-                this.Close();
+                this.Load += (sender, e) => this.Close();
             }
         }
         private void btnOK_Click(object sender, EventArgs e)
@@ -283,7 +283,10 @@ namespace SAP.Copernicus.OneOff.TemplateSolution
             {
                 oneOffHandler.PDIOneOffAssignUserToPartner(selectedCustomer, out messages, out status);
                 //Switched customer.
-                AlnoBexPackage.SwitchCustomer = true;
+                if (status == "X")
+                {
+                    AlnoBexPackage.SwitchCustomer = true;
+                }
             }
         }
         private void btnCancel_Click(object sender, EventArgs e)
