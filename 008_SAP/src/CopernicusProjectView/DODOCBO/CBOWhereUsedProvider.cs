@@ -265,6 +265,7 @@ namespace SAP.CopernicusProjectView.DODOCBO
             etPaths = handler.WhereUsedHandlerCall(solutionName,
             it_fields, string.Empty, string.Empty,
             out messages, string.Empty, "X", out status, out BOName, out cboFileName, out extPaths, out cboDeleteEnabled, "X");
+            BOname = BOName;
 
             if (status.Equals("F"))
             {

@@ -330,6 +330,8 @@ namespace SAP.Copernicus.OneOff.WhereUsed
                 dg_WUList.Rows.RemoveAt(0);
             }
             etPaths = WUhandler.WhereUsedHandlerCall(solutionName, upgradeObjectList.ToArray(), string.Empty, string.Empty, out etErrorMessages, string.Empty, "X", out status, out BOName, out NodeName, out errorTable_OutputList, out upgradeElementsLogList, " ");
+            BOname = BOName;
+            extPaths = errorTable_OutputList;
             // The selected elements are rebuilt from the distinct FIELD_ESR values of the returned
             // paths. This runs before the status is checked.
             selelemtsList = etPaths.ToList().Select(l => l.FIELD_ESR).Distinct().ToList();
