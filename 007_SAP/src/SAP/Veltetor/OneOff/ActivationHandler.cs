@@ -216,8 +216,8 @@ namespace SAP.Copernicus.OneOff
             string versionID;
             bool resultCall;
             PDI_RI_S_MESSAGE[] resultMessages;
-            // Deletion failure is logged here, but ProcessDeleteSolution ignores this return value
-            // and still reports true.
+            // Deletion failure is logged here, and ProcessDeleteSolution passes this return value
+            // on to its caller.
             resultCall = this.oneOffHandler.PDI_1O_PRODUCT_DELETE_2(this.solutionName, out versionID, out resultMessages);
             if (!resultCall || String.IsNullOrEmpty(versionID))
             {
@@ -652,7 +652,10 @@ namespace SAP.Copernicus.OneOff
                 }
 
                 logger.LogMsg(textHelper.GetStringWithParam("txtDeletionProcessStart", solutionName));
-                DeleteSolutionInXREP();
+                if (!DeleteSolutionInXREP())
+                {
+                    return false;
+                }
             }
             catch (ApplicationException ae)
             {
