@@ -84,6 +84,7 @@ namespace SAP.Copernicus.OneOff
             solutionName = CopernicusProjectSystemUtil.GetCurrentSolutionName();
             filepath = string.Empty;
             solutionAssembleString = string.Empty;
+            isFileCheckedOutByOwn = false;
         }
 
         /// <summary>
@@ -248,8 +249,8 @@ namespace SAP.Copernicus.OneOff
                 // so that ProcessSplitActivationSolution can stop with its own message.
                 if (isSplitActivate)
                 {
-                    // This flag is never reset in Initialize, so once it is set it stays true for
-                    // later runs on the same instance.
+                    // This flag is reset in Initialize, so it applies only to the current run on
+                    // this instance.
                     isFileCheckedOutByOwn = true;
                     return true;
                 }
