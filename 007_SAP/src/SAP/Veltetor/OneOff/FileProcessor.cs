@@ -32,9 +32,9 @@ namespace SAP.Copernicus.OneOff
                 if (Soltype == "TEMPLATE")
                 {
                     // Template names embed the current local time instead of a version number.
-                    // Spaces become "_" and colons are removed so the name is usable as a file
+                    // Spaces become "_", slashes become "-" and colons are removed so the name is usable as a file
                     // name. The rest of the format depends on the culture.
-                    filenameDialog.FileName = origSolName + DateTime.Now.ToString().Replace(" ", "_").Replace(":","") + customSuffix + "(" + origSolDescr + ")";
+                    filenameDialog.FileName = origSolName + DateTime.Now.ToString().Replace(" ", "_").Replace(":","").Replace("/", "-") + customSuffix + "(" + origSolDescr + ")";
                 }
                 else
                 {
@@ -46,7 +46,7 @@ namespace SAP.Copernicus.OneOff
             {
                 if (Soltype == "TEMPLATE")
                 {
-                    filenameDialog.FileName = solutionName + DateTime.Now.ToString().Replace(" ", "_").Replace(":", "") + customSuffix; //solution
+                    filenameDialog.FileName = solutionName + DateTime.Now.ToString().Replace(" ", "_").Replace(":", "").Replace("/", "-") + customSuffix; //solution
                 }
                 else
                 {
