@@ -6,6 +6,7 @@ using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.OneOff.TextResources;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 
@@ -73,8 +74,8 @@ namespace SAP.Copernicus.OneOff
 
         /// <summary>
         /// Returns 0 for null, empty or unparsable input, so a real zero cannot be told apart from
-        /// bad input. Parsing uses the current culture, so "1.5" may be read differently depending
-        /// on the decimal separator.
+        /// bad input. Parsing uses the invariant culture, so "1.5" is read the same on every
+        /// machine.
         /// </summary>
         public decimal ConvertStringToDecimal(string str)
         {
@@ -85,7 +86,7 @@ namespace SAP.Copernicus.OneOff
 
             try
             {
-                return decimal.Parse(str);
+                return decimal.Parse(str, CultureInfo.InvariantCulture);
             }
             catch
             {
