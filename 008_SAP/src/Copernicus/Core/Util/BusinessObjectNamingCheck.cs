@@ -202,7 +202,10 @@ namespace SAP.Copernicus.Core.Util
                 // configuration object.
                 for (int i = 0; i < parameter.Length; i++)
                 {
-                    boNames.Add(parameter[i].ParameterID.ToUpper(), BusinessObjectSubType.BCO);
+                    if (!boNames.ContainsKey(parameter[i].ParameterID.ToUpper()))
+                    {
+                        boNames.Add(parameter[i].ParameterID.ToUpper(), BusinessObjectSubType.BCO);
+                    }
                 }
 
                 // A set ID already present as a parameter ID or as an earlier file name keeps its
@@ -218,9 +221,12 @@ namespace SAP.Copernicus.Core.Util
                 for (int i = 0; i < bcsetids.Length; i++)
                 {
                     // Reserves the name "<SETID>QAFEnhancedController" for each configuration set
-                    // ID. The suffix is added after upper-casing, so the stored key keeps mixed
-                    // case, and a name that differs from it only in case does not match the key.
-                    boNames.Add(bcsetids[i].ToUpper() + "QAFEnhancedController", BusinessObjectSubType.BCO);
+                    // ID. The whole key is upper-cased, so a name that differs from it only in
+                    // case matches the key.
+                    if (!boNames.ContainsKey((bcsetids[i] + "QAFEnhancedController").ToUpper()))
+                    {
+                        boNames.Add((bcsetids[i] + "QAFEnhancedController").ToUpper(), BusinessObjectSubType.BCO);
+                    }
                 }
             }
 
