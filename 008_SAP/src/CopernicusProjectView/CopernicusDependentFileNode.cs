@@ -195,7 +195,7 @@ namespace SAP.CopernicusProjectView
             foreach (string key in attribsWithDuplicateKeys)
             {
                 string keyWithoutTildeSuffix = key.Split('~')[0];
-                xrepAttribs.Add(keyWithoutTildeSuffix, xrepAttribs[key]);
+                xrepAttribs[keyWithoutTildeSuffix] = xrepAttribs[key];
                 xrepAttribs.Remove(key);
             }
 

@@ -269,7 +269,7 @@ namespace SAP.Copernicus.Extension.LanguageService
             foreach (string name in namesWithSuffix)
             {
                 string newKey = name.Split('~')[0];
-                xrepMemberToValueMap.Add(newKey, xrepMemberToValueMap[name]);
+                xrepMemberToValueMap[newKey] = xrepMemberToValueMap[name];
                 xrepMemberToValueMap.Remove(name);
         
             }

@@ -358,7 +358,7 @@ namespace SAP.Copernicus.Extension.SelectionUtil
 
         /// <summary>
         /// Keys with a '~' that is not the first character are renamed to the part before the first
-        /// '~', e.g. "A~B" becomes "A". Add throws if that shorter key already exists. Solution
+        /// '~', e.g. "A~B" becomes "A", replacing any value that shorter key already had. Solution
         /// comes from ~TARGET_SOLUTION, else ~SOLUTION, else empty.
         /// </summary>
         public static void GetXBOInfoAttribs(string xRepPath, out string Solution)
@@ -378,7 +378,7 @@ namespace SAP.Copernicus.Extension.SelectionUtil
             foreach (String keyToConvert in keysToConvert)
             {
                 String newKey = keyToConvert.Split('~')[0];
-                attribs.Add(newKey, attribs[keyToConvert]);
+                attribs[newKey] = attribs[keyToConvert];
                 attribs.Remove(keyToConvert);
             }
 
