@@ -89,8 +89,7 @@ namespace SAP.CopernicusProjectView
         private readonly HashSet<string> listOfLocks = new HashSet<string>();
         /// <summary>
         /// Local path mapped to a name. A path here but not in listOfLocks counts as LockedByOther.
-        /// SetLockedByMe stores the user name as the value, but RefreshLocks stores the repository
-        /// path instead, so the value's meaning depends on which of them wrote it.
+        /// SetLockedByMe and RefreshLocks both store the lock owner's user name as the value.
         /// </summary>
         private readonly IDictionary<string, string> listOfLocksAndUser = new Dictionary<string, string>();
         /// <summary>
@@ -761,7 +760,7 @@ namespace SAP.CopernicusProjectView
 
                 // Add throws if two server locks map to the same local path.
                 listOfLockUser.Add(localPath, eachLocks.Value);
-                listOfLocksAndUser.Add(localPath, eachLocks.Key);
+                listOfLocksAndUser.Add(localPath, lockedUserNameByXRep);
 
                 if (lockedUserNameByXRep == connectedUserName)
                 {
@@ -4096,8 +4095,8 @@ namespace SAP.CopernicusProjectView
         }
 
         /// <summary>
-        /// Returns the stored value or an empty string, never null. The value can be a user name or
-        /// a repository path, depending on whether SetLockedByMe or RefreshLocks stored it.
+        /// Returns the stored value or an empty string, never null. The value is the lock owner's
+        /// user name.
         /// </summary>
         internal string GetLockedBy(string localFilePath)
         {
