@@ -182,8 +182,8 @@ namespace SAP.Copernicus.QueryDefinition
                         node_name = pdiAssociationType.NODE_NAME;
                     }
 
-                    // Find returns null when no local association matches, and that null is added
-                    // to the result as is.
+                    // Find returns null when no local association matches, and that null is not
+                    // added to the result.
                     BusinessObject_Association allowedAssociation = allowedAssocs.Find(delegate(BusinessObject_Association e)
                     {
                         return e.Key.ProxyName == pdiAssociationType.ASSOC_NAME &&
@@ -192,7 +192,10 @@ namespace SAP.Copernicus.QueryDefinition
                             e.Key.BusinessObjectNodeKey.DependentObjectPathPrefixName == doPrefix;
                     });
 
-                    filteredAssocs.Add(allowedAssociation);
+                    if (allowedAssociation != null)
+                    {
+                        filteredAssocs.Add(allowedAssociation);
+                    }
                 }
             }
 
