@@ -136,7 +136,7 @@ namespace SAP.Copernicus.QueryDefinition
                 // (isFiltered false), the parent is kept as well.
                 if (elemProposal != null && isFiltered != false)
                 {
-                    if (filterType == QueryDefinitionModel.ViewElementType.KeyFigure)
+                    if (filterType != QueryDefinitionModel.ViewElementType.KeyFigure)
                     {
                         if (elemProposal.SUPPORTED_TYPE.CHARACTERISTIC == "X" || elemProposal.SUPPORTED_TYPE.DESCRIPTION == "X")
                         {
@@ -187,12 +187,12 @@ namespace SAP.Copernicus.QueryDefinition
                             isFiltered = true;
                             continue;
                         }
-                        if (filterType == QueryDefinitionModel.ViewElementType.KeyFigure)
+                        if (filterType != QueryDefinitionModel.ViewElementType.KeyFigure)
                         {
                             if (elemProposal.SUPPORTED_TYPE.CHARACTERISTIC == "X" || elemProposal.SUPPORTED_TYPE.DESCRIPTION == "X")
                             {
                                 isFiltered = false;
-                                // When a hidden child can be used for KeyFigure, the loop stops,
+                                // When a hidden child can be used as characteristic, the loop stops,
                                 // so later children without a proposal cannot flip the result back
                                 // to true.
                                 break;
