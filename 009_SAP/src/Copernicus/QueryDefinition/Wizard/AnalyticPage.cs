@@ -192,12 +192,12 @@ namespace SAP.Copernicus.QueryDefinition.Wizard
     }
 
     /// <summary>
-    /// Resets the buttons to the Finish layout and reactivates the control each time the page is
+    /// Resets the buttons to the Back/Next layout and reactivates the control each time the page is
     /// shown, including on return.
     /// </summary>
     private void Page_SetActive(object sender, System.ComponentModel.CancelEventArgs e)
     {
-      base.SetWizardButtons(WizardPageType.Finish);
+      base.SetWizardButtons(WizardPageType.Middle);
       
       analyticControl1.SetActive(false);
       // The logging option adds a page to the wizard, so the title shows 4/7 instead of the

@@ -163,9 +163,9 @@ namespace SAP.Copernicus.QueryDefinition.Wizard
 
     private void Page_SetActive(object sender, System.ComponentModel.CancelEventArgs e)
     {
-      // Every activation sets the buttons to the Finish layout, overriding whatever the previous
-      // page left.
-      base.SetWizardButtons(WizardPageType.Finish);
+      // Every activation sets the buttons to the Back/Next layout, overriding whatever the
+      // previous page left.
+      base.SetWizardButtons(WizardPageType.Middle);
       // Called on each activation, including when returning via Back, so the control must tolerate
       // repeated calls.
       transformationControl1.SetActive(false);
