@@ -230,9 +230,9 @@ namespace SAP.Copernicus.QueryDefinition.Wizard
 
             this.DataModel.QueryName = queryName;
 
-            // The model type is set to analytical here whatever type the constructor received. The
+            // The model type is set here to the type the constructor received. The
             // pages already added are not rebuilt.
-            this.DataModel.QueryType = QueryDefinitionModel.QueryTypes.AnalyticalQuery;
+            this.DataModel.QueryType = this.queryType;
         }
 
         /// <summary>
