@@ -52,7 +52,7 @@ namespace SAP.Copernicus.TaxDecisionTree.Wizard
             // Column 0 holds the parameter name, which decides whether the combo handlers are
             // attached.
             i = dgvContext.CurrentCell.RowIndex;
-            rowvalue = dgvContext[0, i].Value.ToString();
+            rowvalue = Convert.ToString(dgvContext[0, i].Value);
             if (rowvalue == "PartnerRole" || rowvalue == "TaxType" || rowvalue == "CountryRole")
             {
                 if (cmb != null)
@@ -74,7 +74,8 @@ namespace SAP.Copernicus.TaxDecisionTree.Wizard
                 // Column 2 is Description. InitializeContent.role must list the roles in the same
                 // order as InitializeContent.partyrole, which fills the combo, because the
                 // selected index is looked up in role.
-                dgvContext[2, i].Value = InitializeContent.role.ElementAt(id).ToString();
+                if (id >= 0)
+                    dgvContext[2, i].Value = InitializeContent.role.ElementAt(id).ToString();
             }
 
             if (rowvalue == "TaxType")
@@ -83,7 +84,8 @@ namespace SAP.Copernicus.TaxDecisionTree.Wizard
                 int t = tcb.SelectedIndex;
                 // The TaxType combo is filled from tax_types in array order, so the same index
                 // gives the matching description.
-                dgvContext[2, i].Value = InitializeContent.tax_types.ElementAt(t).DESCRIPTIONfield.ToString();
+                if (t >= 0)
+                    dgvContext[2, i].Value = InitializeContent.tax_types.ElementAt(t).DESCRIPTIONfield.ToString();
                 tcb.TextChanged += cbtaxtype_TextChanged;
             }
         }
@@ -375,6 +377,7 @@ namespace SAP.Copernicus.TaxDecisionTree.Wizard
             
             dgvContext.Rows.Clear();
             dgvValue.Rows.Clear();
+            dgvValue.AllowUserToAddRows = true;
             // A grid cell can sit at only one position, so every combo position gets its own
             // instance even when two hold the same items, as with partyrole and controle or
             // valuecell and valuecell1.
@@ -418,8 +421,8 @@ namespace SAP.Copernicus.TaxDecisionTree.Wizard
                 mtbValue.Rows.Add(dr);
                 dgvValue.Rows.Add();
                 dgvValue[0, 0].Value = InitializeContent.selected_country;
-                // Nothing in this method or the designer sets AllowUserToAddRows back to true, so
-                // this setting carries over to later selections.
+                // AllowUserToAddRows is turned back on above each time the grids are rebuilt, so
+                // this setting lasts only until the next selection.
                 if (dgvValue.Rows.Count == 1)
                 {
                    dgvValue.AllowUserToAddRows = false;
