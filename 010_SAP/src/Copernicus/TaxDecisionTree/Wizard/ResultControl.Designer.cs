@@ -67,7 +67,7 @@ namespace SAP.Copernicus.TaxDecisionTree.Wizard
             DataGridViewTextBoxCell cellName = new DataGridViewTextBoxCell();
             cellName.Value = "TaxEvent";
             comboboxSel.Items.Clear();
-            if (InitializeContent.tax_events.Length > 1)
+            if (InitializeContent.tax_events.Length > 0)
             {
                 for (int i = 0; i < InitializeContent.tax_events.Length; i++)
                 {
