@@ -565,6 +565,7 @@ namespace SAP.Copernicus.TaxDecisionTree.Model
                         {
                             if (Convert.ToInt32(RESULT_CTX[j].NODEKEY) == Convert.ToInt32(TREE_NODES[i].NODEKEY))
                             {
+                                rcon.Country = RESULT_CTX[j].CTX_VALUE;
                                 break;
                             }
                         }
