@@ -492,6 +492,7 @@ namespace SAP.Copernicus.Tracing
                     traceHeaderDictionary.Add(tracelistkey, header);
 
                 }
+            }
 
                 if (numIncidentRuns != 0)
                 {
@@ -525,8 +526,6 @@ namespace SAP.Copernicus.Tracing
 
                 }
 
-
-            }
 
             checkedListBoxLocalTraces.EndUpdate();
             checkedListBoxIncidentTraces.EndUpdate();
@@ -856,17 +855,20 @@ namespace SAP.Copernicus.Tracing
                     if (!currentTrace.TreeLoaded)
                     {
                         // On a failed load the tree is returned holding only the root node.
+                        treeTrace.EndUpdate();
                         return treeTrace;
                     }
                 }
 
                 if (currentTrace.TreeContent == null)
                 {
+                    treeTrace.EndUpdate();
                     return treeTrace;
                 }
 
                 if (currentTrace.TreeContent.SubTree == null)
                 {
+                    treeTrace.EndUpdate();
                     return treeTrace;
                 }
 
@@ -1135,17 +1137,17 @@ namespace SAP.Copernicus.Tracing
                     // .enht file's folder and all others the .bo file's folder.
                     if (bNameXbo.EndsWith(".xbo"))
                     {
-                        csFilePath = Path.GetDirectoryName(abslPackageXbo.Url);
+                        csFilePath = abslPackageXbo != null ? Path.GetDirectoryName(abslPackageXbo.Url) : null;
                     }
                     else
                     {
                         if (abslDetailArgs.AbslDetailHeader.AbslTyp == "enhancement")
                         {
-                            csFilePath = Path.GetDirectoryName(abslPackageEnhancement.Url);
+                            csFilePath = abslPackageEnhancement != null ? Path.GetDirectoryName(abslPackageEnhancement.Url) : null;
                         }
                         else
                         {
-                            csFilePath = Path.GetDirectoryName(abslPackageBo.Url);
+                            csFilePath = abslPackageBo != null ? Path.GetDirectoryName(abslPackageBo.Url) : null;
                         }
 
                     }
@@ -1171,7 +1173,7 @@ namespace SAP.Copernicus.Tracing
                         {
                             if (abslDetailArgs.AbslDetailHeader.AbslTyp == "enhancement")
                             {
-                                bsNode = (abslPackageEnhancement.ProjectMgr as CopernicusProjectNode).GetNodeObjectForPath(absFilePath) as CopernicusDependentFileNode;
+                                bsNode = abslPackageEnhancement != null ? (abslPackageEnhancement.ProjectMgr as CopernicusProjectNode).GetNodeObjectForPath(absFilePath) as CopernicusDependentFileNode : null;
                                 xboNode = null;
                             }
                             else
