@@ -82,11 +82,13 @@ namespace SAP.Copernicus.Tracing
 
             string[] Files = System.IO.Directory.GetFiles(TraceFileHelper.defaultTracePath);
 
+            try
+            {
             byte[] overviewInBytes = System.IO.File.ReadAllBytes(fileName);
 
             if (overviewInBytes != null)
             {
-                string overviewString = System.Text.Encoding.UTF8.GetString(overviewInBytes);
+                string overviewString = System.Text.Encoding.UTF8.GetString(overviewInBytes).TrimStart('\uFEFF');
 
                 System.Xml.Linq.XDocument srcTree = System.Xml.Linq.XDocument.Parse(overviewString);
                 System.Xml.Linq.XNamespace xNameSpace = "http://www.sap.com/spr";
@@ -101,6 +103,11 @@ namespace SAP.Copernicus.Tracing
                         xmlFileContextID = contextIdAttribute.Value;
                     }
                 }
+            }
+            }
+            catch (System.Xml.XmlException)
+            {
+                xmlFileContextID = "";
             }
 
 
@@ -158,9 +165,6 @@ namespace SAP.Copernicus.Tracing
             string overviewXMLContextID = "";
             string detailsXMLContextID = "";
 
-            overviewXMLContextID = getXMLContextID(overviewPath);
-            detailsXMLContextID = getXMLContextID(detailsPath);
-
             if (    !System.IO.File.Exists(detailsPath) || 
                     !(detailsPath.EndsWith("xml") || detailsPath.EndsWith("XML")))
             {
@@ -172,6 +176,9 @@ namespace SAP.Copernicus.Tracing
             {
                 return false;
             }
+
+            overviewXMLContextID = getXMLContextID(overviewPath);
+            detailsXMLContextID = getXMLContextID(detailsPath);
 
             if (overviewXMLContextID == "" || !overviewXMLContextID.Equals(detailsXMLContextID))
             {
