@@ -17,7 +17,7 @@ namespace SAP.Copernicus.Core.Automation
             DTE2 dte = DTEUtil.GetDTE();
             // Gets the help object through the automation model by name, and the cast fails if it
             // is not Help2.
-            Help2 helpObj = (Help2)dte.GetObject("Help2");
+            Help2 helpObj = (Help2)dte.GetObject("Help");
                // Shows the topic mapped to the given F1 keyword in the environment's help viewer.
                helpObj.DisplayTopicFromF1Keyword(keyword);
         }
