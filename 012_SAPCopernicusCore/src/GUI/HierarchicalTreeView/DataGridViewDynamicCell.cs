@@ -83,32 +83,36 @@ namespace SAP.Copernicus.Core.GUI.HierarchicalTreeView
                     if ((cellState & DataGridViewElementStates.Selected) != 0)
                     {
                         // paint selection
+                        using (SolidBrush backBrush = new SolidBrush(cellStyle.SelectionBackColor))
                         graphics.FillRectangle(
-                            new SolidBrush(cellStyle.SelectionBackColor), 
+                            backBrush, 
                             cellBounds);
                             
 
                         // .. paint text on cell
+                        using (SolidBrush foreBrush = new SolidBrush(cellStyle.SelectionForeColor))
                         graphics.DrawString(
                             (string)formattedValue,
                             cellStyle.Font,
-                            new SolidBrush(cellStyle.SelectionForeColor),
+                            foreBrush,
                             cellBounds,
                             StringFormat.GenericDefault);
                    }
                    else
                    {
                         // fill background of cell
+                        using (SolidBrush backBrush = new SolidBrush(cellStyle.BackColor))
                         graphics.FillRectangle(
-                            new SolidBrush(cellStyle.BackColor), 
+                            backBrush, 
                             cellBounds);
                             
 
                         // .. paint text on cell
+                        using (SolidBrush foreBrush = new SolidBrush(cellStyle.ForeColor))
                         graphics.DrawString(
                         (string)formattedValue,
                         cellStyle.Font,
-                        new SolidBrush(cellStyle.ForeColor),
+                        foreBrush,
                         cellBounds,
                         StringFormat.GenericDefault);
                     }
