@@ -161,9 +161,7 @@ namespace SAP.Copernicus.Core.GUI.CheckComboxDataGridCell
                     return result ? true : !dataGridViewWantsInputKey;
 
                 case Keys.Home:
-                    // Home is passed to ProcessKey as End, so both keys are evaluated the same
-                    // way.
-                    this.ProcessKey(Keys.End, out result);
+                    this.ProcessKey(Keys.Home, out result);
                     return result ? true : !dataGridViewWantsInputKey;
 
                 case Keys.Delete:

@@ -215,11 +215,11 @@ namespace SAP.Copernicus.Core.GUI.SelectorDataGridCell
                     else
                         return !dataGridViewWantsInputKey;
 
-                // Home falls through to End and is passed to ProcessKey as End, so both keys take
-                // the same path.
+                // Home falls through to End and each key is passed to ProcessKey as itself, so both
+                // keys take the same path.
                 case Keys.Home:
                 case Keys.End:
-                    ProcessKey(Keys.End, out nextProcess);
+                    ProcessKey(keyData & Keys.KeyCode, out nextProcess);
                     if (nextProcess)
                         return true;
                     return !dataGridViewWantsInputKey;
