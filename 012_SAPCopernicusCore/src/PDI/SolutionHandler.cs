@@ -280,8 +280,8 @@ namespace SAP.Copernicus.Core.PDI
                 result = batchHandler.getBatchStatus(jobName, jobCNT, applogID, out applogMsg);
 
                 // The loop ends only when the job state is one of these four codes; any other code
-                // means another poll. This list includes "09", while ActivateSolution stops on
-                // only three codes, so keep each list in step with the server function it watches.
+                // means another poll. ActivateSolution stops on the same four codes, so keep both
+                // lists in step with the server function they watch.
                 if (result.EV_JOB_STATE.Equals("05") ||
                     result.EV_JOB_STATE.Equals("06") ||
                     result.EV_JOB_STATE.Equals("07") ||
@@ -657,11 +657,12 @@ namespace SAP.Copernicus.Core.PDI
                         delay *= 2;
                     }
                     result = batchHandler.getBatchStatus(jobName, jobCNT, applogID, out applogMsg);
-                    // Only three end states stop this loop, unlike monitorBatchJob. Any other
-                    // state, including "09", keeps it polling.
+                    // The same four end states as monitorBatchJob stop this loop. Any other
+                    // state keeps it polling.
                     if (result.EV_JOB_STATE.Equals("05") ||
                     result.EV_JOB_STATE.Equals("06") ||
-                    result.EV_JOB_STATE.Equals("07"))
+                    result.EV_JOB_STATE.Equals("07") ||
+                    result.EV_JOB_STATE.Equals("09"))
                     {
                         statusRetrieved = true;
                     }
