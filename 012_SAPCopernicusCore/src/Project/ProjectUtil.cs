@@ -112,6 +112,11 @@ namespace SAP.Copernicus.Core.Project
             // prefix of the full path wins. The match is plain string prefix, case-sensitive.
             foreach (Project project in sol.Projects)
             {
+                if (string.IsNullOrEmpty(project.FullName))
+                {
+                    continue;
+                }
+
                 string projectPath = Path.GetDirectoryName(project.FullName);
                 if (Path.GetFullPath(fileName).StartsWith(projectPath))
                 {
