@@ -390,8 +390,13 @@ namespace SAP.Copernicus.Core.Protocol
                 // get the backend connection details based on system connection name
                 string escapedConnectionName = (connectionName ?? string.Empty).Replace("'", "''");
                 // Quotes are doubled for the DataTable.Select filter syntax. If no row has this
-                // name, indexing [0] throws IndexOutOfRangeException.
-                ConnectionDataSet.SystemDataRow system = (ConnectionDataSet.SystemDataRow)connectionDataSet.Tables["SystemData"].Select("Name='" + escapedConnectionName + "'")[0];
+                // name, false is returned.
+                DataRow[] matchingRows = connectionDataSet.Tables["SystemData"].Select("Name='" + escapedConnectionName + "'");
+                if (matchingRows.Length == 0)
+                {
+                    return false;
+                }
+                ConnectionDataSet.SystemDataRow system = (ConnectionDataSet.SystemDataRow)matchingRows[0];
                 system.SecurePassword = pwd;
                 List<ILoginMessage> lstMessages = new List<ILoginMessage>();
                 Boolean bPasswordChangeReq = false;
