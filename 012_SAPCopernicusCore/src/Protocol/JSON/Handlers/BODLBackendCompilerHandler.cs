@@ -66,7 +66,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             // Out parameters must be assigned before any return. ET_MSG_LIST stays null when the
             // backend returns no exporting data.
             ET_MSG_LIST = null;
-            success = true;
+            success = false;
 
             try 
             {
