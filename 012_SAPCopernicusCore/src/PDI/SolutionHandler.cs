@@ -278,6 +278,11 @@ namespace SAP.Copernicus.Core.PDI
                 // applogMsg is overwritten on every poll, so only the log returned by the final
                 // poll reaches the error list below.
                 result = batchHandler.getBatchStatus(jobName, jobCNT, applogID, out applogMsg);
+                if (result == null)
+                {
+                    Cursor.Current = Cursors.Default;
+                    return false;
+                }
 
                 // The loop ends only when the job state is one of these four codes; any other code
                 // means another poll. ActivateSolution stops on the same four codes, so keep both
@@ -291,6 +296,7 @@ namespace SAP.Copernicus.Core.PDI
                 }
 
                 // Adding intermediate messages to modleless dialog / output window
+                if (result.ET_MESSAGES != null)
                 foreach (PDI_RI_S_MESSAGE msg in result.ET_MESSAGES)
                 {
                     outputPane.Writeln(msg.TEXT);
@@ -657,6 +663,11 @@ namespace SAP.Copernicus.Core.PDI
                         delay *= 2;
                     }
                     result = batchHandler.getBatchStatus(jobName, jobCNT, applogID, out applogMsg);
+                    if (result == null)
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     // The same four end states as monitorBatchJob stop this loop. Any other
                     // state keeps it polling.
                     if (result.EV_JOB_STATE.Equals("05") ||
@@ -668,7 +679,7 @@ namespace SAP.Copernicus.Core.PDI
                     }
                     // Only the newest message is shown on each poll, so the status bar reflects
                     // the latest server step without listing every message.
-                    if (result.ET_MESSAGES.Length > 0)
+                    if (result.ET_MESSAGES != null && result.ET_MESSAGES.Length > 0)
                     {
                         string LastMsg = result.ET_MESSAGES[result.ET_MESSAGES.Length - 1].TEXT;
                         // Always show the last message in the statsus bar, so that the user gets an overview of what is

@@ -192,9 +192,8 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                 return null;
             }
 
-            // Exporting is dereferenced without a null check, so a missing export structure throws
-            // here.
-            return call.Exporting.ET_BCSET_LIST;
+            // A missing export structure yields null.
+            return call.Exporting != null ? call.Exporting.ET_BCSET_LIST : null;
         }
 
         /// <summary>
@@ -270,8 +269,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                 return null;
             }
 
-            // The export structure is checked here, but the return below dereferences it without
-            // that check.
+            // The export structure is checked here and again in the return below.
             if (call.Exporting != null)
             {
                 if (call.Exporting.EV_SUCCESS == "") //on any soft error push it to the user
@@ -281,7 +279,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                 }
             }
 
-            return call.Exporting.EV_WS_ID;
+            return call.Exporting != null ? call.Exporting.EV_WS_ID : null;
         }
 
         /// <returns>
@@ -342,8 +340,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
 
             if (call.Exporting != null)
             {
-                // The soft error is reported, but if reporting does not throw, the method still
-                // returns true.
+                // The soft error is reported and the method returns false.
                 if (call.Exporting.EV_SUCCESS == "") //on any soft error push it to the user
                 {
                     try
@@ -355,6 +352,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                         // on failure suppress THIS exception - we don't want to be over-authoritative
                         return false;
                     }
+                    return false;
                 }
             }
 
@@ -607,16 +605,20 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                         messages = null;
                         batchGetStatusExporting = batchGetStatusHandler.getBatchStatus(jobName, jobCount, evLogID,
                             out messages);
-                        // EV_JOB_STATE is compared without a null check; a null state or export
-                        // structure throws here.
+                        if (batchGetStatusExporting == null)
+                        {
+                            Cursor.Current = Cursors.Default;
+                            GUI.CopernicusStatusBar.Instance.ShowMessage(Resource.BCDeploymentFailed);
+                            return;
+                        }
+                        // EV_JOB_STATE is compared without a null check; a null state throws here.
                         if (batchGetStatusExporting.EV_JOB_STATE.Equals("05") || batchGetStatusExporting.EV_JOB_STATE.Equals("07"))
                         {
                             jobFinished = true;
                         }
 
-                        // Shows only the latest message from this poll; ET_MESSAGES is assumed
-                        // non-null here, though it is null-checked after the loop.
-                        if (batchGetStatusExporting.ET_MESSAGES.Length > 0)
+                        // Shows only the latest message from this poll, if any.
+                        if (batchGetStatusExporting.ET_MESSAGES != null && batchGetStatusExporting.ET_MESSAGES.Length > 0)
                         {
                             message = batchGetStatusExporting.ET_MESSAGES[batchGetStatusExporting.ET_MESSAGES.Length - 1].TEXT;
                             GUI.CopernicusStatusBar.Instance.ShowMessage(message);
