@@ -296,8 +296,8 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                                 fullcacheFileName = Path.Combine(cacheRoot.FullName, "Offline", cacheKey) + '.' + encModificationHash;
                             }
                             // An existing file for the same hash is taken as current and is not
-                            // rewritten.
-                            if (!foundVersion)
+                            // rewritten unless force is set.
+                            if (!foundVersion || force)
                             {
                                 File.WriteAllText(fullcacheFileName, Encoding.UTF8.GetString(Convert.FromBase64String(res.CONTENT)));
                                 Trace.WriteLine(
