@@ -354,6 +354,13 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             Connection.getInstance().CheckConnectionChanged();
 
             client.callFunctionModule(function, false, false, false);
+            // ET_MESSAGES and EV_SUCCESS are copied before the report when Exporting is present,
+            // so they are filled even when the report then throws; else they keep their defaults.
+            if (function.Exporting != null)
+            {
+                EV_SUCCESS = function.Exporting.EV_SUCCESS;
+                ET_MESSAGES = function.Exporting.ET_MESSAGES;
+            }
             // Only the server-side report is guarded. A ProtocolException from it gives false.
             try
             {
@@ -363,9 +370,8 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             {
                 return false;
             }
-            // This method returns true only for EV_SUCCESS "X". ET_MESSAGES and EV_SUCCESS are not
-            // copied to the out parameters here, so they stay at their defaults.
-            if (function.Exporting.EV_SUCCESS == "X")
+            // This method returns true only for EV_SUCCESS "X".
+            if (EV_SUCCESS == "X")
             {
                 return true;
             }
