@@ -464,7 +464,7 @@ namespace SAP.Copernicus.Core.Protocol.LoginCheckServices
                     // here all the messages should be collected
                     this.messages = lar.Messages;
                     // Retrying is offered only when the error came with no follow-up actions.
-                    if (lar.Actions.Count == 0)
+                    if (lar.Actions == null || lar.Actions.Count == 0)
                     {  
                         this.tryAgain = true;  
                     }
@@ -488,8 +488,8 @@ namespace SAP.Copernicus.Core.Protocol.LoginCheckServices
             {
                 throw new ArgumentNullException("action");
             }
-            // Credentials may be null only for a password-cancel action, yet credentials.IsAlias
-            // is read further down.
+            // Credentials may be null only for a password-cancel action; the user and password
+            // fields are then left as they are.
             if (credentials == null && action.Type != LoginActionType.PASSWORD_CANCEL)
             {
                 throw new ArgumentNullException("credentials");
@@ -518,7 +518,7 @@ namespace SAP.Copernicus.Core.Protocol.LoginCheckServices
 
             // Alias and user name are mutually exclusive fields: the unused one is removed. A
             // missing "sap-user" field is not added.
-            if (credentials.IsAlias)
+            if (credentials != null && credentials.IsAlias)
             {
                 if (asyncResult.Parameters.ContainsKey("sap-user"))
                 {
@@ -534,7 +534,7 @@ namespace SAP.Copernicus.Core.Protocol.LoginCheckServices
                     asyncResult.Parameters.Add(sapUserOrAliasParam.Name, sapUserOrAliasParam);
                 }
             }
-            else
+            else if (credentials != null)
             {
                 if (asyncResult.Parameters.ContainsKey("sap-alias"))
                 {
@@ -547,7 +547,7 @@ namespace SAP.Copernicus.Core.Protocol.LoginCheckServices
             }
 
             ILoginParameter password;
-            if (asyncResult.Parameters.TryGetValue("sap-password", out password))
+            if (credentials != null && asyncResult.Parameters.TryGetValue("sap-password", out password))
             {
                 password.Value = credentials.Password;
             }
