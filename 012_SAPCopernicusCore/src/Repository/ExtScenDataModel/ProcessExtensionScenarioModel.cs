@@ -560,9 +560,9 @@ namespace SAP.Copernicus.Core.Repository.ExtScenDataModel {
 
                             // This is passed through as is, unlike is_source_hidden.
                             tmpFlowType.is_target_hidden = f.is_target_hidden;
-                            // Throws when f.reference_field_keys is null, so the null check below
-                            // never sees null.
-                            tmpFlowType.reference_field_keys = new ReferenceFieldType[f.reference_field_keys.Count()];
+                            // A null f.reference_field_keys gives an empty array here, and the
+                            // block below is skipped.
+                            tmpFlowType.reference_field_keys = new ReferenceFieldType[f.reference_field_keys != null ? f.reference_field_keys.Count() : 0];
 
                             if (f.reference_field_keys != null)
                             {
@@ -648,9 +648,8 @@ namespace SAP.Copernicus.Core.Repository.ExtScenDataModel {
                 }
             }
 
-            // Requires an existing model list, so a load or an initNewScenarioList call must come
-            // first.
-            List<ExtensionScenarioType> oldList = xmlModel.ExtensionScenarioList.ToList();
+            // A model without a list is treated as having no earlier selections.
+            List<ExtensionScenarioType> oldList = (xmlModel.ExtensionScenarioList ?? new ExtensionScenarioType[0]).ToList();
 
 
             foreach (ExtensionScenarioType scen in copyNewList)
@@ -658,14 +657,15 @@ namespace SAP.Copernicus.Core.Repository.ExtScenDataModel {
                 for (int i = 0; i < oldList.Count; i++)
                 {
                     // Service-interface scenarios are matched by the first reference field key of
-                    // their first flow instead of by name. Both the old and the new entry must
-                    // have at least one flow with at least one key.
+                    // their first flow instead of by name. An entry whose first flow has no key
+                    // is not matched.
                     if (isServiceInterface(scen))
                     {
-                        ReferenceFieldType first = oldList[i].bo_connections.First().reference_field_keys[0];
+                        ReferenceFieldType first = getFirstReferenceKey(oldList[i]);
 
-                        ReferenceFieldType secound = scen.bo_connections.First().reference_field_keys[0];
-                        if (first.reference_field_bundle_key == secound.reference_field_bundle_key &&
+                        ReferenceFieldType secound = getFirstReferenceKey(scen);
+                        if (first != null && secound != null &&
+                            first.reference_field_bundle_key == secound.reference_field_bundle_key &&
                             first.reference_field_name == secound.reference_field_name)
                         {
                             scen.is_selected = oldList[i].is_selected;
@@ -697,6 +697,20 @@ namespace SAP.Copernicus.Core.Repository.ExtScenDataModel {
             }
             else
                 return false;
+        }
+
+        /// <summary>
+        /// Returns the first reference field key of the first flow, or null if there is none.
+        /// </summary>
+        private static ReferenceFieldType getFirstReferenceKey(ExtensionScenarioType extensionScenario)
+        {
+            if (extensionScenario == null || extensionScenario.bo_connections == null
+                || extensionScenario.bo_connections.Length == 0)
+                return null;
+            FlowType flow = extensionScenario.bo_connections[0];
+            if (flow == null || flow.reference_field_keys == null || flow.reference_field_keys.Length == 0)
+                return null;
+            return flow.reference_field_keys[0];
         }
 
         /// <summary>

@@ -249,7 +249,7 @@ namespace SAP.Copernicus.Core.Repository.NodeExtScenDataModel
                 }
 
                 // converts the model to list for easy manipulation
-                var localModel = xmlModel.ExtensionScenarioList.ToList();
+                var localModel = (xmlModel.ExtensionScenarioList ?? new ExtensionScenarioType[0]).ToList();
 
                 // updates the xmlModel with the new info coming from ABAP
                 foreach (ExtensionScenarioType finalListItem in finalList)
