@@ -36,6 +36,8 @@ namespace SAP.Copernicus.Core.Repository
         /// </summary>
         private Dictionary<NodeKey, List<Action>> actionList = new Dictionary<NodeKey, List<Action>>(new NodeKey.EqualityComparer());
         List<PDI_EXT_S_EXT_FIELDS> fields;
+        // Namespace and name of the BO whose backend data fields holds.
+        string fieldsBo;
         PDI_EXT_S_SCENARIO[] scenarios;
 
         private List<ExtensionFieldType> extFieldTypes = new List<ExtensionFieldType>();
@@ -317,9 +319,10 @@ namespace SAP.Copernicus.Core.Repository
             bonamespace = "http://sap.com/xi/" + bonamespace;
             bonamespace.Trim();
 
-            // Reads the fields of the BO loaded last, and throws if the cache was reset and
-            // nothing has been loaded yet.
-            foreach (PDI_EXT_S_EXT_FIELDS field in this.fields)
+            // Loads the fields of the requested BO when the cached fields belong to another BO or
+            // the cache was reset.
+            loadFieldsOf(namespaceName, boName);
+            foreach (PDI_EXT_S_EXT_FIELDS field in this.fields ?? new List<PDI_EXT_S_EXT_FIELDS>())
             {
                 // The root is the row with an empty parent node name. When none matches, an empty
                 // node object is returned instead of null.
@@ -491,6 +494,7 @@ namespace SAP.Copernicus.Core.Repository
                 // lookup of a different BO in this cache therefore rebinds every field-based check
                 // to that BO. If the call throws before this line, the previous list is kept.
                 fields = new List<PDI_EXT_S_EXT_FIELDS>(boFields);
+                fieldsBo = namespaceName + "/" + boName;
 
                 // This throws when boNodes is null; the catch then treats the BO as absent, so it
                 // is not cached and is retried on the next lookup.
@@ -731,10 +735,7 @@ namespace SAP.Copernicus.Core.Repository
         /// <returns></returns>
         public List<NodeNameExt> getAllNodes(string boNamespace, string boName)
         {
-            if (fields == null)
-            {
-                ExtensionDataCache.GetInstance().GetBONodesData(boNamespace, boName);
-            }
+            loadFieldsOf(boNamespace, boName);
 
             string currentESRName = "";
             List<NodeNameExt> nodeList = new List<NodeNameExt>();
@@ -1034,14 +1035,10 @@ namespace SAP.Copernicus.Core.Repository
         {
             List<PDI_EXT_S_EXT_FIELDS> fieldList = new List<PDI_EXT_S_EXT_FIELDS>();
 
-            if (fields == null)
-            {
-                ExtensionDataCache.GetInstance().GetBONodesData(namespaceName, boName);
-            }
+            loadFieldsOf(namespaceName, boName);
 
-            // Throws if the load above failed and fields is still null. Otherwise it returns DEF
-            // rows of whichever BO was loaded last, without filtering by namespaceName or boName.
-            foreach (PDI_EXT_S_EXT_FIELDS field in fields)
+            // Returns the DEF rows loaded for the requested BO.
+            foreach (PDI_EXT_S_EXT_FIELDS field in fields ?? new List<PDI_EXT_S_EXT_FIELDS>())
             {
                 //Check needed just for fields that are extended in the target BO
                 if (field.FIELD_TYPE_CAT == "DEF")
@@ -1051,6 +1048,15 @@ namespace SAP.Copernicus.Core.Repository
             }
 
             return fieldList;
+        }
+
+        private void loadFieldsOf(string namespaceName, string boName)
+        {
+            if (this.fields == null || this.fieldsBo != namespaceName + "/" + boName)
+            {
+                BOListElement bo;
+                loadBoData(namespaceName, boName, ProjectUtil.GetOpenSolutionName(), out bo);
+            }
         }
 
         public void getXBOInfo(string xRepPath, out string boNamespace, out string boName)
