@@ -584,8 +584,9 @@ namespace SAP.Copernicus.Core.Repository.ExtScenDataModel {
 
                         }
 
-                        // The array was sized from the source count above, so every converted flow
-                        // fits.
+                        // Only the flows with reference field keys were converted, so the array
+                        // is sized to them and holds no empty slots.
+                        tmpExtScen.bo_connections = new FlowType[tmpFlowList.Count];
                         tmpFlowList.CopyTo(tmpExtScen.bo_connections);
                     }
 

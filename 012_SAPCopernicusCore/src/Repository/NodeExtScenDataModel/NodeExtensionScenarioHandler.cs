@@ -183,12 +183,12 @@ namespace SAP.Copernicus.Core.Repository.NodeExtScenDataModel
                                 }
                                 referenceFieldTypesList.CopyTo(newFlowType.reference_field_keys);
                                 // A flow is added only when it has reference field keys, so
-                                // bo_connections may end up with trailing null slots. For example,
-                                // with 3 backend flows and 1 without keys, the array has length 3
-                                // and only 2 entries are filled.
+                                // bo_connections holds only those flows. For example,
+                                // with 3 backend flows and 1 without keys, the array has length 2.
                                 flowTypesList.Add(newFlowType);
                             }
                         }
+                        newExtensionScenario.bo_connections = new FlowType[flowTypesList.Count];
                         flowTypesList.CopyTo(newExtensionScenario.bo_connections);
                     }
                     newExtensioList.Add(newExtensionScenario);
@@ -263,16 +263,17 @@ namespace SAP.Copernicus.Core.Repository.NodeExtScenDataModel
                         {
                             // if it's SI, only one generated scenario must be used
                             // it has the same flow as local ones, its flow's first bo_connections first reference field
-                            var localFlow = localModel[i].bo_connections.First();
-                            // This assumes every local scenario has at least one flow that has at
-                            // least one reference field; otherwise First or [0] throws.
-                            var localFirstReferenceField = localFlow.reference_field_keys[0];
+                            var localFlow = localModel[i].bo_connections == null ? null : localModel[i].bo_connections.FirstOrDefault();
+                            // A scenario without a first flow or without a reference field in it
+                            // is not matched.
+                            var localFirstReferenceField = localFlow == null || localFlow.reference_field_keys == null ? null : localFlow.reference_field_keys.FirstOrDefault();
 
-                            var backEndFlow = finalListItem.bo_connections.First();
-                            var backEndFirstReferenceField = backEndFlow.reference_field_keys[0];
+                            var backEndFlow = finalListItem.bo_connections == null ? null : finalListItem.bo_connections.FirstOrDefault();
+                            var backEndFirstReferenceField = backEndFlow == null || backEndFlow.reference_field_keys == null ? null : backEndFlow.reference_field_keys.FirstOrDefault();
 
                             // bundle key and reference field must be equal
-                            if (localFirstReferenceField.reference_field_bundle_key ==
+                            if (localFirstReferenceField != null && backEndFirstReferenceField != null &&
+                                localFirstReferenceField.reference_field_bundle_key ==
                                 backEndFirstReferenceField.reference_field_bundle_key &&
                                 localFirstReferenceField.reference_field_name ==
                                 backEndFirstReferenceField.reference_field_name)
