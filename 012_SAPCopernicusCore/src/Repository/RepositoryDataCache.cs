@@ -990,9 +990,12 @@ namespace SAP.Copernicus.Core.Repository
                 query = query + "DeploymentUnit='" + deploymentUnit + "' AND ";
 
             // An empty offlineEnabled string is still applied as OfflineEnabled = ''. When it is
-            // null, a trailing " AND " is left untrimmed and the Select fails, which returns null.
+            // null, a trailing " AND " is trimmed below.
             if (offlineEnabled != null)
                 query = query + "OfflineEnabled = '" + offlineEnabled + "'";
+
+            if (query.EndsWith("AND "))
+                query = query.Substring(0, query.Length - 4);
 
             try
             {
