@@ -76,7 +76,7 @@ namespace SAP.Copernicus.Core.ResourceAccess.TestMocks.Core
                 fStream.Read(buffer, 0, buffer.Length);
 
                 UTF8Encoding enc = new UTF8Encoding();
-                string xmlString = enc.GetString(buffer);
+                string xmlString = enc.GetString(buffer).TrimStart('\uFEFF');
 
                 TextReader stringReader = new StringReader(xmlString);
                 XmlTextReader xmlReader = new XmlTextReader(stringReader);
