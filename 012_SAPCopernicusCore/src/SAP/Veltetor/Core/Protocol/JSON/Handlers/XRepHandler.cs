@@ -523,6 +523,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
 
                 foreach(PDI_S_USG_INCONSISTENCY usageInconsistency in contentCheck.Exporting.ET_INCONSISTENCIES)
                 {
+                    errorMessages = new System.Collections.Generic.List<string>();
                     if(usageInconsistency.MESSAGES != null)
                     {
                         foreach(ProxyClasses.PDI_RI_S_MESSAGE msg in usageInconsistency.MESSAGES)
@@ -1194,7 +1195,6 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                 for (int i = 0; i < lockList.Length; i++)
                 {
                     lock_content = lockList[i];
-                    locksForLoggedInUser.Add(lock_content.FILEPATH);
                     string lockedUserName = lock_content.EDIT_BY.ToUpperInvariant();
 
                     if (lockedUserName == userName && lock_content.SID == sid)
@@ -1261,7 +1261,6 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                 for (int i = 0; i < lockList.Length; i++)
                 {
                     lock_content = lockList[i];
-                    locksForLoggedInUser.Add(lock_content.FILEPATH);
                     string lockedUserName = lock_content.EDIT_BY.ToUpperInvariant();
 
                     if (lockedUserName == userName && lock_content.SID == sid)
@@ -1715,14 +1714,20 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             // Set before the call so the string overload does not encode the Base64 text a second
             // time.
             binaryMode = true;
-            string byteAsString = Convert.ToBase64String(content);
+            try
+            {
+                string byteAsString = Convert.ToBase64String(content);
 
-            IDictionary<string, string> newAttrs = new Dictionary<string, string>();
-            newAttrs = CreateOrUpdate(fullPath, byteAsString, doActivate,
-                attribs, retainLockAfterActivate);
+                IDictionary<string, string> newAttrs = new Dictionary<string, string>();
+                newAttrs = CreateOrUpdate(fullPath, byteAsString, doActivate,
+                    attribs, retainLockAfterActivate);
 
-            binaryMode = false;
-            return newAttrs;
+                return newAttrs;
+            }
+            finally
+            {
+                binaryMode = false;
+            }
         }
     }
 }
