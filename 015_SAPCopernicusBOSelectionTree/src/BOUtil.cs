@@ -274,9 +274,9 @@ namespace SAP.Copernicus.BOSelectionTree
         {
             List<DataType_Element> cc = new List<DataType_Element>();
 
-            // A simple typed element yields an empty list; a null typing data type throws inside
-            // IsSimpleDataType.
-            if (!IsSimpleDataType(BOUtil.DataType(dte)))
+            // A simple typed element yields an empty list; so does one without a typing data
+            // type.
+            if (BOUtil.DataType(dte) != null && !IsSimpleDataType(BOUtil.DataType(dte)))
             {
                 CollectContainedCodes(dte, cc);
             }
@@ -462,7 +462,7 @@ namespace SAP.Copernicus.BOSelectionTree
         public static BusinessObject_Association GetBoundAssociation(BusinessObject_Node bon, string binding)
         {
             BusinessObject_Association result = null;
-            string[] steps = binding.Split(new char[] { '/' });
+            string[] steps = binding.TrimStart('/').Split(new char[] { '/' });
 
             foreach (string step in steps)
             {

@@ -377,7 +377,7 @@ namespace SAP.Copernicus.BOSelectionTree
             // an empty string yields an empty step, so null too.
             BusinessObject_Association result = null;
 
-            string[] args = binding.Split('/');
+            string[] args = binding.TrimStart('/').Split('/');
 
             foreach (string arg in args)
             {
