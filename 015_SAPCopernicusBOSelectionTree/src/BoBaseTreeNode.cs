@@ -171,7 +171,7 @@ namespace SAP.Copernicus.BOSelectionTree {
         {
             // Collapsed nodes still holding the placeholder are skipped so this does not trigger
             // loading.
-            if (this.IsExpanded == false && this.Nodes[0].Text != "Loading...")
+            if (this.IsExpanded == false && this.Nodes.Count > 0 && this.Nodes[0].Text != "Loading...")
             {
                 foreach (BoBaseTreeNode node in this.Nodes)
                 {
