@@ -19,8 +19,7 @@ namespace SAP.Copernicus.BOSelectionTree
 	public class BoSelectionTreeView : System.Windows.Forms.TreeView
 	{
 		/// <summary>
-		/// Set only by mouse toggles here; the Space key path raises ContentChanged without setting
-		/// it.
+		/// Set by mouse and Space key toggles here.
 		/// </summary>
 		public bool IsDirty;
 		private BoBaseTreeNode menuNode;
@@ -154,6 +153,14 @@ namespace SAP.Copernicus.BOSelectionTree
 			if (this.CheckBoxes == false)
 			{
 				BoBaseTreeNode node = (BoBaseTreeNode)e.Node;
+				Rectangle rec = node.Bounds;
+
+				int pointerX = e.X;
+				int delta = rec.Left - pointerX;
+				if (delta <= 23 || delta >= 33)
+				{
+					return;
+				}
 
 				try
 				{
@@ -172,10 +179,6 @@ namespace SAP.Copernicus.BOSelectionTree
 				{
 					return;
 				}
-				Rectangle rec = node.Bounds;
-
-				int pointerX = e.X;
-				int delta = rec.Left - pointerX;
 
 				// Clicks 24 to 32 pixels left of the label bounds fall on the state image; e.g.
 				// label at x=100 accepts clicks at x=68..76.
@@ -200,8 +203,8 @@ namespace SAP.Copernicus.BOSelectionTree
 		}
 
 		/// <summary>
-		/// Only Space is handled, and it skips the shipped and release status checks done for mouse
-		/// clicks.
+		/// Only Space is handled, and it applies the shipped and release status checks done for
+		/// mouse clicks.
 		/// </summary>
 		protected override void OnKeyDown(KeyEventArgs e)
 		{
@@ -215,7 +218,18 @@ namespace SAP.Copernicus.BOSelectionTree
 			{
 				return;
 			}
+			BoElementTreeNode elementNode = node as BoElementTreeNode;
+			if (elementNode != null && elementNode.Element.ElementIsInShippedVersion)
+			{
+				CopernicusMessageBox.Show("You may not change the selection of a shipped field");
+				return;
+			}
+			if (checkPSMReleaseStatus(node) == false)
+			{
+				return;
+			}
 			node.Checked = !node.Checked;
+			this.IsDirty = true;
 			OnContentChanged(this, null);
 		}
 
