@@ -49,13 +49,15 @@ namespace SAP.Copernicus.BOSelectionTree.Filter
                             }
                         }
                     }
-                    // The first child that has children of its own ends the loop. Its recursive
-                    // result becomes the answer even when it is false, so later siblings are never
-                    // checked.
+                    // A child that has children of its own is checked recursively. The loop ends
+                    // only when that result is true, so later siblings are still checked.
                     if (child.ChildNodeElements != null && child.ChildNodeElements.Count > 0)
                     {                        
                         result = WebServiceUtilAPI.IsElementWriteReleased(child);
-                        break;
+                        if (result)
+                        {
+                            break;
+                        }
                     }
                 }
             }
