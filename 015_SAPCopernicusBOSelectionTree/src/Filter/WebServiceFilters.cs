@@ -655,7 +655,7 @@ namespace SAP.Copernicus.BOSelectionTree.Filter
 
                 // Aggregation and back-link associations are never offered.
                 isType = assoc.TypeCode.Equals(BusinessObjectAssociationTypeCodeEnum.Aggregation) || assoc.TypeCode.Equals(BusinessObjectAssociationTypeCodeEnum.BackLink);
-                bool add = true;
+                bool add = false;
 
                 if (isType)
                 {
@@ -678,8 +678,8 @@ namespace SAP.Copernicus.BOSelectionTree.Filter
                         isReadOnly = assoc.TargetNode.ReadOnlyOperationIndicator.Indicator;
                         isFinal = assoc.TargetNode.ReadOnlyOperationIndicator.FinalIndicator;
                     }
-                    // add starts as true and is never set to false, so every association that
-                    // reaches this branch is allowed whatever its indicators say.
+                    // add starts as false and is set to true only when the indicators on the
+                    // target node allow the association.
                     if (isEnabled && !isReadOnly)
                     {
                         add = true;
@@ -809,7 +809,7 @@ namespace SAP.Copernicus.BOSelectionTree.Filter
                 bool isFinal = false;
 
                 isType = assoc.TypeCode.Equals(BusinessObjectAssociationTypeCodeEnum.Aggregation) || assoc.TypeCode.Equals(BusinessObjectAssociationTypeCodeEnum.BackLink);
-                bool add = true;
+                bool add = false;
 
                 if (isType)
                 {

@@ -191,9 +191,9 @@ namespace SAP.Copernicus.BOSelectionTree.Filter
             bool readOperationEnabled = false;
             bool nodeFinal = false;
             bool operationNodeFinal = false;
-            // result starts as true and no branch below ever sets it to false, so an association
-            // that gets this far is always allowed.
-            bool result = true;
+            // result starts as false and is set to true only when the indicators on the target
+            // node allow the association.
+            bool result = false;
 
             ////When Node is Enabled
             if (assoc.TargetNode.EnabledIndicator != null)
