@@ -468,8 +468,7 @@ namespace SAP.Copernicus.BOSelectionTree
             {
                 if (step.StartsWith("ass:"))
                 {
-                    // All association steps are looked up on the same starting node, not on each
-                    // step's target, so the last matching step wins.
+                    // Each association step is looked up on the target node of the previous step.
                     string assName = step.Substring(4);
 
                     result = AssociationsByProxyName(bon, assName);
@@ -477,6 +476,7 @@ namespace SAP.Copernicus.BOSelectionTree
                     {
                         return null;
                     }
+                    bon = result.TargetNode;
                 }
                 else
                 {

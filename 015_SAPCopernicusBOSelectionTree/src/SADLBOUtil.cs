@@ -385,11 +385,16 @@ namespace SAP.Copernicus.BOSelectionTree
                 {
                     string proxyName = arg.Substring(4);
 
-                    // Each step is looked up on the same starting node, so the last step decides
-                    // the result; a proxy name with no match gives null and the next line throws.
+                    // Each step is looked up on the target node of the previous step; a proxy
+                    // name with no match gives null.
                     result = bon.AssociationsByProxyName(proxyName);
+                    if (result == null)
+                    {
+                        return null;
+                    }
 
                     BusinessObject_Node targetNode = result.TargetNode;
+                    bon = targetNode;
                 }
                 else
                 {
