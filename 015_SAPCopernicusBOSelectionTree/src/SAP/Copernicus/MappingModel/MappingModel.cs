@@ -155,7 +155,7 @@ namespace SAP.Copernicus.MappingModel
         {
             // Only elements named structure or attribute in the SADL namespace become children.
             // Other names are ignored.
-            foreach (XElement child in sadlXE.Nodes())
+            foreach (XElement child in sadlXE.Elements())
             {
                 if (SADL_STRUCTURE.Equals(child.Name.ToString()))
                 {
