@@ -146,8 +146,8 @@ namespace SAP.Copernicus.BOSelectionTree
             //add nodes from sbn that have operation type read
             if (this.operationType.Equals("Read"))
             {
-                // Reads BONode before the null checks below, so a null BONode fails here.
-                BusinessObject_Association[] assocs = boViewSBN.BONode.Associations.ToArray();
+                // Associations of the view node; empty when it has no BONode.
+                BusinessObject_Association[] assocs = boViewSBN.BONode != null ? boViewSBN.BONode.Associations.ToArray() : new BusinessObject_Association[0];
                 SelBoNode selBONode = null;
                 BoNodeTreeNode boNode = null;
 
