@@ -199,6 +199,10 @@ namespace SAP.Copernicus.BusinessConfiguration
 
             bcoHeaderPanel1.setModel(model);
             bcoHeaderPanel1.setEditMode(true);
+            if (GridInitialized)
+            {
+                bcoNodeGrid1.setModel(model);
+            }
 
             // An object already used by a configuration set opens read-only.
             if (BCSetExists(true))  //Condition refresh needed...
