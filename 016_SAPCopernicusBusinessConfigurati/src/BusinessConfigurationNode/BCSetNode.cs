@@ -105,7 +105,7 @@ namespace SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode
             foreach (ValueStructureType valueStructure in node.ParameterValue)
             {
                 int i = 0;
-                // Array length is the number of key fields. Slots whose fragment is not a key stay
+                // Array length is the number of key fields. Slots not filled by a key fragment stay
                 // null.
                 KeyPair[] keyPair = new KeyPair[keysOfBCSet.Count];
                 foreach (ValueFragmentType valueFragment in valueStructure.ValueFragment)
@@ -113,10 +113,9 @@ namespace SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode
                     if (keysOfBCSet.Contains(valueFragment.Header))
                     {
                         keyPair[i] = new KeyPair(valueFragment.Header, valueFragment.Value, null);
+                        // Counts key fragments only, so the slots fill in order.
+                        ++i;
                     }
-                    // Counts every fragment, not only keys, so a row with more fragments than key
-                    // fields overflows the array.
-                    ++i;
                 }
                 listOfKeyValues.Add(keyPair);
             }
