@@ -167,18 +167,17 @@ namespace SAP.Copernicus.BusinessConfiguration.Controls
             bDesc = false;
             int j = 0;
 
+            for (int k = this.Nodes.Count - 1; k >= 0; k--)
+            {
+                if (CheckRowIsEmpty(this.Nodes[k]))
+                    this.Nodes.RemoveAt(k);
+            }
+
             foreach (BCONodeElementType e in this.Nodes)
             {
                 // j is the 1-based position of e, so the uniqueness loop below starts at the next
                 // row and compares each pair of rows only once.
                 j++;
-                if (CheckRowIsEmpty(e))
-                {
-                    // Removing from the list being enumerated ends the foreach, so the loop stops
-                    // here after removing this one row.
-                    this.Nodes.Remove(e);
-                    break;
-                }
                 if (e.FieldName == null || e.FieldName == "")
                 {
                     MessageBox.Show(Resources.MsgFieldnameNotSpecified, Resources.MsgBYD,
@@ -381,8 +380,11 @@ namespace SAP.Copernicus.BusinessConfiguration.Controls
                         if (GDTList == null || GDThash == null)
                             this.getGdtList(this.curr_namespace);
                         GDT = (PDI_BC_CODE_GDT)GDThash[e.DataSubType];
-                        e.Namespace = GDT.NAMESPACE;
-                        e.ProxyName = GDT.PROXYNAME;
+                        if (GDT != null)
+                        {
+                            e.Namespace = GDT.NAMESPACE;
+                            e.ProxyName = GDT.PROXYNAME;
+                        }
                     }
                     model.Node[0].Elements[j] = e;
                     j++;
@@ -397,8 +399,11 @@ namespace SAP.Copernicus.BusinessConfiguration.Controls
                     if (GDTList == null || GDThash == null)
                         this.getGdtList(this.curr_namespace);
                     GDT = (PDI_BC_CODE_GDT)GDThash[e.DataSubType];
-                    e.Namespace = GDT.NAMESPACE;
-                    e.ProxyName = GDT.PROXYNAME;
+                    if (GDT != null)
+                    {
+                        e.Namespace = GDT.NAMESPACE;
+                        e.ProxyName = GDT.PROXYNAME;
+                    }
                 }
                 model.Node[0].Elements[j] = e;
                 j++;
@@ -520,7 +525,8 @@ namespace SAP.Copernicus.BusinessConfiguration.Controls
                     if (cDataSubType.Value != null && !(((string)cDataSubType.Value).Equals("")))
                     {
                         PDI_BC_CODE_GDT GDT = (PDI_BC_CODE_GDT)GDThash[cDataSubType.Value];
-                        cDataSubType.ToolTipText = GDT.NAMESPACE;
+                        if (GDT != null)
+                            cDataSubType.ToolTipText = GDT.NAMESPACE;
                     }
 
                     else
@@ -629,8 +635,11 @@ namespace SAP.Copernicus.BusinessConfiguration.Controls
                         // A code-list subtype fixes the length to the code list's LENGTH. The
                         // value is also added as the cell's only item so the combo cell accepts
                         // it.
-                        cLength.Value = GDT.LENGTH;
-                        cLength.Items.Add(cLength.Value);
+                        if (GDT != null)
+                        {
+                            cLength.Value = GDT.LENGTH;
+                            cLength.Items.Add(cLength.Value);
+                        }
                     }
             }
             // These fixed lengths are applied after the key branch: INT 10, BOOLEAN 1, DOUBLE 5,
