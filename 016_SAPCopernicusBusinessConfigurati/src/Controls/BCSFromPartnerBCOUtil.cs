@@ -308,7 +308,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Controls
             }
             else if (element.DataType.Equals(DataTypeType.NUMC))
             {
-                col = new DataGridViewTextBoxColumn() { MaxInputLength = element.Length - 1 };
+                col = new DataGridViewTextBoxColumn() { MaxInputLength = element.Length };
             }
             else
             {
