@@ -118,19 +118,18 @@ namespace SAP.Copernicus.BusinessConfiguration.DependantObjects
                                   
                     string boNodeName = into_assoc.ToParent.QualifiedProxyName;
 
-                    // A node with a second dependent object ends up holding two entries: the first
-                    // one found and the newest. With a third association on the same node, the
-                    // second is dropped, so each node holds at most two.
+                    // A node with further dependent objects holds every entry found, in the order
+                    // the associations were found.
                     BONodesWithDO boNodesWithDO = boNodesWithDOs.Find((e) => e.NodeName == boNodeName);
                     if (boNodesWithDO != null)
                     {
                         // The entry is removed and added again, which moves that node to the end
                         // of the list.
                         boNodesWithDOs.Remove(boNodesWithDO);
-                        DependentObject tempDO = boNodesWithDO.NodeDOs[0];
-                        boNodesWithDO.NodeDOs = new DependentObject[2];
-                        boNodesWithDO.NodeDOs[0] = tempDO;
-                        boNodesWithDO.NodeDOs[1] = DO;
+                        DependentObject[] tempDOs = boNodesWithDO.NodeDOs;
+                        boNodesWithDO.NodeDOs = new DependentObject[tempDOs.Length + 1];
+                        Array.Copy(tempDOs, boNodesWithDO.NodeDOs, tempDOs.Length);
+                        boNodesWithDO.NodeDOs[tempDOs.Length] = DO;
                     }
                     else
                     {
