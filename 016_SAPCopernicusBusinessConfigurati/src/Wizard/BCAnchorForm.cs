@@ -297,10 +297,10 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
 
             // The pattern is prefix-anchored and "*" becomes ".*". For example, "Sales*" gives
             // "^Sales.*".
-            string epreLongtext = "^" + searchText.Replace("*", ".*");
+            string epreLongtext = "^" + System.Text.RegularExpressions.Regex.Escape(searchText).Replace("\\*", ".*");
             // The element ID is tested against the uppercased pattern. The long text is tested
             // case-sensitively first, then with both sides uppercased.
-            string epreElementID = "^" + searchText.ToUpper().Replace("*", ".*");
+            string epreElementID = "^" + System.Text.RegularExpressions.Regex.Escape(searchText.ToUpper()).Replace("\\*", ".*");
 
             TreeNode temp;
 
@@ -323,7 +323,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
                         treeViewBAC.SelectedNode = temp;
                         return;
                     }
-                    else if (System.Text.RegularExpressions.Regex.IsMatch(element.LONG_TEXT.ToUpper(), epreLongtext.ToUpper()))
+                    else if (System.Text.RegularExpressions.Regex.IsMatch(element.LONG_TEXT.ToUpper(), epreElementID))
                     {
                         treeViewBAC.SelectedNode = temp;
                         return;
