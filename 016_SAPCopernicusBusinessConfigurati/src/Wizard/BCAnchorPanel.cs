@@ -71,11 +71,12 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
                 this.textBoxConstraint.Text = SimpleBCRelationshipMaintiananceForm.convertConstraintSimple(this.model.HeaderElement.Constraint);
                 this.textBoxAnchor.Text = this.model.anchorDescription;
                 CountryPanel.Visible = false;
-                // KTTextChanged copies both boxes into the model. After this line the relevance
-                // field briefly holds the box's previous text, and the next line sets it
-                // correctly. Both lines are needed.
+                // KTTextChanged copies both boxes into the model. Setting the overview box
+                // overwrites the relevance field with the box's previous text, so the stored
+                // relevance is read first.
+                string ktRelevance = model.HeaderElement.KTRelevance;
                 this.richTextBoxKTOverview.Text = model.HeaderElement.KTOverview;
-                this.richTextBoxKTRelevance.Text = model.HeaderElement.KTRelevance;
+                this.richTextBoxKTRelevance.Text = ktRelevance;
                 tabControl1.Visible = true;
                 labelKT.Visible = true;
                 labelKTInfo.Visible = true;
@@ -134,21 +135,23 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
         private bool country_set = false;
         private PDI_BC_COUNTRY_CODE[] countries=null;
         /// <summary>
-        /// Loads the country list from the backend once per panel; later calls return early.
+        /// Loads the country list from the backend once per panel; later calls reuse it and only
+        /// sync the model and the combo.
         /// country_set is cleared while the combo is being bound, so cbCountryChanged ignores the
         /// TextChanged events that binding raises. It turns true only when the list has entries. On
         /// a null or empty result, combo changes never reach the model.
         /// </summary>
         public void getCountries()
         {
-            if (countries != null)
-                return;
             country_set = false;
             Cursor.Current = Cursors.WaitCursor;
+            if (countries == null)
+            {
             BusinessConfigurationHandler businessConfigurationHandler = new BusinessConfigurationHandler();
             countries = businessConfigurationHandler.getCountryCode("");
             cbCountry.DataSource = countries;
             cbCountry.DisplayMember = "NAME"; 
+            }
             if (countries != null && countries.Length > 0)
             {
                 // A missing or empty country defaults to the first entry's code, so the combo
@@ -305,6 +308,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
                         labelKTInfo.Visible = true;
                     }
                     if( newOption.Equals( "Business Option")) {
+                        this.checkBoxFineTuning.Checked = false;
                         panelBusinessOption.Visible = true;                       
 					} else {
 						panelBusinessOption.Visible = false;
@@ -430,13 +434,13 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
             for (int i = 0; i < model.BACelements.Count; i++)
             {
                 BacType bc = model.BACelements[i];
-                if (bc.ParentID == oldID)
+                if (!string.IsNullOrEmpty(oldID) && bc.ParentID == oldID)
                 {
                     bc.ParentID = newID;
                 }
                 // This is a plain substring replace. A constraint "X=A" with old ID "A" and new ID
                 // "AB" becomes "X=AB".
-                if (bc.Constraint != null && bc.Constraint.Contains(oldID))
+                if (!string.IsNullOrEmpty(oldID) && bc.Constraint != null && bc.Constraint.Contains(oldID))
                 {
                     bc.Constraint = bc.Constraint.Replace(oldID, newID);
                 }
