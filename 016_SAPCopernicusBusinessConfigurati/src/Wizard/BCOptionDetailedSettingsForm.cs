@@ -996,7 +996,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
                         // When scoping is hidden, the rule is built from the current ParentID
                         // before ParentID is reset to the header. Swapping these two lines would
                         // make the rule name the header twice.
-                        BACelement.Constraint = "IF " + BACelement.ParentID + ".selected AND " + model.HeaderElement.ElementID + ".selected THEN " + BACelement.ElementID + ".selected";
+                        BACelement.Constraint = "IF " + (string.IsNullOrEmpty(BACelement.ParentID) ? "" : BACelement.ParentID + ".selected AND ") + model.HeaderElement.ElementID + ".selected THEN " + BACelement.ElementID + ".selected";
                         BACelement.ParentID = model.HeaderElement.ElementID;
                     }
                 }
@@ -1099,21 +1099,23 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
         }
 
         /// <summary>
-        /// Both branches set ParentID to the header ID, and the element is changed before OK. With
-        /// radioButton2 the real anchor is not written back here. textBoxAnchor only shows the
-        /// chosen node's text.
+        /// The header branch keeps the previous anchor and sets ParentID to the header ID, and the
+        /// element is changed before OK. With radioButton2 the kept anchor is written back here.
+        /// textBoxAnchor only shows the chosen node's text.
         /// </summary>
         private void radioButton1_CheckedChanged(object sender, System.EventArgs e)
         {
             if (this.radioButton1.Checked)
             {
+                if (this.BACelement.ParentID != model.HeaderElement.ElementID)
+                    anchorID = this.BACelement.ParentID;
                 this.BACelement.ParentID = model.HeaderElement.ElementID;
                 buttonSelectAnchor.Enabled = false;
                 labelAnchorisk.Visible = false;
             }
             else
             {
-                this.BACelement.ParentID = model.HeaderElement.ElementID;
+                this.BACelement.ParentID = anchorID;
                 buttonSelectAnchor.Enabled = true;
                 labelAnchorisk.Visible = true;
             }
