@@ -286,7 +286,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
       model.content.Head.Description = textBoxDesc.Text;
       model.content.Head.ID = textBoxName.Text;
       BusinessObjectSubType type =  BusinessObjectSubType.Local;
-      if (string.IsNullOrWhiteSpace(model.content.Head.PartnerBCOProxyName) && string.IsNullOrWhiteSpace(model.content.Head.PartnerBCOProxyName))
+      if (string.IsNullOrWhiteSpace(model.content.Head.PartnerBCOProxyName) && string.IsNullOrWhiteSpace(model.content.Head.SAPBCOProxyName))
       {
         type =BusinessObjectSubType.Global; 
       }
