@@ -52,7 +52,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
             // Return commits the combo text typed in the name column at once, using the cbRow and
             // cbEdit captured when the editor was shown.
             int col = dataGridView1.CurrentCell.ColumnIndex;
-            if (e.KeyCode == Keys.Return && col == ParameterName.Index){
+            if (e.KeyCode == Keys.Return && col == ParameterName.Index && cbEdit != null && cbRow == dataGridView1.CurrentCell.RowIndex){
                 int row = cbRow;
                 string oldValue = (string) dataGridView1.Rows[row].Cells[col].Value;
                 string newValue = cbEdit.EditingControlFormattedValue.ToString();
