@@ -159,8 +159,8 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
 
         /// <summary>
         /// Enforces one view per configuration object by reading the BCO_PROXY attribute that
-        /// buttonOk_Click stores on each created file. The attribute indexer throws
-        /// KeyNotFoundException for a .uicomponent file that lacks it.
+        /// buttonOk_Click stores on each created file. A .uicomponent file that lacks it is
+        /// skipped.
         /// </summary>
         private bool checkBCViewAlreadyExists(string bcoProxyname)
         {
@@ -174,8 +174,8 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
                 if(fileName.EndsWith(".uicomponent"))
                 {
                     IDictionary<string, string> attributeList = filesWitAttributes[fileName];
-                    string currentBCOProxy = attributeList["BCO_PROXY"];
-                    if(currentBCOProxy.Equals(bcoProxyname))
+                    string currentBCOProxy;
+                    if(attributeList.TryGetValue("BCO_PROXY", out currentBCOProxy) && currentBCOProxy.Equals(bcoProxyname))
                     {
                         return true;
                     }
@@ -251,6 +251,11 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
                 userTemplateArguments.Add("screenName", modifiedName);
                 CompilerErrorCollection errorColl;
                 string qaDefinitionText = textTemplateHelper.ProcessTemplate(bo, "BC_VIEW.tt", userTemplateArguments, out errorColl);
+                if (errorColl.HasErrors)
+                {
+                    MessageBox.Show(SAP.Copernicus.BusinessConfiguration.Resources.MsgBCViewName, SAP.Copernicus.BusinessConfiguration.Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
+                }
                 
                 //add .uicomponent
                 if (!bcviewname.EndsWith(".QA.uicomponent"))
