@@ -259,7 +259,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard {
                         for(int k = 0; k < notexisting[j].SEMANTIC_LABELS.Length; k++) {
                             // Each fetched element is cached under every one of its semantic
                             // labels, not just under the id that was requested.
-                            BusinessConfigurationWizard.BACElementBySemLabel.Add(notexisting[j].SEMANTIC_LABELS[k].SEMANTIC_LABEL_ID, notexisting[j]);
+                            BusinessConfigurationWizard.BACElementBySemLabel[notexisting[j].SEMANTIC_LABELS[k].SEMANTIC_LABEL_ID] = notexisting[j];
                         }
                     }
                     existing.AddRange(notexisting);
