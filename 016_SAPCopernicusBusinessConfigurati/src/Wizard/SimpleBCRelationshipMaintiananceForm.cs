@@ -271,7 +271,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
             treeViewBAC.ImageList = SAP.Copernicus.EntityImageList.ImageList;
             // this.Nodes is indexed like the backend array, so the search follows backend order.
             // Elements skipped below leave a null slot, which the search steps over.
-            this.Nodes = new TreeNode[Nodes.Length];
+            this.Nodes = new TreeNode[Nodes != null ? Nodes.Length : 0];
             // The tables keyed by ELEMENT_ID find a child's parent. The tables keyed by array
             // index let children be attached in backend order once their keys are sorted.
             Hashtable ht2 = new Hashtable();
@@ -540,9 +540,9 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
                 searchText = "";
             }
             // Prefix match with "*" as the only wildcard: "Sales*Order" becomes "^Sales.*Order".
-            // Other characters go into the pattern unescaped and keep any regex meaning they have.
-            string regexpattern = '^' + searchText.Replace("*", ".*");
-            string regexpatternUpper = '^' + searchText.ToUpper().Replace("*", ".*");
+            // Other characters are escaped and match literally.
+            string regexpattern = '^' + Regex.Escape(searchText).Replace("\\*", ".*");
+            string regexpatternUpper = '^' + Regex.Escape(searchText.ToUpper()).Replace("\\*", ".*");
 
             // searchIndex already points past the last hit, so each click continues with the next
             // element instead of finding the same node again.
@@ -566,7 +566,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
                         treeViewBAC.SelectedNode = node;
                         return;
                     }
-                    else if (Regex.IsMatch(topLevel.LONG_TEXT.ToUpper(), regexpattern.ToUpper()))
+                    else if (Regex.IsMatch(topLevel.LONG_TEXT.ToUpper(), regexpatternUpper))
                     {
                         treeViewBAC.SelectedNode = node;
                         return;
