@@ -223,7 +223,7 @@ namespace SAP.Copernicus.ScreenUtil {
             {
                 if (node.Name != "Root")
                 {
-                    bpath = bpath + node.Name;
+                    bpath = "Root-." + node.Name;
                     copyActionPath = "-.ToCoreBO->CreateWithReference";
    
                     String rootpath = bpath + "-.ToCoreBO";
