@@ -237,6 +237,7 @@ namespace SAP.Copernicus.ScreenUtil.Wizard.CreateScreenWizard
                         // runs once more with the truncated value.
                         string limitedText = ((TextBox)sender).Text.Substring(0, maxlimitToShortID);
                         ((TextBox)sender).Text = limitedText;
+                        return;
                     }
                 }
 
@@ -249,6 +250,7 @@ namespace SAP.Copernicus.ScreenUtil.Wizard.CreateScreenWizard
                         MessageBox.Show(String.Format(Resources.MsgShortIDMaxChar, maxlimitToShortID), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         string limitedText = ((TextBox)sender).Text.Substring(0, maxlimitToShortID);
                         ((TextBox)sender).Text = limitedText;
+                        return;
                     }                    
                 }
             }
@@ -261,6 +263,7 @@ namespace SAP.Copernicus.ScreenUtil.Wizard.CreateScreenWizard
                     MessageBox.Show(String.Format(Resources.MsgShortIDMaxChar, maxlimitToShortID), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     string limitedText = ((TextBox)sender).Text.Substring(0, maxlimitToShortID);
                     ((TextBox)sender).Text = limitedText;
+                    return;
                 }
             }
 
