@@ -76,8 +76,7 @@ namespace FENVETIX.LS.UI.Skins
 
 
         /// <summary>
-        /// The lookup lowercases the control type, but this key keeps ControlType as given, so only
-        /// lowercase types are found.
+        /// The lookup lowercases the control type, so this key stores ControlType lowercased as well.
         /// </summary>
         internal static void AddControlWidth(ControlDefaultWidthConfiguration config)
         {
@@ -87,7 +86,7 @@ namespace FENVETIX.LS.UI.Skins
             {
                 minWidth = Translate(config.MinWidth);
             }
-            string key = config.ControlType + "-" + config.Usage;
+            string key = ("" + config.ControlType).ToLower() + "-" + config.Usage;
 
             controlDefaultWidths.Add(key,new FieldWidth(minWidth, width));
         }

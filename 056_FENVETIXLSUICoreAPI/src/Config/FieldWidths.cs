@@ -150,9 +150,8 @@ namespace FENVETIX.LS.UI.Core.API.Config
                 minWidthTranslated = Translate(config.minWidth);
             }
 
-            // Lookups lowercase the control type, so an entry is only found if controlType was
-            // registered in lowercase.
-            string key = config.controlType + "-" + config.usage;
+            // Lookups lowercase the control type, so the key stores controlType lowercased as well.
+            string key = ("" + config.controlType).ToLower() + "-" + config.usage;
             controlDefaultWidths.Add(key, new FieldWidth(minWidthTranslated, defaultWidthTranslated));
         }
 
