@@ -47,10 +47,10 @@ namespace FENVETIX.LS.UI.Skins
             m_WorkcenterResources = new List<IconResourceInfo>();
             #region Initialize Workcenter Resources
             XmlNamespaceManager nsMgr = new XmlNamespaceManager(document.NameTable);
-            nsMgr.AddNamespace(string.Empty, "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
+            nsMgr.AddNamespace("vc", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
                                                                                             
             // Only Resource elements inside the ResourceCategory named 'wcicons' are read.
-            XmlNodeList nodes = document.SelectNodes("//SkinConfig/SkinResources/ResourceCategory[@name='wcicons']/Resource", nsMgr);
+            XmlNodeList nodes = document.SelectNodes("//vc:SkinConfig/vc:SkinResources/vc:ResourceCategory[@name='wcicons']/vc:Resource", nsMgr);
             if (nodes != null && nodes.Count > 0)
             {
                 IconResourceInfo info;
