@@ -19,9 +19,7 @@ namespace FENVETIX.LS.UI.Skins
         internal SkinConfiguration(Stream resourceStream)
         {
 
-            // Every failure is swallowed. If loading fails before the list is created,
-            // m_WorkcenterResources stays null and GetWorkcenterResourceString throws. A failure
-            // partway through the loop keeps the entries read so far.
+            // A failure while loading is passed on to the caller.
             try
             {
                 XmlDocument document = new XmlDocument();
@@ -35,6 +33,7 @@ namespace FENVETIX.LS.UI.Skins
             }
             catch (Exception)
             {
+                throw;
             }
 
         }

@@ -112,7 +112,7 @@ namespace FENVETIX.LS.UI.Skins
             }
             catch
             {
-
+                throw;
             }
         }
 
