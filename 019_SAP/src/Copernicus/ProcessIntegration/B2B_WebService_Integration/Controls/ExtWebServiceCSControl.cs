@@ -158,7 +158,7 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Controls
             if (readOnly==false)
             {
                 infoButtonNonSecureURL.Visible = true;
-                apiKeyDefinitonControl.Enabled = false;
+                apiKeyDefinitonControl.Enabled = checkBoxCreateCS.Checked && !(checkBoxAllowNonSecure.Checked);
                 textBoxCSName.ReadOnly = false;
                 checkBoxAllowNonSecure.Enabled = true;
                 checkBoxCreateCS.Enabled = true;
