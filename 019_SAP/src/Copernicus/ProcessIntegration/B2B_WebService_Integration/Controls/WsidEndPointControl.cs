@@ -380,10 +380,9 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Controls
                     catch (UriFormatException)
                     {
                         MessageBox.Show(invalidSoapAddressText);
-                        // Rethrown after the message, so ContentChanged is not raised and the
-                        // exception reaches the code that changed the selection, including
-                        // SetModel.
-                        throw;
+                        // Returns after the message, so ContentChanged is not raised and the
+                        // fields stay empty.
+                        return;
                     }
                 }
                 // Also raised when the port has a blank address.
