@@ -165,6 +165,10 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Controls
 			if(showOperationDetails)
 			{
 				this.splitContainer.Panel2Collapsed = false;
+				if(this.selectedOperation != null)
+				{
+					this.updateOperationDetails();
+				}
 				return;
 			}
 
@@ -260,7 +264,8 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Controls
 			}
 
 
-			if(!this.showOperationDetails)
+			if(!this.showOperationDetails
+			|| this.selectedOperation == null)
 			{
 				return;
 			}
