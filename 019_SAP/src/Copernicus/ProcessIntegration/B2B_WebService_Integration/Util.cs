@@ -78,7 +78,12 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration
                         string outputMessageName = item.Messages.Output.Message.Name;
 
                         // Only the first part of each message is read.
-                        string responseParameterTypeName = pObjRepWsdl.Messages[outputMessageName].Parts[0].Element.Name;
+                        string responseParameterTypeName = string.Empty;
+
+                        if (pObjRepWsdl.Messages[outputMessageName] != null && pObjRepWsdl.Messages[outputMessageName].Parts.Count > 0)
+                        {
+                            responseParameterTypeName = pObjRepWsdl.Messages[outputMessageName].Parts[0].Element.Name;
+                        }
 
                         string requestParameterTypeName = string.Empty;
 
@@ -210,7 +215,15 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration
                     if (Uri.IsWellFormedUriString(wsdlPath, UriKind.Absolute))
                     {
                         UriBuilder builder = new UriBuilder(new Uri(wsdlPath, UriKind.Absolute));
-                        builder.Query = "WSDL";
+                        string existingQuery = builder.Query.TrimStart('?');
+                        if (existingQuery.Length == 0)
+                        {
+                            builder.Query = "WSDL";
+                        }
+                        else if (!Regex.IsMatch(existingQuery, @"(^|&)wsdl(=|&|$)", RegexOptions.IgnoreCase))
+                        {
+                            builder.Query = existingQuery + "&WSDL";
+                        }
 
                         HttpWebRequest httpWebRequest = (HttpWebRequest)HttpWebRequest.Create(builder.Uri);
                         httpWebRequest.ContentType = "text/xml;charset=\"utf-8\"";
