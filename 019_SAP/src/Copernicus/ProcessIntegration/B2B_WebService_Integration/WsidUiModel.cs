@@ -39,6 +39,7 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration
         private CopernicusProjectNode projectNode;
         private StorageAttributes loadedAttributes;
         public bool isXWebserviceWSDL;
+        private bool childWriteFailed;
 
         /// <summary>
         /// Each read may query the repository when the path is not cached yet. It also refreshes
@@ -280,16 +281,17 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration
 
         /// <summary>
         /// Checks out the project file, writes the definition and then its SOAP child files, and
-        /// always checks the project file back in through finally. It returns false only when the
-        /// checkout fails; a failed repository write inside does not change the result. The loaded
-        /// snapshot is refreshed at the end so the next save compares against what was just
-        /// written.
+        /// always checks the project file back in through finally. It returns false when the
+        /// checkout fails, or when the repository rejects a child file write; in that case the
+        /// loaded snapshot is kept. Otherwise the loaded snapshot is refreshed at the end so the
+        /// next save compares against what was just written.
         /// </summary>
         public bool Save(bool openInEditor = false)
         {
             bool saveChanges = false;
             HierarchyNode previousNode = null;
             List<HierarchyNode> orphanNodes = null;
+            childWriteFailed = false;
 
             if (projectNode != null)
             {
@@ -352,6 +354,10 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration
                 {
                     projectNode.CheckInProjectFile();
                 }
+            }
+            if (childWriteFailed)
+            {
+                return false;
             }
             determineLoadedAttributes();
             return true;
@@ -579,7 +585,10 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration
 
                 if (saveChanges)
                 {
-                    updateNode(wsdlFileName, wsdlContent);
+                    if (updateNode(wsdlFileName, wsdlContent) == null)
+                    {
+                        childWriteFailed = true;
+                    }
                 }
             }
             else
@@ -601,7 +610,7 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration
             {
                 // A file missing from the snapshot yields null here, so it always compares as
                 // changed.
-                string loadedFileContent = loadedAttributes.additionalFiles[additionalFileName] as string;
+                string loadedFileContent = loadedAttributes.additionalFiles == null ? null : loadedAttributes.additionalFiles[additionalFileName] as string;
                 if (!(otherFileContent.Equals(loadedFileContent)))
                 {
                     saveChanges = true;
@@ -609,7 +618,10 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration
 
                 if (saveChanges)
                 {
-                    updateNode(additionalFileName, otherFileContent);
+                    if (updateNode(additionalFileName, otherFileContent) == null)
+                    {
+                        childWriteFailed = true;
+                    }
                 }
             }
             else
