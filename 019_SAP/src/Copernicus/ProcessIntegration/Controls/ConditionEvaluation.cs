@@ -168,6 +168,10 @@ namespace SAP.Copernicus.ProcessIntegration.Controls
             // Throws if nothing is selected, so this must not run before init fills and selects
             // nodeSelection.
             string boNodeName = nodeSelection.SelectedItem.ToString();
+            relevancePath.Text = "";
+            startPath.Text = "";
+            changePath.Text = "";
+            cancelPath.Text = "";
 
             foreach (ConditionIdentifier id in nodePaths.Keys)
             {
