@@ -196,7 +196,8 @@ namespace SAP.Copernicus.ProcessIntegration.Controls
                 }
 
                 longTextBox.Text = longTextBox.Text.Insert(cursorPosition, variable);
-                longTextBox.SelectionStart += variable.Length;
+                cursorPosition += variable.Length;
+                longTextBox.SelectionStart = cursorPosition;
             }
             else
             {
@@ -207,7 +208,8 @@ namespace SAP.Copernicus.ProcessIntegration.Controls
                 }
 
                 longTextBox.Text += variable;
-                longTextBox.SelectionStart = longTextBox.Text.Length - 1;
+                cursorPosition = longTextBox.Text.Length;
+                longTextBox.SelectionStart = cursorPosition;
             }
         }
 
