@@ -211,6 +211,8 @@ namespace SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension
             else
             {
                 newNode = updateNode(ExternalWebServiceExtensionName, fileContent);
+                if (newNode == null)
+                    return null;
             }
 
             // The WSDL is saved or removed only after the definition file is written, because both
