@@ -71,9 +71,9 @@ namespace SAP.Copernicus.ProcessIntegration
         private int TAB_INDEX_ALL = -1;
         private int TAB_INDEX_MESSAGE = 1;
         private int TAB_INDEX_MAPPING = 2;
-        private int TAB_INDEX_CONDITIONS = 3;
-        private int TAB_INDEX_ERROR_HANDLING = 4;
-        private int TAB_INDEX_SCHEMA_DEFINITION = 5;
+        private int TAB_INDEX_CONDITIONS = 4;
+        private int TAB_INDEX_ERROR_HANDLING = 5;
+        private int TAB_INDEX_SCHEMA_DEFINITION = 6;
 
         /// <summary>
         /// This starts true and is recomputed at the end of every CheckForErrorMessages.
@@ -548,7 +548,7 @@ namespace SAP.Copernicus.ProcessIntegration
                 // make sure the mapping tab is initialized (before switching to the condition tab)
                 initMappingTab();
 
-                if (model.Header.IntegrationTypeCode.Equals(PIConstants.ConvertCode(PIConstants.PIType.InternalCommunication)))
+                if (offeringActorBO != null && model.Header.IntegrationTypeCode.Equals(PIConstants.ConvertCode(PIConstants.PIType.InternalCommunication)))
                 {
                     conditionEvaluation.init(pidFilename, offeringActorBO, offeringActorBO.RootNode);
                     conditionEvaluation.ConditionTraversalDirectionType = conditionTraversalType;
@@ -796,6 +796,7 @@ namespace SAP.Copernicus.ProcessIntegration
             }
             catch (NullReferenceException nullException)
             {
+                CopernicusMessageBox.Show(nullException.Message);
             }
             catch (SAP.Copernicus.Core.Protocol.ProtocolException protocol)
             {
