@@ -103,6 +103,9 @@ namespace SAP.Copernicus.ProcessIntegration {
                 // startPage exists only when built with the default constructor. Page titles are
                 // not renumbered for this use case.
                 case PIConstants.PIType.WebServiceProvisioning:
+                    if ( startPage == null ) {
+                        return;
+                    }
                     string title = startPage.Banner.Title;
                     if ( title.Contains( "(" ) ) {
                         title = startPage.Banner.Title.Substring( 0, startPage.Banner.Title.IndexOf( "(" ) );
