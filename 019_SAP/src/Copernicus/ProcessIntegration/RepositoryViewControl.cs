@@ -229,11 +229,11 @@ namespace SAP.Copernicus.ProcessIntegration
             }
 
             BONodeNode nn = null;
-            if (n is BONodeNode && string.IsNullOrEmpty(node))
+            if (n is BONodeNode && !string.IsNullOrEmpty(node))
             {
                 nn = n as BONodeNode;
                 // Take a look at the BO of the node and compare with the passed BO
-                if (nn.BOName.Equals(bo) || bon.BOProxyName.Equals(bo))
+                if (nn.BOName.Equals(bo) || nn.BOProxyName.Equals(bo))
                 {
                     if (nn.NodeName.Equals(node) || nn.NodeProxyName.Equals(node))
                         return nn;
