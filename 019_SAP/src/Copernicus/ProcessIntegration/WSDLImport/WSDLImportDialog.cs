@@ -38,17 +38,17 @@ namespace SAP.Copernicus.ProcessIntegration.WSDLImport {
 
             if (this.rbURL.Checked) {
                 try {
-                    // The URL is lower-cased and written back so the box shows exactly what is
-                    // matched and loaded.
-                    string url = tbURL.Text.ToLower();
+                    // The URL is written back so the box shows exactly what is matched and
+                    // loaded.
+                    string url = tbURL.Text;
                     tbURL.Text = url;
                     // The prefix and suffix repair runs only when the typed URL fails the pattern;
                     // the repaired URL must then pass the check below or a FormatException is
                     // shown.
                     if (!regpattern.IsMatch(url)) {
-                        if (url.StartsWith(WSDLImport.UrlPrefix))
+                        if (url.StartsWith(WSDLImport.UrlPrefix, StringComparison.OrdinalIgnoreCase))
                         {
-                            if (!url.Contains(WSDLImport.UrlPrefixWWW))
+                            if (url.IndexOf(WSDLImport.UrlPrefixWWW, StringComparison.OrdinalIgnoreCase) < 0)
                             {
                                 // Inserts the www prefix right after the scheme prefix when it is
                                 // missing.
@@ -56,11 +56,11 @@ namespace SAP.Copernicus.ProcessIntegration.WSDLImport {
                                 url = WSDLImport.UrlPrefix + WSDLImport.UrlPrefixWWW + url;
                             }
                         }
-                        else if (url.StartsWith(WSDLImport.UrlPrefixWWW))
+                        else if (url.StartsWith(WSDLImport.UrlPrefixWWW, StringComparison.OrdinalIgnoreCase))
                         {
                             url = WSDLImport.UrlPrefix + url;
                         }
-                        if (url.EndsWith(WSDLImport.UrlSuffixAsmx))
+                        if (url.EndsWith(WSDLImport.UrlSuffixAsmx, StringComparison.OrdinalIgnoreCase))
                         {
                             url += WSDLImport.UrlSuffixAsmxExtension;
                         }
