@@ -78,23 +78,26 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                 //get BO
                 BusinessObject.BusinessObject bo = getBOModel(uiModel.ConsumingActorBOName, uiModel.ConsumingActorBONamespace);
 
-                //get BONode
-                BusinessObject.BusinessObject_Node bon = null;
-                // An empty node name selects the BO's root node.
-                if (String.IsNullOrEmpty(uiModel.ConsumingActorBONode))
+                if (bo != null)
                 {
-                    bon = bo.RootNode;
-                }
-                else
-                {
-                    // Nodes are matched by qualified name. bon stays null when no node matches.
-                    bon = bo.Nodes.FirstOrDefault(n => n.QualifiedName.Equals(uiModel.ConsumingActorBONode));
-                }
+                    //get BONode
+                    BusinessObject.BusinessObject_Node bon = null;
+                    // An empty node name selects the BO's root node.
+                    if (String.IsNullOrEmpty(uiModel.ConsumingActorBONode))
+                    {
+                        bon = bo.RootNode;
+                    }
+                    else
+                    {
+                        // Nodes are matched by qualified name. bon stays null when no node matches.
+                        bon = bo.Nodes.FirstOrDefault(n => n.QualifiedName.Equals(uiModel.ConsumingActorBONode));
+                    }
 
-                messagePanel.init(bo, bon, null, uiModel.ProjectNamespace);
-                messagePanel.initialized = true;
-                currentBOName = uiModel.ConsumingActorBOName;
-                currentBONode = uiModel.ConsumingActorBONode;
+                    messagePanel.init(bo, bon, null, uiModel.ProjectNamespace);
+                    messagePanel.initialized = true;
+                    currentBOName = uiModel.ConsumingActorBOName;
+                    currentBONode = uiModel.ConsumingActorBONode;
+                }
             }
 
             //save proxy name extension away
