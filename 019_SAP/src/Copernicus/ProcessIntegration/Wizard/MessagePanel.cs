@@ -307,10 +307,9 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
             {
                 if (formattedIDList.SelectedItem != null)
                 {
-                    // SingleOrDefault throws if more than one selected element carries the
-                    // selected name.
+                    // The first selected element carrying the selected name is used.
                     SelNodeElement element = GetSelectedChildElements(MessageStructure)
-                        .SingleOrDefault(e => e.Name.Equals(formattedIDList.SelectedItem.ToString()));
+                        .FirstOrDefault(e => e.Name.Equals(formattedIDList.SelectedItem.ToString()));
                     if (element != null)
                     {
                         return element.IsReadOnly();
@@ -698,7 +697,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                 IList<NodeFieldCheck> fieldChecks;
                 if (nodeFieldChecks.ContainsKey(nodeCheck))
                 {
-                    nodeCheck.UpdateReadOnly(readOnly);
+                    nodeFieldChecks.Keys.First(k => k.Equals(nodeCheck)).UpdateReadOnly(readOnly);
                     fieldChecks = nodeFieldChecks[nodeCheck];
                 }
                 else
@@ -778,8 +777,8 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
             {
                 if (!string.IsNullOrEmpty(formattedID))
                 {
-                    // Throws if two selected elements share this name.
-                    SelNodeElement element = GetSelectedChildElements(MessageStructure).SingleOrDefault(e => e.Name.Equals(formattedID));
+                    // Any selected element with this name keeps the entry.
+                    SelNodeElement element = GetSelectedChildElements(MessageStructure).FirstOrDefault(e => e.Name.Equals(formattedID));
                     if (element == null)
                     {
                         toRemove.Add(formattedID);

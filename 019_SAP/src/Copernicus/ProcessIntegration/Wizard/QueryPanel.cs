@@ -93,8 +93,8 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                 {
                     alternativeKey = new AlternativeKeyType();
                     alternativeKey.name = comboBoxAlternativeKeyName.SelectedItem.ToString();
-                    // SingleOrDefault throws if two selected elements share the key name.
-                    SelNodeElement element = GetSelectedChildElements(MessageStructure).SingleOrDefault(e => e.Name.Equals(alternativeKey.name));
+                    // The first selected element carrying the key name is used.
+                    SelNodeElement element = GetSelectedChildElements(MessageStructure).FirstOrDefault(e => e.Name.Equals(alternativeKey.name));
                     if (element != null)
                     {
                         alternativeKey.readOnly = element.IsReadOnly();
@@ -221,7 +221,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                             }
 
                             IList<SelNodeElement> selectedElements = GetSelectedChildElements(MessageStructure);
-                            SelNodeElement element = selectedElements.SingleOrDefault(e => e.Name.Equals(messageFieldName));
+                            SelNodeElement element = selectedElements.FirstOrDefault(e => e.Name.Equals(messageFieldName));
                             if (element != null)
                             {
                                 queryParameterType.readOnly = element.IsReadOnly();
