@@ -181,19 +181,26 @@ namespace SAP.Copernicus.ProcessIntegration.Controls
             }
             else if (selectedBOrow != null && (sender == this.boSelectComboBoxReceivingBO) && this.confirmBOChange(this.uiModel.ConsumingActorBOName, this.boSelectComboBoxReceivingBO, selectedBOrow))
             {
+                bool boChanged = this.uiModel.ConsumingActorBOName != selectedBOrow.Name;
                 this.uiModel.ConsumingActorBOName = selectedBOrow.Name;
                 this.uiModel.ConsumingActorBONamespace = selectedBOrow.NSName;
                 // The node is cleared first. Items.Clear resets the index to -1, so selecting the
                 // default node raises SelectedIndexChanged, and boNodeSelectionChange then stores
                 // the new node and fires the change event.
-                this.uiModel.ConsumingActorBONode = null;
+                if (boChanged)
+                    this.uiModel.ConsumingActorBONode = null;
                 this.initBONodesComboBox(selectedBOrow.ProxyName, this.uiModel.consumingActorBONode, this.comboBoxReceivingBONode);
+                if (!boChanged && this.uiModel.ConsumingActorBONode != null)
+                    this.comboBoxReceivingBONode.SelectedItem = this.uiModel.ConsumingActorBONode;
                 
                 // Key, query and mapping were chosen against the previous receiving BO, so they
                 // are reset with it.
-                this.uiModel.AlternativeKey = null;
-                this.uiModel.QueryName = null;
-                this.uiModel.QueryParameterMapping = null;
+                if (boChanged)
+                {
+                    this.uiModel.AlternativeKey = null;
+                    this.uiModel.QueryName = null;
+                    this.uiModel.QueryParameterMapping = null;
+                }
             }
         }
 
@@ -213,14 +220,14 @@ namespace SAP.Copernicus.ProcessIntegration.Controls
             // When a previous node is passed, nothing is auto-selected.
             if (oldBONode != null)
                 return;
-            // Prefers "Root" and otherwise takes the first entry. This requires at least one
-            // listed node, because a ComboBox rejects index 0 on an empty list.
+            // Prefers "Root" and otherwise takes the first entry. Nothing is selected when no
+            // node is listed, because a ComboBox rejects index 0 on an empty list.
             int index = comboBox.Items.IndexOf("Root");
             if (index > 0)
             {
                 comboBox.SelectedIndex = index;
             }
-            else
+            else if (comboBox.Items.Count > 0)
             {
                 comboBox.SelectedIndex = 0;
             }
