@@ -759,6 +759,8 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
             catch (NullReferenceException)
             {
                 Console.Out.WriteLine("[WARN] NullReferenceException: SystemsUtils not initialized?");
+                System.Windows.Forms.MessageBox.Show("The process integration could not be created.");
+                cea.Cancel = true;
             }
 
         }
