@@ -270,7 +270,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     foreach (string currentFileName in sourceFileNames)
                     {
                         //  Filter Node names of referenced nodes.
-                        string[] dependentFiles = dependentFileNames[currentFileName];
+                        string[] dependentFiles = dependentFileNames.ContainsKey(currentFileName) ? dependentFileNames[currentFileName] : null;
                         if (dependentFiles == null)
                         {
                             dependentFiles = new string[0];
