@@ -930,14 +930,16 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     {
                         // When the first lookup returns nothing but reports a node data type, the
                         // loop walks back from the cursor to the first non-type-38 token whose
-                        // node has alternative keys. No bound is checked here, so it relies on
-                        // such a token existing before the token stream ends.
+                        // node has alternative keys, and stops without a match at the start of
+                        // the token stream.
                         step = 0;
                         bool nodeNameFound = false;
                         while (nodeNameFound == false)
                         {
                             step++;
                             nodeName = codeCompletionParser.LT(-step);
+                            if (nodeName == null)
+                                break;
                             if (nodeName.Type != 38 &&
                                 codeCompletionParser.BOResolver.FindAlternativeKeys(namespaceText, boName, nodeName.Text, out nodeDataType).Count != 0)
                             {
@@ -946,6 +948,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                             
                         }
 
+                        if (nodeName != null)
                         declarations = codeCompletionParser.BOResolver.getBusinessObjectAlternativeNodeElements(namespaceText, boName, nodeName.Text, boNodeName,
                                                                                                DataTypeRepresentationTermCodeEnum.Identifier, true, declarations);
 
@@ -1573,6 +1576,8 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                         {
                             step++;
                             nodeName = codeCompletionParser.LT(-step);
+                            if (nodeName == null)
+                                break;
 
                             if (nodeName.Type != 38 &&
                                 codeCompletionParser.BOResolver.FindAlternativeKeys(namespaceText, boName, nodeName.Text, out nodeDataType).Count != 0)
@@ -1582,6 +1587,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
 
                         }
 
+                        if (nodeName != null)
                         declarations = codeCompletionParser.BOResolver.getBusinessObjectNodeElements(namespaceText, boName, nodeName.Text, boNodeName,
                                                                                                DataTypeRepresentationTermCodeEnum.Identifier, true, declarations);
 
