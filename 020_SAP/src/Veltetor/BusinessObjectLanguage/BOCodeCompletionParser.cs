@@ -143,7 +143,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
         public override object Match(IIntStream input, int ttype, BitSet follow)
         {
             object matchedSymbol = base.Match(input, ttype, follow);
-            BitSet tempFollow = null;
+            BitSet tempFollow = follow;
             // A follow set holding only token 1 says nothing useful. The follow stack is walked
             // down from the top until a frame with more members, or without token 1, is found. If
             // every frame down to index 1 is like that, the last one checked is used.

@@ -99,7 +99,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
         {
             object matchedSymbol = base.Match(input, ttype, follow);
 
-            BitSet curFollow = null;
+            BitSet curFollow = follow;
             // When the follow set holds only token type 1, the code walks down the follow stack to
             // the first set that holds more.
             if (follow.Size() == 1 && follow.Member(1)) // contains only EOP (1)?
