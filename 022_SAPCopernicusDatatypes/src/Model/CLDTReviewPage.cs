@@ -249,7 +249,7 @@ namespace SAP.Copernicus.Datatypes.Model
 			XmlSerializer serializer = new XmlSerializer(model.GetType());
 			
 			MemoryStream ms = new MemoryStream();
-			XmlTextWriter wrt = new XmlTextWriter(ms, Encoding.UTF8);
+			XmlTextWriter wrt = new XmlTextWriter(ms, new UTF8Encoding(false));
 			serializer.Serialize(wrt, model);
 			
 			UTF8Encoding enc = new UTF8Encoding();

@@ -25,9 +25,8 @@ namespace SAP.Copernicus.DataTypes.Model
 
                 var mStream = new MemoryStream();
                 var serializer = new XmlSerializer(typeof(T));
-                // Encoding.UTF8 writes a preamble, and GetString keeps it as a leading character
-                // in the resulting string.
-                var writer = new XmlTextWriter(mStream, System.Text.Encoding.UTF8);
+                // UTF-8 without a preamble, so the resulting string starts with the XML declaration.
+                var writer = new XmlTextWriter(mStream, new System.Text.UTF8Encoding(false));
                 serializer.Serialize(writer, taskElement);
                 mStream = (MemoryStream)writer.BaseStream;
                 outputXml = UTF8ByteArrayToString(mStream.ToArray());
