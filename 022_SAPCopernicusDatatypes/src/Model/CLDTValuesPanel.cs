@@ -135,6 +135,9 @@ namespace SAP.Copernicus.Datatypes.Model
 		private bool checkLength()
 		{
 			int maxLength = 0;
+			// Without a head there is no length from the model to check against.
+			if (model.Head == null)
+				return true;
 			// If Length is not a number, maxLength stays 0, so any code with a length above zero
 			// is rejected.
 			int.TryParse(model.Head.Length, out maxLength);
