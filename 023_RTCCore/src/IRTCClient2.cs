@@ -143,6 +143,16 @@ namespace RTCCore
         RTC_ANSWER_MODE get_AnswerMode([In] RTC_SESSION_TYPE enType);
         [MethodImpl(MethodImplOptions.InternalCall)]
         void InvokeTuningWizardEx([In, ComAliasName("RTCCore.LONG_PTR")] int hwndParent, [In] bool fAllowAudio, [In] bool fAllowVideo);
+        int Version { [MethodImpl(MethodImplOptions.InternalCall)]
+        get; }
+        string ClientName { [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set; }
+        string ClientCurVer { [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         void InitializeEx([In] int lFlags);
         /// <summary>
