@@ -1288,7 +1288,10 @@ namespace SAP.Copernicus.ASUtil
             if (obj.DeploymentUnit != null)
                 this.DeploymentUnit = obj.DeploymentUnit;
             if (obj.ExtBOName != null)
+            {
                 this.ExtBOName = obj.ExtBOName;
+                this.IsExtensibility = obj.IsExtensibility;
+            }
             if (obj.FMTName != null)
                 this.FMTName = obj.FMTName;
             if (obj.FMTNameSpace != null)
