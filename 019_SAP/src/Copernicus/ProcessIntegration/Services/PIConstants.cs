@@ -588,9 +588,9 @@ namespace SAP.Copernicus.ProcessIntegration.Services
             foreach (string key in wrongKeys)
             {
                 string newKey = key.Split('~')[0];
-                // Add throws ArgumentException if the base key already exists, for example when
-                // both "A~1" and "A~2" are present.
-                xrepAttribs.Add(newKey, xrepAttribs[key]);
+                // If the base key already exists, for example when both "A~1" and "A~2" are
+                // present, the last value written is kept.
+                xrepAttribs[newKey] = xrepAttribs[key];
                 xrepAttribs.Remove(key);
             }
             return xrepAttribs;

@@ -30,9 +30,9 @@ namespace SAP.Copernicus.ASUtil
             foreach (string compKey in customKeys)
             {
                 string realKey = compKey.Split('~')[0];
-                // Add throws if the real key already exists or if two custom keys share one real
-                // key.
-                attrDict.Add(realKey, attrDict[compKey]);
+                // If the real key already exists or two custom keys share one real key, the
+                // last value written is kept.
+                attrDict[realKey] = attrDict[compKey];
 
                 attrDict.Remove(compKey);
             }
