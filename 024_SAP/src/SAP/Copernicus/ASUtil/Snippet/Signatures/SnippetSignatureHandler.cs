@@ -91,8 +91,8 @@ namespace SAP.Copernicus.ASUtil.Snippet.Signatures
                             try
                             {
                                 // Both enum parses only validate the names; on failure the catch
-                                // leaves the current key as it was, so later Return or Params
-                                // lines attach to the previous snippet.
+                                // clears the current key, so later Return or Params lines are
+                                // ignored until the next valid SnippetType line.
                                 if (!value.Contains(":"))
                                 {
                                     string type = value;
@@ -114,6 +114,7 @@ namespace SAP.Copernicus.ASUtil.Snippet.Signatures
                             catch (Exception)
                             {
                                 Trace.TraceError("Unsupported Snippet/SubSnippet Type: " + value);
+                                currentSnippetDef = null;
                                 continue;
                             }
                             break;
