@@ -24,6 +24,8 @@ namespace SAP.Copernicus.ABAPScriptLanguage.SignatureAdornment
         [Name(AdornmentName)]
         [Order(After = PredefinedAdornmentLayers.Text, Before = PredefinedAdornmentLayers.Caret)]
         [TextViewRole(PredefinedTextViewRoles.Document)]
+        public AdornmentLayerDefinition editorAdornmentLayer = null;
+
         ILineTransformSource ILineTransformSourceProvider.Create(IWpfTextView view) 
         {
             // Null when no file path, metadata or signature provider is available; the view then
