@@ -3000,9 +3000,8 @@ namespace SAP.Copernicus.BOCompiler.Common {
                 msg4 = String.Format(Resources.LEVEL3_BODLMSG_INVALID_NO_OF_PARAMETERS, messageID.ToString(), countParamInMsg.ToString(), countVT.ToString());
                 ReportMessage(msg4, location, BOCompilerErrorSeverity.Error, BOErrorLevel.LEVEL3);
             }
-            // Dictionary.Add throws on a duplicate ID, even though the duplicate was already
-            // reported above.
-            messages.Add(messageID, new SystemMessageDescriptor(messageID, messageText, firstVT, secondVT, thirdVT, fourthVT));
+            // A duplicate ID, already reported above, replaces the earlier registration.
+            messages[messageID] = new SystemMessageDescriptor(messageID, messageText, firstVT, secondVT, thirdVT, fourthVT);
         }
 
         #endregion
