@@ -1022,9 +1022,8 @@ namespace SAP.Copernicus.BOCompiler.Common
 
             string displayText;
 
-            // In this method dTTables is not checked for null, so a query that leaves it null
-            // throws here.
-            foreach (var dtTableObj in dTTables)
+            // A query that leaves dTTables null yields no state model types here.
+            foreach (var dtTableObj in dTTables ?? new PDI_RI_QUERY_SM.PDI_RI_T_QUERY_SMT[0])
             {
                 if (dtTableObj.SMTG_NAME == currentBOName && dtTableObj.SMTG_NAMESPACE == nsName)
                 {
@@ -1100,10 +1099,10 @@ namespace SAP.Copernicus.BOCompiler.Common
                     foreach (var nodeEl in nodeElements)
                     {
 
-                        // elements is only set when a path is given; with a null or empty path it
+                        // elements is only set when a path is given or at level 0; otherwise it
                         // stays null or keeps the previous value, and the indexing below then
                         // throws into the catch.
-                        if (elementNamePath != null && elementNamePath != String.Empty)
+                        if ((elementNamePath != null && elementNamePath != String.Empty) || elementAggregationLevel == 0)
                         {
                             elements = nodeEl.Split('/');
                         }
