@@ -154,7 +154,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
       if(FileName == null && other.FileName != null) {
         return -1;
       }
-      if(!FileName.Equals(other.FileName)) {
+      if(FileName != null && !FileName.Equals(other.FileName)) {
         return FileName.CompareTo(other.FileName);
       }
       if(Line < other.Line) {
