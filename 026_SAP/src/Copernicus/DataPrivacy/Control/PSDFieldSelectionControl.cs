@@ -210,7 +210,10 @@ namespace SAP.Copernicus.DataPrivacy.Control
                                 boName = boName + projFrs.BOESR_name + ",";
                             }
 
-                            frs.BOESR_name = frs.BOESR_name + boName.Substring(0, boName.Length - 3) + " )";
+                            if (ProjectionBOs.Length > 0)
+                            {
+                                frs.BOESR_name = frs.BOESR_name + boName.TrimEnd(',') + " )";
+                            }
                             frs.BOProxy_name = boProxyName;
 
                             // The main container is added after all its projection containers, so
