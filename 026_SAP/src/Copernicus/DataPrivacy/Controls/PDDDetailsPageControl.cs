@@ -404,8 +404,9 @@ namespace SAP.Copernicus.DataPrivacy.Controls
             this.uiModel = uiModel;
             if (dataGrid_Details.Rows.Count > 1)
             {
-                foreach (DataGridViewRow row in dataGrid_Details.Rows)
+                for (int rowIndex = dataGrid_Details.Rows.Count - 2; rowIndex >= 0; rowIndex--)
                 {
+                    DataGridViewRow row = dataGrid_Details.Rows[rowIndex];
                     // Existing rows are dropped before reloading when the model carries details.
                     // They are also dropped when the profile differs from
                     // PDDProfilePageControl.previousProfile, and in that case the placeholder row
