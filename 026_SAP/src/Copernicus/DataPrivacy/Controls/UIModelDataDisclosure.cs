@@ -55,7 +55,7 @@ namespace SAP.Copernicus.DataPrivacy.Controls
                 XRepMapper.GetInstance().SaveLocalFileToXRep(fileName, xmlString, dict, false, null, true);
             }catch(SAP.Copernicus.Core.Protocol.ProtocolException)
             {
-                return;
+                throw;
             }
             
             LocalFileHandler.CreateFileOnDisk(xmlString, fileName, true);

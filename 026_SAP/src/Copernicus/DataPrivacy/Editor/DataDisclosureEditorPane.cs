@@ -41,11 +41,17 @@ namespace SAP.Copernicus.DataPrivacy.Editor
             // report the save as an external edit.
             IVsFileChangeEx filechangeListner = (IVsFileChangeEx)this.GetService(typeof(SVsFileChangeEx));
                 filechangeListner.IgnoreFile(0, fileName, -1);
-                this.UIControl.SaveFile(fileName);
-                // Pending notifications are flushed before watching resumes (0), so the write
-                // itself is not reported afterwards.
-                filechangeListner.SyncFile(fileName);
-                filechangeListner.IgnoreFile(0, fileName, 0); 
+                try
+                {
+                    this.UIControl.SaveFile(fileName);
+                }
+                finally
+                {
+                    // Pending notifications are flushed before watching resumes (0), so the write
+                    // itself is not reported afterwards, also when the save failed.
+                    filechangeListner.SyncFile(fileName);
+                    filechangeListner.IgnoreFile(0, fileName, 0);
+                }
         }
 
         protected override Guid GetPackageGuid ()

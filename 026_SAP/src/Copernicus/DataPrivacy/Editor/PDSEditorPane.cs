@@ -50,9 +50,15 @@ namespace SAP.Copernicus.DataPrivacy.Editor
             // IDE does not treat its own save as an outside change. SyncFile then records the new
             // state before notifications resume, and this order must be kept.
             fileChange.IgnoreFile(0, fileName, -1);
-            UIControl.SaveFile(fileName);
-            fileChange.SyncFile(fileName);
-            fileChange.IgnoreFile(0, fileName, 0);
+            try
+            {
+                UIControl.SaveFile(fileName);
+            }
+            finally
+            {
+                fileChange.SyncFile(fileName);
+                fileChange.IgnoreFile(0, fileName, 0);
+            }
 
         }
 

@@ -112,7 +112,7 @@ namespace SAP.Copernicus.DataPrivacy.UIModel
 
         /// <summary>
         /// The repository save comes first. After a ProtocolException neither the local file nor
-        /// isDirty changes, so the edits still count as unsaved.
+        /// isDirty changes, and the exception is passed on, so the edits still count as unsaved.
         /// </summary>
         internal void Save(string fileName, UIModelPDS p1)
         {
@@ -124,7 +124,7 @@ namespace SAP.Copernicus.DataPrivacy.UIModel
                 XRepMapper.GetInstance().SaveLocalFileToXRep(fileName, contentStr, dict, false, null, true);
             }catch(SAP.Copernicus.Core.Protocol.ProtocolException)
             {
-                return;
+                throw;
             }
             LocalFileHandler.CreateFileOnDisk(contentStr, fileName, true);
             isDirty = false;
