@@ -164,7 +164,7 @@ namespace SAP.Copernicus.DataPrivacy.UIModel
         /// <summary>
         /// Looks for the same field in ".psd" files of the other classification. It shows an error
         /// naming the file and returns true at the first match. An unreadable file, empty content
-        /// or a missing section ends the search with false, and later files are not checked.
+        /// or a missing section is skipped, and later files are still checked.
         /// </summary>
         internal static bool DataAlreadyExists(AddFieldsContainer p1, String classifier)
         {
@@ -192,19 +192,19 @@ namespace SAP.Copernicus.DataPrivacy.UIModel
                         String contentStr = LocalFileHandler.ReadFileFromDisk(localPath);
                         if (contentStr == null)
                         {
-                            return false;
+                            continue;
                         }
                         UIModelPDS uimodel = new UIModelPDS();
                         uimodel.PDS = uimodel.Deserialize(contentStr);
                         if (uimodel.PDS == null)
                         { 
-                            return false; 
+                            continue; 
                         }
                         if (data_classifier == "PERSONAL_DATA")
                         {
                             if (uimodel.PDS.PersonalData == null || uimodel.PDS.PersonalData.PDExtFieldDetails == null)
                             {
-                                return false;
+                                continue;
                             }
                             foreach (PersonalDataSettingsPersonalDataPDExtFieldDetail thisPD in uimodel.PDS.PersonalData.PDExtFieldDetails)
                             {                             
@@ -225,13 +225,13 @@ namespace SAP.Copernicus.DataPrivacy.UIModel
                         {
                             if (uimodel.PDS.PersonalSensitiveData == null)
                             {
-                                return false;
+                                continue;
                             }
                             foreach (PersonalDataSettingsPSDFieldGroup thisPSD in uimodel.PDS.PersonalSensitiveData)
                             {
                                 if(thisPSD == null || thisPSD.PSDExtFieldDetails == null)
                                 {
-                                    return false;
+                                    continue;
                                 }
                                 foreach (PersonalDataSettingsPSDFieldGroupPSDExtFieldDetail thispsd in thisPSD.PSDExtFieldDetails)
                                 {
