@@ -1370,17 +1370,26 @@ namespace SAP.Copernicus.DataPrivacy.Wizard
                 }
                 deleted = false;
                 bool flag = false;
+                int custRow = 0;
                 for (int i = 0; i < custFields.Count; i++)
                 {
-                    // Row i of the custom-node grid is taken as the row for custFields[i].
+                    // custRow counts the entries of the group shown in the grid, so it is the
+                    // grid row of custFields[i] when that entry belongs to the selected group.
                     // Custom-node fields get no deletion check when the grid is filled, so they
                     // are checked here at save time.
+                    String groupKey = "";
+                    bool shown = custFields[i].TryGetValue("FieldGroupKey", out groupKey)
+                        && comboBox_FieldGroupName.SelectedItem is KeyValuePair<string, string>
+                        && groupKey == ((KeyValuePair<string, string>)comboBox_FieldGroupName.SelectedItem).Key;
                     deleted = checkForDeletion(custFields[i]);
                     if (deleted && uiModel.editorMode)
                     {
-                        dataGridView_FieldDetailsCustNode.Rows[i].ErrorText = Resources.RemoveField;
+                        if (shown)
+                            dataGridView_FieldDetailsCustNode.Rows[custRow].ErrorText = Resources.RemoveField;
                         flag = true;
                     }
+                    if (shown)
+                        custRow++;
                 }
                 if (flag)
                 {
@@ -1616,7 +1625,7 @@ namespace SAP.Copernicus.DataPrivacy.Wizard
                 int currRow = dataGridView.SelectedRows[0].Index;
                 // The BO cell is split at '(' before the bounds check, so the text is read for
                 // every selected row.
-                String[] boProx = dataGridView[2, currRow].Value.ToString().Split('(');
+                String[] boProx = Convert.ToString(dataGridView[2, currRow].Value).Split('(');
                 if (currRow != dataGridView.RowCount - 1)
                 {
                     bool check = false;
