@@ -193,7 +193,7 @@ namespace SAP.Copernicus.DataPrivacy.Wizard
             // The label text is the filter used by setDataGridViewPSD, so it must be set before
             // the grids are filled. Only groups whose name equals the first entry's name are
             // shown.
-            if (uiModel.PDS.PersonalSensitiveData != null)
+            if (uiModel.PDS.PersonalSensitiveData != null && uiModel.PDS.PersonalSensitiveData.Length > 0)
             {
                 label_fieldGroupName.Text = uiModel.PDS.PersonalSensitiveData[0].FieldGroupName;
             }
