@@ -768,6 +768,13 @@ namespace SAP.Copernicus.DataPrivacy.Wizard
                     return;
                 }
             }
+            // Personal data has no ID tab, so OK follows the field tree alone.
+            if (uiModel.PDS.PersonalDataClassification == "PERSONAL_DATA")
+            {
+                this.but_AddField.Enabled = this.PSDFieldSelectionControl1.boSelectionTreeView1.Nodes.Count != 0
+                    && this.PSDFieldSelectionControl1.boSelectionTreeView1.GetSelBoNode().Sel != Selection.NONE;
+                return;
+            }
             // In every other case OK follows the ID tree. It is enabled only when that tree has
             // nodes, a selection and the description is valid.
             if (tabControl1.SelectedIndex == 1 || tabControl1.SelectedIndex == 0)
