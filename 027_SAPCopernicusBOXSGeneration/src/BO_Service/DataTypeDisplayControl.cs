@@ -312,9 +312,10 @@ using  SAP.Copernicus.BOXSGeneration.WebServiceAPI;
                             true,
                             null);
 
-                // A failed update leaves the node text already replaced, so the same walk runs
-                // again with the two texts swapped, and the Replace puts the derived name back.
-                if (!lblnUpdateSuccess)
+                // A failed update leaves the node text already replaced when only a child name was
+                // not unique, so the same walk runs again with the two texts swapped, and the
+                // Replace puts the derived name back. A node left unchanged needs no undo.
+                if (!lblnUpdateSuccess && tvDataTypeView.SelectedNode.Text != txtDerivedName.Text)
                 {
                     UpdateTreeNodes(tvDataTypeView.SelectedNode,
                                 txtAbbreviatedName.Text,
@@ -424,6 +425,18 @@ using  SAP.Copernicus.BOXSGeneration.WebServiceAPI;
             // the node text (see the assignments below). OriginalDerivedName never changes here
             // and is the key into mAbbreviations.
             DataTypeItem ldataTypeItem = TreeSource.Find(lWhere => lWhere.DerivedName == pNode.Text);
+
+            // The new name is checked before the item is renamed, so no two items ever share a
+            // derived name and the lookup above stays unambiguous.
+            string lProposedText = pblnHasUserSpecifiedAbbr
+                ? pNode.Text.Replace(pstrTextToBeReplaced, pstrNewText)
+                : pstrParentName + pNode.Tag.ToString();
+            string lProposedErrorMessage;
+            if (!ValidateAbbrIsUnique(ldataTypeItem.OriginalDerivedName, lProposedText, out lProposedErrorMessage))
+            {
+                HighlightErrorNode(pNode, lProposedErrorMessage);
+                return false;
+            }
 
 
 
