@@ -317,6 +317,10 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
             tb_operationName.Text = string.Empty;
             cb_actionName.SelectedItem = null;
             cb_queryName.SelectedItem = null;
+            boAction = null;
+            actionNode = null;
+            boQuery = null;
+            queryNode = null;
             img_mandat.Visible = false;
             tb_operationName.Enabled = true;
             cLBQueryfields.Enabled = false;
