@@ -190,9 +190,9 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
             System.Collections.IEnumerator ie = dgvrc.GetEnumerator();
             ie.MoveNext();
             DataGridViewRow dgvr = (DataGridViewRow)ie.Current;
-            // The name is read before RemoveAt, because it comes from the row being deleted.
+            // The name is read before the row is removed, because it comes from the row being deleted.
             ViewOpsMap.Remove((string)dgvr.Cells[0].Value);
-            dt.Rows.RemoveAt(dgvr.Index);
+            dt.Rows.Remove(((DataRowView)dgvr.DataBoundItem).Row);
             this.wocListView.ClearSelection();
             // Reselecting the last row brings the checkboxes back in line with a remaining view.
             // With no rows left, all state is reset and the checkboxes end up disabled.

@@ -879,9 +879,9 @@ namespace SAP.Copernicus.BOXSGeneration.ExternalUIEditor
             if (!isSubNode)
             {
                 ViewNodeMap.Remove((String)selectedRow.Cells[0].Value);
-                // RemoveAt uses the grid row index as the DataTable index. This holds as long as
-                // the grid is bound to dt without sorting or filtering.
-                this.dt.Rows.RemoveAt(selectedRow.Index);
+                // The table row is taken from the grid row, because the grid index differs from
+                // the table index once the grid is sorted.
+                this.dt.Rows.Remove(((DataRowView)selectedRow.DataBoundItem).Row);
                 wocListView.ClearSelection();
                 if (wocListView.Rows.Count > 0)
                 {
@@ -903,7 +903,7 @@ namespace SAP.Copernicus.BOXSGeneration.ExternalUIEditor
                 int index = selectedRow.Index;
                 DataTable rulesTable = ViewOpsMap[(String)selectedRow.Cells[0].Value];
                 ViewOpsMap.Remove((String)selectedRow.Cells[0].Value);
-                this.dt.Rows.RemoveAt(selectedRow.Index);
+                this.dt.Rows.Remove(((DataRowView)selectedRow.DataBoundItem).Row);
                 if (wocListView.Rows.Count > 0)
                 {
                     // This selects the row above the removed one, or the new first row when the

@@ -455,7 +455,7 @@ namespace SAP.Copernicus.BOXSGeneration.ExternalUIEditor.Wizard
             int index = rowToBeDeleted.Index;
             DataTable opsToBeDeleted = ViewOpsMap[(String)rowToBeDeleted.Cells[0].Value];
             ViewOpsMap.Remove((String)rowToBeDeleted.Cells[0].Value);
-            dt.Rows.RemoveAt(rowToBeDeleted.Index);
+            dt.Rows.Remove(((DataRowView)rowToBeDeleted.DataBoundItem).Row);
             if (wocListView.Rows.Count > 0)
             {
                 // Selects the row above the removed one. When the first row was removed, the new
