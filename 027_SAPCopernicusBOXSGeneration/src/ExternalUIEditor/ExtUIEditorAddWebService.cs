@@ -17,7 +17,7 @@ namespace SAP.Copernicus.BOXSGeneration.ExternalUIEditor
         public String siName = String.Empty;
         public String siEsrName = String.Empty;
         public String siNameSpace = String.Empty;
-        public bool isCancelled = false;
+        public bool isCancelled = true;
         /// <summary>
         /// Keyed by SI_NAME; each value holds the ESR name and namespace shown in the combo boxes.
         /// </summary>
