@@ -341,9 +341,14 @@ namespace SAP.Copernicus.BOXSGeneration.ExternalUIEditor
                 {
                     string siEsrName = accessRule.ServiceInterfaceName;
                     string siEsrNamespace = accessRule.ServiceInterfaceNameSpace;
-                    // This returns an empty string when no loaded interface matches, so rules of
-                    // unknown interfaces are grouped under the empty key.
+                    // This returns an empty string when no loaded interface matches. Rules of
+                    // unknown interfaces are then grouped under a "name|namespace" key, which keeps
+                    // their names for saving.
                     string siProxyName = getSIProxyName(siEsrName, siEsrNamespace);
+                    if (string.IsNullOrEmpty(siProxyName))
+                    {
+                        siProxyName = siEsrName + "|" + siEsrNamespace;
+                    }
 
                     // Rules are grouped by interface proxy name, and each operation is listed once
                     // per interface, whatever order the rules have in the file.
@@ -574,6 +579,9 @@ namespace SAP.Copernicus.BOXSGeneration.ExternalUIEditor
                     foreach (string opName in operationList)
                     {
                         AccessRuleDef rule = new AccessRuleDef();
+                        // A "name|namespace" key of an unknown interface gives its names here, and
+                        // any other key starts with empty values.
+                        getSIName(siProxyName, out siName, out siEsrNamespace);
 
                         // Each rule needs the ESR name and namespace, which are looked up in
                         // serviceInterfaceList by the proxy name stored in the map.
@@ -1031,8 +1039,8 @@ namespace SAP.Copernicus.BOXSGeneration.ExternalUIEditor
                             // Setting Checked raises AfterCheck right away, so OnCheckOfNode adds
                             // the operation back into the map while the tree is rebuilt. Its
                             // Contains checks keep the stored list free of duplicates.
-                            node.Checked = true;
                             callThroughCode = true;
+                            node.Checked = true;
                         }
 
                     }
@@ -1074,7 +1082,7 @@ namespace SAP.Copernicus.BOXSGeneration.ExternalUIEditor
         {
             // callThroughCode is set while OnSelectionChangeOfView ticks stored operations, and it
             // is cleared at the end of every call here.
-            if (callThroughCode && !this.IsDirty)
+            if (!callThroughCode && !this.IsDirty)
             {
                 RaiseContentChanged(sender, e);
                 this.IsDirty = true;
