@@ -134,9 +134,10 @@ namespace SAP.Copernicus.BOXSGeneration.WebServiceAPI
 
             lBOAction = BTMUtil.getBObyName(mBoxsInstance.BOProxyName);
 
-            // The node must match both its proxy name and its dependent object path prefix. Unlike
-            // the query variant, a null prefix here is not mapped to the empty string.
-            lBONode = lBOAction.Nodes.Find(lWhere => lWhere.Key.ProxyName == pActionOP.NodeName && lWhere.Key.DependentObjectPathPrefixName == pActionOP.DOPathPrefixName);
+            // The node must match both its proxy name and its dependent object path prefix. As in
+            // the query variant, a null prefix here is mapped to the empty string.
+            string doPrefix = pActionOP.DOPathPrefixName == null ? "" : pActionOP.DOPathPrefixName;
+            lBONode = lBOAction.Nodes.Find(lWhere => lWhere.Key.ProxyName == pActionOP.NodeName && lWhere.Key.DependentObjectPathPrefixName == doPrefix);
 
 
             if (lBONode != null)
