@@ -36,12 +36,13 @@ namespace SAP.Copernicus.BOXSGeneration.WebServiceAPI
 
                 ser.Serialize(textWriter, taskElement);
                 // If Serialize throws, the writer is not closed and the file may stay locked or
-                // partly written. The error is only printed to the console.
+                // partly written. The error is printed to the console and rethrown.
                 textWriter.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine(ex);
+                throw;
             }
         }
 
