@@ -57,7 +57,7 @@ namespace SAP.Copernicus.NotificationRules
 
             private BusinessObject bo;
 
-            public bool cancelled;
+            public bool cancelled = true;
 
             /// <summary>
             /// Last accepted element row. AfterSelect uses it to restore the plain colors and to
