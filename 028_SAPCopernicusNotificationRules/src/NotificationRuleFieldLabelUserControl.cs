@@ -155,7 +155,7 @@ namespace SAP.Copernicus.NotificationRules
 									{
 										treeGridNode.Cells["LabelCol"].ReadOnly = true;                                        
 										treeGridNode.Cells["LabelCol"].Style = digitStyle;
-										treeGridNode.Cells["LabelCol"].ToolTipText = string.Format(Resources.MsgFieldAlreadyShipped, treeGridNode.Cells["LabelCol"].Value.ToString());
+										treeGridNode.Cells["LabelCol"].ToolTipText = string.Format(Resources.MsgFieldAlreadyShipped, Convert.ToString(treeGridNode.Cells["LabelCol"].Value));
 									}
 								}
 							}
