@@ -40,7 +40,8 @@ namespace SAP.Copernicus.NotificationRules
 				this.dataGridView1.Rows.Clear();
 				// Adds one row per distribution in a single call so the loop can fill cells by
 				// index. The blank new-row placeholder stays after them.
-				this.dataGridView1.Rows.Add(this.model.serializableNotificationRule.NotificationDistributions.Count);
+				if (this.model.serializableNotificationRule.NotificationDistributions.Count > 0)
+					this.dataGridView1.Rows.Add(this.model.serializableNotificationRule.NotificationDistributions.Count);
 
 				foreach (NotificationDistribution notificationDistribution in this.model.serializableNotificationRule.NotificationDistributions)
 				{					
