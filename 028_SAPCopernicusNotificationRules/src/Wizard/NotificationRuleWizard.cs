@@ -157,8 +157,8 @@ namespace SAP.Copernicus.NotificationRules.Wizard
             replacementsDictionary.TryGetValue("$rootname$", out amcName); //Get the item name.
 
             // Only the text before the first dot is validated, so "Rule.notification" is checked
-            // as "Rule".
-            string namePart = amcName == null ? null : amcName.Substring(0, amcName.IndexOf(".")); //Remove Extension
+            // as "Rule". A name without a dot is checked whole.
+            string namePart = amcName == null ? null : (amcName.IndexOf(".") >= 0 ? amcName.Substring(0, amcName.IndexOf(".")) : amcName); //Remove Extension
 
             // Every early return leaves shouldAddProjectItem false, which makes both
             // ShouldAddProjectItem and RunFinished do nothing.
