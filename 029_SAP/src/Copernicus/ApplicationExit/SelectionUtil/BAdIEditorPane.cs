@@ -46,7 +46,7 @@ namespace SAP.Copernicus.ApplicationExit.SelectionUtil {
             vsFileChangeSvc.SyncFile(fileName);
             // Re-enables notifications only after SyncFile, so later outside edits are reported
             // again.
-            vsFileChangeSvc.IgnoreFile(0, fileName, 1);
+            vsFileChangeSvc.IgnoreFile(0, fileName, 0);
         }
 
         /// <summary>
