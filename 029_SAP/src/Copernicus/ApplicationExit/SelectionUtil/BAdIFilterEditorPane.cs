@@ -32,7 +32,7 @@ namespace SAP.Copernicus.ApplicationExit.SelectionUtil
             // Sync before resuming so the watcher takes the new timestamp as current and raises no
             // change prompt.
             changeEx.SyncFile(fileName);
-            changeEx.IgnoreFile(0, fileName, 1);
+            changeEx.IgnoreFile(0, fileName, 0);
         }
 
         protected override void LoadFile(string fileName)
