@@ -502,10 +502,10 @@ namespace SAP.Copernicus.ApplicationExit.SelectionUtil
 
 		private bool checkIntegerType(string value, string rowIndex, string columnName, bool showMessageBox)
 		{
-			// The value must fit sbyte, so only whole numbers from -128 to 127 pass. "127" is
-			// accepted and "128" is rejected.
-			sbyte parseValue;
-			if (!sbyte.TryParse(value, out parseValue))
+			// The value must fit int, so only whole numbers from -2147483648 to 2147483647 pass.
+			// "2147483647" is accepted and "2147483648" is rejected.
+			int parseValue;
+			if (!int.TryParse(value, out parseValue))
 			{
 				string message = String.Format(Resources.FilterValueNotValid, columnName, rowIndex);
 				this.showErrorMessage(message, showMessageBox);
