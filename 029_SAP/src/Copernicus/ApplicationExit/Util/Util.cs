@@ -357,8 +357,9 @@ namespace SAP.Copernicus.ApplicationExit.Util
             }
             catch (Exception e)
             {
-                // An exception here is only traced. isOperationSucceeded stays true, so the caller
-                // sees success.
+                // An exception here is traced and the call is reported as failed.
+                errorMsg = String.Format(Resources.MESSAGE_CREATION_FAILED);
+                isOperationSucceeded = false;
                 Trace.TraceError("Create Message failed: " + e.ToString());                
             }
             return isOperationSucceeded;
