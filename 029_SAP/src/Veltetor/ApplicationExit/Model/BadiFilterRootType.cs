@@ -85,7 +85,7 @@ namespace SAP.Copernicus.ApplicationExit.Model
         {
             VerifyMessageFormat();
         }
-        [OnDeserializing]
+        [OnDeserialized]
         private void OnDeserializing(StreamingContext context) {
             VerifyMessageFormat();       
         }
