@@ -144,7 +144,7 @@ namespace SAP.Copernicus.ApplicationExit.SelectionUtil
             this.EnableFinishButton(false);
             // Index 0 is the blank entry added first by loadBO and means no business object
             // filter. Every later item is a BusinessObjectsRow, so the cast holds.
-            if (this.cmbBox_BO.SelectedIndex != 0)
+            if (this.cmbBox_BO.SelectedIndex > 0)
             {
                 RepositoryDataSet.BusinessObjectsRow selectedBO = (RepositoryDataSet.BusinessObjectsRow)cmbBox_BO.SelectedItem;
                 this.loadBAdI(cmbBox_NS.SelectedItem.ToString(), selectedBO.Name);
