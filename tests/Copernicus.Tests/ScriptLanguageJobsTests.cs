@@ -36,7 +36,7 @@ namespace Copernicus.Tests
         [Fact]
         public void FormatterPutsBracesOnTheirOwnLinesAndIndentsBlocks()
         {
-            Assert.Equal("import AP.Common.GDT;|var total : Amount=0;|foreach (item in this.Items)|{|    if (item.Price > 10)|    {|        total = total + item.Price;|    }|}",
+            Assert.Equal("import AP.Common.GDT;|var total : Amount = 0;|foreach (item in this.Items)|{|    if (item.Price > 10)|    {|        total = total + item.Price;|    }|}",
                 Format("import   AP.Common.GDT;",
                        "var total : Amount = 0;",
                        "foreach(item in this.Items){",
@@ -70,6 +70,13 @@ namespace Copernicus.Tests
             Assert.Equal(CodeCompletionMode.TopLevel, context.CCMode);
             Assert.Equal("fo", context.PartialTokenText);
             Assert.Equal(new[] { "foreach" }, SAP.Copernicus.ABAPScriptLanguage.Env.TokenHelper.GetAllowedKeywordStrings(context));
+        }
+
+        [Fact]
+        public void ParameterTipCountsArgumentsPastAMemberAccessInAnEarlierArgument()
+        {
+            // Token 3 is "Foo"; the cursor stands right behind "c" (line 1, column 13).
+            Assert.Equal(1, SAP.Copernicus.ABAPScriptLanguage.Env.TokenStreamHelper.GetParamIndexRelativeToTokenPos(3, "x.Foo(a.b, c", new CursorPosition(1, 13)));
         }
     }
 }
