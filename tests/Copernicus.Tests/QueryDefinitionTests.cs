@@ -1,4 +1,13 @@
+using System.Collections.Generic;
 using System.IO;
+using Microsoft.VisualStudio.Modeling;
+using SAP.Copernicus.BOSelectionTree;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
+using SAP.Copernicus.Mapping.Component;
+using SAP.Copernicus.Mapping.Component.Impl;
+using SAP.Copernicus.Model;
+using SAP.Copernicus.Model.BusinessObject;
+using SAP.Copernicus.QueryDefinition;
 using SAP.Copernicus.QueryDefinition.Model;
 using Xunit;
 
@@ -42,6 +51,35 @@ namespace Copernicus.Tests
             MdavAnnotationViewElementElements count = read.MdavViewElements.FindViewElement("AMOUNT_CNT");
             Assert.Equal(MultidimensionalAnalyticalViewKeyFigureAggregationTypeCode.Count, count.KeyFigure.AggregationTypeCode);
             Assert.Equal("Amount", read.MdavViewElements.FindViewElement("AMOUNT").UiText.ShortText);
+        }
+
+        [Fact]
+        public void CharacteristicFilterKeepsAnElementProposedAsCharacteristic()
+        {
+            using (Store store = new Store(typeof(MetamodelDomainModel)))
+            using (Transaction t = store.TransactionManager.BeginTransaction("create"))
+            {
+                BusinessObject_NodeElement element = new BusinessObject_NodeElement(store) { Name = "Status" };
+                element.Key = new BusinessObjectNodeElementKey(store) { DataTypeElementPathProxyName = "STATUS" };
+                element.Key.BusinessObjectNodeKey = new BusinessObjectNodeKey(store) { ProxyName = "ROOT", DependentObjectPathPrefixName = "" };
+                element.Key.BusinessObjectNodeKey.BusinessObjectProxyKey = new MetaObjectKey(store) { ProxyName = "SALESORDER" };
+                element.TypingDataType = new SAP.Copernicus.Model.DataType.DataType(store);
+                AStructureComponent root = new CompositeComponentImpl("Root", "Root");
+                AStructureComponent status = new AtomicComponentImpl("Status", "Status", "", new SelNodeElement(null, element, null));
+                root.AddChild(status);
+                PDI_RI_S_VIEW_ELEM_PROP proposal = new PDI_RI_S_VIEW_ELEM_PROP
+                {
+                    KEY = new PDI_RI_S_KEY { BO_NAME = "SALESORDER", NODE_NAME = "ROOT", DO_PATH = "", DT_EL_PATH = "STATUS" },
+                    SUPPORTED_TYPE = new PDI_RI_S_SUPPORTED_TYPE { CHARACTERISTIC = "X" },
+                };
+
+                // The analytic page filters for characteristics; an element the back end proposes as one stays in the tree.
+                bool removeRoot = new QueryDefinitionUtil().FilterViewElements(root, new List<PDI_RI_S_VIEW_ELEM_PROP> { proposal },
+                    QueryDefinitionModel.ViewElementType.Characteristic);
+
+                Assert.False(removeRoot);
+                Assert.Same(status, Assert.Single(root.Children));
+            }
         }
     }
 }
