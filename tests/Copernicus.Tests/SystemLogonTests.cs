@@ -406,5 +406,37 @@ namespace Copernicus.Tests
                 return Encoding.UTF8.GetString(stream.ToArray());
             }
         }
+
+        [Fact]
+        public void LockListingReturnsOnlyTheLocksOfThisUserAndSession()
+        {
+            answers[new PDI_RI_XREP_LIST_LOCKS().FunctionName] = "{\"EXPORTING\":{\"EV_SUCCESS\":\"X\",\"ET_LOCK\":["
+                + "{\"FILEPATH\":\"/YSOL/SRC/Other.bo\",\"EDIT_BY\":\"COLLEAGUE\",\"SID\":\"XREP0001\"},"
+                + "{\"FILEPATH\":\"/YSOL/SRC/Order.bo\",\"EDIT_BY\":\"developer01\",\"SID\":\"XREP4711\"}]}}";
+            RunAgainstSystem(OneOffLogon(), connection =>
+            {
+                Assert.True(connection.Connect("LOC", "dev_alias", Password(), true));
+                XRepHandler handler = new XRepHandler();
+                Assert.Equal(new[] { "/YSOL/SRC/Order.bo" }, handler.GetListOfLocksForLoggedInUser(new[] { "/YSOL/SRC" }));
+                Assert.Equal(new[] { "/YSOL/SRC/Order.bo" }, handler.GetListOfLocksForLoggedInUser("/YSOL/SRC"));
+            });
+        }
+
+        [Fact]
+        public void TextSaveAfterAFailedByteSaveIsStillEncoded()
+        {
+            string createOrUpdate = new PDI_RI_XREP_CREATE_OR_UPDATE().FunctionName;
+            RunAgainstSystem(OneOffLogon(), connection =>
+            {
+                Assert.True(connection.Connect("LOC", "dev_alias", Password(), true));
+                XRepHandler handler = new XRepHandler();
+                // The answer lacks its attribute table, so the byte save throws after the call.
+                answers[createOrUpdate] = "{\"EXPORTING\":{\"EV_SUCCESS\":\"X\"}}";
+                Assert.ThrowsAny<Exception>(() => handler.CreateOrUpdate("/YSOL/SRC/Logo.png", new byte[] { 0x68, 0x69 }, false, null));
+                answers[createOrUpdate] = "{\"EXPORTING\":{\"EV_SUCCESS\":\"X\",\"ET_ATTR\":[]}}";
+                handler.CreateOrUpdate("/YSOL/SRC/Order.bo", "hi", false, null);
+            });
+            Assert.Contains("\"IV_CONTENT\":\"aGk=\"", requests.FindLast(r => r.Contains("fm=" + createOrUpdate)));
+        }
     }
 }
