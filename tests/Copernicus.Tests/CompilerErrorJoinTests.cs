@@ -5,6 +5,8 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
 using SAP.Copernicus.BOCompiler.Common;
+using SAP.Copernicus.BOCompiler.Common.Annotations;
+using SAP.Copernicus.BusinessConfiguration.DependantObjects;
 using SAP.Copernicus.BusinessObjectLanguage;
 using SAP.Copernicus.Core.Project;
 using SAP.Copernicus.Core.Scripting;
@@ -14,6 +16,7 @@ using SAP.Copernicus.ABAPScriptLanguage;
 using SAP.Copernicus.ABAPScriptLanguage.Classification;
 using SAP.Copernicus.ABAPScriptLanguage.IntelliSense;
 using SAP.Copernicus.Model;
+using SAP.Copernicus.Model.BusinessObject;
 using SAP.SamEditor;
 using Xunit;
 
@@ -187,6 +190,31 @@ namespace Copernicus.Tests
                 Assert.Contains("Raise Message", search.Items.Cast<string>());
                 Assert.Equal("All", filter.Items[0]);
                 Assert.Equal(5, filter.Items.Count);
+            }
+        }
+
+        [Fact]
+        public void DependentObjectProviderKeepsEveryDependentObjectOfANode()
+        {
+            using (URLStore store = new URLStore())
+            using (Transaction t = store.TransactionManager.BeginTransaction("create"))
+            {
+                BusinessObject_Node root = new BusinessObject_Node(store) { Name = "Root" };
+                root.Key = new BusinessObjectNodeKey(store) { ProxyName = "ROOT" };
+                var elements = new List<AnnotatedElement>();
+                foreach (string name in new[] { "NOTES", "FILES", "PICTURES" })
+                {
+                    var association = new BusinessObject_Association(store) { Name = name };
+                    association.Key = new BusinessObjectAssociationKey(store) { ProxyName = name };
+                    root.Associations.Add(association);
+                    var annotation = new Annotation("DependentObject", values: new[] { new AnnotationValue("AttachmentFolder", AnnotationParameterType.Identifier) });
+                    elements.Add(new AnnotatedElement(name, Scope.BusinessObject_Association, new[] { annotation }, association));
+                }
+                Type type = typeof(BusinessObjectDependentObjectAnnotation).Assembly.GetType("SAP.Copernicus.BusinessConfiguration.DependantObjects.DOCompilerServiceProvider");
+                var result = (BusinessObjectDependentObjectAnnotation)type.GetMethod("TransformAnnotations", Members).Invoke(Activator.CreateInstance(type, true), new object[] { elements });
+
+                // Three dependent objects on one node all reach the generated file, in the order found.
+                Assert.Equal(new[] { "NOTES", "FILES", "PICTURES" }, result.BONodeTab.Single().NodeDOs.Select(d => d.DependentObjectName));
             }
         }
     }
