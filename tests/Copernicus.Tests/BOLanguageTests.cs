@@ -89,5 +89,27 @@ namespace Copernicus.Tests
             Assert.Contains(errors, e => e.Line == 1 && e.Message.Contains("name 'NoSuchType' could not be found"));
             Assert.Contains(errors, e => e.Message.Contains("Data Type 'UUID' of data type namespace 'BASIS.Global'"));
         }
+
+        [Fact]
+        public void DuplicateMessageIdIsReportedAndTheWalkGoesOn()
+        {
+            BOCompilerErrors errors = new BOCompilerErrors("Order.bo");
+            CommonTree tree;
+            BOParser parser = Parse("businessobject Order raises MsgA {\n  message MsgA text \"First\";\n  message MsgA text \"Second\";\n  element Amount : NoSuchType;\n}", errors, out tree);
+            FieldInfo container = typeof(VSPackageUtil).GetField("compositionContainer", BindingFlags.Static | BindingFlags.NonPublic);
+            object kept = container.GetValue(null);
+            container.SetValue(null, new CompositionContainer());
+            try
+            {
+                new BOWalker(parser, tree).ruleModel();
+            }
+            finally
+            {
+                container.SetValue(null, kept);
+            }
+
+            Assert.Contains(errors, e => e.Message.Contains("Message name 'MsgA' is used more than once."));
+            Assert.Contains(errors, e => e.Line == 3 && e.Message.Contains("name 'NoSuchType' could not be found"));
+        }
     }
 }

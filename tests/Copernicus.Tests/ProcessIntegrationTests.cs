@@ -1,4 +1,6 @@
 using System.IO;
+using System.Web.Services.Description;
+using SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration;
 using SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension;
 using Xunit;
 
@@ -37,6 +39,22 @@ namespace Copernicus.Tests
             {
                 File.Delete(path);
             }
+        }
+
+        [Fact]
+        public void WsdlOperationWithAnEmptyOutputMessageIsListed()
+        {
+            const string wsdl =
+                "<definitions xmlns=\"http://schemas.xmlsoap.org/wsdl/\" xmlns:tns=\"urn:orders\" targetNamespace=\"urn:orders\">" +
+                "<message name=\"PingIn\"><part name=\"body\" element=\"tns:Ping\"/></message>" +
+                "<message name=\"PingOut\"/>" +
+                "<portType name=\"OrdersPort\"><operation name=\"Ping\"><input message=\"tns:PingIn\"/><output message=\"tns:PingOut\"/></operation></portType>" +
+                "</definitions>";
+            ServiceDescription description = ServiceDescription.Read(new StringReader(wsdl));
+
+            OperationDetail operation = Assert.Single(Util.WsdlParse(description));
+            Assert.Equal("Ping", operation.OperationName);
+            Assert.Equal("OrdersPort", operation.PortType);
         }
     }
 }
