@@ -274,9 +274,9 @@ namespace SAP.Copernicus.BOSelectionTree
         {
             List<DataType_Element> cc = new List<DataType_Element>();
 
-            // A simple typed element yields an empty list; a null typing data type throws inside
-            // IsSimpleDataType.
-            if (!IsSimpleDataType(BOUtil.DataType(dte)))
+            // A simple typed element yields an empty list; so does one without a typing data
+            // type.
+            if (BOUtil.DataType(dte) != null && !IsSimpleDataType(BOUtil.DataType(dte)))
             {
                 CollectContainedCodes(dte, cc);
             }
@@ -462,14 +462,13 @@ namespace SAP.Copernicus.BOSelectionTree
         public static BusinessObject_Association GetBoundAssociation(BusinessObject_Node bon, string binding)
         {
             BusinessObject_Association result = null;
-            string[] steps = binding.Split(new char[] { '/' });
+            string[] steps = binding.TrimStart('/').Split(new char[] { '/' });
 
             foreach (string step in steps)
             {
                 if (step.StartsWith("ass:"))
                 {
-                    // All association steps are looked up on the same starting node, not on each
-                    // step's target, so the last matching step wins.
+                    // Each association step is looked up on the target node of the previous step.
                     string assName = step.Substring(4);
 
                     result = AssociationsByProxyName(bon, assName);
@@ -477,6 +476,7 @@ namespace SAP.Copernicus.BOSelectionTree
                     {
                         return null;
                     }
+                    bon = result.TargetNode;
                 }
                 else
                 {

@@ -160,11 +160,20 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
                         setAttributes(approvalStep.ApprovalNotification.TaskType.taskAttributes, processID.ToString() + "_NTF_APPR", "NO");
                         setAttributes(approvalStep.RejectionNotification.TaskType.taskAttributes, processID.ToString() + "_NTF_RJTD", "NO");
                     }
+                    else
+                    {
+                        approvalStep.ApprovalNotification = null;
+                        approvalStep.RejectionNotification = null;
+                    }
 
                     if (revisionTaskAvailable)
                     {
                         approvalStep.RevisionTask = new ApprovalTask();
                         setAttributes(approvalStep.RevisionTask.TaskType.taskAttributes, processID.ToString() + "_RVS_APP", "BT");
+                    }
+                    else
+                    {
+                        approvalStep.RevisionTask = null;
                     }
                     ((BTMWizard)(ParentForm)).approvalStep = approvalStep;
                 }
@@ -180,7 +189,8 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
             }
 
             // Recorded after the comparison, so the next Next compares against this selection.
-            prevSelectedNode = referenceBONode;
+            if (!e.Cancel)
+                prevSelectedNode = referenceBONode;
             ((BTMWizard)(ParentForm)).page2Responsibles.forwardMove = true;
             base.OnWizardNext(e);
         }

@@ -49,13 +49,15 @@ namespace SAP.Copernicus.BOSelectionTree.Filter
                             }
                         }
                     }
-                    // The first child that has children of its own ends the loop. Its recursive
-                    // result becomes the answer even when it is false, so later siblings are never
-                    // checked.
+                    // A child that has children of its own is checked recursively. The loop ends
+                    // only when that result is true, so later siblings are still checked.
                     if (child.ChildNodeElements != null && child.ChildNodeElements.Count > 0)
                     {                        
                         result = WebServiceUtilAPI.IsElementWriteReleased(child);
-                        break;
+                        if (result)
+                        {
+                            break;
+                        }
                     }
                 }
             }
@@ -653,7 +655,7 @@ namespace SAP.Copernicus.BOSelectionTree.Filter
 
                 // Aggregation and back-link associations are never offered.
                 isType = assoc.TypeCode.Equals(BusinessObjectAssociationTypeCodeEnum.Aggregation) || assoc.TypeCode.Equals(BusinessObjectAssociationTypeCodeEnum.BackLink);
-                bool add = true;
+                bool add = false;
 
                 if (isType)
                 {
@@ -676,8 +678,8 @@ namespace SAP.Copernicus.BOSelectionTree.Filter
                         isReadOnly = assoc.TargetNode.ReadOnlyOperationIndicator.Indicator;
                         isFinal = assoc.TargetNode.ReadOnlyOperationIndicator.FinalIndicator;
                     }
-                    // add starts as true and is never set to false, so every association that
-                    // reaches this branch is allowed whatever its indicators say.
+                    // add starts as false and is set to true only when the indicators on the
+                    // target node allow the association.
                     if (isEnabled && !isReadOnly)
                     {
                         add = true;
@@ -807,7 +809,7 @@ namespace SAP.Copernicus.BOSelectionTree.Filter
                 bool isFinal = false;
 
                 isType = assoc.TypeCode.Equals(BusinessObjectAssociationTypeCodeEnum.Aggregation) || assoc.TypeCode.Equals(BusinessObjectAssociationTypeCodeEnum.BackLink);
-                bool add = true;
+                bool add = false;
 
                 if (isType)
                 {
