@@ -2,7 +2,6 @@ namespace SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI
 {
 	using SAP.Copernicus.ApprovalStepNS.Wizard;
     using System;
-    using System.IO;
     using System.Xml.Serialization;
 
     /// <summary>
@@ -87,13 +86,7 @@ namespace SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI
         {
             if (agent == null)
                 return new ApprovalTaskAgent();
-            XmlSerializer serializer = new XmlSerializer(typeof(ApprovalTaskAgent));
-            using (MemoryStream stream = new MemoryStream())
-            {
-                serializer.Serialize(stream, agent);
-                stream.Position = 0;
-                return (ApprovalTaskAgent)serializer.Deserialize(stream);
-            }
+            return XMLSerializable<ApprovalTaskAgent>.DeserializeFromString(XMLSerializable<ApprovalTaskAgent>.SerializeToXMLString(agent));
         }
 
 		#endregion

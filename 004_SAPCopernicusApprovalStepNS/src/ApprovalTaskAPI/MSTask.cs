@@ -85,13 +85,7 @@ namespace SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI
 
         private static MSApprovalTaskAgent CopyAgent(MSApprovalTaskAgent agent)
         {
-            XmlSerializer serializer = new XmlSerializer(typeof(MSApprovalTaskAgent));
-            using (MemoryStream stream = new MemoryStream())
-            {
-                serializer.Serialize(stream, agent);
-                stream.Position = 0;
-                return (MSApprovalTaskAgent)serializer.Deserialize(stream);
-            }
+            return XMLSerializable<MSApprovalTaskAgent>.DeserializeFromString(XMLSerializable<MSApprovalTaskAgent>.SerializeToXMLString(agent));
         }
     }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
 
@@ -107,13 +106,7 @@ namespace SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI
         {
             if (in_worklist == null)
                 return null;
-            XmlSerializer serializer = new XmlSerializer(typeof(TaskWorkList));
-            using (MemoryStream stream = new MemoryStream())
-            {
-                serializer.Serialize(stream, in_worklist);
-                stream.Position = 0;
-                return (TaskWorkList)serializer.Deserialize(stream);
-            }
+            return XMLSerializable<TaskWorkList>.DeserializeFromString(XMLSerializable<TaskWorkList>.SerializeToXMLString(in_worklist));
         }
 
 
