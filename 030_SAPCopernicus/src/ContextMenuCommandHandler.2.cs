@@ -94,7 +94,8 @@ namespace SAP.Copernicus
                 foreach (EnvDTE.Project project in s.Projects)
                 {
                     CopernicusProjectNode p = project.Object as CopernicusProjectNode;             
-                    p.StartAddNewItemDialog();
+                    if (p != null)
+                        p.StartAddNewItemDialog();
                                 
                 }
 
