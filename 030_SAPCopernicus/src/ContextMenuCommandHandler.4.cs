@@ -200,8 +200,12 @@ namespace SAP.Copernicus
             {
                 List<BusinessObjectsRow> Alr_BOS = getAllowedBOsInNamespace();
                 // A BO node's caption is its name plus ".bo"; Find returns null when no allowed BO
-                // in the namespace matches, and the ProxyName access below then throws.
+                // in the namespace matches, and the handler then stops.
                 BusinessObjectsRow bo = Alr_BOS.Find(delegate(BusinessObjectsRow item) { return item.Name == caption.Replace(".bo", ""); });
+                if (bo == null)
+                {
+                    return;
+                }
 
 
                 BusinessObject boDetail = loadBusinessObject(bo.ProxyName);
@@ -226,7 +230,10 @@ namespace SAP.Copernicus
                 // A query node sits under its BO node, so the BO is looked up from the parent
                 // caption with ".bo" removed.
                 BusinessObjectsRow bo = Alr_BOS.Find(delegate(BusinessObjectsRow item) { return item.Name == boNode.Parent.Caption.Replace(".bo", ""); });
-
+                if (bo == null)
+                {
+                    return;
+                }
 
                 BusinessObject boDetail = loadBusinessObject(bo.ProxyName);
                 String qryName = boNode.Caption.Replace(".qry", "");
