@@ -344,9 +344,8 @@ namespace SAP.Copernicus.Core.RepositoryView
 		public void refreshBO(BaseNode boTN, String boProxyName)
 		{
 			TreeNode temp = new TreeNode();
-			// Refresh uses the flat list, so a refreshed business object loses the nesting built
-			// by the hierarchical pass.
-			buildBONodes(temp.Nodes, boProxyName, false);
+			// Refresh uses the hierarchical pass, so a refreshed business object keeps its nesting.
+			buildBONodesHierarchical(temp.Nodes, boProxyName, false, null);
 			TreeNode[] boTNChildren = new TreeNode[temp.Nodes.Count];
 			temp.Nodes.CopyTo(boTNChildren, 0);
 			boTN.Nodes.Clear();
