@@ -504,6 +504,7 @@ namespace SAP.Copernicus
                 {
                     // Close the current Solution before creating a new one
                     bool solutionClosed = CopernicusProjectSystemUtil.CloseCurrentSolution(true);
+                    if (solutionClosed == false) return;
                     
                     
                     XRepMapper.GetInstance().CreateSolution(wizard.SolutionName, wizard.SolutionDescription, wizard.SolutionDetailedDescription, wizard.Keywords, wizard.SolutionType,
@@ -590,7 +591,6 @@ namespace SAP.Copernicus
         /// </summary>
         public void Logoff()
         {
-            isLoggedOn = false;
             // close the solution first
             if (CopernicusProjectSystemUtil.CloseCurrentSolution(true) == false)
             {
@@ -604,6 +604,7 @@ namespace SAP.Copernicus
             // effect.
             if (conn.isConnected() == false)
             {
+                isLoggedOn = false;
                 CompilerEventRegistry.INSTANCE.RaiseClearErrorListEvent(null);
                 // delete the Treeview and the data cache
                 this.treeViewRepository.Nodes.Clear();

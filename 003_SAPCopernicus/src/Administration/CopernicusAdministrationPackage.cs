@@ -141,7 +141,10 @@ namespace SAP.Copernicus.Administration
                 if (wizard != null && SolutionNameIsValid(wizard.SolutionName) && !String.IsNullOrEmpty(wizard.SolutionDescription) && !String.IsNullOrEmpty(wizard.SolutionType))
                 {
                     // The open solution is closed before the new one is created in the repository.
-                    CopernicusProjectSystemUtil.CloseCurrentSolution(true);
+                    if (CopernicusProjectSystemUtil.CloseCurrentSolution(true) == false)
+                    {
+                        return;
+                    }
                     XRepMapper.GetInstance().CreateSolution(wizard.SolutionName,
                      wizard.SolutionDescription, wizard.SolutionDetailedDescription,
                     wizard.Keywords, wizard.SolutionType, wizard.DeploymentUnit, wizard.IsLocalSolution,

@@ -97,9 +97,11 @@ namespace SAP.Copernicus.Core.RepositoryView.ContextMenu
                     Core.Util.Util.ValidateEmail(solutionWizard.EMail) != Resource.EmailValidationFailed)
                 {
                     // The open solution is closed before the new one is created and the tree is
-                    // refreshed. The result of the close is not checked here, unlike in
-                    // DeleteSolution and OpenSolution.
-                    CopernicusProjectSystemUtil.CloseCurrentSolution(true);
+                    // refreshed. If the user declines to close it, nothing is created.
+                    if (!CopernicusProjectSystemUtil.CloseCurrentSolution(true))
+                    {
+                        return;
+                    }
                     XRepMapper.GetInstance().CreateSolution(solutionWizard.SolutionName, solutionWizard.SolutionDescription, solutionWizard.SolutionDetailedDescription,
                         solutionWizard.Keywords, solutionWizard.SolutionType, solutionWizard.DeploymentUnit, solutionWizard.IsLocalSolution, solutionWizard.UseBBC,
                         solutionWizard.DevPartner, solutionWizard.ContactPerson, solutionWizard.EMail);
