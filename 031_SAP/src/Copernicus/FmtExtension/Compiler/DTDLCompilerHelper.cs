@@ -220,6 +220,13 @@ namespace SAP.Copernicus.FmtExtension.Compiler
                        
 
             RepositoryDataSet.DataTypesRow[] drexted = RepositoryDataCache.GetInstance().QueryDataTypes(extendedDataTypeNamespace, null, ExtendedDataType, null, null, null);
+            if (drexted == null || drexted.Length == 0)
+            {
+                this.ErrorHandler.AddMessage(
+                    string.Format(Resources.LEVEL3_BODLMSG_DEF_NOT_FOUND_P1_MOTYPE_P2_MONAME_P3_ERMSG, Resources.BODLMSG_MOTYPE_DATATYPE, ExtendedDataType, Resources.BODLMSG_CONNECTED_TO_DEV_SYS),
+                    0, 0, 0, Origin.A4CC, Severity.Error);
+                return;
+            }
 
             // A separate store is created on first use and reused for every later extended type
             // loaded here. Those models stay outside the compiler's partition.
