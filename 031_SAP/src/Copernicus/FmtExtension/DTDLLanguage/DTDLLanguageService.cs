@@ -552,11 +552,11 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
                     string namespaceName = null;
                     String nsp = codeCompletionParser.projectNamespace;
                     string documentText = source.GetText(0, 0, req.Line, req.Col);
-                    // For "x : ns : No" the alias is "ns" and nodePrefix is ": No". The prefix
-                    // keeps its leading colon. With no colon in the text, Substring throws.
+                    // For "x : ns : No" the alias is "ns" and nodePrefix is "No". The prefix
+                    // is trimmed after the last colon. With no colon in the text, Substring throws.
                     int colonIndex = documentText.LastIndexOf(":");
                     string textBeforeColon = documentText.Substring(0, colonIndex);
-                    string nodePrefix = documentText.Substring(colonIndex);
+                    string nodePrefix = documentText.Substring(colonIndex + 1).Trim();
                     int aliasStart = textBeforeColon.LastIndexOf(":") + 1;
                     string importAlias = documentText.Substring(aliasStart, colonIndex - aliasStart).Trim();
                     if (!codeCompletionParser.ImportPairs.TryGetValue(importAlias, out namespaceName))
