@@ -959,7 +959,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
 	    	            	        CommonTree root_2 = (CommonTree)adaptor.Nil();
 	    	            	        root_2 = (CommonTree)adaptor.BecomeRoot((CommonTree)adaptor.Create(AST_TYPE, "AST_TYPE"), root_2);
 
-	    	            	        adaptor.AddChild(root_2, getGeneratedDTName(path));
+	    	            	        adaptor.AddChild(root_2, getGeneratedDTName(eleRelativePath));
 
 	    	            	        adaptor.AddChild(root_1, root_2);
 	    	            	    }
@@ -2117,7 +2117,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
 
 	    private void checkFMTData(IToken dt)
 	    {
-	        if (MTNamespace != CurrentImportPath.ToString() || dt.Text != MTName)
+	        if (MTNamespace != (CurrentImportPath == null ? "" : CurrentImportPath.ToString()) || dt.Text != MTName)
 	        {
 	            ErrorHandler.AddMessage(string.Format(Resources.LEVEL1_FMTEXT_DATACHANGED, MTNamespace + ":" + MTName), dt.Line - 1, dt.CharPositionInLine, dt.Text.Length, Origin.FmtExtension, Severity.Error);
 	        }
