@@ -439,9 +439,10 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                         break;
                     case 34:
                     case 38:
-                        // Tokens 34 and 38 only add MemberSelect and leave Type and Color as they
-                        // were, unlike the other cases.
-                        tokenInfo.Trigger |= TokenTriggers.MemberSelect;
+                        // Tokens 34 and 38 are plain text that triggers member selection.
+                        tokenInfo.Type = TokenType.Text;
+                        tokenInfo.Color = TokenColor.Text;
+                        tokenInfo.Trigger = TokenTriggers.MemberSelect;
 
                         break;
                     case 52:

@@ -112,9 +112,10 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
 
                     case 21:
                     case 24:
-                        // Only the trigger is changed here. Type and color are left as they were
-                        // in tokenInfo.
-                        tokenInfo.Trigger |= TokenTriggers.MemberSelect; 
+                        // These tokens are plain text that triggers member selection.
+                        tokenInfo.Type = TokenType.Text;
+                        tokenInfo.Color = TokenColor.Text;
+                        tokenInfo.Trigger = TokenTriggers.MemberSelect; 
                         break;
 
                     case 38:
