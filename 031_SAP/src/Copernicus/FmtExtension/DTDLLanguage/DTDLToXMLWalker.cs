@@ -913,8 +913,11 @@ public class DTDLToXMLWalker : TreeParser
 			    XRepHandler myhandler = new XRepHandler();
 			    string XRepPath = CopernicusProjectSystemUtil.GetXRepPathforSelectedNode();
 			    myhandler.Read(XRepPath, out _XREPICONPATH, out map);
-			    map.TryGetValue(((SFMKey)AST_INT_DT_ELEMENT).ToString(), out FMTname);
-			    map.TryGetValue(((SFMKey)AST_LOCATION).ToString(), out Namespace);
+			    string mapValue;
+			    if (map.TryGetValue(((SFMKey)AST_INT_DT_ELEMENT).ToString(), out mapValue))
+			        FMTname = mapValue;
+			    if (map.TryGetValue(((SFMKey)AST_LOCATION).ToString(), out mapValue))
+			        Namespace = mapValue;
 				
 		        if(Namespace.StartsWith("http://"))
 		           Namespace = ImportPathUtil.ConvertImportFromESRToInternal(Namespace);
