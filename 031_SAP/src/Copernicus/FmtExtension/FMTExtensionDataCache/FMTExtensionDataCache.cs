@@ -395,6 +395,10 @@ namespace SAP.Copernicus.FmtExtension.FMTExtensionDataCache
                     || element.CategoryCode.Equals(DataTypeElementCategoryCodeEnum.MessageNodeElement))
                 {
                     childDT = loadDT(element.TypingDataTypeKey.ProxyName);
+                    if (childDT == null)
+                    {
+                        continue;
+                    }
                     // For example, parent path "Root.Item" and element "Price" give
                     // "Root.Item.Price".
                     childDTPath = getDTElementPath(elementPath, element.Name);
