@@ -263,10 +263,10 @@ namespace SAP.Copernicus.FmtExtension.IntermediateXML
             
             FMTExtDataType dt = (FMTExtDataType)obj;
             bool isDTElementSame = false;
-            foreach(FMTExtElement extEle in dt.DTElements)
+            foreach(FMTExtElement extEle in dt.DTElements ?? new FMTExtElement[0])
             {
                 isDTElementSame = true;
-                foreach(FMTExtElement bdcEle in this.DTElements)
+                foreach(FMTExtElement bdcEle in this.DTElements ?? new FMTExtElement[0])
                 {
                     if (extEle.ElemName == bdcEle.ElemName)
                     {
@@ -301,7 +301,7 @@ namespace SAP.Copernicus.FmtExtension.IntermediateXML
         public override int GetHashCode()
         {
             int code = this.DTName.GetHashCode();
-            foreach(FMTExtElement extEle in this.DTElements)
+            foreach(FMTExtElement extEle in this.DTElements ?? new FMTExtElement[0])
             {
                 code += extEle.ElemName.GetHashCode();
             }
