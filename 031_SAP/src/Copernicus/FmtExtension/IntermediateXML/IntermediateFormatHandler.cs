@@ -81,7 +81,7 @@ namespace SAP.Copernicus.FmtExtension.IntermediateXML
     public bool CompareToLastActiveXFT(FMTXSDefinition fmtXSDefinition)
     {
       if(fmtXSDefinition == null)
-        return true; //XFT is invalid. Consider to be changed.
+        return false; //XFT is invalid. Consider to be changed.
 
       string objType;
       string xmlObject = null;
@@ -201,11 +201,11 @@ namespace SAP.Copernicus.FmtExtension.IntermediateXML
           continue;
         }
 
-        foreach(FMTExtElement activeElement in activeFMTExtDataType.DTElements)
+        foreach(FMTExtElement activeElement in activeFMTExtDataType.DTElements ?? new FMTExtElement[0])
         {
           found = false;
-          // Throws if the matched type has a null DTElements array.
-          foreach(FMTExtElement element in elelementList)
+          // A matched type with a null DTElements array has no elements.
+          foreach(FMTExtElement element in elelementList ?? new FMTExtElement[0])
           {
             if(element.ElemName.Equals(activeElement.ElemName))
             {
