@@ -7,13 +7,13 @@ using SAP.Copernicus.BOXSGeneration.WebServiceAPI;
 namespace SAP.Copernicus.DataPrivacy
 {
     /// <summary>
-    /// Static XmlSerializer helpers in which T is the XML root type. The serialize methods swallow
-    /// errors, and the deserialize methods let them propagate.
+    /// Static XmlSerializer helpers in which T is the XML root type. SerializeToXMLString swallows
+    /// errors; SerializeToXML and the deserialize methods let them propagate.
     /// </summary>
     public abstract class XMLSerializable<T>
     {
         /// <summary>
-        /// Any failure is only written to the console and not rethrown.
+        /// Any failure is written to the console and then rethrown.
         /// </summary>
         public static void SerializeToXML(T taskElement, string path)
         {
@@ -27,6 +27,7 @@ namespace SAP.Copernicus.DataPrivacy
             catch (System.Exception ex)
             {
                 System.Console.WriteLine(ex);
+                throw;
             }
         }
 

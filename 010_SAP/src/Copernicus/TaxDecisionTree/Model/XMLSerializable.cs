@@ -10,8 +10,8 @@ namespace SAP.Copernicus.TaxDecisionTree.Model
 {
     public abstract class XMLSerializable<T> {
         /// <summary>
-        /// Writes straight to the file at path; any exception is only written to the console, so a
-        /// failed save leaves no sign to the caller.
+        /// Writes straight to the file at path; any exception is written to the console and then
+        /// rethrown to the caller.
         /// </summary>
         public static void SerializeToXML(T taskElement, string path) {
             try {
@@ -22,11 +22,12 @@ namespace SAP.Copernicus.TaxDecisionTree.Model
                 xmlTextWriter.Close();
             } catch (Exception exc) {
                 Console.WriteLine(exc);
+                throw;
             }
         }
 
         /// <summary>
-        /// Unlike the other overloads, exceptions propagate to the caller here.
+        /// Unlike SerializeToXMLString, exceptions propagate to the caller here.
         /// </summary>
         public static string SerializeToXML(T taskElement) {
             UTF8Encoding encoding = new UTF8Encoding();

@@ -20,8 +20,8 @@ namespace SAP.Copernicus.FmtExtension.IntermediateXML
         /// <param name="path">Path of the intermediate XML file</param>
         public static void SerializeToXML(T taskElement, string path)
         {
-            // Errors are only written to the console, and the caller cannot tell whether the write
-            // succeeded. On failure the writer is not closed.
+            // Errors are written to the console and then rethrown to the caller.
+            // On failure the writer is not closed.
             try
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(T));
@@ -35,6 +35,7 @@ namespace SAP.Copernicus.FmtExtension.IntermediateXML
             catch (Exception e)
             {
                 System.Console.WriteLine(e);
+                throw;
             }
         }
 
