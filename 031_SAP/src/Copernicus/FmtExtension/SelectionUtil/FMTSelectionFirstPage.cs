@@ -255,8 +255,8 @@ namespace SAP.Copernicus.FmtExtension.SelectionUtil
             handler.ListFormTmplInfo("", out groups);
 
             // FMTGroups keeps every template returned, including those left out of the combo box.
-            // Find, GetAffectedTemplates and FinishWizard all search this full list, not only the
-            // visible entries.
+            // Find and GetAffectedTemplates search this full list, not only the visible entries;
+            // FinishWizard gets only the templates whose message type is valid.
             FMTGroups = new List<PDI_EXT_S_FORM_TMPL_INFO>(groups);
 
             foreach (PDI_EXT_S_FORM_TMPL_INFO group in FMTGroups)
@@ -350,7 +350,7 @@ namespace SAP.Copernicus.FmtExtension.SelectionUtil
                 
                 // When FinishWizard returns false, the wizard stays open and Finish is disabled
                 // again.
-                if (!parentWizard.FinishWizard(selectedFMT, FMTGroups))
+                if (!parentWizard.FinishWizard(selectedFMT, FMTGroups.FindAll(s => isMessageTypeValid(s.MSG_DATA_TYPE))))
                 {
                     EnableFinishButton(false);
                     e.Cancel = true;
@@ -408,10 +408,10 @@ namespace SAP.Copernicus.FmtExtension.SelectionUtil
 
             if (selectedFMT != null)
             {
-                // The match is by FORM_TMPL_NAME, and the first match wins when names are
-                // duplicated. Only names whose message type was found in the cache were added to
-                // the box, so the lookup below relies on that state.
-                PDI_EXT_S_FORM_TMPL_INFO group = FMTGroups.Find(s => s.FORM_TMPL_NAME.Equals(cmbBox_FMT.SelectedItem));
+                // The match is by FORM_TMPL_NAME among templates with a valid message type, and the
+                // first such match wins when names are duplicated. Only names whose message type was
+                // found in the cache were added to the box, so the lookup below relies on that state.
+                PDI_EXT_S_FORM_TMPL_INFO group = FMTGroups.Find(s => s.FORM_TMPL_NAME.Equals(cmbBox_FMT.SelectedItem) && isMessageTypeValid(s.MSG_DATA_TYPE));
                 RepositoryDataSet.MessageTypesRow messageType = cache.GetMessageTypeByProxyName(group.MSG_DATA_TYPE);
 
                 label2.Text = messageType.Name;
