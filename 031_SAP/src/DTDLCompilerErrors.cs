@@ -351,11 +351,11 @@ public class DTDLCompilerErrors : IEnumerable<DTDLCompilerError>
     /// <value>The error num.</value>
     public int NumberOfErrors
     {
-        // This counts the Task entries in errorList, not the DTDLCompilerError entries counted by
-        // the add methods.
+        // This counts both the DTDLCompilerError entries counted by the add methods and the Task
+        // entries in errorList.
         get
         {
-            return this.errorList.Count();
+            return this.errNum + this.errorList.Count();
         }
     }
     /// <summary>
