@@ -301,7 +301,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
             string temp = null;
             foreach (string nsp in namespaceNames)
             {
-                nS = nsp;
+                nS = nsp.StartsWith("http://") ? ImportPathUtil.ConvertImportFromESRToInternal(nsp) : nsp;
                 if (nS.StartsWith(elementIdentifer, true, null))
                 {
                     if (nsp.StartsWith("http://"))
