@@ -149,7 +149,10 @@ namespace SAP.Copernicus.FmtExtension
             finally
             {
                 // The status message is cleared even when generation throws.
-                statusBar.ShowMessage(string.Empty);
+                if (statusBar != null)
+                {
+                    statusBar.ShowMessage(string.Empty);
+                }
             }
         }
 
@@ -182,7 +185,10 @@ namespace SAP.Copernicus.FmtExtension
             }
             finally
             {
-                statusBar.ShowMessage(string.Empty);
+                if (statusBar != null)
+                {
+                    statusBar.ShowMessage(string.Empty);
+                }
             }
         }
 
