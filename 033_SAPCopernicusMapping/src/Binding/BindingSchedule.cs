@@ -59,6 +59,7 @@ namespace SAP.Copernicus.Mapping.Binding
             if (binding.remove())
             {
                 bindings.Add(binding);
+                return true;
             }
             return false;
         }
