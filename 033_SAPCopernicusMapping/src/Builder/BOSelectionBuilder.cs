@@ -45,6 +45,7 @@ namespace SAP.Copernicus.Mapping.Builder
 
             AtomicComponentImpl emptyNode = new AtomicComponentImpl("Empty", "", "Nothing could be loaded");
             if (sourceObject == null) return emptyNode;
+            viewInitializedToRoot = false;
             var rootNode = BuildRecursive(sourceObject, false);
             if (rootNode != null) return rootNode;
             else return emptyNode; ;
@@ -52,22 +53,22 @@ namespace SAP.Copernicus.Mapping.Builder
         }
 
         /// <summary>
-        /// The view is initialized on the first call even if this node is then dropped. The flag
-        /// stays set, so later builds on this instance never bind a new root.
+        /// The view is initialized to the first node that is kept. The flag is reset by each build,
+        /// so every build binds its own root.
         /// </summary>
         protected AStructureComponent BuildRecursive(SelBoNode selectionNode, bool forceLoad)
         {
             ACompositeComponent nodeComponent = new CompositeComponentImpl(selectionNode.Name, selectionNode); ;
+
+            // Returning null makes the caller leave this node out, together with its whole
+            // subtree.
+            if(selectionNode.Sel == Selection.NONE) return null; // kick irrelevant nodes
 
             if (!viewInitializedToRoot)
             {
                 nodeComponent.InitializeGridView(view);
                 viewInitializedToRoot = true;
             }
-
-            // Returning null makes the caller leave this node out, together with its whole
-            // subtree.
-            if(selectionNode.Sel == Selection.NONE) return null; // kick irrelevant nodes
 
             // add elements on this node
             AddElementsNodes(ref selectionNode, ref nodeComponent, forceLoad);
