@@ -20,8 +20,8 @@ namespace SAP.Copernicus.Mapping.Builder
     {
         public EnhancedBOSelectionBuilder(TreeGridView view) { this.view = view; }
         /// <summary>
-        /// This is never reset, so only the first composite this instance builds is initialised
-        /// against the grid view.
+        /// This is reset at the start of each build, so only the root composite of each build is
+        /// initialised against the grid view.
         /// </summary>
         private Boolean viewInitializedToRoot = false;
         private TreeGridView view = null;
@@ -45,6 +45,7 @@ namespace SAP.Copernicus.Mapping.Builder
             }
 
             // Returns null when the root node is not selected.
+            viewInitializedToRoot = false;
             AStructureComponent routeNode = BuildRecursive(sourceObject, false);
             if (routeNode != null)
             {
@@ -62,7 +63,7 @@ namespace SAP.Copernicus.Mapping.Builder
             ACompositeComponent res = new CompositeComponentImpl(selectionNode.Name, selectionNode);
 
             // The flag is set before recursing, so only the root composite is bound to the view.
-            if(! viewInitializedToRoot)
+            if(! viewInitializedToRoot && selectionNode.Sel != Selection.NONE)
             {
                 res.InitializeGridView(view);
                 viewInitializedToRoot = true;
