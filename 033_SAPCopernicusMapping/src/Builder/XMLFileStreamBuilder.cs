@@ -49,6 +49,7 @@ namespace SAP.Copernicus.Mapping.Builder
                 }
                 else
                 {
+                    bool isEmptyElement = xr.NodeType == XmlNodeType.Element && xr.IsEmptyElement;
                     if (xr.NodeType == XmlNodeType.Element)
                     {
                         // this is root node
@@ -82,6 +83,12 @@ namespace SAP.Copernicus.Mapping.Builder
                             xr.MoveToAttribute(i);
                             currentNode.AddChild(new AtomicComponentImpl(xr.Name, "String", ""));
                         }
+                    }
+
+                    // An empty element has no end tag, so move one level up here.
+                    if (isEmptyElement && currentNode != null)
+                    {
+                        currentNode = currentNode.ParentNode;
                     }
 
                 }
