@@ -33,6 +33,8 @@ namespace SAP.Copernicus.Mapping.Builder
             // Schema problems go to the console through HandleValidationEvent instead of being
             // thrown from here.
             XmlSchema schema = XmlSchema.Read(reader, HandleValidationEvent);
+            if (schema == null)
+                return new CompositeComponentImpl(null);
             schemas.Add(schema);
             schemas.Compile();
 
@@ -75,10 +77,10 @@ namespace SAP.Copernicus.Mapping.Builder
                     XmlSchemaSequence complexSequence = (XmlSchemaSequence)complexType.ContentTypeParticle;
                     foreach (XmlSchemaObject o in complexSequence.Items)
                     {
-                        // Every sequence item is expected to be an element; any other particle
-                        // fails this cast.
-                        XmlSchemaElement rawElementType = (XmlSchemaElement)o;
-                        build(complex, rawElementType);
+                        // Only element items are rendered; any other particle is skipped.
+                        XmlSchemaElement rawElementType = o as XmlSchemaElement;
+                        if (rawElementType != null)
+                            build(complex, rawElementType);
 
                     }
                 }
