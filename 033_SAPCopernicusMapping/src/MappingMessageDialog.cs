@@ -25,6 +25,10 @@ namespace SAP.Copernicus.Mapping
         public void DisplayMessages(List<MappingError> messages)
         {
             dataGridViewMessages.Rows.Clear();
+            if (messages.Count == 0)
+            {
+                return;
+            }
             dataGridViewMessages.Rows.Add(messages.Count);
             int rowPosition = 0;
             //Display errors first, then warnings, then information
