@@ -194,7 +194,7 @@ namespace SAP.Copernicus.Mapping
 
             // Index 3 is the advanced-selection button column, the fourth column added in
             // InitializeComponent.
-            if (columnIndex == 3 && treeGridViewMessageMapping.CurrentNode is AAtomicComponent)
+            if (columnIndex == 3 && e.RowIndex >= 0 && treeGridViewMessageMapping.CurrentNode is AAtomicComponent)
             {
                 OpenDialog(treeGridViewMessageMapping, e);
             }
