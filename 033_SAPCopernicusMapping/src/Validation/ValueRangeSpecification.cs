@@ -129,7 +129,7 @@ namespace SAP.Copernicus.Mapping.Validation
                         // fit with no warning.
                         if (MinLength <= valueRangeSpecification.MinLength)
                         {
-                            if (MaxLength == 0 || MaxLength >= valueRangeSpecification.MaxLength)
+                            if (MaxLength == 0 || (valueRangeSpecification.MaxLength != 0 && MaxLength >= valueRangeSpecification.MaxLength))
                             {
 
                                 return true;
@@ -138,7 +138,7 @@ namespace SAP.Copernicus.Mapping.Validation
 
                         // Range mismatches are still assignable but carry a warning. The combined
                         // case is tested first so that it is not reported as only one of the two.
-                        if (MinLength > valueRangeSpecification.MinLength && MaxLength < valueRangeSpecification.MaxLength)
+                        if (MinLength > valueRangeSpecification.MinLength && (MaxLength < valueRangeSpecification.MaxLength || (MaxLength > 0 && valueRangeSpecification.MaxLength == 0)))
                         {
                             assignmentWarningReason = AssignmentWarningReason.IsToShortOrCutOff;
                             return true;
@@ -148,7 +148,7 @@ namespace SAP.Copernicus.Mapping.Validation
                             assignmentWarningReason = AssignmentWarningReason.IsToShort;
                             return true;
                         }
-                        else if(MaxLength < valueRangeSpecification.MaxLength)
+                        else if(MaxLength < valueRangeSpecification.MaxLength || (MaxLength > 0 && valueRangeSpecification.MaxLength == 0))
                         {
                             if (MaxLength > 0) {
                                 assignmentWarningReason = AssignmentWarningReason.IsCutOff;
