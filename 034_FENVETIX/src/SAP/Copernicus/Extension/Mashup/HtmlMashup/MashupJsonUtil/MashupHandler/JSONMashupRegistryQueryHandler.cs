@@ -14,8 +14,8 @@ namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandle
     public class JSONMashupRegistryQueryHandler : JSONHandler
     {
         /// <summary>
-        /// Holds only the most recent callback; a second Begin call before the matching End
-        /// replaces it, and End then uses the newer delegate.
+        /// Holds only the most recent callback; End uses the delegate that started the given
+        /// call, so a second Begin call before the matching End does not disturb it.
         /// </summary>
         Func<MashupRegistryQueryFunction, bool?> callback;
 
@@ -38,7 +38,7 @@ namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandle
                 // null result yields null.
                 if (callback != null)
                 {
-                    r = callback.BeginInvoke(function, null, null);
+                    r = callback.BeginInvoke(function, null, callback);
                 }
 
             }
@@ -55,9 +55,10 @@ namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandle
         {
             // Null means either no callback was given or Begin failed; it does not mean the
             // callback returned null.
-            if (callback == null || result == null)
+            Func<MashupRegistryQueryFunction, bool?> started = result == null ? null : result.AsyncState as Func<MashupRegistryQueryFunction, bool?>;
+            if (started == null)
                 return null;
-            return callback.EndInvoke(result);
+            return started.EndInvoke(result);
         }
 
 
@@ -95,7 +96,7 @@ namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandle
                 {
                     // The path is passed along so the callback can tell which request a result
                     // belongs to when several run at once.
-                    r = callback.BeginInvoke(function, strXReppath, null, null);
+                    r = callback.BeginInvoke(function, strXReppath, null, callback);
                 }
             }
             catch (Exception ex)
@@ -107,9 +108,11 @@ namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandle
 
         public bool? EndInvokeQueryGlobalResourceInXRep(IAsyncResult result)
         {
-            if (callback == null || result == null)
+            Func<FENVETIX.LS.UIDesigner.Connector.Services.XRepository.Designtime.OSLSXREP_READ_MERGED_CONT_DT, string, bool?> owner =
+                result == null ? null : (result.AsyncState as Func<FENVETIX.LS.UIDesigner.Connector.Services.XRepository.Designtime.OSLSXREP_READ_MERGED_CONT_DT, string, bool?>) ?? callback;
+            if (owner == null)
                 return null;
-            return callback.EndInvoke(result);
+            return owner.EndInvoke(result);
         }
 
 
