@@ -30,9 +30,8 @@ namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandle
             catch (Exception)
             {
             }
-            // The ET_SERVICE array is not checked for null, so a response without it throws here,
-            // outside the try block.
-            if (function.Exporting == null || function.Exporting.ET_SERVICE.Length == 0)
+            // A response without the ET_SERVICE array yields no path.
+            if (function.Exporting == null || function.Exporting.ET_SERVICE == null || function.Exporting.ET_SERVICE.Length == 0)
                 return null;
 
             return function.Exporting.ET_SERVICE[0].FilePath;
