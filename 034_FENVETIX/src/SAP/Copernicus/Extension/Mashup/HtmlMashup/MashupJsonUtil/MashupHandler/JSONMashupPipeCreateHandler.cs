@@ -38,7 +38,7 @@ namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandle
                 {
                     // The pipe ID goes to the callback alongside the function so it can match the
                     // result to the pipe that was created.
-                    r = this.callback.BeginInvoke(function, pipeID, null, null);
+                    r = callback.BeginInvoke(function, pipeID, null, callback);
                 }
             }
             catch (Exception ex)
@@ -50,9 +50,10 @@ namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandle
 
         public bool? EndInvokeMashupPipeCreate(IAsyncResult result)
         {
-            if (callback == null || result == null)
+            Func<MashupPipeCreateFunction, string, bool?> started = result == null ? null : result.AsyncState as Func<MashupPipeCreateFunction, string, bool?>;
+            if (started == null)
                 return null;
-            return callback.EndInvoke(result);
+            return started.EndInvoke(result);
         }
 
 

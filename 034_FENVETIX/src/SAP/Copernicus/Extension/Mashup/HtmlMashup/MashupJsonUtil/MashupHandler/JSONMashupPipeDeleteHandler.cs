@@ -37,7 +37,7 @@ namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandle
                 // and cannot be told apart from a failure.
                 if (callback != null)
                 {
-                    r = this.callback.BeginInvoke(function, pipeID, null, null);
+                    r = callback.BeginInvoke(function, pipeID, null, callback);
                 }
             }
             catch (Exception ex)
@@ -49,9 +49,10 @@ namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandle
 
         public bool? EndInvokeMashupPipeDelete(IAsyncResult result)
         {
-            if (callback == null || result == null)
+            Func<MashupPipeDeleteFunction, string, bool?> started = result == null ? null : result.AsyncState as Func<MashupPipeDeleteFunction, string, bool?>;
+            if (started == null)
                 return null;
-            return callback.EndInvoke(result);
+            return started.EndInvoke(result);
         }
 
 

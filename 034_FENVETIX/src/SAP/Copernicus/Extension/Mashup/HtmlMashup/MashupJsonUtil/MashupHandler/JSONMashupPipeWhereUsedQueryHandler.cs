@@ -34,7 +34,7 @@ namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandle
 
                 if (callback != null)
                 {
-                    r = this.callback.BeginInvoke(function, pipeID, null, null);
+                    r = callback.BeginInvoke(function, pipeID, null, callback);
                 }
             }
             catch (Exception ex)
@@ -46,9 +46,10 @@ namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandle
 
         public bool? EndInvokeMashupPipeWhereUsed(IAsyncResult result)
         {
-            if (callback == null || result == null)
+            Func<MashupPipeWhereUsedQueryFunction, string, bool?> started = result == null ? null : result.AsyncState as Func<MashupPipeWhereUsedQueryFunction, string, bool?>;
+            if (started == null)
                 return null;
-            return callback.EndInvoke(result);
+            return started.EndInvoke(result);
         }
 
         /// <summary>

@@ -35,7 +35,7 @@ namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandle
                 {
                     // The callback gets the same ID it was given, and the End method returns
                     // whatever that callback returns.
-                    r = this.callback.BeginInvoke(function, pipeID, null, null);
+                    r = callback.BeginInvoke(function, pipeID, null, callback);
                 }
             }
             catch (Exception ex)
@@ -47,9 +47,10 @@ namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandle
 
         public bool? EndInvokeServicePipeDelete(IAsyncResult result)
         {
-            if (callback == null || result == null)
+            Func<MashupServiceDeleteFunction, string, bool?> started = result == null ? null : result.AsyncState as Func<MashupServiceDeleteFunction, string, bool?>;
+            if (started == null)
                 return null;
-            return callback.EndInvoke(result);
+            return started.EndInvoke(result);
         }
 
 

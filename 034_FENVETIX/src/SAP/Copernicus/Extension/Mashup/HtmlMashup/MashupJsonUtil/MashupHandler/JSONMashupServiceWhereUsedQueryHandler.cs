@@ -36,7 +36,7 @@ namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandle
                 {
                     // The service ID is passed to the callback so results can be matched when
                     // several lookups are running at once.
-                    r = this.callback.BeginInvoke(function, serviceID, null, null);
+                    r = callback.BeginInvoke(function, serviceID, null, callback);
                 }
             }
             catch (Exception ex)
@@ -49,9 +49,10 @@ namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandle
         public bool? EndInvokeMashupServiceWhereUsed(IAsyncResult result)
         {
             // Null comes back when Begin had no callback or failed before starting one.
-            if (callback == null || result == null)
+            Func<MashupServiceWhereUsedQueryFunction, string, bool?> started = result == null ? null : result.AsyncState as Func<MashupServiceWhereUsedQueryFunction, string, bool?>;
+            if (started == null)
                 return null;
-            return callback.EndInvoke(result);
+            return started.EndInvoke(result);
         }
 
 

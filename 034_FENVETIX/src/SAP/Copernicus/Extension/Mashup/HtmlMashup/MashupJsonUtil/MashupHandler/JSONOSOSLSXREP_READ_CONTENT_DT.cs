@@ -66,7 +66,8 @@ namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandle
         }
 
         /// <summary>
-        /// Shared by Begin and End; starting another read before calling End replaces it.
+        /// Set by Begin; End uses the delegate that started the given read, so starting another
+        /// read before calling End does not disturb it.
         /// </summary>
         Func<OSLSXREP_READ_CONTENT_DT, string, ChangeTransaction> callback;
 
@@ -95,7 +96,7 @@ namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandle
                 {
                     // In the asynchronous path the callback must deserialize the content itself,
                     // because only the raw function and the path are passed to it.
-                    r = this.callback.BeginInvoke(function, strXrepFullPath, null, null);
+                    r = callback.BeginInvoke(function, strXrepFullPath, null, callback);
                 }
 
             }
@@ -111,9 +112,10 @@ namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandle
         /// </summary>
         public ChangeTransaction EndInvokeReadChangeTransactionContent(IAsyncResult result)
         {
-            if (callback == null || result == null)
+            Func<OSLSXREP_READ_CONTENT_DT, string, ChangeTransaction> started = result == null ? null : result.AsyncState as Func<OSLSXREP_READ_CONTENT_DT, string, ChangeTransaction>;
+            if (started == null)
                 return null;
-            return callback.EndInvoke(result);
+            return started.EndInvoke(result);
         }
 
 
