@@ -26,10 +26,9 @@ namespace SAP.Copernicus.uidesigner.integration.model.SAM
         private static int TotalStatus = 0;
 
         /// <summary>
-        /// Static, yet filled in the instance constructor with Add, so constructing a second
-        /// instance throws on the duplicate key.
+        /// Per instance, filled in the instance constructor with Add.
         /// </summary>
-        private static Dictionary<EnumUIDesignerStatus, UpdateCopernicusUIDelegate> _dicUIhandlers = new Dictionary<EnumUIDesignerStatus, UpdateCopernicusUIDelegate>();
+        private Dictionary<EnumUIDesignerStatus, UpdateCopernicusUIDelegate> _dicUIhandlers = new Dictionary<EnumUIDesignerStatus, UpdateCopernicusUIDelegate>();
         private delegate void UpdateCopernicusUIDelegate();
         private EnumUIDesignerStatus _prestatus_forInitialzedDone;
         private IMessageFilter oldMessageFilter;
@@ -64,15 +63,14 @@ namespace SAP.Copernicus.uidesigner.integration.model.SAM
         }
 
         /// <summary>
-        /// For reject type 2 the call is retried after 10 ms; any other type returns 0, which also
-        /// asks for an immediate retry.
+        /// For reject type 2 the call is retried after 10 ms; any other type cancels the call.
         /// </summary>
         public uint RetryRejectedCall(IntPtr htaskCallee, uint dwTickCount, uint dwRejectType)
         {
             if (dwRejectType == 2)
                 return 10;
             else
-                return 0;
+                return uint.MaxValue;
         }
 
         /// <summary>
@@ -120,9 +118,9 @@ namespace SAP.Copernicus.uidesigner.integration.model.SAM
             var actionhandler = _dicUIhandlers[(EnumUIDesignerStatus)currentstatusInteger];
             if (actionhandler != null)
             { 
-                // BeginInvoke runs the handler on a thread pool thread, so it may run after
+                // BeginInvoke runs the handler on the IDE thread, so it may run after
                 // UIInstanceStatus is already updated below.
-                actionhandler.BeginInvoke(null, null);
+                ThreadHelper.Generic.BeginInvoke(() => actionhandler());
             }
             UIInstanceStatus = (EnumUIDesignerStatus)currentstatusInteger;
         }
