@@ -165,10 +165,10 @@ namespace SAP.Copernicus.uidesigner.integration.model
             }
             catch (Exception ex)
             {
-                // Any failure puts the status back to NotExisted; the rethrow happens on the
-                // background thread, where no caller catches it.
+                // Any failure puts the status back to NotExisted; the error is traced here
+                // because no caller on the background thread could catch it.
                 _uidesignStatus.resetUIDesignerToNotExist();
-                throw new EventRuntimeException(ex.Message);
+                System.Diagnostics.Trace.TraceError("UIDesignerLifeCycleProxy : RunUIdesigner - " + ex.Message);
             }
 
         }
