@@ -31,6 +31,11 @@ namespace FENVETIX.LS.UI.Core.API.Settings
         private static CurrencyCodeConfiguration configuration;
 
         /// <summary>
+        /// Guards access to <c>codeDigitsDictionary</c>.
+        /// </summary>
+        private static readonly object codeDigitsLock = new object();
+
+        /// <summary>
         /// Gets the global <c>CurrencyCodeConfiguration</c> instance.
         /// </summary>
         /// <returns>global <c>CurrencyCodeConfiguration</c> instance.</returns>
@@ -98,6 +103,9 @@ namespace FENVETIX.LS.UI.Core.API.Settings
             int ret = 2;
             string digit = null;
 
+            lock (codeDigitsLock)
+            {
+
             if (codeDigitsDictionary == null) 
             {
                 // Created lazily on first lookup and only filled on demand, so each code is
@@ -135,6 +143,7 @@ namespace FENVETIX.LS.UI.Core.API.Settings
                         break;
                     }
                 }
+            }
             }
 
             return ret;
