@@ -71,7 +71,7 @@ namespace SAP.Copernicus.CustomReuseLibrary.Controls
                 if (value == null)
                     value = new CRFParameterType("");
                 List<CRFParameterType> list = comboBoxType.Items.Cast<CRFParameterType>().ToList();
-                comboBoxType.SelectedIndex = list.BinarySearch(value);
+                comboBoxType.SelectedIndex = Math.Max(list.BinarySearch(value), -1);
             }
         }
 
