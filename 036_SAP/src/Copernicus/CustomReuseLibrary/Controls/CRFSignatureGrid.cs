@@ -355,7 +355,7 @@ namespace SAP.Copernicus.CustomReuseLibrary.Controls
 					// the row back.
 					if(function.Parameter != null)
 						// update the model
-						function.Parameter = function.Parameter.Where(p => p.Name != row.Cells["ParameterName"].FormattedValue.ToString()).ToArray();
+						function.Parameter = function.Parameter.Where((p, i) => i != row.Index).ToArray();
 
                     // update the grid
 					dataGridSignature.Rows.Remove(row);
