@@ -229,6 +229,10 @@ namespace SAP.Copernicus.CustomReuseLibrary.Editor
         //overriding Dispose function
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                CustomReuseFunctionWizard.CustomReuseFunctionCreated -= new CustomReuseFunctionCreatedEventHandler(this.crfWizard_FunctionCreated);
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
