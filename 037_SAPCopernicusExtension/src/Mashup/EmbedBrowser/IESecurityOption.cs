@@ -43,7 +43,7 @@ namespace SAP.Copernicus.Extension.Mashup.EmbedBrowser
                 // A missing value reads as null; null is unequal to dwEnable, so it is also
                 // written.
                 int? value = zoneSubKey.GetValue(strSecurityKeyName) as int?;
-                Trace.Assert(value.HasValue);
+                Trace.WriteLineIf(!value.HasValue, "Zone setting value not present; it will be written.");
                 // Writes only when the stored value differs, avoiding needless registry writes.
                 if (value != dwEnable || !value.HasValue)
                 {
