@@ -180,11 +180,9 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode.SyncFileHelpler
         static private bool PreCheckupforLocalNotManualEvents(FileSystemEventArgs e, out AuthoringType _cType)
         {
             Boolean bret = true;
-            // The extension starts at the first dot in the full path, so a dot in a folder name
-            // gives a longer string, for example "C:\a.b\xMC.uimashup" yields ".b\xMC.uimashup",
-            // which is then not in validpostFixs. A path without a dot makes IndexOf return -1 and
-            // Substring throw.
-            string strFileExt = e.FullPath.Substring(e.FullPath.IndexOf("."));
+            // The postfix is taken from the last two dot-separated parts of the file name, for
+            // example ".MC.uimashup", so dots in folder names do not affect it.
+            string strFileExt = Path.GetExtension(Path.GetFileNameWithoutExtension(e.FullPath)) + Path.GetExtension(e.FullPath);
             Trace.Assert(strFileExt.EndsWith(".uimashup"));
             _cType = AuthoringType.NoSupportedAuthoring;
 
@@ -323,7 +321,7 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode.SyncFileHelpler
             AuthoringMashupFileNode _newMashupfileNode = _newAddedMashupNode as AuthoringMashupFileNode;
             Trace.Assert(_newMashupfileNode != null);
             // Port bindings have no display name metadata to refresh.
-            if (_cType != AuthoringType.MashupPortBinding)
+            if (_cType != AuthoringType.MashupPortBinding && _newMashupfileNode != null)
                 _newMashupfileNode.SynUpdateDisplayNameMetaData();
         }
 
