@@ -48,6 +48,14 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
         private static string strPostfixForMashup = ".MC.uimashup";
         private static string strPostfixForWS = ".WS.uimashup";
         private static string strPostfixForPB = ".PB.uimashup";
+        private static readonly IntPtr iconHtmlMashup = Resource.CreateHtmlMashup16x16.GetHicon();
+        private static readonly IntPtr iconUrlMashup = Resource.CreateURLMashup16x16.GetHicon();
+        private static readonly IntPtr iconDataMashup = Resource.CreateDataMashup16x16.GetHicon();
+        private static readonly IntPtr iconPortBinding = Resource.MashupPortBinding.GetHicon();
+        private static readonly IntPtr iconPortBindingInactive = Resource.MashupPortBindingInactive.GetHicon();
+        private static readonly IntPtr iconRestService = Resource.CreateRestService16x16.GetHicon();
+        private static readonly IntPtr iconRssAtomService = Resource.CreateRssAtomService16x16.GetHicon();
+        private static readonly IntPtr iconSoapService = Resource.CreateSoapService16x16.GetHicon();
         AuthoringType _type;
         FileInfo element;
         /// <summary>
@@ -426,22 +434,22 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
             switch (mashupType)
             {
                 case "Html_Mashup":
-                    return Resource.CreateHtmlMashup16x16.GetHicon();
+                    return iconHtmlMashup;
                 case "Url_Mashup":
 
-                    return Resource.CreateURLMashup16x16.GetHicon();
+                    return iconUrlMashup;
                 case "Data_Mashup":
-                    return Resource.CreateDataMashup16x16.GetHicon();
+                    return iconDataMashup;
                 case "Port_Binding":
                     // Port bindings get an active or inactive icon depending on their activation
                     // status.
                     if (isActive())
                     {
-                        return Resource.MashupPortBinding.GetHicon();
+                        return iconPortBinding;
                     }
                     else
                     {
-                        return Resource.MashupPortBindingInactive.GetHicon();
+                        return iconPortBindingInactive;
                     }
             }
 
@@ -449,14 +457,14 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
             switch (serviceType)
             {
                 case "Rest_Service":
-                    return Resource.CreateRestService16x16.GetHicon();
+                    return iconRestService;
                 case "Feed_Service":
-                    return Resource.CreateRssAtomService16x16.GetHicon();
+                    return iconRssAtomService;
                 case "Wsdl_Service":
-                    return Resource.CreateSoapService16x16.GetHicon();
+                    return iconSoapService;
             }
 
-            return Resource.CreateSoapService16x16.GetHicon();
+            return iconSoapService;
         }
         #region helper functions
         /// <summary>

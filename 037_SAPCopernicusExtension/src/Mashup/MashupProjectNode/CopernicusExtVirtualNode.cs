@@ -27,6 +27,7 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
         #region Calcprojectclassname
         protected const string MashupNodeVirtualName = "CopernicusExtVirualNode";
         protected string strVirtualNodeCaption;
+        private static readonly IntPtr iconComponentUsage = SAP.Copernicus.Extension.Mashup.Resource.MashupComponentUsageNode.GetHicon();
         #endregion
 
         #region Constructors
@@ -96,7 +97,7 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
         }
         public override object GetIconHandle(bool open)
         {
-            return SAP.Copernicus.Extension.Mashup.Resource.MashupComponentUsageNode.GetHicon();
+            return iconComponentUsage;
         }
         protected override StringBuilder PrepareSelectedNodesForClipBoard()
         {

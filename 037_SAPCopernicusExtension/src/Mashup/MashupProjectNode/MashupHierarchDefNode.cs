@@ -61,6 +61,9 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
         public static string strSoapServiceItemTemplateName = "SOAP Mashup Web Service";
 
         private MashupHierarchDefCategory refCategory;
+        private static readonly IntPtr iconRootNode = Resource.MashupRootNode.GetHicon();
+        private static readonly IntPtr iconComponentNode = Resource.MashupComponentNode.GetHicon();
+        private static readonly IntPtr iconServiceNode = Resource.MashupServiceNode.GetHicon();
 
         public static HierarchyNode MashupAuthoringReferenceNode
         {
@@ -201,19 +204,19 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
         {
             if (this.refCategory == MashupHierarchDefCategory.MashupConfiguration)
             {
-                return Resource.MashupRootNode.GetHicon();
+                return iconRootNode;
             }
             else if (this.refCategory == MashupHierarchDefCategory.MashupAuthoring)
             {
-                return Resource.MashupComponentNode.GetHicon();   
+                return iconComponentNode;   
             }
             else if (this.refCategory == MashupHierarchDefCategory.WebServiceAuthoring)
             {
-                return Resource.MashupServiceNode.GetHicon(); 
+                return iconServiceNode; 
             }
             else if (this.refCategory == MashupHierarchDefCategory.PortBinding)
             {
-                return Resource.MashupComponentNode.GetHicon();
+                return iconComponentNode;
             }
             return base.GetIconHandle(open);
         }

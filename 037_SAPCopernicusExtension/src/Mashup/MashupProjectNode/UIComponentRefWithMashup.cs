@@ -21,6 +21,10 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
         private string strXRepPathOfUIComponent;
         private bool isValidUIComponentForCurrentSolution;
         private string[] relativeSegments;
+        private static readonly IntPtr iconQuickActivity = Resource.ShortcutQuickActivityFloorplan16x16.GetHicon();
+        private static readonly IntPtr iconObjectInstance = Resource.ShortcutObjectInstanceFloorplan16x16.GetHicon();
+        private static readonly IntPtr iconObjectWorklist = Resource.ShortcutObjectWorklistFloorplan16x16.GetHicon();
+        private static readonly IntPtr iconGuidedActivity = Resource.ShortcutGuidedActivityFloorplan16x16.GetHicon();
         #endregion
 
         #region Constructors
@@ -66,18 +70,18 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
             string[] relativeSegments = strXRepPathOfUIComponent.Split(new char[]{'.'});
             if (relativeSegments[1].Equals("QA"))
             {
-                return Resource.ShortcutQuickActivityFloorplan16x16.GetHicon();
+                return iconQuickActivity;
             }
             else if (relativeSegments[1].Equals("OIF"))
             {
-                return Resource.ShortcutObjectInstanceFloorplan16x16.GetHicon();
+                return iconObjectInstance;
             }
             else if (relativeSegments[1].Equals("OWL"))
             {
-                return Resource.ShortcutObjectWorklistFloorplan16x16.GetHicon();
+                return iconObjectWorklist;
             }
 
-                return Resource.ShortcutGuidedActivityFloorplan16x16.GetHicon();
+                return iconGuidedActivity;
             
         }
 
