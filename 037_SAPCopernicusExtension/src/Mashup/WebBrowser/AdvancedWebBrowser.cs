@@ -94,7 +94,7 @@ namespace SAP.Copernicus.Extension.Mashup.WebBrowser
 
             // Both a user name and a password are needed to send the header; if either is empty
             // the browser navigates without proxy credentials.
-            if (Proxy != null && !string.IsNullOrEmpty(Proxy.UserName) && !string.IsNullOrEmpty(Proxy.Password))
+            if (Proxy != null && !string.IsNullOrEmpty(Proxy.Address) && resultURL.IsAbsoluteUri && resultURL.Scheme == Uri.UriSchemeHttp && !string.IsNullOrEmpty(Proxy.UserName) && !string.IsNullOrEmpty(Proxy.Password))
             {
                 //
                 // UserName and Password is present do proxy authentication
