@@ -407,7 +407,7 @@ namespace SAP.Copernicus.Extension.Mashup.WebBrowser
                             HtmlElementCollection headOfIndexHtml = _htmlDocument.GetElementsByTagName("head");
                             HtmlElement head = headOfIndexHtml[0];
 
-                            HtmlElement scriptEl = _doc.CreateElement("script");
+                            HtmlElement scriptEl = _htmlDocument.CreateElement("script");
                             scriptEl.SetAttribute("type", "text/javascript");
 
                             // Page script calls mashupCallback(action, id). It stores both values
