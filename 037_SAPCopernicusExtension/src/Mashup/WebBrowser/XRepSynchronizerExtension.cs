@@ -121,6 +121,7 @@ namespace SAP.Copernicus.Extension.Mashup.WebBrowser
 
                 xRepInstance.StoreAttributesInmemory(_fiCachedMashupFile.FullName, mdFileAttributesInServer);
             }
+            _fiCachedMashupFile.Refresh();
             if (_fiCachedMashupFile.Exists)
             {
                 LocalFileHandler.TagCopernicusFile(strLocalDisplayFile);
