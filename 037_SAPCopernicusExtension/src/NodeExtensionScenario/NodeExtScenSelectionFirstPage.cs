@@ -109,11 +109,13 @@ namespace SAP.Copernicus.Extension.NodeExtensionScenario
 
         private void FormExtFieldsSelectionFirstPage_WizardFinish(object sender, CancelEventArgs e)
         {
-	        // A zero count stops the finish here; the message goes into ErrorText, which stays
-	        // hidden unless OnErrorEvent has shown it.
+	        // A zero count stops the finish here; the message is shown in ErrorText.
 	        if (extScenSelectionViewControl1.noScenarioChecked() == 0)
             {
                 ErrorText.Text = string.Format(Resources.NO_SCENARIOS_CHECKED);
+                ErrorText.BringToFront();
+                ErrorText.Show();
+                e.Cancel = true;
                 return;
             }
 
@@ -132,7 +134,12 @@ namespace SAP.Copernicus.Extension.NodeExtensionScenario
             if (selectionOK)
                 parentWizard.FinishWizard(p_NameSpaceName, p_ExtNodeName, p_ExScenName, xmlScenario);
             else
+            {
             	ErrorText.Text = "Selection Parameter not consistent.";
+            	ErrorText.BringToFront();
+            	ErrorText.Show();
+            	e.Cancel = true;
+            }
         }
         
 		private void OnErrorEvent(object sender, NodeExtScenSelectionView.ExScenSelectionErrorEventArgs e)
