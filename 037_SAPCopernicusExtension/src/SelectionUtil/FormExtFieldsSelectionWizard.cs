@@ -128,13 +128,13 @@ namespace SAP.Copernicus.Extension.SelectionUtil
             string componentIdPart = "&app.component=/SAP_BYD_UI_REUSE/ExtFurtherUsage/ExtensibilityFurtherUsageComponent.QA.uicomponent";
             string appInportPart = "&app.inport=OpenExtFieldFurtherUsageByBONode";
 
-            string boName = "&param.BusinessObjectName=" + fieldInfo.businessObjectName;
-            string boNamespace = "&param.BusinessObjectNamespace=" + fieldInfo.businessObjectNamespace;
-            string boNodeName = "&param.BusinessObjectNodeName=" + fieldInfo.businessObjectNodeName;
-            string esrName = "&param.EsrFieldName=" + fieldInfo.esrFieldName;
-            string esrNameSpace = "&param.EsrNamespace=" + fieldInfo.esrFieldNamespace;
-            string esrUiText = "&param.EsrFieldNameUiText=" + fieldInfo.esrFieldUiText;
-            string boNodeUiText = "&param.BONodeUIText=" + fieldInfo.businessObjectNodeUiText;
+            string boName = "&param.BusinessObjectName=" + System.Uri.EscapeDataString(fieldInfo.businessObjectName ?? "");
+            string boNamespace = "&param.BusinessObjectNamespace=" + System.Uri.EscapeDataString(fieldInfo.businessObjectNamespace ?? "");
+            string boNodeName = "&param.BusinessObjectNodeName=" + System.Uri.EscapeDataString(fieldInfo.businessObjectNodeName ?? "");
+            string esrName = "&param.EsrFieldName=" + System.Uri.EscapeDataString(fieldInfo.esrFieldName ?? "");
+            string esrNameSpace = "&param.EsrNamespace=" + System.Uri.EscapeDataString(fieldInfo.esrFieldNamespace ?? "");
+            string esrUiText = "&param.EsrFieldNameUiText=" + System.Uri.EscapeDataString(fieldInfo.esrFieldUiText ?? "");
+            string boNodeUiText = "&param.BONodeUIText=" + System.Uri.EscapeDataString(fieldInfo.businessObjectNodeUiText ?? "");
             // Only ShowForms is set to X. The search and report flags are sent empty.
             string showSearch = "&param.ShowEntSearch=&param.ShowReports=&param.ShowForms=X";
 

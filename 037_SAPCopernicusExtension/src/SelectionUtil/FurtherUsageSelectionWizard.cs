@@ -127,15 +127,15 @@ namespace SAP.Copernicus.Extension.SelectionUtil
             string uriLanguage = "&sap-language=" + language;
             string uriComponent = "&app.component=/SAP_BYD_UI_REUSE/ExtFurtherUsage/ExtensibilityFurtherUsageComponent.QA.uicomponent";
             string uriInport = "&app.inport=OpenExtFieldFurtherUsageByBONode";
-            // The parameter values are appended without URL encoding, so spaces or '&' characters
-            // in names or UI texts would change the query string.
-            string uriBusinessObjectName = "&param.BusinessObjectName=" + fieldInfo.businessObjectName;
-            string uriBusinessObjectNamespace = "&param.BusinessObjectNamespace=" + fieldInfo.businessObjectNamespace;
-            string uriBusinessObjectNodeName = "&param.BusinessObjectNodeName=" + fieldInfo.businessObjectNodeName;
-            string uriEsrFieldName = "&param.EsrFieldName=" + fieldInfo.esrFieldName;
-            string uriEsrNamespace = "&param.EsrNamespace=" + fieldInfo.esrFieldNamespace;
-            string uriEsrFieldUiText = "&param.EsrFieldNameUiText=" + fieldInfo.esrFieldUiText;
-            string uriBONodeUIText = "&param.BONodeUIText=" + fieldInfo.businessObjectNodeUiText;
+            // The parameter values are URL encoded, so spaces or '&' characters in names or UI
+            // texts do not change the query string.
+            string uriBusinessObjectName = "&param.BusinessObjectName=" + System.Uri.EscapeDataString(fieldInfo.businessObjectName ?? "");
+            string uriBusinessObjectNamespace = "&param.BusinessObjectNamespace=" + System.Uri.EscapeDataString(fieldInfo.businessObjectNamespace ?? "");
+            string uriBusinessObjectNodeName = "&param.BusinessObjectNodeName=" + System.Uri.EscapeDataString(fieldInfo.businessObjectNodeName ?? "");
+            string uriEsrFieldName = "&param.EsrFieldName=" + System.Uri.EscapeDataString(fieldInfo.esrFieldName ?? "");
+            string uriEsrNamespace = "&param.EsrNamespace=" + System.Uri.EscapeDataString(fieldInfo.esrFieldNamespace ?? "");
+            string uriEsrFieldUiText = "&param.EsrFieldNameUiText=" + System.Uri.EscapeDataString(fieldInfo.esrFieldUiText ?? "");
+            string uriBONodeUIText = "&param.BONodeUIText=" + System.Uri.EscapeDataString(fieldInfo.businessObjectNodeUiText ?? "");
             // The reference flag is sent only on the reports tab. The search tab leaves it out.
             string uriHasReference = "&param.FieldHasReferenceBONode=" + fieldInfo.fieldHasReferenceBoNode;
             string tab1;
