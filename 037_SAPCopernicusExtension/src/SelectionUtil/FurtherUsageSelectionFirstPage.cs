@@ -206,6 +206,7 @@ namespace SAP.Copernicus.Extension.SelectionUtil
                         this.HeaderLine.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                         temps = x.UI_TEXT_BO_NODE;
                         values[i] = new RadioButton();
+                        values[i].Tag = x;
                         values[i].Text = x.ESR_FIELD_NAME ;
                         values[i].Location = new System.Drawing.Point(17, 30 + (i + 1 + j) * 25);
                         values[i].AutoCheck = true;
@@ -249,6 +250,7 @@ namespace SAP.Copernicus.Extension.SelectionUtil
                     else
                     {
                         values[i] = new RadioButton();
+                        values[i].Tag = x;
                         values[i].Text = x.ESR_FIELD_NAME ;
                         values[i].Location = new System.Drawing.Point(17, 30 + (i + 1 + j) * 25);
                         values[i].AutoCheck = true;
@@ -290,8 +292,8 @@ namespace SAP.Copernicus.Extension.SelectionUtil
         }
 
         /// <summary>
-        /// Only the newly checked button acts. It is matched by ESR_FIELD_NAME over the whole list,
-        /// so when names repeat the last match wins.
+        /// Only the newly checked button acts. It is matched to the list entry stored in its Tag,
+        /// so fields with the same name under different nodes stay distinct.
         /// </summary>
         private void rBut_CheckedChanged(object sender, EventArgs e)
         {
@@ -302,7 +304,7 @@ namespace SAP.Copernicus.Extension.SelectionUtil
                 {
                     foreach (PDI_EXT_S_EXT_FORM_FIELDS x in FormFieldList)
                     {
-                        if (x.ESR_FIELD_NAME == rBut.Text)
+                        if (x.Equals(rBut.Tag))
                         {
                             fieldInfo.businessObjectName = x.ESR_BO_NAME;
                             fieldInfo.businessObjectNamespace = x.ESR_BO_NAMESPACE;
