@@ -2204,7 +2204,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		{
 			// Runs only when both the target's root and this association's root have a deployment
 			// unit key; if either key is absent, no error is logged.
-			if (TargetNode.ToRoot.DeploymentUnitKey != null && ToRoot.DeploymentUnitKey != null)
+			if (TargetNode != null && TargetNode.ToRoot.DeploymentUnitKey != null && ToRoot.DeploymentUnitKey != null)
 			{
 				// A key without a proxy name counts as an inconsistent deployment unit setup. Only
 				// this error is logged, and the cross-unit rules below are skipped.
