@@ -4003,10 +4003,9 @@ namespace SAP.Copernicus.Model.BusinessObject
                 {
                     parent = link.SourceRole;
                 }
-                // The cache is returned only when it is set at this point, either from the link
-                // just found or from an earlier call. If neither sets it, the method falls through
-                // to loading.
-                if (parent != null) 
+                // The cache is returned only when the link just found has set it. Otherwise the
+                // method falls through to loading.
+                if (link != null && parent != null) 
                 {
                     return parent;
                 }
