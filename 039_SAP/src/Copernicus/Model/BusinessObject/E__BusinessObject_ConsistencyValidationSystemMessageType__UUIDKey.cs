@@ -80,7 +80,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Gets the linked SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationSystemMessageType instance through the SourceRole domain role. 
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.DomainRole(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName = @"UUIDKey", PropertyDisplayNameKey = @"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey/SourceRole.PropertyDisplayName", Multiplicity = Microsoft.VisualStudio.Modeling.Multiplicity.ZeroMany, PropagatesCopy = Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy)]
+		[Microsoft.VisualStudio.Modeling.DomainRole(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName = @"UUIDKey", PropertyDisplayNameKey = @"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey/SourceRole.PropertyDisplayName", Multiplicity = Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne, PropagatesCopy = Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy)]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("0216f997-f849-4c43-9af0-dc5b27b57b16")]
@@ -168,9 +168,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationSystemMessageType element)
 		{
 			// The element passed in plays SourceRole, so the SourceRole id is used to reach the
-			// key on the opposite side. SourceRole is declared ZeroMany, so when several keys are
-			// linked the call cannot name a single one. Code that may meet more than one key
-			// should read GetElementLinks instead.
+			// key on the opposite side. SourceRole is declared ZeroOne, so at most one key is
+			// linked and the call returns it, or null when there is none.
 			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 
@@ -198,7 +197,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey GetLinkToUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationSystemMessageType sourceRoleInstance)
 		{
 			// Collects every link in which sourceRoleInstance plays SourceRole. The DomainRole
-			// attribute declares that side ZeroMany, so the list may hold any number of links.
+			// attribute declares that side ZeroOne, so the list holds at most one link.
 			global::System.Collections.Generic.IList<E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey>(sourceRoleInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey.SourceRoleDomainRoleId);
 			// An element with no key returns null rather than throwing. Callers must handle a null
 			// result.
