@@ -47,7 +47,7 @@ namespace SAP.Copernicus.Model
         /// <summary>ModeledAssociation</summary>
         [DescriptionResource("SAP.Copernicus.Model.BusinessObjectAssociationImplementationTypeCodeEnum/ModeledAssociation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [CodeValue("A")]
-        ModeledAssociation = 9,
+        ModeledAssociation = 15,
         CrossRepository = 10,
         CrossDeploymentUnit = 11,
         Foreign_Key_Valuation = 12,
