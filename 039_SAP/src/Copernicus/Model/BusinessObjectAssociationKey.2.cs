@@ -15,13 +15,12 @@ namespace SAP.Copernicus.Model
         [Microsoft.VisualStudio.Modeling.Validation.ValidationMethod(Microsoft.VisualStudio.Modeling.Validation.ValidationCategories.Open | Microsoft.VisualStudio.Modeling.Validation.ValidationCategories.Menu | Microsoft.VisualStudio.Modeling.Validation.ValidationCategories.Save)]
         private void ValidateBusinessObjectAssociationKeyMultiplicity(Microsoft.VisualStudio.Modeling.Validation.ValidationContext context)
         {
-            // A warning only, so saving is not blocked; it runs on open, on save and from the
-            // menu.
+            // Reported as an error; it runs on open, on save and from the menu.
             if ((BusinessObjectNodeKey == null))
             {
                 // Uses the same resource message and "DSL0001" code as the access-control-list
                 // check, with this class and role name filled in.
-                context.LogViolation(Microsoft.VisualStudio.Modeling.Validation.ViolationType.Warning, string.Format(System.Globalization.CultureInfo.CurrentCulture, global::SAP.Copernicus.Model.MetamodelDomainModel.SingletonResourceManager.GetString("MinimumMultiplicityMissingLink"), "BusinessObjectAssociationKey", "", "BusinessObjectNodeKey"), "DSL0001", 
+                context.LogViolation(Microsoft.VisualStudio.Modeling.Validation.ViolationType.Error, string.Format(System.Globalization.CultureInfo.CurrentCulture, global::SAP.Copernicus.Model.MetamodelDomainModel.SingletonResourceManager.GetString("MinimumMultiplicityMissingLink"), "BusinessObjectAssociationKey", "", "BusinessObjectNodeKey"), "DSL0001", 
                     new Microsoft.VisualStudio.Modeling.ModelElement[] {
                             this});
             }

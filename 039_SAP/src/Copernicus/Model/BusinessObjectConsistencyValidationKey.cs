@@ -24,10 +24,10 @@ namespace SAP.Copernicus.Model
 			#region When missing BusinessObjectNodeKey source
 			if (this.BusinessObjectNodeKey == null) 
 			{ 
-				// A consistency validation key without a node key is reported only as a warning.
+				// A consistency validation key without a node key is reported as an error.
 				// The format arguments are the class name, an empty string and the role name, and
 				// the code is DSL0001.
-				context.LogViolation(Microsoft.VisualStudio.Modeling.Validation.ViolationType.Warning, string.Format(global::System.Globalization.CultureInfo.CurrentCulture, global::SAP.Copernicus.Model.MetamodelDomainModel.SingletonResourceManager.GetString("MinimumMultiplicityMissingLink"), new object[] { "BusinessObjectConsistencyValidationKey", "", "BusinessObjectNodeKey"}), "DSL0001", this);				
+				context.LogViolation(Microsoft.VisualStudio.Modeling.Validation.ViolationType.Error, string.Format(global::System.Globalization.CultureInfo.CurrentCulture, global::SAP.Copernicus.Model.MetamodelDomainModel.SingletonResourceManager.GetString("MinimumMultiplicityMissingLink"), new object[] { "BusinessObjectConsistencyValidationKey", "", "BusinessObjectNodeKey"}), "DSL0001", this);				
 			}
 			#endregion
 		}
@@ -180,7 +180,7 @@ namespace SAP.Copernicus.Model
 			get
 			{
 				// Null when unlinked, or when the linked element is not a BusinessObjectNodeKey.
-				// The validation warns on this null.
+				// The validation reports an error on this null.
 				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObjectConsistencyValidationKey__BusinessObjectNodeKey.SourceRoleDomainRoleId) as BusinessObjectNodeKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]

@@ -25,11 +25,10 @@ namespace SAP.Copernicus.Model
 			#region When missing BusinessObjectNodeKey source
 			if (this.BusinessObjectNodeKey == null) 
 			{ 
-				// A missing owner key is logged as a warning, not an error, so open and save still
-				// go ahead. The resource text is formatted with three arguments: this class name,
-				// an empty string and the role name. The code "DSL0001" is shared by every
-				// missing-link check in these classes.
-				context.LogViolation(Microsoft.VisualStudio.Modeling.Validation.ViolationType.Warning, string.Format(global::System.Globalization.CultureInfo.CurrentCulture, global::SAP.Copernicus.Model.MetamodelDomainModel.SingletonResourceManager.GetString("MinimumMultiplicityMissingLink"), new object[] { "BusinessObjectNodeExitKey", "", "BusinessObjectNodeKey"}), "DSL0001", this);				
+				// A missing owner key is logged as an error. The resource text is formatted with
+				// three arguments: this class name, an empty string and the role name. The code
+				// "DSL0001" is shared by every missing-link check in these classes.
+				context.LogViolation(Microsoft.VisualStudio.Modeling.Validation.ViolationType.Error, string.Format(global::System.Globalization.CultureInfo.CurrentCulture, global::SAP.Copernicus.Model.MetamodelDomainModel.SingletonResourceManager.GetString("MinimumMultiplicityMissingLink"), new object[] { "BusinessObjectNodeExitKey", "", "BusinessObjectNodeKey"}), "DSL0001", this);				
 			}
 			#endregion
 		}
@@ -234,9 +233,9 @@ namespace SAP.Copernicus.Model
 			#region When missing BusinessObjectNodeKey source
 			if (this.BusinessObjectNodeKey == null) 
 			{ 
-				// A missing owner key is only a warning, so saving is not blocked. The format
-				// arguments are this class name, an empty string and the role name.
-				context.LogViolation(Microsoft.VisualStudio.Modeling.Validation.ViolationType.Warning, string.Format(global::System.Globalization.CultureInfo.CurrentCulture, global::SAP.Copernicus.Model.MetamodelDomainModel.SingletonResourceManager.GetString("MinimumMultiplicityMissingLink"), new object[] { "BusinessObjectNodeKeyKey", "", "BusinessObjectNodeKey"}), "DSL0001", this);				
+				// A missing owner key is an error. The format arguments are this class name, an
+				// empty string and the role name.
+				context.LogViolation(Microsoft.VisualStudio.Modeling.Validation.ViolationType.Error, string.Format(global::System.Globalization.CultureInfo.CurrentCulture, global::SAP.Copernicus.Model.MetamodelDomainModel.SingletonResourceManager.GetString("MinimumMultiplicityMissingLink"), new object[] { "BusinessObjectNodeKeyKey", "", "BusinessObjectNodeKey"}), "DSL0001", this);				
 			}
 			#endregion
 		}
