@@ -24,11 +24,11 @@ namespace SAP.Copernicus.Model
 			#region When missing BusinessObjectConsistencyValidationKey source
 			if (this.BusinessObjectConsistencyValidationKey == null) 
 			{ 
-				// A message type key without its consistency validation key is a warning, not an
-				// error, so saving proceeds. The format arguments are the class name, an empty
+				// A message type key without its consistency validation key is an error, so saving
+				// does not proceed. The format arguments are the class name, an empty
 				// string and the role name "BusinessObjectConsistencyValidationKey". The code
 				// DSL0001 is the same one used by the node-key checks.
-				context.LogViolation(Microsoft.VisualStudio.Modeling.Validation.ViolationType.Warning, string.Format(global::System.Globalization.CultureInfo.CurrentCulture, global::SAP.Copernicus.Model.MetamodelDomainModel.SingletonResourceManager.GetString("MinimumMultiplicityMissingLink"), new object[] { "BusinessObjectConsistencyValidationSystemMessageTypeKey", "", "BusinessObjectConsistencyValidationKey"}), "DSL0001", this);				
+				context.LogViolation(Microsoft.VisualStudio.Modeling.Validation.ViolationType.Error, string.Format(global::System.Globalization.CultureInfo.CurrentCulture, global::SAP.Copernicus.Model.MetamodelDomainModel.SingletonResourceManager.GetString("MinimumMultiplicityMissingLink"), new object[] { "BusinessObjectConsistencyValidationSystemMessageTypeKey", "", "BusinessObjectConsistencyValidationKey"}), "DSL0001", this);				
 			}
 			#endregion
 		}
@@ -294,7 +294,7 @@ namespace SAP.Copernicus.Model
 			get
 			{
 				// Null when no consistency validation key is linked, or the linked element has
-				// another type. The validation warns on this null.
+				// another type. The validation reports an error on this null.
 				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObjectConsistencyValidationSystemMessageTypeKey__BusinessObjectConsistencyValidationKey.SourceRoleDomainRoleId) as BusinessObjectConsistencyValidationKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
