@@ -138,7 +138,7 @@ namespace SAP.Copernicus.Model
 		/// <summary>
 		/// Gets the linked SAP.Copernicus.Model.BusinessObjectConsistencyValidationKey instance through the BusinessObjectConsistencyValidationKey domain role. 
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.DomainRole(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName = @"SourceRole", PropertyDisplayNameKey = @"SAP.Copernicus.Model.E__BusinessObjectConsistencyValidationSystemMessageTypeKey__BusinessObjectConsistencyValidationKey/BusinessObjectConsistencyValidationKey.PropertyDisplayName", Multiplicity = Microsoft.VisualStudio.Modeling.Multiplicity.ZeroMany, PropagatesDelete = true, PropagatesCopy = Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer)]
+		[Microsoft.VisualStudio.Modeling.DomainRole(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName = @"SourceRole", PropertyDisplayNameKey = @"SAP.Copernicus.Model.E__BusinessObjectConsistencyValidationSystemMessageTypeKey__BusinessObjectConsistencyValidationKey/BusinessObjectConsistencyValidationKey.PropertyDisplayName", Multiplicity = Microsoft.VisualStudio.Modeling.Multiplicity.One, PropagatesDelete = true, PropagatesCopy = Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer)]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource(@"SAP.Copernicus.Model.E__BusinessObjectConsistencyValidationSystemMessageTypeKey__BusinessObjectConsistencyValidationKey/BusinessObjectConsistencyValidationKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource(@"SAP.Copernicus.Model.E__BusinessObjectConsistencyValidationSystemMessageTypeKey__BusinessObjectConsistencyValidationKey/BusinessObjectConsistencyValidationKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("c4b88a7d-ed52-4988-9bcc-a1e25aa4abb6")]
@@ -215,8 +215,8 @@ namespace SAP.Copernicus.Model
 		[global::System.Diagnostics.DebuggerStepThrough]
 		public static global::SAP.Copernicus.Model.E__BusinessObjectConsistencyValidationSystemMessageTypeKey__BusinessObjectConsistencyValidationKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationKey businessObjectConsistencyValidationKeyInstance)
 		{
-			// The key side is declared ZeroMany, so the list may hold several links. The
-			// DomainRole attribute sets no limit on how many sources can reach one key.
+			// The key side is declared One, so a key is embedded under a single source and the
+			// list holds at most one link.
 			global::System.Collections.Generic.IList<E__BusinessObjectConsistencyValidationSystemMessageTypeKey__BusinessObjectConsistencyValidationKey> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__BusinessObjectConsistencyValidationSystemMessageTypeKey__BusinessObjectConsistencyValidationKey>(businessObjectConsistencyValidationKeyInstance, global::SAP.Copernicus.Model.E__BusinessObjectConsistencyValidationSystemMessageTypeKey__BusinessObjectConsistencyValidationKey.BusinessObjectConsistencyValidationKeyDomainRoleId);
 			if (links.Count == 0)
 			{
