@@ -120,7 +120,7 @@ namespace SAP.Copernicus.Model
 		[DomainObjectId("65085614-5203-4aaf-8f8b-309a543c7a5f")]
 		[DisplayNameResource("SAP.Copernicus.Model.E__BusinessObjectNodeKey__BusinessObjectProxyKey/BusinessObjectProxyKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DescriptionResource("SAP.Copernicus.Model.E__BusinessObjectNodeKey__BusinessObjectProxyKey/BusinessObjectProxyKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DomainRole(DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.E__BusinessObjectNodeKey__BusinessObjectProxyKey/BusinessObjectProxyKey.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.ZeroMany)]
+		[DomainRole(DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.E__BusinessObjectNodeKey__BusinessObjectProxyKey/BusinessObjectProxyKey.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.ZeroOne)]
 		[Browsable(false)]
 		public virtual global::SAP.Copernicus.Model.MetaObjectKey BusinessObjectProxyKey
 		{
