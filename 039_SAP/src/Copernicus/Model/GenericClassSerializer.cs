@@ -493,7 +493,7 @@ namespace SAP.Copernicus.Model
                         {
                             serializationContext.Result.AddMessage(new SerializationMessage(SerializationMessageKind.Warning, string.Format("Unable to write reference for element {0}, a Key is null.", linkedNode),
                                 serializationContext.Location, 1, 1, new KeyValuePair<string, Object>[0]));
-                            return;
+                            break;
                         }
                         this.WriteReference(serializationContext, mo, moNode, sourceRole, targetClass, linkedNode.Key, writer);
                         // An embedded child partition is saved to its own resource after its
@@ -792,9 +792,8 @@ namespace SAP.Copernicus.Model
                 MetaDataType propertyInstance = this.TryCreateInstance(serializationContext, reader, modelElement.Partition) as MetaDataType;
                 if (propertyInstance == null)
                 {
-                    // Two skips are needed, one for the unknown inner type and one for the
+                    // One skip passes the unknown inner type; the caller skips the
                     // Element_ wrapper.
-                    SerializationUtilities.Skip(reader);
                     SerializationUtilities.Skip(reader);
                     return;
                 }
@@ -1422,8 +1421,9 @@ namespace SAP.Copernicus.Model
                 if (!GetObjectValueOf(stringValue, domainPropertyType, out value))
                 {
                     Trace.WriteLine(string.Format("Unable to parse property value {0} of {1}.{2}", stringValue, domainProperty.Name, domainClass.Name), "Metamodel");
-                    // An unparsable value is skipped without advancing index. The same value is
-                    // then offered to the next property.
+                    // An unparsable value leaves the property unset, and its slot is consumed
+                    // so the next property reads the next value.
+                    index++;
                     continue;
                 }
 
