@@ -266,7 +266,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Domain Role Id for the DomainRole E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey.SourceRole.
 		/// </summary>
-		public static readonly System.Guid SourceRoleDomainRoleId = new System.Guid(0xd5284a03, 0xf3f3, 0x4701, 0xbb, 0xb3, 0xa9, 0x65, 0x8f, 0x1d, 0xcc, 0x96);
+		public static readonly System.Guid SourceRoleDomainRoleId = new System.Guid(0xd5284a03, 0xf3f3, 0x4701, 0xb3, 0xbb, 0xa9, 0x65, 0x8f, 0x1d, 0xcc, 0x96);
 
 		/// <summary>
 		/// Domain Role Id for the DomainRole E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey.DefaultSolutionUITextKey.
