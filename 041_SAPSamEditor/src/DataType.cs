@@ -187,8 +187,15 @@ namespace SAP.SamEditor
                             ctrl.Items.Add(new DataTypeNameItem(row.Name, row.NSName));
                     }
                     // The list holds DataTypeNameItem objects, so the current value is matched
-                    // against those items by the list box's equality lookup.
-                    ctrl.SelectedItem = value;
+                    // against their names, preferring the item in the stored namespace.
+                    string currentName = value as string;
+                    foreach (object item in ctrl.Items)
+                    {
+                        DataTypeNameItem candidate = item as DataTypeNameItem;
+                        if (candidate != null && !String.IsNullOrEmpty(currentName) && candidate.Name == currentName
+                            && (ctrl.SelectedItem == null || candidate.Namespace == statusVariable.DataTypeNamespace))
+                            ctrl.SelectedItem = candidate;
+                    }
 
                     // The service is kept in a field so that ListBox_Click can close the
                     // drop-down. Each EditValue call overwrites it.
