@@ -286,6 +286,7 @@ namespace SAP.SamEditor
             // name is "Type".
             SamModelRelationshipTypes type = new SamModelRelationshipTypes();
             PenSettings penSetting = new PenSettings();
+            penSetting.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
             BrushSettings brushSetting = new BrushSettings();
             // The handler receives changes of every associated property, so only "Type" drives the
             // arrowhead and colours; any other name goes straight to the base.
@@ -350,8 +351,8 @@ namespace SAP.SamEditor
                         StyleSet.OverrideBrush(DiagramBrushes.ConnectionLineDecorator, brushSetting);
                         break;
 
-                    // Grey line with an open arrow. This case and the other solid cases leave
-                    // DashStyle at the PenSettings default, so they draw solid lines.
+                    // Grey line with an open arrow. This case and the other solid cases keep the
+                    // solid DashStyle set at the start, so they draw solid lines.
                     case SamModelRelationshipTypes.NeutralPreCondition:
                         this.DecoratorTo = LinkDecorator.DecoratorEmptyArrow;
                         DecoratorFrom = null;
