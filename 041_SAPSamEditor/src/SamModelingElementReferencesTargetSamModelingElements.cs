@@ -422,10 +422,9 @@ namespace SAP.SamEditor
 		[ValidationMethod(ValidationCategories.Menu | ValidationCategories.Save | ValidationCategories.Open)]
 		private void ValidationSelfLoop(ValidationContext context)
 		{
-			// The check compares the ToString() text of the two role players, not their identity,
-			// so any two distinct elements whose ToString() results match are reported as a self
-			// loop too. A null role player makes this throw rather than log.
-			if(this.SourceSamModelingElement.ToString().Equals(this.TargetSamModelingElement.ToString()))
+			// The check compares the identity of the two role players, so only a link whose
+			// source and target are the same element is reported as a self loop.
+			if(object.ReferenceEquals(this.SourceSamModelingElement, this.TargetSamModelingElement))
 			{
 				// Logging does not undo the link; the error code "SAM601" is what the error list
 				// shows, and this runs only for menu, save and open validation, never on each
