@@ -26,11 +26,13 @@ namespace SAP.SamEditor
 		
 		#region SAM 2 Meta Model Support Methods
 		/// <summary>
-		/// Cache for the data type loaded by GetDataType. It stays set once loaded. Only a failed
-		/// load clears it, so a later call returns the cached instance without reading the
-		/// repository again.
+		/// Cache for the data type loaded by GetDataType. It is cleared by a failed load, when the
+		/// referenced name or namespace changes, or when its store is disposed; otherwise a later
+		/// call returns the cached instance without reading the repository again.
 		/// </summary>
 		global::SAP.Copernicus.Model.DataType.DataType dataType; // cached data type instance from backend repo
+		private string dataTypeLoadedName; // DataTypeName used for the cached data type
+		private string dataTypeLoadedNamespace; // DataTypeNamespace used for the cached data type
 		/// <summary>
 		/// Loads the referenced data type on first use and caches it. It returns null when
 		/// DataTypeName or DataTypeNamespace is null or empty, or when the load fails. A failed
@@ -41,8 +43,14 @@ namespace SAP.SamEditor
 			// The load is attempted only while nothing is cached and both name parts are present.
 			// If either part is empty, no error is logged here; that case is reported by
 			// ValidationHasDataType and skipped by ValidationDoesDataTypeExist.
+			if (null != this.dataType && (this.DataTypeName != this.dataTypeLoadedName || this.DataTypeNamespace != this.dataTypeLoadedNamespace))
+			{
+				this.dataType = null;
+			}
 			if (null == this.dataType && !String.IsNullOrEmpty(this.DataTypeName) && !String.IsNullOrEmpty(this.DataTypeNamespace))
 			{
+				this.dataTypeLoadedName = this.DataTypeName;
+				this.dataTypeLoadedNamespace = this.DataTypeNamespace;
 				// The repository cache turns namespace plus name into the proxy name that
 				// LoadModelFromUrl takes as its location.
 				string qName = SAP.Copernicus.Core.Repository.RepositoryDataCache.GetInstance().GetProxyNameForQualifiedDTName
@@ -245,6 +253,7 @@ namespace SAP.SamEditor
 			// Disposes the separate store created in GetDataType once existence has been
 			// confirmed.
 			dt.Store.Dispose(); // clean up the store of the loaded data type
+			this.dataType = null;
 		}
 		#endregion
 
