@@ -514,10 +514,13 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
 						{
 							// A leaf element with attributes, or with attributes suppressed, gets
 							// the content suffix so the path addresses the element value itself.
-							// Here the lowercase suffix is used for both naming modes.
+							// The suffix is spelled as in getESIBindingPath for each naming mode.
 							if (e.Attributes.Count > 0 || e.AttributesSuppressedViaPSM == true)
 							{
-								AppendPath = "-~content";
+								if (ESRNames == true)
+									AppendPath = "-~" + cContentAttributeStr;
+								else
+									AppendPath = "-~" + cProxyContentAttributeStr;
 							}
 						}
 					}
@@ -864,7 +867,7 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
 				TreeNode topnode = this.tvBrowser.SelectedNode;
 				foreach (TreeNode node in topnode.Nodes)
 				{
-					if (node != null && ((BOAssociation)node.Tag).AssociationType.ToString() == "crossBO")
+					if (node != null && node.Tag is BOAssociation && ((BOAssociation)node.Tag).AssociationType.ToString() == "crossBO")
 					{
 						foreach (TreeNode childnode in node.Nodes)
 						{
@@ -903,7 +906,7 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
 
 				foreach (TreeNode node in topnode.Nodes)
 				{
-					if (node != null && ((BOAssociation)node.Tag).AssociationType.ToString() == "crossBO")
+					if (node != null && node.Tag is BOAssociation && ((BOAssociation)node.Tag).AssociationType.ToString() == "crossBO")
 					{
 						foreach (TreeNode childnode in node.Nodes)
 						{
@@ -924,7 +927,7 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
 				for (int i = topnode.Nodes.Count - 1; i >= 0; i--)
 				{
 					TreeNode toBeFiltered = topnode.Nodes[i];
-					if (((BOAssociation)toBeFiltered.Tag).AssociationType.ToString().Equals("crossBO"))
+					if (toBeFiltered.Tag is BOAssociation && ((BOAssociation)toBeFiltered.Tag).AssociationType.ToString().Equals("crossBO"))
 					{
 						topnode.Nodes.Remove(toBeFiltered);
 					}
@@ -2369,7 +2372,7 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
 
 					// The first segment is dropped when it equals the BO's root node, since the
 					// search starts below the root.
-					if (NodeStrings[0] != bInfo.RootNode)
+					if (bInfo != null && NodeStrings[0] != bInfo.RootNode)
 					{
 						IterationString = NodeStrings[0] + "/";
 					}
@@ -2407,7 +2410,7 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
 					// -- End of path building... -> NodeStrings
 
 					// select node, only if path is not empty
-					if (IterationString.Length > 0)
+					if (bInfo != null && IterationString.Length > 0 && this.tvBrowser.Nodes.Count > 0)
 						Errored = !selectTreeNodeByFullPath(IterationString, this.tvBrowser.Nodes[0], ServiceAdaptionMode);
 					else
 						Errored = true;
