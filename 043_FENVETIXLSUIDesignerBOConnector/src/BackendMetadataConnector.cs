@@ -274,9 +274,9 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
           xElementRootNodeInfo = GetBOInformation("BORootNode", boNamespace, boName, null);
         if (xElementRootNodeInfo != null)
         {
-          // Element("BOMetaData") is dereferenced without a null check, so a response whose root
-          // has another name throws NullReferenceException.
-          XElement xElementModelRoot = xElementRootNodeInfo.Element("BOMetaData").Element("BO");
+          // A response whose root has another name yields no BO element, so the fallbacks are
+          // returned.
+          XElement xElementModelRoot = xElementRootNodeInfo.Element("BOMetaData") != null ? xElementRootNodeInfo.Element("BOMetaData").Element("BO") : null;
           // The response is only used when its first BO element's text equals boName exactly
           // (case-sensitive).
           if (xElementModelRoot != null && xElementModelRoot.Value == boName)
@@ -334,9 +334,8 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
               BOInfoVal.BONamespace = xElementMetaData.Attribute(PARAMETER_NAMESPACE).Value;
             }
           }
-          // Looks for BO as a direct child of the document, not under BOMetaData as the other
-          // lookups do.
-          XElement xElementModelRoot = xElementRootNodeInfo.Element("BO");
+          // Looks for BO under BOMetaData, as the other lookups do.
+          XElement xElementModelRoot = xElementMetaData != null ? xElementMetaData.Element("BO") : null;
           if (xElementModelRoot != null)
           {
             if (xElementModelRoot.Attribute("root") != null)
