@@ -254,16 +254,15 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
         }
 
         /// <summary>
-        /// Lazy load only creates an unread root, so on a first call IsReadDirty is true and an
-        /// empty string is returned; the timestamp appears only after a non-lazy load of the same
-        /// BO.
+        /// Forces a full root read; returns an empty string if the root could not be marked as
+        /// read.
         /// </summary>
         public string GetBORALTimestamp(string boNamespace, string boName)
         {
             string boTimestamp = "";
 
-            // if just the raltimestamp is needed we use lazy loading
-            BOModel boModel = GetBOModel(boNamespace, boName, true);
+            // the raltimestamp is only set once the root node metadata has been read
+            BOModel boModel = GetBOModel(boNamespace, boName, false);
 
             if (boModel != null && boModel.RootNode != null && !boModel.RootNode.IsReadDirty)
             {
