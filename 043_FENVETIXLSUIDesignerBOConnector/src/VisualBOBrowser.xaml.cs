@@ -920,6 +920,10 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
                     // has just run.
                     this.ReselectElement(lNamespace, boNode, lESIBindingPath, false);
                 }
+                else if (this.boExtensionProvider == null)
+                {
+                    this.ReselectElement(lNamespace, boNode, lESIBindingPath, true);
+                }
             }
             else
             {
@@ -1571,6 +1575,7 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
                 }
                 else
                 {
+                    this.detailsGrid.Visibility = Visibility.Visible;
                     if (this.showToolbar)
                     {
                         this.toolStripBrowser.Visibility = Visibility.Visible;
@@ -2630,8 +2635,8 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
                 // The key is namespace and BO joined, the same as in the Extensions property.
                 string key = arguments[0] + arguments[1];
                 this.addVirtualExtentions(key);
-                this.ReselectElement(arguments[0], arguments[1], arguments[2], false);
                 this.RefreshView();
+                this.ReselectElement(arguments[0], arguments[1], arguments[2], false);
                 return false;
             }
         }
@@ -2668,11 +2673,20 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
 
         private void m_ExtensionWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                System.Windows.MessageBox.Show(e.Error.Message, "UIDesigner", MessageBoxButton.OK, MessageBoxImage.Hand);
+                return;
+            }
             List<string> result = e.Result as List<string>;
+            if (result == null)
+            {
+                return;
+            }
             // The completion handler runs back on the UI thread and reselects with the original
             // namespace, BO and path.
-            this.ReselectElement(result[0], result[1], result[2], false);
             this.RefreshView();
+            this.ReselectElement(result[0], result[1], result[2], false);
         } 
         private void addVirtualExtentions(string key)
         {
