@@ -550,9 +550,9 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls
                 AddGridLayoutOperations();
                 AddSelfDefinedTodoToContextMenu();
             }
-            // ContextMenu is read without a null check here; when HasContextMenu is false this
-            // throws NullReferenceException, and the method has no catch.
-            ContextMenu.IsOpen = true;
+            // The menu is opened only when HasContextMenu provides one.
+            if (ContextMenu != null)
+                ContextMenu.IsOpen = true;
 
 
             e.Handled = true;
@@ -1196,11 +1196,10 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls
                                                     // lands in the outer catch.
                                                     foreach (PaneContainer paneContainer2 in ((GridLayout)tab).PaneContainers)
                                                     {
-                                                        // This re-checks the outer container
-                                                        // (paneContainerTemp), not paneContainer2, so each
-                                                        // inner container's own deletability is never tested
-                                                        // here.
-                                                        if (ValidationManager.GetInstance().IsDeletable(paneContainerTemp))
+                                                        // Each inner container (paneContainer2) must be
+                                                        // deletable itself before its panes are tested;
+                                                        // one that is not keeps the column.
+                                                        if (ValidationManager.GetInstance().IsDeletable(paneContainer2 as IExtensible))
                                                         {
                                                             foreach (BasePane basePane2 in paneContainer2.Items)
                                                             {
@@ -1210,6 +1209,10 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls
                                                                     break;
                                                                 }
                                                             }
+                                                        }
+                                                        else
+                                                        {
+                                                            processColumn = false;
                                                         }
                                                     }
                                                 }
@@ -1227,7 +1230,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls
                                                     {
                                                         foreach (PaneContainer paneContainer2 in ((GridLayout)tab).PaneContainers)
                                                         {
-                                                            if (ValidationManager.GetInstance().IsDeletable(paneContainerTemp))
+                                                            if (ValidationManager.GetInstance().IsDeletable(paneContainer2 as IExtensible))
                                                             {
                                                                 foreach (BasePane basePane2 in paneContainer2.Items)
                                                                 {
@@ -1237,6 +1240,10 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls
                                                                         break;
                                                                     }
                                                                 }
+                                                            }
+                                                            else
+                                                            {
+                                                                processColumn = false;
                                                             }
                                                         }
                                                     }
