@@ -120,6 +120,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
 
                 viewControl.Terminate();
                 Grid.Children.Remove(viewControl);
+                viewControl = null;
             }
 
             // The roadmap's SelectedIndex is used directly as an index into GuidedActivitySteps.
@@ -139,6 +140,11 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
                 //No step variants are defined.
                 view = Utilities.GetAssociatedView(Component.Views, this.currentSelectedNavigationItem);
                 comboBox.Visibility = Visibility.Collapsed;
+            }
+            if (viewControl != null)
+            {
+                viewControl.Terminate();
+                Grid.Children.Remove(viewControl);
             }
             viewControl = new VisualView(view);
             GridUtil.PlaceElement(Grid, viewControl, 2, 0);
