@@ -255,6 +255,8 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
             if (selectedItem != null && newModelObject != null)
             {
                 TreeNodeWithIcon childNode = selectedItem.Parent as TreeNodeWithIcon;
+                if (childNode == null)
+                    return;
                 childNode.Items.Remove(selectedItem);
                 selectedItem = childNode;
             }
