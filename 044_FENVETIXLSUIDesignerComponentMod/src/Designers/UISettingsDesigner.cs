@@ -95,6 +95,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
          dgWorkCenter.CanUserResizeRows = false;
          dgWorkCenter.CanUserSortColumns = false;
          dgWorkCenter.HeadersVisibility = DataGridHeadersVisibility.All;
+         dgWorkCenter.SelectionChanged += dgWorkCenter_SelectionChanged;
 
          // One row per reference, in model order; no references gives an empty grid.
          List<WorkCenterDetails> workCenterDetails = new List<WorkCenterDetails>();
