@@ -121,9 +121,12 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.ViewSwitchArea
                 initTabStrip();
 
                 // Selection starts from the first navigation item. When it has no id of its own,
-                // the id of its first child is used instead. This line reads index 0, so the list
-                // needs at least one item.
-                if (navigationDef.NavigationItems[0].NavigationItemId != null)
+                // the id of its first child is used instead. An empty list leaves nothing
+                // selected.
+                if (navigationDef.NavigationItems == null || navigationDef.NavigationItems.Count == 0)
+                {
+                }
+                else if (navigationDef.NavigationItems[0].NavigationItemId != null)
                 {
                     currentNavigationID = navigationDef.NavigationItems[0].NavigationItemId;
                     oifTabStrip.Select(currentNavigationID);
