@@ -231,9 +231,9 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ContextualNav
             MenuItem deleteMenuItem = AddContextMenuItem("Delete");
 
             AddContextMenuItem(CONTEXTMENU_DELETESTEP, deleteMenuItem);
-            // Indexes the model directly, so selectedIndex has to be valid for the current item
-            // list.
-            NavigationItem selectedNavItem = RoadmapNavigation.NavigationItems[selectedIndex];
+            // Indexes the model directly; a selectedIndex past the end of the current item list
+            // (the selected last step was removed) gives no step and so no variant entry.
+            NavigationItem selectedNavItem = selectedIndex < RoadmapNavigation.NavigationItems.Count ? RoadmapNavigation.NavigationItems[selectedIndex] : null;
             if (selectedNavItem != null && selectedNavItem.ChildNavigationItems != null && selectedNavItem.ChildNavigationItems.Count > 0)
             {
                 AddContextMenuItem(CONTEXTMENU_DELETESTEPVARIANT, deleteMenuItem);
@@ -264,7 +264,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ContextualNav
             else if (source.Header == CONTEXTMENU_DELETESTEPVARIANT)
             {
                 NavigationItem step = RoadmapNavigation.NavigationItems[selectedIndex];
-                if (step != null)
+                if (step != null && selectedChildIndex < step.ChildNavigationItems.Count)
                 {
                     // Uses the last selected variant index, which is reset to 0 whenever a
                     // different step is chosen.
@@ -298,7 +298,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ContextualNav
             base.OnModelPropertyChanged(sender, e);
             // The index is read before the reload, because the reload replaces the items that
             // SelectedStep refers to.
-            int selectedIndex = SelectedStep.Index;
+            int selectedIndex = SelectedStep != null ? SelectedStep.Index : this.selectedIndex;
             // Only a change to the item list rebuilds the view, but the step is reselected after
             // every property change.
             if (e.PropertyName == Navigation.NavigationItemsProeperty)
