@@ -75,10 +75,11 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ContextualNav
         /// </summary>
         protected override void OnModelObjectAdded(object sender, ModelAddedEventArgs e)
         {
-            // Requires a selected step; a null SelectedStep throws here.
-            int selectedIndex = roadmapControl.SelectedStep.Index;
+            // The selection is restored only when a step was selected.
+            int selectedIndex = roadmapControl.SelectedStep != null ? roadmapControl.SelectedStep.Index : -1;
             ReloadView();
-            roadmapControl.SelectStep(selectedIndex);
+            if (selectedIndex >= 0)
+                roadmapControl.SelectStep(selectedIndex);
             base.OnModelObjectAdded(sender, e);
         }
 
@@ -86,9 +87,10 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ContextualNav
         {
             // The index is restored after removal too; if the last step was removed, SelectStep
             // ignores the out-of-range index.
-            int selectedIndex = roadmapControl.SelectedStep.Index;
+            int selectedIndex = roadmapControl.SelectedStep != null ? roadmapControl.SelectedStep.Index : -1;
             ReloadView();
-            roadmapControl.SelectStep(selectedIndex);
+            if (selectedIndex >= 0)
+                roadmapControl.SelectStep(selectedIndex);
             base.OnModelObjectRemoved(sender, e);
         }
 
