@@ -220,8 +220,13 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.DataSet
             }
             else if (e.PropertyName == DataSetContainer.ToolbarProperty)
             {
-                // Only the toolbar's model is replaced and redrawn. The item rows are left as they
-                // are.
+                // When a visual toolbar exists, only its model is replaced and redrawn and the item
+                // rows are left as they are. Otherwise the whole container is rebuilt.
+                if (m_Toolbar == null)
+                {
+                    ReloadView();
+                    return;
+                }
                 m_Toolbar.Toolbar = DataSetContainer.Toolbar;
                 m_Toolbar.ReloadView();
             }
