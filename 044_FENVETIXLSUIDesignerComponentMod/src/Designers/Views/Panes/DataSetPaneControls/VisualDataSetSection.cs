@@ -225,7 +225,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.DataSet
             VisualDataSetContainer visualContainer = source as VisualDataSetContainer;
             if (visualContainer != null)
             {
-                // Merges the container that starts one column to the right in the same row.
+                // Merges the container that starts right after this span in the same row.
                 // Example: a container at column 1 with span 1 absorbs the one at column 2 and
                 // gets span 2. The loop breaks right after the removal, because changing
                 // Grid.Children while enumerating it would throw.
@@ -239,10 +239,11 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.DataSet
                     {
                         int tempCol = (int)tempVisual.GetValue(Grid.ColumnProperty);
                         int tempRow = (int)tempVisual.GetValue(Grid.RowProperty);
-                        if ((tempCol == col + 1) && (row == tempRow))
+                        if ((tempCol == col + colspan) && (row == tempRow))
                         {
+                            int tempColSpan = (int)tempVisual.GetValue(Grid.ColumnSpanProperty);
                             Grid.Children.Remove(tempVisual);
-                            visualContainer.SetValue(Grid.ColumnSpanProperty, colspan + 1);
+                            visualContainer.SetValue(Grid.ColumnSpanProperty, colspan + tempColSpan);
                             break;
                         }
                     }
@@ -281,7 +282,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.DataSet
                     {
                         int tempCol = (int)tempVisual.GetValue(Grid.ColumnProperty);
                         int tempRow = (int)tempVisual.GetValue(Grid.RowProperty);
-                        if ((tempCol == col) && (tempRow == row + 1))
+                        if ((tempCol == col) && (tempRow == row + rowSpan))
                         {
                             Grid.Children.Remove(tempVisual);
                             visualContainer.SetValue(Grid.RowSpanProperty, rowSpan + 1);
