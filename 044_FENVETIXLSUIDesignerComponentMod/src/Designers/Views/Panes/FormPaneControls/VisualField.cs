@@ -276,6 +276,11 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.FormPan
                     // the new control can go back into the same cells.
                     int formsControlIndex = Convert.ToInt32((visualControl.GetValue(Grid.ColumnProperty)));
                     int formsControlColspan = Convert.ToInt32((visualControl.GetValue(Grid.ColumnSpanProperty)));
+                    BaseVisualControl oldControl = this.visualControl as BaseVisualControl;
+                    if (oldControl != null)
+                    {
+                        oldControl.Terminate();
+                    }
                     this.Grid.Children.Remove(visualControl);
                     this.visualControl = ControlFactory.ConstructFormpaneControl(this.SectionGroupItem.Item, UXCCTSTypes.none, UsageType.page);
                     GridUnitType unitType = GridUnitType.Pixel;
@@ -289,6 +294,15 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.FormPan
                     this.Grid.RowDefinitions.Clear();
                     GridUtil.AddRowDef(this.Grid, 25, unitType);
                     GridUtil.PlaceElement(this.Grid, this.visualControl, 0, formsControlIndex, 1, formsControlColspan);
+                    AbstractControl oldItem = e.OldValue as AbstractControl;
+                    if (oldItem != null)
+                    {
+                        oldItem.PropertyChanged -= new CustomPropertyChangedEventHandler(OnModelPropertyChanged);
+                    }
+                    if (this.SectionGroupItem.Item != null)
+                    {
+                        this.SectionGroupItem.Item.PropertyChanged += new CustomPropertyChangedEventHandler(OnModelPropertyChanged);
+                    }
                 }
                 else if (e.PropertyName == AbstractControl.EnabledProperty || e.PropertyName == EditControl.ReadOnlyProperty)
                 {
