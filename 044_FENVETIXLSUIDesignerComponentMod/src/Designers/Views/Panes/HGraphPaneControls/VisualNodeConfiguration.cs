@@ -275,7 +275,9 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.HGraphP
                 GridUtil.AddRowDef(cellDataGrid, 1, GridUnitType.Star);
                 int postionrow;
                 int positioncol;
-                foreach (CellData cellData in m_CellData)
+                List<CellData> sortedCells = new List<CellData>(m_CellData);
+                sortedCells.Sort(delegate(CellData a, CellData b) { return a.Position.CompareTo(b.Position); });
+                foreach (CellData cellData in sortedCells)
                 {
                     // Position maps onto the two-column grid: row is Position / 2 and column is
                     // Position % 2, so position 5 goes to row 2, column 1.
@@ -285,8 +287,8 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.HGraphP
                         positioncol = 0;
                     else
                         positioncol = 1;
-                    // The running row/col counter fills cells left to right in the order the list
-                    // holds them, starting a new row after every two cells.
+                    // The running row/col counter fills cells left to right in Position order,
+                    // starting a new row after every two cells.
                     if (col == 2)
                     {
                         row++;
