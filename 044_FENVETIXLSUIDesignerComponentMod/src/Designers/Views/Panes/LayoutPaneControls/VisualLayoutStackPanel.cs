@@ -94,9 +94,9 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.LayoutP
                 if (((LayoutElement)LayoutStackPanelModel).Margin != null)
                 {
                     // Only standard thickness values are mapped to pixels through
-                    // VisualConfiguration. Any other non-null margin type still reaches the
-                    // Thickness below with all four sides at 0, which clears the default border
-                    // margin.
+                    // VisualConfiguration. Custom thickness values are used as given; any other
+                    // non-null margin type still reaches the Thickness below with all four sides
+                    // at 0, which clears the default border margin.
                     if (((LayoutElement)LayoutStackPanelModel).Margin is StandardThickness)
                     {
                         margin_left =
@@ -115,6 +115,14 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.LayoutP
                             VisualConfiguration.Instance.GetStandardThicknessValue((
                             ((LayoutElement)LayoutStackPanelModel).Margin as
                             StandardThickness).Bottom);
+                    }
+                    else if (((LayoutElement)LayoutStackPanelModel).Margin is CustomThickness)
+                    {
+                        CustomThickness customMargin = ((LayoutElement)LayoutStackPanelModel).Margin as CustomThickness;
+                        margin_left = customMargin.Left;
+                        margin_top = customMargin.Top;
+                        margin_right = customMargin.Right;
+                        margin_bottom = customMargin.Bottom;
                     }
                     // This margin goes on the control itself, while a custom thickness change in
                     // OnModelPropertyChanged sets the inner WrapPanel's margin instead.
