@@ -160,11 +160,12 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.LayoutP
             else
             {
                 ReloadView();
-                // A replaced toolbar object needs its removal handler attached again; only the
-                // removed event is re-subscribed here.
+                // A replaced toolbar object needs its removal and addition handlers attached
+                // again.
                 if (e.PropertyName == LayoutToolbar.ToolbarProperty)
                 {
                     LayoutToolbar.Toolbar.ModelObjectRemoved += new ModelRemovedEventHandler(Toolbar_ModelObjectRemoved);
+                    LayoutToolbar.Toolbar.ModelObjectAdded += new ModelAddedEventHandler(Toolbar_ModelObjectAdded);
                 }
             }
             base.OnModelPropertyChanged(sender, e);
