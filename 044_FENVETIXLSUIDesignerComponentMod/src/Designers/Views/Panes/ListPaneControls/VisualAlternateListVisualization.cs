@@ -134,15 +134,19 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
         protected override void OnModelPropertyChanged(object sender, PropertyChangedEventArgument e)
         {
             base.OnModelPropertyChanged(sender, e);
-            // Toggling the standard details area is passed to the list parent, which rebuilds this
-            // visualization itself. That parent is set only by the list pane constructor.
-            if (e.PropertyName == AlternativeListVisualization.UseStandardDetailsAreaProperty)
+            // Toggling the standard details area is passed to the list or data set parent, which
+            // rebuilds this visualization itself. Each constructor sets only its own parent.
+            if (e.PropertyName == AlternativeListVisualization.UseStandardDetailsAreaProperty && this.m_VisualListParent != null)
             {
                 this.m_VisualListParent.LoadAlternateVisual(this.AlternateListVisualization);
             }
+            else if (e.PropertyName == AlternativeListVisualization.UseStandardDetailsAreaProperty && this.m_VisualDataSetParent != null)
+            {
+                this.m_VisualDataSetParent.LoadAlternateVisual(this.AlternateListVisualization);
+            }
             else
             {
-                // Any other property change rebuilds only this element.
+                // Any other property change, or a toggle without a parent, rebuilds only this element.
                 this.ReloadView();
             }
         }
