@@ -997,7 +997,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
 
 		#region Implementation of Delegate Handling
 		/// <summary>
-		/// Lists the title of each default set that has a non-empty name, then for list panes
+		/// Lists the title of each default set, then for list panes
 		/// selects the title of the selected default set as the implementation controller reports
 		/// it.
 		/// </summary>
@@ -1013,10 +1013,8 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
 
 					foreach (IDefaultSetMapping item in Listpane.DefaultSets)
 					{
-						if (item.DefaultSetName != null && item.DefaultSetName != string.Empty)
-						{
-							m_ShowComboBox.Items.Add(item.DefaultSetTitle);
-						}
+						// Every default set gets an entry so combo indices match DefaultSets positions.
+						m_ShowComboBox.Items.Add(item.DefaultSetTitle);
 					}
 
 					if (Listpane.SelectedDefaultSet != null && Listpane.SelectedDefaultSet != string.Empty)
@@ -1027,6 +1025,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
 						{
 							// Subscribed for every controller default set before the name test, so
 							// a title change on any of them reloads the list.
+							ds.TitleChanged-=new EventHandler(ds_TitleChanged);
 							ds.TitleChanged+=new EventHandler(ds_TitleChanged);
 							if (ds.Name == Listpane.SelectedDefaultSet)
 							{
@@ -1050,10 +1049,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
 
                     foreach (IDefaultSetMapping item in dataSetPane.DefaultSets)
                     {
-                        if (item.DefaultSetName != null && item.DefaultSetName != string.Empty)
-                        {
-                            m_ShowComboBox.Items.Add(item.DefaultSetTitle);
-                        }
+                        m_ShowComboBox.Items.Add(item.DefaultSetTitle);
                     }
                 }
             }
