@@ -104,6 +104,9 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
                 GridUtil.AddRowDef(Grid, gridSeparatorWidth * 2,GridUnitType.Pixel); //border row below last visible table row
                 rowCount++;
 
+                // Without the header pair the visible rows start at grid row 0.
+                int rowOffset = hasColumnHeaders ? 0 : 2;
+
                 if (hasColumnHeaders)
                 {
                     // Added before the header control, so the header draws on top of this
@@ -114,12 +117,13 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
 
                 if (!rowSelector)
                 {
-                    // Row indices are 1-based, so row i sits at grid row i * 2 and its border at i
-                    // * 2 + 1. These indices leave rows 0 and 1 for the header pair.
+                    // Row indices are 1-based, so row i sits at grid row i * 2 - rowOffset and its
+                    // border one below. These indices leave rows 0 and 1 for the header pair when
+                    // there is one.
                     for (int i = 1; i <= visibleRowCount; i++)
                     {
-                        AddRectangle(i * 2, ControlBackground);  //background of row
-                        AddRectangle(i * 2 + 1, VisualList.BRUSH_TABLE_GRID);  //grid border below of the row
+                        AddRectangle(i * 2 - rowOffset, ControlBackground);  //background of row
+                        AddRectangle(i * 2 + 1 - rowOffset, VisualList.BRUSH_TABLE_GRID);  //grid border below of the row
                         // This branch reads listColumn.Item, so it needs a ListColumn model. A
                         // List model leaves listColumn null.
                         var cell = GetCellControl(listColumn.Item.GetType());
@@ -130,7 +134,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
                         cell.VerticalAlignment = VerticalAlignment.Stretch;
                         cell.Margin = new Thickness(0, 0, 0, 0);
                         cell.SetValue(Grid.ColumnProperty, 0);
-                        cell.SetValue(Grid.RowProperty, i * 2);
+                        cell.SetValue(Grid.RowProperty, i * 2 - rowOffset);
                         // The tag holds the 1-based row number, not the grid row index.
                         cell.Tag = i;
                     }
@@ -142,11 +146,11 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
                     // cell control.
                     for (int i = 1; i <= visibleRowCount; i++)
                     {
-                        AddRectangle(i * 2, ControlBackground);  //background of row
-                        AddRectangle(i * 2 + 1, VisualList.BRUSH_TABLE_GRID);  //grid border below of the row
+                        AddRectangle(i * 2 - rowOffset, ControlBackground);  //background of row
+                        AddRectangle(i * 2 + 1 - rowOffset, VisualList.BRUSH_TABLE_GRID);  //grid border below of the row
                         VisualColumnHeader control = new VisualColumnHeader(null);
                         control.SetValue(Grid.ColumnProperty, 0);
-                        control.SetValue(Grid.RowProperty, i * 2);
+                        control.SetValue(Grid.RowProperty, i * 2 - rowOffset);
                         Grid.Children.Add(control);
                         control.Tag = i;
                     }
