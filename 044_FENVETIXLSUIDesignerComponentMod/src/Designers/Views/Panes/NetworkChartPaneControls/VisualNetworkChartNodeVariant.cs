@@ -75,10 +75,10 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.Network
         {
             try
             {
-                // Only an added NetworkChartNodeVariant triggers a rebuild here. An added cell
-                // does not, though removals always rebuild.
+                // An added NetworkChartNodeVariant or cell triggers a rebuild here; removals always
+                // rebuild.
                 NetworkChartNodeVariant item = e.AddedModel as NetworkChartNodeVariant;
-                if (item != null)
+                if (item != null || e.AddedModel is NetworkChartCell)
                 {
                     this.ReloadView();
                 }

@@ -112,7 +112,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.Network
             try
             {
                 NetworkChartTemplateNode newNodeDefinition = e.AddedModel as NetworkChartTemplateNode;
-                if (newNodeDefinition != null)
+                if (newNodeDefinition != null || e.AddedModel is NetworkChartCell)
                 {
                     this.ReloadView();
                 }
