@@ -275,7 +275,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.Service
                 ServiceMapGroup sourceContainer = droppedModel.Parent as ServiceMapGroup;
                 ServiceMapGroup targetContainerPanel = this.Link.Parent as ServiceMapGroup;
 
-                if (targetContainerPanel != null)
+                if (targetContainerPanel != null && sourceContainer != null)
                 {
                     int visualControlIndex = targetContainerPanel.Links.IndexOf(this.Link);
                     sourceContainer.RemoveModelObject(droppedModel);
