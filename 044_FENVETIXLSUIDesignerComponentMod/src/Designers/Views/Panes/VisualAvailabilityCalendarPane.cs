@@ -95,10 +95,18 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
             }
             else if (e.PropertyName == "Toolbar")
             {
-                // Only the toolbar is rebuilt here, not the whole pane. The new value is null when
-                // it is not an AvailabilityCalendarPaneToolbar.
-                m_CalendarToolBar.CustomToolBar = e.NewValue as AvailabilityCalendarPaneToolbar;
-                m_CalendarToolBar.ReloadView();
+                // Only the toolbar is rebuilt here, unless the pane was loaded without one: then the
+                // whole pane is rebuilt to add it. The new value is null when it is not an
+                // AvailabilityCalendarPaneToolbar.
+                if (m_CalendarToolBar == null)
+                {
+                    ReloadView();
+                }
+                else
+                {
+                    m_CalendarToolBar.CustomToolBar = e.NewValue as AvailabilityCalendarPaneToolbar;
+                    m_CalendarToolBar.ReloadView();
+                }
             }
         }
 
@@ -243,11 +251,11 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
             // A star weight of 300 against weight 1 for the other rows gives the preview area most
             // of the height. For example, with toolbar, list and legend present, it gets 300/303
             // of the space.
-            GridUtil.AddRowDef(Grid, 300, GridUnitType.Star);
+            GridUtil.AddRowDef(BodyElementGrid, 300, GridUnitType.Star);
 
             m_PreviewArea = new VisualLayout(calendarPane.PreviewArea);
             m_PreviewArea.Margin = new Thickness(0, 0, 0, 0);
-            GridUtil.PlaceElement(Grid, m_PreviewArea, m_RowIndex++, 0);
+            GridUtil.PlaceElement(BodyElementGrid, m_PreviewArea, m_RowIndex++, 0);
 
         }
 
