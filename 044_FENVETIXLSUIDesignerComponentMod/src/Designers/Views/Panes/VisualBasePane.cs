@@ -180,6 +180,10 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                     {
                         bodyElementGrid.Height = BasePane.FixedBodyHeight;
                     }
+                    else
+                    {
+                        bodyElementGrid.Height = double.NaN;
+                    }
                 }
                 else if (e.PropertyName == BasePane.PaneHeaderProperty)
                 {
@@ -374,12 +378,9 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
             else if (BasePane.PaneHeader != null &&
                      !string.IsNullOrEmpty(BasePane.PaneHeader.Text))
             {
-                // Outside toolbar mode, an existing header control is reused. It is only created
-                // when none exists yet.
-                if (paneHeaderControl == null)
-                {
-                    paneHeaderControl = ConstructPaneHeader();
-                }
+                // Outside toolbar mode, the header control is rebuilt so it shows the current
+                // header text and style.
+                paneHeaderControl = ConstructPaneHeader();
 
                 GridUtil.AddRowDef(Grid, headerHeight, GridUnitType.Pixel);
                 GridUtil.PlaceElement(Grid, paneHeaderControl, currentRow, 0, 1, 1);
