@@ -128,7 +128,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
         protected override void OnModelPropertyChanged(object sender, PropertyChangedEventArgument e)
         {
             base.OnModelPropertyChanged(sender, e);
-            if (e.PropertyName == "HasDayView")
+            if (e.PropertyName == "HasDayView" && m_CalendarToolBar != null)
             {
                 if (CalendarPane.HasDayView)
                 {
@@ -155,7 +155,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                     }
                 }
             }
-            else if (e.PropertyName == "HasWeekView")
+            else if (e.PropertyName == "HasWeekView" && m_CalendarToolBar != null)
             {
                 if (CalendarPane.HasWeekView)
                 {
@@ -173,7 +173,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                     }
                 }
             }
-            else if (e.PropertyName == "HasMonthView")
+            else if (e.PropertyName == "HasMonthView" && m_CalendarToolBar != null)
             {
                 if (CalendarPane.HasMonthView)
                 {
@@ -191,7 +191,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                     }
                 }
             }
-            else if (e.PropertyName == "HasYearView")
+            else if (e.PropertyName == "HasYearView" && m_CalendarToolBar != null)
             {
                 if (CalendarPane.HasYearView)
                 {
@@ -209,23 +209,21 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                     }
                 }
             }
-            else if (e.PropertyName == "HasToolBar")
+            else if (e.PropertyName == "HasToolBar" && m_CalendarToolBar != null)
             {
                 if (CalendarPane.HasToolBar)
                 {
                     // When the toolbar is turned back on, the toolbar already held by the model is
                     // shown again.
                     m_CalendarToolBar.CustomToolBar = CalendarPane.ToolBar;
+                    m_CalendarToolBar.Visibility = Visibility.Visible;
                 }
                 else
                 {
-                    if (m_CalendarToolBar.ViewSwitchItems.Contains("Year"))
-                    {
-                        m_CalendarToolBar.ViewSwitchItems.Remove("Year");
-                    }
+                    m_CalendarToolBar.Visibility = Visibility.Collapsed;
                 }
             }
-            else if (e.PropertyName == "ToolBar")
+            else if (e.PropertyName == "ToolBar" && m_CalendarToolBar != null)
             {
                 // The new value is cast with "as", so a value of any other type gives
                 // CustomToolBar a null value.
@@ -259,7 +257,8 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                     }
                     // This runs after AddToolBar and before AddCalendarView. The switch list has
                     // to be filled before AddCalendarView picks its first entry.
-                    InitializeCalendarToolBar();
+                    if (m_CalendarToolBar != null)
+                        InitializeCalendarToolBar();
                     if (CalendarPane.CalendarViewContainer != null)
                     {
                         AddCalendarView(CalendarPane.CalendarViewContainer);
