@@ -89,12 +89,15 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
         }
        
         /// <summary>
-        /// Assumes the model is a CustomPane with a non-null Assembly; a null Assembly throws here,
-        /// although DisplayData tolerates it.
+        /// Assumes the model is a CustomPane; a null Assembly is skipped here,
+        /// as DisplayData tolerates it.
         /// </summary>
         private void UpdateTypeName(string typeName)
         {
-            (this.Model as CustomPane).Assembly.TypeName = typeName;
+            if ((this.Model as CustomPane).Assembly != null)
+            {
+                (this.Model as CustomPane).Assembly.TypeName = typeName;
+            }
         }
 
         /// <summary>
@@ -103,7 +106,10 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
         /// <param name="assemblyName">The new value which will be set to CustomPane's Assembly Name.</param>
         private void UpdateAssemblyName(string assemblyName)
         {
-            (this.Model as CustomPane).Assembly.AssemblyName = assemblyName;
+            if ((this.Model as CustomPane).Assembly != null)
+            {
+                (this.Model as CustomPane).Assembly.AssemblyName = assemblyName;
+            }
         }
 
 
