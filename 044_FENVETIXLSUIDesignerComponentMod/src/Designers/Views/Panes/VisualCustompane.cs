@@ -324,6 +324,10 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                 {
                     this.customPaneToolbar.Toolbar = customPane.Toolbar;
                     this.customPaneToolbar.ReloadView();
+                    if (!BodyElementGrid.Children.Contains(customPaneToolbar))
+                    {
+                        GridUtil.PlaceElement(BodyElementGrid, customPaneToolbar, 0, 0);
+                    }
                 }
             }
         }
