@@ -237,12 +237,16 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                     // is true and Toolbar is set to new or different object.
                     this.ReloadView();
                 }
-                else if (e.PropertyName == FormPane.ToolbarProperty)
+                else if (e.PropertyName == FormPane.ToolbarProperty && this.formPaneToolbar != null)
                 {
                     // Insteat of useless reload view, build FormPane toolbar view and
                     // Reload only it.
                     this.formPaneToolbar.Toolbar = this.FormPane.Toolbar;
                     this.formPaneToolbar.ReloadView();
+                }
+                else if (e.PropertyName == FormPane.ToolbarProperty)
+                {
+                    this.ReloadView();
                 }
                 else if (FormPane.UseToolbar && FormPane.PlaceToolbarOnHeader)
                 {
@@ -421,6 +425,10 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                         formPaneToolbar.HandleContextMenuItemClickWrapper(source);
                     }
                 }
+                else if (formPaneToolbar != null)
+                {
+                    formPaneToolbar.HandleContextMenuItemClickWrapper(source);
+                }
             }
             catch (Exception e)
             {
@@ -527,6 +535,11 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
         {
             if (formPane.Toolbar != null)
             {
+                if (this.formPaneToolbar != null)
+                {
+                    this.HeaderGrid.Children.Remove(this.formPaneToolbar);
+                }
+
                 this.formPaneToolbar = new VisualToolbar(formPane.Toolbar);
                 this.formPaneToolbar.VerticalAlignment = VerticalAlignment.Top;
                 this.formPaneToolbar.HorizontalAlignment = HorizontalAlignment.Stretch;
