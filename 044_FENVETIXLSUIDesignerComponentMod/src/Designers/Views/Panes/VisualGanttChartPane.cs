@@ -188,8 +188,8 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
             try
             {
                 // A toolbar property change only swaps the toolbar model into the existing visual
-                // and reloads it. Any other property rebuilds the whole pane.
-                if (e.PropertyName == GanttChartPane.GanttChartPaneToolbarProperty)
+                // and reloads it, when there is one. Otherwise the whole pane is rebuilt.
+                if (e.PropertyName == GanttChartPane.GanttChartPaneToolbarProperty && m_GanttChartToolbar != null)
                 {
 
                     m_GanttChartToolbar.Toolbar = GanttChartPane.GanttChartPaneToolbar;
@@ -352,9 +352,17 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
             // an index that lies inside ListVariant.
             if (this.OnListVariantChanged != null && m_ShowComboBox.SelectedIndex != -1 && this.GanttChartPane.ItemDefinition.ListVariant.Count > m_ShowComboBox.SelectedIndex)
             {
-                // The combo box index is used directly as the position in ListVariant.
+                // The combo box index counts only the variants with a name, as listed in the dropdown.
                 int numChildren = m_ShowComboBox.SelectedIndex;
-                GanttChartItemListVariant selectedVariant = this.GanttChartPane.ItemDefinition.ListVariant[numChildren];
+                GanttChartItemListVariant selectedVariant = null;
+                foreach (GanttChartItemListVariant listVariantData in this.GanttChartPane.ItemDefinition.ListVariant)
+                {
+                    if (!String.IsNullOrEmpty(listVariantData.Name) && numChildren-- == 0)
+                    {
+                        selectedVariant = listVariantData;
+                        break;
+                    }
+                }
                                 
                 this.OnListVariantChanged(selectedVariant);
             }
