@@ -82,6 +82,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                 desiredRows = this.GetDesiredNumberOfRows();
                 // Added for Toolbar UI
                 GridUtil.AddColumnDef(BodyElementGrid, 1.0, GridUnitType.Star);
+                this.formPaneToolbar = null;
                 // The toolbar appears in the body only when UseToolbar is set and the header
                 // placement is off. In that case the field-group grid moves down to body row 1.
                 if (FormPane.UseToolbar && FormPane.PlaceToolbarOnHeader != true)

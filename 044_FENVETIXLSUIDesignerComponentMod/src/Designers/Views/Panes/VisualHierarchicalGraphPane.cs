@@ -86,6 +86,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
             GridUtil.AddColumnDef(this.BodyElementGrid, 1, GridUnitType.Auto);
             GridUtil.AddColumnDef(this.BodyElementGrid, 1, GridUnitType.Star);
 
+            m_HGraphToolbar = null;
             if (this.HierarchicalGraphPane.HierarchicalGraphToolbar != null)
             {
                 // First row for the toolbar
@@ -139,13 +140,14 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
         {
             try
             {
-                // This only acts when the removed object's direct parent is a
+                // This only acts when the removed object is the template area of its parent
                 // HierarchicalGraphPane. In that case the template area is cleared before the
                 // rebuild, so the rebuilt view omits the template area and splitter.
                 HierarchicalGraphPane hierarchicalGraphPane = e.RemovedModel.Parent as HierarchicalGraphPane;
 
                 // Remove the template area with null assignment to the HG
-                if (hierarchicalGraphPane != null)
+                if (hierarchicalGraphPane != null
+                    && (object)e.RemovedModel == (object)hierarchicalGraphPane.TemplateArea)
                 {
                     hierarchicalGraphPane.TemplateArea = null;
                 }
@@ -175,9 +177,10 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
         {
             try
             {
-                // A toolbar property change only reloads the existing toolbar visual. All other
-                // properties rebuild the whole pane.
-                if (e.PropertyName == HierarchicalGraphPane.HierarchicalGraphToolbarProperty)
+                // A toolbar property change only reloads the existing toolbar visual, when there
+                // is one. Otherwise the whole pane is rebuilt.
+                if (e.PropertyName == HierarchicalGraphPane.HierarchicalGraphToolbarProperty
+                    && m_HGraphToolbar != null)
                 {
                     m_HGraphToolbar.Toolbar = HierarchicalGraphPane.HierarchicalGraphToolbar;
                     m_HGraphToolbar.ReloadView();
