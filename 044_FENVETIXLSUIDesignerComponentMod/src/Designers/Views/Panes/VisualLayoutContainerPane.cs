@@ -62,6 +62,9 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
 
             if (this.LayoutContainerPane.Item != null)
             {
+                this.BodyElementGrid.Children.Clear();
+                this.BodyElementGrid.RowDefinitions.Clear();
+                this.BodyElementGrid.ColumnDefinitions.Clear();
                 if (this.LayoutContainerPane.Item is LayoutToolbar)
                 {
                     GridUtil.AddRowDef(BodyElementGrid, 30, 30, GridUnitType.Auto);
