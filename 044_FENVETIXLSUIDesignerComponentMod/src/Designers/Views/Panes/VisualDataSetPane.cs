@@ -174,7 +174,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                 {
                     BodyElementGrid.Children.Remove(this.advancedDataSetPaneVariant);
                 }
-                else
+                else if (variant.AlternateVisualizations != null && variant.AlternateVisualizations.Count > 0)
                 {
                     GridUtil.AddRowDef(BodyElementGrid, 40, GridUnitType.Star);
                 }

@@ -123,6 +123,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                 // The row counter restarts at zero so a rebuilt body places its elements from the
                 // top row.
                 index = 0;
+                m_DefaultSetMapping = null;
                 // The variant is looked up before the default set area is created, so the first
                 // default set, if any, is chosen here.
                 if (ListPane.UseIntegratedToolbar)
@@ -209,7 +210,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
             AdvancedListPaneVariant selectedVariant = null;
 
             // When a default set is active, the result is null if no variant carries its
-            // ListPaneVariantName. Callers read variant.Toolbar straight after this call.
+            // ListPaneVariantName, so callers check it before reading variant.Toolbar.
             if (m_DefaultSetMapping != null)
             {
                 foreach (var item in ListPane.PaneVariants)
@@ -288,7 +289,8 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
 
                 if (advancedListPaneVariant != null && BodyElementGrid.Children.Contains(advancedListPaneVariant))
                     BodyElementGrid.Children.Remove(advancedListPaneVariant);
-                else
+                else if (selectedVariant.AlternateListVisualization != null &&
+                                           selectedVariant.AlternateListVisualization.Count > 0)
                     BodyElementGrid.AddRowDef(40.0, GridUnitType.Star);
 
                 // Even without default sets, a selector is created when the variant has alternate
@@ -348,7 +350,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
         private VisualToolbar CreateToolbarControl(AdvancedListPaneVariant lpv)
         {
             // Create Toolbar
-            VisualToolbar toolbar = new VisualToolbar(lpv.Toolbar);
+            VisualToolbar toolbar = new VisualToolbar(lpv != null ? lpv.Toolbar : null);
             // The field is set here as well as by callers. The new toolbar is therefore the
             // current one even where the caller only discards the return value.
             m_Toolbar = toolbar;
@@ -405,7 +407,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                 AdvancedListPaneVariant variant = GetSelectedAdvancedListPaneVariant();
                 // When the selected variant has no toolbar, the old toolbar stays removed and no
                 // new one is placed.
-                if (variant.Toolbar != null)
+                if (variant != null && variant.Toolbar != null)
                 {
                     m_Toolbar = CreateToolbarControl(variant);
                     // The variant control is given the new toolbar so it refers to the one now
@@ -459,7 +461,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                     HeaderGrid.Children.Remove(m_Toolbar);
                 // Now create the Integrated Toolbar
                 AdvancedListPaneVariant variant = GetSelectedAdvancedListPaneVariant();
-                if (variant.Toolbar != null)
+                if (variant != null && variant.Toolbar != null)
                 {
                     m_Toolbar = CreateToolbarControl(variant);
                     advancedListPaneVariant.IntegratedToolbar = m_Toolbar;
@@ -496,7 +498,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                     HeaderGrid.Children.Remove(m_Toolbar);
                 // Now create the Integrated Toolbar
                 AdvancedListPaneVariant variant = GetSelectedAdvancedListPaneVariant();
-                if (variant.Toolbar != null)
+                if (variant != null && variant.Toolbar != null)
                 {
                     m_Toolbar = CreateToolbarControl(variant);
                     advancedListPaneVariant.IntegratedToolbar = m_Toolbar;
@@ -536,7 +538,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                             HeaderGrid.Children.Remove(m_Toolbar);
                         // Now create the Integrated Toolbar
                         AdvancedListPaneVariant variant = GetSelectedAdvancedListPaneVariant();
-                        if (variant.Toolbar != null)
+                        if (variant != null && variant.Toolbar != null)
                         {
                             m_Toolbar = CreateToolbarControl(variant);
                             advancedListPaneVariant.IntegratedToolbar = m_Toolbar;
@@ -568,7 +570,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                         HeaderGrid.Children.Remove(m_Toolbar);
                     // Now create the Integrated Toolbar
                     AdvancedListPaneVariant selectedVariant = GetSelectedAdvancedListPaneVariant();
-                    if (selectedVariant.Toolbar != null)
+                    if (selectedVariant != null && selectedVariant.Toolbar != null)
                     {
                         m_Toolbar = CreateToolbarControl(selectedVariant);
                         advancedListPaneVariant.IntegratedToolbar = m_Toolbar;
@@ -610,17 +612,19 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
             {
                 // Each variant's list definition is checked in order. At the first one that is not
                 // deletable, the message is shown once and the loop stops.
+                bool deletable = true;
                 foreach (AdvancedListPaneVariant item in ListPane.PaneVariants)
                 {
-                    if (ValidationManager.GetInstance().IsDeletable(item.ListDefinition))
-                    {
-                        ListPane.Parent.RemoveModelObject(ListPane);
-                    }
-                    else
+                    if (!ValidationManager.GetInstance().IsDeletable(item.ListDefinition))
                     {
                         DisplayMessage.Show(Resource.ElementNotDeletable, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                        deletable = false;
                         break;
                     }
+                }
+                if (deletable)
+                {
+                    ListPane.Parent.RemoveModelObject(ListPane);
                 }
             }
         }
