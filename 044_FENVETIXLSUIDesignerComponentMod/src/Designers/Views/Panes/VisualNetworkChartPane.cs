@@ -175,9 +175,8 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
             try
             {
                 // A toolbar change reloads only the toolbar view. networkChartToolbar is null when
-                // the pane was built without a toolbar, and the resulting exception goes to the
-                // ExceptionManager.
-                if (e.PropertyName == NetworkChartPane.ToolbarProperty)
+                // the pane was built without a toolbar, and then the whole view is reloaded.
+                if (e.PropertyName == NetworkChartPane.ToolbarProperty && networkChartToolbar != null)
                 {
                     networkChartToolbar.Toolbar = NetworkChartPane.Toolbar;
                     networkChartToolbar.ReloadView();
