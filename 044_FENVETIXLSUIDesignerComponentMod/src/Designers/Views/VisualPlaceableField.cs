@@ -437,8 +437,8 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
         }
         /// <summary>
         /// A percentage width splits the remaining space into two star columns, so 30% gives 30*
-        /// and 70*. With an "ex" or "px" suffix the value is used as pixels. Any other suffix adds
-        /// no editor column.
+        /// and 70*. With an "ex" or "px" suffix the value is used as pixels. Any other suffix gives
+        /// the editor a star column.
         /// </summary>
         private void SetFieldWidthOfControls(ControlUsage cu)
         {
@@ -452,6 +452,10 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
             else if (sSuffix == "ex" || sSuffix == "px")
             {
                 GridUtil.AddColumnDef(Grid, dWidthVal, GridUnitType.Pixel);
+            }
+            else
+            {
+                GridUtil.AddColumnDef(Grid, 1, GridUnitType.Star);
             }
         }
 

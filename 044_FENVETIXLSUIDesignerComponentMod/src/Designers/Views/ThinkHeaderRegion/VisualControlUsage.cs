@@ -60,6 +60,8 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ThinkHeaderRe
         {
             this.AllowDrop = true;
             ((ModelObject)controlUsage.Item).PropertyChanged += OnModelPropertyChanged;
+            this.Loaded += OnVisualLoaded;
+            this.Unloaded += OnVisualUnloaded;
             LoadView();
         }
 
@@ -184,6 +186,20 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ThinkHeaderRe
 
         #region Private Methods
 
+        //Resubscribe to the model when the view is shown again
+        private void OnVisualLoaded(object sender, RoutedEventArgs e)
+        {
+            ModelObject item = (ModelObject)controlUsage.Item;
+            item.PropertyChanged -= OnModelPropertyChanged;
+            item.PropertyChanged += OnModelPropertyChanged;
+        }
+
+        //Stop listening to the model while the view is not shown
+        private void OnVisualUnloaded(object sender, RoutedEventArgs e)
+        {
+            ((ModelObject)controlUsage.Item).PropertyChanged -= OnModelPropertyChanged;
+        }
+
         //Private func to set field width of the control in control usage
         private void SetFieldWidthOfControls()
         {
@@ -191,8 +207,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ThinkHeaderRe
             string unitOfWidth = Utilities.GetNonDigitPart(controlUsage.Item.FieldWidth);
 
             // A percent width splits the remaining space as star columns: "30%" gives weights 30
-            // and 70. Any unit other than "%", "ex" or "px" adds no column, so column 2 is never
-            // created.
+            // and 70. Any unit other than "%", "ex" or "px" gives the field a star column.
             if (unitOfWidth == "%")
             {
                 GridUtil.AddColumnDef(Grid, fieldWidth, GridUnitType.Star);
@@ -202,6 +217,10 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ThinkHeaderRe
             {
                 // The "ex" value is used as a plain pixel count, so "20ex" becomes 20 pixels.
                 GridUtil.AddColumnDef(Grid, fieldWidth, GridUnitType.Pixel);
+            }
+            else
+            {
+                GridUtil.AddColumnDef(Grid, 1, GridUnitType.Star);
             }
         }
 

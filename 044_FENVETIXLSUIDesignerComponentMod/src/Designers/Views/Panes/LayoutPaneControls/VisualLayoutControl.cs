@@ -105,7 +105,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.LayoutP
             }
             else if (control.FieldWidth != null && control.FieldWidth != String.Empty)
             {
-                // A FieldWidth in an unhandled unit adds no control column at all.
+                // A FieldWidth in an unhandled unit gives the control a star column.
                 SetFieldWidthOfControls();
             }
             else
@@ -231,8 +231,8 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.LayoutP
         #region Private Methods
 
         /// <summary>
-        /// Adds the control's column(s) for a FieldWidth such as "40%", "120px" or "30ex". Only
-        /// these three units are handled; any other unit adds no column.
+        /// Adds the control's column(s) for a FieldWidth such as "40%", "120px" or "30ex". Any
+        /// other unit gives the control a star column.
         /// </summary>
         private void SetFieldWidthOfControls(){
             double fieldWidth = ControlFactory.GetWidthValue(control.FieldWidth);           
@@ -253,6 +253,10 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.LayoutP
             else if (widthType == "px")
             {
                 GridUtil.AddColumnDef(Grid, fieldWidth, GridUnitType.Pixel);
+            }
+            else
+            {
+                GridUtil.AddColumnDef(Grid, 1, GridUnitType.Star);
             }
         }
 
