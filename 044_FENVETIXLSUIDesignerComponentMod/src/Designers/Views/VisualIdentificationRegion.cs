@@ -193,11 +193,20 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
                 // re-enabled.
                 if (addTicket != null)
                     addTicket.IsEnabled = true;
-                // Only the reference is cleared here; the grid children are left unchanged.
+                // The ticket view and its separator are taken out of the grid before the reference is cleared.
+                if (ticketArea != null)
+                {
+                    Grid.Children.Remove(ticketArea);
+                    for (int i = Grid.Children.Count - 1; i >= 0; i--)
+                        if ((Grid.Children[i] is Image) && (System.Windows.Controls.Grid.GetColumn(Grid.Children[i]) == 1))
+                            Grid.Children.RemoveAt(i);
+                }
                 ticketArea = null;
             }
             else if (e.RemovedModel is ExtendedIdentificationRegion)
             {
+                if (extIDR != null)
+                    Grid.Children.Remove(extIDR);
                 extIDR = null;
             }
         }
