@@ -414,7 +414,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
 
                         // boElement is null here when the dragged item is neither a BOElement nor
                         // a BOElementAttribute.
-                        if (boElement.ParentAction == null)
+                        if (boElement == null || boElement.ParentAction == null)
                         {
                             DisplayMessage.Show(Resource.OnlyActionParameterAllowed, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
