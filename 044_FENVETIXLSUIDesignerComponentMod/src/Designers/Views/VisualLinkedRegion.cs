@@ -405,7 +405,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
                     // Right after the entry is added, it is passed to double-click listeners as
                     // the sender, together with the add event args. Listeners therefore treat a
                     // newly added entry as though the user had double-clicked it.
-                    OnLinkedControlDoubleClickedHandler.Invoke(visualActionForm, e);
+                    RaiseLinkedControlDoubleClicked(visualActionForm, e);
                 }
                 else if (e.AddedModel is ModalDialog)
                 {
@@ -417,7 +417,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
                     }
                     VisualInComponentModalDialog visualModalForm = new VisualInComponentModalDialog(modalDialog);
                     wrapPanel.Children.Add(visualModalForm);
-                    OnLinkedControlDoubleClickedHandler.Invoke(visualModalForm, e);
+                    RaiseLinkedControlDoubleClicked(visualModalForm, e);
                 }
                 else if (e.AddedModel is SideCarViewPanel)
                 {
@@ -429,7 +429,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
                     }
                     VisualSideCarViewPanel visualSideCarForm = new VisualSideCarViewPanel(sideCarViewPanel);
                     wrapPanel.Children.Add(visualSideCarForm);
-                    OnLinkedControlDoubleClickedHandler.Invoke(visualSideCarForm, e);
+                    RaiseLinkedControlDoubleClicked(visualSideCarForm, e);
                 }
                 else if (e.AddedModel is ListModificationForm)
                 {
@@ -441,7 +441,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
                     }
                     VisualListModificationForm visualListModForm = new VisualListModificationForm(listModificationForm);
                     wrapPanel.Children.Add(visualListModForm);
-                    OnLinkedControlDoubleClickedHandler.Invoke(visualListModForm, e);
+                    RaiseLinkedControlDoubleClicked(visualListModForm, e);
                 }
                 else if (e.AddedModel is GridLayout)
                 {
@@ -453,7 +453,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
                     }
                     VisualGridLayoutSnippet visualGridLayout = new VisualGridLayoutSnippet(gridLayout, this);
                     wrapPanel.Children.Add(visualGridLayout);
-                    OnLinkedControlDoubleClickedHandler.Invoke(visualGridLayout, e);
+                    RaiseLinkedControlDoubleClicked(visualGridLayout, e);
                 }
                 else if (e.AddedModel is PlaceableFields)
                 {
@@ -465,7 +465,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
                     }
                     VisualPlaceableLayout visualPlacebleField = new VisualPlaceableLayout(placableField);
                     wrapPanel.Children.Add(visualPlacebleField);
-                    OnLinkedControlDoubleClickedHandler.Invoke(visualPlacebleField, e);
+                    RaiseLinkedControlDoubleClicked(visualPlacebleField, e);
                 }
 
                 // Adding any entry makes the panel visible again, even if the user had collapsed
@@ -577,6 +577,25 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
                         }
                     }
                 }
+                else if (e.RemovedModel is ListModificationForm)
+                {
+                    ListModificationForm listModificationForm = e.RemovedModel as ListModificationForm;
+
+                    foreach (UIElement uiElement in wrapPanel.Children)
+                    {
+                        if (uiElement is IDesignerControl)
+                        {
+                            IDesignerControl designerControl = uiElement as IDesignerControl;
+
+                            if (designerControl.Model == listModificationForm)
+                            {
+                                designerControl.Terminate();
+                                wrapPanel.Children.Remove(uiElement);
+                                break;
+                            }
+                        }
+                    }
+                }
                 // This check is a separate "if" rather than part of the else-if chain. It still
                 // only runs for side panels, because the removed model is tested by type.
                 if (e.RemovedModel is SideCarViewPanel)
@@ -648,6 +667,18 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
         #endregion
 
         #region Private Methods
+
+        /// <summary>
+        /// Raises the linked double-click event when at least one listener is subscribed.
+        /// </summary>
+        private void RaiseLinkedControlDoubleClicked(object sender, EventArgs e)
+        {
+            System.EventHandler handler = OnLinkedControlDoubleClickedHandler;
+            if (handler != null)
+            {
+                handler(sender, e);
+            }
+        }
 
         /// <summary>
         /// Sets the control properties
@@ -772,7 +803,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
         /// </summary>
         public void OnLinkedControlMouseDoubleClick(Object sender, MouseButtonEventArgs e)
         {
-            OnLinkedControlDoubleClickedHandler.Invoke(sender, e);
+            RaiseLinkedControlDoubleClicked(sender, e);
         }
         #endregion
     }
