@@ -81,8 +81,8 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenter.Navigati
         #region Internal Methods
 
         /// <summary>
-        /// Rebuilds the strip on the same canvas, so existing children are kept and new ones are
-        /// added on top. Each row takes 26 pixels (a 1-pixel separator plus a 25-pixel button), so
+        /// Rebuilds the strip on the same canvas after clearing the existing children and their
+        /// handlers. Each row takes 26 pixels (a 1-pixel separator plus a 25-pixel button), so
         /// row n starts at n * 26. For example, the second view switch (index 2) sits at 1 + 52 =
         /// 53.
         /// </summary>
@@ -92,6 +92,24 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenter.Navigati
             {
                 gridCanvas = new Canvas();
             }            
+            foreach (ViewSwitchButton oldButton in buttonList)
+            {
+                oldButton.ButtonClicked -= viewButton_ButtonClicked;
+            }
+            foreach (UIElement child in gridCanvas.Children)
+            {
+                VisualViewSwitch oldView = child as VisualViewSwitch;
+                if (oldView != null)
+                {
+                    oldView.SubViewRegionChanged -= viewSwitch_SubViewRegionChanged;
+                }
+            }
+            if (subViewSwitchFrame != null)
+            {
+                subViewSwitchFrame.OnSubViewSelected -= subViewSwitchFrame_OnViewSelected;
+                subViewSwitchFrame = null;
+            }
+            ComponentModelerUtilities.Instance.TerminatePanelControls(gridCanvas);
             gridCanvas.Background = ResourceUtil.GetLinearGradientBrush(RESOURCE_BACKGROUND_TABAREA);
             int index = 0;
             double graphicsHeight = 0;
