@@ -302,7 +302,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenterArea.Navi
             {
                 // radioButton is null only when LoadView took the heading branch.
                 if (radioButton != null)
-                    radioButton.Text = this.SubView.Text.Text;
+                    radioButton.Text = (this.SubView.Text != null) ? this.SubView.Text.Text : "";
                 else
                     ReloadView();
             }
