@@ -173,9 +173,8 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenterArea.Navi
             if (currentView != null && currentView.Parent != null)
             {
                 OberonCenterStructure centerStructureParent = currentView.Parent as OberonCenterStructure;
-                // Dereferenced before the null check that follows, so a parent that is not a
-                // center structure throws here.
-                WorkCenterFloorplan wCFloorplanParent = centerStructureParent.Parent as WorkCenterFloorplan;
+                // Null when the parent is not a center structure.
+                WorkCenterFloorplan wCFloorplanParent = centerStructureParent != null ? centerStructureParent.Parent as WorkCenterFloorplan : null;
                 if (centerStructureParent != null)
                 {
                     // Compared as object against a string, so the match depends on Header holding
@@ -201,10 +200,10 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenterArea.Navi
                                     List<string> WcfComponentDetails = new List<string>();
 
                                      // Cuts the component path at its last '/': "/a/b/Comp" gives
-                                     // "/a/b". If there is no '/', nPos is -1 and Remove throws.
+                                     // "/a/b". If there is no '/', the path is empty.
                                      int nPos = componentDetailsForm.m_OInfo.txtboxQLECComponent.Text.LastIndexOf('/');
 
-                                     string cmnPath = componentDetailsForm.m_OInfo.txtboxQLECComponent.Text.Remove(nPos, (componentDetailsForm.m_OInfo.txtboxQLECComponent.Text.Length - nPos));
+                                     string cmnPath = nPos >= 0 ? componentDetailsForm.m_OInfo.txtboxQLECComponent.Text.Remove(nPos, (componentDetailsForm.m_OInfo.txtboxQLECComponent.Text.Length - nPos)) : string.Empty;
                                    
                                     WcfComponentDetails.Add(cmnPath);
                                     WcfComponentDetails.Add(componentDetailsForm.m_OInfo.txtboxQLECName.Text);
@@ -261,10 +260,10 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenterArea.Navi
                                     List<string> WcfComponentDetails = new List<string>();
 
 
-                                    // Same path split as for Overview; a path with no '/' throws
-                                    // here.
+                                    // Same path split as for Overview; a path with no '/' gives
+                                    // an empty path.
                                     int nPos = componentDetailsForm.m_MyTasksInfo.txtboxOWLComponent.Text.LastIndexOf('/');
-                                    string cmnPath = componentDetailsForm.m_MyTasksInfo.txtboxOWLComponent.Text.Remove(nPos, (componentDetailsForm.m_MyTasksInfo.txtboxOWLComponent.Text.Length - nPos));
+                                    string cmnPath = nPos >= 0 ? componentDetailsForm.m_MyTasksInfo.txtboxOWLComponent.Text.Remove(nPos, (componentDetailsForm.m_MyTasksInfo.txtboxOWLComponent.Text.Length - nPos)) : string.Empty;
                                     WcfComponentDetails.Add(cmnPath);
                                     WcfComponentDetails.Add(componentDetailsForm.m_MyTasksInfo.txtboxOWLName.Text);
                                     WcfComponentDetails.Add(wCFloorplanParent.DevClass);
