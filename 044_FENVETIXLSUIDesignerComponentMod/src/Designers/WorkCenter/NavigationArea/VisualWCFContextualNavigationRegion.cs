@@ -136,6 +136,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenter.Navigati
             // buttonList must hold only the current view buttons, because AddSubView places its
             // frame below buttonList.Count + 1 rows.
             buttonList.Clear();
+            selectedButton = null;
             foreach (IViewSwitch viewSwitch in CenterStructure.ViewSwitches)
             {
                 viewSeparator = new ViewSwitchTopLine();

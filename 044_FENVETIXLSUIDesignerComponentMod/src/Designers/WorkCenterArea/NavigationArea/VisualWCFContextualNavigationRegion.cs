@@ -81,8 +81,10 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenterArea.Navi
                 gridCanvas = new Canvas();
             }
 
-            // The canvas is reused across rebuilds, so old children stay in it and the new lines
-            // and buttons are stacked on top of them.
+            // The canvas is reused across rebuilds, so its old children are terminated and, with
+            // the subview frame, dropped before the new lines and buttons are added.
+            ComponentModelerUtilities.Instance.TerminatePanelControls(gridCanvas);
+            subViewSwitchFrame = null;
             gridCanvas.Background = ResourceUtil.GetLinearGradientBrush(RESOURCE_BACKGROUND_TABAREA);
 
             int index = 0;
@@ -110,9 +112,10 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenterArea.Navi
 
             index++;
 
-            // Only the button list is reset here; the selection and subview state are then rebuilt
-            // from the new buttons.
+            // The button list and selection are reset here; the selection and subview state are
+            // then rebuilt from the new buttons.
             buttonList.Clear();
+            selectedButton = null;
             foreach (IViewSwitch viewswitch in CenterStructure.ViewSwitches)
             {
                 other = new ViewSwitchTopLine();
