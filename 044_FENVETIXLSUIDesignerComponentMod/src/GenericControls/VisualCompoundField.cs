@@ -118,8 +118,8 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls
                                 {
                                     ((FrameworkElement)element).Margin = new Thickness(0, 0, 5, 0);
                                 }
-                                // The panel is placed once, after the last item, so it is added to
-                                // the grid only when every item reaches this branch; a field whose
+                                // The panel is placed here after the last item when every item
+                                // reaches this branch, otherwise after the loop; a field whose
                                 // width has none of %, px or ex is skipped without counting.
                                 if (countControls == m_ControlDefinition.Items.Count)
                                 {
@@ -164,6 +164,14 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls
                         }
                     }
                 }
+            }
+            if (sp.Children.Count > 0 && sp.Parent == null)
+            {
+                if (colNum > 0)
+                {
+                    GridUtil.AddColumnDef(rootGrid, 1.0, GridUnitType.Auto);
+                }
+                GridUtil.PlaceElement(rootGrid, sp, 0, colNum);
             }
             // With no items the content is an empty grid with a single row.
             Content = rootGrid;
