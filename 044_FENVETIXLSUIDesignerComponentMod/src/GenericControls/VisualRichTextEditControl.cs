@@ -5,8 +5,8 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls
     internal class VisualRichTextEditControl : UserControl
     {
         /// <summary>
-        /// Created only by the three-argument constructor. The parameterless one leaves it null,
-        /// and Rows, HasBorder and FieldStyle all dereference it.
+        /// Created by the three-argument constructor, which the parameterless one calls.
+        /// Rows, HasBorder and FieldStyle all dereference it.
         /// </summary>
         VisualInputField inputField;
         int rows;
@@ -16,7 +16,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls
         /// <summary>
         /// Initializes a new instance of the <see cref="VisualRichTextEditControl" /> class.
         /// </summary>
-        public VisualRichTextEditControl()
+        public VisualRichTextEditControl() : this(0, false, false)
         { }
 
         /// <summary>
