@@ -55,10 +55,10 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls.WinFormContro
         /// DataGridViewCellColumn class using the specified container.
         /// </summary>
         /// <param name="container">the container of Component  </param>
-        public DataGridViewRadioButtonColumn(IContainer container)
+        public DataGridViewRadioButtonColumn(IContainer container) : base(new RadioButtonCell())
         {          
-            // The container takes ownership, and a null container throws. Unlike the parameterless
-            // constructor, no RadioButtonCell template is installed here.
+            // The container takes ownership, and a null container throws. As in the parameterless
+            // constructor, the base constructor installs a RadioButtonCell template.
             container.Add(this);
             InitializeComponent();
         }
