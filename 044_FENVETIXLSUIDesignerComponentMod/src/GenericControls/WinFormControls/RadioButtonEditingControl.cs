@@ -18,8 +18,8 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls.WinFormContro
 
         public RadioButtonEditingControl()
         {
-            // A new editor starts checked. PrepareEditingControlForEdit overrides this once the
-            // grid hands over a cell.
+            // A new editor starts checked. The formatted value set by the grid overrides this once
+            // it hands over a cell.
             this.Checked = true;
         }
 
@@ -78,13 +78,12 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls.WinFormContro
         {
             get
             {
-                // Returns the text "True" or "False". The setter casts to bool, so passing this
-                // string back throws InvalidCastException.
+                // Returns the text "True" or "False". The setter accepts this text as well as a bool.
                 return this.Checked.ToString();
             }
             set
             {
-                Checked = (bool)value;
+                Checked = Convert.ToBoolean(value);
             }
         }
 
@@ -110,15 +109,8 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls.WinFormContro
 
         public void PrepareEditingControlForEdit(bool selectAll)
         {
-            // selectAll clears the check, and otherwise the box is checked.
-            if (selectAll)
-            {
-                this.Checked = false;
-            }
-            else
-            {
-                Checked = true;
-            }
+            // The check state already comes from the cell's formatted value, so it is kept as is
+            // whether or not selectAll is set.
         }
 
         public object GetEditingControlFormattedValue(DataGridViewDataErrorContexts context)
