@@ -438,6 +438,7 @@ namespace FENVETIX.LS.UIDesigner.Connector
             {
                 request.Timeout = connection.timeout;
             }
+            request.CookieContainer = cookieContainer;
             request.Method = "POST";
             // Credential headers are sent only when they are set. The bulk and XSRF requests add
             // them without this check.
@@ -512,6 +513,7 @@ namespace FENVETIX.LS.UIDesigner.Connector
             {
                 request.Timeout = connection.timeout;
             }
+            request.CookieContainer = cookieContainer;
             request.Method = "POST";
             request.Headers.Add("sap-user", connection.user);
             request.Headers.Add("sap-password", connection.pass);
