@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
+using System.Linq;
 using FENVETIX.LS.UI.Base;
 using FENVETIX.LS.UIDesigner.Connector.LoggingLayer;
 using FENVETIX.LS.UIDesigner.Connector.Services;
@@ -93,8 +94,11 @@ namespace FENVETIX.LS.UIDesigner.Connector
                     // Call XTS
                     jsonClient.callFunctionModule(fm);
 
-                    // An empty or missing team table makes this index throw. That failure is
-                    // rewrapped as a connection failure by the catch below.
+                    // An empty or missing team table yields an empty result.
+                    if(fm.Exporting.ET_PACK_TEAMS == null || !fm.Exporting.ET_PACK_TEAMS.Any())
+                    {
+                        return resultList;
+                    }
                     if(fm.Exporting.ET_PACK_TEAMS[0].ACH_ID != null)
                     {
                         resultList.Add("AchID", fm.Exporting.ET_PACK_TEAMS[0].ACH_ID);
