@@ -112,14 +112,12 @@ namespace FENVETIX.LS.UIDesigner.Connector
             }
             else
             {
-                // The list goes into the cache before the backend is queried and is filled in
-                // place afterwards. A later call with the same key gets this same list in whatever
-                // state this call left it, including after a throw below.
+                // The list goes into the cache only after the backend query has filled it
+                // completely, so a failed login or a throw below leaves no entry for this key.
                 erg = new List<RefFieldInformation>();
-                refFieldCache.Add(BONamespace + BOName, erg);
 
                 // The client is created lazily on first use. If login fails it stays null, no
-                // backend call is made, and the cached list is returned empty.
+                // backend call is made, and an uncached empty list is returned.
                 if (jsonClient == null)
                 {
                     Login();
@@ -155,9 +153,11 @@ namespace FENVETIX.LS.UIDesigner.Connector
                         field.BONode = element.BO_NODE_NAME;
                         field.BONodeNamespace = element.BO_NODE_NSPCE;
                         field.FieldName = element.FIELD_NAME;
+                        field.FieldNamespace = element.FIELD_NSPCE;
 
                         erg.Add(field);
                     }
+                    refFieldCache.Add(BONamespace + BOName, erg);
                 }
             }
             return erg;
