@@ -94,7 +94,7 @@ namespace FENVETIX.LS.UIDesigner.Connector
                     using (MemoryStream memStream = new MemoryStream())
                     {
                         // With a null Importing the stream is empty, so the body is
-                        // {"IMPORTING":}.
+                        // {"IMPORTING":null}.
                         if (importing != null)
                         {
                             DataContractJsonSerializer serializer = new DataContractJsonSerializer(importing.GetType());
@@ -104,7 +104,8 @@ namespace FENVETIX.LS.UIDesigner.Connector
                         memStream.Position = 0;
                         using (StreamReader sr = new StreamReader(memStream))
                         {
-                            string input = "{\"IMPORTING\":" + sr.ReadToEnd() + "}";
+                            string importingJson = sr.ReadToEnd();
+                            string input = "{\"IMPORTING\":" + (importingJson.Length == 0 ? "null" : importingJson) + "}";
                             byte[] bytes = Encoding.UTF8.GetBytes(input);
                             webRequest.ContentLength = bytes.Length;
 
