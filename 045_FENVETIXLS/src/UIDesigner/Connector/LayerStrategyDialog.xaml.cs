@@ -70,7 +70,8 @@ namespace FENVETIX.LS.UIDesigner.Connector
                 string existingLayerStrategy = LoginManager.Instance.ActiveLayerStrategy;
                 if (LoginManager.Instance.ActiveLayerStrategy != NewLayerStrategy)
                 {
-                    if (XRepositoryProxy.Instance.SwitchLayerStrategy(NewLayerStrategy))
+                    isLayerStrategySwitched = XRepositoryProxy.Instance.SwitchLayerStrategy(NewLayerStrategy);
+                    if (isLayerStrategySwitched)
                     {
                         // When the development and test clients differ, both must be switched. If
                         // the test client fails, the development client is switched back to the
