@@ -220,20 +220,23 @@ namespace FENVETIX.LS.UIDesigner.Connector
 
             string xsrfToken;
             string body;
-            // IsLogin has already read the body when the response was an OK XML reply. This second
-            // read then finds little or nothing, and the login counts as a failure.
+            // IsLogin has already read the body when the response was an OK XML reply. That body
+            // is reused then; otherwise the response stream is read here.
             if (!IsLogin(webResponse, out xsrfToken, out body))
             {
-                string ret = null;
-                using (StreamReader sr = new StreamReader(webResponse.GetResponseStream(), Encoding.UTF8))
+                string ret = body;
+                if (ret == null)
                 {
-                    ret = sr.ReadToEnd();
-                    sr.Close();
-                    successful = !String.IsNullOrEmpty(ret) && ret.Equals("login-ok");
-                    if (successful)
+                    using (StreamReader sr = new StreamReader(webResponse.GetResponseStream(), Encoding.UTF8))
                     {
-                        cookieContainer.Add(webResponse.Cookies);
+                        ret = sr.ReadToEnd();
+                        sr.Close();
                     }
+                }
+                successful = !String.IsNullOrEmpty(ret) && ret.Equals("login-ok");
+                if (successful)
+                {
+                    cookieContainer.Add(webResponse.Cookies);
                 }
             }
             return successful;
