@@ -77,7 +77,7 @@ namespace FENVETIX.LS.UIDesigner.Connector
 
         /// <summary>
         /// Splits a multipart response and returns only its first part. Throws when no part is
-        /// found. Bodies of middle parts still include their header lines.
+        /// found. Header lines are stripped from every part body.
         /// </summary>
         public static Part getARCPart(String boundary, Stream stream)
         {
@@ -102,7 +102,8 @@ namespace FENVETIX.LS.UIDesigner.Connector
                 //cut out whole part
                 if (index > -1)
                 {
-                    MemoryStream memoryStream = new MemoryStream(raw, lastIndex + start.Length, index - (lastIndex + start.Length));
+                    int headerEnd = Part.IndexOf(raw, Encoding.UTF8.GetBytes("\r\n\r\n"), lastIndex) + 4;
+                    MemoryStream memoryStream = new MemoryStream(raw, headerEnd, index - 2 - headerEnd);
                     Part part = new Part(boundary, memoryStream);
                     parts.Add(part);
                 }
@@ -110,7 +111,7 @@ namespace FENVETIX.LS.UIDesigner.Connector
             //find last part
             index = Part.IndexOf(raw, end, lastIndex + start.Length);
             // The final part runs from its blank line to the closing boundary. Its header lines
-            // are stripped, unlike the middle parts. If no blank line exists, IndexOf gives -1 and
+            // are stripped, as for the middle parts. If no blank line exists, IndexOf gives -1 and
             // headerEnd becomes 3.
             if (index > 0)
             {
