@@ -579,13 +579,13 @@ namespace FENVETIX.LS.UIDesigner.Connector
 
         /// <summary>
         /// Replaces the whole child list with a copy of the given elements; a null list throws
-        /// ArgumentNullException from AddRange. IsInitialized is not changed here, so it stays
-        /// false.
+        /// ArgumentNullException from AddRange. Afterwards IsInitialized is true.
         /// </summary>
         public void Init(List<RepositoryElement> ElementList)
         {
             list.Clear();
             list.AddRange(ElementList);
+            isInitialized = true;
         }
 
     }
