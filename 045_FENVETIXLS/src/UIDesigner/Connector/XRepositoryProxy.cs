@@ -2838,6 +2838,7 @@ namespace FENVETIX.LS.UIDesigner.Connector
                         LoggingManager.Instance.WriteToLog("Submit ISV Solution failed", LogCategory.XRepository, EventLogEntryType.Error);
                         throw new XRepositoryException(o.Exporting.EV_RC, o.Exporting.ET_MESSAGE);
                     }
+                    retVal = true;
                 }
                 catch (Exception ex)
                 {
@@ -2847,7 +2848,7 @@ namespace FENVETIX.LS.UIDesigner.Connector
 
             }
 
-            // Always returns false; success is signalled by the absence of an exception.
+            // Returns true when the submission succeeds; failures are signalled by an exception.
             return retVal;
         }
 
