@@ -29,7 +29,7 @@ namespace FENVETIX.LS.UI.Base
 
             // On the UI thread the delegate runs synchronously; from any other thread it is only
             // queued, so the caller does not wait for it.
-            if (Dispatcher.CheckAccess())
+            if (CheckAccess())
             {
                 d.DynamicInvoke(args);
             }
