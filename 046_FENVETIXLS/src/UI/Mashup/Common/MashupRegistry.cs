@@ -23,7 +23,7 @@ namespace FENVETIX.LS.UI.Mashup.Common
         /// <summary>
         /// The mashup registry instance.
         /// </summary>
-        private static MashupRegistryType _instance = new MashupRegistryType();
+        private static MashupRegistryType _instance;
 
         /// <summary>
         /// Null until a mode is set, and IsInstanceValid reports false while it stays null.
@@ -259,11 +259,11 @@ namespace FENVETIX.LS.UI.Mashup.Common
                             else
                             {
                                 return isInPort ?
-                                       mashupCategory.outPortTypePackage.Equals(port.portTypePackage)
-                                    && mashupCategory.outPortTypeReference.Equals(port.portTypeReference)
+                                       string.Equals(mashupCategory.outPortTypePackage, port.portTypePackage)
+                                    && string.Equals(mashupCategory.outPortTypeReference, port.portTypeReference)
                                        :
-                                       (mashupCategory.inPortTypePackage.Equals(port.portTypePackage)
-                                    && mashupCategory.inPortTypeReference.Equals(port.portTypeReference));
+                                       (string.Equals(mashupCategory.inPortTypePackage, port.portTypePackage)
+                                    && string.Equals(mashupCategory.inPortTypeReference, port.portTypeReference));
                             }
                         });
 
