@@ -44,7 +44,9 @@ namespace FENVETIX.LS.UI.Mashup.Common
                 else
                 {
                     UIThread.Invoke(new Action(() => {
-                        _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+                        PropertyChangedEventHandler handler = _propertyChanged;
+                        if (handler != null)
+                            handler(this, new PropertyChangedEventArgs(propertyName));
                     }));
                 }
             }
