@@ -365,6 +365,11 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
         /// <param name="e">event argument.</param>
         private void targetCompButton_Click(object sender, RoutedEventArgs e)
         {
+            if (this.objectTypeList.SelectedItem == null)
+            {
+                return;
+            }
+
             // launch the browser to select repository objects.
             List<FloorplanType> floorTypes = this.getSelectedFloorType(this.objectTypeList.SelectedItem.ToString());
             var compBrowser = new RepositoryFilterBrowser(floorTypes, null);
