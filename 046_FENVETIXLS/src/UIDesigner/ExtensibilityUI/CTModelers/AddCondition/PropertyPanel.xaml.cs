@@ -129,9 +129,9 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers.AddCondition
             uiSwitches.Insert(0, allUserSwitch);
             foreach (TY_UISWITCH uiSwitch in uiSwitches)
             {
-                // Every switch is paired with the same configList instance, so edits made through
-                // one switch are seen through all of them.
-                uiSwitchConfig.Add(new KeyValuePair<TY_UISWITCH, List<PropertyConfig>>(uiSwitch, configList));
+                // The "all" entry keeps the configList instance; every other switch gets its own
+                // list, so edits made through one switch stay with that switch.
+                uiSwitchConfig.Add(new KeyValuePair<TY_UISWITCH, List<PropertyConfig>>(uiSwitch, uiSwitch == allUserSwitch ? configList : createSwitchConfig(configList)));
                 Label uiSwitchDesc = new Label();
                 uiSwitchDesc.Content = uiSwitch.NAME;
                 // The switch is kept in the Tag so the item can be traced back to its switch.
@@ -155,6 +155,27 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers.AddCondition
             TY_UISWITCH uiSwitch = uiSwitchConfigItem.Key;
             equalsUISwitchDescr.Content = uiSwitch.DESCRIPTION;
             selectedConfigList = uiSwitchConfig[equalsUISwitchList.SelectedIndex].Value; 
+        }
+
+        private static List<PropertyConfig> createSwitchConfig(List<PropertyConfig> configList)
+        {
+            if (configList == null)
+                return null;
+            List<PropertyConfig> copy = new List<PropertyConfig>();
+            foreach (PropertyConfig config in configList)
+            {
+                PropertyConfig configCopy = new PropertyConfig(config.HasOwnAnchor);
+                configCopy.Name = config.Name;
+                configCopy.ControlModel = config.ControlModel;
+                if (config.Properties != null)
+                {
+                    configCopy.Properties = new List<PropertyInfo>();
+                    foreach (PropertyInfo property in config.Properties)
+                        configCopy.Properties.Add(new PropertyInfo(property.Name));
+                }
+                copy.Add(configCopy);
+            }
+            return copy;
         }
 
         private void constructHeader()
