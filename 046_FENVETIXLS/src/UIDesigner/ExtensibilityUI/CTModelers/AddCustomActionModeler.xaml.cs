@@ -296,7 +296,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                 custom.type = (UXBoActionType) Enum.Parse(typeof(UXBoActionType), this.ActionTypeCombo.SelectedItem.ToString());
                 // SelectedItem is null when no binding was chosen. LoadInstanceBindingCombo
                 // preselects the first entry only when the action type text is "create".
-                custom.instanceBinding = this.InstanceBindCombo.SelectedItem.ToString();
+                custom.instanceBinding = this.InstanceBindCombo.SelectedItem != null ? this.InstanceBindCombo.SelectedItem.ToString() : null;
 
                 custom.esrNamespace = esrNamespace;
                 custom.proxyName = boName;
