@@ -210,12 +210,14 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                     this.targetTextBox.Text = browser.SelectedComponent.UniqueId;
                     this.okButton.IsEnabled = true;
 
-                    // These lines re-enable mapping and lazy load unconditionally. They override
-                    // the no-inport state that checkDependencies just set, so a component without
-                    // inports ends up with both enabled.
-                    this.DefineMappingButton.IsEnabled = true;
-                    this.LazyLoadCheckBox.IsEnabled = true;
-                    this.LazyLoadCheckBox.IsChecked = true;
+                    // These lines re-enable mapping and lazy load only for a component with
+                    // inports, so the no-inport state that checkDependencies just set is kept.
+                    if (this.targetComponent.Floorplan.ControllerInterface.InPorts != null && this.targetComponent.Floorplan.ControllerInterface.InPorts.Count > 0)
+                    {
+                        this.DefineMappingButton.IsEnabled = true;
+                        this.LazyLoadCheckBox.IsEnabled = true;
+                        this.LazyLoadCheckBox.IsChecked = true;
+                    }
                     this.AccessControlledBusinessObject.IsEnabled = true;
 
                     if (targetComponent.Path != null)
