@@ -217,5 +217,17 @@ namespace Copernicus.Tests
                 Assert.Equal(new[] { "NOTES", "FILES", "PICTURES" }, result.BONodeTab.Single().NodeDOs.Select(d => d.DependentObjectName));
             }
         }
+
+        [Fact]
+        public void FormExtensionErrorCountHoldsRecordedErrorsAndListedMessages()
+        {
+            DTDLCompilerErrors errors = new DTDLCompilerErrors();
+            errors.AddError("Data type Amount not found", DTDLErrorLevel.LEVEL3);
+            Assert.Equal(1, errors.NumberOfErrors);
+
+            // A parser message goes to the error list and counts as well.
+            errors.AddMessage("Import AP.Common.GDT is invalid");
+            Assert.Equal(2, errors.NumberOfErrors);
+        }
     }
 }
