@@ -116,5 +116,27 @@ namespace Copernicus.Tests
                 yield return n;
             }
         }
+
+        [Fact]
+        public void AReferencedUIComponentGivesTheSameIconHandleEachTime()
+        {
+            // The hierarchy window asks for the icon on every repaint; a new handle each time is
+            // never destroyed.
+            var node = new SAP.Copernicus.Extension.Mashup.MashupProjectNode.UIComponentRefWithMashup(new SolutionProjectNode(), "/SRC/Orders.QA.uicomponent");
+            Assert.Equal(node.GetIconHandle(false), node.GetIconHandle(false));
+        }
+
+        [Fact]
+        public void AMashupFileInAFolderWithADotInItsNameIsTakenUp()
+        {
+            var synchronizer = typeof(SAP.Copernicus.Extension.Mashup.MashupProjectNode.SyncFileHelpler.MashupItemSynchronizer);
+            SAP.Copernicus.Extension.Mashup.MashupProjectNode.SyncFileHelpler.MashupItemSynchronizer.regiterFileChangeMonitor(folder, folder, ".MC.uimashup");
+            object[] args = { new FileSystemEventArgs(WatcherChangeTypes.Changed, Path.Combine(folder, "Mashups.v1"), "Orders.MC.uimashup"), null };
+
+            bool taken = (bool)synchronizer.GetMethod("PreCheckupforLocalNotManualEvents", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, args);
+
+            Assert.True(taken);
+            Assert.Equal(SAP.Copernicus.Extension.Mashup.AuthoringType.MashupAuthoring, args[1]);
+        }
     }
 }
