@@ -59,5 +59,46 @@ namespace Copernicus.Tests
                 if (Directory.Exists(folder)) Directory.Delete(folder, true);
             }
         }
+
+        [Fact]
+        public void NodeParentFollowsTheKeyToAnotherBusinessObject()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "bo-serialization-" + System.Guid.NewGuid().ToString("N"));
+            try
+            {
+                using (URLStore store = new URLStore(folder))
+                {
+                    foreach (string proxyName in new[] { "SALESORDER", "INVOICE" })
+                    {
+                        BusinessObject bo;
+                        using (Transaction t = store.TransactionManager.BeginTransaction("create"))
+                        {
+                            bo = new BusinessObject(store);
+                            ((MetaObject)bo).Key = new MetaObjectKey(store) { ProxyName = proxyName };
+                            bo.NameKey = new MetaObjectNameKey(store) { Namespace = "http://127.0.0.1/test", Name = proxyName };
+                            t.Commit();
+                        }
+                        SerializationResult saved = new SerializationResult();
+                        MetamodelSerializationHelper.Instance.SaveModel(saved, bo);
+                        Assert.False(saved.Failed);
+                    }
+                }
+                using (URLStore store = new URLStore(folder))
+                using (store.TransactionManager.BeginTransaction("load"))
+                {
+                    BusinessObject_Node node = new BusinessObject_Node(store) { Name = "Root" };
+                    node.Key = new BusinessObjectNodeKey(store) { ProxyName = "ROOT", BusinessObjectProxyKey = new MetaObjectKey(store) { ProxyName = "SALESORDER" } };
+                    Assert.Equal("SALESORDER", node.ToParent.NameKey.Name);
+
+                    // The key now names another business object: that one is loaded, not the one seen before.
+                    node.Key.BusinessObjectProxyKey = new MetaObjectKey(store) { ProxyName = "INVOICE" };
+                    Assert.Equal("INVOICE", node.ToParent.NameKey.Name);
+                }
+            }
+            finally
+            {
+                if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            }
+        }
     }
 }

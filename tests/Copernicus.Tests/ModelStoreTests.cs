@@ -255,5 +255,24 @@ namespace Copernicus.Tests
                 File.Delete(file);
             }
         }
+
+        [Fact]
+        public void AfterCompileValidationSkipsAnAssociationWithoutTargetNode()
+        {
+            using (Store store = new Store(typeof(MetamodelDomainModel)))
+            using (Transaction t = store.TransactionManager.BeginTransaction("create"))
+            {
+                CreateBusinessObject(store, "SalesOrder");
+                BusinessObject salesOrder = Find(store, "SalesOrder");
+                BusinessObject_Node root = new BusinessObject_Node(store) { Name = "Root" };
+                salesOrder.Nodes.Add(root);
+                BusinessObject_Association association = new BusinessObject_Association(store) { Name = "ToItem" };
+                root.Associations.Add(association);
+
+                // An association whose target node is not linked yet is left alone by the cross-unit check.
+                Microsoft.VisualStudio.Modeling.Validation.ValidationController controller = new Microsoft.VisualStudio.Modeling.Validation.ValidationController();
+                Assert.True(controller.ValidateCustom(association, "AfterBOCompile"));
+            }
+        }
     }
 }
