@@ -100,5 +100,47 @@ namespace Copernicus.Tests
                 if (Directory.Exists(folder)) Directory.Delete(folder, true);
             }
         }
+
+        [Fact]
+        public void ElementOfAnUnknownTypeIsPassedOverAndTheNextElementIsRead()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "bo-serialization-" + System.Guid.NewGuid().ToString("N"));
+            try
+            {
+                using (URLStore store = new URLStore(folder))
+                {
+                    using (Transaction t = store.TransactionManager.BeginTransaction("create"))
+                    {
+                        BusinessObject bo = new BusinessObject(store);
+                        ((MetaObject)bo).Key = new MetaObjectKey(store) { ProxyName = "SALESORDER" };
+                        bo.NameKey = new MetaObjectNameKey(store) { Namespace = "http://127.0.0.1/test", Name = "SalesOrder" };
+                        t.Commit();
+                    }
+                    SerializationResult saved = new SerializationResult();
+                    MetamodelSerializationHelper.Instance.SaveModel(saved, store.ElementDirectory.FindElements<BusinessObject>().Single());
+                    Assert.False(saved.Failed);
+                }
+
+                // A name key of a type this model does not know comes first, as a newer release may write it.
+                string file = Path.Combine(folder, "SALESORDER.businessobject");
+                string text = File.ReadAllText(file);
+                Assert.Contains("<Element_NameKey>", text);
+                File.WriteAllText(file, text.Replace("<Element_NameKey>", "<Element_NameKey><NewerNameKey Name=\"Other\" /></Element_NameKey><Element_NameKey>"));
+                using (URLStore store = new URLStore(folder))
+                using (store.TransactionManager.BeginTransaction("load"))
+                {
+                    SerializationResult loaded = new SerializationResult();
+                    BusinessObject bo = MetamodelSerializationHelper.Instance.LoadModelFromUrl<BusinessObject>(loaded, store, "SALESORDER");
+                    Assert.False(loaded.Failed);
+                    Assert.NotNull(bo.NameKey);
+                    Assert.Equal("SalesOrder", bo.NameKey.Name);
+                    Assert.Equal("SALESORDER", ((MetaObject)bo).Key.ProxyName);
+                }
+            }
+            finally
+            {
+                if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            }
+        }
     }
 }

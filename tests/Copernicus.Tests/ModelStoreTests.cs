@@ -274,5 +274,16 @@ namespace Copernicus.Tests
                 Assert.True(controller.ValidateCustom(association, "AfterBOCompile"));
             }
         }
+
+        [Fact]
+        public void AssociationImplementationTypesKeepTheirOwnCodes()
+        {
+            CodeEnumTypeConverter<BusinessObjectAssociationImplementationTypeCodeEnum> converter =
+                new CodeEnumTypeConverter<BusinessObjectAssociationImplementationTypeCodeEnum>();
+            Assert.Equal("A", converter.ConvertTo(BusinessObjectAssociationImplementationTypeCodeEnum.ModeledAssociation, typeof(string)));
+            Assert.Equal("9", converter.ConvertTo(BusinessObjectAssociationImplementationTypeCodeEnum.Reverse, typeof(string)));
+            Assert.Equal(BusinessObjectAssociationImplementationTypeCodeEnum.ModeledAssociation, converter.ConvertFrom("A"));
+            Assert.NotEqual(BusinessObjectAssociationImplementationTypeCodeEnum.CrossRepository, BusinessObjectAssociationImplementationTypeCodeEnum.ModeledAssociation);
+        }
     }
 }
