@@ -6,6 +6,7 @@ using System.Text;
 using System.Threading.Tasks;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Connector.Services.CrossServices;
+using FENVETIX.LS.UIDesigner.Connector.Services.DummySalesCatalog;
 using Xunit;
 
 namespace Copernicus.Tests
@@ -58,6 +59,32 @@ namespace Copernicus.Tests
             Assert.Contains("<CHAR30>Z_READ_ORDER</CHAR30>", body);
             Assert.Contains("<IV_WEAK_TYPING>X</IV_WEAK_TYPING>", body);
             Assert.Equal(xsd, request.RETURNING.RV_XSD);
+        }
+
+        [Fact]
+        public void TheFirstOfTwoPartsInABulkReplyIsReadWithoutItsHeaders()
+        {
+            byte[] reply = Encoding.UTF8.GetBytes(
+                "--B\r\nContent-Type: text/xml\r\n\r\n<first/>\r\n" +
+                "--B\r\nContent-Type: text/xml\r\n\r\n<second/>\r\n" +
+                "--B--\r\n");
+
+            Part part = Part.getARCPart("B", new MemoryStream(reply));
+
+            Assert.Equal("<first/>", new StreamReader(part.Body).ReadToEnd());
+        }
+
+        [Fact]
+        public void AFunctionModuleWithoutImportingSendsAValidJsonBody()
+        {
+            UIDesignerRepositoryTests.Backend.LogOn();
+            OSLSXREP_SUBMIT_ISV_SOL call = new OSLSXREP_SUBMIT_ISV_SOL(); // Importing left null
+            int sent = UIDesignerRepositoryTests.Backend.Requests.Count;
+
+            LoginManager.Instance.InitJSONClient(XRepositoryProxy.serviceURL, false).callFunctionModule(call);
+
+            Assert.Equal("{\"IMPORTING\":null}", UIDesignerRepositoryTests.Backend.Requests[sent]);
+            Assert.Equal("0", call.Exporting.EV_RC);
         }
     }
 }
