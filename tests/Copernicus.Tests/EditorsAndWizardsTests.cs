@@ -1,7 +1,9 @@
 using System;
+using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls.WinFormControls;
 using SAP.Copernicus.Core.GUI.CheckComboxDataGridCell;
 using SAP.Copernicus.Core.GUI.CheckVariableDataGridCell;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
@@ -109,6 +111,36 @@ namespace Copernicus.Tests
             {
             }
             Assert.True(FileHandlerRegistry.INSTANCE.CanHandleSave("Lib.library"));
+        }
+
+        [Fact]
+        public void RadioButtonColumnMadeForAContainerTakesRows()
+        {
+            using (Container container = new Container())
+            using (DataGridView grid = new DataGridView())
+            {
+                DataGridViewRadioButtonColumn column = new DataGridViewRadioButtonColumn(container);
+                grid.Columns.Add(column);
+                grid.Rows.Add(true);
+                Assert.IsType<RadioButtonCell>(grid.Rows[0].Cells[0]);
+                Assert.Equal(true, grid.Rows[0].Cells[0].Value);
+            }
+        }
+
+        [Fact]
+        public void RadioButtonEditorKeepsTheCellsFormattedValue()
+        {
+            // As the grid sets the editor up: the cell's formatted value, then the edit starts.
+            using (RadioButtonEditingControl editor = new RadioButtonEditingControl())
+            {
+                editor.EditingControlFormattedValue = "False";
+                editor.PrepareEditingControlForEdit(false);
+                Assert.Equal("False", editor.EditingControlFormattedValue);
+
+                editor.EditingControlFormattedValue = "True";
+                editor.PrepareEditingControlForEdit(true);
+                Assert.Equal("True", editor.EditingControlFormattedValue);
+            }
         }
     }
 }
