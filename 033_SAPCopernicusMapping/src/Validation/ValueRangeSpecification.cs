@@ -138,7 +138,9 @@ namespace SAP.Copernicus.Mapping.Validation
 
                         // Range mismatches are still assignable but carry a warning. The combined
                         // case is tested first so that it is not reported as only one of the two.
-                        if (MinLength > valueRangeSpecification.MinLength && (MaxLength < valueRangeSpecification.MaxLength || (MaxLength > 0 && valueRangeSpecification.MaxLength == 0)))
+                        // A bounded target cuts off a longer or an unlimited (0) source.
+                        bool cutsOff = MaxLength < valueRangeSpecification.MaxLength || (MaxLength > 0 && valueRangeSpecification.MaxLength == 0);
+                        if (MinLength > valueRangeSpecification.MinLength && cutsOff)
                         {
                             assignmentWarningReason = AssignmentWarningReason.IsToShortOrCutOff;
                             return true;
@@ -148,7 +150,7 @@ namespace SAP.Copernicus.Mapping.Validation
                             assignmentWarningReason = AssignmentWarningReason.IsToShort;
                             return true;
                         }
-                        else if(MaxLength < valueRangeSpecification.MaxLength || (MaxLength > 0 && valueRangeSpecification.MaxLength == 0))
+                        else if(cutsOff)
                         {
                             if (MaxLength > 0) {
                                 assignmentWarningReason = AssignmentWarningReason.IsCutOff;

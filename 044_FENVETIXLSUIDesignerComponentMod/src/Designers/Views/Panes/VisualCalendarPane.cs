@@ -128,7 +128,12 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
         protected override void OnModelPropertyChanged(object sender, PropertyChangedEventArgument e)
         {
             base.OnModelPropertyChanged(sender, e);
-            if (e.PropertyName == "HasDayView" && m_CalendarToolBar != null)
+            // Every change below acts on the toolbar, so a pane without one has nothing to update.
+            if (m_CalendarToolBar == null)
+            {
+                return;
+            }
+            if (e.PropertyName == "HasDayView")
             {
                 if (CalendarPane.HasDayView)
                 {
@@ -155,7 +160,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                     }
                 }
             }
-            else if (e.PropertyName == "HasWeekView" && m_CalendarToolBar != null)
+            else if (e.PropertyName == "HasWeekView")
             {
                 if (CalendarPane.HasWeekView)
                 {
@@ -173,7 +178,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                     }
                 }
             }
-            else if (e.PropertyName == "HasMonthView" && m_CalendarToolBar != null)
+            else if (e.PropertyName == "HasMonthView")
             {
                 if (CalendarPane.HasMonthView)
                 {
@@ -191,7 +196,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                     }
                 }
             }
-            else if (e.PropertyName == "HasYearView" && m_CalendarToolBar != null)
+            else if (e.PropertyName == "HasYearView")
             {
                 if (CalendarPane.HasYearView)
                 {
@@ -209,7 +214,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                     }
                 }
             }
-            else if (e.PropertyName == "HasToolBar" && m_CalendarToolBar != null)
+            else if (e.PropertyName == "HasToolBar")
             {
                 if (CalendarPane.HasToolBar)
                 {
@@ -223,7 +228,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                     m_CalendarToolBar.Visibility = Visibility.Collapsed;
                 }
             }
-            else if (e.PropertyName == "ToolBar" && m_CalendarToolBar != null)
+            else if (e.PropertyName == "ToolBar")
             {
                 // The new value is cast with "as", so a value of any other type gives
                 // CustomToolBar a null value.

@@ -92,24 +92,8 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenter.Navigati
             {
                 gridCanvas = new Canvas();
             }            
-            foreach (ViewSwitchButton oldButton in buttonList)
-            {
-                oldButton.ButtonClicked -= viewButton_ButtonClicked;
-            }
-            foreach (UIElement child in gridCanvas.Children)
-            {
-                VisualViewSwitch oldView = child as VisualViewSwitch;
-                if (oldView != null)
-                {
-                    oldView.SubViewRegionChanged -= viewSwitch_SubViewRegionChanged;
-                }
-            }
-            if (subViewSwitchFrame != null)
-            {
-                subViewSwitchFrame.OnSubViewSelected -= subViewSwitchFrame_OnViewSelected;
-                subViewSwitchFrame = null;
-            }
             ComponentModelerUtilities.Instance.TerminatePanelControls(gridCanvas);
+            subViewSwitchFrame = null;
             gridCanvas.Background = ResourceUtil.GetLinearGradientBrush(RESOURCE_BACKGROUND_TABAREA);
             int index = 0;
             double graphicsHeight = 0;

@@ -108,11 +108,11 @@ namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandle
 
         public bool? EndInvokeQueryGlobalResourceInXRep(IAsyncResult result)
         {
-            Func<FENVETIX.LS.UIDesigner.Connector.Services.XRepository.Designtime.OSLSXREP_READ_MERGED_CONT_DT, string, bool?> owner =
-                result == null ? null : (result.AsyncState as Func<FENVETIX.LS.UIDesigner.Connector.Services.XRepository.Designtime.OSLSXREP_READ_MERGED_CONT_DT, string, bool?>) ?? callback;
-            if (owner == null)
+            Func<FENVETIX.LS.UIDesigner.Connector.Services.XRepository.Designtime.OSLSXREP_READ_MERGED_CONT_DT, string, bool?> started =
+                result == null ? null : result.AsyncState as Func<FENVETIX.LS.UIDesigner.Connector.Services.XRepository.Designtime.OSLSXREP_READ_MERGED_CONT_DT, string, bool?>;
+            if (started == null)
                 return null;
-            return owner.EndInvoke(result);
+            return started.EndInvoke(result);
         }
 
 
