@@ -1429,14 +1429,15 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
         }
 
         /// <summary>
-        /// Writes into the list's selected item, not necessarily the row whose text box raised the
-        /// event. Setting DescriptionText also raises CheckBoxChanged through the shared property
-        /// callback.
+        /// Writes into the item of the row whose text box raised the event. Setting DescriptionText
+        /// also raises CheckBoxChanged through the shared property callback.
         /// </summary>
         public void SelectedDescriptionEdit_TextChanged(object sender, TextChangedEventArgs e)
         {
             string description = ((TextBox)e.Source).Text;
-            SelectedItem selItem = (SelectedItem)this.itemListView.SelectedItem;
+            SelectedItem selItem = ((TextBox)e.Source).DataContext as SelectedItem;
+            if (selItem == null)
+                return;
             selItem.DescriptionText = description;
         }
         #endregion
