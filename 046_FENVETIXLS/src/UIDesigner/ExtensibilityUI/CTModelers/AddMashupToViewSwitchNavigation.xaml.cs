@@ -81,10 +81,10 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
         {
             base.InitializeModeler();
             // Only mashupFlexHandler and floorplanAnchor depend on flexHandler here. A null
-            // handler throws on the next line before the guard below is reached.
+            // handler leaves both of them null.
             flexHandler = this.getFlexibilityHandler();
-            mashupFlexHandler = flexHandler.GetMashupFlexibilityHandler();
-            floorplanAnchor = flexHandler.GetFloorPlanAnchor(UIComponent);
+            mashupFlexHandler = flexHandler != null ? flexHandler.GetMashupFlexibilityHandler() : null;
+            floorplanAnchor = flexHandler != null ? flexHandler.GetFloorPlanAnchor(UIComponent) : null;
             // When either handler is missing, the collections stay null and nothing is rendered,
             // so the list shows no mashups. The helper is still constructed below with a null
             // changeHistory and changeIDs.
@@ -159,7 +159,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
             // undone after Apply.
             if (!changesApplied)
             {
-                foreach (var changeId in changeIDs)
+                foreach (var changeId in changeIDs ?? new List<string>())
                 {
                     mashupFlexHandler.RevertChangeTransactionInSession(changeId);
                 }
