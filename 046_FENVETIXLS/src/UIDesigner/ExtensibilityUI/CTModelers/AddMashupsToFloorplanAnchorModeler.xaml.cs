@@ -351,7 +351,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
         {
             if (!changesApplied)
             {
-                foreach (string changeId in changeIDs)
+                foreach (string changeId in changeIDs ?? new List<string>())
                 {
                     mashupFlexHandler.RevertChangeTransactionInSession(changeId);
                 }
