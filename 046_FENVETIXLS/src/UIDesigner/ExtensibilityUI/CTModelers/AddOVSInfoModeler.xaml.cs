@@ -507,15 +507,18 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
         {
             // Only items that report IsChanged create a change. A single non-empty result marks
             // the whole dialog as applied. The dialog closes whether or not an item failed.
-            foreach (SelectedItem item in fieldCollection)
+            if (fieldCollection != null)
             {
-                if (item.IsChanged)
+                foreach (SelectedItem item in fieldCollection)
                 {
-                    String iD = createCT(item);
-                    if (!String.IsNullOrEmpty(iD))
+                    if (item.IsChanged)
                     {
-                        changesApplied = true;
-                        this.IsChangeApplied = true;
+                        String iD = createCT(item);
+                        if (!String.IsNullOrEmpty(iD))
+                        {
+                            changesApplied = true;
+                            this.IsChangeApplied = true;
+                        }
                     }
                 }
             }
@@ -995,7 +998,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                 {
                     return false;
                 }
-                if (_ovsConsumer.ContextParameters == null)
+                if (_ovsConsumer.ContextParameters == null || contextParameters == null)
                 {
                     return true;
                 }
@@ -1037,7 +1040,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                 {
                     return false;
                 }
-                if (_ovsConsumer == null)
+                if (_ovsConsumer == null || ovsConsumer == null)
                 {
                     return true;
                 }
