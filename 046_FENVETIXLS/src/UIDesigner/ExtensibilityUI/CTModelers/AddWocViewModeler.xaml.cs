@@ -142,15 +142,14 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
 
         private void targetCompButton_Click(object sender, RoutedEventArgs e)
         {
-            // Picking a new target drops the scope rules chosen for the previous one, as they
-            // belong to that view.
-            scopeRuleList.Clear();
-            this.addScopeRulesButton.IsEnabled = false;
             UIDesigner.Model.UIEditors.RepositoryFilterBrowser fileBrowser = new UIDesigner.Model.UIEditors.RepositoryFilterBrowser(
                 new List<FloorplanType> { FloorplanType.catalog }, null);
             if (fileBrowser.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 
+                // Picking a new target drops the scope rules chosen for the previous one, as they
+                // belong to that view.
+                scopeRuleList.Clear();
                 FloorplanInfo fpi = fileBrowser.SelectedComponent;
                 targetComponent.Component = ProjectWorkspaceManager.Instance.GetUXComponent(ref fpi, false);
                 IFloorplan fp = ObjectManager.GetFloorplanModel(fpi, false);
