@@ -260,7 +260,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                         // An empty binding expression keeps the whole backend path. Otherwise the
                         // expression text is removed from the path. Example: path "A/B/C" with
                         // expression "/C" gives "A/B".
-                        if (field_BindingExpression == "")
+                        if (string.IsNullOrEmpty(field_BindingExpression))
                         {
                             field_completeName = field_BindingPath;
                         }
@@ -416,7 +416,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                 {
                     // A button without a menu, or with a single sub-menu entry, is one row.
                     // Otherwise each action or navigation entry of its menu becomes its own row.
-                    if (control.HasMenu == false || control.SubMenu.Count == 1)
+                    if (control.HasMenu == false || (control.SubMenu != null && control.SubMenu.Count == 1))
                     {
                         temp = new AdjustablePropertiesEntity();
                         temp.AssociatedControlId = control.Id;
