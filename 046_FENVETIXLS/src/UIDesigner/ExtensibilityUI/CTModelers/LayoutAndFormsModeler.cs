@@ -33,7 +33,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
             public string VisibilityCTID = null;
             public string TextCTID = null;
         };
-        private List<SelectedItem> selectedItemList;
+        private List<SelectedItem> selectedItemList = new List<SelectedItem>();
         private bool changesApplied = false;
 
         public LayoutAndFormsModeler()
@@ -110,8 +110,8 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
             if (!changesApplied)
             {
                 string redefineCTID = null;
-                // selectedItemList is created only in fillListBox, so if initialization stopped
-                // early this loop gets a null list.
+                // selectedItemList is filled only in fillListBox, so if initialization stopped
+                // early this loop gets an empty list.
                 foreach (SelectedItem item in selectedItemList)
                 {
                     if (!string.IsNullOrEmpty(item.TextCTID))
@@ -208,11 +208,12 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
             if (isInitialized)
             {
                 // Going back to the original state removes the recorded group visibility change
-                // rather than adding an opposite one. The CTID is not cleared here, so
-                // revertChanges will try to remove it again.
+                // rather than adding an opposite one. The CTID is cleared here, so
+                // revertChanges will not try to remove it again.
                 if (originalPersHidden == persHidden && !string.IsNullOrEmpty(this.changeGroupVisibilityCTID))
                 {
                     this.flexHandler.RemoveSectionGroupVisibility(changeGroupVisibilityCTID, this.sectionGroupType, this.originalPersHidden);
+                    this.changeGroupVisibilityCTID = null;
                 }
                 else
                 {
@@ -248,6 +249,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                 // one label transaction. The label is only re-recorded when the text differs from
                 // the original. A null TextCTID is passed through unchanged.
                 this.flexHandler.RemoveFieldLabelChange(selectedItemInfo.TextCTID, selectedItemInfo.Item, this.UIComponent, selectedItemInfo.OriginText, out redefineCTID);
+                selectedItemInfo.TextCTID = null;
                 if (selectedItemInfo.OriginText != newText)
                 {
                     selectedItemInfo.TextCTID = flexHandler.ChangeFieldLabel(selectedItemInfo.Item, this.UIComponent, this.stableAnchorType, newText, LoginManager.Instance.Language, null, out redefineCTID);
@@ -270,6 +272,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
             {
                 string redefineCTID = null;
                 this.flexHandler.RemoveGroupLabelChange(this.changeGroupLabelCTID, this.sectionGroupType, this.UIComponent, this.originSectionGroupText, out redefineCTID);
+                this.changeGroupLabelCTID = null;
             }
         }
 
