@@ -54,8 +54,8 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
             // Anchors
             flexHandler = getFlexibilityHandler();
 
-            // With no handler, stableAnchorType stays null and is passed to SetControlCenter as
-            // null.
+            // With no handler, stableAnchorType stays null and OK closes the dialog without
+            // setting a control center.
             if (flexHandler != null)
             {
                 this.stableAnchorType = this.Anchor;
@@ -168,6 +168,12 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
         private void okButton_Click(object sender, RoutedEventArgs e)
         {
             // call the flexibility handler's function to set CC
+
+            if (flexHandler == null)
+            {
+                Close();
+                return;
+            }
 
             FlexBaseAnchorType fba = getComponentAnchor(targetComponent.Component);
 
