@@ -47,8 +47,8 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers {
             }
 
             if (Anchor == null) {
-                // The anchor is dereferenced before this check, so a null anchor fails earlier,
-                // and this branch only runs when the anchor is not null.
+                // With no anchor, no controls were collected, and this branch reports the missing
+                // anchor.
                 printError("Please, select an Section Anchor");
                 return;
             }
@@ -250,11 +250,13 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers {
 
             // check if numeric
             try {
-                // Only FormatException is caught. Input that is too large for Int32 raises
-                // OverflowException, which is not handled here or in okButton_Click.
+                // Non-numeric input and input too large for Int32 are both reported as errors.
                 Int32.Parse(addedCount);
             } catch (FormatException) {
                 printError("Please add only numeric value for count");
+                return;
+            } catch (OverflowException) {
+                printError("The value is too large for count");
                 return;
             }
 
@@ -270,7 +272,10 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers {
         #region Error/Information Handling
 
         private void populateTextEditControls() {
-            // This reads Anchor.xrepPath with no null check, so it throws on a null anchor.
+            // With no anchor there is nothing to collect, and the caller reports the error.
+            if (this.Anchor == null) {
+                return;
+            }
             string currentAnchorPath = this.Anchor.xrepPath;
 
             // get group anchors from the already processed component
@@ -394,6 +399,9 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers {
                 newTECount = Int32.Parse(sNewTECount);
             } catch (FormatException) {
                 printError("Please add only numeric value for count");
+                return;
+            } catch (OverflowException) {
+                printError("The value is too large for count");
                 return;
             }
 
