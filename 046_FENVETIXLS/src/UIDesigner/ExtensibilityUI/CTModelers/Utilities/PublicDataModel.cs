@@ -203,10 +203,9 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers.Utilities
 
                     if(bindingPre != null)
                     {
-                        // The own binding is joined before the parent's result, which is the
-                        // reverse of the order used in getBindingExpressionStruc and
-                        // getBindingExpression.
-                        string concat = binding + bindingPre;
+                        // The parent's result is joined before the own binding, the same order
+                        // used in getBindingExpressionStruc and getBindingExpression.
+                        string concat = bindingPre + binding;
                         if(!allowedData.Contains(concat))
                         {
                             allowedData.Add(concat);
@@ -254,9 +253,9 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers.Utilities
                         allowedData.Add(concat);
                     }
 
-                    // Returns the parent's prefix rather than the joined path, so callers join
-                    // their own binding directly onto that prefix.
-                    return bindingPre;
+                    // Returns the joined path, so callers join their own binding onto the full
+                    // prefix.
+                    return concat;
                 }
 
                 return binding;
