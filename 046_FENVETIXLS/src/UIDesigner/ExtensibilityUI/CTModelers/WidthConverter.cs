@@ -31,7 +31,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                 string proportionString = parameter.ToString();
                 // The last character is cut off before parsing, so "0.5x" gives 0.5 and a 400 wide
                 // list returns 200.
-                double proportion = double.Parse(proportionString.Substring(0, (proportionString.Length - 1)));
+                double proportion = double.Parse(proportionString.Substring(0, (proportionString.Length - 1)), System.Globalization.CultureInfo.InvariantCulture);
                 return (listv.ActualWidth * proportion);
             }
             else
@@ -53,7 +53,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                 }
                 else
                 {
-                    return lastColW;
+                    return (double)lastColW;
                 }
             }
         }
