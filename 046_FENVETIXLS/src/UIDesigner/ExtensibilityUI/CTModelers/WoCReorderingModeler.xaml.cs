@@ -763,6 +763,9 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
             {
                 int selectedIndex = currentWoC.SelectedIndex;
 
+                if (selectedIndex <= 0)
+                    return;
+
                 //Reorder all other change ID referring to the current removing Component
                 if (RefComponentsChangeIDs.ContainsKey(selectedItem))
                 {
@@ -809,8 +812,8 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                     ReorderedWoCDic.Remove(selectedItem);
                 }
 
-                // The first item cannot go up. Its earlier change has already been reverted above
-                // by this point, and no new change replaces it.
+                // The first item cannot go up. The handler has already returned for it, so its
+                // earlier change stays in place.
                 if (selectedIndex > 0) // It cab+n't go up if it is the first component
                 {
                     currentWoC.Items.Remove(currentWoC.SelectedItem);
@@ -867,6 +870,9 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
             {
                 int selectedIndex = currentWoC.SelectedIndex;
 
+                if (selectedIndex >= currentWoC.Items.Count - 1)
+                    return;
+
                 //Reorder all other change ID referring to the current removing Component
                 if (RefComponentsChangeIDs.ContainsKey(selectedItem))
                 {
@@ -914,8 +920,8 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                 }
 
 
-                // The last item cannot go down. Its earlier change has already been reverted
-                // above, and no new change replaces it.
+                // The last item cannot go down. The handler has already returned for it, so its
+                // earlier change stays in place.
                 if (selectedIndex < (currentWoC.Items.Count - 1))  //It can't go down if it is the last component  
                 {
                     currentWoC.Items.Remove(currentWoC.SelectedItem);
