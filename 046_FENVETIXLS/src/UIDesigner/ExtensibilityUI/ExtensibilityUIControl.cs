@@ -635,6 +635,8 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI
             {
                 this.Cursor = System.Windows.Input.Cursors.Wait;
 
+                try
+                {
                 // The expanding node is selected first, because LoadPublishedAndSavedCT and
                 // LoadUnsavedCT add their children to m_treeView.SelectedItem, not to the sender.
                 this.SetSelectedItem(m_treeView, parent);
@@ -661,8 +663,16 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI
 
                     LoadUnsavedCT(supportedChangeTransactionTypes);
                 }
-
-                this.Cursor = currentCursor;
+                }
+                catch (Exception exception)
+                {
+                    UILayerException exception2 = new UILayerException("Loading change transactions failed.", exception);
+                    ExceptionManager.GetInstance().HandleException(exception2);
+                }
+                finally
+                {
+                    this.Cursor = currentCursor;
+                }
             }
         }
 
