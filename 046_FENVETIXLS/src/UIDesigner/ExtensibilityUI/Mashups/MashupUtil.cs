@@ -106,12 +106,10 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.Mashups
                     {
                         if (component.Interface.InPorts.InPort != null)
                         {
-                            // ToDictionary throws ArgumentException when two in ports share a
-                            // name, and the indexer throws KeyNotFoundException when no port has
-                            // this name, so a missing name never yields null here; null comes back
-                            // only for an empty name or a missing interface, port list or port
-                            // array.
-                            return component.Interface.InPorts.InPort.ToDictionary(i => i.name)[inPortName];
+                            // When two in ports share a name the first one is returned, and a
+                            // missing name yields null, as does an empty name or a missing
+                            // interface, port list or port array.
+                            return component.Interface.InPorts.InPort.FirstOrDefault(i => i.name == inPortName);
                         }
                     }
                 }
@@ -157,10 +155,9 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.Mashups
                     {
                         if (component.Interface.OutPorts.OutPort != null)
                         {
-                            // Same rule as the in port lookup: duplicate out port names make
-                            // ToDictionary throw, and an unknown name throws KeyNotFoundException
-                            // instead of returning null.
-                            return component.Interface.OutPorts.OutPort.ToDictionary(o => o.name)[outPortName];
+                            // Same rule as the in port lookup: the first of duplicate out
+                            // ports is returned, and a missing name yields null.
+                            return component.Interface.OutPorts.OutPort.FirstOrDefault(o => o.name == outPortName);
                         }
                     }
                 }
@@ -830,9 +827,8 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.Mashups
                     if ((MashupViewStyleType)Enum.Parse(typeof(MashupViewStyleType), mashupViewModel.ViewStyle) == MashupViewStyleType.SubView
                         || (MashupViewStyleType)Enum.Parse(typeof(MashupViewStyleType), mashupViewModel.ViewStyle) == MashupViewStyleType.MultiSubView)
                     {
-                        // The first non-null anchor supplies the path, which need not be the
-                        // function bar anchor itself.
-                        FlexBaseAnchor referencedAnchor = referencedAnchors.Where(anchor => anchor != null).First();
+                        // The first function bar anchor supplies the path.
+                        FlexBaseAnchor referencedAnchor = referencedAnchors.Where(anchor => anchor != null).First(anchor => FlexAnchorEnumType.FeederFunctionBarAnchor.Equals(anchor.Type));
 
                         appearances[Enum.GetName(typeof(MashupSerivceAppearance), MashupSerivceAppearance.FunctionBar)] =
                             new ReferencedAnchorAndAppearance() { Appearance = "Web Services Menu", XrepPath = referencedAnchor.XRepPath };
