@@ -152,6 +152,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
             CommittableTransaction txParent = null;
             IFloorplan sourceFloorplan = null;
             bool isSuccess = false;
+            bool keepSelection = false;
             Exception PasteException = null;
 
             string originalDataFieldPath = null;
@@ -174,6 +175,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
                 if (m_currentContext.AllowedAnchorType != (m_selectedObject as FlexBaseAnchor).Type)
                 {
                     DisplayMessage.Show("Only " + m_currentContext.AllowedAnchorType + " anchors can be added", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    keepSelection = true;
                     isSuccess = true;
                     return false;
                 }
@@ -272,9 +274,16 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
                             }
                             else
                             {
-                                // Declining the save prompt counts as success, so no rollback
-                                // message or rollback happens.
+                                // Declining the save prompt pastes nothing: the binding is restored
+                                // and the selection is kept, so no rollback message or rollback
+                                // happens.
+                                if (originalDataFieldPath != null)
+                                {
+                                    (m_selectedObject as FlexStableAnchor).DataFieldPath = originalDataFieldPath;
+                                }
+                                keepSelection = true;
                                 isSuccess = true;
+                                return false;
                             }
                         }
                         else
@@ -338,7 +347,15 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
                         targetComponent.RemoveModelObject(m_selectedObject);
                     }
                 }
-                m_selectedObject = null;
+                if (txParent != null)
+                {
+                    Transaction.Current = null;
+                    txParent.Dispose();
+                }
+                if (!keepSelection)
+                {
+                    m_selectedObject = null;
+                }
 
                 Cursor.Current = Cursors.Default;
             }
@@ -383,7 +400,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
                     }
                 }
             }
-            else if (Utilities.GetRepositoryAttributeValue("~ACTIVE_FLAG", targetComponent.Attributes) == "I")
+            if (Utilities.GetRepositoryAttributeValue("~ACTIVE_FLAG", targetComponent.Attributes) == "I" && (Utilities.GetRepositoryAttributeValue("~ACTIVE_FLAG", sourceComponent.Attributes) != "I" || Utilities.GetRepositoryAttributeValue("~CHECKOUT_BY", sourceComponent.Attributes).ToLower() == Connector.LoginManager.Instance.User.ToLower()))
             {
                 checkedoutUser = Utilities.GetRepositoryAttributeValue("~CHECKOUT_BY", targetComponent.Attributes);
 
