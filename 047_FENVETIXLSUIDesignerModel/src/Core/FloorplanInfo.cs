@@ -303,9 +303,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
                 tempComponentInfo.m_ShortId = this.m_ShortId;
                 tempComponentInfo.m_ShortId_Original = this.m_ShortId_Original;
                 tempComponentInfo.m_BaseSolution = this.m_BaseSolution;
-                // The list reference is shared, not copied, so changing the attributes of the
-                // clone also changes this instance's attributes.
-                tempComponentInfo.m_Attributes = this.m_Attributes;
+                // The list is copied, so adding or removing attributes on the clone does not
+                // change this instance's list.
+                tempComponentInfo.m_Attributes = this.m_Attributes == null ? null : new List<RepositoryAttribute>(this.m_Attributes);
             }
             catch (Exception exc)
             {
