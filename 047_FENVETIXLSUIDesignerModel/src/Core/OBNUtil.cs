@@ -78,15 +78,16 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
                 }
                 else if ( model is FieldGroup )
                 {
-                    // Only the event name is read here, and the handler passed on is still null.
+                    // The event name is read here, and the existing more-link handler is passed on.
                     if ( ( model as FieldGroup ).OnMoreLinkClick != null )
                     {
                         _strEventName = ( model as FieldGroup ).OnMoreLinkClick.Name;
+                        _eventHandler = ( model as FieldGroup ).OnMoreLinkClick;
                         AssignOutportToEventHandler( _eventHandler, _outport );
                     }
                     else
                     {
-                        ( model as DisplayControl ).OnClick = CreateEventHandler( _oFloorPlan, _outport );
+                        ( model as FieldGroup ).OnMoreLinkClick = CreateEventHandler( _oFloorPlan, _outport );
                     }
                 }
                 else if ( model is SectionGroupItem )
