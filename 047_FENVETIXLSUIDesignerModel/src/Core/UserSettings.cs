@@ -462,9 +462,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
 
             RepositoryPath = String.Empty;
 
-            // CheckMateChecksEnabled_for_Adoption is not set here, so it starts false despite its
-            // DefaultValue(true).
             CheckMateChecksEnabled = true;
+
+            // CheckMateChecksEnabled_for_Adoption starts true to match its DefaultValue(true).
+            CheckMateChecksEnabled_for_Adoption = true;
 
             ShowBetaFeatures = false;
 
