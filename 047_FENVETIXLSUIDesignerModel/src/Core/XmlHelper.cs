@@ -294,8 +294,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
 
             // There is no null check here. A null nav leaves customNavigator null and this line
             // throws NullReferenceException. An expression with no match makes MoveNext return
-            // false, and Current then does not refer to a matched node.
-            customNavigator.MoveNext();
+            // false, and an empty string is returned.
+            if (!customNavigator.MoveNext())
+                return string.Empty;
             return customNavigator.Current.Value;
         }
 
