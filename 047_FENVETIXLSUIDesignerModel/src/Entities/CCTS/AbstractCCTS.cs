@@ -218,10 +218,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.CCTS
                     break;
                 case "Note":
                     break;
-                // This case creates NumericCCTS, not a base wrapper like every other case in this
+                // This case creates BaseNumericCCTS, a base wrapper like every other case in this
                 // method.
                 case "Numeric":
-                    newAbstractCCTS = new NumericCCTS(parent);
+                    newAbstractCCTS = new BaseNumericCCTS(parent);
                     break;
                 case "Percent":
                     newAbstractCCTS = new BasePercentageCCTS(parent);
