@@ -67,7 +67,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.CCTS
         /// </summary>
         /// <param name="parent">parent model object</param>
         public BaseQuantityCCTS(IModelObject parent)
-            : base(parent, typeof(BaseAmountCCTSType))
+            : base(parent, typeof(BaseQuantityCCTSType))
         {
         }
 
