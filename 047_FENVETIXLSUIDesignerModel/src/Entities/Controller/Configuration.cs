@@ -132,9 +132,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
 
         public override bool ValidateName(Type typeOfChild, string newName)
         {
-            // Plain parameters are matched on the interface type, while structures are matched on
-            // the concrete class; any other type is reported as invalid.
-            if (typeOfChild == typeof(IConfigurationParameter))
+            // Plain parameters are matched on the interface or the concrete class, while structures
+            // are matched on the concrete class; any other type is reported as invalid.
+            if (typeOfChild == typeof(IConfigurationParameter) || typeOfChild == typeof(UXConfigurationParameter))
                 return !Utilities.IsNamePresentinCollection<IConfigurationParameter>(this, m_Parameters, newName);
             if (typeOfChild == typeof(UXConfigurationStructureParameter))
                 return !Utilities.IsNamePresentinCollection<IConfigurationStructureParameter>(this, m_StructureParameters, newName);
