@@ -1030,6 +1030,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
                 IFloorplan floorplanModel = ModelLayer.ObjectManager.GetFloorplanModel(component);
                 m_AssociatedEmbeddedComponent = floorplanModel;
                 EmbeddedComponentType.targetComponentID = AssociatedEmbeddedComponent.UniqueId;
+                m_targetComponentId = EmbeddedComponentType.targetComponentID;
             }
 
         }
