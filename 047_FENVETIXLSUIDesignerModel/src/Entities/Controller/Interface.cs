@@ -747,8 +747,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
                     if (OutPortObject.Name == outPortName)
                     {
                         // A name exactly equal to the base counts as number zero being taken, so
-                        // the next one is 1.
-                        maxCount = 1;
+                        // the next one is at least 1.
+                        maxCount = Math.Max(maxCount, 1);
                     }
                     else if (OutPortObject.Name.Contains(outPortName))
                     {
@@ -802,7 +802,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
                 {
                     if (InPortObject.Name == inPortName)
                     {
-                        maxCount = 1;
+                        maxCount = Math.Max(maxCount, 1);
                     }
                     else if (InPortObject.Name.Contains(inPortName))
                     {
