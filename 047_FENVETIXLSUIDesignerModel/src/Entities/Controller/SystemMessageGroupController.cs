@@ -225,7 +225,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
         /// </summary>
         public bool ModifyMessage(ISystemMessage msg, int selIndex)
         {
-            if (m_msgGroup != null && m_msgGroup.Messages != null && this.m_msgGroup.Messages.Count > selIndex)
+            if (m_msgGroup != null && m_msgGroup.Messages != null && selIndex >= 0 && this.m_msgGroup.Messages.Count > selIndex)
                 return m_msgGroup.ModifyMessage(msg, selIndex);
             else
                 return false;
