@@ -183,9 +183,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
         /// <param name="changedMmessageMapping">changed mapping message</param>
         public bool ModifyMessageMapping(ISystemMessageTypeMapping changedMmessageMapping, int selIndex)
         {
-            // Only the upper bound is checked. With 2 mappings, indexes 0 and 1 pass. Only the
+            // Both bounds are checked. With 2 mappings, indexes 0 and 1 pass. Only the
             // base notification is raised, because the list instance stays the same.
             if (messageMappings != null
+                && selIndex >= 0
                 && messageMappings.Count > selIndex)
             {
                 ISystemMessageTypeMapping oldVal = (ISystemMessageTypeMapping)messageMappings[selIndex];
