@@ -152,6 +152,13 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
             // Each added entry gets a fresh id, overwriting any id it already had.
             valueHelp.id = Utilities.GetId();
             UXConfigParameter.ValueHelp.Add(valueHelp);
+            if (m_ParameterValueHelp == null)
+            {
+                m_ParameterValueHelp = new List<UxConfigurationParameterValueHelp>();
+            }
+            UxConfigurationParameterValueHelp paramHelp = UxConfigurationParameterValueHelp.CreateInstance(this, valueHelp);
+            paramHelp.PropertyChanged += new CustomPropertyChangedEventHandler(valueHelp_PropertyChanged);
+            m_ParameterValueHelp.Add(paramHelp);
             RaiseModelAddedEvent(null);
         }
 
