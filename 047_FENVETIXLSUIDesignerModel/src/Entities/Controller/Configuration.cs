@@ -177,8 +177,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
         }
         public void RemoveConfigParameterSructure(IConfigurationStructureParameter configParameterStructure)
         {
-            // A structure with no bound field returns false from OnDelete and is therefore never
-            // removed here.
+            // A structure with no bound field returns true from OnDelete and is removed at once;
+            // one with a bound field stays when the user declines deleting that field.
             if (m_StructureParameters.Contains(configParameterStructure) && configParameterStructure.OnDelete())
             {
                 m_StructureParameters.Remove(configParameterStructure);

@@ -100,10 +100,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
             }
             set
             {
-                // Reads FullPath before the null check can matter, so this setter needs a bound
-                // structure to already exist; parameters loaded with an empty or unresolvable
-                // binding have none.
-                m_OldValue = m_BoundStructure.FullPath;
+                // Takes the old value from the Bind getter, which falls back to the stored
+                // expression when no bound structure exists.
+                m_OldValue = Bind;
                 UXConfigParameterStructure.bindingExpression = value;
                 IImplementationController implCont = Utilities.GetImplementationController(this);
                 // Re-resolves the field from the new path; a path that matches nothing leaves
@@ -271,8 +270,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
         #region IDeletable Members
 
         /// <summary>
-        /// Returns true only when the user confirms deletion of the bound data field. With no bound
-        /// field it returns false, so the owner keeps the parameter in its list.
+        /// Returns false only when the user declines deletion of the bound data field. With no bound
+        /// field it returns true, so the owner removes the parameter from its list.
         /// </summary>
         public bool OnDelete()
         {
@@ -289,7 +288,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
                 }
                 return false;
             }
-            return false;
+            return true;
         }
 
         #endregion
