@@ -82,8 +82,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
             set
             {
                 m_OldValue = this.UXNodeReferenceType.fieldBinding;
-                // Setting the string does not update m_boundField. If a bound field exists, the
-                // next read overwrites this value with the field's path.
+                // Setting the string also resolves m_boundField from the new path, so the next
+                // read keeps this value.
+                this.m_boundField = this.GetBoundField(value);
                 this.UXNodeReferenceType.fieldBinding = value;
                 RaisePropertyChanged(FieldBindingProperty, m_OldValue, value);
             }
@@ -125,8 +126,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
         {
             get
             {
-                // The getters return an empty string when the core binding is absent, but the
-                // setters dereference it and fail if GetOberonModel or
+                // The getters return an empty string when the core binding is absent, and the
+                // setters recreate it if GetOberonModel or
                 // ResetReadAccessLoggingProperties has set it to null.
                 if (this.UXNodeReferenceType.CoreNodeBinding != null)
                 {
@@ -136,6 +137,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
             }
             set
             {
+                this.EnsureCoreNodeBinding();
                 this.m_OldValue = UXNodeReferenceType.CoreNodeBinding.BONS;
                 this.UXNodeReferenceType.CoreNodeBinding.BONS = value;
                 RaisePropertyChanged(BONamespaceProperty, m_OldValue, value);
@@ -158,6 +160,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
             }
             set
             {
+                this.EnsureCoreNodeBinding();
                 this.m_OldValue = UXNodeReferenceType.CoreNodeBinding.BO;
                 this.UXNodeReferenceType.CoreNodeBinding.BO = value;
                 RaisePropertyChanged(BOProperty, m_OldValue, value);
@@ -180,6 +183,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
             }
             set
             {
+                this.EnsureCoreNodeBinding();
                 this.m_OldValue = UXNodeReferenceType.CoreNodeBinding.bindingPath;
                 this.UXNodeReferenceType.CoreNodeBinding.bindingPath = value;
                 RaisePropertyChanged(NodeProperty, m_OldValue, value);
@@ -241,6 +245,18 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
 
         #region private methods
         /// <summary>
+        /// Creates the core binding with a fresh id when it is absent
+        /// </summary>
+        private void EnsureCoreNodeBinding()
+        {
+            if (this.UXNodeReferenceType.CoreNodeBinding == null)
+            {
+                UXNodeReferenceType.CoreNodeBinding = new BOBindingType();
+                UXNodeReferenceType.CoreNodeBinding.id = Utilities.GetId();
+            }
+        }
+
+        /// <summary>
         /// Get the corresponding BoundField from the path
         /// </summary>
         /// <param name="path">the fullpath of the boundField</param>
@@ -272,8 +288,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
             if (this.UXNodeReferenceType.CoreNodeBinding != null)
             {
                 // A core binding whose BO, namespace and path are all empty is dropped from the
-                // model. After this call the setters of those three properties fail until a
-                // binding is recreated.
+                // model. After this call the setters of those three properties recreate a
+                // binding.
                 if (string.IsNullOrEmpty(this.UXNodeReferenceType.CoreNodeBinding.BO) && string.IsNullOrEmpty(this.UXNodeReferenceType.CoreNodeBinding.BONS) && string.IsNullOrEmpty(this.UXNodeReferenceType.CoreNodeBinding.bindingPath))
                 {
                     this.UXNodeReferenceType.CoreNodeBinding = null;
