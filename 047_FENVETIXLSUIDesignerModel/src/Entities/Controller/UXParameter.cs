@@ -168,7 +168,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller{
                     // The field may no longer be in the controller's data model. It is looked up
                     // again by full path through the implementation controller object, and null is
                     // returned if it is still not found, leaving the stored bind unchanged.
-                    if(controller.DataModel.GetDataFieldByFullPath(boundField.FullPath) == null)
+                    if(controller == null || controller.DataModel == null || controller.DataModel.GetDataFieldByFullPath(boundField.FullPath) == null)
                     {
                         controller = Utilities.GetImplementationControllerObject(this);
 
