@@ -230,14 +230,14 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
         public override bool DoMetadataUpdate(BOBrowsers boBrowserInstance, List<IModelObject> traversedModels, List<IBOVersion> boVersions)
         {
             //Check validity of source as well as target key. If context invalid forget the keys
-            if (SourceKeyField != null)
+            if (SourceKeyField != null && SourceKeyField.KeyField != null)
             {
                 if (!CheckKey(SourceKeyField.MDRSNamespace, SourceKeyField.BOField, SourceKeyField.NodeField, SourceKeyField.KeyField))
                 {
                     SourceKeyField.KeyField = null;
                 }
             }
-            if (TargetKeyField != null)
+            if (TargetKeyField != null && TargetKeyField.KeyField != null)
             {
                 if (!CheckKey(TargetKeyField.MDRSNamespace, TargetKeyField.BOField, TargetKeyField.NodeField, TargetKeyField.KeyField))
                 {
@@ -284,10 +284,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
                 while (boElement.HasChildElements)
                 {
                     BOElement boElementChild = null;
-                    // The bound is the child count, not the number of key parts, and index is not
-                    // advanced past the matched parent, so the same key part is tried again at the
-                    // next level.
-                    while (index < boElement.SubElements.Count())
+                    // Index is advanced past the matched parent, so the next key part is tried at
+                    // the next level.
+                    index++;
+                    while (index < keyElements.Count())
                     {
                         boElementChild = boElement.SubElements.Find(e => e.Name == keyElements[index]);
 
