@@ -57,7 +57,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
             // When the entity has no list, listVirtualAssociations stays null;
             // CreateUXVirtualAssociation and GetOberonModel allow for that, but
             // RemoveUXVirtualAssociation does not.
-            if (VirtualAssociationsType.VirtualAssociation != null)
+            if (VirtualAssociationsType != null && VirtualAssociationsType.VirtualAssociation != null)
             {
                 listVirtualAssociations = new List<UXVirtualAssociation>();
                 UXVirtualAssociation le;
