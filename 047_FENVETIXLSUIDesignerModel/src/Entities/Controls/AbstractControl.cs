@@ -821,6 +821,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 // header type while NoLabel still has its old value.
                 RaisePropertyChanged(HeaderTypeProperty, m_OldValue, this.AbstractControlType.headerType);
                 SectionGroupItem sectionGroupItem = this.Parent as SectionGroupItem;
+                if (sectionGroupItem == null)
+                {
+                    return;
+                }
                 if ((value == HeaderTypes.Emphasized) || (value == HeaderTypes.None)
                     || (value == HeaderTypes.Title) || (value == HeaderTypes.Type))
                 {
@@ -1221,8 +1225,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 case "LayoutBorder":
                     {
                         layoutControlContainer = new LayoutContainerControl(parent, "None");
-                        // A layout border is created with a layout grid as its content.
-                        layoutControlContainer.Content = new LayoutGrid(layoutControlContainer);
+                        // A layout border is created with a layout border as its content.
+                        layoutControlContainer.Content = new LayoutBorder(layoutControlContainer);
                         abstractControl = layoutControlContainer;
                         break;
                     }
@@ -2260,7 +2264,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 if (depProperty != null)
                 {
                     depProperty.BoundField = value;
-                    SetCCTSConfig(Converter.ToString(depProperty.BoundField.CCTSType));
+                    if (depProperty.BoundField != null)
+                        SetCCTSConfig(Converter.ToString(depProperty.BoundField.CCTSType));
                 }
             }
         }
