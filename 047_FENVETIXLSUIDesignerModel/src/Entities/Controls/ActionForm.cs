@@ -119,10 +119,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             }
             set
             {
-                // The setter changes only the cached field; the stored handler name is updated in
-                // GetOberonModel.
+                // The setter changes the cached field and the stored handler name; GetOberonModel
+                // also writes the name when a handler is set.
                 m_OldValue = onCancelForm;
                 onCancelForm = value;
+                ActionFormType.onCancelActionForm = value != null ? value.Name : null;
                 RaisePropertyChanged(OnCancelFormProperty, m_OldValue, value);
             }
         }
