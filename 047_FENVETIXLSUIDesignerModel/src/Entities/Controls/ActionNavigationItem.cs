@@ -125,14 +125,13 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                         count = count + 1;
                     }
                 }
-                // With one hero already present, the change is refused unless the entity of this
-                // item is already the hero, so another button cannot become a second hero. With
+                // With one hero already present, setting true is refused unless this item is
+                // already the hero, so another button cannot become a second hero. With
                 // zero heroes any value is accepted.
                 if (count == 1)
                 {
-                    // Checks the flag on the model entity, not m_isHeroAction, so it reflects what
-                    // was last written by the constructor or GetOberonModel.
-                    if (this.ActionNavigationItemType.isHeroAction == false)
+                    // Checks the requested value and the current flag m_isHeroAction.
+                    if (value == true && m_isHeroAction == false)
                     {
                         DisplayMessage.Show("'IsHeroAction' property can be set to true for only one button in the top level Toolbar", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         // A rejected change shows an error and returns without changing the flag
@@ -333,7 +332,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 // GetOberonModel first writes the current designer state into the entity, so the
                 // clone is built from up-to-date values.
                 ActionNavigationItemType mytype = this.GetOberonModel() as ActionNavigationItemType;
-                Utilities.GetClonedObject(m_ModelEntity, cloningMode);
+                mytype = Utilities.GetClonedObject(mytype, cloningMode) as ActionNavigationItemType;
                 clonedObject = ActionNavigationItem.CreateInstance(m_Parent, mytype);
                 // The property bag is cloned separately so the copy does not share it with this
                 // item.
