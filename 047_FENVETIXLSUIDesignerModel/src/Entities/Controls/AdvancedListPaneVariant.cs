@@ -244,10 +244,13 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 // when the variant has a PaneContainer ancestor. Without one, the flag is set and
                 // no preview area exists.
                 m_OldValue = m_UsePreviewPane;
+                if (value == m_UsePreviewPane)
+                {
+                    return;
+                }
 
-                // The branch depends on the current state, not on the value given. Setting true
-                // while the pane is already on still shows the loss dialog, and answering Yes
-                // drops the preview area.
+                // The branch depends on the current state. A value equal to the current state
+                // changes nothing.
                 if (!m_UsePreviewPane)
                 {
                     m_UsePreviewPane = value;
