@@ -282,13 +282,16 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 
                 this.m_EnableDetailsVisualization = value;
 
-                // Turning the custom area on always replaces any existing DetailVisualization with
-                // a fresh empty one, so earlier detail settings are lost even if the flag was
-                // already true. It also switches the standard area off to keep the two options
+                // Turning the custom area on from off replaces any existing DetailVisualization
+                // with a fresh empty one; when the flag was already true, an existing one is
+                // kept. It also switches the standard area off to keep the two options
                 // exclusive.
                 if (this.m_EnableDetailsVisualization)
                 {
-                    this.m_DetailVisualization = new DetailVisualization(this);
+                    if (this.m_DetailVisualization == null || !(bool)m_OldValue)
+                    {
+                        this.m_DetailVisualization = new DetailVisualization(this);
+                    }
 
                     this.AlternateListVisualization.useStandardDetailsArea = false;
                 }
