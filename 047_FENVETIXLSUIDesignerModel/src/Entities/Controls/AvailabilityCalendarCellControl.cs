@@ -870,8 +870,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     // The day list is looked up from the binding expression stored in the calendar
                     // list's model type, not from the live DayInformationListBindingField. The
                     // result is cast with "as", so a path that does not resolve to a data field
-                    // list reaches ConvertToRelativeBinding as null.
-                    this.ConvertToRelativeBinding(parentDayList);
+                    // list gives null, and then nothing is converted.
+                    if (parentDayList != null)
+                    {
+                        this.ConvertToRelativeBinding(parentDayList);
+                    }
                 }
             }
             else if (dataListContainer is List)
