@@ -120,6 +120,12 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 			m_CurrentViewField = ObjectDependentProperty.CreateInstance(list.CurrentView, this, CurrentViewFieldProperty);
 			m_DayInformationListBindingField = ObjectDependentProperty.CreateInstance(list.DayInformationListBinding, this, DayInformationListBindingFieldProperty);
 			m_enableNavigationToPastDates = list.enableNavigationToPastDates;
+
+			IImplementationController implementationController = Utilities.GetImplementationController(this);
+			if (implementationController != null)
+			{
+				m_OnCellSelectionChanged = implementationController.GetEventHandler(list.onCellsSelectionChanged);
+			}
 		}
 
 
