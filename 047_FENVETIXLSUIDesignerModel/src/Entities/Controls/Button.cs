@@ -454,9 +454,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             {
                 m_OldValue = m_Text;
                 m_Text = value;
-                // The new and old values are passed in reverse order compared with the other
-                // setters of this class.
-                RaisePropertyChanged(TextProperty, m_Text, m_OldValue);
+                // The old and new values are passed in the same order as in the other setters of
+                // this class.
+                RaisePropertyChanged(TextProperty, m_OldValue, m_Text);
             }
         }
 
@@ -1937,6 +1937,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             set
             {
                 m_OldValue = m_OnClick;
+                if (m_OnClick != null)
+                {
+                    m_OnClick.EventHandlerOperationsUpdated -= OnClick_EventHandlerOperationsUpdated;
+                }
+
                 m_OnClick = value;
                 if (m_OnClick != null)
                 {
