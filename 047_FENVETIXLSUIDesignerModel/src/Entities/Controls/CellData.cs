@@ -114,7 +114,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             if (ValueField != null && ValueField.SelectedVariant == DependentPropertyVariants.Binding)
             {
                 IImplementationController implementation = Utilities.GetImplementationController(m_Parent);
-                if (implementation != null && !String.IsNullOrEmpty(bindingPath))
+                if (implementation != null && boundBO != null && !String.IsNullOrEmpty(bindingPath))
                     ValueField.SetBoundFieldWithoutEventRaising(boundBO.GetDataFieldByRelativePath(bindingPath));
             }
 
@@ -127,7 +127,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 {
                     DependentProperty boundProperty = innerItem.GetBoundProperty();
                     String innerBindingPath = innerItem.GetBindingExpression();
-                    if (boundProperty != null && !String.IsNullOrEmpty(innerBindingPath))
+                    if (boundProperty != null && boundBO != null && !String.IsNullOrEmpty(innerBindingPath))
                         boundProperty.SetBoundFieldWithoutEventRaising(boundBO.GetDataFieldByRelativePath(innerBindingPath));
                 }
             }
