@@ -67,7 +67,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 if (m_OnClick != null)
                 {
                     IImplementationController implementation = Utilities.GetImplementationController(this);
-                    m_OnClick = implementation.GetEventHandler(m_OnClick.Name);
+                    if (implementation != null)
+                        m_OnClick = implementation.GetEventHandler(m_OnClick.Name);
                 }
 
                 return m_OnClick;
