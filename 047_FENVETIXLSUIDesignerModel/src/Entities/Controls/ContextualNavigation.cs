@@ -120,10 +120,14 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         /// <returns>The oberon model.</returns>
         public override ModelEntity GetOberonModel()
         {
-            // A null function bar leaves the stored FunctionBar unchanged rather than clearing it.
+            // A null function bar clears the stored FunctionBar.
             if (this.m_Functionbar != null)
             {
                 this.ContextualNavigationRegionType.FunctionBar = this.m_Functionbar.GetOberonModel() as ToolbarType;
+            }
+            else
+            {
+                this.ContextualNavigationRegionType.FunctionBar = null;
             }
 
             return this.ContextualNavigationRegionType;
