@@ -726,12 +726,13 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 
         public int MoveDown(System.Collections.IList collection, object item)
         {
-            // For the last item, index + 1 equals Count after the removal, so the item is put back
+            // For the last item, index + 1 exceeds Count after the removal, so the item is put back
             // at the end.
             int index = collection.IndexOf(item);
             collection.RemoveAt(index);
-            collection.Insert(index + 1, item);
-            return index + 1;
+            int newIndex = Math.Min(index + 1, collection.Count);
+            collection.Insert(newIndex, item);
+            return newIndex;
         }
 
         public void OnCollectionChangeCommit(System.Collections.IList collection)
