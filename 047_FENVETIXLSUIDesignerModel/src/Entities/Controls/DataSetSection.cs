@@ -225,6 +225,14 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                             }
                         }
 
+                        foreach (DataSetContainer spanning in m_DataSetContainers)
+                        {
+                            if (spanning.Row < i && spanning.Row + spanning.RowSpan > i && spanning.Column < columnIndex && spanning.Column + spanning.ColumnSpan > columnIndex)
+                            {
+                                increaseIndex = false;
+                            }
+                        }
+
                         if (increaseIndex)
                         {
                             DataSetContainer emptyDataSetContainer = new DataSetContainer(this);
@@ -403,8 +411,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 
         /// <summary>
         /// In each row, the cell anchored at columnIndex is removed and anchors to its right move
-        /// one column left. A position with no anchor shrinks the span of the nearest anchor to its
-        /// left.
+        /// one column left. If columnIndex has no anchor, the nearest anchor to its left loses one
+        /// column of span when that span reaches columnIndex.
         /// </summary>
         public virtual void RemoveColumn(int columnIndex)
         {
@@ -426,14 +434,14 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                                 container.Column--;
                             }
                         }
-                        else
+                        else if (j == columnIndex)
                         {
                             for (int k = j - 1; container == null && k > -1; k--)
                             {
                                 container = GetDataSetContainer(i, k);
                             }
 
-                            if (container != null)
+                            if (container != null && container.Column + container.ColumnSpan > columnIndex)
                             {
                                 container.ColumnSpan--;
                             }
@@ -748,8 +756,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         /// <summary>
         /// Walks upward from rowIndex to the nearest anchored cell in the column. rowSpan counts
         /// the rows walked, including rowIndex itself. The cell is returned only if its RowSpan
-        /// equals that count, i.e. its span ends exactly on rowIndex. Example: for rowIndex 3 and
-        /// an anchor at row 1, rowSpan is 3, so only a cell with RowSpan 3 matches.
+        /// is at least that count, i.e. its span reaches rowIndex. Example: for rowIndex 3 and
+        /// an anchor at row 1, rowSpan is 3, so RowSpan must be at least 3.
         /// </summary>
         private DataSetContainer GetRowSpanningContainer(int rowIndex, int columnIndex)
         {
@@ -761,7 +769,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 rowIndex--;
                 rowSpan++;
             }
-            if (container != null && container.RowSpan != rowSpan)
+            if (container != null && container.RowSpan < rowSpan)
             {
                 return null;
             }
