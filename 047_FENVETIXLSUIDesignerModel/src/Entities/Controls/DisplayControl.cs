@@ -150,12 +150,15 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             {
                 // The stored handler is replaced each time by looking up its name in the
                 // implementation controller, so renames or replacements made there show up here.
-                // If the controller cannot be found, this call fails.
+                // If the controller cannot be found, the stored handler is kept.
                 if (this.m_OnClick != null)
                 {
                     IImplementationController controller = Utilities.GetImplementationController(this);
 
-                    this.m_OnClick = controller.GetEventHandler(this.m_OnClick.Name);                    
+                    if (controller != null)
+                    {
+                        this.m_OnClick = controller.GetEventHandler(this.m_OnClick.Name);
+                    }
                 }
 
                 return this.m_OnClick;
