@@ -1268,7 +1268,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                         // prompt appears; if a find form prompt is declined, isFieldNotToMove is
                         // set and the add below is skipped.
                         sourceGroup.RemoveModelObject(modelToMove, isMoveOperation);
-                        if (sectionGroupItem != null)
+                        bool isFieldKept = sourceGroup.isFieldNotToMove;
+                        sourceGroup.isFieldNotToMove = false;
+                        if (sectionGroupItem != null && !isFieldKept)
                         {
                             sectionGroupItem.Parent = this;
                             AddFieldToGroup(sectionGroupItem, -1);
@@ -1456,6 +1458,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         public override void RemoveModelObject(IModelObject modelToRemove)
         {
             RemoveModelObject(modelToRemove, false);
+            isFieldNotToMove = false;
         }
         /// <summary>
         /// This method is used to remove the given control from its parent.
@@ -1483,8 +1486,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                             }
                             else
                             {
-                                // Declining in development mode blocks every later add to this
-                                // group, because this flag is never reset.
+                                // Declining in development mode marks the field as kept; the
+                                // caller or the next add clears this flag.
                                 isFieldNotToMove = true;
                                 return;
                             }
@@ -1552,7 +1555,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         /// <param name="index"> index of the field</param>
         public void AddFieldToGroup(SectionGroupItem field, int index)
         {
-            // Adds are skipped entirely once a find form removal was declined in development mode.
+            // The add right after a declined find form removal in development mode is skipped,
+            // and the flag is cleared either way.
             if (!isFieldNotToMove)
             {
                 // An index of -1 appends, and the event then reports the real end position; e.g.
@@ -1569,6 +1573,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 }
                 RaiseModelAddedEvent(field , index);
             }
+            isFieldNotToMove = false;
         }
 
         /// <summary>
@@ -1821,6 +1826,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 SectionGroupItem sectionGroupItemToRemove = modelToCut as SectionGroupItem;
                 // Cutting a field is a move, so its data field is kept for the later paste.
                 RemoveModelObject(sectionGroupItemToRemove, true);
+                isFieldNotToMove = false;
             }
             else if (modelToCut is FlexStableAnchor)
             {
@@ -2130,8 +2136,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         private IOBN m_OBN;
         private List<FlexStableAnchor> m_stableAnchors;
         /// <summary>
-        /// Once set by a declined find form removal, this flag stays true for the life of the group
-        /// and blocks all later adds.
+        /// Set by a declined find form removal; cleared by the caller once it has been read, or by
+        /// the next add to this group.
         /// </summary>
         bool isFieldNotToMove = false;
         #endregion
