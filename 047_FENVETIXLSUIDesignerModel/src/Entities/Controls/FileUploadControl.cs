@@ -84,8 +84,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             {
                 m_OldValue = m_Text;
                 m_Text = value;
-                // Unlike the other setters here, this passes the new value before the old one.
-                RaisePropertyChanged(TextProperty, m_Text, m_OldValue);
+                // Like the other setters here, this passes the old value before the new one.
+                RaisePropertyChanged(TextProperty, m_OldValue, m_Text);
             }
         }
 
@@ -201,6 +201,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             {
                 m_OldValue = m_OnFileSelected;
                 m_OnFileSelected = value;
+                if (value == null)
+                {
+                    FileUploadControlType.onFileSelected = null;
+                }
                 RaisePropertyChanged(OnFileSelectedProperty, m_OldValue, m_OnFileSelected);
             }
         }
@@ -313,7 +317,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             // null.
             FileUploadControlType.Text = Converter.ToDependentPropertyType(this.Text);
             FileUploadControlType.Filter = Converter.ToDependentPropertyType(m_Filter);
-            // A null handler leaves any previously stored handler name in the model.
+            // A null handler writes nothing here; clearing the handler in the setter already
+            // cleared the stored name.
             if (m_OnFileSelected != null)
             {
                 FileUploadControlType.onFileSelected = m_OnFileSelected.Name;
