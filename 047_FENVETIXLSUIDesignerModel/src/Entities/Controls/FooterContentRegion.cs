@@ -22,7 +22,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         public static readonly string AnchorsProperty = "StableAnchors";
         /// <summary>
         /// Public field because PrintFooterRegion reads it directly when building the stored model;
-        /// it stays null when the public constructor is used, so readers must check for null.
+        /// it is null after the public constructor until an anchor is added, so readers must check for null.
         /// </summary>
         public List<FENVETIX.LS.UIDesigner.Model.Entities.Extensibility.FlexBaseAnchor> m_StableAnchors;
 
@@ -184,7 +184,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 
                 if (anchor != null && anchor.ReleaseInfo != null)
                 {
-
+                    if (m_StableAnchors == null)
+                    {
+                        m_StableAnchors = new List<Extensibility.FlexBaseAnchor>();
+                    }
                     m_StableAnchors.Add(anchor);
                 }
                 RaiseModelAddedEvent(anchor);
