@@ -733,8 +733,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             this.GanttChartBarType.Constraint = Converter.ToDependentPropertyType(m_Constraint);
 
             // The mapping lists are written back only when they have items. An empty or null list
-            // leaves whatever TypeMapping was already on the metadata, so removing every mapping
-            // does not clear the stored list here.
+            // clears the stored list on the metadata.
+            this.GanttChartBarType.TypeMapping = null;
+            this.GanttChartBarType.ConstraintMapping = null;
             if (m_BarTypeMapping != null && m_BarTypeMapping.Count > 0)
             {
                 this.GanttChartBarType.TypeMapping = new List<GanttChartBarTypeMappingType>();
