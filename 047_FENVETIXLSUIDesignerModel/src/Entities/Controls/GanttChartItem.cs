@@ -395,8 +395,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             GanttChartItemType.IsCollapsed = Converter.ToDependentPropertyType(m_IsCollapsed);
             GanttChartItemType.SortBy = Converter.ToDependentPropertyType(m_SortBy);
             GanttChartItemType.IsTransparent = Converter.ToDependentPropertyType(m_IsTransparent);
-            // When there are no variants, the entity keeps whatever ListVariant it already had,
-            // because the list is neither cleared nor replaced.
+            // When there are no variants, the entity's ListVariant is replaced with an empty list.
             if (m_ListVariant != null && m_ListVariant.Count > 0)
             {
                 GanttChartItemType.ListVariant = new List<FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType>();
@@ -406,6 +405,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     ganttChartItemListVariantType = ganttChartItemListVariant.GetOberonModel() as FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType;
                     GanttChartItemType.ListVariant.Add(ganttChartItemListVariantType);
                 }
+            }
+            else
+            {
+                GanttChartItemType.ListVariant = new List<FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType>();
             }
 
 
