@@ -283,11 +283,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             this.GanttChartItemListVariantType.Title = Converter.ToDependentPropertyType(m_Title);
             this.GanttChartItemListVariantType.TreeColumnIcon = m_TreeColumnIcon != null ? m_TreeColumnIcon.GetOberonModel() as IconType : null;
 
-            // With no columns, the Column list of the metadata is not reset, so any list it
-            // already held is written out again.
+            // The Column list of the metadata is always rebuilt, so columns removed in the
+            // designer no longer appear in the saved metadata.
+            this.GanttChartItemListVariantType.Column = new List<FENVETIX.LS.UI.Core.Model.ListColumnType>();
             if (m_Column != null && m_Column.Count > 0)
             {
-                this.GanttChartItemListVariantType.Column = new List<FENVETIX.LS.UI.Core.Model.ListColumnType>();
                 FENVETIX.LS.UI.Core.Model.ListColumnType listcolumn;
                 foreach (ListColumn column in m_Column)
                 {
@@ -402,6 +402,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 column.Label.Text = "Column";
                 // An index at or past the end appends the column; AddHeaderColumn raises its own
                 // added event, so in that case the event is raised twice.
+                if (this.m_Column == null)
+                {
+                    this.m_Column = new List<ListColumn>();
+                }
+
                 if (index < this.Column.Count)
                 {
                     this.InsertField(column, index);
@@ -537,12 +542,12 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         /// <returns>item's new Index</returns>
         public int MoveDown(System.Collections.IList collection, object item)
         {
-            // No bounds check: moving the last item gives an index of Count, which Insert accepts,
-            // so the item stays last while the returned index is one past the end.
+            // Moving the last item keeps it last, as the insert index is limited to Count.
             int index = collection.IndexOf(item);
             collection.RemoveAt(index);
-            collection.Insert(index + 1, item);
-            return index + 1;
+            int newIndex = Math.Min(index + 1, collection.Count);
+            collection.Insert(newIndex, item);
+            return newIndex;
         }
 
         /// <summary>
