@@ -772,10 +772,14 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             HierarchicalGraphType.IsMarked = Converter.ToDependentPropertyType(m_IsMarked);
             HierarchicalGraphType.ZoomFactor = Converter.ToDependentPropertyType(m_ZoomFactor);
             // The context menu is written only while HasMenu is true. When it is false, the menu
-            // already on the entity is left unchanged rather than cleared.
+            // on the entity is cleared.
             if (m_HasMenu)
             {
                 HierarchicalGraphType.ContextMenu = m_ContextMenu != null ? m_ContextMenu.GetOberonModel() as NavigationType : null;
+            }
+            else
+            {
+                HierarchicalGraphType.ContextMenu = null;
             }
             // A null or empty list leaves the stored node configurations untouched. A non-empty
             // list replaces them completely.
