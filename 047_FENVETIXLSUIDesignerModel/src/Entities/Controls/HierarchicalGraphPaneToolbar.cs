@@ -170,12 +170,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     clone.m_ApplicationSpecificGroup.Parent = clone;
                     clone.m_ItemGroups = Utilities.GetClonedCollection(m_ItemGroups, cloningMode) as List<ItemGroup>;
                 }
-                ////Copy id of the original object only for copy & paste mode
-                if (cloningMode == CloningMode.CopyPasteMode)
+                ////Copy id of the original object for every mode except copy & paste
+                if (cloningMode != CloningMode.CopyPasteMode)
                 {
-                    // Copy and paste keeps the source id here, whereas other copy paths in this
-                    // file assign a fresh id; other modes keep the id the new toolbar was created
-                    // with.
+                    // Modes other than copy and paste keep the source id here; copy and paste
+                    // keeps the fresh id the new toolbar was created with.
                     clone.ToolbarType.id = this.ToolbarType.id;
                 }
             }
