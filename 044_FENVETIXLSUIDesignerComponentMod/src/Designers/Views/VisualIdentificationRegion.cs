@@ -147,7 +147,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
         {
             base.OnModelPropertyChanged(sender, e);
             var r = sender as FENVETIX.LS.UIDesigner.Model.Entities.Controls.IdentificationRegion;
-            if (e.PropertyName == FENVETIX.LS.UIDesigner.Model.Entities.Controls.IdentificationRegion.FloorPlanTitle)
+            if (e.PropertyName == FENVETIX.LS.UIDesigner.Model.Entities.Controls.IdentificationRegion.FloorPlanTitle || e.PropertyName == "FloorplanTitle")
             {
                 // The sender is cast to the identification region; the title is cleared to null
                 // when the floorplan title is removed.

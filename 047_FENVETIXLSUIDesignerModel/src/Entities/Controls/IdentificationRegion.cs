@@ -47,7 +47,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             {
                 m_OldValue = this.m_FloorplanTitle;
                 this.m_FloorplanTitle = value;
-                RaisePropertyChanged(FloorPlanTitle, m_OldValue, m_FloorplanTitle);
+                RaisePropertyChanged("FloorplanTitle", m_OldValue, m_FloorplanTitle);
             }
         }
 
@@ -67,7 +67,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             {
                 m_OldValue = this.m_FloorplanWindowTitle;
                 this.m_FloorplanWindowTitle = value;
-                RaisePropertyChanged(FloorPlanWindowTitle, m_OldValue, value);
+                RaisePropertyChanged("WindowTitle", m_OldValue, value);
             }
         }
 
@@ -153,6 +153,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             if (m_TicketArea != null)
             {
                 IdentificationRegionType.TicketArea = m_TicketArea.GetOberonModel() as TicketAreaType;
+            }
+            else
+            {
+                IdentificationRegionType.TicketArea = null;
             }
 
             #region [UpdateExtendIdRegion]
