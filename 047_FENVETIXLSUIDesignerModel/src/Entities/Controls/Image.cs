@@ -134,8 +134,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         {
             get
             {
-                // A missing bound data field makes the getter return null. Callers such as
-                // SetRelativeBindingToAssociatedDataFields then dereference null.
+                // A missing bound data field makes the getter return null, so callers
+                // check the result before using it.
                 if (m_ThumbnailViewType != null && m_ThumbnailViewType.SelectedVariant == DependentPropertyVariants.Binding && m_ThumbnailViewType.BoundField != null)
                 {
                     IImplementationController controller = Utilities.GetImplementationController(this);
@@ -319,10 +319,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         public override IModelObject Clone(CloningMode cloningMode)
         {
             ImageType newModelEntity = Utilities.GetClonedObject(m_ModelEntity, cloningMode) as ImageType;
-            // ThumbnailViewType is not copied here. The clone keeps whatever its constructor built
-            // from the cloned entity.
+            // ThumbnailViewType is copied from the current property rather than taken from the
+            // cloned entity.
             Image newImage = CreateInstance(m_Parent, newModelEntity);
             newImage.m_Source = m_Source != null ? m_Source.Clone(cloningMode) as ObjectDependentProperty : null;
+            newImage.m_ThumbnailViewType = m_ThumbnailViewType != null ? m_ThumbnailViewType.Clone(cloningMode) as ObjectDependentProperty : null;
             newImage.m_OnClick = m_OnClick;
             newImage.m_Enabled = m_Enabled != null ? m_Enabled.Clone(cloningMode) as ObjectDependentProperty : null;
             newImage.m_Visible = m_Visible != null ? m_Visible.Clone(cloningMode) as ObjectDependentProperty : null;
@@ -351,10 +352,13 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             string thumbnailViewTypebindingExpression = GetThumbnailViewTypeBindingExpression();
             // The bound field is set without raising change events, so re-pointing bindings here
             // does not register as a user edit.
-            ThumbnailViewType.SetBoundFieldWithoutEventRaising(
-              dataListContainer.BoundList.GetDataFieldByRelativePath(thumbnailViewTypebindingExpression));
+            if (ThumbnailViewType != null)
+            {
+                ThumbnailViewType.SetBoundFieldWithoutEventRaising(
+                  dataListContainer.BoundList.GetDataFieldByRelativePath(thumbnailViewTypebindingExpression));
 
-            ThumbnailViewType.IsRelativeBinding = true;
+                ThumbnailViewType.IsRelativeBinding = true;
+            }
 
         }
 
