@@ -214,11 +214,14 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 ControlUsage itemControl;
                 // Children are cloned one by one and re-parented to the copy, so the copy never
                 // shares a ControlUsage with the original.
-                foreach (ControlUsage childObject in this.m_Item)
+                if (this.m_Item != null)
                 {
-                    itemControl = childObject.Clone(cloningMode) as ControlUsage;
-                    itemControl.Parent = clonedControl;
-                    clonedControl.m_Item.Add(itemControl);
+                    foreach (ControlUsage childObject in this.m_Item)
+                    {
+                        itemControl = childObject.Clone(cloningMode) as ControlUsage;
+                        itemControl.Parent = clonedControl;
+                        clonedControl.m_Item.Add(itemControl);
+                    }
                 }
                 // Within the same component the id and name are kept. In other modes the generated
                 // ones stay, which avoids clashes in the target component.
