@@ -229,8 +229,12 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 }
             }
 
-            // If parent is null, dataElement is still null at this point and the control usage is
-            // built without a field.
+            // If parent is null, dataElement is still null at this point. A control usage cannot
+            // be built without a field, so nothing is added.
+            if (dataElement == null)
+            {
+                return;
+            }
             columnContent = new ControlUsage(this, dataElement);
 
             if (listContainer != null)
