@@ -482,7 +482,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 
             // If no data collection is available, the mapping stays null and the usage is created
             // unbound.
-            controlUsage = new ControlUsage(this, dataModelMapping);
+            controlUsage = new ControlUsage(control, dataModelMapping);
             if (parentDataListContainer != null)
             {
                 controlUsage.Item.SetRelativeBinding();
