@@ -132,11 +132,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         public LayoutContainerControl(IModelObject parent, LayoutContainerControlType layoutControlType)
             : base(parent, layoutControlType)
         {
-            // The nested layout element is wrapped with the container's parent, not with this
-            // control, as its parent.
+            // The nested layout element is wrapped with this control as its parent.
             if (this.LayoutContainerControlType.Content != null)
             {
-                this.m_Content = LayoutElement.CreateControlInstance(parent, this.LayoutContainerControlType.Content);
+                this.m_Content = LayoutElement.CreateControlInstance(this, this.LayoutContainerControlType.Content);
             }
 
             this.m_StableAnchors = new List<FlexBaseAnchor>();
@@ -311,11 +310,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             // entity.
             LayoutContainerControlType oberonLayoutContainerModel = Utilities.GetClonedObject(this.m_ModelEntity, cloningMode) as LayoutContainerControlType;
             LayoutContainerControl myLayoutControlPanel = CreateInstance(this.m_Parent, oberonLayoutContainerModel);
-            if (this.m_Content != null)
+            if (this.m_Content != null && myLayoutControlPanel.Content == null)
             {
-                // The clone shares the same content instance with the original; that content is
-                // not copied.
-                myLayoutControlPanel.Content = this.m_Content;
+                // When the cloned entity carries no content, the original content is copied so
+                // that the clone does not share it with the original.
+                myLayoutControlPanel.Content = LayoutElement.CreateControlInstance(myLayoutControlPanel, Utilities.GetClonedObject(this.m_Content.GetOberonModel(), cloningMode) as LayoutElementType);
             }
 
             return myLayoutControlPanel;
