@@ -194,9 +194,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             IBaseDataElementType boundField = this.BoundField;
             if ((boBrowserDragArg != null) && (boundField != null) && (!boundField.IsBound))
             {
-                // The new ControlUsage is only used to apply the binding and is not assigned to
-                // Content.
-                ControlUsage content = new ControlUsage(this);
+                // The binding is applied to the control's existing content.
+                ControlUsage content = this.m_Content;
                 content.SetBinding(boBrowserDragArg);
             }
         }
