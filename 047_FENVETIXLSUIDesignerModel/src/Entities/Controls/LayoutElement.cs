@@ -80,7 +80,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             }
             set
             {
-                m_OldValue = this.m_MarginType;
+                SelectionType oldMarginType = this.m_MarginType;
+                m_OldValue = oldMarginType;
                 this.m_MarginType = value;
                 // None clears the margin through the Margin setter, so a Thickness change is
                 // raised as well as the MarginType change below.
@@ -98,7 +99,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 }
                 // Any other selection keeps the current m_Margin, so custom values stay until the
                 // user edits them.
-                RaisePropertyChanged(MarginProperty, this.m_OldValue, this.m_MarginType);
+                m_OldValue = oldMarginType;
+                RaisePropertyChanged(MarginTypeProperty, this.m_OldValue, this.m_MarginType);
             }
         }
 

@@ -284,7 +284,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.LayoutP
                             this.sp.Margin = new Thickness(left, top, right, bottom);
                         }
                     }
-                    else if (e.PropertyName == LayoutElement.MarginProperty)
+                    else if (e.PropertyName == LayoutElement.MarginProperty || e.PropertyName == LayoutElement.MarginTypeProperty)
                     {
                         LayoutElement layoutElement = this.LayoutStackPanelModel;
                         if (layoutElement.MarginType == SelectionType.Standard)
