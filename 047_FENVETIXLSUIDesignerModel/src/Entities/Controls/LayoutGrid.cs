@@ -812,7 +812,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     for (int i = parentLayoutItem.RowSpan; i > 1; i--)
                     {
                         LayoutGridItem tempLayoutItem = new LayoutGridItem(this);
-                        tempLayoutItem.Row = i - 1;
+                        tempLayoutItem.Row = rowIndex + i - 1;
                         tempLayoutItem.Column = colCounter;
                         this.m_Items.Add(tempLayoutItem);
                     }
@@ -828,7 +828,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     {
                         parentLayoutItem = this.GetLayoutGridItem(tempRow--, colCounter);
                     }
-                    if (parentLayoutItem != null && parentLayoutItem.RowSpan > 1)
+                    if (parentLayoutItem != null && parentLayoutItem.RowSpan > 1 && parentLayoutItem.Row + parentLayoutItem.RowSpan > rowIndex)
                     {
                         parentLayoutItem.RowSpan = parentLayoutItem.RowSpan - 1;
                     }
@@ -888,7 +888,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                             for (int counter = controlItem.ColumnSpan; counter > 1; counter--)
                             {
                                 LayoutGridItem tempLayoutItem = new LayoutGridItem(this);
-                                tempLayoutItem.Column = counter - 1;
+                                tempLayoutItem.Column = colIndex + counter - 1;
                                 tempLayoutItem.Row = rowCounter;
                                 this.m_Items.Add(tempLayoutItem);
                             }
@@ -903,11 +903,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     {
                         // No item starts here, so this cell may be covered by a span from a column
                         // to its left. The nearest such item loses one column of span.
-                        for (int counter = colIndex - 1; controlItem == null && counter > -1; counter--)
+                        for (int counter = colIndex - 1; controlItem == null && colCounter == colIndex && counter > -1; counter--)
                         {
                             controlItem = this.GetLayoutGridItem(rowCounter, counter);
                         }
-                        if (controlItem != null)
+                        if (controlItem != null && controlItem.Column + controlItem.ColumnSpan > colIndex)
                         {
                             controlItem.ColumnSpan = controlItem.ColumnSpan - 1;
                         }
