@@ -20,6 +20,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         /// </summary>
         private LayoutElement m_LayoutElement;
 
+        /// <summary>
+        /// Set when the wrapped child element could not be loaded
+        /// </summary>
+        private bool m_ElementLoadFailed;
+
         //String constants
         public static readonly string LayoutElementProperty="LayoutElement";
         public static readonly string ColumnProperty= "Column";
@@ -236,6 +241,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             {
                 // Failures are reported rather than thrown, so a half-built item with no
                 // LayoutElement can still be returned.
+                m_ElementLoadFailed = true;
                 ModelLayerException modEx = new ModelLayerException(ex);
                 ModelLayerException mEx = modEx;
                 ExceptionManager.GetInstance().HandleException(mEx);
@@ -281,7 +287,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     // and save see current child state rather than what was loaded.
                     LayoutGridItemType.Element = m_LayoutElement.GetOberonModel() as LayoutElementType;
                 }
-                else
+                else if (!m_ElementLoadFailed)
                 {
                     // Clearing Element here keeps a removed child from being written back out.
                     LayoutGridItemType.Element = null;
@@ -455,6 +461,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             if (modelToRemove is LayoutElement)
             {
                 m_LayoutElement = null;
+                m_ElementLoadFailed = false;
 
                 RaiseModelRemovedEvent(modelToRemove);
             }
