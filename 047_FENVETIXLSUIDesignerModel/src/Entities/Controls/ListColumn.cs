@@ -319,7 +319,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                                 // Only SADL queries whose result list is the list this column is
                                 // bound to take part. Columns of other lists are never forced to
                                 // descending sort here.
-                                if (iQuery.IsSADLQuery && iQuery.ResultListBinding.Equals(parentList.BoundList))
+                                if (iQuery.IsSADLQuery && iQuery.ResultListBinding != null && iQuery.ResultListBinding.Equals(parentList.BoundList))
                                 {
                                     // Check the fields binded and isBound property.
                                     List<IBaseDataElementType> allDataFields = parentList.BoundList.DataFields;
