@@ -108,9 +108,12 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                         // as cast, a parent that is not an AdditionalListHeader gives null here.
                         AdditionalListHeader parent = this.Parent as AdditionalListHeader;
 
-                        parent.SetColSpan(this.ColSpan, value, this);
+                        if (parent != null)
+                        {
+                            parent.SetColSpan(this.ColSpan, value, this);
 
-                        this.RaisePropertyChanged("ColSpan", m_OldValue, value);
+                            this.RaisePropertyChanged("ColSpan", m_OldValue, value);
+                        }
 
                     }
                 }
