@@ -405,7 +405,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 // Leaving the QuickCreate semantic clears the quick-create outport and inport on
                 // the thing-type field. Choosing QuickCreate creates that field when it is
                 // missing.
-                if(NavigationItemType.semantic != ControlSemantics.QuickCreate)
+                if(NavigationItemType.semantic != ControlSemantics.QuickCreate && m_ThingTypeRefFieldType != null)
                 {
                     this.m_ThingTypeRefFieldType.OutportToQuickCreateField = null;
                     this.m_ThingTypeRefFieldType.QuickCreateInport = null;
@@ -557,8 +557,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                             if ((m_RelevantScopes.ScopesType.Scope != null && m_RelevantScopes.ScopesType.Scope.Count > 0) || (m_RelevantScopes.ScopesType.ScopedOut != null && m_RelevantScopes.ScopesType.ScopedOut.Count > 0))
                             {
                                 //clear the Scope and ScopedOut
-                                m_RelevantScopes.ScopesType.Scope.Clear();
-                                m_RelevantScopes.ScopesType.ScopedOut.Clear();
+                                if (m_RelevantScopes.ScopesType.Scope != null)
+                                    m_RelevantScopes.ScopesType.Scope.Clear();
+                                if (m_RelevantScopes.ScopesType.ScopedOut != null)
+                                    m_RelevantScopes.ScopesType.ScopedOut.Clear();
                             }
                         }
                     }
