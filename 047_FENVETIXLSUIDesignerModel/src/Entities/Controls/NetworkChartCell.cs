@@ -159,23 +159,23 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 Button button = m_Item.Item as Button;
                 string iconPath;
                 // The icon, text and tooltip bindings below use list.BoundList directly. They
-                // depend on the control sitting inside a data field list container that has a
-                // bound list; without one, a NullReferenceException is thrown.
-                if (button != null)
+                // are resolved only when the control sits inside a data field list container
+                // that has a bound list.
+                if (button != null && list != null && list.BoundList != null)
                 {
                     iconPath = button.GetIconValueBindingExpression();
                     button.IconValue.SetBoundFieldWithoutEventRaising(list.BoundList.GetDataFieldByRelativePath(iconPath));
                 }
 
                 ObjectValueSelector ovs = m_Item.Item as ObjectValueSelector;
-                if (ovs != null)
+                if (ovs != null && list != null && list.BoundList != null)
                 {
                     string TruncatedTextPath = ovs.GetTextBindingExpression();
                     ovs.Text.SetBoundFieldWithoutEventRaising(list.BoundList.GetDataFieldByRelativePath(TruncatedTextPath));
                 }
 
                 bindingPath = m_Item.Item.GetToolTipBindingExpression();
-                if (!string.IsNullOrEmpty(bindingPath) && m_Item.Item.ToolTip != null)
+                if (!string.IsNullOrEmpty(bindingPath) && m_Item.Item.ToolTip != null && list != null && list.BoundList != null)
                 {
                     m_Item.Item.ToolTip.SetBoundFieldWithoutEventRaising(list.BoundList.GetDataFieldByRelativePath(bindingPath));
                 }
@@ -185,7 +185,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 if (m_Item.Item is CompoundField)
                 {
                     IDataFieldListContainer dfListContainer = Utilities.GetParentDataFieldListContainer(m_Item.Item);
-                    IDataStructure dStructure = dfListContainer.BoundList;
+                    IDataStructure dStructure = dfListContainer != null ? dfListContainer.BoundList : null;
                     DependentPropertyType dPropTypeForStructureBinding = new DependentPropertyType();
                     dPropTypeForStructureBinding.bindingExpression = (nChartCellType.Item.Item as CompoundFieldType).structureBinding;   
                     (m_Item.Item as CompoundField).Value = ObjectDependentProperty.CreateInstance(dPropTypeForStructureBinding, m_Item.Item, CompoundField.ValueProperty, dStructure, true);
@@ -271,10 +271,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 {
                     DependentProperty boundProperty = item.GetBoundProperty();
                     string bindingPath = item.GetBindingExpression();
-                    // Controls that have no bound property or no binding path, or whose list has
-                    // no bound list, are skipped but are still searched for nested compound
-                    // fields.
-                    if (boundProperty != null && !string.IsNullOrEmpty(bindingPath) && list.BoundList != null)
+                    // Controls that have no bound property or no binding path, or whose list is
+                    // missing or has no bound list, are skipped but are still searched for nested
+                    // compound fields.
+                    if (boundProperty != null && !string.IsNullOrEmpty(bindingPath) && list != null && list.BoundList != null)
                     {
                         boundProperty.SetBoundFieldWithoutEventRaising(list.BoundList.GetDataFieldByRelativePath(bindingPath));
                     }
