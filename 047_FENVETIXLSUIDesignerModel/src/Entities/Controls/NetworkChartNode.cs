@@ -449,7 +449,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             // A binding expression equal to "/" plus the data model's full path binds to the root
             // data model itself; any other expression is resolved as a field path under that
             // model. For example, a model path of "Root" matches only the expression "/Root".
-            m_BoundList = IsRootDataModel(strBinding) ? controller.DataModel as IDataFieldList : controller.DataModel.GetDataFieldByFullPath(strBinding) as IDataFieldList;
+            m_BoundList = IsRootDataModel(strBinding) ? controller.DataModel as IDataFieldList : (controller.DataModel != null ? controller.DataModel.GetDataFieldByFullPath(strBinding) as IDataFieldList : null);
             m_ContextMenu = Navigation.CreateInstance(this, nChartNodeType.ContextMenu);
             if(m_ContextMenu==null)
                 m_ContextMenu = new Navigation(this);
@@ -469,8 +469,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 m_OBN = Utilities.GetOBN(this, strOBNname);
             }
             m_NavigationInformation = GetPropertyBagPropertyValue("Navigation");
-            // An empty but non-null stored mapping list gives an empty list. A missing list leaves
-            // the field unset.
+            // An empty but non-null stored mapping list gives an empty list. A missing list also
+            // gives an empty list.
             if (nChartNodeType.TypeMapping != null)
             {
                 m_TypeMapping = new List<NetworkChartNodeTypeMapping>();
@@ -480,8 +480,12 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     m_TypeMapping.Add(value);
                 }
             }
-            // Stored variants replace the default list only when at least one exists. An empty or
-            // missing list leaves the field as the base default.
+            else
+            {
+                m_TypeMapping = new List<NetworkChartNodeTypeMapping>();
+            }
+            // Stored variants are loaded only when at least one exists. An empty or missing list
+            // gives an empty list.
             if (nChartNodeType.ListVariant != null && nChartNodeType.ListVariant.Count > 0)
             {
                 m_ListVariant = new List<NetworkChartNodeVariant>();
@@ -490,6 +494,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     NetworkChartNodeVariant value = NetworkChartNodeVariant.CreateInstance(this, variant);
                     m_ListVariant.Add(value);
                 }
+            }
+            else
+            {
+                m_ListVariant = new List<NetworkChartNodeVariant>();
             }
             m_RelationshipDefinition = NetworkRelationship.CreateInstance(this, nChartNodeType.RelationshipDefinition);
             // The dependent properties resolve against m_BoundList, so it must be assigned before
