@@ -29,6 +29,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         #region Private Members
         private List<NetworkChartCell> m_CellDefinition;
         private IEventHandler m_TemplateDropped;
+        private string m_UnresolvedTemplateDropped;
         #endregion
 
 
@@ -101,6 +102,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 // The handler object is stored as given. Only its Name is written to the stored
                 // model in GetOberonModel.
                 m_TemplateDropped = value;
+                m_UnresolvedTemplateDropped = null;
                 RaisePropertyChanged(TemplateDroppedEventProperty, m_OldValue, value);
             }
         }
@@ -150,13 +152,17 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 }
             }
             // With no controller, the stored handler name is not resolved and m_TemplateDropped
-            // stays null. The next GetOberonModel then writes a null handler name.
+            // stays null. The stored name is kept so that GetOberonModel writes it back.
             IImplementationController controller = Utilities.GetImplementationController(this);
             if (controller != null)
             {
                 m_TemplateDropped = nChartTemplateType.templateDroppedEvent != null
                                           ? controller.GetEventHandler(nChartTemplateType.templateDroppedEvent)
                                           : null;
+            }
+            else
+            {
+                m_UnresolvedTemplateDropped = nChartTemplateType.templateDroppedEvent;
             }
         }
         #endregion
@@ -212,7 +218,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             // designer therefore removes the stored event name.
             NetworkChartTemplateNodeType.templateDroppedEvent = m_TemplateDropped != null
                                               ? m_TemplateDropped.Name
-                                              : null;
+                                              : m_UnresolvedTemplateDropped;
             return NetworkChartTemplateNodeType;
         }
         // No need for validation for NetworkChart sub elements
