@@ -338,8 +338,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
            NetworkRelationshipType.Binding = Converter.ToDependentPropertyType(m_NetworkRelationshipBinding);
            NetworkRelationshipType.Id = Converter.ToDependentPropertyType(m_NetworkRelationShipId);
            NetworkRelationshipType.SuccessionType = Converter.ToDependentPropertyType(m_Succession);
-           // An empty or null mapping list leaves SuccessionTypeMapping untouched, so previously
-           // written mappings on the entity are not cleared.
+           // An empty or null mapping list clears SuccessionTypeMapping on the entity.
            if (m_NetworkRelationshipMapping != null && m_NetworkRelationshipMapping.Count > 0)
            {
                NetworkRelationshipType.SuccessionTypeMapping = new List<NetworkRelationshipSuccessionTypeMappingType>();
@@ -349,17 +348,24 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                    NetworkRelationshipType.SuccessionTypeMapping.Add(networkRelSeccTypeMappingType);
                }
            }
+           else
+           {
+               NetworkRelationshipType.SuccessionTypeMapping = null;
+           }
 
            NetworkRelationshipType.PredecessorId = Converter.ToDependentPropertyType(m_PredecessorId);
            NetworkRelationshipType.SuccessorId = Converter.ToDependentPropertyType(m_SuccessorId);
            NetworkRelationshipType.IsChangeable = Converter.ToDependentPropertyType(m_IsChangeable);
            NetworkRelationshipType.Label = Converter.ToDependentPropertyType(m_Label);
            NetworkRelationshipType.Tooltip = Converter.ToDependentPropertyType(m_ToolTip);
-           // When HasMenu is false the ContextMenu field on the entity is not overwritten and
-           // keeps whatever it held before.
+           // When HasMenu is false the ContextMenu field on the entity is cleared.
            if (m_HasMenu)
            {
                NetworkRelationshipType.ContextMenu = m_ContextMenu != null ? m_ContextMenu.GetOberonModel() as NavigationType : null;
+           }
+           else
+           {
+               NetworkRelationshipType.ContextMenu = null;
            }
 
            return NetworkRelationshipType;
