@@ -91,10 +91,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls {
             // The tooltip is created with the parent as its owner, not with this node.
             this.m_ToolTip = TextDependentProperty.CreateInstance(this.NodeConfigurationType.ToolTip, parent, ToolTipProperty, true, TextCategoryType.CellDataToolTip);
 
-            // If the stored model has no cell data, m_CellData stays null. AddCellDataControls
-            // then shows the six-entry message instead of adding a cell.
+            // If the stored model has no cell data, m_CellData starts as an empty list.
+            m_CellData = new List<CellData>();
             if (NodeConfigurationType.CellData != null) {
-                m_CellData = new List<CellData>();
                 foreach (CellDataType cellDataElement in this.NodeConfigurationType.CellData) {
                     CellData msgUsgAss;
                     msgUsgAss = FENVETIX.LS.UIDesigner.Model.Entities.Controls.CellData.CreateInstance(this, cellDataElement);
@@ -321,8 +320,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls {
             else if ((newPos >= 0) && (newPos < 6)) {
                 // default pos is the position of element
                 CellData movedCellDataElement;
-                // If the target slot is empty but still within 0..5, only the moved cell's
-                // position value changes and the list order stays as it is. With a single cell,
+                // If the target slot is empty but still within 0..5, the moved cell goes to the
+                // end of the list and all cells are renumbered. With a single cell,
                 // the cell at index 0 is used whatever oldPos is.
                 if (this.m_CellData.Count == 1) {
                     movedCellDataElement = this.m_CellData[0];
@@ -330,7 +329,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls {
                 else {
                     movedCellDataElement = this.m_CellData[oldPos];
                 }
-                movedCellDataElement.CellDataPosition(newPos);
+                this.m_CellData.Remove(movedCellDataElement);
+                this.m_CellData.Add(movedCellDataElement);
+                this.SetPositionOfCellDataElements(this.m_CellData);
             }
         }
         #endregion IModelCollectionContainer Members
