@@ -239,9 +239,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls {
             ObjectValueSelectorType objectValueSelectorType = Utilities.GetClonedObject(this.m_ModelEntity, cloningMode) as ObjectValueSelectorType;
             ObjectValueSelector objectValueSelector = ObjectValueSelector.CreateInstance(this.m_Parent, objectValueSelectorType);
             // The wrappers inherited from EditControl are cloned one by one here. The value-help
-            // component and the event handlers are not reassigned, so the clone keeps the versions
-            // its constructor built from the copied entity.
+            // component and the event handlers are taken from the current wrappers as well.
             objectValueSelector.m_Text = this.m_Text != null ? this.m_Text.Clone(cloningMode) as ObjectDependentProperty : null;
+            objectValueSelector.m_OVSComponent = this.m_OVSComponent != null ? OVSConsumer.CreateInstance(Utilities.GetClonedObject(this.m_OVSComponent.GetOberonModel(), cloningMode) as OVSComponentType, objectValueSelector) : null;
+            objectValueSelector.m_OnClick = this.m_OnClick;
+            objectValueSelector.m_CheckAndAddHandler = this.m_CheckAndAddHandler;
             objectValueSelector.m_Value = this.m_Value != null ? this.m_Value.Clone(cloningMode) as ObjectDependentProperty : null;
             objectValueSelector.m_ReadOnly = this.m_ReadOnly != null ? this.m_ReadOnly.Clone(cloningMode) as ObjectDependentProperty : null;
             objectValueSelector.m_Mandatory = this.m_Mandatory != null ? this.m_Mandatory.Clone(cloningMode) as ObjectDependentProperty : null;
