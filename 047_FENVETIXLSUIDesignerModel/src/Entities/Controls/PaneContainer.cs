@@ -915,12 +915,12 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     #endregion Get default values
                 }
                 // The default variant's navigation id becomes the field's initial value, so the
-                // default is what shows first. This dereferences m_SelectedVariant, which stays
-                // null when no implementation controller or data model is found.
+                // default is what shows first. This is skipped while m_SelectedVariant is null,
+                // which happens when no implementation controller or data model is found.
                 foreach (BasePane item in m_Items)
                 {
                     PaneContainerVariant paneContainerVariant = item as PaneContainerVariant;
-                    if (paneContainerVariant != null && paneContainerVariant.IsDefault)
+                    if (m_SelectedVariant != null && paneContainerVariant != null && paneContainerVariant.IsDefault)
                     {
                         (m_SelectedVariant.BoundField as DataField).InitialValue = paneContainerVariant.NavigationItemId;
                         break;
