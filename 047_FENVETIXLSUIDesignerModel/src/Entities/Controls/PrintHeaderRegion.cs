@@ -95,9 +95,12 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             {
                 m_OldValue = m_LogoAlignment;
                 m_LogoAlignment = value;
-                // Like UseCompanyLogo, this writes straight into the stored Logo element, which
-                // must not be null.
-                this.PrintHeaderRegionType.Logo.alignment = m_LogoAlignment;
+                // This writes straight into the stored Logo element when that element exists;
+                // otherwise the value is kept only on this object.
+                if (this.PrintHeaderRegionType != null && this.PrintHeaderRegionType.Logo != null)
+                {
+                    this.PrintHeaderRegionType.Logo.alignment = m_LogoAlignment;
+                }
                 RaisePropertyChanged(PrintAlignmentProperty, m_OldValue, m_LogoAlignment);
             }
         }
