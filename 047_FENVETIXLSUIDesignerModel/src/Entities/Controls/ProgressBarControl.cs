@@ -158,6 +158,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             progressBarControl.m_ToolTip = this.m_ToolTip != null ? this.m_ToolTip.Clone(cloningMode) as TextDependentProperty : null;
             progressBarControl.m_Explanation = this.m_Explanation != null ? this.m_Explanation.Clone(cloningMode) as TextDependentProperty : null;
             progressBarControl.m_IsRelativeBinding = this.m_IsRelativeBinding;
+            progressBarControl.m_Value = this.m_Value != null ? this.m_Value.Clone(cloningMode) as ObjectDependentProperty : null;
             //Generate new ID only when copy paste mode is choosen
             if (cloningMode == CloningMode.CopyPasteMode)
             {
