@@ -211,12 +211,13 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             // Because ItemStyleFieldSpecified is always true, the item style is always marked as
             // present in saved data.
             RatingType.itemStyleSpecified = ItemStyleFieldSpecified;
+            RatingType.selectionModeSpecified = SelectionModeFieldSpecified;
             return RatingType;
         }
 
         public override IModelObject Clone(CloningMode cloningMode)
         {
-            RatingType ratingType = Utilities.GetClonedObject(m_ModelEntity, cloningMode) as RatingType;
+            RatingType ratingType = Utilities.GetClonedObject(GetOberonModel(), cloningMode) as RatingType;
             RatingControl rating = CreateInstance(this.m_Parent, ratingType);
 
             // m_Text is never set in the shown constructors, so this clone is usually null.
