@@ -171,10 +171,15 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         public override IModelObject Clone(CloningMode cloningMode)
         {
             // The wrapped model is cloned first. The new instance then rebuilds Rows, ShowToolbar
-            // and ShowBorder from that clone through the protected constructor, so those three are
-            // not cloned one by one below.
+            // and ShowBorder from that clone through the protected constructor, and those three are
+            // then replaced by clones of this object's current values below.
             RichTextEditControlType clonedModel = Utilities.GetClonedObject(m_ModelEntity, cloningMode) as RichTextEditControlType;
             RichTextEditControl retValue = RichTextEditControl.CreateInstance(m_Parent, clonedModel);
+
+            //Clone the rich text properties
+            retValue.m_RowsField = m_RowsField != null ? m_RowsField.Clone(cloningMode) as ObjectDependentProperty : null;
+            retValue.m_ShowToolBarField = m_ShowToolBarField != null ? m_ShowToolBarField.Clone(cloningMode) as ObjectDependentProperty : null;
+            retValue.m_ShowBorderField = m_ShowBorderField != null ? m_ShowBorderField.Clone(cloningMode) as ObjectDependentProperty : null;
 
             //Clone ObjectDependentProperty
             retValue.m_Value = m_Value != null ? m_Value.Clone(cloningMode) as ObjectDependentProperty : null;
