@@ -193,10 +193,22 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 // right after the removal so the collection is not enumerated after it changes.
                 foreach (View view in viewParent.ViewContainerRegion.Views)
                 {
-                    if (view.NavigationItemId == stepToRemove.NavigationItemId)
+                    if (!String.IsNullOrEmpty(stepToRemove.NavigationItemId) && view.NavigationItemId == stepToRemove.NavigationItemId)
                     {
                         viewParent.ViewContainerRegion.Views.Remove(view);
                         break;
+                    }
+                }
+                // A step holding variants has no view of its own; the views of its variants are removed.
+                if (String.IsNullOrEmpty(stepToRemove.NavigationItemId))
+                {
+                    foreach (NavigationItem variant in stepToRemove.ChildNavigationItems)
+                    {
+                        View variantView = Utilities.GetAssociatedView(viewParent.ViewContainerRegion.Views, variant);
+                        if (variantView != null)
+                        {
+                            viewParent.ViewContainerRegion.Views.Remove(variantView);
+                        }
                     }
                 }
                 // The step is removed only after its view, while the step's id is still available
