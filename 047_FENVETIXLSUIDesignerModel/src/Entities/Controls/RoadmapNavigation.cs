@@ -309,8 +309,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 				int index = collection.IndexOf(item);
 				if (index != -1)
 				{
-					// This reads index + 1 without a bounds check, so it expects the item not to
-					// be last; in practice the last item is a fixed closing step.
+					// The last item has nowhere to move down to, so nothing is changed.
+					if (index + 1 >= collection.Count)
+					{
+						return -1;
+					}
 					nextItem = collection[index + 1] as RoadmapNavigationItem;
 				}
 
