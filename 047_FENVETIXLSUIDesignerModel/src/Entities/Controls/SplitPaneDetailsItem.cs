@@ -395,8 +395,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             return isValid;
         }
         /// <summary>
-        /// An index at or beyond the end appends; AddField then raises the added event a second
-        /// time, so one add can report two events.
+        /// An index at or beyond the end appends; either way the added event is raised once.
         /// </summary>
         public void AddModelObject(string type, int index)
         {
@@ -408,7 +407,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 if (index < Attribute.Count)
                     InsertField(objField, index);
                 else
-                    AddField(objField);
+                    m_Attribute.Add(objField);
                 this.RaiseModelAddedEvent(objField);
             }
             catch (Exception ex)
