@@ -670,7 +670,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     if (index < Attribute.Count)
                         InsertField(objAttribute, index);
                     else
-                        AddField(objAttribute);
+                        InsertField(objAttribute, -1);
 
                     RaiseModelAddedEvent(objAttribute);					
                 }
