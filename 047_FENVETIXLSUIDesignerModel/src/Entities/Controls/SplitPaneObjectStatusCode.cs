@@ -467,6 +467,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     BoundField = parent.GetDataField(boArg.DraggedElement, boArg.NameSpace, boArg.ProxyName, boArg.PathToElement, boArg.DataSourceType, true);
                     parent.DeleteDataField(dataElement, false, true, false);
                     dataElement = BoundField;
+                    result = dataElement != null;
                 }
                 else
                 {
@@ -474,8 +475,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 }
             }
 
-            // Only a successful SetBinding on the element updates the CCTS configuration and
-            // raises a change. The structure-replacement path leaves result false.
+            // Only a successful SetBinding on the element or a successful structure replacement
+            // updates the CCTS configuration and raises a change.
             if (result)
             {
                 SetCCTSConfig(Converter.ToString(dataElement.CCTSType));
