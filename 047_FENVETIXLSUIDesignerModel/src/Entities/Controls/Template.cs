@@ -170,7 +170,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 
             #endregion
 
-            m_ToolTip = TextDependentProperty.CreateInstance(TemplateType.ToolTip, parent, ToolTipProperty, false, TextCategoryType.ESRTextsAndUI);
+            m_ToolTip = TextDependentProperty.CreateInstance(TemplateType.ToolTip, this, ToolTipProperty, false, TextCategoryType.ESRTextsAndUI);
 
             #region TemplateCellData elements
 
@@ -296,6 +296,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             {
                 // There are at most six cells. AddToCollection applies the same limit for the
                 // collection editor path.
+                if (m_TemplateCellData == null)
+                {
+                    m_TemplateCellData = new List<CellData>();
+                }
                 if (m_TemplateCellData != null && m_TemplateCellData.Count < 6)
                 {
                     if (ValidationManager.GetInstance().ValidateModel(this, typeof(ControlUsage).ToString()))
