@@ -314,12 +314,13 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     BoundField = parentContainer.GetDataField(boArg.DraggedElement, boArg.NameSpace, boArg.ProxyName, boArg.PathToElement, boArg.DataSourceType, true);
                     parentContainer.DeleteDataField(modelDataElement, false, true, false);
                     modelDataElement = BoundField;
+                    returnValue = modelDataElement != null;
                 }
                 else
                     returnValue = modelDataElement.SetBinding(boArg.DraggedElement, boArg.NameSpace, boArg.ProxyName, boArg.PathToElement, boArg.DataSourceType);
             }
-            // Only the plain binding path sets the return value, so the replacement path above
-            // returns false and raises no change notification.
+            // Both the binding path and the replacement path above set the return value, so either
+            // one updates the CCTS config and raises a change notification.
             if (returnValue)
             {
                 SetCCTSConfig(Converter.ToString(modelDataElement.CCTSType));
