@@ -202,8 +202,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         public override IModelObject Clone(CloningMode cloningMode)
         {
             // The model is cloned first so the new control wraps its own entity. Its row count is
-            // rebuilt by the wrapping constructor from the cloned entity's stored dynamic row
-            // count.
+            // then copied from this control's in-memory row count below.
             TextEditControlType clonedModelTextEditControlType = Utilities.GetClonedObject(this.m_ModelEntity, cloningMode) as TextEditControlType;
             TextEditControl clonedTextEditControl = TextEditControl.CreateInstance(this.m_Parent, clonedModelTextEditControlType);
             // Each dependent property is cloned rather than shared, so later edits on the copy do
@@ -216,6 +215,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             clonedTextEditControl.m_CCTSItem = (this.m_CCTSItem != null ? this.m_CCTSItem.Clone(cloningMode) as AbstractCCTS : null);
             clonedTextEditControl.m_ToolTip = (this.m_ToolTip != null ? this.m_ToolTip.Clone(cloningMode) as TextDependentProperty : null);
             clonedTextEditControl.m_Explanation = (this.m_Explanation != null ? this.m_Explanation.Clone(cloningMode) as TextDependentProperty : null);
+            clonedTextEditControl.m_RowCount = (this.m_RowCount != null ? this.m_RowCount.Clone(cloningMode) as ObjectDependentProperty : null);
             clonedTextEditControl.m_IsRelativeBinding = this.m_IsRelativeBinding;
 
             // A pasted copy usually lands beside the original, so it gets a fresh id and a name
