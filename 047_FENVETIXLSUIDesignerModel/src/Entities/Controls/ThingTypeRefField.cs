@@ -158,9 +158,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                         if (!m_evtOnBeforeQuickCreateNavigationHandler.Name.Equals(ThingTypeRefFieldType.onBeforeQuickCreateNavigation as string))
                             ThingTypeRefFieldType.onBeforeQuickCreateNavigation = m_evtOnBeforeQuickCreateNavigationHandler.Name;
 
-                        // AfterDelete is not subscribed here, unlike in the setter, so a handler
-                        // found lazily is not dropped when it is deleted.
+                        // AfterDelete is subscribed here as in the setter, so a handler found
+                        // lazily is dropped when it is deleted.
                         m_evtOnBeforeQuickCreateNavigationHandler.PropertyChanged += new CustomPropertyChangedEventHandler(m_evtOnBeforeQCNavigationHandler_PropertyChanged);
+                        m_evtOnBeforeQuickCreateNavigationHandler.AfterDelete += m_evtOnBeforeQCNavigationHandler_AfterDelete;
                     }
                 }
                 return m_evtOnBeforeQuickCreateNavigationHandler;
@@ -230,7 +231,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             if (!string.IsNullOrEmpty(ThingTypeRefFieldType.onBeforeQuickCreateNavigation as string))
             {
                 IImplementationController iic = Utilities.GetImplementationController(this);
-                m_strOnBeforeQuickCreateNavigationHandlerId = iic.GetEventHandlerId(ThingTypeRefFieldType.onBeforeQuickCreateNavigation);
+                if (iic != null)
+                    m_strOnBeforeQuickCreateNavigationHandlerId = iic.GetEventHandlerId(ThingTypeRefFieldType.onBeforeQuickCreateNavigation);
             }
         }
         //**************** CSN_ID: 1370158 END ****************
@@ -421,6 +423,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                             }
                         }
                     }
+                StoreEventHandlerIds();
 			//*********** TASK: 6112893 - END - Code to correctly bind thing type reference from the model ***********		
         }
 
@@ -470,6 +473,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 //**************** CSN_ID: 1370158 START ****************
                 SuppressThing ||
                 SuppressIcon ||
+                !string.IsNullOrEmpty(QuickCreateInport) ||
+                !string.IsNullOrEmpty(ThingTypeRefFieldType.onBeforeQuickCreateNavigation as string) ||
                 !string.IsNullOrEmpty(OutportToQuickCreateField))
             //**************** CSN_ID: 1370158 END ****************
             {
