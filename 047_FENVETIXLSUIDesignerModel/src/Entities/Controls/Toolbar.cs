@@ -430,17 +430,29 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     ToolbarType.ItemGroup.Add(itemGroupModel);
                 }
             }
+            else
+            {
+                ToolbarType.ItemGroup = null;
+            }
 
             // To get the Oberon model of ActionMenuButton
             if (this.m_ActionMenuButton != null)
             {
                 ToolbarType.ActionButtonMenu = this.m_ActionMenuButton.GetOberonModel() as ButtonType;
             }
+            else
+            {
+                ToolbarType.ActionButtonMenu = null;
+            }
 
             // To get the Oberon model of QuickCreate menu button
             if (this.m_QCMenuButton != null)
             {
                 ToolbarType.QCButtonMenu = this.m_QCMenuButton.GetOberonModel() as ButtonType;
+            }
+            else
+            {
+                ToolbarType.QCButtonMenu = null;
             }
 
             //setting toolbar type buttongroup property
@@ -578,7 +590,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             }
             else if (typeOfChild == typeof(ButtonGroup))
             {
-                return !Utilities.IsNamePresentinCollection(this, this.m_ButtonGroups, "ButtonGroup", null);
+                return !Utilities.IsNamePresentinCollection(this, this.m_ButtonGroups, name, null);
             }
             else if (typeOfChild == typeof(Button))
             {
@@ -1788,27 +1800,26 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             {
                 foreach (Button btn in parent.Buttons)
                 {
-                    // Every existing button in the group is visited, and the last one decides the
-                    // result. If the last button's text differs from the display name, a fresh
-                    // button is built. If it matches, that existing button is reused. An
-                    // application-specific "My Button" always gets a fresh button, so several can
-                    // coexist.
+                    // The first existing button whose text matches the display name is reused.
+                    // If none matches, one fresh button is built. An application-specific
+                    // "My Button" always gets a fresh button, so several can coexist.
                     if ((btn.Text != null && btn.Text.Text != amb.DisplayName) || ((amb.PropertyName == "ApplicationSpecificButtons") && (amb.DisplayName == "My Button")))
                     {
-                        // The new button gets its whole submenu tree built from the allowed
-                        // definition. With group texts "A","B" and display name "B", the last
-                        // visit returns existing "B".
-                        actionButton = CreateNewButton(amb, parent);
-
-                        foreach (AllowedMenuButton menuItem in amb.SubMenuButtons)
-                        {
-                            NavigationItem menuBtn = CreateNavigationItem(menuItem, actionButton.Menu);
-                            actionButton.Menu.NavigationItems.Add(menuBtn);
-                        }
+                        continue;
                     }
-                    else
+                    actionButton = btn;
+                    break;
+                }
+                if (actionButton == null)
+                {
+                    // The new button gets its whole submenu tree built from the allowed
+                    // definition.
+                    actionButton = CreateNewButton(amb, parent);
+
+                    foreach (AllowedMenuButton menuItem in amb.SubMenuButtons)
                     {
-                        actionButton = btn;
+                        NavigationItem menuBtn = CreateNavigationItem(menuItem, actionButton.Menu);
+                        actionButton.Menu.NavigationItems.Add(menuBtn);
                     }
                 }
             }
@@ -1837,7 +1848,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 
             if (parent.Buttons.Count > 0)
             {
-                // As in CreateButton, the last button visited decides whether a fresh button or
+                // Unlike CreateButton, the last button visited decides whether a fresh button or
                 // the matching existing one receives the submenu entry.
                 foreach (Button btn in parent.Buttons)
                 {
