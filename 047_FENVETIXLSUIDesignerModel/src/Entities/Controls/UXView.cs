@@ -338,7 +338,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 this, FeederEnabledProperty,
                 DataFieldTypes.BuiltIn, true);
             m_FeedListEnabled = new ObjectDependentProperty(
-                this, FeederEnabledProperty,
+                this, FeedListEnabledProperty,
                 DataFieldTypes.BuiltIn, true);
             m_LatestUpdatesEnabled = new ObjectDependentProperty(
                 this, LatestUpdatesEnabledProperty,
@@ -626,7 +626,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     }
                     else
                     {
-                        m_ContextualNavigation = new OVSContextualNavigationRegion(Parent);
+                        m_ContextualNavigation = new OVSContextualNavigationRegion(this);
                     }
                     m_ViewContainerRegion = new ViewContainerRegion(this, UXViewType.ViewContainerRegion, null);
                     break;
