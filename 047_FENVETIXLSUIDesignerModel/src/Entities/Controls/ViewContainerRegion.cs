@@ -87,12 +87,14 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             }
             else
             {
-                // Assumes the model's View list is non-null when there is no navigation; a null
-                // list throws here.
-                foreach (ViewType view in ViewContainerRegionType.View)
+                // The model's View list may be null when the region was saved with no views.
+                if (ViewContainerRegionType.View != null)
                 {
-                    currentView = View.CreateInstance(view, this, null);
-                    m_Views.Add(currentView);
+                    foreach (ViewType view in ViewContainerRegionType.View)
+                    {
+                        currentView = View.CreateInstance(view, this, null);
+                        m_Views.Add(currentView);
+                    }
                 }
             }
         }
@@ -114,14 +116,17 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             else
             {
                 View currentView;
-                foreach (ViewType view in ViewContainerRegionType.View)
+                if (ViewContainerRegionType.View != null)
                 {
-                    // The first view with a matching id wins; later duplicates are ignored.
-                    if (view.navigationItemId == item.NavigationItemId)
+                    foreach (ViewType view in ViewContainerRegionType.View)
                     {
-                        currentView = View.CreateInstance(view, this, item);
-                        m_Views.Add(currentView);
-                        break;
+                        // The first view with a matching id wins; later duplicates are ignored.
+                        if (view.navigationItemId == item.NavigationItemId)
+                        {
+                            currentView = View.CreateInstance(view, this, item);
+                            m_Views.Add(currentView);
+                            break;
+                        }
                     }
                 }
             }
