@@ -437,6 +437,17 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                             {
                                 vcRegion.Views.Remove(viewToBeRemoved);
                             }
+                            foreach (NavigationItem childItem in navigationItemToRemove.ChildNavigationItems)
+                            {
+                                View childView = vcRegion.Views.Find(delegate(View selView)
+                                {
+                                    return selView.NavigationItemId.Equals(childItem.NavigationItemId);
+                                });
+                                if (childView != null)
+                                {
+                                    vcRegion.Views.Remove(childView);
+                                }
+                            }
                             RaiseModelRemovedEvent(navigationItemToRemove, index);
 
                         }
