@@ -75,9 +75,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     var applicationMode = new ApplicationMode(Parent) { ApplicationModeType = { name = "offline", value = "Enabled" } };
                     m_ApplicationModes = new ApplicationModes(Parent);
                     m_ApplicationModes.ApplicationModeList.Add(applicationMode);
-                    // In this branch the event carries the bool as new value, while the false
+                    // In this branch the event carries the new mode list, while the false
                     // branch passes the mode list (null).
-                    RaisePropertyChanged(SupportedApplicationModesProperty, m_OldValue, value);
+                    RaisePropertyChanged(SupportedApplicationModesProperty, m_OldValue, m_ApplicationModes);
                 }
                 else
                 {
@@ -326,10 +326,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 viewSwitchNavigationItem.m_Visible = (m_Visible != null) ? m_Visible.Clone(cloningMode) as ObjectDependentProperty : null;
                 viewSwitchNavigationItem.m_Enabled = (m_Enabled != null) ? m_Enabled.Clone(cloningMode) as ObjectDependentProperty : null;
                 viewSwitchNavigationItem.m_IsChildItemsCanBePresent = m_IsChildItemsCanBePresent;
-                // The id is copied in both modes, so in copy-paste mode it replaces the generated
-                // one.
+                // The id is copied only outside copy-paste mode, so a pasted item keeps its
+                // generated one.
                 viewSwitchNavigationItem.m_ChildNavigationItems = Utilities.GetClonedCollection(m_ChildNavigationItems, cloningMode) as List<NavigationItem>;
-                viewSwitchNavigationItem.NavigationItemType.navigationItemId = this.NavigationItemType.navigationItemId;
+                if (cloningMode != CloningMode.CopyPasteMode)
+                    viewSwitchNavigationItem.NavigationItemType.navigationItemId = this.NavigationItemType.navigationItemId;
                 viewSwitchNavigationItem.m_OnClick = this.m_OnClick;
                 // Application modes, scopes and click handler are shared by reference with the
                 // source, not cloned.
