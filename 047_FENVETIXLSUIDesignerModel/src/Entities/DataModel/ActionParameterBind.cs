@@ -146,6 +146,12 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                         m_EventHandler.PropertyChanged -= m_objEventHandler_PropertyChanged;
                     }
                     ActionParameterBindType.eventHandler = value;
+                    if (m_Action != null)
+                    {
+                        m_Action.PropertyChanged -= m_objAction_PropertyChanged;
+                        m_Action = null;
+                    }
+                    m_EventHandlerId = string.Empty;
                     // An empty or null name clears the link; a name not found also leaves
                     // m_EventHandler null.
                     m_EventHandler = !string.IsNullOrEmpty(value) ? controller.GetEventHandler(value) : null;
@@ -235,15 +241,14 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
 
 
         /// <summary>
-        /// Returns null for null input; the created bind uses the parent-only constructor, so the
-        /// passed model entity is not attached to it.
+        /// Returns null for null input; the created bind wraps the passed model entity.
         /// </summary>
         public ActionParameterBind CreateInstance(IModelObject parent, ActionParameterBindType actionParameterBind)
         {
             ActionParameterBind objActionParameterBind = null;
             if (actionParameterBind != null)
             {
-                objActionParameterBind = new ActionParameterBind(parent);
+                objActionParameterBind = new ActionParameterBind(parent, actionParameterBind);
             }
             return objActionParameterBind;
         }
