@@ -2498,9 +2498,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                             searchParameter.BoundField = dataField;
                             dataField.SetQueryParameterBinding(thisQuery, namedElement, searchParameter.Name);
                             dataField.BindingStatus = DataFieldBindingStatus.OK;
-                            // ResultListBinding is used without a null check here, unlike in
+                            // ResultListBinding is checked for null here, as in
                             // BackendBindingPath.
-                            if (!string.IsNullOrEmpty(thisQuery.ResultListBinding.BackendBindingPath))
+                            if (thisQuery.ResultListBinding != null && !string.IsNullOrEmpty(thisQuery.ResultListBinding.BackendBindingPath))
                             {
                                 string joinPath = fullPath.Replace(thisQuery.ResultListBinding.BackendBindingPath, string.Empty).Trim();
                                 searchParameter.JoinPath = joinPath;
