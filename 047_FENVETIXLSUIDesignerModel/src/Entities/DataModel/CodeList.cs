@@ -434,11 +434,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
 
             if (m_lstContextMapping == null)
             {
-                m_lstContextMapping = new List<ICodeListContext>();
+                m_lstContextMapping = ContextMapping;
             }
 
-            // The wrapper is added without reading ContextMapping, so if the list was never
-            // loaded, existing model mappings will not get wrappers. Wrapper and model lists are
+            // The wrapper list is loaded through ContextMapping first, so existing model mappings
+            // get wrappers before the new one is added. Wrapper and model lists are
             // each created on demand and kept in step.
             m_lstContextMapping.Add(objMapping);
 
