@@ -572,11 +572,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                         {
                             OberonModelObject.onValueChanged = m_evtOnValueChangedHandler.Name;
                         }
-                        // Only PropertyChanged is subscribed here and not AfterDelete, so deleting
-                        // a handler resolved this way does not clear the cached reference. Each
-                        // resolution adds the subscription once, because it only runs while the
-                        // cache is null.
+                        // PropertyChanged and AfterDelete are subscribed here, so deleting a
+                        // handler resolved this way clears the cached reference. Each resolution
+                        // adds the subscriptions once, because it only runs while the cache is null.
                         m_evtOnValueChangedHandler.PropertyChanged += new CustomPropertyChangedEventHandler(m_evtOnValueChangedHandler_PropertyChanged);
+                        m_evtOnValueChangedHandler.AfterDelete += new EventHandler(m_evtOnValueChangedHandler_AfterDelete);
                     }
                 }
                 return m_evtOnValueChangedHandler;
@@ -1874,9 +1874,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                     
                     OberonModelObject.cctsTypeSpecified = !(OberonModelObject.cctsType == UXCCTSTypes.none);
 
-                    // m_OldValue is not set in this setter, so the old value passed here is
-                    // whatever an earlier setter last stored.
-                    RaisePropertyChanged("CCTSType", m_OldValue, value);
+                    // The old value passed here is the CCTS type captured before the change.
+                    RaisePropertyChanged("CCTSType", oldValue, value);
                 }
             }
         }
