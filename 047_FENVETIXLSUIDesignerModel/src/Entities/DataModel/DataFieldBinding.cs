@@ -324,11 +324,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
         /// <param name="strPath">Path of the association</param>
         public FENVETIX.LS.UIDesigner.Model.Core.IFilteredAssociation AddFilteredAssociation(string strPath)
         {
-            // m_lstFilteredAssociations is used directly, so the list must already exist, for
-            // example by reading FilteredAssociations first; otherwise this throws.
+            // The list is reached through FilteredAssociations, so it is built on first use.
             FilteredAssociation objFilteredAssociation = new FilteredAssociation(this, GetPathtoStore(strPath));
             // The wrapper list and the model list are both updated so that they stay parallel.
-            m_lstFilteredAssociations.Add(objFilteredAssociation);
+            FilteredAssociations.Add(objFilteredAssociation);
             if (null == OberonModelObject.AssocFilter)
             {
                 OberonModelObject.AssocFilter = new List<FENVETIX.LS.UI.Core.Model.AssocFilterType>();
@@ -480,20 +479,20 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             {
                 OberonModelObject.AssocFilter.Clear();
             }
-            m_lstFilteredAssociations.Clear();
+            FilteredAssociations.Clear();
         }
         #endregion
 
         #region LockSetting methods
         public ILockSetting AddLockSetting(string strAssociationPath, FENVETIX.LS.UI.Core.Model.LockBehaviorType enumLockType)
         {
-            // AddLockSetting needs m_lstLockSettings to exist already, just as
-            // AddFilteredAssociation needs its list.
+            // AddLockSetting reaches its list through LockSettings, so it is built on first
+            // use, just as in AddFilteredAssociation.
             LockSetting objLockSetting = new LockSetting(this);
             objLockSetting.OberonModelObject.path = strAssociationPath;
             objLockSetting.OberonModelObject.behavior = enumLockType;
 
-            m_lstLockSettings.Add(objLockSetting);
+            LockSettings.Add(objLockSetting);
             if (null == OberonModelObject.LockSetting)
             {
                 OberonModelObject.LockSetting = new List<FENVETIX.LS.UI.Core.Model.LockSettingType>();
@@ -525,7 +524,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             {
                 OberonModelObject.LockSetting.Clear();
             }
-            m_lstLockSettings.Clear();
+            LockSettings.Clear();
         }
         #endregion
 
