@@ -158,6 +158,13 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                 m_strOnBeforeLazyLoadHandlerId =
                     implController.GetEventHandlerId(OberonModelObject.onBeforeLazyLoad);
             }
+            if (!String.IsNullOrEmpty(OberonModelObject.onCommitSelection))
+            {
+                IImplementationController implController =
+                    this.DataModel.Parent as IImplementationController;
+                m_strOnCommitSelectionHandlerId =
+                    implController.GetEventHandlerId(OberonModelObject.onCommitSelection);
+            }
         }
 
         [Browsable(false)]
@@ -714,8 +721,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             get
             {
                 // This follows the same lazy name-then-id resolution as OnLeadSelectionChange.
-                // Note that StoreEventHandlerIds never fills m_strOnCommitSelectionHandlerId, so
-                // after loading, the id fallback here only works once the setter has run.
+                // The id used as a fallback is the one captured by StoreEventHandlerIds when the
+                // list was loaded, or by a later assignment through the setter.
                 if (m_evtOnCommitSelectionHandler == null && !String.IsNullOrEmpty(OberonModelObject.onCommitSelection))
                 {
                     IImplementationController implController = this.DataModel.Parent as IImplementationController;
