@@ -3185,13 +3185,28 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
         /// </summary>
         public override void Refresh()
         {
+            if (this.m_DataFields == null)
+            {
+                this.m_DataFields = new List<IBaseDataElementType>();
+            }
             this.m_DataFields.Clear();
 
             if (this.OberonModelObject.Items != null)
             {
-                foreach (UXDataFieldType objUXDataField in this.OberonModelObject.Items)
+                foreach (UXBaseDataElementType objUXDataField in this.OberonModelObject.Items)
                 {
-                    m_DataFields.Add(new DataField(objUXDataField, this));
+                    if (objUXDataField is UXDataFieldType)
+                    {
+                        m_DataFields.Add(new DataField(objUXDataField as UXDataFieldType, this));
+                    }
+                    else if (objUXDataField is UXDataListType)
+                    {
+                        m_DataFields.Add(new DataFieldList(objUXDataField as UXDataListType, this));
+                    }
+                    else if (objUXDataField is UXDataStructureType)
+                    {
+                        m_DataFields.Add(new DataStructure(objUXDataField as UXDataStructureType, this));
+                    }
                 }
             }
         }
