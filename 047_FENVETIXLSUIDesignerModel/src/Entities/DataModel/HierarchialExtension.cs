@@ -555,6 +555,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                         m_objQuery.PropertyChanged += new CustomPropertyChangedEventHandler(m_objQuery_PropertyChanged);
                         m_strQueryId = m_objQuery.Id;
                     }
+                    else
+                    {
+                        m_strQueryId = String.Empty;
+                    }
                 }
             }
         }
