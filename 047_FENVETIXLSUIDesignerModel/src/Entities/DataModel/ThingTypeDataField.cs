@@ -102,7 +102,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
 
                         // The twin is renamed first, so both fields carry the new name before this
                         // field raises its own change.
-                        CorrespondingElement.ChangeName(strName);
+                        ThingTypeDataField objCorrespondingElement = CorrespondingElement;
+                        if (objCorrespondingElement != null)
+                        {
+                            objCorrespondingElement.ChangeName(strName);
+                        }
                         m_OldValue = OberonModelObject.name;
                         OberonModelObject.name = strName;
                         if (blnSetUserChanged)
