@@ -243,20 +243,14 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             ThingTypeDataStructure objDataStructure = new ThingTypeDataStructure(strName, this);
             DataModelUtilities.SetCCTSType(objDataStructure, strCCTSType, false);
             AddDataField(objDataStructure);
+            // The twin structure must exist before the children below are added, because those
+            // calls resolve the twin by path.
+            CorrespondingElement.CreateReferencedStructure(objDataStructure.Name);
             // A CCTS structure gets "content", carrying the requested type, and "code" children.
-            // The CreateDataField calls also mirror these children through the structure's own
-            // twin.
+            // The CreateDataField calls also mirror these children, with their types, through the
+            // structure's own twin.
             objDataStructure.CreateDataField("content", strCCTSType, false);
             objDataStructure.CreateDataField("code", "code", false);
-            // The twin structure must exist before the referenced children below are added,
-            // because those calls resolve the twin by path.
-            CorrespondingElement.CreateReferencedStructure(objDataStructure.Name);
-            // The referenced creators add these fields to this structure only, without mirroring,
-            // and then the types are set on them.
-            IDataField field = objDataStructure.CreateReferencedDataField("content");
-            DataModelUtilities.SetCCTSType(field, strCCTSType, false);
-            field = objDataStructure.CreateReferencedDataField("code");
-            DataModelUtilities.SetCCTSType(field, "code", false);
             return objDataStructure;
         }
 
