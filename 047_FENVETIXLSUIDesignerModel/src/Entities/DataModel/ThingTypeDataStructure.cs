@@ -359,10 +359,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                     return;
                 }
-                // Both elements raise their before-delete event; only when both report a use does
-                // the user get asked, and with blnAskUser false the delete is silently dropped.
-                if (blnCheckDependency == true && (toBeDeleted as ModelObject).RaiseBeforeDeleteEvent()
-                            && (correspondingDataElement as ModelObject).RaiseBeforeDeleteEvent())
+                // Both elements raise their before-delete event; when either reports a use the
+                // user gets asked, and with blnAskUser false the delete is silently dropped.
+                if (blnCheckDependency == true && ((toBeDeleted as ModelObject).RaiseBeforeDeleteEvent()
+                            | (correspondingDataElement as ModelObject).RaiseBeforeDeleteEvent()))
                 {
                     if (blnAskUser)
                     {
