@@ -329,7 +329,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities
                     // The bound field is resolved lazily here. If the variant is Binding but the
                     // field was never resolved, the model is re-read once so the field can be
                     // looked up from its binding expression.
-                    if (m_SelectedVariant == DependentPropertyVariants.Binding && m_BoundField == null)
+                    if (m_SelectedVariant == DependentPropertyVariants.Binding && m_BoundField == null && !string.IsNullOrEmpty(OberonDependentPropertyType.bindingExpression))
                     {
                         ////Initialize the binding field once
                         InitializeDependentProperty(null);
@@ -1271,8 +1271,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities
                         m_OldValue = m_TextBlockEntry.Text;
                     }
 
-                    // This switch runs even when the initial operation is not a BO action, and in
-                    // that case actionOperation is null here.
+                    // This switch runs only when the initial operation is a BO action.
+                    if (actionOperation != null)
                     switch (this.TextCategory)
                     {
                         case TextCategoryType.YY_Tooltip:
