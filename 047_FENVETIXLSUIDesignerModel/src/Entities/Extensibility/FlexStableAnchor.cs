@@ -234,8 +234,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Extensibility
             {
                 m_OldValue = coreBoNamespaceField;
                 coreBoNamespaceField = value;
-                // Raised with this literal name, not the value of CoreBONameSpaceProperty.
-                RaisePropertyChanged("CoreBONameSpaceProperty", m_OldValue, value);
+                // Raised with the value of CoreBONameSpaceProperty.
+                RaisePropertyChanged(CoreBONameSpaceProperty, m_OldValue, value);
             }
         }
 
@@ -253,8 +253,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Extensibility
             {
                 m_OldValue = coreBoNodeNamespaceField;
                 coreBoNodeNamespaceField = value;
-                // Uses the same event name as CoreBONameSpace, not CoreBONOdeNameSpaceProperty.
-                RaisePropertyChanged("CoreBONameSpaceProperty", m_OldValue, value);
+                // Uses the event name in CoreBONOdeNameSpaceProperty.
+                RaisePropertyChanged(CoreBONOdeNameSpaceProperty, m_OldValue, value);
             }
         }
 
@@ -503,9 +503,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Extensibility
                     coreBoNodeNameField = nodeInfo.BONodeName;
                     referenceBundleKeyField = null;
                     referenceField = null;
+                    converted = true;
                 }
             }
-            // Always false; it is never set to true, even when the fields were converted.
+            // True only when the fields were converted.
             return converted;
         }
 
