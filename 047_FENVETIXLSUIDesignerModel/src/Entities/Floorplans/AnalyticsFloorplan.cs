@@ -199,7 +199,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 analyticsFloorplan.Changeability = this.Changeability;
 
                 //Update the General and Data settings properties of the cloned ux component from the fp model object.
-                this.UpdatePropertiesFromFPInfoAttributes();
+                analyticsFloorplan.UpdatePropertiesFromFPInfoAttributes();
             }
             catch (Exception ex)
             {
