@@ -222,7 +222,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
             }
 
             // initializing anchor
-            if (this.UXComponent.StableAnchor != null)
+            if (this.UXComponent != null && this.UXComponent.StableAnchor != null)
             {
                 foreach (FlexBaseAnchorType baseAnchorType in this.UXComponent.StableAnchor)
                 {
@@ -343,7 +343,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 controlCenter.Changeability = this.Changeability;
 
                 //Update the General and Data settings properties of the cloned ux component from the fp model object.
-                this.UpdatePropertiesFromFPInfoAttributes();
+                controlCenter.UpdatePropertiesFromFPInfoAttributes();
             }
             catch (Exception ex)
             {
