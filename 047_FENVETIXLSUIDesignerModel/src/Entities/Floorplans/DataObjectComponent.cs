@@ -124,7 +124,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 dataObject.Changeability = this.Changeability;
 
                 //Update the General and Data settings properties of the cloned ux component from the fp model object.
-                this.UpdatePropertiesFromFPInfoAttributes();                
+                dataObject.UpdatePropertiesFromFPInfoAttributes();                
             }
             catch (Exception ex)
             {
