@@ -348,7 +348,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 // Attributes are shared by reference with the original.
                 newFloorplan.m_Attributes = this.m_Attributes;
                 newFloorplan.Changeability = this.Changeability;
-                this.UpdatePropertiesFromFPInfoAttributes();
+                newFloorplan.UpdatePropertiesFromFPInfoAttributes();
             }
             catch (Exception exception)
             {
