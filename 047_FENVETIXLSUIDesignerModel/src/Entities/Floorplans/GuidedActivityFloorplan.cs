@@ -58,7 +58,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 // property name.
                 m_OldValue = UXComponent.UXView.checkClassification;
                 UXComponent.UXView.checkClassification = value;
-                RaisePropertyChanged("checkClassification", m_OldValue, value);
+                RaisePropertyChanged("CheckClassification", m_OldValue, value);
             }
         }
 
@@ -80,7 +80,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 // both values.
                 m_OldValue = UXComponent.UXView.checkMode;
                 UXComponent.UXView.checkMode = value;
-                RaisePropertyChanged("checkMode", m_OldValue, value);
+                RaisePropertyChanged("CheckMode", m_OldValue, value);
             }
         }
 
@@ -181,8 +181,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 // The attribute collection is shared with the source, not copied.
                 componentClone.m_Attributes = this.m_Attributes;
                 componentClone.Changeability = this.Changeability;
-                // This call runs on the source instance, not on the clone.
-                UpdatePropertiesFromFPInfoAttributes();
+                // This call runs on the clone, so its properties follow its attributes.
+                componentClone.UpdatePropertiesFromFPInfoAttributes();
 
             } catch (Exception e) {
                 ModelLayerException modException = new ModelLayerException(e);
