@@ -40,8 +40,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
         {
             get
             {
-                // Only the first view counts; with no views the result is null, which
-                // ExplanationRegion then dereferences.
+                // Only the first view counts; with no views the result is null.
                 if (this.m_UXView.ViewContainerRegion.Views.Count > 0)
                 {
                     return this.m_UXView.ViewContainerRegion.Views[0];
@@ -86,9 +85,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 // carry both values.
                 this.m_OldValue = this.UXComponent.UXView.checkClassification;
                 this.UXComponent.UXView.checkClassification = value;
-                // The event uses the model's lowercase attribute name, which is what undo/redo
-                // looks up by reflection.
-                this.RaisePropertyChanged("checkClassification", this.m_OldValue, value);
+                // The event uses this property's name, which is what undo/redo looks up by
+                // reflection.
+                this.RaisePropertyChanged("CheckClassification", this.m_OldValue, value);
             }
         }
 
@@ -109,7 +108,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
             {
                 this.m_OldValue = this.UXComponent.UXView.checkMode;
                 this.UXComponent.UXView.checkMode = value;
-                this.RaisePropertyChanged("checkMode", this.m_OldValue, value);
+                this.RaisePropertyChanged("CheckMode", this.m_OldValue, value);
             }
         }
 
@@ -184,7 +183,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
         {
             get
             {
-                return this.View.PrimaryHelpExplanation;
+                View view = this.View;
+                return view == null ? null : view.PrimaryHelpExplanation;
             }
         }
 
@@ -290,8 +290,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
             compcpy.m_RepositoryPath = this.m_RepositoryPath;
             compcpy.m_Attributes = this.m_Attributes;
             compcpy.Changeability = this.Changeability;
-            // This refreshes the source object, not the copy.
-            this.UpdatePropertiesFromFPInfoAttributes();
+            // This refreshes the copy, not the source object.
+            compcpy.UpdatePropertiesFromFPInfoAttributes();
             return compcpy;
         }
 
