@@ -143,8 +143,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans {
                 // The attribute collection is shared with the source, not copied.
                 componentClone.m_Attributes = this.m_Attributes;
                 componentClone.Changeability = this.Changeability;
-                // This call runs on the source instance, not on the clone.
-                UpdatePropertiesFromFPInfoAttributes();
+                // This call runs on the clone instance.
+                componentClone.UpdatePropertiesFromFPInfoAttributes();
 
             } catch (Exception e) {
                 ModelLayerException modException = new ModelLayerException(e);
