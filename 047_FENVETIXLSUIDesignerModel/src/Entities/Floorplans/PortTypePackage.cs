@@ -162,8 +162,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 // attributes object.
                 newFloorplan.m_Attributes = this.m_Attributes;
                 newFloorplan.Changeability = this.Changeability;
-                // This refreshes properties on this instance, not on the clone.
-                this.UpdatePropertiesFromFPInfoAttributes();
+                // This refreshes properties on the clone from the copied attributes.
+                newFloorplan.UpdatePropertiesFromFPInfoAttributes();
             }
             catch (Exception exception)
             {
