@@ -128,14 +128,14 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
 
                 UXComponent uxComponent = FENVETIX.LS.UIDesigner.Model.Utilities.GetClonedObject(oldCW, cloningMode) as UXComponent;
                 // The clone gets a null FloorplanInfo, is never display-only, and shares
-                // m_Attributes with the source. The source, not the clone, has its properties
+                // m_Attributes with the source. The clone has its properties
                 // refreshed afterwards.
                 QuickCreateComponent QuickCreateComponent = new QuickCreateComponent(uxComponent, null, false, this.m_IsLatestVersion, this.m_Version);
                 QuickCreateComponent.m_UniqueId = this.m_UniqueId;
                 QuickCreateComponent.m_RepositoryPath = this.m_RepositoryPath;
                 QuickCreateComponent.m_Attributes = this.m_Attributes;
                 QuickCreateComponent.Changeability = Changeability;
-                this.UpdatePropertiesFromFPInfoAttributes();
+                QuickCreateComponent.UpdatePropertiesFromFPInfoAttributes();
                 return QuickCreateComponent;
             }
             catch (Exception ex)
