@@ -284,7 +284,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 cloneQuickThingInspectorComponent.m_RepositoryPath = this.m_RepositoryPath;
                 cloneQuickThingInspectorComponent.m_Attributes = this.m_Attributes;
                 cloneQuickThingInspectorComponent.Changeability = Changeability;
-                this.UpdatePropertiesFromFPInfoAttributes();
+                cloneQuickThingInspectorComponent.UpdatePropertiesFromFPInfoAttributes();
             }
             catch (Exception ex)
             {
@@ -365,10 +365,14 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
         public int MoveUp(IList collection, object item)
         {
             int index = collection.IndexOf(item);
-            // The item must be present and not first. At index 0, Insert(-1) throws. Only the
-            // passed list is reordered.
+            // The item must be present and not first. At index 0, Insert(-1) throws. The area's
+            // element list is reordered the same way, so both lists stay aligned by index.
             collection.RemoveAt(index);
             collection.Insert(index - 1, item);
+            var areaElementsUp = this.IdentificationArea.m_ExtendedIdentificationArea.m_Elements;
+            var movedUp = areaElementsUp[index];
+            areaElementsUp.RemoveAt(index);
+            areaElementsUp.Insert(index - 1, movedUp);
             return index - 1;
         }
 
@@ -384,6 +388,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
             // The item must not be last, or Insert goes past the end and throws.
             collection.RemoveAt(index);
             collection.Insert(index + 1, item);
+            var areaElementsDown = this.IdentificationArea.m_ExtendedIdentificationArea.m_Elements;
+            var movedDown = areaElementsDown[index];
+            areaElementsDown.RemoveAt(index);
+            areaElementsDown.Insert(index + 1, movedDown);
             return index + 1;
         }
 
