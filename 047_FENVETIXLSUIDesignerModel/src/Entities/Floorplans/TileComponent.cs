@@ -35,9 +35,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
       {
         this.m_OldValue = (object) this.UXComponent.UXView.checkClassification;
         this.UXComponent.UXView.checkClassification = value;
-        // The event names the lowercase model field, not this property. Undo looks up a property
+        // The event names this property, not the lowercase model field. Undo looks up a property
         // by that name, so the two must agree for undo to apply.
-        this.RaisePropertyChanged("checkClassification", this.m_OldValue, (object) value);
+        this.RaisePropertyChanged("CheckClassification", this.m_OldValue, (object) value);
       }
     }
 
@@ -51,7 +51,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
       {
         this.m_OldValue = (object) this.UXComponent.UXView.checkMode;
         this.UXComponent.UXView.checkMode = value;
-        this.RaisePropertyChanged("checkMode", this.m_OldValue, (object) value);
+        this.RaisePropertyChanged("CheckMode", this.m_OldValue, (object) value);
       }
     }
 
@@ -120,8 +120,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
       tileComponent.m_RepositoryPath = this.m_RepositoryPath;
       tileComponent.m_Attributes = this.m_Attributes;
       tileComponent.Changeability = this.Changeability;
-      // The source object, not the clone, is refreshed from its attributes.
-      this.UpdatePropertiesFromFPInfoAttributes();
+      // The clone, not the source object, is refreshed from its attributes.
+      tileComponent.UpdatePropertiesFromFPInfoAttributes();
       return (IModelObject) tileComponent;
     }
 
