@@ -422,8 +422,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 uiSettingsComponet.m_RepositoryPath = this.m_RepositoryPath;
                 uiSettingsComponet.m_Attributes = this.m_Attributes;
                 uiSettingsComponet.Changeability = this.Changeability;
-                // This call is made on the current instance, not on the copy.
-                UpdatePropertiesFromFPInfoAttributes();
+                // This call is made on the copy, so its properties reflect the copied attributes.
+                uiSettingsComponet.UpdatePropertiesFromFPInfoAttributes();
             }
             catch (Exception ex)
             {
