@@ -312,8 +312,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 cloneInstance.m_Attributes = this.m_Attributes;
                 cloneInstance.Changeability = this.Changeability;
 
-                // This runs on the original instance, not on the clone.
-                UpdatePropertiesFromFPInfoAttributes();
+                // This runs on the clone, after its attributes are copied.
+                cloneInstance.UpdatePropertiesFromFPInfoAttributes();
                 
             }
             catch (System.Exception ex)
