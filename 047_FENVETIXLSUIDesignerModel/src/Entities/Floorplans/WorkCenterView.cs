@@ -174,7 +174,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
      m_CenterStructure.CenterStructureType.associatedImage = value;
      RaisePropertyChanged(WorkCenterView.AssociatedImageProperty, m_OldValue, value);
     }
-    else if (String.IsNullOrEmpty(value)) {
+    else if (String.IsNullOrEmpty(value) && m_CenterStructure != null && m_CenterStructure.CenterStructureType != null) {
      m_CenterStructure.CenterStructureType.associatedImage = null;
     }
    }
@@ -420,16 +420,14 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
   {
    if (modelToUndo != null && modelToUndo.ActionPerformed == ActionType.Change)
    {
-    EmbeddedComponent component = modelToUndo.ContextValue as EmbeddedComponent;
     if (modelToUndo.ContextProperty != null)
     {
      // The property is looked up on the runtime type of ContextValue, so any object type works.
-     // SetValue still targets component, which is null when ContextValue is not an
-     // EmbeddedComponent.
+     // SetValue targets ContextValue itself.
      PropertyInfo property = modelToUndo.ContextValue.GetType().GetProperty(modelToUndo.ContextProperty);
      if (property != null)
      {
-      property.SetValue(component, modelToUndo.OldValue, null);
+      property.SetValue(modelToUndo.ContextValue, modelToUndo.OldValue, null);
      }
     }
    }
@@ -442,13 +440,12 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
   {
    if (modelToRedo != null && modelToRedo.ActionPerformed == ActionType.Change)
    {
-    EmbeddedComponent component = modelToRedo.ContextValue as EmbeddedComponent;
     if (modelToRedo.ContextProperty != null)
     {
      PropertyInfo property = modelToRedo.ContextValue.GetType().GetProperty(modelToRedo.ContextProperty);
      if (property != null)
      {
-      property.SetValue(component, modelToRedo.NewValue, null);
+      property.SetValue(modelToRedo.ContextValue, modelToRedo.NewValue, null);
      }
     }
    }
@@ -624,8 +621,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
     // this instance.
     wcViewFP.m_Attributes = this.m_Attributes;
     wcViewFP.Changeability = this.Changeability;
-    // This refreshes this instance, not the clone.
-    this.UpdatePropertiesFromFPInfoAttributes();
+    // This refreshes the clone, not this instance.
+    wcViewFP.UpdatePropertiesFromFPInfoAttributes();
    }
    catch (Exception exc)
    {
