@@ -590,10 +590,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
 
         public int MoveDown(System.Collections.IList collection, object item)
             {
-            // The item must not be last. For the last item, index + 1 equals Count after the
-            // removal, so Insert appends it and the order does not change. An item not in the list
-            // makes RemoveAt(-1) throw.
+            // The last item is left in place and its index is returned, so the order does not
+            // change. An item not in a non-empty list makes RemoveAt(-1) throw.
             int index = collection.IndexOf(item);
+            if (index == collection.Count - 1)
+                return index;
             collection.RemoveAt(index);
             collection.Insert(index + 1, item);
             return index + 1;
