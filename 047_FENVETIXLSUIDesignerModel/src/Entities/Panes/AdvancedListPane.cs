@@ -634,6 +634,14 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
                     ctrl.ModelObjectRemoved += new ModelRemovedEventHandler(implementationController_ModelObjectRemoved);
                 }
             }
+            else
+            {
+                IImplementationController ctrl = Utilities.GetFloorplanObject(this).ImplementationController;
+                if (ctrl != null)
+                {
+                    ctrl.ModelObjectRemoved += new ModelRemovedEventHandler(implementationController_ModelObjectRemoved);
+                }
+            }
         }
 
         /// <summary>
