@@ -308,19 +308,17 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
                 // model before the child nodes are filled in.
                 base.GetOberonModel();
 
-                // Null children are skipped, so a child that was removed keeps its earlier value
-                // in the wrapped model instead of being cleared.
+                // A null calendar list or legend is skipped, so it keeps its earlier value in the
+                // wrapped model; a removed toolbar or preview area is cleared.
                 if (m_AvailabilityCalendarList != null)
                     OberonCalendarPane.AvailabilityCalendarList = m_AvailabilityCalendarList.GetOberonModel() as OBERON.AvailabilityCalendarListType;
 
                 if (m_Legend != null)
                     OberonCalendarPane.Legend = m_Legend.GetOberonModel() as OBERON.LegendType;
 
-                if (m_Toolbar != null)
-                    OberonCalendarPane.Toolbar = m_Toolbar.GetOberonModel() as OBERON.ToolbarType;
+                OberonCalendarPane.Toolbar = m_Toolbar != null ? m_Toolbar.GetOberonModel() as OBERON.ToolbarType : null;
 
-                if (m_PreviewArea != null)
-                    OberonCalendarPane.PreviewArea = m_PreviewArea.GetOberonModel() as OBERON.GridLayoutType;
+                OberonCalendarPane.PreviewArea = m_PreviewArea != null ? m_PreviewArea.GetOberonModel() as OBERON.GridLayoutType : null;
             }
             catch (Exception ex)
             {
