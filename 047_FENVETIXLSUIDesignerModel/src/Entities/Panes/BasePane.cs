@@ -1231,13 +1231,16 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             try
             {
                 // Base anchors needs to be traversed to figure out whether the custom model entity can be deleted or not.
-                foreach (FlexStableAnchor baseAnchor in this.m_baseAnchors)
+                if (this.m_baseAnchors != null)
                 {
-                    string isModifiable = Utilities.IsAnchorModifiable(baseAnchor.XRepPath, baseAnchor.ReleaseInfo);
-                    if (string.IsNullOrEmpty(isModifiable))
+                    foreach (FlexStableAnchor baseAnchor in this.m_baseAnchors)
                     {
-                        result = false;
-                        break;
+                        string isModifiable = Utilities.IsAnchorModifiable(baseAnchor.XRepPath, baseAnchor.ReleaseInfo);
+                        if (string.IsNullOrEmpty(isModifiable))
+                        {
+                            result = false;
+                            break;
+                        }
                     }
                 }
             }
@@ -1336,7 +1339,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
                 flexBase.IsActive = true;
 
                 // The anchor is added to this pane and then removed from its old parent, so it
-                // moves instead of being duplicated. m_baseAnchors must be non-null at this point.
+                // moves instead of being duplicated. m_baseAnchors is created first when missing.
+                if (m_baseAnchors == null)
+                    m_baseAnchors = new List<FlexBaseAnchor>();
                 m_baseAnchors.Add(flexBase);
 
                 RaiseModelAddedEvent(flexBase);
