@@ -67,9 +67,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
         protected CalendarPane(Core.IModelObject parent, Oberon.CalendarPaneType oberonCalendarPane)
             : base(parent, oberonCalendarPane)
         {
-            // The view container is created with the pane's parent rather than with this pane as
-            // owner, unlike the legend and read-only property.
-            m_calendarViewContainerField = CalendarView.CreateInstance(oberonCalendarPane.CalendarViewContainer, parent);
+            // The view container is created with this pane as owner, like the legend and
+            // read-only property.
+            m_calendarViewContainerField = CalendarView.CreateInstance(oberonCalendarPane.CalendarViewContainer, this);
             m_calendarLegendField = Legend.CreateInstance(oberonCalendarPane.CalendarLegend, this);
             m_ReadOnly = ObjectDependentProperty.CreateInstance(oberonCalendarPane.ReadOnly, this, ReadOnlyProperty, Oberon.DataFieldTypes.@string, false);
 
@@ -365,8 +365,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             SetPropertyBagPropertyValue(c_HasYearView, m_HasYearView.ToString());
             SetPropertyBagPropertyValue(c_HasDayView, m_HasDayView.ToString());
             SetPropertyBagPropertyValue(c_HasWeekView, m_HasWeekView.ToString());            
-            // A null read-only property clears the stored value; null children below are skipped,
-            // so their previously stored values stay in the entity.
+            // A null read-only property clears the stored value; a null view container or legend
+            // below is skipped, so its previously stored value stays in the entity.
             OberonCalendarPane.ReadOnly = m_ReadOnly != null ? m_ReadOnly.DependentPropertyType : null;
             if (m_calendarViewContainerField != null)
             {
@@ -376,12 +376,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             {
                 OberonCalendarPane.CalendarLegend = m_calendarLegendField.GetOberonModel() as Oberon.LegendType;
             }
-            // When the toolbar was switched off, Toolbar in the wrapped entity is not cleared
-            // here, so an earlier stored toolbar can remain.
-            if (m_toolBar != null)
-            {
-                OberonCalendarPane.Toolbar = m_toolBar.GetOberonModel() as Oberon.ToolbarType;
-            }
+            // When the toolbar was switched off, Toolbar in the wrapped entity is cleared here,
+            // so an earlier stored toolbar does not remain.
+            OberonCalendarPane.Toolbar = m_toolBar != null ? m_toolBar.GetOberonModel() as Oberon.ToolbarType : null;
             return this.OberonCalendarPane;
         }
 
