@@ -111,8 +111,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
                 m_OldValue = m_HasToolBar;
                 m_HasToolBar = value;
                 // The toolbar is created only once, on the first switch to true. Setting the flag
-                // back to false keeps the existing toolbar, and GetOberonModel still writes it out
-                // while m_toolBar is not null.
+                // back to false keeps the existing toolbar in memory, but GetOberonModel writes it
+                // out only while the flag is true.
                 if (m_HasToolBar && m_toolBar == null)
                 {
                     m_toolBar = new CustomPaneToolbar(this);
@@ -517,22 +517,26 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             CustomPaneTypeEntity.Visible = this.dd != null ? this.dd.GetOberonModel() as DependentPropertyType : null;
             if (this.m_assemblyInformation != null)
             {
-                // An assembly name containing ".xap" is cut to its first dot-separated segment
-                // before saving. For example, "MyControls.xap" becomes "MyControls" and "A.B.xap"
-                // becomes "A". This also changes the in-memory AssemblyInformation.
+                // An assembly name containing ".xap" is cut before that extension before saving.
+                // For example, "MyControls.xap" becomes "MyControls" and "A.B.xap" becomes "A.B".
+                // This also changes the in-memory AssemblyInformation.
                 if (this.m_assemblyInformation.AssemblyName != null && this.m_assemblyInformation.AssemblyName.Contains(".xap"))
                 {
-                    string[] assemblyList = this.m_assemblyInformation.AssemblyName.Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
-                    this.m_assemblyInformation.AssemblyName = assemblyList[0];
+                    string assemblyName = this.m_assemblyInformation.AssemblyName;
+                    this.m_assemblyInformation.AssemblyName = assemblyName.Substring(0, assemblyName.IndexOf(".xap"));
                 }
                 CustomPaneTypeEntity.assemblyName = this.m_assemblyInformation.AssemblyName;
                 CustomPaneTypeEntity.typeName = this.m_assemblyInformation.TypeName;
             }
             IFloorplan fpl = Utilities.GetFloorplanObject(this);
 
-            if (this.m_toolBar != null)
+            if (this.m_HasToolBar && this.m_toolBar != null)
             {
                 CustomPaneTypeEntity.Toolbar = this.m_toolBar.GetOberonModel() as ToolbarType;
+            }
+            else
+            {
+                CustomPaneTypeEntity.Toolbar = null;
             }
 
             //Fill Parameter list            
