@@ -167,10 +167,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             base.GetOberonModel();
 
             // Update specific property for internal model
-            this.EmbedComponentPaneType.embedName = m_AssociatedEmbeddComponent.Name;
+            if (m_AssociatedEmbeddComponent != null)
+                this.EmbedComponentPaneType.embedName = m_AssociatedEmbeddComponent.Name;
             // Components embedded AsSelf always get a fresh empty header, replacing any header set
             // on the pane model.
-            if (m_AssociatedEmbeddComponent.EmbeddingStyle == OberonBinding.EmbeddingStyleType.AsSelf)
+            if (m_AssociatedEmbeddComponent != null && m_AssociatedEmbeddComponent.EmbeddingStyle == OberonBinding.EmbeddingStyleType.AsSelf)
             {
                 this.EmbedComponentPaneType.Header = new OberonBinding.PaneHeaderType();
             }
@@ -180,7 +181,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
 
             // Adds the component back to the floorplan's list if it is missing, so the saved embed
             // name refers to an existing component.
-            if (floorplan != null && floorplan.EmbeddedComponents != null && !floorplan.EmbeddedComponents.Contains(m_AssociatedEmbeddComponent))
+            if (m_AssociatedEmbeddComponent != null && floorplan != null && floorplan.EmbeddedComponents != null && !floorplan.EmbeddedComponents.Contains(m_AssociatedEmbeddComponent))
                 floorplan.EmbeddedComponents.Add(m_AssociatedEmbeddComponent);
 
             return this.EmbedComponentPaneType;
