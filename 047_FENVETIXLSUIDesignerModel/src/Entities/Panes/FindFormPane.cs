@@ -554,7 +554,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
         public override void UndoLastOperation(UndoRedoObject modelToUndo)
         {
             // Undoing an add removes the group if it is still present. Undoing a delete reinserts
-            // it at the recorded index, but only while that index is below the current count.
+            // it at the recorded index, but only while that index is not above the current count.
             if (modelToUndo != null)
             {
                 FieldGroup fieldGroup = modelToUndo.ContextValue as FieldGroup;
@@ -572,7 +572,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
                             }
                             break;
                         case ActionType.Delete:
-                            if (m_SectionGroups.Count > modelToUndo.PositionInParent)
+                            if (m_SectionGroups.Count >= modelToUndo.PositionInParent)
                             {
 
                                 m_SectionGroups.Insert(modelToUndo.PositionInParent, fieldGroup);
@@ -602,7 +602,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
                     {
                         case ActionType.Add:
 
-                            if (m_SectionGroups.Count > modelToRedo.PositionInParent)
+                            if (m_SectionGroups.Count >= modelToRedo.PositionInParent)
                             {                               
                                 m_SectionGroups.Insert(modelToRedo.PositionInParent, fieldGroup);
                                 SetFieldGroupPositions();
