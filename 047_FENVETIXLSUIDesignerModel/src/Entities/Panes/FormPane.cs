@@ -718,7 +718,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
                 if (index == -1)
                 {
                     this.m_SectionGroups.Add(groupToMove);
-                    index = this.m_SectionGroups.Count;
+                    index = this.m_SectionGroups.Count - 1;
                 }
                 else
                 {
