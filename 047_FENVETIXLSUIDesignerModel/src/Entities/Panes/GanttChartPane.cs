@@ -60,6 +60,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
         IEventHandler m_OnAddBarEventHandler;
         IEventHandler m_OnItemMovedEventHandler;
         IEventHandler m_OnAddRelationshipEventHandler;
+        bool m_EventHandlersResolved = true;
         #endregion
 
         #region Calculated properties
@@ -521,9 +522,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             m_WorkingDayCalendar = ObjectDependentProperty.CreateInstance(ganttchartpaneType.WorkingDayCalendar, this, WorkingDayCalendarProperty);
             
             // Handlers are resolved only when a controller is available. Without one, every
-            // handler field stays null, and the next GetOberonModel writes null names, so the
-            // stored event names are not carried over.
+            // handler field stays null, and the next GetOberonModel keeps the stored event names
+            // for handlers that are still unset.
             IImplementationController controller = Utilities.GetImplementationController(this);
+            m_EventHandlersResolved = controller != null;
             if (controller != null)
             {
                 // A stored event name of null means no handler, and the controller is not asked in
@@ -557,8 +559,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
 
         /// <summary>
         /// This writes the in-memory state back into the stored definition and returns that same
-        /// definition object, not a copy. Fields that are null produce null entries, and for the
-        /// event handlers only their names are stored.
+        /// definition object, not a copy. Fields that are null produce null entries, except event
+        /// handlers left unresolved at load, whose stored names are kept. For the event handlers
+        /// only their names are stored.
         /// </summary>
         public override ModelEntity GetOberonModel()
         {
@@ -581,15 +584,15 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             GanttChartPaneType.SearchText = Converter.ToDependentPropertyType(m_SearchText);
             GanttChartPaneType.PrintHeader = Converter.ToDependentPropertyType(m_PrintHeader);
             GanttChartPaneType.WorkingDayCalendar = Converter.ToDependentPropertyType(m_WorkingDayCalendar);
-            GanttChartPaneType.expandAllEvent = m_OnExpandAllEvent != null ? m_OnExpandAllEvent.Name : null;
-            GanttChartPaneType.collapseAllEvent = m_OnCollapseAllEvent != null ? m_OnCollapseAllEvent.Name : null;
-            GanttChartPaneType.findEvent = m_OnFindEvent != null ? m_OnFindEvent.Name : null;
+            GanttChartPaneType.expandAllEvent = m_OnExpandAllEvent != null ? m_OnExpandAllEvent.Name : (m_EventHandlersResolved ? null : GanttChartPaneType.expandAllEvent);
+            GanttChartPaneType.collapseAllEvent = m_OnCollapseAllEvent != null ? m_OnCollapseAllEvent.Name : (m_EventHandlersResolved ? null : GanttChartPaneType.collapseAllEvent);
+            GanttChartPaneType.findEvent = m_OnFindEvent != null ? m_OnFindEvent.Name : (m_EventHandlersResolved ? null : GanttChartPaneType.findEvent);
             // This value is read through the OnPrintevent getter, so the handler is first looked
             // up again by name. The other event names here are taken directly from their fields.
-            GanttChartPaneType.printEvent = OnPrintevent != null ? OnPrintevent.Name : null;
-            GanttChartPaneType.onAddBar = m_OnAddBarEventHandler != null ? m_OnAddBarEventHandler.Name : null;
-            GanttChartPaneType.onItemMoved = m_OnItemMovedEventHandler != null ? m_OnItemMovedEventHandler.Name : null;
-            GanttChartPaneType.onAddRelationship = m_OnAddRelationshipEventHandler != null ? m_OnAddRelationshipEventHandler.Name : null;
+            GanttChartPaneType.printEvent = OnPrintevent != null ? OnPrintevent.Name : (m_EventHandlersResolved ? null : GanttChartPaneType.printEvent);
+            GanttChartPaneType.onAddBar = m_OnAddBarEventHandler != null ? m_OnAddBarEventHandler.Name : (m_EventHandlersResolved ? null : GanttChartPaneType.onAddBar);
+            GanttChartPaneType.onItemMoved = m_OnItemMovedEventHandler != null ? m_OnItemMovedEventHandler.Name : (m_EventHandlersResolved ? null : GanttChartPaneType.onItemMoved);
+            GanttChartPaneType.onAddRelationship = m_OnAddRelationshipEventHandler != null ? m_OnAddRelationshipEventHandler.Name : (m_EventHandlersResolved ? null : GanttChartPaneType.onAddRelationship);
 
             return GanttChartPaneType;
         }
