@@ -158,7 +158,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
                 if (m_PrimaryHelpExplanation == null)
                 {
                     // On first use the explanation object is made here; the change is raised with
-                    // whatever old value was left from an earlier setter.
+                    // an empty old value.
+                    m_OldValue = string.Empty;
                     m_PrimaryHelpExplanation = new TextDependentProperty(this, PrimaryHelpExplanationProperty, true, TextCategoryType.uI_EXPLANATION);
                     m_PrimaryHelpExplanation.Text = value;
                     RaisePropertyChanged(PrimaryHelpExplanationProperty, m_OldValue, m_PrimaryHelpExplanation.Text);
@@ -389,17 +390,12 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             : base(parent, gridLayoutType)
         {
             // A layout that refers to a snippet carries no header, explanation, scopes or cells of
-            // its own; it only resolves the snippet by id among the parent view's snippets, and
-            // the reference stays null when no match is found.
+            // its own; it resolves the snippet by id among the parent view's snippets and follows
+            // its deletion, and the reference stays null when no match is found.
             if (String.IsNullOrEmpty(GridLayoutType.snippetReference))
             {
                 m_PaneHeader = PaneHeader.CreateInstance(GridLayoutType.Header, this, PaneHeaderProperty);
                 m_PrimaryHelpExplanation = TextDependentProperty.CreateInstance(GridLayoutType.PrimaryHelpExplanation, this, PrimaryHelpExplanationProperty, true, TextCategoryType.uI_EXPLANATION);
-                // The grid is first filled with one empty 1x1 cell per position; each stored cell
-                // then replaces the cells it covers, so positions without a stored cell stay as
-                // empty placeholders.
-                InitializeEmptyPaneContainers();
-
                 m_RelevantScopes = Scopes.CreateInstance(parent, GridLayoutType.Scopes);
 
                 // A stored column count of zero falls back to the base pane's column count so the
@@ -409,6 +405,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
                     GridLayoutType.columns = base.Columns;
                     GridLayoutType.columnsSpecified = true;
                 }
+
+                // The grid is first filled with one empty 1x1 cell per position; each stored cell
+                // then replaces the cells it covers, so positions without a stored cell stay as
+                // empty placeholders.
+                InitializeEmptyPaneContainers();
 
                 if (GridLayoutType.PaneContainer != null)
                 {
@@ -420,7 +421,12 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
                 }
             }
             else
+            {
+                m_UseGridLayoutSnippet = true;
                 m_GridLayoutSnippet = GetGridLayoutSnippet(GridLayoutType.snippetReference);
+                if (m_GridLayoutSnippet != null)
+                    m_GridLayoutSnippet.AfterDelete += new EventHandler(OnGridLayoutSnippetAfterDelete);
+            }
         }
 
         public static GridLayout CreateInstance(GridLayoutType gridLayoutType, IModelObject parent)
@@ -504,6 +510,12 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
                                     tmpContainer.ColSpan = tmpContainer.ColSpan + 1;
                                     addNewPaneContainer = false;
                                 }
+                            }
+
+                            foreach (PaneContainer spanContainer in m_PaneContainers)
+                            {
+                                if (spanContainer.Row < i && spanContainer.Row + spanContainer.RowSpan > i && spanContainer.Column < columnIndex && spanContainer.Column + spanContainer.ColSpan > columnIndex)
+                                    addNewPaneContainer = false;
                             }
 
                             if (addNewPaneContainer)
@@ -625,32 +637,31 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
                         pContainer = GetPaneContainer(rowIndex, i);
                         if (pContainer != null)
                         {
-                            // When a removed cell spans several rows, new cells are appended for
-                            // the rows below it that it covered. They get rows RowSpan-1 down to 1
-                            // and no sort order.
+                            // When a removed cell spans several rows, new cells are inserted in
+                            // order for the rows below it that it covered.
                             for (int j = pContainer.RowSpan; j > 1; j--)
                             {
                                 PaneContainer tmpContainer = new PaneContainer(this);
-                                tmpContainer.Row = j - 1;
+                                tmpContainer.Row = rowIndex + j - 1;
                                 tmpContainer.Column = i;
-                                m_PaneContainers.Add(tmpContainer);
+                                InsertPaneContainer(tmpContainer);
                             }
                             m_PaneContainers.Remove(pContainer);
                         }
                         else
                         {
                             // A position covered from above shrinks the nearest cell that starts
-                            // higher in the same column by one row.
+                            // higher in the same column by one row, when it reaches this row.
                             int j = rowIndex - 1;
                             while (pContainer == null && j > -1)
                                 pContainer = GetPaneContainer(j--, i);
-                            if (pContainer != null)
+                            if (pContainer != null && pContainer.Row + pContainer.RowSpan > rowIndex)
                                 pContainer.RowSpan = pContainer.RowSpan - 1;
                         }
                     }
 
                     // Cells from the removed row's first index on move up one row. The cells added
-                    // at the end above are in this range and are moved too.
+                    // above are in this range and are moved too.
                     for (int i = index; i < m_PaneContainers.Count; i++)
                     {
                         PaneContainer tmpContainer = m_PaneContainers[i];
@@ -694,15 +705,15 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
                                     pContainer.PaneContainerType.column = pContainer.Column - 1;
                                 }
                             }
-                            else
+                            else if (j == columnIndex)
                             {
-                                // A position covered from the left shrinks the nearest cell that
-                                // starts further left in the row by one column.
+                                // The removed position, when covered from the left, shrinks the
+                                // cell in the row that covers it by one column.
                                 for (int k = j - 1; pContainer == null && k > -1; k--)
                                 {
                                     pContainer = GetPaneContainer(i, k);
                                 }
-                                if (pContainer != null)
+                                if (pContainer != null && pContainer.Column + pContainer.ColSpan > columnIndex)
                                 {
                                     pContainer.PaneContainerType.colSpan = pContainer.ColSpan - 1;
                                 }
@@ -1027,9 +1038,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
 
         /// <summary>
         /// Walks upward from the given row to find the nearest cell that starts in the column. It
-        /// is returned only when its RowSpan equals the distance walked, so that the row below is
-        /// exactly where it ends. Example: a cell at row 1 with RowSpan 2 is returned for row 3,
-        /// but not for row 2.
+        /// is returned only when its RowSpan reaches at least the given row. Example: a cell at
+        /// row 1 with RowSpan 2 is returned for row 2, but not for row 3.
         /// </summary>
         private PaneContainer GetRowSpanningContainer(int rowIndex, int columnIndex)
         {
@@ -1041,7 +1051,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
                 rowIndex--;
                 rowSpan++;
             }
-            if (containerToReturn != null && containerToReturn.RowSpan != rowSpan)
+            if (containerToReturn != null && containerToReturn.RowSpan < rowSpan)
                 return null;
             return containerToReturn;
         }
@@ -1230,6 +1240,12 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             GridLayoutType.Header = (m_PaneHeader == null) ? null : m_PaneHeader.GetOberonModel() as PaneHeaderType;
             GridLayoutType.PaneContainer = null;
             GridLayoutType.Scopes = null;
+            // The snippet is kept while its use is switched off, so that switching back or undoing
+            // links it again; only a layout that uses a snippet stores the reference.
+            if (!m_UseGridLayoutSnippet)
+                GridLayoutType.snippetReference = null;
+            else if (m_GridLayoutSnippet != null)
+                GridLayoutType.snippetReference = SnippetReference;
 
             // Scopes are written only when at least one list, scoped or scoped out, has an entry.
             if ((m_RelevantScopes != null) && (m_RelevantScopes.ScopesType != null)
@@ -1314,8 +1330,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
                           && (((m_RelevantScopes.ScopesType.Scope != null) && (m_RelevantScopes.ScopesType.Scope.Count > 0)) ||
                            (((m_RelevantScopes.ScopesType.ScopedOut) != null) && (m_RelevantScopes.ScopesType.ScopedOut.Count > 0))))
                         {
-                            m_RelevantScopes.ScopesType.Scope.Clear();
-                            m_RelevantScopes.ScopesType.ScopedOut.Clear();
+                            if (m_RelevantScopes.ScopesType.Scope != null)
+                                m_RelevantScopes.ScopesType.Scope.Clear();
+                            if (m_RelevantScopes.ScopesType.ScopedOut != null)
+                                m_RelevantScopes.ScopesType.ScopedOut.Clear();
                         }
                     }
                     RaisePropertyChanged(IsScopeRelevantProp, m_OldValue, GridLayoutType.isScopeRelevant);
