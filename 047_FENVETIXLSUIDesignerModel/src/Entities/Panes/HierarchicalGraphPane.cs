@@ -199,6 +199,7 @@ using FENVETIX.LS.UI.Core.Model;
                 #region TemplateArea
                 if (HierarchicalGraphPaneType.TemplateArea != null)
                 {
+                    m_UseTemplateArea = true;
                     m_TemplateArea = TemplateArea.CreateInstance(this,HierarchicalGraphPaneType.TemplateArea);
                 }
                 #endregion
@@ -243,7 +244,7 @@ using FENVETIX.LS.UI.Core.Model;
                 // A null graph or template area clears its section in the metadata, so the stored
                 // entity always mirrors the current fields.
                 HierarchicalGraphPaneType.HierarchicalGraph = m_HierarchicalGraph != null ? m_HierarchicalGraph.GetOberonModel() as HierarchicalGraphType : null;
-                HierarchicalGraphPaneType.TemplateArea = m_TemplateArea != null ? m_TemplateArea.GetOberonModel() as TemplateAreaType : null;
+                HierarchicalGraphPaneType.TemplateArea = m_TemplateArea != null && m_UseTemplateArea ? m_TemplateArea.GetOberonModel() as TemplateAreaType : null;
 
                 return HierarchicalGraphPaneType;
             }
