@@ -297,6 +297,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             if (collection is List<PaneContainer>)
             {
                 PaneContainer paneContainer = new PaneContainer(this);
+                collection.Add(paneContainer);
             }
 
             // This returns the index of the last element, or -1 when the collection is empty.
