@@ -241,10 +241,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
                 // The handler is looked up again by name each time it is read, so renamed or
                 // replaced handlers in the controller are picked up. This assumes an
                 // implementation controller is always found whenever a handler is set.
-                if (m_OnTitleClick != null)
+                if (m_OnTitleClick != null || !string.IsNullOrEmpty(ServiceMapGroupType.onTitleClick))
                 {
                     IImplementationController implementationController = Utilities.GetImplementationController(this);
-                    m_OnTitleClick = implementationController.GetEventHandler(m_OnTitleClick.Name);
+                    m_OnTitleClick = implementationController.GetEventHandler((m_OnTitleClick != null) ? m_OnTitleClick.Name : ServiceMapGroupType.onTitleClick);
                 }
                 return m_OnTitleClick;
             }
