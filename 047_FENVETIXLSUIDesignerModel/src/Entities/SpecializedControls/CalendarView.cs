@@ -261,8 +261,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls
         }
 
         /// <summary>
-        /// Held as a wrapper and written back only on save. Setting it to null leaves the earlier
-        /// stored binding in place, because GetOberonModel skips null fields.
+        /// Held as a wrapper and written back only on save. Setting it to null clears the stored
+        /// binding on the next save.
         /// </summary>
         [Editor(typeof(UIDependentPropertyEditor), typeof(UITypeEditor))]
         public ObjectDependentProperty FirstVisibleDate
@@ -596,12 +596,24 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls
 
         /// <summary>
         /// Copies every non-null child and binding back into the stored definition, then returns
-        /// it. A part that was removed, and so is null, is not cleared here, so its earlier stored
-        /// value stays in the definition.
+        /// it. A part that was removed, and so is null, is cleared in the stored definition.
         /// </summary>
         public override FENVETIX.LS.UI.Core.Model.ModelEntity GetOberonModel()
         {
             base.GetOberonModel();
+
+            this.OberonCalendarView.CalendarMonthView = null;
+            this.OberonCalendarView.CalendarWeekView = null;
+            this.OberonCalendarView.CalendarYearView = null;
+            this.OberonCalendarView.CalendarDayView = null;
+            this.OberonCalendarView.DayPattern = null;
+            this.OberonCalendarView.RecurrenceDayPattern = null;
+            this.OberonCalendarView.CalendarEntry = null;
+            this.OberonCalendarView.firstVisibleDate = null;
+            this.OberonCalendarView.currentSelectedDateTime = null;
+            this.OberonCalendarView.selectedFilterOption = null;
+            this.OberonCalendarView.filterStartDate = null;
+            this.OberonCalendarView.filterEndDate = null;
 
             if (this.m_calendarMonthViewField != null)
             {
