@@ -225,7 +225,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls
             // Only Visible and the navigation id are stored on TabType; the texts stay on the
             // navigation item.
             TabType.Visible = Converter.ToDependentPropertyType( dd);
-            TabType.navigationItemId = m_NavigationItem.NavigationItemId;
+            if (m_NavigationItem != null)
+                TabType.navigationItemId = m_NavigationItem.NavigationItemId;
             return TabType;
         }
 
