@@ -59,7 +59,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls
                 this.m_OldValue = this.m_Tabs;
                 this.m_Tabs = value;
 
-                UpdateNavigationItemsCollection();
+                if (this.m_TabNavigation != null)
+                {
+                    UpdateNavigationItemsCollection();
+                }
                 RaisePropertyChanged(TabsProperty, m_OldValue, value);
             }
         }
@@ -424,7 +427,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls
                     {
                         if (this.m_Tabs.Contains(removeTab))
                         {
-                            if( this.m_TabNavigation.NavigationItems != null && m_TabNavigation.NavigationItems.Contains(removeTab.NavigationItem))
+                            if( this.m_TabNavigation != null && this.m_TabNavigation.NavigationItems != null && m_TabNavigation.NavigationItems.Contains(removeTab.NavigationItem))
                             {
                                 this.m_TabNavigation.NavigationItems.Remove(removeTab.NavigationItem);
                             }
