@@ -227,7 +227,7 @@ namespace FENVETIX.LS.UIDesigner.Model.MetadataWrapper
                     object propertyValue = info.GetValue(m_ParentObject, null);
                     foreach (object controllingValue in dAttribute.ControlingValues)
                     {
-                        if (propertyValue.ToString().ToLower() == controllingValue.ToString().ToLower())
+                        if (propertyValue != null && propertyValue.ToString().ToLower() == controllingValue.ToString().ToLower())
                             m_IsReadOnly = dAttribute.IsOppositeRelation;
                     }
                 }
@@ -265,7 +265,7 @@ namespace FENVETIX.LS.UIDesigner.Model.MetadataWrapper
                     object propertyValue = info.GetValue(m_ParentObject, null);
                     foreach (object controllingValue in dAttribute.ControlingValues)
                     {
-                        if (propertyValue.ToString().ToLower() == controllingValue.ToString().ToLower())
+                        if (propertyValue != null && propertyValue.ToString().ToLower() == controllingValue.ToString().ToLower())
                             m_IsBrowsable = !dAttribute.IsOppositeRelation;
                     }
                 }
