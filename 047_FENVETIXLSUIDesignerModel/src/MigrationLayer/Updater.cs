@@ -129,6 +129,10 @@ namespace FENVETIX.LS.UIDesigner.Model.MigrationLayer
 
                 return false;
             }//catch
+            finally
+            {
+                m_BOBrowser = null;
+            }
             return true;
         }//UpdateUITextInformation()
 
@@ -382,7 +386,7 @@ namespace FENVETIX.LS.UIDesigner.Model.MigrationLayer
                                 // The binding is cleared only when the backend path contains both
                                 // the query path and the renamed parameter. Such a field is marked
                                 // OK rather than ToBind.
-                                if (targetDEObject.BackendBindingPath.Contains(item.QueryPath) && targetDEObject.BackendBindingPath.Contains(param.Name))
+                                if (targetDEObject != null && targetDEObject.BackendBindingPath.Contains(item.QueryPath) && targetDEObject.BackendBindingPath.Contains(param.Name))
                                 {
                                     targetDEObject.RemoveBinding(true, true, false);
                                     targetDEObject.BindingStatus = DataFieldBindingStatus.OK;
