@@ -236,7 +236,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                 {
                     IImplementationController implementationController = Utilities.GetImplementationController(this);
                     //Get Bound Field Object
-                    boundField = implementationController.DataModel.GetDataFieldByFullPath(UXActionParameter.bindList);
+                    boundListField = implementationController.DataModel.GetDataFieldByFullPath(UXActionParameter.bindList);
                 }
                 RaisePropertyChanged(BINDLIST, this.m_OldValue, value);
             }
