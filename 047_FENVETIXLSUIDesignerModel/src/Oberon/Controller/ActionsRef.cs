@@ -98,7 +98,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                 this.OberonActionsRef.Action = new List<FENVETIX.LS.UI.Core.Model.ActionRefType>();
                 foreach (IActionRefType item in m_Actions)
                 {
-                    this.OberonActionsRef.Action.Add(item.GetOberonModel() as FENVETIX.LS.UI.Core.Model.ActionRefType);
+                    this.OberonActionsRef.Action.Add(item == null ? null : item.GetOberonModel() as FENVETIX.LS.UI.Core.Model.ActionRefType);
                 }
             }
 
