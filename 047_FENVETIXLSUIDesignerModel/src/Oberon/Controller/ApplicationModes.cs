@@ -144,7 +144,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                 cloned = new ApplicationModes(m_Parent, clonedModel);
                 foreach (var expArg in m_ApplicationModes)
                 {
-                    cloned.m_ApplicationModes.Add(expArg.Clone(cloningMode) as ApplicationMode);
+                    var clonedMode = expArg.Clone(cloningMode) as ApplicationMode;
+                    cloned.m_ApplicationModes.Add(clonedMode == null ? null :
+                        ApplicationMode.CreateInstance(cloned, clonedMode.GetOberonModel() as ApplicationModeType));
                 }
             }
             return cloned;
