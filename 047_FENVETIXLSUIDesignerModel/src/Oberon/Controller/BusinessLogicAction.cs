@@ -397,7 +397,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
         public IOCMActionParameter AddParameter(string ocmActionParameterPath, string boActionParameterName)
         {
             IOCMActionParameter parameter = null;
-            actionParameterField = new List<IOCMActionParameter>();
+            if (actionParameterField == null)
+            {
+                actionParameterField = new List<IOCMActionParameter>();
+            }
             try
             {
                 // If construction fails, the error is handed to ExceptionManager rather than
