@@ -94,13 +94,12 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                     OberonBusinessLogicMessagesGroup.Action = new List<ActionClassType>();
                     foreach (IBusinessLogicAction businessLogicAction in m_MessageGroupElements)
                     {
-                        // Checks Name, path and className only. Conversion stops at the first
-                        // action missing any of them. Actions before it stay in the list; that one
-                        // and the ones after it are left out.
+                        // Checks Name, path and className only. An action missing any of them is
+                        // left out; the actions before and after it are still converted.
                         if (string.IsNullOrEmpty(((NamedModelObject)businessLogicAction).Name) || string.IsNullOrEmpty(businessLogicAction.path) || string.IsNullOrEmpty(businessLogicAction.className))
                         {
                             DisplayMessage.Show("Attributes Name, Path, Cardinality and ClassName are mandatory.", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
-                            break;
+                            continue;
                         }
                         else
                         {
