@@ -71,7 +71,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
         }
 
         protected BusinessLogicModeledQueries(IModelObject parent, ModeledQueriesType oberonModeledQueriesType)
-            : base(parent, typeof(ModeledQueriesType))
+            : base(parent, oberonModeledQueriesType)
         {
             m_ModeledQueriesElements = new List<IBusinessLogicModeledQuery>();
             // A stored entity without ModeledQuery entries loads as an empty list, not null.
