@@ -4,7 +4,10 @@ using System.Linq;
 using System.Xml.Linq;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Flexibility;
+using FENVETIX.LS.UIDesigner.Connector;
+using FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers.Utilities;
 using FENVETIX.LS.UIDesigner.Model.Core;
+using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 using Xunit;
 
 namespace Copernicus.Tests
@@ -116,6 +119,43 @@ namespace Copernicus.Tests
             DefaultSetType unchanged = Apply(Read(Component), new DefaultSetParameterType { id = "P1", bindingExpression = "/Root/Unknown" }).Implementation.DefaultSets.DefaultSet[0];
             Assert.Null(unchanged.Title);
             Assert.Empty(unchanged.Parameter);
+        }
+
+        [Fact]
+        public void AFieldOfAListsStructureBoundInAnExtendedColumnStaysInTheDataModelTheModelersOffer()
+        {
+            UXComponent component = Read(
+                "<UXComponent xmlns='http://www.sap.com/a1s/cd/oberon/uxcomponent-1.0' xmlns:uxc='http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0' id='C1' name='C1' componentType='embedded'>" +
+                "  <uxc:Implementation>" +
+                "    <uxc:DataModel id='D1' name='Root'>" +
+                "      <uxc:List id='L1' name='Items'><uxc:Structure id='S1' name='Struct'><uxc:DataField id='F1' name='Amount' type='string'/></uxc:Structure></uxc:List>" +
+                "      <uxc:DataField id='F2' name='Status' type='string'/>" +
+                "    </uxc:DataModel>" +
+                "  </uxc:Implementation>" +
+                "  <TextPool/>" +
+                "</UXComponent>");
+            // An extension field's list column: a compound field on the list's structure, its value on the structure's field.
+            CompoundFieldType compound = new CompoundFieldType { id = "CF1", structureBinding = "./Struct", Items = new List<AbstractControlType> { new InputFieldType { id = "IF1", Value = new DependentPropertyType { id = "DP1", bindingExpression = "./Amount" } } } };
+            ListType list = new ListType { id = "LD1", Binding = new DependentPropertyType { id = "DP2", bindingExpression = "/Root/Items" }, Column = new List<ListColumnType> { new ListColumnType { id = "LC1", extendedBy = "EXT1", Item = compound } } };
+            PaneContainerType container = new PaneContainerType { id = "PC1", Items = new List<ModelEntity> { new AdvancedListPaneType { id = "LP1", PaneVariant = new List<AdvancedListPaneVariantType> { new AdvancedListPaneVariantType { id = "PV1", ListDefintion = list } } } } };
+            component.UXView = new UXViewType { id = "V1", GridLayoutSnippets = new GridLayoutSnippets { GridLayoutSnippet = new List<GridLayoutType> { new GridLayoutType { id = "GL1", PaneContainer = new List<PaneContainerType> { container } } } } };
+
+            DTModes mode = LoginManager.Instance.DTMode;
+            LoginManager.Instance.DTMode = DTModes.DT;
+            try
+            {
+                // As the OVS and OBN modelers keep only the data an extension may use.
+                IFloorplan editable = ObjectManager.GetFloorplanModel(component, null, false, true, null);
+                PublicDataModel publicModel = new PublicDataModel(component, editable);
+                publicModel.collectAllowedDataModel();
+                Assert.True(publicModel.isPublic("/Root/Items/Struct/Amount"));
+                IDataStructure items = (IDataStructure)editable.ImplementationController.DataModel.DataFields.Single();
+                Assert.Equal("/Root/Items/Struct/Amount", ((IDataStructure)items.DataFields.Single()).DataFields.Single().FullPath);
+            }
+            finally
+            {
+                LoginManager.Instance.DTMode = mode;
+            }
         }
     }
 }
