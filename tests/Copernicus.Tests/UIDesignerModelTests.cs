@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Xml;
 using FENVETIX.LS.UI.Core.Model;
@@ -64,6 +65,19 @@ namespace Copernicus.Tests
             Assert.Equal("Root.ID", fieldCopy.ReadAccessLogging.BOKeyBindingPath);
             Assert.True(calendarCopy.EnableMultiSelection);
             Assert.Equal("/Root/Start", calendarCopy.startDateBindingExpression);
+        }
+
+        [Fact]
+        public void TheAdoptionChecksSettingIsKeptWhenTheSettingsAreSavedAndReadAgain()
+        {
+            // UserSettings saves and loads its file through these two calls.
+            PersistableUserSettings settings = new PersistableUserSettings();
+            settings.CheckMateChecksEnabled_for_Adoption = true;
+            MemoryStream saved = new MemoryStream();
+            Assert.True(XmlHelper.GetInstance().SerializeObject(typeof(PersistableUserSettings), settings, null, saved));
+            object read;
+            Assert.True(XmlHelper.GetInstance().DeserializeObject(typeof(PersistableUserSettings), new MemoryStream(saved.ToArray()), out read));
+            Assert.True(((PersistableUserSettings)read).CheckMateChecksEnabled_for_Adoption);
         }
     }
 }
