@@ -239,8 +239,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans {
                 // The attribute collection is shared by reference rather than copied.
                 componentClone.m_Attributes = this.m_Attributes;
                 componentClone.Changeability = this.Changeability;
-                // This is called on the source, not on the clone.
-                UpdatePropertiesFromFPInfoAttributes();
+                // This is called on the clone, not on the source.
+                componentClone.UpdatePropertiesFromFPInfoAttributes();
 
             } catch (Exception e) {
                 ModelLayerException modException = new ModelLayerException(e);
