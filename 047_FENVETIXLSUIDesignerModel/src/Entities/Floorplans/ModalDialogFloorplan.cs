@@ -251,7 +251,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 mdf.m_Attributes = this.m_Attributes;
                 mdf.Changeability = this.Changeability;
 
-                UpdatePropertiesFromFPInfoAttributes();
+                mdf.UpdatePropertiesFromFPInfoAttributes();
             }
             catch (Exception exp)
             {
