@@ -296,8 +296,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 // Attributes are shared by reference, not copied.
                 newFloorplan.m_Attributes = this.m_Attributes;
                 newFloorplan.Changeability = this.Changeability;
-                // This updates this instance, not the new clone.
-                this.UpdatePropertiesFromFPInfoAttributes();
+                // This updates the new clone, not this instance.
+                newFloorplan.UpdatePropertiesFromFPInfoAttributes();
             }
             catch (Exception exception)
             {
