@@ -298,8 +298,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 newObj.m_Attributes = this.m_Attributes;
                 newObj.Changeability = this.Changeability;
 
-                // This refreshes the source object, not newObj.
-                this.UpdatePropertiesFromFPInfoAttributes();
+                // This refreshes newObj, not the source object.
+                newObj.UpdatePropertiesFromFPInfoAttributes();
             }
             catch (Exception e)
             {
