@@ -164,8 +164,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 offlineViewCloned.m_RepositoryPath = m_RepositoryPath;
                 offlineViewCloned.m_Attributes = m_Attributes;
                 offlineViewCloned.Changeability = Changeability;
-                // This refreshes the source object, not the clone.
-                this.UpdatePropertiesFromFPInfoAttributes();
+                // This refreshes the clone, not the source object.
+                offlineViewCloned.UpdatePropertiesFromFPInfoAttributes();
                 return offlineViewCloned;
             }
             catch (Exception ex)
