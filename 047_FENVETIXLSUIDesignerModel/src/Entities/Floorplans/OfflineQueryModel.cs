@@ -162,8 +162,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 offlineQueryModelViewCloned.m_RepositoryPath = m_RepositoryPath;
                 offlineQueryModelViewCloned.m_Attributes = m_Attributes;
                 offlineQueryModelViewCloned.Changeability = Changeability;
-                // This refreshes the source object, not the clone.
-                this.UpdatePropertiesFromFPInfoAttributes();
+                // This refreshes the clone, not the source object.
+                offlineQueryModelViewCloned.UpdatePropertiesFromFPInfoAttributes();
                 return offlineQueryModelViewCloned;
             }
             catch (Exception ex)
