@@ -413,8 +413,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
             printTemplateFloorplan.m_RepositoryPath = this.m_RepositoryPath;
             printTemplateFloorplan.m_Attributes = this.m_Attributes;
             printTemplateFloorplan.Changeability = Changeability;
-            // This updates the source instance, not the clone.
-            this.UpdatePropertiesFromFPInfoAttributes();
+            // This updates the clone, not the source instance.
+            printTemplateFloorplan.UpdatePropertiesFromFPInfoAttributes();
             return printTemplateFloorplan;
         }
         
