@@ -311,8 +311,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
             newObj.m_Attributes = this.m_Attributes;
             newObj.Changeability = this.Changeability;
 
-            // This refreshes the source object, not newObj.
-            this.UpdatePropertiesFromFPInfoAttributes();
+            // This refreshes newObj, not the source object.
+            newObj.UpdatePropertiesFromFPInfoAttributes();
 
             return newObj;
         }
