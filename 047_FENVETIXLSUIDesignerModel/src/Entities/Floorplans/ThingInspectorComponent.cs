@@ -174,8 +174,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
         inspectorComponent.m_RepositoryPath = this.m_RepositoryPath;
         inspectorComponent.m_Attributes = this.m_Attributes;
         inspectorComponent.Changeability = this.Changeability;
-        // The source object, not the copy, is refreshed from its attributes here.
-        this.UpdatePropertiesFromFPInfoAttributes();
+        // The copy, not the source object, is refreshed from its attributes here.
+        inspectorComponent.UpdatePropertiesFromFPInfoAttributes();
       }
       catch (Exception ex)
       {
