@@ -156,8 +156,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 //FloorplanEvents And Attribute Cloning
                 cloneInstance.m_Attributes = this.m_Attributes;
                 cloneInstance.Changeability = this.Changeability;
-                // This runs on the original instance, not on the clone.
-                UpdatePropertiesFromFPInfoAttributes();
+                // This runs on the clone, not on the original instance.
+                cloneInstance.UpdatePropertiesFromFPInfoAttributes();
             }
             catch (System.Exception ex)
             {
