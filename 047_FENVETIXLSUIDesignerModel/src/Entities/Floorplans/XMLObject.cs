@@ -177,7 +177,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 xmlObject.Changeability = this.Changeability;
 
                 //Update the General and Data settings properties of the cloned ux component from the fp model object.
-                this.UpdatePropertiesFromFPInfoAttributes();
+                xmlObject.UpdatePropertiesFromFPInfoAttributes();
             }
             catch (Exception ex)
             {
