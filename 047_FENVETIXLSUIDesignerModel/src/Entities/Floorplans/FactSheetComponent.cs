@@ -156,8 +156,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans {
 
         [Browsable(false)]
         public TextDependentProperty ExplanationRegion {
-            // Throws when the content container is empty, because View returns null in that case.
-            get { return View.PrimaryHelpExplanation; }
+            // Null when the content container is empty, because View returns null in that case.
+            get {
+                View view = View;
+                return view == null ? null : view.PrimaryHelpExplanation;
+            }
         }
 
         [Browsable(false)]
