@@ -211,8 +211,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
         {
             get
             {
-                // Throws when the view container is empty, because View is then null.
-                return this.View.PrimaryHelpExplanation;
+                // Null when the view container is empty, because View is then null.
+                View view = this.View;
+                return view == null ? null : view.PrimaryHelpExplanation;
             }
         }
 
