@@ -116,7 +116,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans {
                 // for undo and redo.
                 m_OldValue = UXComponent.UXView.checkClassification;
                 UXComponent.UXView.checkClassification = value;
-                RaisePropertyChanged("checkClassification", m_OldValue, value);
+                RaisePropertyChanged("CheckClassification", m_OldValue, value);
             }
         }
 
