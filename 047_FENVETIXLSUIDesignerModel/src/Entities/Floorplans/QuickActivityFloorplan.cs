@@ -127,7 +127,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 this.m_OldValue = this.UXComponent.UXView.checkClassification;
                 this.UXComponent.UXView.checkClassification = value;
 
-                this.RaisePropertyChanged("checkClassification", m_OldValue, value);
+                this.RaisePropertyChanged("CheckClassification", m_OldValue, value);
             }
         }
         /// <summary>
@@ -147,7 +147,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 this.m_OldValue = this.UXComponent.UXView.checkMode;
                 this.UXComponent.UXView.checkMode = value;
 
-                this.RaisePropertyChanged("checkMode", m_OldValue, value);
+                this.RaisePropertyChanged("CheckMode", m_OldValue, value);
             }
         }
 
@@ -252,7 +252,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                     if (modelToUndo.ContextProperty != null)
                     {
                         // The property is looked up by the name stored in ContextProperty, so the
-                        // lower-case names raised by the check settings find nothing.
+                        // check settings raise their property names.
                         PropertyInfo pInfo = (modelToUndo.ContextValue.GetType()).GetProperty(modelToUndo.ContextProperty);
                         if (pInfo != null)
                         {
