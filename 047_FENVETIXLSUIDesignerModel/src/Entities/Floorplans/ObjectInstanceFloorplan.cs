@@ -107,9 +107,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 this.m_OldValue = this.UXComponent.UXView.checkClassification;
                 this.UXComponent.UXView.checkClassification = value;
 
-                // The event name is the lower-case field name, which differs from the property
-                // name CheckClassification.
-                this.RaisePropertyChanged("checkClassification", m_OldValue, value);
+                // The event names the property CheckClassification, not the lower-case field, so
+                // undo can find it by name.
+                this.RaisePropertyChanged("CheckClassification", m_OldValue, value);
             }
         }
 
@@ -180,9 +180,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 this.m_OldValue = this.UXComponent.UXView.checkMode;
                 this.UXComponent.UXView.checkMode = value;
 
-                // As with CheckClassification, the event uses the lower-case field name, not the
-                // property name.
-                this.RaisePropertyChanged("checkMode", m_OldValue, value);
+                // As with CheckClassification, the event uses the property name, not the
+                // lower-case field name.
+                this.RaisePropertyChanged("CheckMode", m_OldValue, value);
             }
         }
 
