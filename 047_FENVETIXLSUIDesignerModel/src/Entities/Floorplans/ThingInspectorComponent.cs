@@ -225,14 +225,18 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
     }
 
     /// <summary>
-    /// No bounds check. Moving the first item gives index -1 and Insert throws. Only the passed
-    /// collection is reordered.
+    /// No bounds check. Moving the first item gives index -1 and Insert throws. The area's element
+    /// list is reordered the same way, so both lists stay aligned by index.
     /// </summary>
     public int MoveUp(IList collection, object item)
     {
       int index = collection.IndexOf(item);
       collection.RemoveAt(index);
       collection.Insert(index - 1, item);
+      List<ControlUsage> elements = this.IdentificationArea.m_ExtendedIdentificationArea.m_Elements;
+      ControlUsage element = elements[index];
+      elements.RemoveAt(index);
+      elements.Insert(index - 1, element);
       return index - 1;
     }
 
@@ -242,6 +246,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
       int index = collection.IndexOf(item);
       collection.RemoveAt(index);
       collection.Insert(index + 1, item);
+      List<ControlUsage> elements = this.IdentificationArea.m_ExtendedIdentificationArea.m_Elements;
+      ControlUsage element = elements[index];
+      elements.RemoveAt(index);
+      elements.Insert(index + 1, element);
       return index + 1;
     }
 
