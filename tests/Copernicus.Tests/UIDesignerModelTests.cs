@@ -79,5 +79,20 @@ namespace Copernicus.Tests
             Assert.True(XmlHelper.GetInstance().DeserializeObject(typeof(PersistableUserSettings), new MemoryStream(saved.ToArray()), out read));
             Assert.True(((PersistableUserSettings)read).CheckMateChecksEnabled_for_Adoption);
         }
+
+        [Fact]
+        public void ACopiedComponentTakesTheSettingsOfItsRepositoryAttributes()
+        {
+            BaseComponent model = (BaseComponent)ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            model.Attributes = new System.Collections.Generic.List<FENVETIX.LS.UIDesigner.Connector.RepositoryAttribute>
+            {
+                new FENVETIX.LS.UIDesigner.Connector.RepositoryAttribute { Name = "~THING_TYPE", Value = "Customer" }
+            };
+
+            // The designer's paste clones the copied component.
+            BaseComponent copy = (BaseComponent)model.Clone(CloningMode.Copy);
+
+            Assert.Equal("Customer", copy.UXComponent.thingType);
+        }
     }
 }
