@@ -94,5 +94,24 @@ namespace Copernicus.Tests
 
             Assert.Equal("Customer", copy.UXComponent.thingType);
         }
+
+        [Fact]
+        public void AFieldMovedUpInTheExtendedIdentificationEditorIsNotTheOneRemovedAfterwards()
+        {
+            UXComponent component = new UXComponent { id = "C1", name = "C1", UXView = new UXViewType { id = "V1", patternType = PatternType.quickThingInspector } };
+            component.UXView.IdentificationRegion = new IdentificationRegionType { id = "I1", ExtendedIdentificationRegion = new ExtendedIdentificationRegionType { id = "X1" } };
+            component.UXView.IdentificationRegion.ExtendedIdentificationRegion.Item = new System.Collections.Generic.List<ControlUsageType>
+            {
+                new ControlUsageType { id = "F1" }, new ControlUsageType { id = "F2" }, new ControlUsageType { id = "F3" }
+            };
+            QuickThingInspectorComponent model = (QuickThingInspectorComponent)ObjectManager.GetFloorplanModel(component, null, false, true, null);
+            System.Collections.Generic.List<ControlUsage> fields = model.m_Elements;
+
+            model.MoveUp(fields, fields[1]);
+            model.RemoveFromCollection(fields, fields.Single(f => f.Id == "F1"));
+
+            Assert.Equal(new[] { "F2", "F3" }, fields.Select(f => f.Id));
+            Assert.Equal(new[] { "F2", "F3" }, model.IdentificationArea.ExtendedIdentificationArea.Elements.Select(f => f.Id));
+        }
     }
 }
