@@ -113,5 +113,20 @@ namespace Copernicus.Tests
             Assert.Equal(new[] { "F2", "F3" }, fields.Select(f => f.Id));
             Assert.Equal(new[] { "F2", "F3" }, model.IdentificationArea.ExtendedIdentificationArea.Elements.Select(f => f.Id));
         }
+
+        [Fact]
+        public void AChangedCheckModeOfATileIsUndone()
+        {
+            UXComponent component = new UXComponent { id = "C1", name = "C1", UXView = new UXViewType { id = "V1", patternType = PatternType.tile, checkMode = CheckModeType.New } };
+            TileComponent tile = (TileComponent)ObjectManager.GetFloorplanModel(component, null, false, true, null);
+            // The designer records each change of the model it shows (BaseVisualControl.OnModelPropertyChanged).
+            FENVETIX.LS.UIDesigner.UICore.Core.UndoRedoManager undo = new FENVETIX.LS.UIDesigner.UICore.Core.UndoRedoManager();
+            tile.PropertyChanged += (sender, e) => undo.ActionPerformed(ActionType.Change, tile, e.PropertyName, e.OldValue, e.NewValue);
+
+            tile.CheckMode = CheckModeType.Edit;
+            undo.UndoAction();
+
+            Assert.Equal(CheckModeType.New, tile.CheckMode);
+        }
     }
 }
