@@ -229,9 +229,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
 
         public int MoveDown(System.Collections.IList collection, object item)
         {
-            // Moving the last item inserts at Count, which is still valid and leaves it last; an
-            // item not in the list gives index -1 and RemoveAt throws.
+            // The last item is left in place and its index is returned, so the order does not
+            // change. An item not in a non-empty list gives index -1 and RemoveAt throws.
             int index = collection.IndexOf(item);
+            if (index == collection.Count - 1)
+                return index;
             collection.RemoveAt(index);
             collection.Insert(index + 1, item);
             return index + 1;
