@@ -60,6 +60,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
         private IEventHandler m_OnAddRelationshipEvent;
         private IEventHandler m_StepInEvent;
         private IEventHandler m_StepOutEvent;
+        private bool m_EventHandlersResolved = true;
 
         /// <summary>
         /// This is null when the model entity is not a NetworkChartPaneType. Every member that
@@ -539,8 +540,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             this.m_PrintHeader = ObjectDependentProperty.CreateInstance(networkchartpaneType.PrintHeader, this, NetworkChartPane.PrintHeaderProperty);
 
             // Events are stored only by handler name. They can be resolved to objects only through
-            // the implementation controller. Without a controller, every event field stays null.
+            // the implementation controller. Without a controller, every event field stays null,
+            // and GetOberonModel keeps the stored event names for handlers that are still unset.
             IImplementationController controller = Utilities.GetImplementationController(this);
+            this.m_EventHandlersResolved = controller != null;
             if (controller != null)
             {
                 this.m_ExpandAllEvent = networkchartpaneType.expandAllEvent != null ? controller.GetEventHandler(networkchartpaneType.expandAllEvent) : null;
@@ -601,19 +604,19 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             this.NetworkChartPaneType.SearchText = Converter.ToDependentPropertyType(this.m_SearchText);
             this.NetworkChartPaneType.PrintHeader = Converter.ToDependentPropertyType(this.m_PrintHeader);
 
-            // Only handler names are stored. A null handler clears the name, so removing an event
-            // in the designer also removes it from metadata.
-            this.NetworkChartPaneType.expandAllEvent = this.m_ExpandAllEvent != null ? this.m_ExpandAllEvent.Name : null;
-            this.NetworkChartPaneType.collapseAllEvent = this.m_CollapseAllEvent != null ? this.m_CollapseAllEvent.Name : null;
-            this.NetworkChartPaneType.findEvent = this.m_FindEvent != null ? this.m_FindEvent.Name : null;
+            // Only handler names are stored. Once the handlers were resolved, a null handler clears
+            // the name, so removing an event in the designer also removes it from metadata.
+            this.NetworkChartPaneType.expandAllEvent = this.m_ExpandAllEvent != null ? this.m_ExpandAllEvent.Name : (this.m_EventHandlersResolved ? null : this.NetworkChartPaneType.expandAllEvent);
+            this.NetworkChartPaneType.collapseAllEvent = this.m_CollapseAllEvent != null ? this.m_CollapseAllEvent.Name : (this.m_EventHandlersResolved ? null : this.NetworkChartPaneType.collapseAllEvent);
+            this.NetworkChartPaneType.findEvent = this.m_FindEvent != null ? this.m_FindEvent.Name : (this.m_EventHandlersResolved ? null : this.NetworkChartPaneType.findEvent);
             // This reads through the PrintEvent property, so the name is taken from the handler
             // resolved by the controller at this moment, not from the cached field.
-            this.NetworkChartPaneType.printEvent = (PrintEvent != null) ? this.PrintEvent.Name : null;
-            this.NetworkChartPaneType.startBirdViewEvent = this.m_StartBirdViewEvent != null ? this.m_StartBirdViewEvent.Name : null;
-            this.NetworkChartPaneType.centerEvent = this.m_CenterEvent != null ? this.m_CenterEvent.Name : null;
-            this.NetworkChartPaneType.onAddRelationship = this.m_OnAddRelationshipEvent != null ? this.m_OnAddRelationshipEvent.Name : null;
-            this.NetworkChartPaneType.stepInEvent = this.m_StepInEvent != null ? this.m_StepInEvent.Name : null;
-            this.NetworkChartPaneType.stepOutEvent = this.m_StepOutEvent != null ? this.m_StepOutEvent.Name : null;
+            this.NetworkChartPaneType.printEvent = (PrintEvent != null) ? this.PrintEvent.Name : (this.m_EventHandlersResolved ? null : this.NetworkChartPaneType.printEvent);
+            this.NetworkChartPaneType.startBirdViewEvent = this.m_StartBirdViewEvent != null ? this.m_StartBirdViewEvent.Name : (this.m_EventHandlersResolved ? null : this.NetworkChartPaneType.startBirdViewEvent);
+            this.NetworkChartPaneType.centerEvent = this.m_CenterEvent != null ? this.m_CenterEvent.Name : (this.m_EventHandlersResolved ? null : this.NetworkChartPaneType.centerEvent);
+            this.NetworkChartPaneType.onAddRelationship = this.m_OnAddRelationshipEvent != null ? this.m_OnAddRelationshipEvent.Name : (this.m_EventHandlersResolved ? null : this.NetworkChartPaneType.onAddRelationship);
+            this.NetworkChartPaneType.stepInEvent = this.m_StepInEvent != null ? this.m_StepInEvent.Name : (this.m_EventHandlersResolved ? null : this.NetworkChartPaneType.stepInEvent);
+            this.NetworkChartPaneType.stepOutEvent = this.m_StepOutEvent != null ? this.m_StepOutEvent.Name : (this.m_EventHandlersResolved ? null : this.NetworkChartPaneType.stepOutEvent);
 
             return NetworkChartPaneType;
         }
