@@ -572,8 +572,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                             (m_RelevantScopes.ScopesType.Scope != null) && (m_RelevantScopes.ScopesType.Scope.Count > 0) ||
                             (m_RelevantScopes.ScopesType.ScopedOut != null && m_RelevantScopes.ScopesType.ScopedOut.Count > 0))
                         {
-                            m_RelevantScopes.ScopesType.Scope.Clear();
-                            m_RelevantScopes.ScopesType.ScopedOut.Clear();
+                            if (m_RelevantScopes.ScopesType.Scope != null)
+                                m_RelevantScopes.ScopesType.Scope.Clear();
+                            if (m_RelevantScopes.ScopesType.ScopedOut != null)
+                                m_RelevantScopes.ScopesType.ScopedOut.Clear();
                         }
                     }
                     this.RaisePropertyChanged(IsScopeRelevantProperty, m_OldValue, DefaultSet.isScopeRelevant);
