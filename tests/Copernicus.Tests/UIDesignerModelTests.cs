@@ -6,6 +6,7 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
+using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 using Xunit;
@@ -128,5 +129,65 @@ namespace Copernicus.Tests
 
             Assert.Equal(CheckModeType.New, tile.CheckMode);
         }
+        }
+
+        [Fact]
+        // The view of a new quick activity, grown as the designer's "add row" and "add column" grow it.
+        private static GridLayout NewGrid(int rows, int columns)
+        {
+            GridLayout grid = new QuickActivityFloorplan().View;
+            while (grid.Rows < rows)
+                grid.AddNewRow();
+            while (grid.Columns < columns)
+                grid.AddNewColumn();
+            return grid;
+        }
+
+        // Names the positions that no cell or more than one cell covers.
+        private static void AssertEachPositionInOneCell(GridLayout grid)
+        {
+            Assert.Empty(from row in Enumerable.Range(0, grid.Rows)
+                         from column in Enumerable.Range(0, grid.Columns)
+                         where grid.PaneContainers.Count(c => c.Row <= row && row < c.Row + c.RowSpan && c.Column <= column && column < c.Column + c.ColSpan) != 1
+                         select row + "," + column);
+        }
+
+        [Fact]
+        public void AColumnAndARowInsertedThroughACellSpanningRowsAndColumnsLeaveEachPositionInOneCell()
+        {
+            GridLayout grid = NewGrid(3, 3);
+            PaneContainer cell = grid.PaneContainers.Single(c => c.Row == 0 && c.Column == 0);
+            // As the layout cell's span commands call it (BaseSelectableControl).
+            grid.IncrementColSpan(cell);
+            grid.IncrementRowSpan(cell);
+            grid.IncrementRowSpan(cell);
+
+            grid.InsertColumn(1);
+            Assert.Equal(3, cell.ColSpan);
+            AssertEachPositionInOneCell(grid);
+
+            grid.InsertRow(1);
+            Assert.Equal(4, cell.RowSpan);
+            AssertEachPositionInOneCell(grid);
+        }
+
+        [Fact]
+        public void ARowAndAColumnRemovedBesideSpanningCellsLeaveEachPositionInOneCell()
+        {
+            GridLayout grid = NewGrid(3, 3);
+            grid.IncrementRowSpan(grid.PaneContainers.Single(c => c.Row == 1 && c.Column == 0));
+            grid.IncrementColSpan(grid.PaneContainers.Single(c => c.Row == 1 && c.Column == 1));
+
+            grid.RemoveRow(1);
+            AssertEachPositionInOneCell(grid);
+
+            PaneContainer wide = grid.PaneContainers.Single(c => c.Row == 0 && c.Column == 0);
+            grid.IncrementColSpan(wide);
+            grid.IncrementColSpan(wide);
+            grid.RemoveColumn(1);
+            Assert.Equal(2, wide.ColSpan);
+            AssertEachPositionInOneCell(grid);
+        }
+
     }
 }
