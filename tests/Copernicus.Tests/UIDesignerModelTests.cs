@@ -9,6 +9,7 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
+using FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols.Toolbox;
 using Xunit;
 
 namespace Copernicus.Tests
@@ -189,5 +190,19 @@ namespace Copernicus.Tests
             AssertEachPositionInOneCell(grid);
         }
 
+        [Fact]
+        public void ACalendarPanesToolbarSwitchedOffAfterASaveStaysOffWhenReopened()
+        {
+            QuickActivityFloorplan activity = new QuickActivityFloorplan();
+            PaneContainer cell = activity.View.PaneContainers.Single();
+            cell.AddModelObject(new ToolboxSelectedControlInfo(null, typeof(CalendarPane).FullName, "CalendarPane"));
+            CalendarPane calendar = (CalendarPane)cell.Items.Single();
+            ObjectManager.GetOberonPersistedXml(activity);
+
+            calendar.HasToolBar = false;
+
+            IFloorplan reopened = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(ObjectManager.GetOberonPersistedXml(activity).OuterXml), null, false, true, null);
+            Assert.False(((CalendarPane)((QuickActivityFloorplan)reopened).View.PaneContainers.Single().Items.Single()).HasToolBar);
+        }
     }
 }
