@@ -69,10 +69,14 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         /// <returns>The oberon model.</returns>
         public override ModelEntity GetOberonModel()
         {
-            // This matches the base conversion; the function bar is written only when it is set.
+            // This matches the base conversion; a null function bar clears the stored one.
             if (this.m_Functionbar != null)
             {
                 this.ContextualNavigationRegionType.FunctionBar = this.m_Functionbar.GetOberonModel() as ToolbarType;
+            }
+            else
+            {
+                this.ContextualNavigationRegionType.FunctionBar = null;
             }
 
             return this.ContextualNavigationRegionType;
