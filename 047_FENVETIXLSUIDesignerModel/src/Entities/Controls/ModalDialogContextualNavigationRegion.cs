@@ -68,6 +68,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             {
                 ContextualNavigationRegionType.FunctionBar = m_Functionbar.GetOberonModel() as ToolbarType;
             }
+            else
+            {
+                ContextualNavigationRegionType.FunctionBar = null;
+            }
 
             return ContextualNavigationRegionType;
         }
