@@ -165,6 +165,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             {
                 ContextualNavigationRegionType.FunctionBar = m_Functionbar.GetOberonModel() as ToolbarType;
             }
+            else
+            {
+                ContextualNavigationRegionType.FunctionBar = null;
+            }
             // Both the flag and the button must be set; otherwise the stored entry is cleared, so
             // switching the flag off removes it from the saved model.
             if (m_YouCanAlsoNavigation != null && m_UseYouCanAlso)
