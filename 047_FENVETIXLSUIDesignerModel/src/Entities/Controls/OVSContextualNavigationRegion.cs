@@ -44,10 +44,14 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         public override ModelEntity GetOberonModel()
         {
             // Writes the current toolbar into the definition before returning it, so toolbar
-            // changes are saved.
+            // changes are saved; a null toolbar clears the stored one.
             if (this.m_Functionbar != null)
             {
                 this.ContextualNavigationRegionType.FunctionBar = this.m_Functionbar.GetOberonModel() as ToolbarType;
+            }
+            else
+            {
+                this.ContextualNavigationRegionType.FunctionBar = null;
             }
             return this.ContextualNavigationRegionType;
         }
