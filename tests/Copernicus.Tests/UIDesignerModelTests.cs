@@ -204,5 +204,44 @@ namespace Copernicus.Tests
             IFloorplan reopened = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(ObjectManager.GetOberonPersistedXml(activity).OuterXml), null, false, true, null);
             Assert.False(((CalendarPane)((QuickActivityFloorplan)reopened).View.PaneContainers.Single().Items.Single()).HasToolBar);
         }
+
+        [Fact]
+        public void AHeaderTypeIsSetOnAControlOutsideASectionGroup()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            AbstractControl field = AbstractControl.CreateControlInstance(model, "Text");
+
+            field.HeaderType = HeaderTypes.Emphasized;
+
+            Assert.Equal(HeaderTypes.Emphasized, field.HeaderType);
+        }
+
+        [Fact]
+        public void ALayoutBorderFromTheToolboxHoldsABorder()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+
+            LayoutContainerControl container = (LayoutContainerControl)AbstractControl.CreateControlInstance(model, "LayoutBorder");
+
+            Assert.IsType<LayoutBorder>(container.Content);
+        }
+
+        [Fact]
+        public void ARowInsertedInsideACellSpanningThreeRowsLeavesNoHole()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            DataSetSection section = new DataSetSection(model);
+            section.AddNewRow();
+            section.AddNewRow();
+            section.AddNewColumn();
+            DataSetContainer tall = section.DataSetContainers.Single(c => c.Row == 0 && c.Column == 0);
+            section.IncrementRowSpan(tall);
+            section.IncrementRowSpan(tall);
+
+            section.InsertRow(1);
+
+            Assert.Equal(4, tall.RowSpan);
+            Assert.Equal(section.Rows * section.Columns, section.DataSetContainers.Sum(c => c.RowSpan * c.ColumnSpan));
+        }
     }
 }
