@@ -195,8 +195,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 //Setting Property Bag
                 clone.ToolbarType.PropertyBag = Utilities.GetClonedObject(ToolbarType.PropertyBag, cloningMode) as PropertyBagType;
                 clone.m_ItemGroups = Utilities.GetClonedCollection(m_ItemGroups, cloningMode) as List<ItemGroup>;
-                //Copy id of the original object only for copy & paste mode
-                if (cloningMode == CloningMode.CopyPasteMode)
+                //Copy id of the original object for every mode except copy & paste
+                if (cloningMode != CloningMode.CopyPasteMode)
                 {
                     clone.ToolbarType.id = this.ToolbarType.id;
                 }
