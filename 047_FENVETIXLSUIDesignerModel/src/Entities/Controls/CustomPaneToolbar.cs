@@ -115,8 +115,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 clonedObject.m_ApplicationSpecificGroup.Parent = clonedObject;
                 clonedObject.m_ItemGroups = Utilities.GetClonedCollection(this.m_ItemGroups, cloningMode) as List<ItemGroup>;
 
-                // Copy/paste keeps the source toolbar id here.
-                if (cloningMode == Core.CloningMode.CopyPasteMode)
+                // Modes other than copy/paste keep the source toolbar id here; copy/paste keeps the
+                // fresh id the new toolbar was created with.
+                if (cloningMode != Core.CloningMode.CopyPasteMode)
                 {
                     clonedObject.ToolbarType.id = this.ToolbarType.id;
                 }
