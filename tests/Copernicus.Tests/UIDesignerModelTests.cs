@@ -243,5 +243,50 @@ namespace Copernicus.Tests
             Assert.Equal(4, tall.RowSpan);
             Assert.Equal(section.Rows * section.Columns, section.DataSetContainers.Sum(c => c.RowSpan * c.ColumnSpan));
         }
+
+        [Fact]
+        public void RemovingARowThatAnItemSpansFromLeavesOneCellInEachRowBelow()
+        {
+            LayoutGrid grid = NewLayoutGrid();
+            grid.InsertRow(1);
+            grid.InsertRow(2);
+            grid.InsertRow(3);
+            LayoutGridItem spanning = grid.Items.Single(i => i.Row == 1);
+            grid.IncrementRowSpan(spanning);
+            grid.IncrementRowSpan(spanning);
+
+            grid.RemoveRow(1);
+
+            Assert.Equal(3, grid.RowDefinitions.Count);
+            Assert.Equal(new[] { 0, 1, 2 }, grid.Items.Select(i => i.Row).OrderBy(r => r));
+        }
+
+        [Fact]
+        public void RemovingAColumnThatAnItemSpansFromLeavesOneCellInEachColumnToItsRight()
+        {
+            LayoutGrid grid = NewLayoutGrid();
+            grid.InsertColumn(1);
+            grid.InsertColumn(2);
+            grid.InsertColumn(3);
+            LayoutGridItem spanning = grid.Items.Single(i => i.Column == 1);
+            grid.IncrementColSpan(spanning);
+            grid.IncrementColSpan(spanning);
+
+            grid.RemoveColumn(1);
+
+            Assert.Equal(3, grid.ColumnDefinitions.Count);
+            Assert.Equal(new[] { 0, 1, 2 }, grid.Items.Select(i => i.Column).OrderBy(c => c));
+            Assert.All(grid.Items, i => Assert.Equal(1, i.ColumnSpan));
+        }
+
+        private static LayoutGrid NewLayoutGrid()
+        {
+            QuickActivityFloorplan activity = new QuickActivityFloorplan { Type = FloorplanType.QuickActivityWithTasks };
+            PaneContainer cell = activity.View.PaneContainers.Single();
+            cell.AddModelObject(new ToolboxSelectedControlInfo(null, typeof(LayoutStackPanel).FullName, "LayoutStackPanel"));
+            LayoutStackPanel panel = (LayoutStackPanel)((LayoutContainerPane)cell.Items.Single()).Item;
+            panel.AddModelObject(new ToolboxSelectedControlInfo(null, typeof(LayoutGrid).FullName, "LayoutGridControl"));
+            return (LayoutGrid)panel.Items.Single();
+        }
     }
 }
