@@ -279,6 +279,19 @@ namespace Copernicus.Tests
             Assert.All(grid.Items, i => Assert.Equal(1, i.ColumnSpan));
         }
 
+        [Fact]
+        public void ARemovedTicketAreaIsNotSavedAgain()
+        {
+            QuickActivityFloorplan activity = new QuickActivityFloorplan { Type = FloorplanType.QuickActivityWithTasks };
+            IdentificationRegion region = activity.IdentificationArea;
+            region.AddTicket();
+            Assert.Contains("TicketArea", ObjectManager.GetOberonPersistedXml(activity).OuterXml);
+
+            region.RemoveTicketArea();
+
+            Assert.DoesNotContain("TicketArea", ObjectManager.GetOberonPersistedXml(activity).OuterXml);
+        }
+
         private static LayoutGrid NewLayoutGrid()
         {
             QuickActivityFloorplan activity = new QuickActivityFloorplan { Type = FloorplanType.QuickActivityWithTasks };
