@@ -1197,6 +1197,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     // the replacement is taken from the same parent.
                     parentBoundElement.DeleteDataField(dataElement, false, true, false);
                     dataElement = this.BoundField;
+                    result = dataElement != null;
                     if (this.m_Item.DisplayType != DisplayType.CompoundField)
                     {
                         this.SetDisplayType(this.m_Item, DisplayType.CompoundField, dataElement);
@@ -1211,8 +1212,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                                                     boArg.DataSourceType);
                 }
             }
-            // result is set only by the direct-binding branch, so the structure replacement above
-            // returns false and raises no BoundField change.
+            // Both the direct binding and the structure replacement above set the result, so either
+            // one updates the CCTS configuration and raises a BoundField change.
             if (result)
             {
                 this.m_Item.SetCCTSConfig(Converter.ToString(dataElement.CCTSType));
