@@ -1,4 +1,8 @@
 using System.IO;
+        }
+
+        [Fact]
+using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
 using FENVETIX.LS.UI.Core.Model;
@@ -300,6 +304,21 @@ namespace Copernicus.Tests
             LayoutStackPanel panel = (LayoutStackPanel)((LayoutContainerPane)cell.Items.Single()).Item;
             panel.AddModelObject(new ToolboxSelectedControlInfo(null, typeof(LayoutGrid).FullName, "LayoutGridControl"));
             return (LayoutGrid)panel.Items.Single();
+        }
+
+        [Fact]
+        public void AViewContainerRegionSavedWithoutViewsIsBuiltAgainFromItsSavedModel()
+        {
+            UXComponent component = XmlHelper.GetInstance().convertStringToUXComponent(Component);
+            component.UXView = new UXViewType { id = "V1", patternType = PatternType.owl, ViewContainerRegion = new ViewContainerRegionType { id = "VCR1", View = new List<ViewType>() } };
+            IFloorplan model = ObjectManager.GetFloorplanModel(component, null, false, true, null);
+            Assert.Empty(((EmbeddedComponent)model).UXView.ViewContainerRegion.Views);
+
+            // Saving writes the empty view list as none; the model is then built again from the saved component.
+            ObjectManager.GetOberonPersistedXml(model);
+            IFloorplan rebuilt = ObjectManager.GetFloorplanModel(component, null, false, true, null);
+
+            Assert.Empty(((EmbeddedComponent)rebuilt).UXView.ViewContainerRegion.Views);
         }
     }
 }
