@@ -302,5 +302,21 @@ namespace Copernicus.Tests
             Assert.Same(pasted, target.Fields.Single());
             Assert.Contains(pasted.BoundField, other.ImplementationController.DataModel.DataFields);
         }
+
+        [Fact]
+        public void AnActionMenuButtonRemovedFromAToolbarIsGoneWhenTheScreenIsSavedAgain()
+        {
+            FieldGroup group;
+            AdvancedListPane listPane;
+            QuickActivityFloorplan activity = NewScreen(out group, out listPane);
+            FormPane form = (FormPane)group.Parent;
+            form.UseToolbar = true;
+            form.Toolbar.AddActionMenuButton();
+            Assert.NotNull(((FormPane)((QuickActivityFloorplan)Reopen(activity)).View.PaneContainers.First().Items.Single()).Toolbar.ActionMenuButton);
+
+            form.Toolbar.RemoveActionButtonFromToolBar();
+
+            Assert.Null(((FormPane)((QuickActivityFloorplan)Reopen(activity)).View.PaneContainers.First().Items.Single()).Toolbar.ActionMenuButton);
+        }
     }
 }
