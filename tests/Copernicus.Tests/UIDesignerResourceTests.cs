@@ -318,5 +318,18 @@ namespace Copernicus.Tests
 
             Assert.Null(((FormPane)((QuickActivityFloorplan)Reopen(activity)).View.PaneContainers.First().Items.Single()).Toolbar.ActionMenuButton);
         }
+
+        [Fact]
+        public void ARatingControlsSelectionModeIsSavedAndReopened()
+        {
+            FieldGroup group;
+            AdvancedListPane listPane;
+            QuickActivityFloorplan activity = NewScreen(out group, out listPane);
+            group.AddModelObject(new ToolboxSelectedControlInfo(null, typeof(AbstractControl).FullName, "RatingControl"));
+            ((RatingControl)group.Fields.Single().Item).SelectionModeField = RatingSelectionMode.Individual;
+
+            SectionGroupItem reopened = ((FormPane)((QuickActivityFloorplan)Reopen(activity)).View.PaneContainers.First().Items.Single()).SectionGroups.Single().Fields.Single();
+            Assert.Equal(RatingSelectionMode.Individual, ((RatingControl)reopened.Item).SelectionModeField);
+        }
     }
 }
