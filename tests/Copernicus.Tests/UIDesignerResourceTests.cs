@@ -331,5 +331,21 @@ namespace Copernicus.Tests
             SectionGroupItem reopened = ((FormPane)((QuickActivityFloorplan)Reopen(activity)).View.PaneContainers.First().Items.Single()).SectionGroups.Single().Fields.Single();
             Assert.Equal(RatingSelectionMode.Individual, ((RatingControl)reopened.Item).SelectionModeField);
         }
+
+        [Fact]
+        public void ACalendarPanesDayViewSwitchedOffAfterReopeningStaysOffWhenSavedAgain()
+        {
+            QuickActivityFloorplan activity = new QuickActivityFloorplan();
+            PaneContainer cell = activity.View.PaneContainers.Single();
+            cell.AddModelObject(new ToolboxSelectedControlInfo(null, typeof(CalendarPane).FullName, "CalendarPane"));
+            ((CalendarPane)cell.Items.Single()).HasDayView = true;
+
+            QuickActivityFloorplan reopened = (QuickActivityFloorplan)Reopen(activity);
+            CalendarPane pane = (CalendarPane)reopened.View.PaneContainers.Single().Items.Single();
+            Assert.True(pane.HasDayView);
+            pane.HasDayView = false;
+
+            Assert.False(((CalendarPane)((QuickActivityFloorplan)Reopen(reopened)).View.PaneContainers.Single().Items.Single()).HasDayView);
+        }
     }
 }
