@@ -320,5 +320,20 @@ namespace Copernicus.Tests
 
             Assert.Empty(((EmbeddedComponent)rebuilt).UXView.ViewContainerRegion.Views);
         }
+
+        [Fact]
+        public void AFieldBoundToAParameterOfAQueryWithoutAResultListIsReboundToAnotherElement()
+        {
+            UIDesignerRepositoryTests.Backend.LogOn(); // a new query's anchor asks the system for its release
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            IQuery query = model.ImplementationController.CreateSADLQuery();
+            DataField field = (DataField)((IDataStructure)model.ImplementationController.DataModel).CreateDataField("Status");
+            field.SetQueryParameterBinding(query, null, query.AddQueryParameter("Status").Name);
+
+            // As the data model designer rebinds a SADL query's field to the element picked in the BO browser.
+            field.ChangeQueryParameterBinding(null, "Root-~Priority");
+
+            Assert.Equal("Priority", query.QueryParameters.Single().Name);
+        }
     }
 }
