@@ -433,11 +433,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                 }
                 if (blnCheckDependency)
                 {
-                    // Both before-delete events must report true, meaning the element is in use,
-                    // before the user is warned. If either reports false, the delete goes ahead
-                    // without a prompt.
+                    // Both before-delete events are raised; when either reports true, meaning the
+                    // element is in use, the user is warned. Only when both report false does the
+                    // delete go ahead without a prompt.
                     if ((toBeDeleted as ModelObject).RaiseBeforeDeleteEvent()
-                        && (objBase as ModelObject).RaiseBeforeDeleteEvent())
+                        | (objBase as ModelObject).RaiseBeforeDeleteEvent())
                     {
                         // When asking is turned off, an in-use element is kept silently instead of
                         // being deleted without confirmation.
