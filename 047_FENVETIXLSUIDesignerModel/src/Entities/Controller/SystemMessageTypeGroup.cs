@@ -205,9 +205,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
         /// <param name="changedMessage">changed message</param>
         public bool ModifyMessage(ISystemMessage changedMessage,int selIndex)
         {
-            // Only the upper bound is checked. With 3 messages, indexes 0 to 2 pass. A null
+            // Both bounds are checked. With 3 messages, indexes 0 to 2 pass. A null
             // changedMessage is stored as it is and is later skipped by GetOberonModel.
             if (messages != null      
+                && selIndex >= 0
                 && messages.Count > selIndex)
             {
                 ISystemMessage oldVal = messages[selIndex];
