@@ -2,6 +2,9 @@ using System.IO;
         }
 
         [Fact]
+        }
+
+        [Fact]
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
@@ -334,6 +337,19 @@ namespace Copernicus.Tests
             field.ChangeQueryParameterBinding(null, "Root-~Priority");
 
             Assert.Equal("Priority", query.QueryParameters.Single().Name);
+        }
+
+        [Fact]
+        public void ANewOutPortIsNotNamedLikeAStoredOneListedBeforeItsBaseName()
+        {
+            UXComponent component = XmlHelper.GetInstance().convertStringToUXComponent(Component);
+            component.Interface = new InterfaceType { OutPorts = new OutPortsType { OutPort = new List<UXOutPortType> { new UXOutPortType { id = "P1", name = "SelOut1" }, new UXOutPortType { id = "P2", name = "SelOut" } } } };
+            IFloorplan model = ObjectManager.GetFloorplanModel(component, null, false, true, null);
+
+            IOutPortType created = model.ControllerInterface.CreateOutport(null, "Sel");
+
+            Assert.Equal("SelOut2", created.Name);
+            Assert.Equal(3, model.ControllerInterface.OutPorts.Select(p => p.Name).Distinct().Count());
         }
     }
 }
