@@ -10,6 +10,7 @@ using System.Linq;
 using System.Xml;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
+using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
@@ -350,6 +351,18 @@ namespace Copernicus.Tests
 
             Assert.Equal("SelOut2", created.Name);
             Assert.Equal(3, model.ControllerInterface.OutPorts.Select(p => p.Name).Distinct().Count());
+        }
+
+        [Fact]
+        public void ABindingChosenForAPropertyThatHasNoneYetStaysChosen()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            CalendarControl calendar = (CalendarControl)AbstractControl.CreateControlInstance(model, "CalendarControl");
+
+            calendar.MonthsPerRow.SelectedVariant = DependentPropertyVariants.Binding;
+
+            Assert.Equal(string.Empty, calendar.MonthsPerRow.ToString());
+            Assert.Equal(DependentPropertyVariants.Binding, calendar.MonthsPerRow.SelectedVariant);
         }
     }
 }
