@@ -364,5 +364,19 @@ namespace Copernicus.Tests
             Assert.Equal(string.Empty, calendar.MonthsPerRow.ToString());
             Assert.Equal(DependentPropertyVariants.Binding, calendar.MonthsPerRow.SelectedVariant);
         }
+
+        [Fact]
+        public void AStructureParameterWithoutABoundFieldIsDeleted()
+        {
+            UXComponent component = XmlHelper.GetInstance().convertStringToUXComponent(Component);
+            component.Interface = new InterfaceType { Configuration = new ConfigurationType { ConfigurationStructure = new List<UXConfigParameterStructure> { new UXConfigParameterStructure { id = "S1", name = "Settings" } } } };
+            IFloorplan model = ObjectManager.GetFloorplanModel(component, null, false, true, null);
+            IConfiguration configuration = model.ControllerInterface.Configuration;
+            IConfigurationStructureParameter parameter = configuration.StructureParameters.Single();
+
+            configuration.RemoveConfigParameterSructure(parameter);
+
+            Assert.False(configuration.StructureParameters.Contains(parameter));
+        }
     }
 }
