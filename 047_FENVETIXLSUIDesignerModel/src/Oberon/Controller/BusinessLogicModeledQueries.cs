@@ -108,13 +108,12 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
 
                     foreach (IBusinessLogicModeledQuery iblmq in m_ModeledQueriesElements)
                     {
-                        // Processing stops at the first query with no name or no path. One error
-                        // box is shown, and that query and every later one are left out of the
-                        // written list.
+                        // A query with no name or no path gets an error box and is left out of the
+                        // written list; the queries before and after it are still converted.
                         if (string.IsNullOrEmpty(((NamedModelObject)iblmq).Name) || string.IsNullOrEmpty(iblmq.path))
                         {
                             DisplayMessage.Show("Attribute 'OfflineQueryModel Path' is mandatory.", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                            break;
+                            continue;
                         }
 
                         OberonBusinessLogicModeledQuery.ModeledQuery.Add(iblmq.GetOberonModel() as ModeledQueryType);
