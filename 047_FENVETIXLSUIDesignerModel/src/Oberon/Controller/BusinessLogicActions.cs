@@ -64,7 +64,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
         /// Builds one child per ActionClassType in the entity's Action list. Their order is kept. A
         /// null Action list gives an empty list, not null.
         /// </summary>
-        protected BusinessLogicActions(IModelObject parent, ActionsType oberonMessageGroupsType) : base(parent, typeof(ActionsType))
+        protected BusinessLogicActions(IModelObject parent, ActionsType oberonMessageGroupsType) : base(parent, oberonMessageGroupsType)
         {
             m_MessageGroupElements = new List<IBusinessLogicAction>();
             if (oberonMessageGroupsType.Action != null)
