@@ -68,7 +68,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
         /// input, so a null stored entry becomes a null list entry.
         /// </summary>
         protected ActionsRef(IModelObject parent, FENVETIX.LS.UI.Core.Model.ActionsRefType oberonActionsRefType)
-            : base(parent, typeof(FENVETIX.LS.UI.Core.Model.ActionsRefType))
+            : base(parent, oberonActionsRefType)
         {
             this.m_Actions = new List<IActionRefType>();
             if (oberonActionsRefType.Action != null)
