@@ -1,11 +1,5 @@
-using System.IO;
-        }
-
-        [Fact]
-        }
-
-        [Fact]
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Xml;
 using FENVETIX.LS.UI.Core.Model;
@@ -138,9 +132,7 @@ namespace Copernicus.Tests
 
             Assert.Equal(CheckModeType.New, tile.CheckMode);
         }
-        }
 
-        [Fact]
         // The view of a new quick activity, grown as the designer's "add row" and "add column" grow it.
         private static GridLayout NewGrid(int rows, int columns)
         {
