@@ -235,7 +235,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             {
                 return;
             }
-            columnContent = new ControlUsage(this, dataElement);
+            columnContent = new ControlUsage(layoutControl, dataElement);
 
             if (listContainer != null)
             {
