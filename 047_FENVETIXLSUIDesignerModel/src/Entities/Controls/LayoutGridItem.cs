@@ -414,7 +414,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 
             // If dataList is null, dataElement stays null and the control usage is created with no
             // bound field.
-            controlUsage = new ControlUsage(this, dataElement);
+            controlUsage = new ControlUsage(layoutControl, dataElement);
             // Unlike the data model drop, Item is not null-checked before setting the relative
             // binding.
             if (dataFieldListParent != null)
