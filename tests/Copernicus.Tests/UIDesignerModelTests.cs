@@ -1,12 +1,17 @@
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Xml;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
+using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
+using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
+using FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols.Toolbox;
 using Xunit;
 
 namespace Copernicus.Tests
@@ -64,6 +69,306 @@ namespace Copernicus.Tests
             Assert.Equal("Root.ID", fieldCopy.ReadAccessLogging.BOKeyBindingPath);
             Assert.True(calendarCopy.EnableMultiSelection);
             Assert.Equal("/Root/Start", calendarCopy.startDateBindingExpression);
+        }
+
+        [Fact]
+        public void TheAdoptionChecksSettingIsKeptWhenTheSettingsAreSavedAndReadAgain()
+        {
+            // UserSettings saves and loads its file through these two calls.
+            PersistableUserSettings settings = new PersistableUserSettings();
+            settings.CheckMateChecksEnabled_for_Adoption = true;
+            MemoryStream saved = new MemoryStream();
+            Assert.True(XmlHelper.GetInstance().SerializeObject(typeof(PersistableUserSettings), settings, null, saved));
+            object read;
+            Assert.True(XmlHelper.GetInstance().DeserializeObject(typeof(PersistableUserSettings), new MemoryStream(saved.ToArray()), out read));
+            Assert.True(((PersistableUserSettings)read).CheckMateChecksEnabled_for_Adoption);
+        }
+
+        [Fact]
+        public void ACopiedComponentTakesTheSettingsOfItsRepositoryAttributes()
+        {
+            BaseComponent model = (BaseComponent)ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            model.Attributes = new System.Collections.Generic.List<FENVETIX.LS.UIDesigner.Connector.RepositoryAttribute>
+            {
+                new FENVETIX.LS.UIDesigner.Connector.RepositoryAttribute { Name = "~THING_TYPE", Value = "Customer" }
+            };
+
+            // The designer's paste clones the copied component.
+            BaseComponent copy = (BaseComponent)model.Clone(CloningMode.Copy);
+
+            Assert.Equal("Customer", copy.UXComponent.thingType);
+        }
+
+        [Fact]
+        public void AFieldMovedUpInTheExtendedIdentificationEditorIsNotTheOneRemovedAfterwards()
+        {
+            UXComponent component = new UXComponent { id = "C1", name = "C1", UXView = new UXViewType { id = "V1", patternType = PatternType.quickThingInspector } };
+            component.UXView.IdentificationRegion = new IdentificationRegionType { id = "I1", ExtendedIdentificationRegion = new ExtendedIdentificationRegionType { id = "X1" } };
+            component.UXView.IdentificationRegion.ExtendedIdentificationRegion.Item = new System.Collections.Generic.List<ControlUsageType>
+            {
+                new ControlUsageType { id = "F1" }, new ControlUsageType { id = "F2" }, new ControlUsageType { id = "F3" }
+            };
+            QuickThingInspectorComponent model = (QuickThingInspectorComponent)ObjectManager.GetFloorplanModel(component, null, false, true, null);
+            System.Collections.Generic.List<ControlUsage> fields = model.m_Elements;
+
+            model.MoveUp(fields, fields[1]);
+            model.RemoveFromCollection(fields, fields.Single(f => f.Id == "F1"));
+
+            Assert.Equal(new[] { "F2", "F3" }, fields.Select(f => f.Id));
+            Assert.Equal(new[] { "F2", "F3" }, model.IdentificationArea.ExtendedIdentificationArea.Elements.Select(f => f.Id));
+        }
+
+        [Fact]
+        public void AChangedCheckModeOfATileIsUndone()
+        {
+            UXComponent component = new UXComponent { id = "C1", name = "C1", UXView = new UXViewType { id = "V1", patternType = PatternType.tile, checkMode = CheckModeType.New } };
+            TileComponent tile = (TileComponent)ObjectManager.GetFloorplanModel(component, null, false, true, null);
+            // The designer records each change of the model it shows (BaseVisualControl.OnModelPropertyChanged).
+            FENVETIX.LS.UIDesigner.UICore.Core.UndoRedoManager undo = new FENVETIX.LS.UIDesigner.UICore.Core.UndoRedoManager();
+            tile.PropertyChanged += (sender, e) => undo.ActionPerformed(ActionType.Change, tile, e.PropertyName, e.OldValue, e.NewValue);
+
+            tile.CheckMode = CheckModeType.Edit;
+            undo.UndoAction();
+
+            Assert.Equal(CheckModeType.New, tile.CheckMode);
+        }
+
+        // The view of a new quick activity, grown as the designer's "add row" and "add column" grow it.
+        private static GridLayout NewGrid(int rows, int columns)
+        {
+            GridLayout grid = new QuickActivityFloorplan().View;
+            while (grid.Rows < rows)
+                grid.AddNewRow();
+            while (grid.Columns < columns)
+                grid.AddNewColumn();
+            return grid;
+        }
+
+        // Names the positions that no cell or more than one cell covers.
+        private static void AssertEachPositionInOneCell(GridLayout grid)
+        {
+            Assert.Empty(from row in Enumerable.Range(0, grid.Rows)
+                         from column in Enumerable.Range(0, grid.Columns)
+                         where grid.PaneContainers.Count(c => c.Row <= row && row < c.Row + c.RowSpan && c.Column <= column && column < c.Column + c.ColSpan) != 1
+                         select row + "," + column);
+        }
+
+        [Fact]
+        public void AColumnAndARowInsertedThroughACellSpanningRowsAndColumnsLeaveEachPositionInOneCell()
+        {
+            GridLayout grid = NewGrid(3, 3);
+            PaneContainer cell = grid.PaneContainers.Single(c => c.Row == 0 && c.Column == 0);
+            // As the layout cell's span commands call it (BaseSelectableControl).
+            grid.IncrementColSpan(cell);
+            grid.IncrementRowSpan(cell);
+            grid.IncrementRowSpan(cell);
+
+            grid.InsertColumn(1);
+            Assert.Equal(3, cell.ColSpan);
+            AssertEachPositionInOneCell(grid);
+
+            grid.InsertRow(1);
+            Assert.Equal(4, cell.RowSpan);
+            AssertEachPositionInOneCell(grid);
+        }
+
+        [Fact]
+        public void ARowAndAColumnRemovedBesideSpanningCellsLeaveEachPositionInOneCell()
+        {
+            GridLayout grid = NewGrid(3, 3);
+            grid.IncrementRowSpan(grid.PaneContainers.Single(c => c.Row == 1 && c.Column == 0));
+            grid.IncrementColSpan(grid.PaneContainers.Single(c => c.Row == 1 && c.Column == 1));
+
+            grid.RemoveRow(1);
+            AssertEachPositionInOneCell(grid);
+
+            PaneContainer wide = grid.PaneContainers.Single(c => c.Row == 0 && c.Column == 0);
+            grid.IncrementColSpan(wide);
+            grid.IncrementColSpan(wide);
+            grid.RemoveColumn(1);
+            Assert.Equal(2, wide.ColSpan);
+            AssertEachPositionInOneCell(grid);
+        }
+
+        [Fact]
+        public void ACalendarPanesToolbarSwitchedOffAfterASaveStaysOffWhenReopened()
+        {
+            QuickActivityFloorplan activity = new QuickActivityFloorplan();
+            PaneContainer cell = activity.View.PaneContainers.Single();
+            cell.AddModelObject(new ToolboxSelectedControlInfo(null, typeof(CalendarPane).FullName, "CalendarPane"));
+            CalendarPane calendar = (CalendarPane)cell.Items.Single();
+            ObjectManager.GetOberonPersistedXml(activity);
+
+            calendar.HasToolBar = false;
+
+            IFloorplan reopened = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(ObjectManager.GetOberonPersistedXml(activity).OuterXml), null, false, true, null);
+            Assert.False(((CalendarPane)((QuickActivityFloorplan)reopened).View.PaneContainers.Single().Items.Single()).HasToolBar);
+        }
+
+        [Fact]
+        public void AHeaderTypeIsSetOnAControlOutsideASectionGroup()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            AbstractControl field = AbstractControl.CreateControlInstance(model, "Text");
+
+            field.HeaderType = HeaderTypes.Emphasized;
+
+            Assert.Equal(HeaderTypes.Emphasized, field.HeaderType);
+        }
+
+        [Fact]
+        public void ALayoutBorderFromTheToolboxHoldsABorder()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+
+            LayoutContainerControl container = (LayoutContainerControl)AbstractControl.CreateControlInstance(model, "LayoutBorder");
+
+            Assert.IsType<LayoutBorder>(container.Content);
+        }
+
+        [Fact]
+        public void ARowInsertedInsideACellSpanningThreeRowsLeavesNoHole()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            DataSetSection section = new DataSetSection(model);
+            section.AddNewRow();
+            section.AddNewRow();
+            section.AddNewColumn();
+            DataSetContainer tall = section.DataSetContainers.Single(c => c.Row == 0 && c.Column == 0);
+            section.IncrementRowSpan(tall);
+            section.IncrementRowSpan(tall);
+
+            section.InsertRow(1);
+
+            Assert.Equal(4, tall.RowSpan);
+            Assert.Equal(section.Rows * section.Columns, section.DataSetContainers.Sum(c => c.RowSpan * c.ColumnSpan));
+        }
+
+        [Fact]
+        public void RemovingARowThatAnItemSpansFromLeavesOneCellInEachRowBelow()
+        {
+            LayoutGrid grid = NewLayoutGrid();
+            grid.InsertRow(1);
+            grid.InsertRow(2);
+            grid.InsertRow(3);
+            LayoutGridItem spanning = grid.Items.Single(i => i.Row == 1);
+            grid.IncrementRowSpan(spanning);
+            grid.IncrementRowSpan(spanning);
+
+            grid.RemoveRow(1);
+
+            Assert.Equal(3, grid.RowDefinitions.Count);
+            Assert.Equal(new[] { 0, 1, 2 }, grid.Items.Select(i => i.Row).OrderBy(r => r));
+        }
+
+        [Fact]
+        public void RemovingAColumnThatAnItemSpansFromLeavesOneCellInEachColumnToItsRight()
+        {
+            LayoutGrid grid = NewLayoutGrid();
+            grid.InsertColumn(1);
+            grid.InsertColumn(2);
+            grid.InsertColumn(3);
+            LayoutGridItem spanning = grid.Items.Single(i => i.Column == 1);
+            grid.IncrementColSpan(spanning);
+            grid.IncrementColSpan(spanning);
+
+            grid.RemoveColumn(1);
+
+            Assert.Equal(3, grid.ColumnDefinitions.Count);
+            Assert.Equal(new[] { 0, 1, 2 }, grid.Items.Select(i => i.Column).OrderBy(c => c));
+            Assert.All(grid.Items, i => Assert.Equal(1, i.ColumnSpan));
+        }
+
+        [Fact]
+        public void ARemovedTicketAreaIsNotSavedAgain()
+        {
+            QuickActivityFloorplan activity = new QuickActivityFloorplan { Type = FloorplanType.QuickActivityWithTasks };
+            IdentificationRegion region = activity.IdentificationArea;
+            region.AddTicket();
+            Assert.Contains("TicketArea", ObjectManager.GetOberonPersistedXml(activity).OuterXml);
+
+            region.RemoveTicketArea();
+
+            Assert.DoesNotContain("TicketArea", ObjectManager.GetOberonPersistedXml(activity).OuterXml);
+        }
+
+        private static LayoutGrid NewLayoutGrid()
+        {
+            QuickActivityFloorplan activity = new QuickActivityFloorplan { Type = FloorplanType.QuickActivityWithTasks };
+            PaneContainer cell = activity.View.PaneContainers.Single();
+            cell.AddModelObject(new ToolboxSelectedControlInfo(null, typeof(LayoutStackPanel).FullName, "LayoutStackPanel"));
+            LayoutStackPanel panel = (LayoutStackPanel)((LayoutContainerPane)cell.Items.Single()).Item;
+            panel.AddModelObject(new ToolboxSelectedControlInfo(null, typeof(LayoutGrid).FullName, "LayoutGridControl"));
+            return (LayoutGrid)panel.Items.Single();
+        }
+
+        [Fact]
+        public void AViewContainerRegionSavedWithoutViewsIsBuiltAgainFromItsSavedModel()
+        {
+            UXComponent component = XmlHelper.GetInstance().convertStringToUXComponent(Component);
+            component.UXView = new UXViewType { id = "V1", patternType = PatternType.owl, ViewContainerRegion = new ViewContainerRegionType { id = "VCR1", View = new List<ViewType>() } };
+            IFloorplan model = ObjectManager.GetFloorplanModel(component, null, false, true, null);
+            Assert.Empty(((EmbeddedComponent)model).UXView.ViewContainerRegion.Views);
+
+            // Saving writes the empty view list as none; the model is then built again from the saved component.
+            ObjectManager.GetOberonPersistedXml(model);
+            IFloorplan rebuilt = ObjectManager.GetFloorplanModel(component, null, false, true, null);
+
+            Assert.Empty(((EmbeddedComponent)rebuilt).UXView.ViewContainerRegion.Views);
+        }
+
+        [Fact]
+        public void AFieldBoundToAParameterOfAQueryWithoutAResultListIsReboundToAnotherElement()
+        {
+            UIDesignerRepositoryTests.Backend.LogOn(); // a new query's anchor asks the system for its release
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            IQuery query = model.ImplementationController.CreateSADLQuery();
+            DataField field = (DataField)((IDataStructure)model.ImplementationController.DataModel).CreateDataField("Status");
+            field.SetQueryParameterBinding(query, null, query.AddQueryParameter("Status").Name);
+
+            // As the data model designer rebinds a SADL query's field to the element picked in the BO browser.
+            field.ChangeQueryParameterBinding(null, "Root-~Priority");
+
+            Assert.Equal("Priority", query.QueryParameters.Single().Name);
+        }
+
+        [Fact]
+        public void ANewOutPortIsNotNamedLikeAStoredOneListedBeforeItsBaseName()
+        {
+            UXComponent component = XmlHelper.GetInstance().convertStringToUXComponent(Component);
+            component.Interface = new InterfaceType { OutPorts = new OutPortsType { OutPort = new List<UXOutPortType> { new UXOutPortType { id = "P1", name = "SelOut1" }, new UXOutPortType { id = "P2", name = "SelOut" } } } };
+            IFloorplan model = ObjectManager.GetFloorplanModel(component, null, false, true, null);
+
+            IOutPortType created = model.ControllerInterface.CreateOutport(null, "Sel");
+
+            Assert.Equal("SelOut2", created.Name);
+            Assert.Equal(3, model.ControllerInterface.OutPorts.Select(p => p.Name).Distinct().Count());
+        }
+
+        [Fact]
+        public void ABindingChosenForAPropertyThatHasNoneYetStaysChosen()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            CalendarControl calendar = (CalendarControl)AbstractControl.CreateControlInstance(model, "CalendarControl");
+
+            calendar.MonthsPerRow.SelectedVariant = DependentPropertyVariants.Binding;
+
+            Assert.Equal(string.Empty, calendar.MonthsPerRow.ToString());
+            Assert.Equal(DependentPropertyVariants.Binding, calendar.MonthsPerRow.SelectedVariant);
+        }
+
+        [Fact]
+        public void AStructureParameterWithoutABoundFieldIsDeleted()
+        {
+            UXComponent component = XmlHelper.GetInstance().convertStringToUXComponent(Component);
+            component.Interface = new InterfaceType { Configuration = new ConfigurationType { ConfigurationStructure = new List<UXConfigParameterStructure> { new UXConfigParameterStructure { id = "S1", name = "Settings" } } } };
+            IFloorplan model = ObjectManager.GetFloorplanModel(component, null, false, true, null);
+            IConfiguration configuration = model.ControllerInterface.Configuration;
+            IConfigurationStructureParameter parameter = configuration.StructureParameters.Single();
+
+            configuration.RemoveConfigParameterSructure(parameter);
+
+            Assert.False(configuration.StructureParameters.Contains(parameter));
         }
     }
 }

@@ -302,5 +302,50 @@ namespace Copernicus.Tests
             Assert.Same(pasted, target.Fields.Single());
             Assert.Contains(pasted.BoundField, other.ImplementationController.DataModel.DataFields);
         }
+
+        [Fact]
+        public void AnActionMenuButtonRemovedFromAToolbarIsGoneWhenTheScreenIsSavedAgain()
+        {
+            FieldGroup group;
+            AdvancedListPane listPane;
+            QuickActivityFloorplan activity = NewScreen(out group, out listPane);
+            FormPane form = (FormPane)group.Parent;
+            form.UseToolbar = true;
+            form.Toolbar.AddActionMenuButton();
+            Assert.NotNull(((FormPane)((QuickActivityFloorplan)Reopen(activity)).View.PaneContainers.First().Items.Single()).Toolbar.ActionMenuButton);
+
+            form.Toolbar.RemoveActionButtonFromToolBar();
+
+            Assert.Null(((FormPane)((QuickActivityFloorplan)Reopen(activity)).View.PaneContainers.First().Items.Single()).Toolbar.ActionMenuButton);
+        }
+
+        [Fact]
+        public void ARatingControlsSelectionModeIsSavedAndReopened()
+        {
+            FieldGroup group;
+            AdvancedListPane listPane;
+            QuickActivityFloorplan activity = NewScreen(out group, out listPane);
+            group.AddModelObject(new ToolboxSelectedControlInfo(null, typeof(AbstractControl).FullName, "RatingControl"));
+            ((RatingControl)group.Fields.Single().Item).SelectionModeField = RatingSelectionMode.Individual;
+
+            SectionGroupItem reopened = ((FormPane)((QuickActivityFloorplan)Reopen(activity)).View.PaneContainers.First().Items.Single()).SectionGroups.Single().Fields.Single();
+            Assert.Equal(RatingSelectionMode.Individual, ((RatingControl)reopened.Item).SelectionModeField);
+        }
+
+        [Fact]
+        public void ACalendarPanesDayViewSwitchedOffAfterReopeningStaysOffWhenSavedAgain()
+        {
+            QuickActivityFloorplan activity = new QuickActivityFloorplan();
+            PaneContainer cell = activity.View.PaneContainers.Single();
+            cell.AddModelObject(new ToolboxSelectedControlInfo(null, typeof(CalendarPane).FullName, "CalendarPane"));
+            ((CalendarPane)cell.Items.Single()).HasDayView = true;
+
+            QuickActivityFloorplan reopened = (QuickActivityFloorplan)Reopen(activity);
+            CalendarPane pane = (CalendarPane)reopened.View.PaneContainers.Single().Items.Single();
+            Assert.True(pane.HasDayView);
+            pane.HasDayView = false;
+
+            Assert.False(((CalendarPane)((QuickActivityFloorplan)Reopen(reopened)).View.PaneContainers.Single().Items.Single()).HasDayView);
+        }
     }
 }

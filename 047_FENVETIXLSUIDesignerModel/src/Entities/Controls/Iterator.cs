@@ -229,9 +229,13 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 }
             }
 
-            // If parent is null, dataElement is still null at this point and the control usage is
-            // built without a field.
-            columnContent = new ControlUsage(this, dataElement);
+            // If parent is null, dataElement is still null at this point. A control usage cannot
+            // be built without a field, so nothing is added.
+            if (dataElement == null)
+            {
+                return;
+            }
+            columnContent = new ControlUsage(layoutControl, dataElement);
 
             if (listContainer != null)
             {

@@ -243,20 +243,14 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             ThingTypeDataStructure objDataStructure = new ThingTypeDataStructure(strName, this);
             DataModelUtilities.SetCCTSType(objDataStructure, strCCTSType, false);
             AddDataField(objDataStructure);
+            // The twin structure must exist before the children below are added, because those
+            // calls resolve the twin by path.
+            CorrespondingElement.CreateReferencedStructure(objDataStructure.Name);
             // A CCTS structure gets "content", carrying the requested type, and "code" children.
-            // The CreateDataField calls also mirror these children through the structure's own
-            // twin.
+            // The CreateDataField calls also mirror these children, with their types, through the
+            // structure's own twin.
             objDataStructure.CreateDataField("content", strCCTSType, false);
             objDataStructure.CreateDataField("code", "code", false);
-            // The twin structure must exist before the referenced children below are added,
-            // because those calls resolve the twin by path.
-            CorrespondingElement.CreateReferencedStructure(objDataStructure.Name);
-            // The referenced creators add these fields to this structure only, without mirroring,
-            // and then the types are set on them.
-            IDataField field = objDataStructure.CreateReferencedDataField("content");
-            DataModelUtilities.SetCCTSType(field, strCCTSType, false);
-            field = objDataStructure.CreateReferencedDataField("code");
-            DataModelUtilities.SetCCTSType(field, "code", false);
             return objDataStructure;
         }
 
@@ -439,11 +433,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                 }
                 if (blnCheckDependency)
                 {
-                    // Both before-delete events must report true, meaning the element is in use,
-                    // before the user is warned. If either reports false, the delete goes ahead
-                    // without a prompt.
+                    // Both before-delete events are raised; when either reports true, meaning the
+                    // element is in use, the user is warned. Only when both report false does the
+                    // delete go ahead without a prompt.
                     if ((toBeDeleted as ModelObject).RaiseBeforeDeleteEvent()
-                        && (objBase as ModelObject).RaiseBeforeDeleteEvent())
+                        | (objBase as ModelObject).RaiseBeforeDeleteEvent())
                     {
                         // When asking is turned off, an in-use element is kept silently instead of
                         // being deleted without confirmation.

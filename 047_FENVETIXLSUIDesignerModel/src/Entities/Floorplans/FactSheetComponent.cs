@@ -116,7 +116,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans {
                 // for undo and redo.
                 m_OldValue = UXComponent.UXView.checkClassification;
                 UXComponent.UXView.checkClassification = value;
-                RaisePropertyChanged("checkClassification", m_OldValue, value);
+                RaisePropertyChanged("CheckClassification", m_OldValue, value);
             }
         }
 
@@ -156,8 +156,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans {
 
         [Browsable(false)]
         public TextDependentProperty ExplanationRegion {
-            // Throws when the content container is empty, because View returns null in that case.
-            get { return View.PrimaryHelpExplanation; }
+            // Null when the content container is empty, because View returns null in that case.
+            get {
+                View view = View;
+                return view == null ? null : view.PrimaryHelpExplanation;
+            }
         }
 
         [Browsable(false)]
@@ -239,8 +242,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans {
                 // The attribute collection is shared by reference rather than copied.
                 componentClone.m_Attributes = this.m_Attributes;
                 componentClone.Changeability = this.Changeability;
-                // This is called on the source, not on the clone.
-                UpdatePropertiesFromFPInfoAttributes();
+                // This is called on the clone, not on the source.
+                componentClone.UpdatePropertiesFromFPInfoAttributes();
 
             } catch (Exception e) {
                 ModelLayerException modException = new ModelLayerException(e);

@@ -127,7 +127,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 this.m_OldValue = this.UXComponent.UXView.checkClassification;
                 this.UXComponent.UXView.checkClassification = value;
 
-                this.RaisePropertyChanged("checkClassification", m_OldValue, value);
+                this.RaisePropertyChanged("CheckClassification", m_OldValue, value);
             }
         }
         /// <summary>
@@ -147,7 +147,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 this.m_OldValue = this.UXComponent.UXView.checkMode;
                 this.UXComponent.UXView.checkMode = value;
 
-                this.RaisePropertyChanged("checkMode", m_OldValue, value);
+                this.RaisePropertyChanged("CheckMode", m_OldValue, value);
             }
         }
 
@@ -211,8 +211,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
         {
             get
             {
-                // Throws when the view container is empty, because View is then null.
-                return this.View.PrimaryHelpExplanation;
+                // Null when the view container is empty, because View is then null.
+                View view = this.View;
+                return view == null ? null : view.PrimaryHelpExplanation;
             }
         }
 
@@ -251,7 +252,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                     if (modelToUndo.ContextProperty != null)
                     {
                         // The property is looked up by the name stored in ContextProperty, so the
-                        // lower-case names raised by the check settings find nothing.
+                        // check settings raise their property names.
                         PropertyInfo pInfo = (modelToUndo.ContextValue.GetType()).GetProperty(modelToUndo.ContextProperty);
                         if (pInfo != null)
                         {
@@ -311,8 +312,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
             newObj.m_Attributes = this.m_Attributes;
             newObj.Changeability = this.Changeability;
 
-            // This refreshes the source object, not newObj.
-            this.UpdatePropertiesFromFPInfoAttributes();
+            // This refreshes newObj, not the source object.
+            newObj.UpdatePropertiesFromFPInfoAttributes();
 
             return newObj;
         }

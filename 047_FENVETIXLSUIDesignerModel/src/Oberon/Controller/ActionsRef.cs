@@ -68,7 +68,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
         /// input, so a null stored entry becomes a null list entry.
         /// </summary>
         protected ActionsRef(IModelObject parent, FENVETIX.LS.UI.Core.Model.ActionsRefType oberonActionsRefType)
-            : base(parent, typeof(FENVETIX.LS.UI.Core.Model.ActionsRefType))
+            : base(parent, oberonActionsRefType)
         {
             this.m_Actions = new List<IActionRefType>();
             if (oberonActionsRefType.Action != null)
@@ -98,7 +98,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                 this.OberonActionsRef.Action = new List<FENVETIX.LS.UI.Core.Model.ActionRefType>();
                 foreach (IActionRefType item in m_Actions)
                 {
-                    this.OberonActionsRef.Action.Add(item.GetOberonModel() as FENVETIX.LS.UI.Core.Model.ActionRefType);
+                    this.OberonActionsRef.Action.Add(item == null ? null : item.GetOberonModel() as FENVETIX.LS.UI.Core.Model.ActionRefType);
                 }
             }
 
