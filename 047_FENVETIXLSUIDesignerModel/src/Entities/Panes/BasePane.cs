@@ -844,6 +844,15 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
 
         #region Methods
         /// <summary>
+        /// The event name to store for a handler: its own name when it is set; when it is not, null
+        /// once the handlers were resolved at load, else the stored name, which is then kept.
+        /// </summary>
+        protected static string GetEventName(IEventHandler handler, bool handlersResolved, string storedName)
+        {
+            return handler != null ? handler.Name : (handlersResolved ? null : storedName);
+        }
+
+        /// <summary>
         /// Maps a stored model type to its pane class. isTabContainer selects TabContainerPane over
         /// TabStrip. Unrecognised types become UnknownPane, and a null model returns null. Order
         /// matters wherever one model type derives from another, because the first matching check

@@ -584,15 +584,15 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             GanttChartPaneType.SearchText = Converter.ToDependentPropertyType(m_SearchText);
             GanttChartPaneType.PrintHeader = Converter.ToDependentPropertyType(m_PrintHeader);
             GanttChartPaneType.WorkingDayCalendar = Converter.ToDependentPropertyType(m_WorkingDayCalendar);
-            GanttChartPaneType.expandAllEvent = m_OnExpandAllEvent != null ? m_OnExpandAllEvent.Name : (m_EventHandlersResolved ? null : GanttChartPaneType.expandAllEvent);
-            GanttChartPaneType.collapseAllEvent = m_OnCollapseAllEvent != null ? m_OnCollapseAllEvent.Name : (m_EventHandlersResolved ? null : GanttChartPaneType.collapseAllEvent);
-            GanttChartPaneType.findEvent = m_OnFindEvent != null ? m_OnFindEvent.Name : (m_EventHandlersResolved ? null : GanttChartPaneType.findEvent);
+            GanttChartPaneType.expandAllEvent = GetEventName(m_OnExpandAllEvent, m_EventHandlersResolved, GanttChartPaneType.expandAllEvent);
+            GanttChartPaneType.collapseAllEvent = GetEventName(m_OnCollapseAllEvent, m_EventHandlersResolved, GanttChartPaneType.collapseAllEvent);
+            GanttChartPaneType.findEvent = GetEventName(m_OnFindEvent, m_EventHandlersResolved, GanttChartPaneType.findEvent);
             // This value is read through the OnPrintevent getter, so the handler is first looked
             // up again by name. The other event names here are taken directly from their fields.
-            GanttChartPaneType.printEvent = OnPrintevent != null ? OnPrintevent.Name : (m_EventHandlersResolved ? null : GanttChartPaneType.printEvent);
-            GanttChartPaneType.onAddBar = m_OnAddBarEventHandler != null ? m_OnAddBarEventHandler.Name : (m_EventHandlersResolved ? null : GanttChartPaneType.onAddBar);
-            GanttChartPaneType.onItemMoved = m_OnItemMovedEventHandler != null ? m_OnItemMovedEventHandler.Name : (m_EventHandlersResolved ? null : GanttChartPaneType.onItemMoved);
-            GanttChartPaneType.onAddRelationship = m_OnAddRelationshipEventHandler != null ? m_OnAddRelationshipEventHandler.Name : (m_EventHandlersResolved ? null : GanttChartPaneType.onAddRelationship);
+            GanttChartPaneType.printEvent = GetEventName(OnPrintevent, m_EventHandlersResolved, GanttChartPaneType.printEvent);
+            GanttChartPaneType.onAddBar = GetEventName(m_OnAddBarEventHandler, m_EventHandlersResolved, GanttChartPaneType.onAddBar);
+            GanttChartPaneType.onItemMoved = GetEventName(m_OnItemMovedEventHandler, m_EventHandlersResolved, GanttChartPaneType.onItemMoved);
+            GanttChartPaneType.onAddRelationship = GetEventName(m_OnAddRelationshipEventHandler, m_EventHandlersResolved, GanttChartPaneType.onAddRelationship);
 
             return GanttChartPaneType;
         }

@@ -606,17 +606,17 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
 
             // Only handler names are stored. Once the handlers were resolved, a null handler clears
             // the name, so removing an event in the designer also removes it from metadata.
-            this.NetworkChartPaneType.expandAllEvent = this.m_ExpandAllEvent != null ? this.m_ExpandAllEvent.Name : (this.m_EventHandlersResolved ? null : this.NetworkChartPaneType.expandAllEvent);
-            this.NetworkChartPaneType.collapseAllEvent = this.m_CollapseAllEvent != null ? this.m_CollapseAllEvent.Name : (this.m_EventHandlersResolved ? null : this.NetworkChartPaneType.collapseAllEvent);
-            this.NetworkChartPaneType.findEvent = this.m_FindEvent != null ? this.m_FindEvent.Name : (this.m_EventHandlersResolved ? null : this.NetworkChartPaneType.findEvent);
+            this.NetworkChartPaneType.expandAllEvent = GetEventName(this.m_ExpandAllEvent, this.m_EventHandlersResolved, this.NetworkChartPaneType.expandAllEvent);
+            this.NetworkChartPaneType.collapseAllEvent = GetEventName(this.m_CollapseAllEvent, this.m_EventHandlersResolved, this.NetworkChartPaneType.collapseAllEvent);
+            this.NetworkChartPaneType.findEvent = GetEventName(this.m_FindEvent, this.m_EventHandlersResolved, this.NetworkChartPaneType.findEvent);
             // This reads through the PrintEvent property, so the name is taken from the handler
             // resolved by the controller at this moment, not from the cached field.
-            this.NetworkChartPaneType.printEvent = (PrintEvent != null) ? this.PrintEvent.Name : (this.m_EventHandlersResolved ? null : this.NetworkChartPaneType.printEvent);
-            this.NetworkChartPaneType.startBirdViewEvent = this.m_StartBirdViewEvent != null ? this.m_StartBirdViewEvent.Name : (this.m_EventHandlersResolved ? null : this.NetworkChartPaneType.startBirdViewEvent);
-            this.NetworkChartPaneType.centerEvent = this.m_CenterEvent != null ? this.m_CenterEvent.Name : (this.m_EventHandlersResolved ? null : this.NetworkChartPaneType.centerEvent);
-            this.NetworkChartPaneType.onAddRelationship = this.m_OnAddRelationshipEvent != null ? this.m_OnAddRelationshipEvent.Name : (this.m_EventHandlersResolved ? null : this.NetworkChartPaneType.onAddRelationship);
-            this.NetworkChartPaneType.stepInEvent = this.m_StepInEvent != null ? this.m_StepInEvent.Name : (this.m_EventHandlersResolved ? null : this.NetworkChartPaneType.stepInEvent);
-            this.NetworkChartPaneType.stepOutEvent = this.m_StepOutEvent != null ? this.m_StepOutEvent.Name : (this.m_EventHandlersResolved ? null : this.NetworkChartPaneType.stepOutEvent);
+            this.NetworkChartPaneType.printEvent = GetEventName(this.PrintEvent, this.m_EventHandlersResolved, this.NetworkChartPaneType.printEvent);
+            this.NetworkChartPaneType.startBirdViewEvent = GetEventName(this.m_StartBirdViewEvent, this.m_EventHandlersResolved, this.NetworkChartPaneType.startBirdViewEvent);
+            this.NetworkChartPaneType.centerEvent = GetEventName(this.m_CenterEvent, this.m_EventHandlersResolved, this.NetworkChartPaneType.centerEvent);
+            this.NetworkChartPaneType.onAddRelationship = GetEventName(this.m_OnAddRelationshipEvent, this.m_EventHandlersResolved, this.NetworkChartPaneType.onAddRelationship);
+            this.NetworkChartPaneType.stepInEvent = GetEventName(this.m_StepInEvent, this.m_EventHandlersResolved, this.NetworkChartPaneType.stepInEvent);
+            this.NetworkChartPaneType.stepOutEvent = GetEventName(this.m_StepOutEvent, this.m_EventHandlersResolved, this.NetworkChartPaneType.stepOutEvent);
 
             return NetworkChartPaneType;
         }
