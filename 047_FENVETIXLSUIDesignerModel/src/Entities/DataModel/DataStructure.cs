@@ -1168,18 +1168,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                         {
                             try
                             {
-                                if (objUXDataField is UXDataFieldType)
-                                {
-                                    m_DataFields.Add(new DataField(objUXDataField as UXDataFieldType, this));
-                                }
-                                else if (objUXDataField is UXDataListType)
-                                {
-                                    m_DataFields.Add(new DataFieldList(objUXDataField as UXDataListType, this));
-                                }
-                                else if (objUXDataField is UXDataStructureType)
-                                {
-                                    m_DataFields.Add(new DataStructure(objUXDataField as UXDataStructureType, this));
-                                }
+                                AddDataElement(objUXDataField);
                             }
                             catch (ModelLayerException mException)
                             {
@@ -3195,19 +3184,28 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             {
                 foreach (UXBaseDataElementType objUXDataField in this.OberonModelObject.Items)
                 {
-                    if (objUXDataField is UXDataFieldType)
-                    {
-                        m_DataFields.Add(new DataField(objUXDataField as UXDataFieldType, this));
-                    }
-                    else if (objUXDataField is UXDataListType)
-                    {
-                        m_DataFields.Add(new DataFieldList(objUXDataField as UXDataListType, this));
-                    }
-                    else if (objUXDataField is UXDataStructureType)
-                    {
-                        m_DataFields.Add(new DataStructure(objUXDataField as UXDataStructureType, this));
-                    }
+                    AddDataElement(objUXDataField);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Wraps a stored item as a field, list or structure and adds it to the data fields; other
+        /// item types are skipped.
+        /// </summary>
+        private void AddDataElement(UXBaseDataElementType objUXDataField)
+        {
+            if (objUXDataField is UXDataFieldType)
+            {
+                m_DataFields.Add(new DataField(objUXDataField as UXDataFieldType, this));
+            }
+            else if (objUXDataField is UXDataListType)
+            {
+                m_DataFields.Add(new DataFieldList(objUXDataField as UXDataListType, this));
+            }
+            else if (objUXDataField is UXDataStructureType)
+            {
+                m_DataFields.Add(new DataStructure(objUXDataField as UXDataStructureType, this));
             }
         }
         #endregion
