@@ -98,7 +98,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                 this.OberonBusinessObjectsRef.BusinessObject = new List<FENVETIX.LS.UI.Core.Model.BusinessObjectBaseRefType>();
                 foreach (IBusinessObjectBaseRefType item in m_BusinessObjects)
                 {
-                    this.OberonBusinessObjectsRef.BusinessObject.Add(item.GetOberonModel() as FENVETIX.LS.UI.Core.Model.BusinessObjectBaseRefType);
+                    this.OberonBusinessObjectsRef.BusinessObject.Add(item != null ? item.GetOberonModel() as FENVETIX.LS.UI.Core.Model.BusinessObjectBaseRefType : null);
                 }
             }
 
