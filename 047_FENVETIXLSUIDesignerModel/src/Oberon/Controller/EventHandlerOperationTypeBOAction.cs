@@ -91,7 +91,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                 // The texts come from the property bag of the loaded entity, while backend values
                 // are written later by SetTextInformation.
                 strBUT = GetPropertyBagPropertyValue("XBUT");
-                strUITextId = GetPropertyBagPropertyValue("XFLD");
+                strUITextId = GetPropertyBagPropertyValue("UITEXTID");
                 strXTOL = GetPropertyBagPropertyValue("XTOL");
             }
             catch (Exception ex)
@@ -232,9 +232,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             set
             {
                 m_OldValue = this.UXEventHandlerOperationTypeBoAction.esrNamespace;
+                string oldEsrNamespace = this.UXEventHandlerOperationTypeBoAction.esrNamespace;
                 SetEsrNamespace(value);
                 //ESR remains only one through InstanceBinding and both will not exist.
                 ProxyName = null;
+                m_OldValue = oldEsrNamespace;
                 RaisePropertyChanged(ESRNAMESPACE, m_OldValue, value);
             }
         }
@@ -388,6 +390,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             set
             {
                 m_OldValue = this.UXEventHandlerOperationTypeBoAction.instanceBinding;
+                string oldInstanceBinding = this.UXEventHandlerOperationTypeBoAction.instanceBinding;
                 IImplementationController implController = Utilities.GetImplementationController(this);
                 this.UXEventHandlerOperationTypeBoAction.instanceBinding = value;
 
@@ -406,6 +409,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
 
                 //Change in instance binding should reset the action path
                 ActionPath = null;
+                m_OldValue = oldInstanceBinding;
                 
                 RaisePropertyChanged(INSTANCEBINDING, m_OldValue, value);
             }
@@ -1145,13 +1149,17 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             {
                 // The instance binding prefix is stripped from an incoming action path: with a
                 // prefix "/Root/Items" and a value "/Root/Items->Approve", the stored path is
-                // "->Approve". A value that does not start with the prefix yields null, and with a
-                // prefix of length zero the current stored path is returned unchanged.
-                if (!value.StartsWith(this.instanceBoundField.BackendBindingPath))
+                // "->Approve". A value that does not start with the prefix yields null, and with no
+                // instance field or a prefix of length zero the value is stored as given.
+                if (this.instanceBoundField == null || string.IsNullOrEmpty(this.instanceBoundField.BackendBindingPath))
+                {
+                    path = value;
+                }
+                else if (!value.StartsWith(this.instanceBoundField.BackendBindingPath))
                 {
                     path = null;
                 }
-                else if (this.instanceBoundField != null && !string.IsNullOrEmpty(this.instanceBoundField.BackendBindingPath))
+                else
                 {
                     path = value.Remove(0, this.instanceBoundField.BackendBindingPath.Length);
                 }
@@ -1187,9 +1195,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             // A new action starts bound to the root data model as its instance.
             instanceBoundField = controller.DataModel;
             strBUT = GetPropertyBagPropertyValue("XBUT");
-            // The UI text id is read from "XFLD", but SetTextInformation writes it under
-            // "UITEXTID".
-            strUITextId = GetPropertyBagPropertyValue("XFLD");
+            strUITextId = GetPropertyBagPropertyValue("UITEXTID");
             strXTOL = GetPropertyBagPropertyValue("XTOL");
         }
 
