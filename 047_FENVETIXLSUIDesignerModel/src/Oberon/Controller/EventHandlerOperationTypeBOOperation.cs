@@ -428,7 +428,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             // parsed ignoring case, and text that is not a member makes Enum.Parse throw to the
             // caller. A null strDataSourceType also throws. Neither setter used here raises a
             // notification.
-            if (strDataSourceType.ToUpper() != DataSourceType.None.ToString())
+            if (strDataSourceType.ToUpper() != DataSourceType.None.ToString().ToUpper())
                 this.UXEventHandlerOperationTypeBoOperation.type = (DataSourceType)Enum.Parse(typeof(DataSourceType), strDataSourceType, true);
         }
 
