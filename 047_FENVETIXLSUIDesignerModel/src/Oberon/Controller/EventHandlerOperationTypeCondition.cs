@@ -232,11 +232,15 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                 {
                     this.UXEventHandlerOperationTypeCondition.Select.Add(select.GetOberonModel() as UXEventHandlerOperationTypeConditionSelect);
                 }
-                // When defaultField is null, the stored Default is not cleared. A default that was
-                // loaded and later set to null is still written out.
+                // When defaultField is null, the stored Default is cleared. A default that was
+                // loaded and later set to null is not written out.
                 if (this.defaultField != null)
                 {
                     this.UXEventHandlerOperationTypeCondition.Default = this.defaultField.GetOberonModel() as UXEventHandlerOperationTypeConditionSelect;
+                }
+                else
+                {
+                    this.UXEventHandlerOperationTypeCondition.Default = null;
                 }
             }
             catch (Exception exp)
