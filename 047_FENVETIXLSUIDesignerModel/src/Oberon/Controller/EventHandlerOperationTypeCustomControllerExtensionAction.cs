@@ -83,9 +83,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             // callers cannot tell from the setter whether the rename took effect.
             if (Utilities.CheckName(value))
             {
-               // Uniqueness is checked against the type EventHandlerOperationTypeFireEventHandler,
-               // not this class, so the parent applies that type's name rules here.
-               if (this.Parent.ValidateName(typeof(EventHandlerOperationTypeFireEventHandler), value))
+               // Uniqueness is checked against the type of this class, so the parent applies this
+               // type's name rules here.
+               if (this.Parent.ValidateName(typeof(EventHandlerOperationTypeCustomControllerExtensionAction), value))
                {
                   m_OldValue = UXEventHandlerOperationCustomControllerExtensionAction.name;
                   UXEventHandlerOperationCustomControllerExtensionAction.name = value;
