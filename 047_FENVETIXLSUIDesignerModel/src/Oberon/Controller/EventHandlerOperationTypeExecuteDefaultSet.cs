@@ -64,11 +64,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                 {
                     if (Parent.ValidateName(typeof(EventHandlerOperationTypeExecuteDefaultSet), value))
                     {
-                        // This writes only the wrapped entity's name and leaves the cached default
-                        // set alone, so GetOberonModel will overwrite this name with the cached
-                        // set's name when one is bound.
+                        // This writes the wrapped entity's name and drops the cached default set,
+                        // so the next lookup resolves the default set by the new name.
                         m_OldValue = UXEventHandlerOperationTypeExDefaultSet.name;
                         UXEventHandlerOperationTypeExDefaultSet.name = value;
+                        exDefaultSet = null;
                         RaisePropertyChanged("Name", m_OldValue, value);
                     }
                     else
