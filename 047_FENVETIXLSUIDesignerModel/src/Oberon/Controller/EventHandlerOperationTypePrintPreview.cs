@@ -94,6 +94,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             {
                 this.m_OldValue = this.UXEventHandlerOperationPrintPreview.writeBackDataStructurePath;
                 this.UXEventHandlerOperationPrintPreview.writeBackDataStructurePath = value;
+                this.m_WriteBackDataStructure = null;
                 this.RaisePropertyChanged(EventHandlerOperationTypePrintPreview.WRITEBACKDATASTRUCTUREPATH, this.m_OldValue, value);
             }
         }
@@ -124,8 +125,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             get
             {
                 // Lazily resolved from the stored path and cached afterwards. Changing
-                // WriteBackDataStructurePath does not clear the cache, so after a first successful
-                // lookup this getter keeps returning the old structure.
+                // WriteBackDataStructurePath clears the cache, so the next read resolves the
+                // new path.
                 if (this.m_WriteBackDataStructure == null)
                 {
                     IImplementationController implController = Utilities.GetImplementationController(this);
