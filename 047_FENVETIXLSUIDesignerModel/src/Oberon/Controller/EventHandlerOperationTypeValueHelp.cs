@@ -156,16 +156,20 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
          }
          set
          {
-            // The new name is not written to the model here; it reaches the model only through
-            // GetOberonModel, which stores QueryName.
+            // The new name is written to the model here; GetOberonModel later stores QueryName.
             m_OldValue = UXEventHandlerOperationTypeValueHelp.queryName;
             string queryName = value;
+            UXEventHandlerOperationTypeValueHelp.queryName = value;
             IQuery query = ImplementationController.Queries.Find(iquery => iquery.Name == queryName);
-            // If the name matches no query, the earlier queryId is kept, and the getter goes on
-            // returning the previously chosen query's name.
+            // If the name matches no query, the queryId is cleared, and the getter returns the
+            // stored name.
             if (query != null)
             {
                queryId = query.Id;
+            }
+            else
+            {
+               queryId = null;
             }
             RaisePropertyChanged(QUERYNAME, m_OldValue, value);
          }
@@ -216,8 +220,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             // The old value passed to the notification is the previous data field object, not a
             // string, whereas the new value is the path string.
             m_OldValue = parentId;
-            // An unknown path resolves to null, so the getter falls back to the path still held in
+            // An unknown path resolves to null, so the getter falls back to the path held in
             // the model.
+            UXEventHandlerOperationTypeValueHelp.parentComponentID = value;
             parentId = ImplementationController.DataModel.GetDataFieldByFullPath(value);
             RaisePropertyChanged(PARENTID, m_OldValue, value);
          }
@@ -247,6 +252,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
          set
          {
             m_OldValue = parentPath;
+            UXEventHandlerOperationTypeValueHelp.parentInstanceBinding = value;
             parentPath = ImplementationController.DataModel.GetDataFieldByFullPath(value);
             RaisePropertyChanged(PARENTPATH, m_OldValue, value);
          }
