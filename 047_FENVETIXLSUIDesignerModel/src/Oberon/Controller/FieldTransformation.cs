@@ -188,9 +188,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             set
             {
                 this.m_OldValue = this.UXFieldTransformationType.TransformationDefinitionName;
-                // The stored value is cleared rather than set; the incoming value appears only in
-                // the change notification.
-                UXFieldTransformationType.TransformationDefinitionName = null;
+                // The stored value is set; the incoming value also appears in the change
+                // notification.
+                UXFieldTransformationType.TransformationDefinitionName = value;
                 this.RaisePropertyChanged("TransformationDefinitionNameField", this.m_OldValue, value);
             }
         }
@@ -208,8 +208,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             set
             {
                 this.m_OldValue = this.UXFieldTransformationType.TransformationDefinitionESRName;
-                // As above, any assignment empties the stored name.
-                UXFieldTransformationType.TransformationDefinitionESRName = null;
+                // As above, any assignment stores the new name.
+                UXFieldTransformationType.TransformationDefinitionESRName = value;
                 this.RaisePropertyChanged("TransformationDefinitionESRNameField", this.m_OldValue, value);
             }
         }
@@ -386,7 +386,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             this.m_parameters = new List<ITransformationParameter>();
 
             // Inbound fields are read only when the constant list exists; a null constant list
-            // skips both, and a null field list with a non-null constant list throws.
+            // skips both, and a null field list is skipped.
             if (oberonFieldTransformation.TransformationInboundConstant != null)
             {
                 foreach (UXTransformationInboundConstantType bindType in oberonFieldTransformation.TransformationInboundConstant)
@@ -395,10 +395,13 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                     this.m_parameters.Add(param);
                 }
 
-                foreach (TransformationDataFieldBindType bindType in oberonFieldTransformation.TransformationInboundField)
+                if (oberonFieldTransformation.TransformationInboundField != null)
                 {
-                    ITransformationParameter param = FieldTransformationParameter.CreateInstance(bindType, this);
-                    this.m_parameters.Add(param);
+                    foreach (TransformationDataFieldBindType bindType in oberonFieldTransformation.TransformationInboundField)
+                    {
+                        ITransformationParameter param = FieldTransformationParameter.CreateInstance(bindType, this);
+                        this.m_parameters.Add(param);
+                    }
                 }
             }
 
