@@ -105,8 +105,12 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
 
       if (boundField != null && isRelativeBinding)
       {
-        // Only relative bindings store an Id; a full-path binding leaves any earlier Id in place.
+        // Only relative bindings store an Id; a full-path binding clears any earlier Id.
         this.SetPropertyBagPropertyValue("Id", boundField.Id);
+      }
+      else if (boundField != null && !string.IsNullOrEmpty(this.GetPropertyBagPropertyValue("Id")))
+      {
+        this.RemovePropertyBagProperty("Id");
       }
       return InvalidationTriggerType;
     }
