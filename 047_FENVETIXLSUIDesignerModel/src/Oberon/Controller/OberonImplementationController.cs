@@ -1173,12 +1173,32 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                     GetFieldsBoundToVirtualAssociation(associationName, child, listBoundDataFields);
                 }
             }
-            if (dataElement.BackendBindingPath != null && dataElement.BackendBindingPath.Contains(associationName))
+            if (dataElement.BackendBindingPath != null && ContainsWholeName(dataElement.BackendBindingPath, associationName))
             {
                 listBoundDataFields.Add(dataElement);
             }
 
             return listBoundDataFields;
+        }
+
+        /// <summary>
+        /// Checks whether the name occurs in the path as a whole name, not as part of a longer name.
+        /// </summary>
+        private static bool ContainsWholeName(string path, string name)
+        {
+            int index = path.IndexOf(name, StringComparison.Ordinal);
+            while (index >= 0)
+            {
+                int end = index + name.Length;
+                bool startOk = index == 0 || !(char.IsLetterOrDigit(path[index - 1]) || path[index - 1] == '_');
+                bool endOk = end == path.Length || !(char.IsLetterOrDigit(path[end]) || path[end] == '_');
+                if (startOk && endOk)
+                {
+                    return true;
+                }
+                index = path.IndexOf(name, index + 1, StringComparison.Ordinal);
+            }
+            return false;
         }
         /// <summary>
         /// Removing virtual association by id
@@ -1197,8 +1217,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                 List<IBaseDataElementType> boundFieldList = new List<IBaseDataElementType>();
                 // The search starts at the data model root and recurses through every structure,
                 // collecting any element whose BackendBindingPath contains the association name as
-                // a substring. For example, with an association named "Item", a path containing
-                // "ItemText" also matches.
+                // a whole name. For example, with an association named "Item", a path containing
+                // only "ItemText" does not match.
                 boundFieldList = GetFieldsBoundToVirtualAssociation(associationName, DataModel, boundFieldList);
                 if (boundFieldList.Count > 0)
                 {
