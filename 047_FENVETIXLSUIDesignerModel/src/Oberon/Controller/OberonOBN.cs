@@ -404,7 +404,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                 }
 
                 string navContext = string.Empty;
-                if (this.OBN.NavContext != null)
+                if (this.OBN.NavContext != null && m_Navcontext != null)
                 {
                     // A constant takes precedence over the operation context constant kept in the
                     // property bag.
@@ -459,8 +459,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                 {
                     m_NavOperation.ContextAttribute_Name = !string.IsNullOrEmpty(m_Navcontext.Constant) ? m_Navcontext.Constant : m_Navcontext.GetOperationContextConstantFromPropertyBag();
                 }
-                // The placeholder joins the operation list; this throws if the list is null, as
-                // when an operation was already set or the registry returned none.
+                // The placeholder joins the operation list; a new list is created when the
+                // registry returned none.
+                if (operations == null)
+                    operations = new List<NavOperation>();
                 operations.Add(m_NavOperation);
             }
         }
