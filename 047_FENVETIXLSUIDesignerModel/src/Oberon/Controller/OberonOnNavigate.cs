@@ -385,9 +385,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
         public override IModelObject Clone(CloningMode cloningMode)
         {
             OberonOnNavigate navigate = new OberonOnNavigate(m_Parent);
-            // The clone shares this entity instance, so the id and property bag writes below
-            // affect the original too.
-            navigate.m_ModelEntity = m_ModelEntity;
+            // The clone gets its own copy of this entity, so edits to the copy leave the original
+            // alone.
+            navigate.m_ModelEntity = Utilities.GetClonedObject(m_ModelEntity, cloningMode) as ModelEntity;
             navigate.m_ObjectName = m_ObjectName;
             navigate.m_navigationStyle = NavigationStyle;
             navigate.m_outPlug = OutPlug;
@@ -437,10 +437,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             }
             if (null != m_passParameters)
             {
-                if (m_passParameters.Count > 0)
+                if (m_passParameters.Count > 0 || null != OberonOnNavigation.PassParameter)
                 {
                     // The entity list is replaced, not appended, so repeated calls do not
-                    // duplicate parameters; with no parameters an existing list is left as is.
+                    // duplicate parameters; with no parameters an existing list is emptied.
                     OberonOnNavigation.PassParameter = new List<PassParameterType>();
                     PassParameterType uxParameter;
                     foreach (IPassParameter parameter in m_passParameters)
