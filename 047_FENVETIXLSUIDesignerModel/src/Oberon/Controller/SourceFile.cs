@@ -62,7 +62,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
         }
 
         protected SourceFile(IModelObject parent, UI.SourceFileType oberonDataElementType)
-            : base(parent, typeof(UI.SourceFileType))
+            : base(parent, oberonDataElementType)
         {
             m_FieldPath = "";
             if (oberonDataElementType != null)
