@@ -135,7 +135,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure
         /// <returns></returns>
         public override IModelObject Clone(CloningMode cloningMode)
         {
-            ABAPRoles AssignedAbapRolesRef = new ABAPRoles(this.m_Parent,ABAPRolesType);
+            ABAPRoles AssignedAbapRolesRef = new ABAPRoles(this.m_Parent);
             if(AssignedAbapRolesRef != null && m_ABAPRole != null)
             {
                 foreach(ABAPRole ar in m_ABAPRole)
