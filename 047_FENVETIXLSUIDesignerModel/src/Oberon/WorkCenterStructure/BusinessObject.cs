@@ -103,12 +103,15 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure
         }
 
         /// <summary>
-        /// The copy is built from this instance's parent and BusinessObjectType entity. The entity
-        /// is not cloned first, unlike AssignedObject.Clone.
+        /// The copy is built from this instance's parent and a new BusinessObjectType entity
+        /// holding the same name, namespace and unrestricted-access flag.
         /// </summary>
         public override IModelObject Clone(CloningMode cloningMode)
         {
-            BusinessObject _clonedObj = new BusinessObject(Parent, BusinessObjectType);
+            BusinessObject _clonedObj = new BusinessObject(Parent);
+            _clonedObj.BusinessObjectType.BO = BusinessObjectType.BO;
+            _clonedObj.BusinessObjectType.BONS = BusinessObjectType.BONS;
+            _clonedObj.BusinessObjectType.unrestrictedAccess = BusinessObjectType.unrestrictedAccess;
             return _clonedObj;
         }
 
