@@ -158,7 +158,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure
             {
                 // Sub view switches can be edited only at the top level; a switch nested in
                 // another switch hides them.
-                if (!(this.Parent is OberonViewSwitch))
+                if (this.Parent is OberonViewSwitch)
                 {
                     return true;
                 }
@@ -368,7 +368,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure
                 foreach (ViewSwitchType viewSwitchType in viewSwitch.SubViewSwitches.ViewSwitch)
                 {
                     // Children are built recursively with this switch as parent, so their
-                    // DisableSubViewSwitch is false.
+                    // DisableSubViewSwitch is true.
                     m_SubViewSwitches.Add(new OberonViewSwitch(viewSwitchType, this));
                 }
             }
