@@ -169,6 +169,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure
                 get { return this.ExternalApplicationType.reference; }
                 set
                 {
+                    m_OldValue = this.ExternalApplicationType.reference;
                     this.ExternalApplicationType.reference = value;
                     this.RaisePropertyChanged("Reference", m_OldValue, value);
                 }
@@ -210,8 +211,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure
             /// <returns></returns>
             public override IModelObject Clone(CloningMode cloningMode)
             {
-                // The clone is handed the same ExternalUIApplicationType object, not a copy of it.
-                ExternalApplication instance = new ExternalApplication(Parent,ExternalApplicationType);
+                // The clone is handed a copy of the ExternalUIApplicationType object.
+                ExternalApplication instance = new ExternalApplication(Parent, Utilities.GetClonedObject(ExternalApplicationType, cloningMode) as ExternalUIApplicationType);
                 return instance;
             }
             #endregion copy paste
@@ -365,9 +366,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure
             /// <returns></returns>
             public override IModelObject Clone(CloningMode cloningMode)
             {
-                // As for single applications, the clone shares this ExternalUIApplicationsType
-                // instance. Only the wrapper list is new.
-                ExternalApplications instance = new ExternalApplications(this.Parent, this.ExternalUIApplicationsType);
+                // As for single applications, the clone gets its own ExternalUIApplicationsType
+                // instance and a new wrapper list.
+                ExternalApplications instance = new ExternalApplications(this.Parent);
                 if (instance != null && m_ExternalApplications != null)
                 {
                     foreach (ExternalApplication appRef in m_ExternalApplications)
@@ -433,7 +434,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure
         {
             get
             {
-                return m_Rules.ScopeRule;
+                return m_Rules != null ? m_Rules.ScopeRule : null;
             }
             set
             {
@@ -470,9 +471,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure
             }
             set
             {
-                // The old value recorded for undo is the handler name string, while the new value
-                // is the handler object.
-                m_OldValue = NavigationListItemType.onClick;
+                // The old value recorded for undo is the current handler object, like the new value.
+                m_OldValue = this.OnClick;
                 IEventHandler eventHandler = (value as IEventHandler);
                 // Assigning null, or a value that is not an IEventHandler, stores null and removes
                 // the click handler.
