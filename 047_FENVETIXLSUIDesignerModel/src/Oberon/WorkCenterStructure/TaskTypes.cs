@@ -93,11 +93,14 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure
             {
                 tasktypeInstance = new TaskTypes(parent, taskTypeType);
                 TaskType taskType;
-                // Assumes the entity's TaskType list is not null; a null list would throw here.
-                foreach (FENVETIX.LS.UI.Core.Model.TaskTypeType oberonTaskType in taskTypeType.TaskType)
+                // A null TaskType list (saved when there were no children) yields no child wrappers.
+                if (taskTypeType.TaskType != null)
                 {
-                    taskType = new TaskType(tasktypeInstance, oberonTaskType);
-                    tasktypeInstance.m_TaskType.Add(taskType);
+                    foreach (FENVETIX.LS.UI.Core.Model.TaskTypeType oberonTaskType in taskTypeType.TaskType)
+                    {
+                        taskType = new TaskType(tasktypeInstance, oberonTaskType);
+                        tasktypeInstance.m_TaskType.Add(taskType);
+                    }
                 }
             }
             return tasktypeInstance;
@@ -130,9 +133,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure
 
         public override Core.IModelObject Clone(CloningMode cloningMode)
         {
-            // The clone shares the same wrapped entity and parent as the source; only the child
-            // wrappers are cloned.
-            TaskTypes clonedTaskType = new TaskTypes(m_Parent, TaskTypesType);
+            // The clone gets its own wrapped entity, holding the source's operation and appearance,
+            // and the same parent as the source; the child wrappers are cloned.
+            TaskTypes clonedTaskType = new TaskTypes(m_Parent);
+            clonedTaskType.TaskTypesType.operation = this.TaskTypesType.operation;
+            clonedTaskType.TaskTypesType.appearance = this.TaskTypesType.appearance;
             if (clonedTaskType != null && m_TaskType != null)
             {
                 foreach (TaskType oberonTaskType in m_TaskType)
