@@ -62,6 +62,8 @@ namespace FENVETIX.LS.UIDesigner.Model.ScriptEditor
 
         private Dictionary<string, string> m_VariablesValueList;
 
+        private HashSet<string> m_ExpandingVariables = new HashSet<string>();
+
         #region Properties
 
         public IModelObject ChildModel
@@ -1566,6 +1568,11 @@ namespace FENVETIX.LS.UIDesigner.Model.ScriptEditor
         /// </summary>
         private string GetStructureInfoFromVariableList(string word)
         {
+            string expandedWord = word;
+            if (!m_ExpandingVariables.Add(expandedWord))
+            {
+                return null;
+            }
             string sentence = string.Empty;
             if (word.IndexOf(Constants.PERIOD) < 0)
             {
@@ -1597,6 +1604,7 @@ namespace FENVETIX.LS.UIDesigner.Model.ScriptEditor
                     sentence = null;
                 }
             }
+            m_ExpandingVariables.Remove(expandedWord);
             return sentence;
         }
 
