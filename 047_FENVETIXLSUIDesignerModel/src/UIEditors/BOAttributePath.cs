@@ -49,7 +49,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 			DataStructure dataStructure = element.Parent as DataStructure; 
 
 			string strValue = value as string;
-			if (strValue == null)
+			if (strValue == null && value != null)
 			{
 				throw new ArgumentException("Invalid type " +
 					value.GetType().FullName +
@@ -107,6 +107,12 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 
                 for (int i = 0; i < descPaths.Length; i++)
                 {
+                    if (i >= idPaths.Length)
+                    {
+                        DisplayMessage.Show("Description path is not valid. Path of description is shorten then the path of identifier.", MessageBoxButtons.OK,
+                            MessageBoxIcon.Error);
+                        return value;
+                    }
                     string idPath = idPaths[i];
                     string descPath = descPaths[i];
 
