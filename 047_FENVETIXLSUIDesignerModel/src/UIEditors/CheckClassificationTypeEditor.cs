@@ -49,7 +49,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                 return value;
             }
 
-            // The list is built once and kept for later edits through this editor instance.
+            // The list control is built once; its items are rebuilt for each edit.
             if (listBox == null)
             {
                 listBox = new ListBox();
@@ -58,22 +58,23 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                 listBox.MultiColumn = false;
                 listBox.SelectionMode = SelectionMode.One;
                 listBox.SelectedIndexChanged += new EventHandler(listBox_SelectedIndexChanged);
-                // These two values are offered for every instance.
-                listBox.Items.Add(CheckClassificationType.CheckProcessingTypeInconsistencyHasMessage);
-                listBox.Items.Add(CheckClassificationType.CheckActionEnablingHasMessage);
-                // Data inconsistency checks are offered only for fact sheets and for quick and
-                // guided activity floorplans.
-                if (context.Instance is FactSheetComponent || context.Instance is QuickActivityFloorplan || context.Instance is GuidedActivityFloorplan)
-                {
-                    listBox.Items.Add(CheckClassificationType.CheckDataInconsistencyHasMessage);
-                }
-                // Always-execute checks are offered only for quick activity and object instance
-                // floorplans.
-                if (context.Instance is QuickActivityFloorplan || context.Instance is ObjectInstanceFloorplan)
-                {
-                    listBox.Items.Add(CheckClassificationType.CheckAlwaysExecuteHasMessage);
-                    listBox.Items.Add(CheckClassificationType.CheckAlwaysExecuteWithParameterInputHasMessage);
-                }
+            }
+            listBox.Items.Clear();
+            // These two values are offered for every instance.
+            listBox.Items.Add(CheckClassificationType.CheckProcessingTypeInconsistencyHasMessage);
+            listBox.Items.Add(CheckClassificationType.CheckActionEnablingHasMessage);
+            // Data inconsistency checks are offered only for fact sheets and for quick and
+            // guided activity floorplans.
+            if (context.Instance is FactSheetComponent || context.Instance is QuickActivityFloorplan || context.Instance is GuidedActivityFloorplan)
+            {
+                listBox.Items.Add(CheckClassificationType.CheckDataInconsistencyHasMessage);
+            }
+            // Always-execute checks are offered only for quick activity and object instance
+            // floorplans.
+            if (context.Instance is QuickActivityFloorplan || context.Instance is ObjectInstanceFloorplan)
+            {
+                listBox.Items.Add(CheckClassificationType.CheckAlwaysExecuteHasMessage);
+                listBox.Items.Add(CheckClassificationType.CheckAlwaysExecuteWithParameterInputHasMessage);
             }
            
             if (context != null)
@@ -89,7 +90,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                     winFormsEditorService.DropDownControl(listBox);
                    
 
-                    return (CheckClassificationType)listBox.SelectedItem;
+                    return listBox.SelectedItem != null ? (CheckClassificationType)listBox.SelectedItem : value;
                 }
             }
             return value;
