@@ -105,10 +105,12 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.ControllerImplPointEditors
         }
 
         /// <summary>
-        /// Hides Window.ShowDialog and passes straight to it, unchanged.
+        /// Hides Window.ShowDialog; resets the close operation and changed flag, then passes to it.
         /// </summary>
         public new bool? ShowDialog()
         {
+            m_WindowCloseOperation = co_WindowCloseOperation_Cancel;
+            m_wasDialogContentChanged = false;
             return base.ShowDialog();
         }
     }
