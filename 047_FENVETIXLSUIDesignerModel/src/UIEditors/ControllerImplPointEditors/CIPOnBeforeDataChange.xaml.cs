@@ -113,8 +113,9 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.ControllerImplPointEditors
         {
             foreach (IDataElementType dataElement in this.m_SelectedCollection)
             {
-                // Duplicates are detected by exact match of the stored path against FullPath.
-                if (dataElement.path == element.FullPath) { return true; }
+                // Duplicates are detected by exact match of the stored path against FullPath,
+                // with the root also matched in its stored "/Root" form.
+                if (dataElement.path == element.FullPath || (element.FullPath == "Root" && dataElement.path == "/Root")) { return true; }
             }
 
             return false;
