@@ -110,13 +110,15 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.ControllerImplPointEditors
         }
 
         /// <summary>
-        /// An element counts as selected when a stored path equals its full path.
+        /// An element counts as selected when a stored path equals its full path; the root is
+        /// stored as "/Root".
         /// </summary>
         bool CheckAlreadySelected(IBaseDataElementType element)
         {
+            string storedPath = element.FullPath == "Root" ? "/" + element.FullPath : element.FullPath;
             foreach (IDataElementType dataElement in m_SelectedCollection)
             {
-                if (dataElement.path == element.FullPath)
+                if (dataElement.path == element.FullPath || dataElement.path == storedPath)
                 {
                     return true;
                 }
