@@ -113,9 +113,9 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.ControllerImplPointEditors
         {
             foreach (IDataElementType dataElement in this.m_SelectedCollection)
             {
-                // This match is by exact string. The root is stored as "/Root", so it matches only
-                // the root's FullPath if that equals "/Root".
-                if (dataElement.path == element.FullPath) { return true; }
+                // This match is by exact string. The root is stored as "/Root", so its FullPath is
+                // given the same leading slash before comparing.
+                if (dataElement.path == (element.FullPath == "Root" ? "/" + element.FullPath : element.FullPath)) { return true; }
             }
 
             return false;
