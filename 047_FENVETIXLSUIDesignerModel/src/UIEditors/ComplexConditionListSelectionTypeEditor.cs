@@ -12,7 +12,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             FENVETIX.LS.UIDesigner.Model.Oberon.Controller.OberonDefaultSet defaultSet
                 = context.Instance as FENVETIX.LS.UIDesigner.Model.Oberon.Controller.OberonDefaultSet;
             // Only default sets are supported; any other instance gives no controller, and the
-            // base editor then returns an empty string.
+            // base editor then leaves the value as it was.
             if (defaultSet != null)
             {
                 FENVETIX.LS.UIDesigner.Model.Core.IImplementationController impl

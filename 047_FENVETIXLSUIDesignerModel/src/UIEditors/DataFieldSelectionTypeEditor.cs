@@ -45,14 +45,11 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                 if (impl == null)
                 {
                     // With no implementation controller there is no data model to browse, and the
-                    // property is set to the empty string.
-                    return String.Empty;
+                    // property is left as it was.
+                    return value;
                 }
 
                 FENVETIX.LS.UIDesigner.Model.Core.IBaseDataElementType currSelection = GetCurrentField(context);
-                // Kept so that a cancelled dialog returns the path of the current field instead of
-                // the incoming value.
-                string selectionPath = (currSelection != null) ? currSelection.FullPath : null;
 
                 DataModelEditor dataModelEditor = new DataModelEditor(impl, currSelection);
                 dataModelEditor.SelectionElementType = this.SelectionElementType;
@@ -80,7 +77,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                 }
                 else
                 {
-                    return selectionPath;
+                    return value;
                 }
             }
 
