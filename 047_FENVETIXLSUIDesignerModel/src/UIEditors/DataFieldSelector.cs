@@ -162,7 +162,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             {
                 // With nothing selected in event-argument mode, no property changes, and
                 // IsDataFieldBinding keeps its prior value.
-                if (trvEventArgument.SelectedNode != null)
+                if (trvEventArgument.SelectedNode != null && trvEventArgument.SelectedNode.Tag is FENVETIX.LS.UIDesigner.Model.Oberon.Controller.EventArgument)
                 {
                     // Clears dataBinding so callers reading DataBinding do not mistake an
                     // event-argument choice for a data field.
@@ -171,7 +171,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 
                     eventArgumentDataBinding = trvEventArgument.SelectedNode;
                     // Only the node's own text is used, not its path; an argument named Id gives
-                    // "@EventArgs/Id". Any selected node counts, including a grouping node.
+                    // "@EventArgs/Id". Only argument nodes count; the root and grouping nodes do not.
                     eventArgument = "@EventArgs/" + trvEventArgument.SelectedNode.Text;
                 }
             }
