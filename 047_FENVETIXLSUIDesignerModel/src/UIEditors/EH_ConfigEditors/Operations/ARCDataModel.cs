@@ -21,6 +21,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
         private IEnumerable<XElement> complexTypes;
         private IEnumerable<XElement> entityElements;
         private ARCXSDEditor arcXSDEditor;
+        private HashSet<string> typesInProgress = new HashSet<string>();
 
 
         public ARCDataModel(ARCXSDEditor arcXSDEditor, Stream xsdStream)
@@ -70,6 +71,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
 
             // Each top-level schema element is added beneath the chosen root in document order, as
             // its own field, structure or list.
+            this.typesInProgress.Clear();
             foreach (XElement element in this.entityElements)
             {
                 this.CreateComplexDataModel(element, rootDataStructure, false);
@@ -131,6 +133,13 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
 
             DataTypeKind dataTypeKind=this.AnalyseDataType(element, out fieldType, out childElements);
 
+            // An element whose complex type is already being expanded further up is skipped.
+            string typeName = (string)element.Attribute("type");
+            if (dataTypeKind != DataTypeKind.Field && typeName != null && !this.typesInProgress.Add(typeName))
+            {
+                return;
+            }
+
             switch (dataTypeKind)
             {
                 case DataTypeKind.Field:
@@ -171,6 +180,11 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
                     }
                     break;
             }
+
+            if (dataTypeKind != DataTypeKind.Field && typeName != null)
+            {
+                this.typesInProgress.Remove(typeName);
+            }
         }
 
         /// <summary>
@@ -203,6 +217,10 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
                     // a String field.
                     return DataTypeKind.Field;
                 };
+
+                // An element with neither a type attribute nor an inline simpleType becomes a
+                // String field.
+                return DataTypeKind.Field;
             };
 
             // Only names written with the literal "xs:" prefix are treated as built-in types. Any
