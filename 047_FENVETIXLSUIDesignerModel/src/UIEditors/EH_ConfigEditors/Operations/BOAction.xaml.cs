@@ -898,7 +898,8 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
                 // is rebuilt.
                 System.Windows.Input.Cursor oldCursor = this.Cursor;
 
-                if (!this.ocmBrowserTree.IsInitialized)
+                bool beginInitCalled = !this.ocmBrowserTree.IsInitialized;
+                if (beginInitCalled)
                 {
                     this.ocmBrowserTree.BeginInit();
                 }
@@ -928,7 +929,10 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
                 }
                 finally
                 {
-                    this.ocmBrowserTree.EndInit();
+                    if (beginInitCalled)
+                    {
+                        this.ocmBrowserTree.EndInit();
+                    }
                     this.Cursor = oldCursor;
                 }
             }
@@ -1207,7 +1211,8 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
                                 {
                                     parentOperation = parentOperation.Parent;
                                 }
-                                if ((parameterList[parameter].ActionParameterBinding).EventHandlerName.Equals(parentOperation))
+                                if ((parameterList[parameter].ActionParameterBinding) != null && (parameterList[parameter].ActionParameterBinding).EventHandlerName.Equals(parentOperation)
+                                    && parameterList[parameter].OCMActionParameterBinding != null)
                                 {
                                     parameterList[parameter].OCMActionParameterBinding.Field = null;
                                     parameterList[parameter].OCMActionParameterBinding.OCM = null;
@@ -1403,7 +1408,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
                 // id. For example, with a prefix "A-~", structure "S" and attribute "x", the
                 // result is "A-~S-~x".
                 string[] s = parameterName.Split(new string[] { tempNode.Name }, StringSplitOptions.RemoveEmptyEntries);
-                parameterNameForStructure = s[0];
+                parameterNameForStructure = s.Length > 0 ? s[0] : string.Empty;
 
                 foreach (BOElementAttribute attribute in tempNode.Attributes)
                 {
