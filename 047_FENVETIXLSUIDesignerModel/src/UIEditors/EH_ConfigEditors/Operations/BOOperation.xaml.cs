@@ -540,8 +540,8 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
 
                 if (!isEditable)
                 {
-                    // This makes every control read-only. Steps that come after it, such as
-                    // EnableDisableQueryFields(true), can re-enable the query fields.
+                    // This makes every control read-only. The query fields below are enabled only
+                    // when the component is editable.
                     MakeUIReadOnly();
                 }
 
@@ -557,7 +557,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
                     }
                     // Clearing happens only when value is false and the component is editable. A
                     // read-only operation therefore keeps its stored query settings on screen.
-                    EnableDisableQueryFields(true);
+                    EnableDisableQueryFields(isEditable);
                 }
                 else
                 {
