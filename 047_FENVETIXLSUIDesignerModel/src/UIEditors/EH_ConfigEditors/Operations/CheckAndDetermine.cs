@@ -42,9 +42,9 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
         {            
             try
             {
-                // Writes only while the drop-down is open. This keeps Items.Clear and the
+                // Writes only while the drop-down is open or the combo has keyboard focus. This keeps Items.Clear and the
                 // SelectedValue set in LoadBindings from writing back to the model.
-                if (this.InstanceBindCombo.IsDropDownOpen &&
+                if ((this.InstanceBindCombo.IsDropDownOpen || this.InstanceBindCombo.IsKeyboardFocusWithin) &&
                     this.selectedOperation != null && this.InstanceBindCombo.SelectedItem != null
                     && this.selectedOperation.InstanceBinding != this.InstanceBindCombo.SelectedItem.ToString())
                 {
@@ -65,6 +65,10 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
             try
             {
                 LoadInstanceBindingCombo();
+                if (this.selectedOperation != null)
+                {
+                    this.InstanceBindCombo.SelectedValue = this.selectedOperation.InstanceBinding;
+                }
             }
             catch (Exception ex)
             {
@@ -128,6 +132,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                 if (!ValidationManager.GetInstance().IsComponentEditable(this.selectedOperation, false))
                 {
                     this.InstanceBindCombo.IsReadOnly = true;
+                    this.InstanceBindCombo.IsEnabled = false;
                     this.performKUTChecksCheckBox.IsEnabled = false;
                     this.enableAsyncCheckBox.IsEnabled = false;
                 }
