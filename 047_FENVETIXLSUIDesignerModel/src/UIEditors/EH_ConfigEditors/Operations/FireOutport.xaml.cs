@@ -56,7 +56,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
         #region Code For Text Boxes
         private void AssociatedBusinessActionTextBox_TextChanged(object sender, TextChangedEventArgs e)
         {
-            if (selectedOperation.AssociatedBusinessAction != AssociatedBusinessActionTextBox.Text)
+            if (selectedOperation != null && selectedOperation.AssociatedBusinessAction != AssociatedBusinessActionTextBox.Text)
                 selectedOperation.AssociatedBusinessAction = AssociatedBusinessActionTextBox.Text;
         }
         #endregion
