@@ -173,8 +173,8 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                     if (this.selectedOperation.WriteBackEventHandler != null)
                     {
                         LoadWriteBackEventHandlerCombo();
-                        // Setting the index raises SelectionChanged, which can write the chosen
-                        // item back to the model.
+                        // Setting the index raises SelectionChanged. A name not in the list gives
+                        // -1, no selection, so nothing is written back to the model.
                         this.WriteBackEventHandlerCombo.SelectedIndex = GetIndexWriteBackEventHandler(selectedOperation.WriteBackEventHandler.ToString());
                         this.WriteBackEventHandlerCombo.SelectedValue = this.selectedOperation.WriteBackEventHandler;
                     }   
@@ -200,8 +200,8 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                     }
                 }
             }
-            // Falls back to the first item when the name is not found or the list is empty.
-            return 0;
+            // Returns -1, meaning no selection, when the name is not found or the list is empty.
+            return -1;
         }
 
         private void LoadWriteBackEventHandlerCombo()
