@@ -264,10 +264,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
             if (selectedOperation != null)
             {
                 //READ ONLY mode. // To disable controls on option editor if the screen is in read only i.e. not editable.
-                if (!ValidationManager.GetInstance().IsComponentEditable(this.selectedOperation, false))
-                {
-                    this.IsEnabled = false;
-                }
+                this.IsEnabled = ValidationManager.GetInstance().IsComponentEditable(this.selectedOperation, false);
 
                 bool found = false;
                 LoadActionCombo();
