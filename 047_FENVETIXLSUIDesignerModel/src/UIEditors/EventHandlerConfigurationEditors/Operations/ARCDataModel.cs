@@ -206,6 +206,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                     // an unknown base, the type stays String.
                     return ARCDataModel.DataTypeKind.Field;
                 }
+                return ARCDataModel.DataTypeKind.Field;
             }
             // An "xs:" prefixed name is a built-in type and becomes a field. Any other name is
             // looked up among the schema's top-level complex types by exact name.
