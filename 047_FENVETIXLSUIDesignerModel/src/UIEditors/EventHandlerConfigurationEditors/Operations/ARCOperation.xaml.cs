@@ -132,10 +132,14 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
 
                     this.EntityTypeCombo.SelectedItem = this.selectedOperation.EntityType;
 
-                    // An empty stored name leaves the textbox as it is instead of clearing it.
+                    // An empty stored name clears the textbox.
                     if (!string.IsNullOrEmpty(this.selectedOperation.EntityName))
                     {
                         this.EntityNameTextBox.Text = this.selectedOperation.EntityName;
+                    }
+                    else
+                    {
+                        this.EntityNameTextBox.Text = string.Empty;
                     }
                     // Setting these texts raises TextChanged, but the handlers write back only
                     // values that differ from the operation.
