@@ -1058,7 +1058,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
         private void AssignOCMComponentName(IBaseDataElementType field)
         {
             // Needs either an OCM binding or an OCM name. RenderOCMTreeView then splits
-            // OCMBinding, so a field that has only a name reaches that split with a null binding.
+            // OCMBinding, and a field that has only a name is split as an empty binding.
             if (field.OCMBinding != null || field.OCMNameBinding !=null)
             {
                 if (field.OCMNameBinding != null && field.OCMNameBinding != "")
@@ -1092,7 +1092,11 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
 
             if (dataField.OCMNameBinding == null || dataField.OCMNameBinding == "")
             {
-                getOCMName((IBaseDataElementType)dataField.Parent);
+                IBaseDataElementType parentField = dataField.Parent as IBaseDataElementType;
+                if (parentField != null)
+                {
+                    getOCMName(parentField);
+                }
             }
             else
             {
@@ -1136,7 +1140,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                // last segment names the tree node to look for. Example: "Root-.Header-~[0]" gives
                // segments "Root", "Header", "[0]".
                string[] delimiters = { "-.", "-~" };
-               ocmBinding = field.OCMBinding;
+               ocmBinding = field.OCMBinding ?? string.Empty;
                string[] bindingPath = ocmBinding.Split(delimiters, StringSplitOptions.None);
 
                // After Split, count always equals bindingPath.Length, so it is at least 1.
@@ -1152,12 +1156,14 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                // A last segment that starts with "[" is an association index, not a node name, so
                // the segment before it is used and the binding is flagged as an association. In
                // the example above the node looked for is "Header".
+               isAssociationNode = false;
                if (ocmBindingNode.StartsWith("["))
                {
                    ocmBindingNode = bindingPath[count - 2];
                    isAssociationNode = true;
                }
 
+               ocmBindTreeNode = null;
                if (ocmDataModelControl.RootNode != null)
                {
                    if (ocmDataModelControl.RootNode.Text == ocmBindingNode)
