@@ -128,6 +128,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                         {
                             this.TargetListCombo.Items.Add(dataElement.FullPath);
                         }
+                        this.TargetListCombo.SelectedItem = selectedOperation.TargetList;
                     }
                 }
             }
