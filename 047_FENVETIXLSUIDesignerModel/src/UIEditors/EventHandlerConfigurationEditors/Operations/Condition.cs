@@ -270,8 +270,8 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                 {
                     DataGridRow src = Utilities.GetParentRow(e.OriginalSource as Visual);
                     DataGridCellsPresenter dgPresenter = Utilities.GetVisualChild<DataGridCellsPresenter>(src);
-                    // Index 3 is the Compare Value cell.
-                    DataGridCell cell = (DataGridCell)dgPresenter.ItemContainerGenerator.ContainerFromIndex(3);
+                    // Index 4 is the Compare Expression cell.
+                    DataGridCell cell = (DataGridCell)dgPresenter.ItemContainerGenerator.ContainerFromIndex(4);
                     EventHandlerOperationTypeConditionSelect selectOption = this.SelectDataGrid.CurrentItem as EventHandlerOperationTypeConditionSelect;
                     // Binding only applies when the row compares against an expression. For a
                     // constant, the click does nothing.
@@ -288,7 +288,8 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                         if (result != null)
                         {
                             selectOption.CompareBindingExpression = result.ToString();
-                            cell.Content = result.ToString();
+                            // Only the cell's text block is set, so the cell keeps its "..." button.
+                            Utilities.GetVisualChild<DockPanel>(cell).Children.OfType<TextBlock>().First().Text = result.ToString();
                         }
                     }
                 }
@@ -556,9 +557,8 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                 }
             }
 
-            // The mouse-down is always marked handled, including for cells that are editing or
-            // read-only.
-            e.Handled = true;
+            // The mouse-down is not marked handled, so the controls inside the cell still
+            // receive it.
         }
 
         /// <summary>
