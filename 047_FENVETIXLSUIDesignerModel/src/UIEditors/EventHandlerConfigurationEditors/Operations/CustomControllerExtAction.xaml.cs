@@ -79,6 +79,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
             {
                 // A non-editable component only disables the panel; the fields are still filled so
                 // the current values stay visible.
+                this.IsEnabled = true;
                 if (!ValidationManager.GetInstance().IsComponentEditable(selectedOperation, false))
                 {
                     this.IsEnabled = false;
