@@ -220,6 +220,10 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                         // buttons, so a non-editable component cannot be changed from here.
                         this.IsEnabled = false;
                     }
+                    else
+                    {
+                        this.IsEnabled = true;
+                    }
 
                     IFloorplan floorplan = Utilities.GetFloorplanObject(selectedOperation);
                     // The combo is set from code here; DropDownClosed only fires when the user
