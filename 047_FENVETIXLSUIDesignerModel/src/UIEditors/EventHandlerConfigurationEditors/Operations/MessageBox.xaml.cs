@@ -252,6 +252,10 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
 
          private void Btn2LabelBtn_Click(object sender, RoutedEventArgs e)
         {
+            if (selectedOperation.Button2 == null)
+            {
+                return;
+            }
             TextDependentProperty property = ShowTextDependentPropertyEditor(selectedOperation.Button2.Label, EventHandlerOperationTypeMessageBox.Btn2, TextCategoryType.ButtonCaption);
             
             if (property!=null)
@@ -274,6 +278,10 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
 
         private void Btn3LabelBtn_Click(object sender, RoutedEventArgs e)
         {
+            if (selectedOperation.Button3 == null)
+            {
+                return;
+            }
             TextDependentProperty property = ShowTextDependentPropertyEditor(selectedOperation.Button3.Label, EventHandlerOperationTypeMessageBox.Btn3, TextCategoryType.ButtonCaption);
             
             if (property != null)
@@ -513,6 +521,11 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
         }
         private void ListBindingCombo_DropDownClosed(object sender, EventArgs e)
         {
+            // An operation stored without a list binding gets one, as a new operation has.
+            if (selectedOperation != null && ListBindingCombo.SelectedItem != null && selectedOperation.MultiSelectionListBinding == null)
+            {
+                selectedOperation.MultiSelectionListBinding = new ObjectDependentProperty(selectedOperation, EventHandlerOperationTypeMessageBox.MultiSelectionList);
+            }
             // A reference comparison against the bound field.
             if (selectedOperation != null && ListBindingCombo.SelectedItem != null && selectedOperation.MultiSelectionListBinding.BoundField != (DataFieldList)ListBindingCombo.SelectedItem)
             {
