@@ -107,6 +107,10 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
             // The list is rebuilt on every opening, so lists added to the data model since the
             // last load appear.
             LoadTargetListCombo();                    
+            if (selectedOperation != null)
+            {
+                TargetListCombo.SelectedItem = selectedOperation.TargetList;
+            }
         }
 
         private void TargetListCombo_DropDownClosed(object sender, EventArgs e)
@@ -397,7 +401,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                 {
                     // Leaving Select discards the key in the model, so a later switch back to
                     // Select starts without a key.
-                    if (selectedOperation.Key != null)
+                    if (selectedOperation != null && selectedOperation.Key != null)
                         selectedOperation.Key = null;
 
                     // Hidden rather than Collapsed keeps the row's height, so the layout does not
