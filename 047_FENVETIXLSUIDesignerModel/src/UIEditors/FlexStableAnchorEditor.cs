@@ -155,8 +155,9 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                 List<ExtensibleBONode> extensibleBONodes = FieldExtensibilityProxy.Instance.GetExtensibleBONodes(
                     this.model.CoreBONameSpace, this.model.CoreBOName);
 
-                // Items are appended without clearing, so each BO selection change adds the nodes
-                // again after any already listed.
+                // Items are cleared first, so each BO selection change lists only the nodes of
+                // the current BO.
+                this.BONodeNameCombo.Items.Clear();
                 foreach (ExtensibleBONode eBONode in extensibleBONodes)
                 {
                     // Only the node name is stored, and it is later matched against CoreBONodeName
