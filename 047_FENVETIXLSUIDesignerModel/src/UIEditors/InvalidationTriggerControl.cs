@@ -173,7 +173,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             {
                 IBaseDataElementType element = selectedNode.Tag as IBaseDataElementType;
                 // Relative binding is offered only for fields whose parent is a data field list.
-                if (element.Parent is IDataFieldList)
+                if (element != null && element.Parent is IDataFieldList && btnRightAsAbsolute.Enabled)
                 {
                     btnRightAsRelative.Enabled = true;
                 }
