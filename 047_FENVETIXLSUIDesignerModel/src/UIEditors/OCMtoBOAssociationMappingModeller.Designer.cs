@@ -47,7 +47,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
         /// </summary>
         private void buttonOK_Click(object sender, System.EventArgs e)
         {
-            if (this.boBrowser.SelectedNode.BackColor == this.INACTIVECOLOR)
+            if (this.boBrowser.SelectedNode == null || this.boBrowser.SelectedNode.BackColor == this.INACTIVECOLOR)
             {
                 Core.DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.DataFieldNotSelectable, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
