@@ -264,6 +264,8 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                     new RepositoryBrowser.OnFloorPlanSelection(OnOVSComponentChange);
                 /// Launch the Repositry browser
                 browser.ShowDialog();
+                browser.OnFloorplanSelection -=
+                    new RepositoryBrowser.OnFloorPlanSelection(OnOVSComponentChange);
             }
             catch (Exception ex)
             {
