@@ -89,7 +89,10 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
         private void OK_Click(object sender, RoutedEventArgs e)
         {
             // The trimmed text is written as is, so an empty or blank box gives an empty Id.
-            this.dataElement.Id = this.dataFieldTextBox.Text.Trim();
+            if (this.dataElement != null)
+            {
+                this.dataElement.Id = this.dataFieldTextBox.Text.Trim();
+            }
 
             if (this.boQueryParameter != null)
             {
