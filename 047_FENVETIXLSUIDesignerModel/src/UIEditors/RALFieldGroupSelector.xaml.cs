@@ -37,7 +37,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
         System.Collections.Generic.List<RALFieldGroupInfo> ralFieldGroupColl = null;
 
         /// <summary>
-        /// This constructor leaves RALDataRef null, and ApplyCustomSettings dereferences it.
+        /// This constructor leaves RALDataRef null, and ApplyCustomSettings then treats the field as unbound.
         /// </summary>
         public RALFieldGroupSelector()
         {
@@ -114,14 +114,14 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             boBrowserControl.ControlMode = BOBrowserControlMode.BOElementTypeSpecific;
             boBrowserControl.ControlModeLock();
             // Expects RALDataRef's grandparent to be a DataField.
-            DataField dataField = RALDataRef.Parent.Parent as DataField;
+            DataField dataField = RALDataRef != null ? RALDataRef.Parent.Parent as DataField : null;
             
             if(dataGrid1.Items.Count>0)
             {
                 dataGrid1.Items.Clear();
             }
 
-            if (dataField.BindingStatus == Model.Core.DataFieldBindingStatus.OK)
+            if (dataField != null && dataField.BindingStatus == Model.Core.DataFieldBindingStatus.OK)
             {
                 boBrowserControl.ReselectElement(dataField.Binding.BindingNamespace, dataField.Binding.BindingObject, dataField.BackendBindingPath, false);
             }
