@@ -56,7 +56,10 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 
                 //Hook the SelectedIndexChanged event
                 listBox.SelectedIndexChanged += new EventHandler(listBox_SelectedIndexChanged);
+            }
 
+            if (modelObject != null)
+            {
                 listBox.Items.Clear();
                 List<IBaseDataElementType> list = Utilities.GetStickyNoteRefBindingStructures(modelObject);
                 IDataModel currController = Utilities.GetImplementationController(modelObject).DataModel;
@@ -89,6 +92,10 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                     // A value that is not in the list gives IndexOf -1, which clears the
                     // selection.
                     listBox.SelectedIndex = listBox.Items.IndexOf(value);
+                }
+                else
+                {
+                    listBox.SelectedIndex = -1;
                 }
 
                 //Creates the drop-down approriate for the type being edited
