@@ -32,8 +32,8 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                     newValue.Id = m_OldValue.Id;
                 }
 
-                // Locks the check boxes as a side effect of reading the value; the boxes are only
-                // disabled here, after the editor has been shown, and never enabled again.
+                // Locks the check boxes as a side effect of reading the value; the constructor reads
+                // it once so the boxes are disabled before the editor is shown, and never enabled again.
                 if (!ValidationManager.GetInstance().IsComponentEditable(newValue, false))
                 {
                     CheckBoxAll.IsEnabled = false;
@@ -74,6 +74,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             m_Parent = parent;
             InitializeComponent();
             LoadEditor();
+            SupportedAlternateVisualizations initialValue = NewValue;
         }
         /// <summary>
         /// Load the data onto the editor
