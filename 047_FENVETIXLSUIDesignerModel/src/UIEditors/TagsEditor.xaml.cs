@@ -154,9 +154,8 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                     // attributes, and the value cell then keeps the template's layout.
                     TagTypeAttributeInfo attributeInfo = this.m_TagTypeInfo.Find(instance => instance.AttributeValue == contextTag.AttributeValue);
 
-                    // Values are written into the grid's selected tag. When no row is selected,
-                    // SetValueCellControls only arranges the controls.
-                    Tag tag = TagEditorGrid.SelectedItem as Tag;
+                    // Values are written into the tag bound to this cell.
+                    Tag tag = contextTag;
                     SetValueCellControls(sourceCell, attributeInfo, tag);
                     
                 }
@@ -399,7 +398,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                                 {
                                     // description
                                     DataGridCell currentValueCell = rowView.ItemContainerGenerator.ContainerFromIndex(1) as DataGridCell;
-                                    Tag tag = TagEditorGrid.SelectedItem as Tag;
+                                    Tag tag = row.Item as Tag;
                                     // The value cell is rebuilt for the new attribute and writes
                                     // the value it shows into the tag before AttributeValue is
                                     // updated.
@@ -449,8 +448,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             {
                 newTag.AttributeValue = m_TagTypeInfo[0].AttributeValue;
                 m_tagTypes.Add(newTag);
-                // The new row must be selected because the value cell handlers write into the
-                // grid's selected tag.
+                // The new row is selected.
                 TagEditorGrid.SelectedIndex = TagEditorGrid.Items.Count - 1;
             }
             else
