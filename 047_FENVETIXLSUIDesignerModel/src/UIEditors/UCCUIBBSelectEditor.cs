@@ -133,13 +133,16 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                         LoadSelectedAssemblyContent();
                     }
 
-                    foreach (Entities.Controller.Assembly item in _tbuffer_assemblyInformation.RequiredAssemblies.AssemblyCollection)
+                    if (_tbuffer_assemblyInformation.RequiredAssemblies != null)
                     {
-                        cbSelectedAssembly.Items.Add(item.Value);
-                    }
-                    foreach (Entities.Controller.Assembly item in _tbuffer_assemblyInformation.RequiredAssemblies.XAPCollection)
-                    {
-                        cbSelectedAssembly.Items.Add(item.Value);
+                        foreach (Entities.Controller.Assembly item in _tbuffer_assemblyInformation.RequiredAssemblies.AssemblyCollection)
+                        {
+                            cbSelectedAssembly.Items.Add(item.Value);
+                        }
+                        foreach (Entities.Controller.Assembly item in _tbuffer_assemblyInformation.RequiredAssemblies.XAPCollection)
+                        {
+                            cbSelectedAssembly.Items.Add(item.Value);
+                        }
                     }
                     // The load call above fills assemblyNamesForXAP when the selected content is a
                     // XAP.
@@ -186,7 +189,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
         private void button_Ok_Click(object sender, EventArgs e)
         {
             //the following check is added due to the effect produced when double click on a floorplan node in repository browser
-            if (!string.IsNullOrEmpty(cbAssembliesForXap.Text))
+            if (cbAssembliesForXap.Enabled && !string.IsNullOrEmpty(cbAssembliesForXap.Text))
             {
                 _tbuffer_assemblyInformation.AssemblyName = cbAssembliesForXap.Text;
             }
@@ -798,8 +801,8 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
         /// Reads the content back from the repository and prepares it. A ".dll" is loaded as an
         /// assembly from its bytes; a ".xap" is scanned for its DLL entry names. ".dll" is tested
         /// first, anywhere in the name. The method returns false, and clears
-        /// m_AssemblyLoadSuccessfulFlag, only when GetReferencedAssemblies throws. Errors in the
-        /// first block are swallowed here.
+        /// m_AssemblyLoadSuccessfulFlag, when a DLL cannot be read or loaded, or when
+        /// GetReferencedAssemblies throws. Other errors in the first block are swallowed here.
         /// </summary>
         private bool CheckAndLoadSelectedAssembly(string selectedContent)
         {
@@ -877,6 +880,12 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                 {
                     this.tb_AssemblyType.Visible = true;
                     this.lb_Types.Visible = false;
+                }
+                else if (selectedContent.Contains(".dll"))
+                {
+                    this._assembly = prevAssembly;
+                    m_AssemblyLoadSuccessfulFlag = false;
+                    return false;
                 }
             }
 
