@@ -271,6 +271,8 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 					if(!(m_objSelectedDataField is IDataFieldList))
 					{
 						MessageBox.Show("This control can be bound only to a DataList","UI Designer");
+						m_objSelectedDataField = null;
+						this.DialogResult = DialogResult.None;
 						return;
 					}
 					m_DataFieldListContainer.BoundList = m_objSelectedDataField as IDataFieldList;
