@@ -435,6 +435,10 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                     txtAttributeConstant.Text = m_CurrentOperation.ContextAttribute_Name;
                     this.m_AttributeConstant = m_CurrentOperation.ContextAttribute_Name;
                 }
+                else
+                {
+                    this.m_AttributeConstant = string.Empty;
+                }
             }
         }
 
@@ -787,9 +791,9 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             this.m_IsAttributeConst = true;
             this.rbConstant.Checked = true;
             this.txtAttributeConstant.Enabled = true;
-            this.txtAttributeConstant.Text = (this.cbOperation.SelectedItem as NavOperation).ContextAttribute_Name;
+            this.txtAttributeConstant.Text = this.cbOperation.SelectedItem is NavOperation ? (this.cbOperation.SelectedItem as NavOperation).ContextAttribute_Name : string.Empty;
             this.m_AttributeBoundField = null;
-            this.m_AttributeConstant = (this.cbOperation.SelectedItem as NavOperation).ContextAttribute_Name;
+            this.m_AttributeConstant = this.cbOperation.SelectedItem is NavOperation ? (this.cbOperation.SelectedItem as NavOperation).ContextAttribute_Name : string.Empty;
         }
 
         /// <summary>
