@@ -97,7 +97,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             }
 
             InitialiseListView();
-            LoadScopeList(m_NewValue);
+            LoadScopeList(m_NewValue.Where((ScopeRule r) => r != null).ToList());
         }
         // BEGIN: Cloning our scope list
         private void Clone(List<ScopeRule> items)
