@@ -115,6 +115,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             else if (context.Instance is IconMapping)
             {
                 IconMapping iconMap = context.Instance as IconMapping;
+                m_control.Items.Clear();
                 if (iconMap != null)
                 {
                     LoadIconResources(context);
@@ -123,6 +124,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             else if (context.Instance is ServiceMapGroup)
             {
                 ServiceMapGroup servGrp = context.Instance as ServiceMapGroup;
+                m_control.Items.Clear();
                 if (servGrp != null)
                 {
                     LoadIconResources(context);
@@ -131,6 +133,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             else if (context.Instance is ControlUsage)
             {
                 ControlUsage temp = context.Instance as ControlUsage;
+                m_control.Items.Clear();
                 if (temp != null)
                 {
                     LoadIconResources(context);
@@ -139,6 +142,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             else if (context.Instance is AbstractControl)
             {
                 AbstractControl temp = context.Instance as AbstractControl;
+                m_control.Items.Clear();
                 if (temp != null)
                 {
                     LoadIconResources(context);
