@@ -85,6 +85,11 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                     this.m_control.SelectedItem = value;                   
                 }               
             }
+            else
+            {
+                this.m_control.ClearSelected();
+                this.m_control.SelectedItem = value;
+            }
 
             winFormsEditorService.DropDownControl(m_control);
 
