@@ -28,7 +28,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 
             // A toolbar without a container type takes the type of the object being edited, before
             // the dialog sees it.
-            if (toolbar != null && toolbar.ContainerType == null) toolbar.ContainerType = container.GetType();
+            if (toolbar != null && toolbar.ContainerType == null && container != null) toolbar.ContainerType = container.GetType();
 
             // Use the editor service to display a dialog box.
             if ((editorService != null) && (toolbar != null))
