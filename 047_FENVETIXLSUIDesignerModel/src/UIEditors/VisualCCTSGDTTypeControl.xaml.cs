@@ -79,8 +79,13 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             dataTypesColl = new ObservableCollection<GDTTypeObject>();
             dataGrid1.ItemsSource = dataTypesColl;
             // Selecting an item in the list triggers the grid load; if the item is already
-            // selected, no SelectionChanged fires and the grid stays empty.
+            // selected, no SelectionChanged fires, so the grid is loaded here instead.
+            object previousItem = listCCTSType.SelectedItem;
             SetCCTSValue();
+            if (Equals(previousItem, listCCTSType.SelectedItem))
+            {
+                LoadGDTTypes(previousItem != null ? previousItem.ToString() : null);
+            }
             // Cleared only after the load, so later scope changes by the user do reload the grid.
             blnInInitialize = false;
         }
