@@ -839,9 +839,10 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 
                         if (currentNode.Items.Count < 1)
                         {
-                            break;
+                            return null;
                         }
                         fieldName = paths[i];
+                        TreeViewItem previousNode = currentNode;
                         foreach(TreeViewItem childNode in currentNode.Items)
                         {
                             StackPanel objHeader = childNode.Header as StackPanel;
@@ -868,15 +869,17 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                             }
                         }
                         // Only a match on the last segment becomes the result. If a segment finds
-                        // no child, currentNode stays where it was and the walk goes on from
-                        // there, so the returned node can be an ancestor of the one asked for.
+                        // no child, the walk stops and no node is returned.
+                        if (currentNode == previousNode)
+                        {
+                            return null;
+                        }
                         if(i == (paths.Length -1))
                         {
                             childVisualFieldNode = currentNode;
                         }
                     }
-                    // Returns this node when the path has no segments left to resolve or the tree
-                    // ran out of children early.
+                    // Returns the node that the last segment matched.
                     return childVisualFieldNode;
                 }
             }
