@@ -128,6 +128,8 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors {
         private void VisualDataModelControl_MouseLeftButtonDown(object sender, System.Windows.Input.MouseButtonEventArgs e) {
             try {
                 System.Windows.Controls.TreeViewItem selNode = this.dataModeltree.SelectedItem as System.Windows.Controls.TreeViewItem;
+                if (selNode == null)
+                    return;
                 System.Windows.Controls.StackPanel panel = selNode.Header as System.Windows.Controls.StackPanel;
                 System.Windows.Controls.TextBlock objTxtLabel;
                 System.Windows.Controls.TextBox objTxtEditibale;
@@ -297,6 +299,12 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors {
                                 (expandedNode as VisualDataModelBaseNode).AddNode(objExt.ParentAssociation);
                                 (expandedNode as VisualDataModelBaseNode).AddNode(objExt.ChildField);
                             }
+                    }
+
+                    if (m_checkBox) {
+                        foreach (System.Windows.Controls.TreeViewItem objEachItem in expandedNode.Items) {
+                            RegisterForCheckBoxMode(objEachItem);
+                        }
                     }
 
                     if (expandedNode is VisualDataModelBaseNode)
@@ -972,12 +980,16 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors {
                 }
                 UCCodelistContextParameterEditor editor = new UCCodelistContextParameterEditor();
                 if (editor.Init(m_ImplementationController, selField, m_ctrlBOBrowser)) {
-                    System.Windows.Forms.Integration.ElementHost objHost = new System.Windows.Forms.Integration.ElementHost();
-                    objHost.Child = this;
-                    objHost.Dock = System.Windows.Forms.DockStyle.Fill;
-                    editor.ShowDialog(objHost);
+                    System.Windows.Interop.HwndSource objSource = System.Windows.PresentationSource.FromVisual(this) as System.Windows.Interop.HwndSource;
+                    editor.ShowDialog(objSource != null ? new DialogOwner(objSource.Handle) : null);
                 }
             }
+        }
+
+        private class DialogOwner : System.Windows.Forms.IWin32Window {
+            private readonly System.IntPtr m_hwnd;
+            public DialogOwner(System.IntPtr hwnd) { m_hwnd = hwnd; }
+            public System.IntPtr Handle { get { return m_hwnd; } }
         }
 
         /// <summary>
@@ -1063,10 +1075,12 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors {
             System.Windows.Controls.StackPanel panel = treeitem.Header as System.Windows.Controls.StackPanel;
             System.Windows.Controls.CheckBox objChkInGrid = panel.Children[0] as System.Windows.Controls.CheckBox;
             objChkInGrid.Checked += new System.Windows.RoutedEventHandler(checkBox_Checked);
+            objChkInGrid.Unchecked += new System.Windows.RoutedEventHandler(checkBox_Checked);
 
             if (treeitem.HasItems) {
-                foreach (System.Windows.Controls.TreeViewItem objEachItem in treeitem.Items) {
-                    RegisterForCheckBoxMode(objEachItem);
+                foreach (object objEachItem in treeitem.Items) {
+                    if (objEachItem is System.Windows.Controls.TreeViewItem)
+                        RegisterForCheckBoxMode(objEachItem as System.Windows.Controls.TreeViewItem);
                 }
             }
         }
@@ -1197,7 +1211,8 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors {
 
         internal void RemoveNodeOf(FENVETIX.LS.UIDesigner.Model.Core.IBaseDataElementType objDataField) {
             VisualDataModelBaseNode node = (m_objRootNode.GetNodeOf(objDataField, true)) as VisualDataModelBaseNode;
-            this.dataModeltree.Items.Remove(node);
+            if (node != null && node.Parent is System.Windows.Controls.ItemsControl)
+                (node.Parent as System.Windows.Controls.ItemsControl).Items.Remove(node);
         }
 
         public bool UnbindCurrentNode() {
