@@ -154,6 +154,9 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             this.btnClearConstant.IsEnabled = false;
             this.rbBO.IsEnabled = false;
             this.rbConstant.IsEnabled = false;
+            this.rbData.IsEnabled = false;
+            this.gdDataDetails.IsEnabled = false;
+            this.txtConstant.IsEnabled = false;
         }
 
         /// <summary>
@@ -420,10 +423,11 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                 string selectedNamespace = this.dataSourceEditor.ctrlBoBrowser.ESINamespace;
                 // The path is stored relative to the parent binding only when the selection lies
                 // under that parent; otherwise the Bind keeps its earlier field path.
+                string parentBindingExpression = this.m_FieldTransformation.TargetFieldParentBindingExpression ?? string.Empty;
                 if (backendBindingPath != string.Empty &&
-                    backendBindingPath.IndexOf(this.m_FieldTransformation.TargetFieldParentBindingExpression) != -1)
+                    backendBindingPath.StartsWith(parentBindingExpression, StringComparison.Ordinal))
                 {
-                    if (this.m_TargetFieldParentBinding == string.Empty)
+                    if (string.IsNullOrEmpty(this.m_TargetFieldParentBinding))
                     {
                         this.m_FieldTransformationParameter.Bind.BindingFieldPath = this.dataSourceEditor.ESIBindingPath.Substring(startIndex);
                     }
@@ -431,7 +435,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                     {
                         // Cuts off the parent prefix by length. Example: parent "A-B" and path
                         // "A-B-C" leave "-C".
-                        this.m_FieldTransformationParameter.Bind.BindingFieldPath = backendBindingPath.Substring(this.m_TargetFieldParentBinding.Length);
+                        this.m_FieldTransformationParameter.Bind.BindingFieldPath = backendBindingPath.Substring(parentBindingExpression.Length);
                     }
 
                     if (this.txtBOField.Text == string.Empty)
