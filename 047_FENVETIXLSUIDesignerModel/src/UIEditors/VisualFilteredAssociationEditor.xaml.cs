@@ -587,6 +587,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                             {   
                                 objItemNode.Tag = objFilterAssoc.Path ;
                                 m_objDatFieldBinding.RemoveFilteredAssociation(objFilterAssoc);
+                                objFilterAssoc = null;
                             }
 
                         }
