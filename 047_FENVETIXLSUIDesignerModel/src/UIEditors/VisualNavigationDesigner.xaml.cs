@@ -246,7 +246,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                     }
                 }
             }
-            else
+            else if (this.m_ecNavigations != null)
             {
                 foreach (IOnNavigate navEvent in m_ecNavigations)
                 {
@@ -641,7 +641,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
         private void Ok_Click(object sender, RoutedEventArgs e)
         {
             //delete the previous instances from m_fpNavigations
-            if (m_ecNavigations != null)
+            if (m_ecNavigations != null && m_ClonedECNavigations != null)
             {
                 foreach (IOnNavigate nav in m_ecNavigations)
                 {
@@ -653,8 +653,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                     }
                 }
                 m_ecNavigations.Clear();
-                // If there are no working copies, committing leaves both lists without these
-                // navigations.
+                // Committing replaces these navigations in both lists with the working copies.
                 if (m_ClonedECNavigations != null)
                 {
                     foreach (IOnNavigate nav in m_ClonedECNavigations)
