@@ -872,6 +872,10 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 
                 if (!m_IsInitial && !m_IsDialog && m_currentOBN != null)
                 {
+                    if (m_ContextAttribute == null)
+                    {
+                        m_ContextAttribute = new UXParameter(m_currentOBN);
+                    }
                     m_ContextAttribute.Constant = this.txtAttribute.Text;
                     this.m_AttributeBoundField = null;
                     m_ContextAttribute.BoundField = m_AttributeBoundField;
