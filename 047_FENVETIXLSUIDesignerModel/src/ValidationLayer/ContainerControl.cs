@@ -929,9 +929,9 @@ namespace FENVETIX.LS.UIDesigner.Model.ValidationLayer
                 {
                     foreach (FENVETIX.LS.UIDesigner.Model.Entities.Controls.Button currBtn in buttonCollection.Buttons)
                     {
-                        // This matches the current button by display name only. Text is
-                        // dereferenced without the null check IsMenuButtonPresent makes.
-                        if (currBtn.Text.Text == amb.DisplayName)
+                        // This matches the current button by display name only. Buttons
+                        // without Text are skipped, as in IsMenuButtonPresent.
+                        if (currBtn.Text != null && currBtn.Text.Text == amb.DisplayName)
                         {
                             if (currBtn.SubMenu != null && currBtn.SubMenu.Count > 0)
                             {
