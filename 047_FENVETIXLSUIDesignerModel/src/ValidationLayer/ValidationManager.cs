@@ -236,7 +236,7 @@ namespace FENVETIX.LS.UIDesigner.Model.ValidationLayer
                     using (XmlValidatingReader rawReader = new XmlValidatingReader(tReader))
                     {
                         rawReader.XmlResolver = null;
-                        rawReader.Schemas.Add(schema);
+                        rawReader.Schemas.Add(schemaCollection);
                         rawReader.ValidationEventHandler += new ValidationEventHandler(ValidationCallBack);
                         // Reading to the end is what drives validation. Errors arrive through the
                         // callback, and fatal parse errors end up in the catch.
