@@ -114,6 +114,11 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Controls
         {
             tBResonsible.OnUserSearchResult_Add += new EventHandler<UserSearchResultEventArgs>(tBResonsible_OnUserSearchResult_Add);
 
+            if (TempProject == null)
+            {
+                return;
+            }
+
             // Reports the name and dirty flag of the copy as soon as the control is shown.
             OnLoadedChangeCaptionEvent(new OIFCaptionEventArgs(TempProject.Name, TempProject.IsDirty));
 
@@ -294,7 +299,7 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Controls
                     TempProject.Description = rtBDescription.Text;
                 }
 
-                TempProject.CreatedOn = DateTime.Now;
+                TempProject.CreatedOn = OriginalProject.CreatedOn;
                 TempProject.LastChangeOn = DateTime.Now;
 
                 // Component selections are written into the project before it is saved, so they
