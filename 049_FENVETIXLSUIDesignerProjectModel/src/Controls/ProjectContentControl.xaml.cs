@@ -112,7 +112,8 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Controls
             // An empty query binds the complete list and ignores the Show selection.
             if (searchText.Length == 0)
             {
-                projectOverview.DataContext = _completeProjectList;
+                _partialProjectList = new ObservableCollection<Project>(_completeProjectList);
+                projectOverview.DataContext = _partialProjectList;
                 return;
             }
         }
