@@ -187,7 +187,12 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Controls
                     // Projects are matched by RepositoryPath, not by name.
                     if (((Project)cBBasedOnProject.Items[i]).RepositoryPath == referencedProject.RepositoryPath)
                     {
-                        cBBasedOnProject.SelectedIndex = i;
+                        if (cBBasedOnProject.SelectedIndex != i)
+                        {
+                            // The selection handler copies the referenced values.
+                            cBBasedOnProject.SelectedIndex = i;
+                            return;
+                        }
                         break;
                     }
                 }
@@ -265,14 +270,6 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Controls
 
                     this._project.Responsible = tBResonsible.UserId;
 
-                    // The chosen user joins the team as lead. Without a selection, only the user
-                    // id is stored as Responsible.
-                    if (tBResonsible.SelectedUser != null)
-                    {
-                        tBResonsible.SelectedUser.IsLead = true;
-                        this._project.TeamList.Items.Add(tBResonsible.SelectedUser);
-                    }                    
-            
                     this._project.CreatedOn = DateTime.Now;
                     this._project.LastChangeOn = DateTime.Now;
                     this._project.CurrentStatus = ProjectStatus.InPlanning.ToString();
@@ -287,6 +284,14 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Controls
                     // mandatory fields pass.
                     if (this.CheckValues())
                     {
+                        // The chosen user joins the team as lead. Without a selection, only the user
+                        // id is stored as Responsible.
+                        if (tBResonsible.SelectedUser != null)
+                        {
+                            tBResonsible.SelectedUser.IsLead = true;
+                            this._project.TeamList.Items.Add(tBResonsible.SelectedUser);
+                        }
+
                         DataLoader.Instance.TryCreateProject(this._project);                        
                         DataLoader.Instance.LastSelectedProjectId = this._project.UniqueId;
                        
@@ -316,11 +321,12 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Controls
 
         public void ResetValues()
         {
-            // Both branches start a new project. Only a dirty one also clears the controls and
-            // rebinds.
+            // Both branches start a new project and rebind. Only a dirty one also clears the
+            // controls.
             if (!this._project.IsDirty)
             {
                 this._project = new Project(true);
+                ResetBindings();
             }
             else
             {
