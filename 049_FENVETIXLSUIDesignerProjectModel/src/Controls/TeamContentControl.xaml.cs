@@ -73,7 +73,7 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Controls
             {
                 // Only an explicit false hides the search box and the last column; null and true
                 // leave the panel as it is.
-                if (e.NewValue != null && !(bool)e.NewValue)
+                if (e.NewValue != null && !(bool)e.NewValue && thisControl._temp == null)
                 {
                     thisControl.searchBoxGrid.Visibility = Visibility.Collapsed;
                     thisControl.CutDeleteButton();
@@ -125,6 +125,8 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Controls
         private UserDataRequest _asyncUsrRequ;
         private Timer _statusUpdateTimer;
         private object _syncLock = new object();
+        private BuddyManagementEventHandler _contactManagingHandler;
+        private bool _communicationDetached;
 
         private ObservableCollection<string> _roleList = new ObservableCollection<string>();
         private ObservableCollection<string> _areasList = new ObservableCollection<string>();
@@ -143,6 +145,28 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Controls
             // constructor applies the default view itself.
             SwitchView(false);
             userSearchBox.OnUserSearchResult_Add += new EventHandler<UserSearchResultEventArgs>(userSearchBox_AddContact);
+            Unloaded += (s, args) => DetachCommunication();
+            Loaded += (s, args) =>
+            {
+                if (_communicationDetached && TeamList != null)
+                {
+                    _communicationDetached = false;
+                    InitializeCommunication();
+                }
+            };
+        }
+
+        /// <summary>
+        /// Removes the communication handlers.
+        /// </summary>
+        private void DetachCommunication()
+        {
+            if (CommunicationCore.GetInstance() != null)
+            {
+                CommunicationCore.GetInstance().ContactManagingEvent -= _contactManagingHandler;
+                CommunicationCore.GetInstance().ContactPresence_Changed -= new BuddyPresenceEventHandler(TeamContentControl_ContactPresence_Changed);
+            }
+            _communicationDetached = true;
         }
 
         /// <summary>
@@ -183,7 +207,8 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Controls
         {
             if (CommunicationCore.GetInstance() != null)
             {
-                CommunicationCore.GetInstance().ContactManagingEvent += new BuddyManagementEventHandler((object sender, BuddyManagementEventArgs e) =>
+                CommunicationCore.GetInstance().ContactManagingEvent -= _contactManagingHandler;
+                _contactManagingHandler = _contactManagingHandler ?? new BuddyManagementEventHandler((object sender, BuddyManagementEventArgs e) =>
                 {
                     switch (e.EventType)
                     {
@@ -203,6 +228,8 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Controls
                             break;
                     }
                 });
+                CommunicationCore.GetInstance().ContactManagingEvent += _contactManagingHandler;
+                CommunicationCore.GetInstance().ContactPresence_Changed -= new BuddyPresenceEventHandler(TeamContentControl_ContactPresence_Changed);
                 CommunicationCore.GetInstance().ContactPresence_Changed += new BuddyPresenceEventHandler(TeamContentControl_ContactPresence_Changed);
                 LoadCommunicationContacts();
             }
