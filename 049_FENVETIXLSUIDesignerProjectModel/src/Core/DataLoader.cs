@@ -139,6 +139,7 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Core
             {
                 Project project = new Project();
                 project.UniqueId = repositoryElement.AbsolutePath;
+                project.RepositoryPath = repositoryElement.AbsolutePath;
 
                 //Read the values
                 this.ReadAttributeValues(project, repositoryElement.Attributes);
@@ -163,6 +164,7 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Core
                 }
                 else if (!current && localProject != null)
                 {
+                    this._projectList[this._projectList.IndexOf(localProject)] = project;
                     localProject = project;
                     localProject.Attributes = repositoryElement.Attributes;
                 }
