@@ -30,6 +30,9 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Utilities
 
             [DllImport("shell32.dll")]
             public static extern IntPtr SHGetFileInfo(string pszPath, uint dwFileAttributes, ref SHFILEINFO psfi, uint cbSizeFileInfo, uint uFlags);
+
+            [DllImport("user32.dll")]
+            public static extern bool DestroyIcon(IntPtr hIcon);
         }
 
         /// <summary>
@@ -39,7 +42,7 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Utilities
         private struct SHFILEINFO
         {
             public IntPtr hIcon;
-            public IntPtr iIcon;
+            public int iIcon;
             public uint dwAttributes;
             [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 260)]
             public string szDisplayName;
@@ -129,6 +132,7 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Utilities
             }
 
             Bitmap bmp = icon.ToBitmap();
+            Win32.DestroyIcon(icon.Handle);
             // The stream has to stay open and readable until EndInit, because the BitmapImage
             // takes its data from it.
             MemoryStream stream = new MemoryStream();
