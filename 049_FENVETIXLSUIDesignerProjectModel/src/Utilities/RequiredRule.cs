@@ -7,7 +7,7 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Utilities
         public override ValidationResult Validate(object value, System.Globalization.CultureInfo cultureInfo)
         {
             // Any value whose ToString() is empty fails. Whitespace-only text still passes.
-            if (string.IsNullOrEmpty(value.ToString()))
+            if (value == null || string.IsNullOrEmpty(value.ToString()))
                 return new ValidationResult(false, "Value is required");
 
             return new ValidationResult(true, null);
