@@ -94,9 +94,8 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.XmlSerializer
                 try
                 {
                     System.Xml.Serialization.XmlSerializer s = new System.Xml.Serialization.XmlSerializer(typeof(T));
-                    // FileStream with only FileMode.Open asks for read and write access, so a
-                    // read-only file fails and goes to the catch.
-                    FileStream rd = new FileStream(fileName, FileMode.Open);
+                    // The stream asks for read access only, so a read-only file can be loaded.
+                    FileStream rd = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read);
                     object obj = s.Deserialize(rd);
                     rd.Close();
                     return (T)obj;
