@@ -510,8 +510,8 @@ namespace FENVETIX.LS.UI.Base
                         {
 
                             WebRequest req = WebRequest.Create(uri);
-                            IAsyncResult asyncResult = req.BeginGetRequestStream(null, null);
-                            stream = req.EndGetRequestStream(asyncResult);
+                            IAsyncResult asyncResult = req.BeginGetResponse(null, null);
+                            stream = req.EndGetResponse(asyncResult).GetResponseStream();
                         }
                         else
                         {
