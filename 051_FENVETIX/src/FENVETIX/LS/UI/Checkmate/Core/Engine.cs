@@ -1033,6 +1033,10 @@ namespace FENVETIX.LS.UI.Checkmate.Core
                                 err.Data.Add("details", "File " + logFile + " is not a valid XML");
                                 ErrorLog.log(err);
                             }
+                            if (convertedXDOM == null)
+                            {
+                                convertedXDOM = new XElement("results");
+                            }
 
                             IEnumerable<XElement> resultElements = null;
                             if (mode.Equals("Run"))
