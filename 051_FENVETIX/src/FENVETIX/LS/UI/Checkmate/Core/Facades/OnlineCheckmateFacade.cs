@@ -29,8 +29,8 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Facades {
         //Online Methods
         //###################################
         public UXComponent checkComponent( UXComponent uiComponentUICM, FloorplanType floorplanType,string uuid="") {
-            // The UXComponent overload leaves isCheckMateForAdoption as it is, so it reuses
-            // whichever rule prefix the last XElement check selected.
+            // The UXComponent overload selects the "SAP" rule prefix, like the plain XElement check.
+            isCheckMateForAdoption = false;
             UXComponent resultCollection = verifyRulesOnline(uuid, uiComponentUICM, floorplanType,false);
             return resultCollection;
         }
@@ -151,6 +151,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Facades {
                 counter++;
             }
             XElement todoCollection = EngineInstance.verifyRulesOnline(ref uiComponentXDOM, floorplanType, selectedKeyStrings);
+            ResultCollectionContainsIssues = false;
             TodoCollection todoList = new TodoCollection();
             // Every attribute read below must exist on its element. Attribute(...) returns null
             // when the attribute is missing, and reading .Value on that throws.
@@ -187,8 +188,8 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Facades {
                                     continue;
                                 }
                                 todoList.Add(ruleIssue.PropertyId, ruleIssue);
-                                // The flag is only ever set to true here. A check that finds no
-                                // violations does not clear a true value left by an earlier call.
+                                // The flag is cleared before the results are read and only set
+                                // to true here.
                                 if (ruleIssue.Category.Equals(HandlerResultCategory.VIOLATION.ToString())) {
                                     ResultCollectionContainsIssues = true;
                                 }
@@ -661,14 +662,15 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Facades {
             commandBacklog.AddRange(updatedCommandBacklog);
         }
         /// <summary>
-        /// Every command except revokeModelException must carry an entity id at parameters[0].
+        /// Every command except revokeModelException, addModelException and removeSelfDefinedTodo
+        /// must carry an entity id at parameters[0].
         /// Commands whose entity is not found in the model are dropped.
         /// </summary>
         private void removeDeprecatedEntries(ref List<Command> commandBacklog, XElement uiComponentXDOM) {
             List<Command> updatedCommandBacklog = new List<Command>();
             updatedCommandBacklog.AddRange(commandBacklog);
             foreach (Command command in commandBacklog) {
-                if (!command.method.Equals("revokeModelException")) {
+                if (!command.method.Equals("revokeModelException") && !command.method.Equals("addModelException") && !command.method.Equals("removeSelfDefinedTodo")) {
                     XElement entity = ReuseXDOMLibrary.getComponentEntity(uiComponentXDOM, command.parameters[0]);
                     if (entity == null) {
                         updatedCommandBacklog.Remove(command);
@@ -862,6 +864,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Facades {
         /// and the session's queue is emptied.
         /// </summary>
         public UXComponent saveComponent(string uuid,UXComponent uiComponentUICM, FloorplanType floorplanType) {
+            isCheckMateForAdoption = false;
             UXComponent resultCollection = verifyRulesOnline(uuid, uiComponentUICM, floorplanType, true);
             return resultCollection;
         }
