@@ -578,10 +578,10 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
             }
 
             //search for RuleExceptions with the given Handler key
-            if (entity.Elements(EN_PropertyBag).Any())
+            XElement propertyBag = getPropertyBag(entity);
+            if (propertyBag != null)
             {
-                XElement propertyBag = entity.Element(EN_PropertyBag);
-                // Only direct children of the first child PropertyBag are searched. Entries nested
+                // Only direct children of the PropertyBag are searched. Entries nested
                 // deeper, such as those inside an ExecutedMassModification property, are not
                 // found.
                 IEnumerable<XElement> elements = from e in propertyBag.Elements()
@@ -619,9 +619,9 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
             }
 
             //search for RuleExceptions with the given Handler key
-            if (entity.Elements(EN_PropertyBag).Any())
+            XElement propertyBag = getPropertyBag(entity);
+            if (propertyBag != null)
             {
-                XElement propertyBag = entity.Element(EN_PropertyBag);
                 // LINQ to XML's Remove extension first collects the matching elements and then
                 // detaches them. This lets removal run safely over the bag's own child sequence.
                 propertyBag.Elements().Where(e =>
@@ -722,9 +722,9 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
             }
 
             //search for RuleIncidents with the given Handler key
-            if (entity.Elements(EN_PropertyBag).Any())
+            XElement propertyBag = getPropertyBag(entity);
+            if (propertyBag != null)
             {
-                XElement propertyBag = entity.Element(EN_PropertyBag);
                 IEnumerable<XElement> elements = from e in propertyBag.Elements()
                                                  where e.Name.LocalName == "Property" &&
                                                  e.Attributes(AN_name).Any() &&
@@ -756,9 +756,9 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
             }
 
             //search for RuleIncidents with the given Handler key
-            if (entity.Elements(EN_PropertyBag).Any())
+            XElement propertyBag = getPropertyBag(entity);
+            if (propertyBag != null)
             {
-                XElement propertyBag = entity.Element(EN_PropertyBag);
                 propertyBag.Elements().Where(e =>
                                              e.Name.LocalName == "Property" &&
                                              e.Attributes(AN_name).Any() &&
@@ -837,9 +837,9 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
             }
 
             //search for RuleIssues with the given Handler key
-            if (entity.Elements(EN_PropertyBag).Any())
+            XElement propertyBag = getPropertyBag(entity);
+            if (propertyBag != null)
             {
-                XElement propertyBag = entity.Element(EN_PropertyBag);
                 IEnumerable<XElement> elements = from e in propertyBag.Elements()
                                                  where e.Name.LocalName == "Property" &&
                                                  e.Attributes(AN_name).Any() &&
@@ -871,9 +871,9 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
             }
 
             //search for RuleIssues with the given Handler key
-            if (entity.Elements(EN_PropertyBag).Any())
+            XElement propertyBag = getPropertyBag(entity);
+            if (propertyBag != null)
             {
-                XElement propertyBag = entity.Element(EN_PropertyBag);
                 propertyBag.Elements().Where(e =>
                                              e.Name.LocalName == "Property" &&
                                              e.Attributes(AN_name).Any() &&
@@ -932,6 +932,14 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
             }
             // Returns null when no issue matches the prefix.
             return null;
+        }
+
+        /// <summary>
+        /// Returns the entity itself if it is a PropertyBag, else its first child PropertyBag (or null).
+        /// </summary>
+        private static XElement getPropertyBag(XElement entity)
+        {
+            return entity.Name.LocalName.Equals("PropertyBag") ? entity : entity.Element(EN_PropertyBag);
         }
     }
 }
