@@ -400,11 +400,11 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
                 // case: all attributes
                 else if (ruleExceptionValue.Contains("__exceptionReasonInputEnd__") && ruleExceptionValue.Contains("__exceptionStatusEnd__"))
                 {
-                    // With both markers, the reason is taken from the second status segment, cut
-                    // at the reason marker.
-                    string[] ruleExceptionArray = ruleExceptionValue.Split(new string[] { "__exceptionStatusEnd__" }, StringSplitOptions.None);
-                    string[] exceptionArray = ruleExceptionArray[1].Split(new string[] { "__exceptionReasonInputEnd__" }, StringSplitOptions.None);
-                    return exceptionArray[0];
+                    // With both markers, the reason is the last status segment before the reason
+                    // marker.
+                    string[] ruleExceptionArray = ruleExceptionValue.Split(new string[] { "__exceptionReasonInputEnd__" }, StringSplitOptions.None);
+                    string[] exceptionArray = ruleExceptionArray[0].Split(new string[] { "__exceptionStatusEnd__" }, StringSplitOptions.None);
+                    return exceptionArray[exceptionArray.Length - 1];
                 }
                 // case: other attributes
                 else
