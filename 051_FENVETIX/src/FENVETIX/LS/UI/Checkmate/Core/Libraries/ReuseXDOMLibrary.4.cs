@@ -212,12 +212,11 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
                 if (possibleParents.Count() > 0)
                 {
                     absolutePath = lastPart;
-                    // The remainder passed on is the path with every occurrence of the last
+                    // The remainder passed on is the path with the last occurrence of the last
                     // segment removed. For example, "/Root/Header/Name" with last part "Name"
-                    // leaves "/Root/Header/". The helper returns false both when it reaches Root
-                    // and when no ancestor matches, so in the second case the partial path built
-                    // so far is what gets returned.
-                    if (!TraverseToRootDataModel(possibleParents, bindingPath.Replace(lastPart, ""), ref absolutePath))
+                    // leaves "/Root/Header/". The helper returns true only when it reaches Root,
+                    // so when no ancestor matches the empty string is returned.
+                    if (TraverseToRootDataModel(possibleParents, bindingPath.Remove(bindingPath.LastIndexOf(lastPart, StringComparison.Ordinal), lastPart.Length), ref absolutePath))
                     {
                         return absolutePath;
                     }
@@ -246,18 +245,18 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
             {
                 // Prepends the matched segment with slashes on both sides. The accumulated result
                 // is rebuilt outward from the leaf toward the root.
-                result = "/" + lastPart + "/" + result;
+                result = "/" + lastPart + "/" + result.TrimStart('/');
                 // Only the first matching ancestor is checked for the Root name, even when several
                 // ancestors matched.
                 if (parentNodes.First().Attribute(AN_name).Value == AN_Root)
                 {
-                    return false;
+                    return true;
                 }
                 else
                 {
                     // The recursion continues with the matched ancestors as the new candidates.
                     // Each step strips the segment just consumed from the remaining path.
-                    return TraverseToRootDataModel(parentNodes, bindingPath.Replace(lastPart, ""), ref result);
+                    return TraverseToRootDataModel(parentNodes, bindingPath.Remove(bindingPath.LastIndexOf(lastPart, StringComparison.Ordinal), lastPart.Length), ref result);
                 }
             }
             else
