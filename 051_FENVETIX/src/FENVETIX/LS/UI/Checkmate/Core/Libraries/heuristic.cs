@@ -370,7 +370,8 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
 
         /// <summary>
         /// Classifies a column as id, status or description from its label text. Cache keys come
-        /// from the label alone, so columns with the same label share a result across panes.
+        /// from the label and the enclosing list pane, so columns with the same label share a
+        /// result only within one pane.
         /// </summary>
         private void getColtumType(XElement xCol, List<HandlerResult> results)
         {
@@ -380,7 +381,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
             XElement advListPane = xCol.Ancestors(ReuseXDOMLibrary.ns_uxv + "AdvancedListPane").First();
 
             string labelOfColumn = ReuseXDOMLibrary.getTextPoolTxtEntryByTextElement(xUIController, xCol.Element(ReuseXDOMLibrary.ns_uxv + "Label"));
-            string ident = labelOfColumn+(labelOfColumn + "getColumnType").GetHashCode().ToString();
+            string ident = labelOfColumn+(labelOfColumn + "getColumnType" + advListPane.ToString()).GetHashCode().ToString();
             if (!roles.TryGetValue(ident, out role))
             {
                 role = new UIRole();
@@ -516,8 +517,8 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
         }
 
         /// <summary>
-        /// Maps a floorplan to an ALP type. The element name is compared as an XName without a
-        /// namespace, so a namespaced AdvancedListPane gives NONE. Nothing here writes to the
+        /// Maps a floorplan to an ALP type. The element name is compared by its local name, so
+        /// any namespace is ignored. Nothing here writes to the
         /// cache, so the cached branch only hits entries made elsewhere.
         /// </summary>
         public ALPType getALPType(XElement alp, FloorplanType fpt)
@@ -531,7 +532,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
             }
             else
             {
-                if (alp.Name.Equals("AdvancedListPane"))
+                if (alp.Name.LocalName == "AdvancedListPane")
                 {
                     switch (fpt)
                     {
