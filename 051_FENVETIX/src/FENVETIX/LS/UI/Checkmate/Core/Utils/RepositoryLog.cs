@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Security;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
 using FENVETIX.LS.UIDesigner.Connector;
 
@@ -7,7 +8,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Utils
 {
     /// <summary>
     /// Writes one XML result element per repository object. Attributes are spread over many calls,
-    /// and s24 closes the element. Values are concatenated without escaping, so quotes or angle
+    /// and s24 closes the element. Step values are concatenated without escaping, so quotes or angle
     /// brackets in them produce invalid XML.
     /// </summary>
     public class RepositoryLog
@@ -45,22 +46,27 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Utils
             // Leaves the result tag open with no line break. Step attributes must follow, ending
             // with step 24, for the element to be closed.
             logContinuously(
-            	"<result system=\"" + LoginManager.Instance.Hostaddress +
-            	"\" layer=\"" + HelperLibrary.getCurrentLayerStrategy() +
-            	"\" client=\"" + LoginManager.Instance.SapClient +
-            	"\" user=\"" + LoginManager.Instance.User +
-            	"\" file=\"" + file +
-            	"\" size=\"" + size +
-            	"\" createdOn=\"" + "TS=" + createdOn +
-            	"\" lastChangedOn=\"" + "TS=" + lastChangedOn +
-            	"\" lastChangedBy=\"" + lastChangedBy +
-            	"\" executionKey=\"" + executionKey +
-            	"\" solution=\"" + solution +
-            	"\" branch=\"" + branch +
-            	"\" versionTimestamp=\"" + "TS=" + versionTimestamp +
-            	"\" executionTimestamp=\"" + executionTimestamp +
+            	"<result system=\"" + escapeAttribute(LoginManager.Instance.Hostaddress) +
+            	"\" layer=\"" + escapeAttribute(HelperLibrary.getCurrentLayerStrategy()) +
+            	"\" client=\"" + escapeAttribute(LoginManager.Instance.SapClient) +
+            	"\" user=\"" + escapeAttribute(LoginManager.Instance.User) +
+            	"\" file=\"" + escapeAttribute(file) +
+            	"\" size=\"" + escapeAttribute(size) +
+            	"\" createdOn=\"" + "TS=" + escapeAttribute(createdOn) +
+            	"\" lastChangedOn=\"" + "TS=" + escapeAttribute(lastChangedOn) +
+            	"\" lastChangedBy=\"" + escapeAttribute(lastChangedBy) +
+            	"\" executionKey=\"" + escapeAttribute(executionKey) +
+            	"\" solution=\"" + escapeAttribute(solution) +
+            	"\" branch=\"" + escapeAttribute(branch) +
+            	"\" versionTimestamp=\"" + "TS=" + escapeAttribute(versionTimestamp) +
+            	"\" executionTimestamp=\"" + escapeAttribute(executionTimestamp) +
             	"\""
 			);
+        }
+		
+        private static string escapeAttribute(object value)
+        {
+            return SecurityElement.Escape(Convert.ToString(value));
         }
 		
         public static void logSteps(params Step[] steps)
