@@ -56,7 +56,7 @@ namespace FENVETIX.LS.UI.Core.Linq.Base {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.BaseSchema;
+                return SchemaOrigin.Fragment;
             }
         }
         
