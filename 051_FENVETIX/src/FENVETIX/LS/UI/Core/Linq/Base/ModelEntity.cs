@@ -55,7 +55,7 @@ namespace FENVETIX.LS.UI.Core.Linq.Base {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LinqToXsd;
+                return SchemaOrigin.Fragment;
             }
         }
         
