@@ -65,7 +65,7 @@ System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
 Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Schema;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
