@@ -86,7 +86,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.Assembly;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
