@@ -90,7 +90,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController
 		{
 			get
 			{
-				return Xml.Schema.Linq.SchemaOrigin.XSD;
+				return Xml.Schema.Linq.SchemaOrigin.Fragment;
 			}
 		}
 		
