@@ -348,7 +348,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.V2010;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
