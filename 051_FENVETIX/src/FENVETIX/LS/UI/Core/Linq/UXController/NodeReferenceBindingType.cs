@@ -97,7 +97,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
 			get {
-				return global::Xml.Schema.Linq.SchemaOrigin.Assembly;
+				return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
 			}
 		}
 		
