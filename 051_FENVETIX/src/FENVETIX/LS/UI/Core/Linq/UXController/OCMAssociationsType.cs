@@ -86,7 +86,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController
         {
             get
             {
-                return SchemaOrigin.Xsd;
+                return SchemaOrigin.Fragment;
             }
         }
         
