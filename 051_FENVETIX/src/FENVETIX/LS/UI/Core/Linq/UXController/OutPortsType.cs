@@ -92,7 +92,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
 			get {
-				return Xml.Schema.Linq.SchemaOrigin.ImportsOnly;
+				return Xml.Schema.Linq.SchemaOrigin.Fragment;
 			}
 		}
 		
