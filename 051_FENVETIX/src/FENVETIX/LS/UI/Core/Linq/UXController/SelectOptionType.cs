@@ -186,7 +186,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.XSD;
+                return SchemaOrigin.Fragment;
             }
         }
         
