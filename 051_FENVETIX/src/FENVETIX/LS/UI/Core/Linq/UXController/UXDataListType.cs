@@ -329,7 +329,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.CLR;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
