@@ -105,7 +105,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController
         {
             get
             {
-                return SchemaOrigin.ImportedType;
+                return SchemaOrigin.Fragment;
             }
         }
         
