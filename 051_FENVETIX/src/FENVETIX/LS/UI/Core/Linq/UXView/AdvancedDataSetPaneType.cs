@@ -364,9 +364,9 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                // Sidecar origin: the schema type is mapped by this wrapper class rather than by
+                // Fragment origin: the schema type is mapped by this wrapper class rather than by
                 // an element declaration.
-                return Xml.Schema.Linq.SchemaOrigin.Sidecar;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
