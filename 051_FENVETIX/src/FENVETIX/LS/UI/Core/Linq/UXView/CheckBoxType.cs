@@ -137,7 +137,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView
         {
             get
             {
-                return SchemaOrigin.BuiltIn;
+                return SchemaOrigin.Fragment;
             }
         }
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
