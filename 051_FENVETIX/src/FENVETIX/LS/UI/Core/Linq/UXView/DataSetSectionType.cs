@@ -150,7 +150,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Sidecar;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
