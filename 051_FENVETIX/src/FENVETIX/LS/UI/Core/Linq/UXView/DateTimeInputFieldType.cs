@@ -86,7 +86,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView  {
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
-            get { return SchemaOrigin.CSharpCodeGen;}
+            get { return SchemaOrigin.Fragment;}
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
