@@ -57,7 +57,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView
         Dictionary<XName, Type> IXMetaData.LocalElementsDictionary { get { return localElementDictionary; } }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.GeneratedFromSchema; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
 
         /// <summary>
         /// Default content model: children are resolved only by name through the dictionary.
