@@ -141,8 +141,8 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView
 			{
 				// The static constructor fills this table once per AppDomain; Add throws on a
 				// duplicate XName, so each element name may appear only once. Keys are
-				// namespace-qualified: PropertyBag and Scopes live in the base-1.0 namespace, all
-				// others in uxview-1.0, and a mismatch leaves that child element untyped.
+				// namespace-qualified: PropertyBag lives in the base-1.0 namespace, all
+				// others (Scopes too) in uxview-1.0, and a mismatch leaves that child element untyped.
 				localElementDictionary.Add(XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"), typeof(global::FENVETIX.LS.UI.Core.Linq.Base.PropertyBagType));
 				// Label is typed from the UXController namespace rather than UXView, so its class
 				// lives outside this file's namespace.
