@@ -466,10 +466,10 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
         
         /// <summary>
         /// Fills the element-name to CLR-type table that LINQ to XSD consults when it wraps a child
-        /// element in a typed object. Names are qualified by namespace, so PropertyBag and Scopes
-        /// resolve only under their own namespace and would be missed if written under the uxview
-        /// one. Each name may be added only once: Dictionary.Add throws on a duplicate, and because
-        /// this runs from the static constructor, the failure would surface as a
+        /// element in a typed object. Names are qualified by namespace, so PropertyBag (base-1.0)
+        /// and Scopes (uxview-1.0) resolve only under their own namespace and would be missed
+        /// under the other. Each name may be added only once: Dictionary.Add throws on a
+        /// duplicate, and because this runs from the static constructor, the failure would surface as a
         /// TypeInitializationException on first use of ListColumnType.
         /// </summary>
         private static void BuildElementDictionary() {
