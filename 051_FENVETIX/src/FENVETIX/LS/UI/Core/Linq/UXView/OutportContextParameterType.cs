@@ -76,7 +76,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.UserDefined;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
