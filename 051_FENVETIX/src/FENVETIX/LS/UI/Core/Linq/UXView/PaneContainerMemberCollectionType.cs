@@ -97,7 +97,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.ObjectModel;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                  }
             }
         
