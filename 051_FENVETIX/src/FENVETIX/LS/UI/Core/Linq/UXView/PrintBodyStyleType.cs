@@ -170,7 +170,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Local;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
