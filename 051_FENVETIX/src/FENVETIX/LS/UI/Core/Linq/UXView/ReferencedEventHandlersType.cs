@@ -94,7 +94,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.RemoteInclude;
+                return SchemaOrigin.Fragment;
             }
         }
         
