@@ -92,7 +92,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.ComponentType;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
