@@ -460,7 +460,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.CatalogAndSchemaLocation;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
