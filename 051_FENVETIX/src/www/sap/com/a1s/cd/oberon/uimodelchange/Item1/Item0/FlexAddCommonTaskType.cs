@@ -117,7 +117,7 @@ namespace www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.Schema;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
