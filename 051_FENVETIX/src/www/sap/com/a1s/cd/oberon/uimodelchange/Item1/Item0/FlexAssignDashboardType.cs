@@ -107,7 +107,7 @@ namespace www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0
         SchemaOrigin IXMetaData.TypeOrigin {
             [DebuggerStepThrough()]
             get {
-                return SchemaOrigin.Local;
+                return SchemaOrigin.Fragment;
             }
         }
         
