@@ -66,7 +66,7 @@ namespace www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0
         {
             get
             {
-                return SchemaOrigin.UserCreated;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
