@@ -207,7 +207,7 @@ namespace www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
