@@ -665,6 +665,9 @@ namespace www.sap.com.a1s.cd.oberon.uxmashup.Item1.Item0
         public object upperBound {
             get {
                 XAttribute e = this.Attribute(XName.Get("upperBound", ""));
+                if ((e == null)) {
+                    return upperBoundDefaultValue;
+                }
                 // Returns object because the value comes from the allNNI union. It is either a
                 // non-negative integer or the token "unbounded", so callers must check the runtime
                 // type before using it as a number.
