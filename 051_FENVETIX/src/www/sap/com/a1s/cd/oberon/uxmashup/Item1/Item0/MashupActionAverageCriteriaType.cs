@@ -80,7 +80,7 @@ namespace www.sap.com.a1s.cd.oberon.uxmashup.Item1.Item0 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.ComplexType;
+                return SchemaOrigin.Fragment;
             }
         }
         
