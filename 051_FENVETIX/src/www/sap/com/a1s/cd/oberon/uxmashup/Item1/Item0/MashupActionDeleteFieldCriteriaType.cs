@@ -63,7 +63,7 @@ namespace www.sap.com.a1s.cd.oberon.uxmashup.Item1.Item0 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Type;
+                return SchemaOrigin.Fragment;
             }
         }
         
