@@ -40,7 +40,7 @@ namespace www.sap.com.a1s.cd.oberon.uxmashup.Item1.Item0 {
         SchemaOrigin IXMetaData.TypeOrigin
         {
             get {
-                return SchemaOrigin.UserDefined;
+                return SchemaOrigin.Fragment;
             }
         }
 
