@@ -66,7 +66,7 @@ namespace www.sap.com.a1s.cd.oberon.uxmashup.Item1.Item0 {
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
 			get {
-				return Xml.Schema.Linq.SchemaOrigin.OnDemandGenerated;
+				return Xml.Schema.Linq.SchemaOrigin.Fragment;
 			}
 		}
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
