@@ -48,7 +48,7 @@ namespace www.sap.com.a1s.cd.oberon.uxmashup.Item1.Item0
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.UserDefined;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
