@@ -30,8 +30,8 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
         private XElement dataModel;
         private XElement controllerImplementationPoints;
         /// <summary>
-        /// Not reset in fetchEntities, so a model without the attribute keeps the value left by the
-        /// previous model. It starts as false.
+        /// Reset to false in fetchEntities for each model, so a model without the attribute is
+        /// treated as false.
         /// </summary>
         private bool useUIController;
         
@@ -46,6 +46,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
             
             newCipClassName = "";
             oldCipClassName = "";
+            useUIController = false;
             //read attribute useUIController from model
             if (model.Attributes("useUIController").Any())
             {
@@ -115,10 +116,9 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
 
                 }
 
-                // Attribute("rule") returns null when the attribute is absent, so a mapping
-                // without a rule throws a NullReferenceException here. The comparison ignores
-                // case, so "handler" and "HANDLER" both match.
-                string strRule = messageMapping.Attribute("rule").Value.ToString();
+                // A mapping without a rule attribute is read as an empty rule and is not a
+                // handler. The comparison ignores case, so "handler" and "HANDLER" both match.
+                string strRule = (string)messageMapping.Attribute("rule") ?? "";
                 if (strRule.ToUpper().Equals(co_MessageMappingHandlerRule.ToUpper()))
                 {
                     //proexistence class means supports of CIP Interface and implementation method
