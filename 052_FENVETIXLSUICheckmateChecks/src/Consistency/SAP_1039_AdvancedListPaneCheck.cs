@@ -30,9 +30,9 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
             !e.Attributes("activeDefaultSetBinding").Any()
             select e;
 
-            // Panes are handed on only when more than one qualifies; a single pane without an
-            // active default set binding is not reported.
-            if (listAdvancedListPanes.Count() > 1)
+            // Every qualifying pane is handed on, including a single pane without an
+            // active default set binding.
+            if (listAdvancedListPanes.Count() > 0)
             {
                 entities.AddRange(listAdvancedListPanes);
             }
