@@ -70,11 +70,12 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
                         }
                        XElement DataField = ReuseXDOMLibrary.getDataModelNodeFromAbsolutePath(absolutePath, uiComponentDataModel);
 
-                        if (DataField!= null && DataField.Element(Namespaces["cdc"] + "Bind")!=null)
+                        if (DataField!= null && DataField.Element(Namespaces["cdc"] + "Bind")!=null
+                            && !EventHandlerandDataFieldDetails.ContainsKey(DataField))
                         {
                             entities.Add(DataField);
-                            // Two handlers resolving to the same data field make this Add throw,
-                            // because the field is the dictionary key.
+                            // The field is the dictionary key, so a field already bound by an
+                            // earlier handler is listed once, under that first handler.
                             EventHandlerandDataFieldDetails.Add(DataField, Eventhandler);
                         }
 
