@@ -30,7 +30,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
             string bindingExpression;
             // Only selectors with a non-empty value binding and a non-empty OVS component name are
             // considered.
-            IEnumerable<XElement> valueSelectors = from ovs in uiComponent.Descendants("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}ObjectValueSelector") where (ovs.Element("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}Value").Attribute("bindingExpression").Value.Any()) && (ovs.Element("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}OVSComponent").Attribute("ovsComponent").Value.Any()) select ovs;
+            IEnumerable<XElement> valueSelectors = from ovs in uiComponent.Descendants("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}ObjectValueSelector") where (ovs.Element("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}Value") != null) && (ovs.Element("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}Value").Attribute("bindingExpression") != null) && (ovs.Element("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}Value").Attribute("bindingExpression").Value.Any()) && (ovs.Element("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}OVSComponent") != null) && (ovs.Element("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}OVSComponent").Attribute("ovsComponent") != null) && (ovs.Element("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}OVSComponent").Attribute("ovsComponent").Value.Any()) select ovs;
             foreach (XElement valueSelector in valueSelectors)
             {
                 bindingExpression = valueSelector.Element("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}Value").Attribute("bindingExpression").Value;
