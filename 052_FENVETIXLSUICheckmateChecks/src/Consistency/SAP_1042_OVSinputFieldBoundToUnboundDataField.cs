@@ -107,10 +107,13 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
                         && dataFieldNode.Element(Namespaces["cdc"] + "BindActionParameter") == null
                         && !dataFieldNode.Attribute("isDedicatedField").Value.Equals("true"))
                     {
-                        // A second selector resolving to the same data field makes the dictionary
-                        // Add below throw.
-                        entities.Add(dataFieldNode);
-                        OvsAndDataFieldDetails.Add(dataFieldNode, objValueSelector);
+                        // A second selector resolving to the same data field is reported once,
+                        // under the first selector found.
+                        if (!OvsAndDataFieldDetails.ContainsKey(dataFieldNode))
+                        {
+                            entities.Add(dataFieldNode);
+                            OvsAndDataFieldDetails.Add(dataFieldNode, objValueSelector);
+                        }
                         
                     }
 
