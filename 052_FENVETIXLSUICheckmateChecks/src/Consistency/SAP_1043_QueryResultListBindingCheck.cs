@@ -15,26 +15,25 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
     /// </summary>
     public class SAP_1043_QueryResultListBindingCheck : Handler, IHandlerXDOM
     {
+        private HashSet<string> ResultHashSet;
+
         public List<XElement> fetchEntities(XElement uiComponent)
         {
             List<XElement> entities = new List<XElement>(); //Entities fetched to test
 
             // Result list paths are gathered once into a set, so each handler's target list check
             // is a single lookup.
-            HashSet<string> ResultHashSet = new HashSet<string>(
+            ResultHashSet = new HashSet<string>(
                 from query in uiComponent.Descendants(Namespaces["cdc"] + "Query")
                 where query.Attribute("resultListBinding") != null
                 select query.Attribute("resultListBinding").Value);
 
-            // The operation check looks at every ListOperation of the handler, but the target list
-            // is taken only from the first one.
+            // The operation check and the target list check are made on the same ListOperation of
+            // the handler.
             IEnumerable<XElement> AddRemoveRow =
                  from eventhandler in uiComponent.Descendants(Namespaces["cdc"] + "EventHandler")
                  where eventhandler.Element(Namespaces["cdc"] + "ListOperation") != null
-                 && eventhandler.Element(Namespaces["cdc"] + "ListOperation").Attribute("targetList").Value.Any()
-                 && (eventhandler.Elements(Namespaces["cdc"] + "ListOperation").Any(r => r.Attribute("operation").Value == "AddRow")
-                 || eventhandler.Elements(Namespaces["cdc"] + "ListOperation").Any(r => r.Attribute("operation").Value == "RemoveRow"))
-                 && ResultHashSet.Contains(eventhandler.Element(Namespaces["cdc"] + "ListOperation").Attribute("targetList").Value)
+                 && eventhandler.Elements(Namespaces["cdc"] + "ListOperation").Any(isAddRemoveRowOnResultList)
                  select eventhandler;
 
             
@@ -49,9 +48,17 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
 
             // The target list path is appended directly after "Query" in the message, with no
             // space between them.
-            results.Add(new HandlerResult(HandlerResultCategory.Warning, 1, "Add/Remove Row Operation of mentioned Event Handler has the same Target List binding path as Result List binding path of modeled Query" + FinalEntityReturned.Element(Namespaces["cdc"] + "ListOperation").Attribute("targetList").Value));
+            results.Add(new HandlerResult(HandlerResultCategory.Warning, 1, "Add/Remove Row Operation of mentioned Event Handler has the same Target List binding path as Result List binding path of modeled Query" + FinalEntityReturned.Elements(Namespaces["cdc"] + "ListOperation").First(isAddRemoveRowOnResultList).Attribute("targetList").Value));
 
             return results;
+        }
+
+        private bool isAddRemoveRowOnResultList(XElement listOperation)
+        {
+            return (listOperation.Attribute("operation").Value == "AddRow" || listOperation.Attribute("operation").Value == "RemoveRow")
+                && listOperation.Attribute("targetList") != null
+                && listOperation.Attribute("targetList").Value.Any()
+                && ResultHashSet.Contains(listOperation.Attribute("targetList").Value);
         }
     }
 }
