@@ -52,7 +52,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
                             FileUploadStructure = ReuseXDOMLibrary.getDataModelNodeFromAbsolutePath(dataFieldPath, dataModel);
                             // Anything other than exactly "binaryObject" is treated as a wrong
                             // content type.
-                            if (FileUploadStructure.Attribute("cctsType").Value != "binaryObject")
+                            if (FileUploadStructure != null && (string)FileUploadStructure.Attribute("cctsType") != "binaryObject")
                             {
                                 entityList.Add(FileUploadStructure);
                                 // Dictionary.Add throws if two upload controls resolve to the same
@@ -61,7 +61,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
                             }
                         }
                         else
-                            return null;
+                            continue;
                     }
 
                 }
