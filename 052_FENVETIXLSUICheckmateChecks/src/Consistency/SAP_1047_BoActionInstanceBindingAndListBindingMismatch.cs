@@ -43,7 +43,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
                 Attribute("actionPath").Value;
             // Only the first two characters of the action path are compared against the "-."
             // prefix.
-            string relativePath = InstanceBindingExpression.Substring(0, 2);
+            string relativePath = InstanceBindingExpression.Substring(0, Math.Min(2, InstanceBindingExpression.Length));
             if (relativePath == ("-."))
             {
                 handlerResults.Add(new HandlerResult(HandlerResultCategory.Erroneous, 1,
