@@ -33,7 +33,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
             this.dataModel = ReuseXDOMLibrary.getDataModel(uiComponent);
             // Keeps event handlers whose ListOperation has a targetList and whose operation is
             // exactly "AddRow".
-            IEnumerable<XElement> EventHandlerNodes = from eventhandler in uiComponent.Descendants("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}EventHandler") where (eventhandler.Element("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}ListOperation") != null) && ((eventhandler.Element("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}ListOperation").Attribute("targetList") != null)) && eventhandler.Element("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}ListOperation").Attribute("operation").Value == "AddRow" select eventhandler;
+            IEnumerable<XElement> EventHandlerNodes = from eventhandler in uiComponent.Descendants("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}EventHandler") where (eventhandler.Element("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}ListOperation") != null) && ((eventhandler.Element("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}ListOperation").Attribute("targetList") != null)) && (string)eventhandler.Element("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}ListOperation").Attribute("operation") == "AddRow" select eventhandler;
             entityList.AddRange(EventHandlerNodes);
             return entityList;
         }
