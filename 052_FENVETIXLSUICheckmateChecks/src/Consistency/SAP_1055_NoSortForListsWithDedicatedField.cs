@@ -101,15 +101,14 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
 
                 XElement getDataModelNodefetched = ReuseXDOMLibrary.getDataModelNodeFromAbsolutePath(bindingExpression, DataModel);
 
-                // Assumes resolved nodes carry cctsType, and identifier nodes carry
-                // identifierDescriptionDataField. Otherwise Value throws.
+                // Assumes resolved nodes carry cctsType. Otherwise Value throws.
                 if (getDataModelNodefetched != null && getDataModelNodefetched.Attribute("cctsType").Value == "identifier") // Check if it is CCTS identifier
                     {
-                        if (getDataModelNodefetched.Attribute("identifierDescriptionDataField").Value.Any())
+                        if (getDataModelNodefetched.Attribute("identifierDescriptionDataField") != null && getDataModelNodefetched.Attribute("identifierDescriptionDataField").Value.Any())
                         {
                         string dataModelPath = getDataModelNodefetched.Attribute("identifierDescriptionDataField").Value;
                         XElement dataModelNodefetched = ReuseXDOMLibrary.getDataModelNodeFromAbsolutePath(dataModelPath, DataModel);
-                        if (dataModelNodefetched.Attribute("isDedicatedField").Value.Equals("true"))
+                        if (dataModelNodefetched != null && dataModelNodefetched.Attribute("isDedicatedField") != null && dataModelNodefetched.Attribute("isDedicatedField").Value.Equals("true"))
                         {
                             entityList.Add(column);
                         }
