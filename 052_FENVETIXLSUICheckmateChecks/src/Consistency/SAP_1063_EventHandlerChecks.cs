@@ -192,9 +192,9 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
             }
             var toReturn = new List<HandlerResult>();
 
-            // Read for every entity, so a parent without a name attribute throws here, even for a
-            // FirePlug, whose branch below falls back to "name not defined".
-            String eventhandlername = fireEventHandler.Parent.Attribute(AT_NAME).Value;
+            // Read for every entity; it is null when the parent has no name attribute, and the
+            // FirePlug branch below falls back to "name not defined".
+            String eventhandlername = (string)fireEventHandler.Parent.Attribute(AT_NAME);
 
             //*************CHECK FIRE EVENT HANDLER ENABLED OR INVOKED********************
             if (fireEventHandler.Name.LocalName.Equals(EL_FIREEVENTHANDLER))
