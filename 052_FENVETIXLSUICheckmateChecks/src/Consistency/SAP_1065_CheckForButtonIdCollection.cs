@@ -42,9 +42,9 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
                     if ((massCreation.Attributes("bindingExpression").Any())
                             || (massCreation.Attributes("fallbackValue").Any() && massCreation.Attribute("fallbackValue").Value == "true")
                             || (massCreation.Elements("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}CalculationRule").Any())
-                            || (checkAndAdd.Attributes("bindingExpression").Any())
+                            || (checkAndAdd != null && ((checkAndAdd.Attributes("bindingExpression").Any())
                             || (checkAndAdd.Attributes("fallbackValue").Any() && checkAndAdd.Attribute("fallbackValue").Value == "true")
-                            || (checkAndAdd.Elements("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}CalculationRule").Any()))
+                            || (checkAndAdd.Elements("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}CalculationRule").Any()))))
                     {
                         btnCollection = listDef.Elements("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}ButtonIdCollection");
                         // Elements() never returns null. A list with no ButtonIdCollection at all
