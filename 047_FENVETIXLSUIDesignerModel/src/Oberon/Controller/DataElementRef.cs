@@ -69,7 +69,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             m_FieldPath = "";
         }
         protected DataElementRef(IModelObject parent, DataElementType oberonDataElementType)
-            : base(parent, typeof(DataElementType))
+            : base(parent, oberonDataElementType)
         {
             m_FieldPath = "";
 
