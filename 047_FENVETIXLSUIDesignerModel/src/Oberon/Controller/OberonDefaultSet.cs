@@ -569,8 +569,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                     if (value == false)
                     {
                         if ((m_RelevantScopes != null) && (m_RelevantScopes.ScopesType != null) &&
-                            (m_RelevantScopes.ScopesType.Scope != null) && (m_RelevantScopes.ScopesType.Scope.Count > 0) ||
-                            (m_RelevantScopes.ScopesType.ScopedOut != null && m_RelevantScopes.ScopesType.ScopedOut.Count > 0))
+                            (((m_RelevantScopes.ScopesType.Scope != null) && (m_RelevantScopes.ScopesType.Scope.Count > 0)) ||
+                            (m_RelevantScopes.ScopesType.ScopedOut != null && m_RelevantScopes.ScopesType.ScopedOut.Count > 0)))
                         {
                             if (m_RelevantScopes.ScopesType.Scope != null)
                                 m_RelevantScopes.ScopesType.Scope.Clear();
@@ -661,16 +661,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                 m_RelevantScopes = tempScopes;
                 this.RaisePropertyChanged(RelevantScopesProperty, m_OldValue, value);
 
-                // The model entity is updated only when at least one list is non-empty. Otherwise
-                // DefaultSet.Scopes keeps its previous content.
+                // The model entity is updated from the stored scopes, also when both lists are
+                // empty after a deselection.
                 if (m_RelevantScopes != null && m_RelevantScopes.ScopesType != null)
                 {
-                    if (m_RelevantScopes.ScopesType.Scope != null && m_RelevantScopes.ScopesType.Scope.Count > 0 ||
-                         (m_RelevantScopes.ScopesType.ScopedOut != null && m_RelevantScopes.ScopesType.ScopedOut.Count > 0))
-                    {
-                        DefaultSet.Scopes = m_RelevantScopes.GetOberonModel() as ScopesType;
-
-                    }
+                    DefaultSet.Scopes = m_RelevantScopes.GetOberonModel() as ScopesType;
                 }
             }
         }
@@ -961,6 +956,13 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                 // DefaultSet on either one affect both.
                 cloneObj.m_ModelEntity = this.m_ModelEntity;
                 cloneObj.Name = this.Name;
+                cloneObj.m_ParameterField.AddRange(this.m_ParameterField);
+                cloneObj.m_AssociatedQuery = this.m_AssociatedQuery;
+                cloneObj.m_PreventQueryExecution = this.m_PreventQueryExecution;
+                cloneObj.m_AllDefaultSet = this.m_AllDefaultSet;
+                cloneObj.m_ShowInOffline = this.m_ShowInOffline;
+                cloneObj.m_UseForOfflineSync = this.m_UseForOfflineSync;
+                cloneObj.m_DirectSearchSupport = this.m_DirectSearchSupport;
                 if (m_TitleField != null)
                     cloneObj.m_TitleField = (m_TitleField.Clone(cloningMode) as TextDependentProperty);
                 if (m_VisibleField != null)
