@@ -370,5 +370,75 @@ namespace Copernicus.Tests
 
             Assert.False(configuration.StructureParameters.Contains(parameter));
         }
+
+        [Fact]
+        public void ADefaultRemovedFromALoadedConditionIsNotSavedAgain()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            IModelObject save = (IModelObject)model.ImplementationController.EventHandlers.Single(h => h.Name == "Save");
+            UXEventHandlerOperationTypeCondition stored = new UXEventHandlerOperationTypeCondition { name = "Check", Select = new List<UXEventHandlerOperationTypeConditionSelect>(), Default = new UXEventHandlerOperationTypeConditionSelect { name = "Otherwise" } };
+            EventHandlerOperationTypeCondition condition = EventHandlerOperationTypeCondition.CreateInstance(stored, save);
+
+            // As the condition editor does when the default row becomes a select option.
+            condition.Default = null;
+            condition.GetOberonModel();
+
+            Assert.True(stored.Default == null);
+        }
+
+        [Fact]
+        public void ACopiedDefaultSetKeepsItsSettingsAndCanBeMadeScopeIrrelevant()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            DefaultSetType stored = new DefaultSetType { name = "Open", preventQueryExecution = true, showInOffline = true, Parameter = new List<DefaultSetParameterType>() };
+            OberonDefaultSet defaultSet = OberonDefaultSet.CreateInstance(stored, (IModelObject)model.ImplementationController);
+
+            OberonDefaultSet copy = (OberonDefaultSet)defaultSet.Clone(CloningMode.Copy);
+            copy.IsScopeRelevant = false;
+
+            Assert.True(copy.DefaultSet.preventQueryExecution);
+            Assert.True(copy.DefaultSet.showInOffline);
+        }
+
+        [Fact]
+        public void ATransformationWithInboundConstantsButNoInboundFieldsIsLoaded()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            UXFieldTransformationType stored = new UXFieldTransformationType { name = "T1", type = TransformationTypeTypes.custom, TransformationInboundConstant = new List<UXTransformationInboundConstantType> { new UXTransformationInboundConstantType { transformationParameterName = "Mode", value = "1" } } };
+
+            FieldTransformation transformation = FieldTransformation.CreateInstance(stored, (IModelObject)model.ImplementationController);
+
+            Assert.Equal(1, transformation.Parameters.Count);
+        }
+
+        [Fact]
+        public void PassParametersRemovedFromALoadedNavigationAreNotSavedAgain()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            OnNavigateType stored = new OnNavigateType { outPlug = "Out", inPlug = "In", PassParameter = new List<PassParameterType> { new PassParameterType { id = "P1", inParamName = "A", outParamName = "B" } } };
+            OberonOnNavigate navigation = OberonOnNavigate.CreateInstance(stored, (IModelObject)model.ControllerNavigation);
+
+            navigation.RemoveParameter(navigation.PassParameters.Single());
+            navigation.GetOberonModel();
+
+            Assert.Equal(0, stored.PassParameter.Count);
+        }
+
+        [Fact]
+        public void ANavigationCopyEditedInTheNavigationDesignerLeavesTheOriginalAlone()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            OnNavigateType stored = new OnNavigateType { id = "N1", outPlug = "Out", inPlug = "In", dynamic = true };
+            OberonOnNavigate navigation = OberonOnNavigate.CreateInstance(stored, (IModelObject)model.ControllerNavigation);
+
+            // The navigation designer edits copies and puts them in place of the originals on OK.
+            OberonOnNavigate copy = (OberonOnNavigate)navigation.Clone(CloningMode.EditorMode);
+            copy.Cardinality = FENVETIX.LS.UI.Core.Model.CardinalityType.toMany;
+
+            Assert.Equal(FENVETIX.LS.UI.Core.Model.CardinalityType.toOne, navigation.Cardinality);
+            OnNavigateType saved = (OnNavigateType)copy.GetOberonModel();
+            Assert.Equal("N1", saved.id);
+            Assert.True(saved.dynamic);
+        }
     }
 }
