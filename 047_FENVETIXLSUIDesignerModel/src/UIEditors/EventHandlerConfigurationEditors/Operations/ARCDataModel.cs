@@ -13,6 +13,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
         private ARCXSDEditor arcXSDEditor;
         private IEnumerable<XElement> complexTypes;
         private IEnumerable<XElement> entityElements;
+        private HashSet<string> typesInProgress = new HashSet<string>();
         private static XNamespace XS = (XNamespace)"http://www.w3.org/2001/XMLSchema";
 
         public ARCDataModel(ARCXSDEditor arcXSDEditor, Stream xsdStream)
@@ -138,7 +139,14 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
             XAttribute nameAttribute = element.Attribute((XName)"name");
             DataFieldTypes dataFieldType;
             IEnumerable<XElement> childElements;
-            switch (AnalyseDataType(element, out dataFieldType, out childElements))
+            ARCDataModel.DataTypeKind dataTypeKind = AnalyseDataType(element, out dataFieldType, out childElements);
+            // An element whose complex type is already being expanded further up is skipped.
+            string typeName = (string)element.Attribute((XName)"type");
+            if (dataTypeKind != DataTypeKind.Field && !typesInProgress.Add(typeName))
+            {
+                return;
+            }
+            switch (dataTypeKind)
             {
             case DataTypeKind.Field:
             {
@@ -177,6 +185,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                 break;
             }
             }
+            typesInProgress.Remove(typeName);
         }
 
         /// <summary>
