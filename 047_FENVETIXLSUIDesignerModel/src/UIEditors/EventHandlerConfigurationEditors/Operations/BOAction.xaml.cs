@@ -1547,7 +1547,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
             {
                 string tempString = string.Empty;
                 arr = parameterName.Split(new string[] { element.Name }, StringSplitOptions.RemoveEmptyEntries);
-                tempString = arr[0];
+                tempString = arr.Length > 0 ? arr[0] : string.Empty;
 
                 foreach (BOElementAttribute attr in element.Attributes)
                 {
