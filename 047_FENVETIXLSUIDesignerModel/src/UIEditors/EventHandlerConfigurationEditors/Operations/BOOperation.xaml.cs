@@ -456,7 +456,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
 
                 // Runs before the query fields are set up. For a read-only component,
                 // EnableDisableQueryFields then leaves the stored UseQuery and QueryName alone,
-                // though it may turn the query combos back on for QUERY.
+                // and the query combos stay off.
                 if (!(ValidationManager.GetInstance().IsComponentEditable(this.selectedOperation, false)))
                 {
                     MakeUIReadOnly();
@@ -468,7 +468,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                     {
                         LoadQueryCombo();
                     }
-                    EnableDisableQueryFields(true);
+                    EnableDisableQueryFields(ValidationManager.GetInstance().IsComponentEditable(this.selectedOperation, false));
                 }
                 else
                 {
