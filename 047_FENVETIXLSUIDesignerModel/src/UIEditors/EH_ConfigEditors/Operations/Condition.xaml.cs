@@ -480,9 +480,8 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
                     }
                 }
             }
-            // The event is marked handled for every cell, including cells that are editing or
-            // read-only, so the grid's own mouse-down handling never runs.
-            e.Handled = true;
+            // The mouse-down is not marked handled, so the controls inside the cell still
+            // receive it.
         }
         #endregion
 
