@@ -129,8 +129,11 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         private void ListBindingCombo_DropDownClosed(object sender, System.EventArgs e)
         {
-            // Unlike LoadBindings, this does not check MultiSelectionListBinding for null before
-            // comparing.
+            // An operation stored without a list binding gets one, as a new operation has.
+            if (this.selectedOperation != null && this.ListBindingCombo.SelectedItem != null && this.selectedOperation.MultiSelectionListBinding == null)
+            {
+                this.selectedOperation.MultiSelectionListBinding = new ObjectDependentProperty(this.selectedOperation, EventHandlerOperationTypeMessageBox.MultiSelectionList);
+            }
             if (this.selectedOperation != null && this.ListBindingCombo.SelectedItem != null && this.selectedOperation.MultiSelectionListBinding.BoundField != (DataFieldList)this.ListBindingCombo.SelectedItem)
             {
                 // The "as" cast stores null if the item is not a DataFieldList, although the
@@ -648,6 +651,10 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
         private void Btn2LabelBtn_Click(object sender, System.Windows.RoutedEventArgs e)
         {
 
+            if (this.selectedOperation.Button2 == null)
+            {
+                return;
+            }
             TextDependentProperty property = this.ShowTextDependentPropertyEditor(this.selectedOperation.Button2.Label, EventHandlerOperationTypeMessageBox.Btn2, TextCategoryType.CommandText);
 
             if (property != null)
@@ -674,6 +681,10 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
         private void Btn3LabelBtn_Click(object sender, System.Windows.RoutedEventArgs e)
         {
 
+            if (this.selectedOperation.Button3 == null)
+            {
+                return;
+            }
             TextDependentProperty property = this.ShowTextDependentPropertyEditor(this.selectedOperation.Button3.Label, EventHandlerOperationTypeMessageBox.Btn3, TextCategoryType.CommandText);
 
             if (property != null)
