@@ -179,6 +179,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenterArea.WCFW
             objBrower.OnFloorplanSelection -= OnECComponentSelected;
             objBrower.OnFloorplanSelection += OnECComponentSelected;
             objBrower.ShowDialog();
+            objBrower.OnFloorplanSelection -= OnECComponentSelected;
         }
 
         /// <summary>
