@@ -193,6 +193,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenterArea.WCFW
             objBrower.OnFloorplanSelection -= OnOWLComponentSelected;
             objBrower.OnFloorplanSelection += OnOWLComponentSelected;
             objBrower.ShowDialog();
+            objBrower.OnFloorplanSelection -= OnOWLComponentSelected;
         }
 
         /// <summary>
