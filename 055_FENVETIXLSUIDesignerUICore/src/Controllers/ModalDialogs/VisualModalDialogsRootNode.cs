@@ -164,6 +164,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.ModalDialogs
                 repBrowser.OnFloorplanSelection -= new RepositoryBrowser.OnFloorPlanSelection(RepBrowser_OnFloorplanSelection);
                 repBrowser.OnFloorplanSelection += new RepositoryBrowser.OnFloorPlanSelection(RepBrowser_OnFloorplanSelection);
                 repBrowser.ShowDialog();
+                repBrowser.OnFloorplanSelection -= new RepositoryBrowser.OnFloorPlanSelection(RepBrowser_OnFloorplanSelection);
             }            
         }
                 
