@@ -215,6 +215,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.MashupComponent
                     repBrowser.OnFloorplanSelection -= new RepositoryBrowser.OnFloorPlanSelection(RepBrowser_OnFloorplanSelection);
                     repBrowser.OnFloorplanSelection += new RepositoryBrowser.OnFloorPlanSelection(RepBrowser_OnFloorplanSelection);
                     repBrowser.ShowDialog();
+                    repBrowser.OnFloorplanSelection -= new RepositoryBrowser.OnFloorPlanSelection(RepBrowser_OnFloorplanSelection);
                 }
             }
         }
