@@ -1091,6 +1091,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             repBrowser.OnFloorplanSelection -= new RepositoryBrowser.OnFloorPlanSelection(RepBrowser_OnFloorplanSelection);
             repBrowser.OnFloorplanSelection += new RepositoryBrowser.OnFloorPlanSelection(RepBrowser_OnFloorplanSelection);
             repBrowser.ShowDialog();
+            repBrowser.OnFloorplanSelection -= new RepositoryBrowser.OnFloorPlanSelection(RepBrowser_OnFloorplanSelection);
         }
 
         /// <summary>
