@@ -658,10 +658,11 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             if (repBrowser == null)
             {
                 repBrowser = RepositoryBrowser.GetInstance();
-                repBrowser.OnFloorplanSelection -= new RepositoryBrowser.OnFloorPlanSelection(RepBrowser_OnFloorplanSelection);
-                repBrowser.OnFloorplanSelection += new RepositoryBrowser.OnFloorPlanSelection(RepBrowser_OnFloorplanSelection);
             }
+            repBrowser.OnFloorplanSelection -= new RepositoryBrowser.OnFloorPlanSelection(RepBrowser_OnFloorplanSelection);
+            repBrowser.OnFloorplanSelection += new RepositoryBrowser.OnFloorPlanSelection(RepBrowser_OnFloorplanSelection);
             repBrowser.ShowDialog();
+            repBrowser.OnFloorplanSelection -= new RepositoryBrowser.OnFloorPlanSelection(RepBrowser_OnFloorplanSelection);
         }
 
         private void cbOperation_TextUpdate(object sender, System.EventArgs e)
