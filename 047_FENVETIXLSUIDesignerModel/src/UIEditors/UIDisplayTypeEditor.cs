@@ -62,7 +62,8 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                 m_SelectedValue = value.ToString();
             }
 
-            // For instances that are not model objects the list keeps its last contents.
+            // For instances that are not model objects the list keeps its last contents, but not
+            // its last selection.
             if (context.Instance is IModelObject)
             {
                 m_control.Items.Clear();
@@ -117,6 +118,10 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                     // Preselects the current type; a value not in the list leaves no selection.
                     m_control.SelectedItem = value.ToString();
                 }
+            }
+            else
+            {
+                m_control.ClearSelected();
             }
 
             winFormsEditorService.DropDownControl(m_control);
