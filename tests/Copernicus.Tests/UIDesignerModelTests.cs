@@ -5,12 +5,14 @@ using System.Xml;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities;
+using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
+using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols.Toolbox;
 using Xunit;
 
@@ -439,6 +441,65 @@ namespace Copernicus.Tests
             OnNavigateType saved = (OnNavigateType)copy.GetOberonModel();
             Assert.Equal("N1", saved.id);
             Assert.True(saved.dynamic);
+        }
+
+        // The property grid's drop-down as a type editor sees it: it closes at once, after
+        // picking the item at Pick, or without a pick when Pick is negative.
+        private class DropDown : System.ComponentModel.ITypeDescriptorContext, System.Windows.Forms.Design.IWindowsFormsEditorService
+        {
+            public int Pick;
+            public object Instance { get; set; }
+            public System.ComponentModel.PropertyDescriptor PropertyDescriptor { get; set; }
+            public System.ComponentModel.IContainer Container { get { return null; } }
+            public object GetService(System.Type serviceType) { return serviceType == typeof(System.Windows.Forms.Design.IWindowsFormsEditorService) ? this : null; }
+            public void OnComponentChanged() { }
+            public bool OnComponentChanging() { return true; }
+            public void CloseDropDown() { }
+            public System.Windows.Forms.DialogResult ShowDialog(System.Windows.Forms.Form dialog) { return System.Windows.Forms.DialogResult.Cancel; }
+
+            public void DropDownControl(System.Windows.Forms.Control control)
+            {
+                if (Pick >= 0)
+                {
+                    ((System.Windows.Forms.ListBox)control).SelectedIndex = Pick;
+                }
+            }
+        }
+
+        [Fact]
+        public void ADisplayTypeDropDownClosedWithoutAPickOnTwoSelectedFieldsKeepsTheirType()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            AbstractControl first = AbstractControl.CreateControlInstance(model, "Text");
+            AbstractControl second = AbstractControl.CreateControlInstance(model, "Text");
+            // One editor serves the property on every control, as the property grid keeps it.
+            UIDisplayTypeEditor editor = new UIDisplayTypeEditor();
+            DropDown dropDown = new DropDown { Instance = first, PropertyDescriptor = System.ComponentModel.TypeDescriptor.GetProperties(typeof(AbstractControl))["WrappedDisplayType"], Pick = 1 };
+            Assert.Equal(DisplayType.Button, (DisplayType)editor.EditValue(dropDown, dropDown, DisplayType.InputField));
+
+            // With both fields selected the grid passes them together.
+            dropDown.Instance = new object[] { first, second };
+            dropDown.Pick = -1;
+
+            Assert.Equal(DisplayType.InputField, (DisplayType)editor.EditValue(dropDown, dropDown, DisplayType.InputField));
+        }
+
+        [Fact]
+        public void AReadOnlyScopeRulesDialogOpensOnAListWithAnEmptyEntry()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            ScopeRule rule = new ScopeRule(model);
+            rule.SetValue("S1");
+            List<ScopeRule> rules = new List<ScopeRule> { null, rule };
+            // The dialog reads the system's scoping switches once; here there are none.
+            typeof(UCScopeRulesEditor).GetField("m_ScopingSwitch", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                .SetValue(null, new List<FENVETIX.LS.UIDesigner.Connector.ScopingSwitch>());
+
+            // Opened for a report assignment, the dialog is read-only.
+            using (UCScopeRulesEditor dialog = new UCScopeRulesEditor(rules, model, true))
+            {
+                Assert.Equal(2, dialog.NewCollection.Count);
+            }
         }
     }
 }
