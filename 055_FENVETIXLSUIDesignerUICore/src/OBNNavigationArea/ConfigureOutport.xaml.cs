@@ -213,12 +213,15 @@ namespace FENVETIX.LS.UIDesigner.UICore.OBNNavigationArea
 				rbConstant.IsChecked = true;
 				txtAttribute.IsEnabled = true;
 				// A constant is restored only when the operation defines a context attribute name.
-				// m_ContextAttribute must already exist here; nothing in this method creates it.
 				if (m_CurrentOBN != null && m_CurrentOBN.NavOperation != null && !string.IsNullOrEmpty(m_CurrentOBN.NavOperation.ContextAttribute_Name))
 				{
 					txtAttribute.Text = m_CurrentOBN.NavOperation.ContextAttribute_Name;
 					if (m_CurrentOBN != null)
 					{
+						if (m_ContextAttribute == null)
+						{
+							m_ContextAttribute = new UXParameter(m_CurrentOBN);
+						}
 						m_ContextAttribute.Constant = txtAttribute.Text;
 						m_AttributeBoundField = null;
 						m_ContextAttribute.BoundField = m_AttributeBoundField;
