@@ -99,6 +99,9 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
         public object maxOccurs {
             get {
                 XAttribute a = Attribute(XName.Get("maxOccurs", ""));
+                if ((a == null)) {
+                    return maxOccursDefaultValue;
+                }
                 return XTypedServices.ParseUnionValue(a, MaxOccursType.TypeDefinition);
             }
             set {
