@@ -54,5 +54,17 @@ namespace Copernicus.Tests
             Assert.False(reloaded.useUIController);
             Assert.Equal(new[] { "Hello", "Welt", "Again" }, reloaded.TextPool.TextBlock.Single().TextPoolEntry.Select(e => e.text));
         }
+
+        [Fact]
+        public void MissingUpperBoundsReadAsTheSchemaDefaultUnbounded()
+        {
+            var listParameter = (www.sap.com.a1s.cd.oberon.uxmashup.Item1.Item0.MashupRequestListParameterType)XElement.Parse(
+                "<ListParameter xmlns='http://www.sap.com/a1s/cd/oberon/uxmashup-1.0' name='P' lowerBound='1'/>");
+            var structure = (FENVETIX.LS.UI.Core.Linq.UXController.UXConfigParameterStructure)XElement.Parse(
+                "<Structure xmlns='http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0' name='S' minOccurs='0'/>");
+
+            Assert.Equal("unbounded", listParameter.upperBound as string);
+            Assert.Equal("unbounded", structure.maxOccurs as string);
+        }
     }
 }
