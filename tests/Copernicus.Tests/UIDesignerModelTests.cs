@@ -15,6 +15,7 @@ using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols.Toolbox;
 using Xunit;
+using WorkCenter = FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure;
 
 namespace Copernicus.Tests
 {
@@ -444,10 +445,11 @@ namespace Copernicus.Tests
         }
 
         // The property grid's drop-down as a type editor sees it: it closes at once, after
-        // picking the item at Pick, or without a pick when Pick is negative.
+        // picking the item at Pick, or without a pick when Pick is negative. Offered counts the items it was offered.
         private class DropDown : System.ComponentModel.ITypeDescriptorContext, System.Windows.Forms.Design.IWindowsFormsEditorService
         {
             public int Pick;
+            public int Offered;
             public object Instance { get; set; }
             public System.ComponentModel.PropertyDescriptor PropertyDescriptor { get; set; }
             public System.ComponentModel.IContainer Container { get { return null; } }
@@ -459,6 +461,7 @@ namespace Copernicus.Tests
 
             public void DropDownControl(System.Windows.Forms.Control control)
             {
+                Offered = ((System.Windows.Forms.ListBox)control).Items.Count;
                 if (Pick >= 0)
                 {
                     ((System.Windows.Forms.ListBox)control).SelectedIndex = Pick;
@@ -500,6 +503,55 @@ namespace Copernicus.Tests
             {
                 Assert.Equal(2, dialog.NewCollection.Count);
             }
+        }
+
+        [Fact]
+        public void WorkCenterEntriesCopiedAndChangedLeaveTheirOriginalsAsTheyWere()
+        {
+            WorkCenter.BusinessObject businessObject = new WorkCenter.BusinessObject(null) { BOName = "SalesOrder", BONamespace = "http://example.com/sales" };
+            WorkCenter.BusinessObject businessObjectCopy = (WorkCenter.BusinessObject)businessObject.Clone(CloningMode.CopyPasteMode);
+            businessObjectCopy.BOName = "Customer";
+            WorkCenter.TaskTypes taskTypes = new WorkCenter.TaskTypes(null);
+            ((WorkCenter.TaskTypes)taskTypes.Clone(CloningMode.CopyPasteMode)).TaskOperation = TaskOperationType.Execute;
+            WorkCenter.ExternalApplications applications = new WorkCenter.ExternalApplications(null);
+            applications.ExApplication.Add(new WorkCenter.ExternalApplication(applications) { Reference = "Calendar" });
+            WorkCenter.ExternalApplications applicationsCopy = (WorkCenter.ExternalApplications)applications.Clone(CloningMode.CopyPasteMode);
+            applicationsCopy.ExApplication[0].Reference = "Mail";
+
+            // Both are saved into one document: the original first, then the copy.
+            ExternalUIApplicationsType saved = (ExternalUIApplicationsType)applications.GetOberonModel();
+            applicationsCopy.GetOberonModel();
+
+            Assert.Equal("SalesOrder", businessObject.BOName);
+            Assert.Equal("http://example.com/sales", businessObjectCopy.BONamespace);
+            Assert.Equal(TaskOperationType.Monitor, taskTypes.TaskOperation);
+            Assert.Equal("Calendar", saved.ExternalUIApplication.Single().reference);
+        }
+
+        [Fact]
+        public void TaskTypesSavedWithoutTasksAreLoadedAgain()
+        {
+            TaskTypesType saved = (TaskTypesType)new WorkCenter.TaskTypes(null).GetOberonModel();
+
+            WorkCenter.TaskTypes loaded = WorkCenter.TaskTypes.CreateInstance(null, saved);
+
+            Assert.Equal(0, loaded.TaskType.Count);
+        }
+
+        [Fact]
+        public void ACheckClassificationNotOfferedForATileIsKeptWhenTheDropDownClosesWithoutAPick()
+        {
+            // The property grid shares one editor for the property on all floorplans.
+            CheckClassificationTypeEditor editor = new CheckClassificationTypeEditor();
+            DropDown quickActivity = new DropDown { Instance = new QuickActivityFloorplan { Type = FloorplanType.QuickActivityWithTasks }, Pick = -1 };
+            editor.EditValue(quickActivity, quickActivity, CheckClassificationType.CheckActionEnablingHasMessage);
+            UXComponent component = new UXComponent { id = "C1", name = "C1", UXView = new UXViewType { id = "V1", patternType = PatternType.tile } };
+            DropDown tile = new DropDown { Instance = ObjectManager.GetFloorplanModel(component, null, false, true, null), Pick = -1 };
+
+            object edited = editor.EditValue(tile, tile, CheckClassificationType.Undefined);
+
+            Assert.Equal(CheckClassificationType.Undefined, edited);
+            Assert.Equal(2, tile.Offered);
         }
     }
 }
