@@ -55,7 +55,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
 
         private bool isAddRemoveRowOnResultList(XElement listOperation)
         {
-            return (listOperation.Attribute("operation").Value == "AddRow" || listOperation.Attribute("operation").Value == "RemoveRow")
+            return ((string)listOperation.Attribute("operation") == "AddRow" || (string)listOperation.Attribute("operation") == "RemoveRow")
                 && listOperation.Attribute("targetList") != null
                 && listOperation.Attribute("targetList").Value.Any()
                 && ResultHashSet.Contains(listOperation.Attribute("targetList").Value);
