@@ -161,11 +161,11 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
                 }
             }
 
-            // Only the first ListOperation child is examined. Its operation attribute must exist
-            // or .Value throws, and only the exact value "AddRow" is selected.
+            // Only the first ListOperation child is examined, and only the exact operation value
+            // "AddRow" is selected.
             IEnumerable<XElement> eventHandlerForAddRow = uiComponent.Descendants("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}EventHandler").
                   Where(eventhandler => eventhandler.Element("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}ListOperation") != null
-                  && !(eventhandler.Element("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}ListOperation").Attribute("targetList") == null) && eventhandler.Element("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}ListOperation").Attribute(AT_OPERATIONTYPE).Value == "AddRow");
+                  && !(eventhandler.Element("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}ListOperation").Attribute("targetList") == null) && (string)eventhandler.Element("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}ListOperation").Attribute(AT_OPERATIONTYPE) == "AddRow");
             if (eventHandlerForAddRow.Any())
             {
                 foreach (var eventHandler in eventHandlerForAddRow)
