@@ -52,11 +52,12 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
                             FileUploadStructure = ReuseXDOMLibrary.getDataModelNodeFromAbsolutePath(dataFieldPath, dataModel);
                             // Anything other than exactly "binaryObject" is treated as a wrong
                             // content type.
-                            if (FileUploadStructure != null && (string)FileUploadStructure.Attribute("cctsType") != "binaryObject")
+                            if (FileUploadStructure != null && (string)FileUploadStructure.Attribute("cctsType") != "binaryObject"
+                                && !fileUploadControlandStructureDetails.ContainsKey(FileUploadStructure))
                             {
                                 entityList.Add(FileUploadStructure);
-                                // Dictionary.Add throws if two upload controls resolve to the same
-                                // data model node.
+                                // Two upload controls resolving to the same data model node are
+                                // reported once, under the first control found.
                                 fileUploadControlandStructureDetails.Add(FileUploadStructure, fileupload);
                             }
                         }
