@@ -1149,14 +1149,14 @@ namespace FENVETIX.LS.UI.Checkmate.Core
                                         }
 
                                         RepositoryLog.log("<result"
-                                            + " system=\"" + LoginManager.Instance.Hostaddress + "\""
-                                            + " layer=\"" + HelperLibrary.getCurrentLayerStrategy() + "\""
-                                            + " client=\"" + LoginManager.Instance.SapClient + "\""
-                                            + " user=\"" + LoginManager.Instance.User + "\""
-                                            + " file=\"" + absoluteFilePath + "\""
-                                            + " solution=\"" + fileVersionID.Solution + "\""
-                                            + " branch=\"" + fileVersionID.Branch + "\""
-                                            + " timestamp=\"TS=" + fileVersionID.TimeStamp + "\""
+                                            + " system=\"" + HelperLibrary.getEscapedRepresentation(LoginManager.Instance.Hostaddress) + "\""
+                                            + " layer=\"" + HelperLibrary.getEscapedRepresentation(HelperLibrary.getCurrentLayerStrategy()) + "\""
+                                            + " client=\"" + HelperLibrary.getEscapedRepresentation(LoginManager.Instance.SapClient) + "\""
+                                            + " user=\"" + HelperLibrary.getEscapedRepresentation(LoginManager.Instance.User) + "\""
+                                            + " file=\"" + HelperLibrary.getEscapedRepresentation(absoluteFilePath) + "\""
+                                            + " solution=\"" + HelperLibrary.getEscapedRepresentation(fileVersionID.Solution) + "\""
+                                            + " branch=\"" + HelperLibrary.getEscapedRepresentation(fileVersionID.Branch) + "\""
+                                            + " timestamp=\"TS=" + HelperLibrary.getEscapedRepresentation(fileVersionID.TimeStamp) + "\""
                                             + " wasRevokeSuccesful=\"" + wasRevokeSuccesful.ToString() + "\""
                                             + " wasActivateSuccessful=\"" + wasActivateSuccessful.ToString() + "\"/>");
                                     }
