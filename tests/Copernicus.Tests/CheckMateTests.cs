@@ -9,6 +9,7 @@ using FENVETIX.LS.UI.Checkmate.Core.Facades;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
 using FENVETIX.LS.UI.Checkmate.Core.Todo;
+using FENVETIX.LS.UI.Checkmate.Core.Utils;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Shell.ToolWindows;
@@ -135,6 +136,78 @@ namespace Copernicus.Tests
 
                 Assert.Contains("Last element is no WindowAction with action Close or SaveAndClose", window.Controls.OfType<TextBox>().Single(t => t.Multiline).Text);
             }
+        }
+
+        [Fact]
+        public void FacadeSaveKeepsTheModelExceptionAndTodoRemovalQueuedBeforeACheck()
+        {
+            typeof(LoginManager).GetField("m_System", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(LoginManager.Instance, (SystemInfo?)SystemInfo.BYD);
+            UIDesignerRepositoryTests.Backend.LogOn();
+            var facade = new OnlineCheckmateFacade(HandlerTime.RT);
+            UXComponent component = ReuseUICMLibrary.convertStringToUXComponent(Component.Replace("id='C1'>",
+                "id='C1'><base:PropertyBag xmlns:base='http://www.sap.com/a1s/cd/oberon/base-1.0' id='B1'>" +
+                "<base:Property id='T1' name='SelfDefinedTodo' value='HIGH:rename'/></base:PropertyBag>"));
+            facade.checkComponent(component, FloorplanType.OWL, "C1"); // opens the designer's queue
+            facade.addModelException("C1", component, "tester", "UInotVisible");
+            facade.removeSelfDefinedTodo("C1", "T1");
+            facade.checkComponent(component, FloorplanType.OWL, "C1");
+
+            XElement saved = XElement.Parse(ReuseUICMLibrary.convertUXComponentToString(facade.saveComponent("C1", component, FloorplanType.OWL)));
+
+            Assert.Equal("UInotVisible", ReuseXDOMLibrary.checkForModelException(ref saved));
+            Assert.Equal(0, saved.Descendants().Count(e => (string)e.Attribute("id") == "T1"));
+        }
+
+        [Fact]
+        public void FacadeClearsTheIssueFlagWhenARecheckFindsNoViolation()
+        {
+            typeof(LoginManager).GetField("m_System", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(LoginManager.Instance, (SystemInfo?)SystemInfo.BYD);
+            UIDesignerRepositoryTests.Backend.LogOn();
+            var facade = new OnlineCheckmateFacade(HandlerTime.RT);
+            facade.checkComponent(XElement.Parse(Component), FloorplanType.OWL); // duplicate names: violations
+
+            facade.checkComponent(XElement.Parse("<uxc:UXComponent xmlns:uxc='" + Uxc + "' id='C2' csnComponent='AP-RC'/>"), FloorplanType.OWL);
+
+            Assert.False(facade.ResultCollectionContainsIssues);
+        }
+
+        [Fact]
+        public void QueryResultListCheckReadsTheAddRowOperationThatIsNotTheFirst()
+        {
+            var engine = new Engine(false);
+            engine.loadHandler(
+                "<Handlers><Handler id='1043' provider='sap' usecase='consistency' type='check' time='DT' shortname='QRLB' name='Query result list'" +
+                " status='productive' implementation='FENVETIX.LS.UI.Checkmate.Checks.Consistency.SAP_1043_QueryResultListBindingCheck'>" +
+                "<Scope floorplanType='OWL'/></Handler></Handlers>", typeof(Engine).Assembly.FullName);
+            XElement component = XElement.Parse(
+                "<uxc:UXComponent xmlns:uxc='" + Uxc + "' xmlns:ctrl='" + Ctrl + "' id='C1'>" +
+                "  <ctrl:Query id='Q1' resultListBinding='/Root/Results'/>" +
+                "  <ctrl:EventHandler id='E1' name='Add'>" +
+                "    <ctrl:ListOperation operation='Refresh' targetList='/Root/Other'/>" +
+                "    <ctrl:ListOperation operation='AddRow' targetList='/Root/Results'/>" +
+                "  </ctrl:EventHandler>" +
+                "</uxc:UXComponent>");
+
+            XElement results = engine.verifyRulesOnline(ref component, FloorplanType.OWL, new[] { "SAP_1043" });
+
+            XElement issue = results.Elements("result").Single().Elements("issue").Single();
+            Assert.Equal("E1", (string)issue.Attribute("entity_id"));
+            Assert.EndsWith("Query/Root/Results", (string)issue.Attribute("message"));
+        }
+
+        [Fact]
+        public void RepositoryLogReadsBackAFileNameWithAnAmpersand()
+        {
+            UIDesignerRepositoryTests.Backend.LogOn(); // the header names the system's layer strategy
+            string log = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xls");
+            File.WriteAllText(log, "");
+            RepositoryLog.RepLogFilePath = log;
+            RepositoryLog.logHeader();
+            RepositoryLog.logResultHeader("/Sales & Service.uicomponent", "10", "SOL", "main", "240101120000", "now", "1", "2", "tester", "SAP_M1");
+            RepositoryLog.logMissingResultAttributesBetweenSteps(1, 24);
+            RepositoryLog.log("</results>");
+
+            Assert.Equal("/Sales & Service.uicomponent", (string)XElement.Load(log).Element("result").Attribute("file"));
         }
     }
 }
