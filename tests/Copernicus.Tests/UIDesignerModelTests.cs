@@ -5,14 +5,17 @@ using System.Xml;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities;
+using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
+using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols.Toolbox;
 using Xunit;
+using WorkCenter = FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure;
 
 namespace Copernicus.Tests
 {
@@ -369,6 +372,186 @@ namespace Copernicus.Tests
             configuration.RemoveConfigParameterSructure(parameter);
 
             Assert.False(configuration.StructureParameters.Contains(parameter));
+        }
+
+        [Fact]
+        public void ADefaultRemovedFromALoadedConditionIsNotSavedAgain()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            IModelObject save = (IModelObject)model.ImplementationController.EventHandlers.Single(h => h.Name == "Save");
+            UXEventHandlerOperationTypeCondition stored = new UXEventHandlerOperationTypeCondition { name = "Check", Select = new List<UXEventHandlerOperationTypeConditionSelect>(), Default = new UXEventHandlerOperationTypeConditionSelect { name = "Otherwise" } };
+            EventHandlerOperationTypeCondition condition = EventHandlerOperationTypeCondition.CreateInstance(stored, save);
+
+            // As the condition editor does when the default row becomes a select option.
+            condition.Default = null;
+            condition.GetOberonModel();
+
+            Assert.True(stored.Default == null);
+        }
+
+        [Fact]
+        public void ACopiedDefaultSetKeepsItsSettingsAndCanBeMadeScopeIrrelevant()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            DefaultSetType stored = new DefaultSetType { name = "Open", preventQueryExecution = true, showInOffline = true, Parameter = new List<DefaultSetParameterType>() };
+            OberonDefaultSet defaultSet = OberonDefaultSet.CreateInstance(stored, (IModelObject)model.ImplementationController);
+
+            OberonDefaultSet copy = (OberonDefaultSet)defaultSet.Clone(CloningMode.Copy);
+            copy.IsScopeRelevant = false;
+
+            Assert.True(copy.DefaultSet.preventQueryExecution);
+            Assert.True(copy.DefaultSet.showInOffline);
+        }
+
+        [Fact]
+        public void ATransformationWithInboundConstantsButNoInboundFieldsIsLoaded()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            UXFieldTransformationType stored = new UXFieldTransformationType { name = "T1", type = TransformationTypeTypes.custom, TransformationInboundConstant = new List<UXTransformationInboundConstantType> { new UXTransformationInboundConstantType { transformationParameterName = "Mode", value = "1" } } };
+
+            FieldTransformation transformation = FieldTransformation.CreateInstance(stored, (IModelObject)model.ImplementationController);
+
+            Assert.Equal(1, transformation.Parameters.Count);
+        }
+
+        [Fact]
+        public void PassParametersRemovedFromALoadedNavigationAreNotSavedAgain()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            OnNavigateType stored = new OnNavigateType { outPlug = "Out", inPlug = "In", PassParameter = new List<PassParameterType> { new PassParameterType { id = "P1", inParamName = "A", outParamName = "B" } } };
+            OberonOnNavigate navigation = OberonOnNavigate.CreateInstance(stored, (IModelObject)model.ControllerNavigation);
+
+            navigation.RemoveParameter(navigation.PassParameters.Single());
+            navigation.GetOberonModel();
+
+            Assert.Equal(0, stored.PassParameter.Count);
+        }
+
+        [Fact]
+        public void ANavigationCopyEditedInTheNavigationDesignerLeavesTheOriginalAlone()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            OnNavigateType stored = new OnNavigateType { id = "N1", outPlug = "Out", inPlug = "In", dynamic = true };
+            OberonOnNavigate navigation = OberonOnNavigate.CreateInstance(stored, (IModelObject)model.ControllerNavigation);
+
+            // The navigation designer edits copies and puts them in place of the originals on OK.
+            OberonOnNavigate copy = (OberonOnNavigate)navigation.Clone(CloningMode.EditorMode);
+            copy.Cardinality = FENVETIX.LS.UI.Core.Model.CardinalityType.toMany;
+
+            Assert.Equal(FENVETIX.LS.UI.Core.Model.CardinalityType.toOne, navigation.Cardinality);
+            OnNavigateType saved = (OnNavigateType)copy.GetOberonModel();
+            Assert.Equal("N1", saved.id);
+            Assert.True(saved.dynamic);
+        }
+
+        // The property grid's drop-down as a type editor sees it: it closes at once, after
+        // picking the item at Pick, or without a pick when Pick is negative. Offered counts the items it was offered.
+        private class DropDown : System.ComponentModel.ITypeDescriptorContext, System.Windows.Forms.Design.IWindowsFormsEditorService
+        {
+            public int Pick;
+            public int Offered;
+            public object Instance { get; set; }
+            public System.ComponentModel.PropertyDescriptor PropertyDescriptor { get; set; }
+            public System.ComponentModel.IContainer Container { get { return null; } }
+            public object GetService(System.Type serviceType) { return serviceType == typeof(System.Windows.Forms.Design.IWindowsFormsEditorService) ? this : null; }
+            public void OnComponentChanged() { }
+            public bool OnComponentChanging() { return true; }
+            public void CloseDropDown() { }
+            public System.Windows.Forms.DialogResult ShowDialog(System.Windows.Forms.Form dialog) { return System.Windows.Forms.DialogResult.Cancel; }
+
+            public void DropDownControl(System.Windows.Forms.Control control)
+            {
+                Offered = ((System.Windows.Forms.ListBox)control).Items.Count;
+                if (Pick >= 0)
+                {
+                    ((System.Windows.Forms.ListBox)control).SelectedIndex = Pick;
+                }
+            }
+        }
+
+        [Fact]
+        public void ADisplayTypeDropDownClosedWithoutAPickOnTwoSelectedFieldsKeepsTheirType()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            AbstractControl first = AbstractControl.CreateControlInstance(model, "Text");
+            AbstractControl second = AbstractControl.CreateControlInstance(model, "Text");
+            // One editor serves the property on every control, as the property grid keeps it.
+            UIDisplayTypeEditor editor = new UIDisplayTypeEditor();
+            DropDown dropDown = new DropDown { Instance = first, PropertyDescriptor = System.ComponentModel.TypeDescriptor.GetProperties(typeof(AbstractControl))["WrappedDisplayType"], Pick = 1 };
+            Assert.Equal(DisplayType.Button, (DisplayType)editor.EditValue(dropDown, dropDown, DisplayType.InputField));
+
+            // With both fields selected the grid passes them together.
+            dropDown.Instance = new object[] { first, second };
+            dropDown.Pick = -1;
+
+            Assert.Equal(DisplayType.InputField, (DisplayType)editor.EditValue(dropDown, dropDown, DisplayType.InputField));
+        }
+
+        [Fact]
+        public void AReadOnlyScopeRulesDialogOpensOnAListWithAnEmptyEntry()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            ScopeRule rule = new ScopeRule(model);
+            rule.SetValue("S1");
+            List<ScopeRule> rules = new List<ScopeRule> { null, rule };
+            // The dialog reads the system's scoping switches once; here there are none.
+            typeof(UCScopeRulesEditor).GetField("m_ScopingSwitch", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                .SetValue(null, new List<FENVETIX.LS.UIDesigner.Connector.ScopingSwitch>());
+
+            // Opened for a report assignment, the dialog is read-only.
+            using (UCScopeRulesEditor dialog = new UCScopeRulesEditor(rules, model, true))
+            {
+                Assert.Equal(2, dialog.NewCollection.Count);
+            }
+        }
+
+        [Fact]
+        public void WorkCenterEntriesCopiedAndChangedLeaveTheirOriginalsAsTheyWere()
+        {
+            WorkCenter.BusinessObject businessObject = new WorkCenter.BusinessObject(null) { BOName = "SalesOrder", BONamespace = "http://example.com/sales" };
+            WorkCenter.BusinessObject businessObjectCopy = (WorkCenter.BusinessObject)businessObject.Clone(CloningMode.CopyPasteMode);
+            businessObjectCopy.BOName = "Customer";
+            WorkCenter.TaskTypes taskTypes = new WorkCenter.TaskTypes(null);
+            ((WorkCenter.TaskTypes)taskTypes.Clone(CloningMode.CopyPasteMode)).TaskOperation = TaskOperationType.Execute;
+            WorkCenter.ExternalApplications applications = new WorkCenter.ExternalApplications(null);
+            applications.ExApplication.Add(new WorkCenter.ExternalApplication(applications) { Reference = "Calendar" });
+            WorkCenter.ExternalApplications applicationsCopy = (WorkCenter.ExternalApplications)applications.Clone(CloningMode.CopyPasteMode);
+            applicationsCopy.ExApplication[0].Reference = "Mail";
+
+            // Both are saved into one document: the original first, then the copy.
+            ExternalUIApplicationsType saved = (ExternalUIApplicationsType)applications.GetOberonModel();
+            applicationsCopy.GetOberonModel();
+
+            Assert.Equal("SalesOrder", businessObject.BOName);
+            Assert.Equal("http://example.com/sales", businessObjectCopy.BONamespace);
+            Assert.Equal(TaskOperationType.Monitor, taskTypes.TaskOperation);
+            Assert.Equal("Calendar", saved.ExternalUIApplication.Single().reference);
+        }
+
+        [Fact]
+        public void TaskTypesSavedWithoutTasksAreLoadedAgain()
+        {
+            TaskTypesType saved = (TaskTypesType)new WorkCenter.TaskTypes(null).GetOberonModel();
+
+            WorkCenter.TaskTypes loaded = WorkCenter.TaskTypes.CreateInstance(null, saved);
+
+            Assert.Equal(0, loaded.TaskType.Count);
+        }
+
+        [Fact]
+        public void ACheckClassificationNotOfferedForATileIsKeptWhenTheDropDownClosesWithoutAPick()
+        {
+            // The property grid shares one editor for the property on all floorplans.
+            CheckClassificationTypeEditor editor = new CheckClassificationTypeEditor();
+            DropDown quickActivity = new DropDown { Instance = new QuickActivityFloorplan { Type = FloorplanType.QuickActivityWithTasks }, Pick = -1 };
+            editor.EditValue(quickActivity, quickActivity, CheckClassificationType.CheckActionEnablingHasMessage);
+            UXComponent component = new UXComponent { id = "C1", name = "C1", UXView = new UXViewType { id = "V1", patternType = PatternType.tile } };
+            DropDown tile = new DropDown { Instance = ObjectManager.GetFloorplanModel(component, null, false, true, null), Pick = -1 };
+
+            object edited = editor.EditValue(tile, tile, CheckClassificationType.Undefined);
+
+            Assert.Equal(CheckClassificationType.Undefined, edited);
+            Assert.Equal(2, tile.Offered);
         }
     }
 }

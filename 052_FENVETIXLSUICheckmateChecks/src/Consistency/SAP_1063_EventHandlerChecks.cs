@@ -161,11 +161,11 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
                 }
             }
 
-            // Only the first ListOperation child is examined. Its operation attribute must exist
-            // or .Value throws, and only the exact value "AddRow" is selected.
+            // Only the first ListOperation child is examined, and only the exact operation value
+            // "AddRow" is selected.
             IEnumerable<XElement> eventHandlerForAddRow = uiComponent.Descendants("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}EventHandler").
                   Where(eventhandler => eventhandler.Element("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}ListOperation") != null
-                  && !(eventhandler.Element("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}ListOperation").Attribute("targetList") == null) && eventhandler.Element("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}ListOperation").Attribute(AT_OPERATIONTYPE).Value == "AddRow");
+                  && !(eventhandler.Element("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}ListOperation").Attribute("targetList") == null) && (string)eventhandler.Element("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}ListOperation").Attribute(AT_OPERATIONTYPE) == "AddRow");
             if (eventHandlerForAddRow.Any())
             {
                 foreach (var eventHandler in eventHandlerForAddRow)
@@ -192,9 +192,9 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
             }
             var toReturn = new List<HandlerResult>();
 
-            // Read for every entity, so a parent without a name attribute throws here, even for a
-            // FirePlug, whose branch below falls back to "name not defined".
-            String eventhandlername = fireEventHandler.Parent.Attribute(AT_NAME).Value;
+            // Read for every entity; it is null when the parent has no name attribute, and the
+            // FirePlug branch below falls back to "name not defined".
+            String eventhandlername = (string)fireEventHandler.Parent.Attribute(AT_NAME);
 
             //*************CHECK FIRE EVENT HANDLER ENABLED OR INVOKED********************
             if (fireEventHandler.Name.LocalName.Equals(EL_FIREEVENTHANDLER))
