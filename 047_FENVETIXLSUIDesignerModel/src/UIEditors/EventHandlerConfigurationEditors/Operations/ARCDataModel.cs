@@ -142,7 +142,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
             ARCDataModel.DataTypeKind dataTypeKind = AnalyseDataType(element, out dataFieldType, out childElements);
             // An element whose complex type is already being expanded further up is skipped.
             string typeName = (string)element.Attribute((XName)"type");
-            if (dataTypeKind != DataTypeKind.Field && !typesInProgress.Add(typeName))
+            if (dataTypeKind != DataTypeKind.Field && typeName != null && !typesInProgress.Add(typeName))
             {
                 return;
             }
@@ -185,7 +185,10 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                 break;
             }
             }
-            typesInProgress.Remove(typeName);
+            if (dataTypeKind != DataTypeKind.Field && typeName != null)
+            {
+                typesInProgress.Remove(typeName);
+            }
         }
 
         /// <summary>
