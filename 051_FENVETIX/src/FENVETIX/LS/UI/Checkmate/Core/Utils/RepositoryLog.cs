@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Security;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
 using FENVETIX.LS.UIDesigner.Connector;
 
@@ -46,27 +45,22 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Utils
             // Leaves the result tag open with no line break. Step attributes must follow, ending
             // with step 24, for the element to be closed.
             logContinuously(
-            	"<result system=\"" + escapeAttribute(LoginManager.Instance.Hostaddress) +
-            	"\" layer=\"" + escapeAttribute(HelperLibrary.getCurrentLayerStrategy()) +
-            	"\" client=\"" + escapeAttribute(LoginManager.Instance.SapClient) +
-            	"\" user=\"" + escapeAttribute(LoginManager.Instance.User) +
-            	"\" file=\"" + escapeAttribute(file) +
-            	"\" size=\"" + escapeAttribute(size) +
-            	"\" createdOn=\"" + "TS=" + escapeAttribute(createdOn) +
-            	"\" lastChangedOn=\"" + "TS=" + escapeAttribute(lastChangedOn) +
-            	"\" lastChangedBy=\"" + escapeAttribute(lastChangedBy) +
-            	"\" executionKey=\"" + escapeAttribute(executionKey) +
-            	"\" solution=\"" + escapeAttribute(solution) +
-            	"\" branch=\"" + escapeAttribute(branch) +
-            	"\" versionTimestamp=\"" + "TS=" + escapeAttribute(versionTimestamp) +
-            	"\" executionTimestamp=\"" + escapeAttribute(executionTimestamp) +
+            	"<result system=\"" + HelperLibrary.getEscapedRepresentation(LoginManager.Instance.Hostaddress) +
+            	"\" layer=\"" + HelperLibrary.getEscapedRepresentation(HelperLibrary.getCurrentLayerStrategy()) +
+            	"\" client=\"" + HelperLibrary.getEscapedRepresentation(LoginManager.Instance.SapClient) +
+            	"\" user=\"" + HelperLibrary.getEscapedRepresentation(LoginManager.Instance.User) +
+            	"\" file=\"" + HelperLibrary.getEscapedRepresentation(file) +
+            	"\" size=\"" + HelperLibrary.getEscapedRepresentation(size) +
+            	"\" createdOn=\"" + "TS=" + HelperLibrary.getEscapedRepresentation(createdOn) +
+            	"\" lastChangedOn=\"" + "TS=" + HelperLibrary.getEscapedRepresentation(lastChangedOn) +
+            	"\" lastChangedBy=\"" + HelperLibrary.getEscapedRepresentation(lastChangedBy) +
+            	"\" executionKey=\"" + HelperLibrary.getEscapedRepresentation(executionKey) +
+            	"\" solution=\"" + HelperLibrary.getEscapedRepresentation(solution) +
+            	"\" branch=\"" + HelperLibrary.getEscapedRepresentation(branch) +
+            	"\" versionTimestamp=\"" + "TS=" + HelperLibrary.getEscapedRepresentation(versionTimestamp) +
+            	"\" executionTimestamp=\"" + HelperLibrary.getEscapedRepresentation(executionTimestamp) +
             	"\""
 			);
-        }
-		
-        private static string escapeAttribute(object value)
-        {
-            return SecurityElement.Escape(Convert.ToString(value));
         }
 		
         public static void logSteps(params Step[] steps)
