@@ -654,13 +654,10 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                 }
                 m_ecNavigations.Clear();
                 // Committing replaces these navigations in both lists with the working copies.
-                if (m_ClonedECNavigations != null)
+                foreach (IOnNavigate nav in m_ClonedECNavigations)
                 {
-                    foreach (IOnNavigate nav in m_ClonedECNavigations)
-                    {
-                        m_fpNavigations.Add(nav);
-                        m_ecNavigations.Add(nav);
-                    }
+                    m_fpNavigations.Add(nav);
+                    m_ecNavigations.Add(nav);
                 }
             }
         
