@@ -457,7 +457,8 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                 // Runs before the query fields are set up. For a read-only component,
                 // EnableDisableQueryFields then leaves the stored UseQuery and QueryName alone,
                 // and the query combos stay off.
-                if (!(ValidationManager.GetInstance().IsComponentEditable(this.selectedOperation, false)))
+                bool isEditable = ValidationManager.GetInstance().IsComponentEditable(this.selectedOperation, false);
+                if (!isEditable)
                 {
                     MakeUIReadOnly();
                 }
@@ -468,7 +469,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                     {
                         LoadQueryCombo();
                     }
-                    EnableDisableQueryFields(ValidationManager.GetInstance().IsComponentEditable(this.selectedOperation, false));
+                    EnableDisableQueryFields(isEditable);
                 }
                 else
                 {
