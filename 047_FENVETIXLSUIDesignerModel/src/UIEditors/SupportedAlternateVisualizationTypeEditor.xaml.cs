@@ -32,16 +32,9 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                     newValue.Id = m_OldValue.Id;
                 }
 
-                // Locks the check boxes as a side effect of reading the value; the constructor reads
-                // it once so the boxes are disabled before the editor is shown, and never enabled again.
-                if (!ValidationManager.GetInstance().IsComponentEditable(newValue, false))
-                {
-                    CheckBoxAll.IsEnabled = false;
-                    CheckBoxLarge.IsEnabled = false;
-                    CheckBoxMedium.IsEnabled = false;
-                    CheckBoxSmall.IsEnabled = false;
-                    CheckBoxThumbnail.IsEnabled = false;
-                }
+                // Locks the check boxes as a side effect of reading the value; they are never
+                // enabled again.
+                LockCheckBoxesIfNotEditable(newValue);
 
 
                 // "All" is written alone: when it is ticked, any single sizes still ticked are
@@ -74,7 +67,20 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             m_Parent = parent;
             InitializeComponent();
             LoadEditor();
-            SupportedAlternateVisualizations initialValue = NewValue;
+            // The boxes are locked before the editor is shown.
+            LockCheckBoxesIfNotEditable(new SupportedAlternateVisualizations(m_Parent));
+        }
+
+        private void LockCheckBoxesIfNotEditable(SupportedAlternateVisualizations value)
+        {
+            if (!ValidationManager.GetInstance().IsComponentEditable(value, false))
+            {
+                CheckBoxAll.IsEnabled = false;
+                CheckBoxLarge.IsEnabled = false;
+                CheckBoxMedium.IsEnabled = false;
+                CheckBoxSmall.IsEnabled = false;
+                CheckBoxThumbnail.IsEnabled = false;
+            }
         }
         /// <summary>
         /// Load the data onto the editor
