@@ -25,9 +25,8 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.OtherChecks
             // assumed to carry a type attribute.
             IEnumerable<XElement> ddcs = uiComponent.Descendants().Where(e => e.Name.LocalName.Equals("Codelist") && e.Name.Namespace.Equals(ReuseXDOMLibrary.ns_uxc) && e.Attribute("type").Value.Equals("dynamic") && !e.Elements(ReuseXDOMLibrary.ns_uxc + "ContextMappping").Any());
             ddcs.Attributes();
-            // Results are reported only when more than one such code list exists. A single
-            // unmapped dynamic code list produces nothing.
-            if (ddcs.Count() > 1)
+            // Results are reported whenever at least one such code list exists.
+            if (ddcs.Count() > 0)
             {
                 relevant.AddRange(ddcs);
             }
