@@ -25,9 +25,8 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.OtherChecks
             (e.Name.LocalName.Equals("CalculationRule") && e.Name.Namespace.Equals(ReuseXDOMLibrary.ns_uxc))
             select e;
 
-            // The list is produced only when more than one Script or CalculationRule exists; a
-            // component with exactly one returns nothing.
-            if (listAdvancedListPanes.Count() > 1)
+            // The list is produced whenever at least one Script or CalculationRule exists.
+            if (listAdvancedListPanes.Count() > 0)
             {
                 entities.AddRange(listAdvancedListPanes);
             }
