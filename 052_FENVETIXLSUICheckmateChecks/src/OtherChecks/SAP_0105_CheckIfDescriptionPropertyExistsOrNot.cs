@@ -242,7 +242,10 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.OtherChecks
                 foreach (var subMenuButton in entityList5)
                 {
                     //This will find the navigationItem element which has submenu element as parent
-                    var Submenubuttons = subMenuButton.Elements("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}NavigationItem");
+                    var Submenubuttons = subMenuButton.Elements("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}NavigationItem")
+                        .Where(x => x.Elements("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}Title").Any()
+                        && x.Element("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}Title").Attributes("textPoolId").Any()
+                        && x.Element("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}Title").Attribute("textPoolId").Value.Any());
                     if (Submenubuttons.Any())
                     {
                         foreach (var submenubutton in Submenubuttons)
@@ -325,7 +328,8 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.OtherChecks
                     // FormPane. With several, there is no single pane to match against.
                     if (formanchors.Count() == 1)
                     {
-                        if (formanchors.ElementAt(0).Elements("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}Header").Any())
+                        if (formanchors.ElementAt(0).Elements("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}Header").Any()
+                            && formanchors.ElementAt(0).Element("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}Header").Attributes("textPoolId").Any())
                         {
                             // A textPoolId with no matching pool entry gives a null text. That
                             // null then takes part in the equality comparison below.
@@ -333,7 +337,8 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.OtherChecks
                             descriptiontexts.Add((string)textPoolEntriesList[formanchors.ElementAt(0).Element("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}Header").Attribute("textPoolId").Value]);
                         }
                         var formanchorssectiongroups = formanchors.ElementAt(0).Elements("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}SectionGroup");
-                        if (formanchorssectiongroups.Count() == 1 && formanchorssectiongroups.ElementAt(0).Elements("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}SectionGroupName").Any())
+                        if (formanchorssectiongroups.Count() == 1 && formanchorssectiongroups.ElementAt(0).Elements("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}SectionGroupName").Any()
+                            && formanchorssectiongroups.ElementAt(0).Element("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}SectionGroupName").Attributes("textPoolId").Any())
                         {
                             descriptiontextstemp.Add((string)textPoolEntriesList[formanchorssectiongroups.ElementAt(0).Element("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}SectionGroupName").Attribute("textPoolId").Value]);
                             descriptiontexts.Add((string)textPoolEntriesList[formanchorssectiongroups.ElementAt(0).Element("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}SectionGroupName").Attribute("textPoolId").Value]);
@@ -461,12 +466,15 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.OtherChecks
                 if (descriptiontextstemp != null)
                 {
 
-                    // When all collected texts equal the first, isDescriptionSame is set and the
-                    // last anchor path is appended. handleEntity only reports button group anchors
+                    // When all collected texts equal the first, isDescriptionSame is set; otherwise
+                    // the last anchor path is appended. handleEntity only reports button group anchors
                     // while isDescriptionSame is false. An empty list also counts as all the same.
                     if (descriptiontextstemp.Where(x => x == descriptiontextstemp[0]).Count() == descriptiontextstemp.Count())
                     {
                         isDescriptionSame = true;
+                    }
+                    else
+                    {
                         descriptiontext.Add(stablexrepPath1);
                     }
                 }
@@ -479,6 +487,8 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.OtherChecks
 
             var entityList8 = from elem in uiComponentXDOM.Descendants("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}ListDefintion")
                               where elem.Elements("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}ListHeader").Any()
+                              && elem.Element("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}ListHeader").Attributes("textPoolId").Any()
+                              && elem.Element("{http://www.sap.com/a1s/cd/oberon/uxview-1.0}ListHeader").Attribute("textPoolId").Value.Any()
                               select elem;
             if (entityList8.Any())
             {
