@@ -54,9 +54,9 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
             foreach(XElement title in identificationRegion.Elements(uxv + "Title"))
             {
                 idAtt = ReuseXDOMLibrary.getAttributeOrNull(title, "id");
-                // Assigned, not appended, so with several titles only the last title's results are
+                // Appended, so with several titles the results of every title are
                 // returned; with no titles the empty list is returned.
-                results = ReuseXDOMLibrary.coreCodeFloorplanTitle01(title, globalTestCase, textPool, false, idAtt, false);
+                results.AddRange(ReuseXDOMLibrary.coreCodeFloorplanTitle01(title, globalTestCase, textPool, false, idAtt, false));
 
             }
             return results;
