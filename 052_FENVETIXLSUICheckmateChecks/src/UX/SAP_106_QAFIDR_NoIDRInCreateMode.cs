@@ -36,8 +36,8 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
                 .Elements(uxv + "IdentificationRegion")
                 .Elements(uxv + "ExtendedIdentificationRegion")
                 .ToList();
-            // checkMode comes from the first UXView only, not from the views filtered above. It is
-            // then applied to every region returned.
+            // checkMode comes from the first UXView only, not from the views filtered above. Each
+            // region's own UXView mode replaces it in handleEntity.
             XElement uxView = uiComponentXDOM.Element(cn + "UXView");
             checkMode = ReuseXDOMLibrary.getAttributeOrNull(uxView, "checkMode");
             return eidrs;
@@ -47,6 +47,8 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
         {
             //initiating list to gather the result objects
             List<HandlerResult> handlerResults = new List<HandlerResult>();
+            //getting check mode of the UXView containing this region
+            checkMode = ReuseXDOMLibrary.getAttributeOrNull(eidr.Ancestors(cn + "UXView").FirstOrDefault(), "checkMode");
             //getting Visible element of Identification Region
             XElement idrVisible = eidr.Element(uxv + "Visible");
             string fallbackValueOfVisible = ReuseXDOMLibrary.getAttributeOrNull(idrVisible, "fallbackValue");
