@@ -76,7 +76,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
                 handlerResults.Add(new HandlerResult(
                     HandlerResultCategory.Fail, Priority.Medium, 3,
                     "'{0}' not allowed in 'What do you want to do next?' section; " +
-                    "use only links without preceding label"));
+                    "use only links without preceding label", "Label"));
             }
             // Label and PropertyBag children are left out, so that only content elements are
             // judged below.
