@@ -61,6 +61,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
         public List<HandlerResult> handleEntity(XElement previewArea)
         {
             List<HandlerResult> result = new List<HandlerResult>();
+            MYtextpoolID = "";
             
             bool HeaderIsCorrect = false;
             string[] scanMode = new string[] { "onlyResultLookup" };
@@ -84,19 +85,17 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
                 {
                     try
                     {
-                        // iter2 advances once per entry, so entry n is inspected at index n; when
-                        // an entry is shorter than that, the exception is swallowed and the lookup
-                        // is skipped.
-                        if (rek[iter2].Contains("$textpool.Lookup"))
+                        // Each entry is { code, text }, so its text at index 1 is inspected;
+                        // when it has none, the exception is swallowed and the lookup is skipped.
+                        if (rek[1].Contains("$textpool.Lookup"))
                         {
 
                             // A value like "$textpool.Lookup(X)" splits on the brackets into
                             // "$textpool.Lookup", "X" and a trailing part, so index 1 is the text
                             // pool key.
-                            string[] splitterpool = rek[iter2].Split(new Char[] { '(', ')' });
-                            // This field keeps its value across calls to handleEntity, so a title
-                            // resolved for one preview area still affects the checks on later
-                            // ones.
+                            string[] splitterpool = rek[1].Split(new Char[] { '(', ')' });
+                            // This field is cleared at the start of each call to handleEntity, so
+                            // a title resolved for one preview area does not affect later ones.
                             MYtextpoolID = ReuseXDOMLibrary.getTextPoolEntryById(splitterpool[1], textPool);
                         }
                         iter2++;
