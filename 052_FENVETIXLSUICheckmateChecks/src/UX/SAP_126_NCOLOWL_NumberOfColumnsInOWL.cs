@@ -39,9 +39,8 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
             List<XElement> allColumns = listDefintion.Elements(uxv + "Column") .ToList();
             List<XElement> allVisibleColumns = (from col in allColumns where ReuseXDOMLibrary.getAttributeOrNull(col, "persHidden") != "true" select col).ToList();
             visibleColumns = allVisibleColumns.Count();
-            // The threshold is 9 while the message names 7, so 8 or 9 visible columns raise
-            // nothing.
-            if (visibleColumns > 9)
+            // The threshold matches the 7 named in the message.
+            if (visibleColumns > 7)
             {
                 // The placeholder is not formatted here; the count is passed as the second message
                 // parameter.
