@@ -75,17 +75,17 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
                     // "Name" is 4 plus 1.
                     if (tableElement.EndsWith("ID"))
                     {
-                        labelID = tableElement.Remove(tableElement.Length - 3).Trim();
+                        labelID = tableElement.Remove(Math.Max(0, tableElement.Length - 3)).Trim();
                         break;
                     }
                     else if (tableElement.EndsWith("Description"))
                     {
-                        labelID = tableElement.Remove(tableElement.Length - 12).Trim();
+                        labelID = tableElement.Remove(Math.Max(0, tableElement.Length - 12)).Trim();
                         break;
                     }
                     else if (tableElement.EndsWith("Name"))
                     {
-                        labelID = tableElement.Remove(tableElement.Length - 5).Trim();
+                        labelID = tableElement.Remove(Math.Max(0, tableElement.Length - 5)).Trim();
                         break;
                     }
                 }
