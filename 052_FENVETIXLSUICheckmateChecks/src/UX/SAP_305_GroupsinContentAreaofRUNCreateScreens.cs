@@ -168,12 +168,12 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
                             i = 0;
                             reported = false;
 
-                            // This compares pagetitlelist with the field list, not with
-                            // fieldtitle, and reuses the section-group order message under id 13.
-                            if (ReuseXDOMLibrary.checkSequence(pagetitlelist, secgroupsmandatory) == "sequenceBAD")
+                            // This compares fieldtitle with the expected field order and reports
+                            // under id 13.
+                            if (ReuseXDOMLibrary.checkSequence(fieldtitle, secgroupsmandatory) == "sequenceBAD")
                             {
                                 result.Add(new HandlerResult(HandlerResultCategory.Defect, Priority.Medium, 13,
-                                    "Section groups are in wrong order; change order to 'Run Parameters', 'Data Selection'"));
+                                    "Entries in Run Parameters Section Group in wrong order; change order to 'Run Description', 'Test Run'"));
                             }
 
 
