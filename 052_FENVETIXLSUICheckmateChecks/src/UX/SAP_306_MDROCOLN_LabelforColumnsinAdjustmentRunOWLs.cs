@@ -51,7 +51,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
                         "'Execution Status' column labeled incorrectly; rename it to 'Status'"));
             }
 
-            if (picklistLabel == "Processing Result")
+            if (picklistLabel == "Execution Result")
             {
                 result.Add(new HandlerResult(HandlerResultCategory.Defect, Priority.Medium, 3,
                         " 'Execution Result' column labeled incorrectly; rename it to 'Processing Status'"));
