@@ -17,10 +17,10 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
         string uxv = "{http://www.sap.com/a1s/cd/oberon/uxview-1.0}";
         public List<XElement> fetchEntities(XElement uiComponentXDOM)
         {
-           // First() takes the first pane container in the whole sequence, so later containers are
-           // never checked, and it throws when no container exists.
+           // List definitions are collected from every pane container across all views; a
+           // component without pane containers yields an empty list.
            List< XElement> entitiesToBeHandled = uiComponentXDOM.Elements(this.cn + "UXView").Elements(this.uxv + "ViewContainerRegion")
-                      .Elements(this.uxv + "View").Elements(this.uxv + "PaneContainer").First().Elements(this.uxv + "AdvancedListPane").Elements(this.uxv + "PaneVariant").Elements(this.uxv + "ListDefintion").ToList();
+                      .Elements(this.uxv + "View").Elements(this.uxv + "PaneContainer").Elements(this.uxv + "AdvancedListPane").Elements(this.uxv + "PaneVariant").Elements(this.uxv + "ListDefintion").ToList();
             return entitiesToBeHandled;
         }
         public List<HandlerResult> handleEntity(XElement element)
