@@ -25,9 +25,9 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
             // with the same local name in any other namespace is ignored. Both names are matched
             // in one pass over all descendants, so document order is kept.
             IEnumerable<XElement> scriptsAndRules = uiComponentXDOM.Descendants().Where(e => (e.Name.LocalName.Equals("Script") && e.Name.Namespace.Equals(ReuseXDOMLibrary.ns_uxc)) || (e.Name.LocalName.Equals("CalculationRule") && e.Name.Namespace.Equals(ReuseXDOMLibrary.ns_uxc)));
-            // Entities are returned only when more than one match exists, so a component with
-            // exactly one Script or CalculationRule yields an empty list and no result.
-            if (scriptsAndRules.Count() > 1)
+            // Entities are returned whenever at least one match exists; a component with
+            // no Script or CalculationRule yields an empty list and no result.
+            if (scriptsAndRules.Count() > 0)
             {
                 foundEntities.AddRange(scriptsAndRules);
             }
