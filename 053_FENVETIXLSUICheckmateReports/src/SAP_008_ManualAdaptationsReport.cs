@@ -41,9 +41,9 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
             // align".
             int delimiterPosition = propertyValue.IndexOf(':');
 
-            // With no colon, IndexOf returns -1 and Substring throws ArgumentOutOfRangeException.
-            string ticketId = propertyValue.Substring(0, delimiterPosition);
-            string comment = propertyValue.Substring(delimiterPosition + 1);
+            // With no colon, the whole value is taken as the ticket ID and the comment is empty.
+            string ticketId = delimiterPosition < 0 ? propertyValue : propertyValue.Substring(0, delimiterPosition);
+            string comment = delimiterPosition < 0 ? "" : propertyValue.Substring(delimiterPosition + 1);
             // The link is built by appending the raw ticket ID to a fixed base path, without any
             // encoding.
             string ticketUrl = "https://wiki.example/display/Oberon/" + ticketId;
