@@ -32,12 +32,12 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
             }
 
             // The value is split at the first colon only, so "123:a:b" gives page id "123" and
-            // description "a:b". A value without a colon makes IndexOf return -1, and Substring
-            // then throws.
+            // description "a:b". A value without a colon is taken whole as the page id, with an
+            // empty description.
             string combined = doneManualAdaptationPropertyXDOM.Attribute("value").Value;
             int splitIndex = combined.IndexOf(':');
-            string wikiPageId = combined.Substring(0, splitIndex);
-            string issueDescription = combined.Substring(splitIndex + 1);
+            string wikiPageId = splitIndex < 0 ? combined : combined.Substring(0, splitIndex);
+            string issueDescription = splitIndex < 0 ? string.Empty : combined.Substring(splitIndex + 1);
             string link = "https://wiki.example/display/Knowledge/" + wikiPageId;
             handlerResultList.Add(new HandlerResult(HandlerResultCategory.INFORMATION, 0, new string[] { uxViewId, wikiPageId, issueDescription, link }));
 
