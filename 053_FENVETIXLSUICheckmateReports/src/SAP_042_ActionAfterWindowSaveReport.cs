@@ -83,8 +83,8 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                 while (parentSearch.Name.LocalName != "EventHandler")
                 {
                     parentSearch = parentSearch.Parent;
-                    wacteventHandlerName = parentSearch.Attribute("name").Value;
                 }
+                wacteventHandlerName = parentSearch.Attribute("name").Value;
 
                 IEnumerable<XElement> el2 = from e in parentSearch.Descendants()
                                             where (e.Name.Namespace == ReuseXDOMLibrary.ns_uxc)
@@ -125,7 +125,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                             CntrlParent2 = CntrlParent2.Parent;
                         }
 
-                        handlerResultList.Add(new FENVETIX.LS.UI.Checkmate.Core.Handlers.HandlerResult(FENVETIX.LS.UI.Checkmate.Core.HandlerResultCategory.Info, 2, new string[] { windowActionElement.Name.LocalName, CntrlParent2.Attribute("id").Value, CntrlParent2.Attribute("name").Value, e.Name.LocalName, e.Attribute("id").Value, e.Attribute("name").Value }));
+                        handlerResultList.Add(new FENVETIX.LS.UI.Checkmate.Core.Handlers.HandlerResult(FENVETIX.LS.UI.Checkmate.Core.HandlerResultCategory.Info, 2, new string[] { windowActionElement.Name.LocalName, CntrlParent2.Attribute("id").Value, CntrlParent2.Attribute("name").Value, e.Name.LocalName, e.Attribute("id") != null ? e.Attribute("id").Value : "", e.Attribute("name") != null ? e.Attribute("name").Value : "" }));
                     }
 
                 }
