@@ -115,8 +115,11 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
 						// first: if title has attribute 'textpoolId' -> no CalculationRule in it
 						// evaluate name of the menu item via textpool
 						String textForTextPoolId = "";
-						// A navigation item without a Title leaves slot 0 null, and this access
-						// then throws.
+						// A navigation item without a Title leaves slot 0 null and is skipped.
+						if (menuList.ElementAt(y)[0] == null)
+						{
+							continue;
+						}
 						if (menuList.ElementAt(y)[0].Attributes("textPoolId").Any())
 						{
 
