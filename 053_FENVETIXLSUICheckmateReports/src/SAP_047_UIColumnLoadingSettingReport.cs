@@ -151,13 +151,13 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
 
                                     XElement lastElement = element1;
 
-                                    // Every pass reads the same direct parent of element1, so each
-                                    // remaining path segment is prefixed to relDataFieldsName only
-                                    // when that one parent is lazy.
+                                    // Every pass moves one level up the ancestors of element1, and
+                                    // the matching path segment is prefixed to relDataFieldsName
+                                    // when that ancestor is lazy.
                                     while (relDataFieldsNamestemp.Count() > 0)
                                     {
 
-                                        lastElement = element1.Parent;
+                                        lastElement = lastElement.Parent;
 
                                         if ((lastElement.Attribute("loading") != null) && (lastElement.Attribute("loading").Value == "lazy"))
                                         {
