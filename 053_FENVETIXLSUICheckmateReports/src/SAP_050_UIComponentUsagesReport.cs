@@ -33,8 +33,8 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                     IEnumerable<XElement> wd =
                         from c in uiComponentXDOM.Descendants(ReuseXDOMLibrary.ns_uxc + "AssignedObject")
                         where (
-                        c.Attribute("type").Value.Equals("NavigationTarget")
-                        || c.Attribute("type").Value.Equals("WocViewInclude")
+                        (string)c.Attribute("type") == "NavigationTarget"
+                        || (string)c.Attribute("type") == "WocViewInclude"
                         )
                         select c;
 
