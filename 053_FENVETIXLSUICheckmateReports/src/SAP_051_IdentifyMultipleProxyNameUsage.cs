@@ -19,8 +19,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
     {
         /// <summary>
         /// Set by fetchEntities and read by handleEntity, so entities must be handled after
-        /// fetching from the same component; it is never reset, so a value can carry over to a
-        /// later component.
+        /// fetching from the same component; it is reset for each DataModel inspected.
         /// </summary>
         private string MainBOProxyName = "";
         #region IHandlerXDOM Members
@@ -37,6 +36,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                 System.Collections.Generic.IEnumerable<System.Xml.Linq.XElement> DataElements;
                 foreach (XElement DM in DataModel)
                 {
+                    MainBOProxyName = "";
                     if (DM.Attribute("designtimeMainBOProxyName") != null)
                     {
                         MainBOProxyName = DM.Attribute("designtimeMainBOProxyName").Value;
@@ -88,17 +88,16 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                         foreach (XElement DE in DataElements)
                         {
                             string childProxyName = proxyName;
-                              // proxyName is overwritten here, so from the second descendant on
-                              // childProxyName holds the previous descendant's name rather than
-                              // the List's.
-                              proxyName = " ";
+                              // The descendant's name is held apart, so proxyName keeps the
+                              // List's name for every descendant.
+                              string descendantProxyName = " ";
                             if (DE.Attribute("proxyName") != null)
                             {
-                                proxyName = DE.Attribute("proxyName").Value;
+                                descendantProxyName = DE.Attribute("proxyName").Value;
                             }
 
                             
-                            result.Add(new HandlerResult(HandlerResultCategory.INFORMATION, 2, DE.Attribute("id").Value, DE.Parent.Name.LocalName, DE.Parent.Attribute("id").Value, proxyName, MainBOProxyName, childProxyName));
+                            result.Add(new HandlerResult(HandlerResultCategory.INFORMATION, 2, DE.Attribute("id").Value, DE.Parent.Name.LocalName, DE.Parent.Attribute("id").Value, descendantProxyName, MainBOProxyName, childProxyName));
                         }
 
                     }
