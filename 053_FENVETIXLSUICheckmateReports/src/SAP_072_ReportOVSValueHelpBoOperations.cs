@@ -59,7 +59,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                          if (att.Value == entity.Attribute("name").Value && att != entity.Attribute("name"))
                          {
                              results.Add(new HandlerResult(HandlerResultCategory.INFO, 1,
-                                 new String[] { entity.Attribute("id").Value, entity.Attribute("name").Value, att.Parent.Attribute("id").Value }));
+                                 new String[] { entity.Attribute("id").Value, entity.Attribute("name").Value, ((string)att.Parent.Attribute("id")) ?? "not defined" }));
                          }
                      }
                  }
