@@ -50,13 +50,13 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
             String ShowLabelValue = "not defined";
 
             // If a parameter repeats, the last occurrence wins; a parameter without a constant
-            // attribute throws.
+            // attribute counts as not defined.
             foreach (XElement para in paraElements)
             {
                 if (para.Attribute("name").Value.Equals("DisableAddDeleteReplace"))
-                    DisableAddDeleteReplaceValue = para.Attribute("constant").Value;
+                    DisableAddDeleteReplaceValue = (String)para.Attribute("constant") ?? "not defined";
                 else if (para.Attribute("name").Value.Equals("ShowLabel"))
-                    ShowLabelValue = para.Attribute("constant").Value;
+                    ShowLabelValue = (String)para.Attribute("constant") ?? "not defined";
             }
 
             // filter the entities where parameter DisableAddDeleteReplace exist and has a value which is not false or False
