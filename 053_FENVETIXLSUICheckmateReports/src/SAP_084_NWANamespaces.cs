@@ -23,7 +23,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
         Title = "NWA Namespaces",
         Description = "This EC delivers information about MainBO ESR Namespace, Namespaces of BovBIndings, BO Operations, BO Nodes, Actions and BonItems",
         Category = new string[] { "SAP", "Extensibility", "Information Retrieval" },
-        Column = new string[] { "MainBO ESR Namespace", "BovBinding", "Codelist", "BO Operation", "OBN", "BON", "BoAction", "URL constant" },
+        Column = new string[] { "MainBO ESR Namespace", "BovBinding", "Codelist", "BO Operation", "OBN", "ESR Namespace", "BON", "BoAction", "URL constant" },
         UseXDOM = true
         )]
 public class SAP_084_NWANamespaces : Handler, IHandlerXDOM
