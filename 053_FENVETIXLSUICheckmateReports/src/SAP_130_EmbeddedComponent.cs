@@ -87,11 +87,11 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
 
             if (nRquery.Count() > 0 || binding.Count() > 0)
             {
-                // Entered when at least one NodeReference has fieldBinding, but then every
-                // NodeReference is read, so one lacking the attribute throws.
+                // Entered when at least one NodeReference has fieldBinding; only the
+                // NodeReferences carrying the attribute are read.
                 if (nRquery.Attributes("fieldBinding").Any())
                 {
-                    foreach (XElement ns in nRquery)
+                    foreach (XElement ns in nRquery.Where(n => n.Attribute("fieldBinding") != null))
                     {
                         String fb = ns.Attribute("fieldBinding").Value;
 
