@@ -83,9 +83,9 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
         {
             List<HandlerResult> handlerResults = new List<HandlerResult>();
 
-            // The loop body ignores cl and tests the entity, so an entity with rowSpan 3 and five
-            // collected cells gets five rowSpan results from here, plus one more below.
-            foreach (XElement cl in CellList)
+            // The loop only visits a collected cell that is the entity itself, so the rowSpan
+            // result below is not repeated once per collected cell.
+            foreach (XElement cl in CellList.Where(c => c == entity))
             {
                 // The values are compared as exact strings, so "02" or " 2" do not match.
                 if (entity.Attributes("rowSpan").Any())
