@@ -34,9 +34,9 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                 select e;
             if (targetlist.Count() > 0)
             {
-                // Single throws when more than one OnNavigate targets Preview, so only one preview
-                // navigation per component is supported.
-                XElement target = targetlist.Single();
+                // Every OnNavigate that targets Preview is examined in turn.
+                foreach (XElement target in targetlist)
+                {
                 XAttribute outportatt = target.Attribute("outPlug");
 
                 if (outportatt != null && outportatt.Value != null)
@@ -47,6 +47,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                     // FirePlug that fires the outport is not matched.
                     IEnumerable<XElement> eventHandlerListQuery = uiComponent.Descendants().Where(e => (e.Elements(ReuseXDOMLibrary.ns_uxc + "FirePlug").Any()) && e.Element(ReuseXDOMLibrary.ns_uxc + "FirePlug").Attributes("outPlug").Any() && (e.Element(ReuseXDOMLibrary.ns_uxc + "FirePlug").Attribute("outPlug").Value).Equals(outportName));
                     results.AddRange(eventHandlerListQuery);
+                }
                 }
             }
             return results;
