@@ -13,12 +13,12 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
     {
         /// <summary>
         /// Only components whose componentType is "ocm" are searched; a component without
-        /// componentType throws here.
+        /// componentType is skipped.
         /// </summary>
         public List<XElement> fetchEntities(XElement uiComponent)
         {
            List<XElement> results = new List<XElement>();
-            if (uiComponent.Attribute("componentType").Value.Equals("ocm"))
+            if ("ocm".Equals((string)uiComponent.Attribute("componentType")))
             {
                 // Each projected item wraps the Association children of one OCMAssociations
                 // element, so the nested loops visit every association once.
