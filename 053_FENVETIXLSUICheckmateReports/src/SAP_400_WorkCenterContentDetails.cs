@@ -18,7 +18,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
 	public class SAP_400_WorkCenterContentDetails : Handler, IExtendedHandlerXDOM, IHandlerXDOM
 	{   
         /// <summary>
-        /// Keyed by the work center file name only (last path segment), with the targetComponentIDs
+        /// Keyed by the full path of the work center file, with the targetComponentIDs
         /// of its embedded components as values.
         /// </summary>
         private Dictionary<string, List<string>> WCFmappingWCView = new Dictionary<string, List<string>>();
@@ -237,9 +237,9 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                         targetComponentIDs_WCF.Add(embeddedComp.Attribute("targetComponentID").Value);
                     }
                 }
-                // Keyed by file name without folders, matching the name that handleEntity takes
-                // from the TargetFile path.
-                this.WCFmappingWCView.Add(this.getFilename(), targetComponentIDs_WCF);
+                // Keyed by full path, matching the path that handleEntity looks up for the
+                // current work center file.
+                this.WCFmappingWCView.Add(this.getFullFilePathname(), targetComponentIDs_WCF);
             }
 
             if (floorplanType.Equals(FloorplanType.WCF))
@@ -259,8 +259,8 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
             
             //Retrieving the filename (e.g., WorkCenter.wcf or ProcessingConfirmation.wcf) from the TargetFile node
             IEnumerable<XElement> targetFile_node = wcf.Descendants().Where(e => e.Name.LocalName == "TargetFile" && e.Attributes("xrepPath").Any());
-            // Stays "filename" when no TargetFile with xrepPath exists, and then no mapping
-            // matches. If several exist, the last one wins.
+            // Stays "filename" when no TargetFile with xrepPath exists. If several exist, the
+            // last one wins.
             string file = "filename";
             if (targetFile_node.Count() > 0)
             {
@@ -274,11 +274,11 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
             }
 
             //Get Embedded-Component TargetComponentIDs for specific WCF
-            if (WCFmappingWCView.Keys.Contains(file))
+            if (WCFmappingWCView.Keys.Contains(this.getFullFilePathname()))
             {
                 // Each view referenced by the work center produces at least one row. A view with
                 // no recorded details keeps "not identified" in its columns.
-                foreach (string targetCompID in WCFmappingWCView[file])
+                foreach (string targetCompID in WCFmappingWCView[this.getFullFilePathname()])
                 {
                     //Setting WCView path
                     if (targetCompID != null)
@@ -375,10 +375,12 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                         childCompPath = "not identified";
                     }
 
+                    Dictionary<string, List<string>> childDetails = ChildComponentDetails.Keys.Contains(embedded_CompPath) ? ChildComponentDetails : WCVdetails;
+
                     //Retrieving the embedded comp csnComponent
-                    if (ChildComponentDetails.Keys.Contains(embedded_CompPath) && ChildComponentDetails[embedded_CompPath][0] != null)
+                    if (childDetails.Keys.Contains(embedded_CompPath) && childDetails[embedded_CompPath][0] != null)
                     {
-                        childCompCsnComponent = ChildComponentDetails[embedded_CompPath][0];
+                        childCompCsnComponent = childDetails[embedded_CompPath][0];
                     }
                     else
                     {
@@ -386,9 +388,9 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                     }
 
                     //Retrieving the embedded comp floorplanType
-                    if (ChildComponentDetails.Keys.Contains(embedded_CompPath) && ChildComponentDetails[embedded_CompPath][1] != null)
+                    if (childDetails.Keys.Contains(embedded_CompPath) && childDetails[embedded_CompPath][1] != null)
                     {
-                        childCompFloorplanType = ChildComponentDetails[embedded_CompPath][1];
+                        childCompFloorplanType = childDetails[embedded_CompPath][1];
                     }
                     else
                     {
@@ -396,9 +398,9 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                     }
 
                     //Retrieving the embedded comp package
-                    if (ChildComponentDetails.Keys.Contains(embedded_CompPath) && ChildComponentDetails[embedded_CompPath][2] != null)
+                    if (childDetails.Keys.Contains(embedded_CompPath) && childDetails[embedded_CompPath][2] != null)
                     {
-                        childCompPackage = ChildComponentDetails[embedded_CompPath][2];
+                        childCompPackage = childDetails[embedded_CompPath][2];
                     }
                     else
                     {
