@@ -38,12 +38,11 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
 
         private void handleTightBinding(XElement entity, List<HandlerResult> results)
         {
-            // Every Codelist must carry a type attribute, otherwise Value on null throws during
-            // enumeration.
+            // A Codelist without a type attribute is not counted as listBound.
             IEnumerable<XElement> listBoundCodeLists =
                 from e in entity.Descendants()
                 where e.Name.LocalName.Equals("Codelist") &&
-                      e.Attribute("type").Value.Equals("listBound")
+                      (string)e.Attribute("type") == "listBound"
                 select e;
 
             foreach (XElement eListBoundCode in listBoundCodeLists)
