@@ -38,7 +38,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
         List<string> attributeOfLevel4ElementSchemaInfo;
         
         /// <summary>
-        /// Keeps its value between calls, because it is only assigned when one of the attribute
+        /// Reset on each call, and only assigned when one of the attribute
         /// inputs is non-empty.
         /// </summary>
         string attributeValueToFind;
@@ -96,7 +96,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                     }
 
                     //Adding the entities
-                    if (listNextElement[nextIndex + 1].Count == 0)
+                    if (nextIndex + 1 >= listNextElement.Count || listNextElement[nextIndex + 1].Count == 0)
                     {
                         if (listNextElement[nextIndex][0] != null && listNextElement[nextIndex][2] == "Attribute")
                         {
@@ -199,6 +199,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
             //Clearing the variables
             this.entities.Clear();
             this.list_listElementEntry.Clear();
+            this.attributeValueToFind = null;
 
             //Potential component level property schema information
             this.componentLevelPropertySchemaInfo = customReportInputs[0];
@@ -293,9 +294,9 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
           List<HandlerResult> resultList = new List<HandlerResult>();
             if (entity != null)
             {
-                // Reports only the first attribute's value, so every entity passed in must carry
-                // at least one attribute.
-                resultList.Add(new HandlerResult(HandlerResultCategory.Data, 0, new string[] { entity.FirstAttribute.Value }));
+                // Reports only the first attribute's value; an entity with no attribute is
+                // still reported, with an empty value.
+                resultList.Add(new HandlerResult(HandlerResultCategory.Data, 0, new string[] { entity.FirstAttribute != null ? entity.FirstAttribute.Value : "" }));
             }
 
             return resultList;
