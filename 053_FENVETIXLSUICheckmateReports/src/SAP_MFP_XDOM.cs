@@ -99,9 +99,9 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                 String comparablePortTypePackageOfInport = null;
                 HelperLibrary.splitAbsoluteFilePathOfRepository(portTypePackageOfInport, out inportNSpace, out inportFolder, out inportName, out inportExt, out comparablePortTypePackageOfInport);
 
-                // The lookup key is the namespace part split from the inport's portTypePackage
-                // path, so it matches only when the model handler's stored repository path equals
-                // that part.
+                // The lookup key is the first part split from the inport's portTypePackage path:
+                // despite its name, inportNSpace receives the repository-relative path, the same
+                // form in which the model files' port types were stored above.
                 if (portTypePackagesWithDynamicKeyNavigation.ContainsKey(inportNSpace))   // Analyze inport only if its portTypePackage follows dynamic key navigation 
                 {
                     List<XElement> portTypesOfPortTypePackage = portTypePackagesWithDynamicKeyNavigation[inportNSpace];
@@ -253,15 +253,14 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                 }
                 
 
-                // Attribute("type") is dereferenced without a presence check, unlike release. An
-                // anchor without a type attribute makes Value throw here.
-                results.Add(new HandlerResult(HandlerResultCategory.RULEINFORMER, 0, stableAnchor.Attribute("type").Value, release, parent.Name.NamespaceName, parent.Name.LocalName, subType,loadVariant,componentType));
+                // Like release, a missing type attribute is reported as "not defined".
+                results.Add(new HandlerResult(HandlerResultCategory.RULEINFORMER, 0, (stableAnchor.Attributes("type").Any() ? stableAnchor.Attribute("type").Value : "not defined"), release, parent.Name.NamespaceName, parent.Name.LocalName, subType,loadVariant,componentType));
 
             }else
             {
                 // Code 1 marks an anchor with no parent, meaning the anchor is the root of the
                 // document. All context columns are then filled with "NULL".
-                results.Add(new HandlerResult(HandlerResultCategory.RULEINFORMER, 1, stableAnchor.Attribute("type").Value, release, "NULL", "NULL", "NULL", "NULL", "NULL"));
+                results.Add(new HandlerResult(HandlerResultCategory.RULEINFORMER, 1, (stableAnchor.Attributes("type").Any() ? stableAnchor.Attribute("type").Value : "not defined"), release, "NULL", "NULL", "NULL", "NULL", "NULL"));
 
                }
 
