@@ -105,7 +105,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency {
                                 // matches a Bind field "QueryByElements", and also any longer name
                                 // that contains it.
                                 if (!queryPath.Contains(associationQuery)) {
-                                    results.Add(new HandlerResult(HandlerResultCategory.HRC_DEBUG, 6, new string[] { "Query " + entity.Attribute("name").Value + " should be bound to a query under the association " + resultListBindinSplit[1] }));
+                                    results.Add(new HandlerResult(HandlerResultCategory.HRC_DEBUG, 6, new string[] { "Query " + entity.Attribute("name").Value + " should be bound to a query under the association " + (resultListBindinSplit.Length > 1 ? resultListBindinSplit[1] : resultListBinding) }));
                                 }
                             }
                         }
