@@ -59,9 +59,10 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency {
                         foreach (XElement x in q) {
                             // Matching is by substring, so a field named "Code" also matches
                             // bindings mentioning "PostalCode"; a Value without bindingExpression
-                            // throws. A drop-down can be added once per matching candidate and
+                            // is skipped. A drop-down can be added once per matching candidate and
                             // Value, so duplicates are possible.
-                            if (x.Attribute("bindingExpression").Value.Contains(candidateName)) {
+                            XAttribute bindingExpression = x.Attribute("bindingExpression");
+                            if (bindingExpression != null && bindingExpression.Value.Contains(candidateName)) {
                                 dropDowns.Add(ligockNITElement);
                             }
                         }
