@@ -33,10 +33,9 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency {
                 foreach (XElement f in _codeDatafields) {
                     IEnumerable<XElement> codelists = f.Elements(DEF_uxcont + "Codelist");
 
-                    // Adds the first Codelist once per Codelist child, so a field with two lists
-                    // yields the first one twice and the second is never checked.
+                    // Adds each Codelist child of the field once, so every list is checked.
                     foreach (var codelist in codelists) {
-                        entities.Add(f.Element(DEF_uxcont + "Codelist"));
+                        entities.Add(codelist);
                     }
                 }
             }
