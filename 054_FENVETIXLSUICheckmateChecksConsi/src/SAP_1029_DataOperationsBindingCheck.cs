@@ -55,7 +55,8 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
 
             foreach (XElement e in listOfDataOperation)
             {
-                if (e.Parent.Name.LocalName == EL_EVENTHANDLER)
+                if (e.Parent.Name.LocalName == EL_EVENTHANDLER && e.Attribute(AT_NAME) != null
+                    && e.Attribute(AT_OPERATIONTYPE) != null && e.Parent.Attribute(AT_NAME) != null)
                 {
                     entityList.Add(e);
                 }
@@ -97,13 +98,12 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
                 dataOperationTarExpStr = dataOperationTarExp.Value;
             }
 
-            // The comparison is case-sensitive against lowercase constants, so "Assign" or
-            // "AssignConstant" as written in the XML would match no branch and produce no result.
+            // The operation is compared as the model writes it, in lower camel case (assign,
+            // assignConstant, assignText, clear).
             if ((dateOperationType == AT_ASSIGNTEXT || dateOperationType == AT_ASSIGNCONS || dateOperationType == AT_ASSIGN))
             {
-                // A result is raised only when both expressions are missing or empty; one of them
-                // alone is enough to pass.
-                if (string.IsNullOrEmpty(dataOperationSourceExpStr) && string.IsNullOrEmpty(dataOperationTarExpStr))
+                // A result is raised when either expression is missing or empty.
+                if (string.IsNullOrEmpty(dataOperationSourceExpStr) || string.IsNullOrEmpty(dataOperationTarExpStr))
                 {
                     handlerResult.Add(new HandlerResult(HandlerResultCategory.RUNTIME,
                         1, "DataOperation '" + dataOperationName + "'  for EventHandler '" + eventHandlerName + "' does not have source and target expression"));
