@@ -91,12 +91,12 @@ namespace FENVETIX.LS.UIDesigner.UICore.BaseControls
                 imageControl = GetAssociatedImage();
                 textBoxControl = new TextBox();
                 textBlockControl = new TextBlock();
-                // The null check only guards the margin; the Grid.SetValue calls and Children.Add
-                // below still dereference imageControl, so a null image sends construction into
-                // the catch block with no header built.
+                // A null image leaves the icon cell empty; the header is still built with the text.
                 if (imageControl != null)
                 {
                     imageControl.Margin = new Thickness(0, 0, 2, 0);
+                    imageControl.SetValue(Grid.ColumnProperty, 0);
+                    imageControl.SetValue(Grid.RowProperty, 0);
                 }
                 // One auto-height row and two columns: an auto-width column for the icon and a
                 // star column for the text, so the name takes all remaining width.
@@ -109,8 +109,6 @@ namespace FENVETIX.LS.UIDesigner.UICore.BaseControls
                 coldef = new ColumnDefinition();
                 coldef.Width = new GridLength(1, GridUnitType.Star);
                 rootGrid.ColumnDefinitions.Add(coldef);
-                imageControl.SetValue(Grid.ColumnProperty, 0);
-                imageControl.SetValue(Grid.RowProperty, 0);
                 textBoxControl.SetValue(Grid.ColumnProperty, 1);
                 textBoxControl.SetValue(Grid.RowProperty, 0);
                 // The text box and text block share cell (0,1); only one is visible at a time, and
@@ -118,7 +116,8 @@ namespace FENVETIX.LS.UIDesigner.UICore.BaseControls
                 textBoxControl.Visibility = Visibility.Collapsed;
                 textBlockControl.SetValue(Grid.ColumnProperty, 1);
                 textBlockControl.SetValue(Grid.RowProperty, 0);
-                rootGrid.Children.Add(imageControl);
+                if (imageControl != null)
+                    rootGrid.Children.Add(imageControl);
                 rootGrid.Children.Add(textBlockControl);
                 rootGrid.Children.Add(textBoxControl);
                 Header = rootGrid;
@@ -151,7 +150,8 @@ namespace FENVETIX.LS.UIDesigner.UICore.BaseControls
                 }
 
                 // Set m_displayOnly
-                m_displayOnly = ((BaseComponent)m_designer.Model).IsDisplayOnly;
+                if (m_designer != null)
+                    m_displayOnly = ((BaseComponent)m_designer.Model).IsDisplayOnly;
             }
             catch (Exception exp)
             {
@@ -374,6 +374,13 @@ namespace FENVETIX.LS.UIDesigner.UICore.BaseControls
                 {
                     this.ContextMenu.Opacity = 0;
                     return;
+                }
+
+                if (m_designer == null)
+                {
+                    m_designer = UICoreUtilities.Instance.GetParentDesigner(this);
+                    if (m_designer != null)
+                        m_displayOnly = ((BaseComponent)m_designer.Model).IsDisplayOnly;
                 }
 
                 // The menu is rebuilt on every opening so enabled states follow the current
