@@ -565,6 +565,10 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.BusinessLogic
             string ocmActionField = null;
             IImplementationController implController = Utilities.GetImplementationController(m_IBusinessLogicAction);
             GetlistOCMActionParameter(implController.DataModel.DataFields, actionParameterStructurePath);
+            if (listOCMActionParameter == null)
+            {
+                return;
+            }
             BOActionParameterComboBoxColumn.Visibility = Visibility.Hidden;
             BOActionParameterTextColumn.Visibility = Visibility.Visible;
             IOCMActionParameter actionAssign = null;
