@@ -98,6 +98,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.BusinessLogic
             Category_Combo.IsEnabled = false;
             ImplementationClassName_TextBox.IsEnabled = false;
             Path_TextBox.IsEnabled = false;
+            btn_Path.IsEnabled = false;
             return;
         }
 
