@@ -23,7 +23,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.BusinessLogic
         /// <summary>
         /// Index of the selected row, or -1 when nothing is selected.
         /// </summary>
-        private int rowSelected;
+        private int rowSelected = -1;
         private IBusinessLogicMessagesGroup m_BusinessLogicMessagesGroup;
 
         /// <summary>
