@@ -237,6 +237,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
                 if (dataElement is IDataField)
                 {
                     RemoveQueryParameterBinding(dataElement);
+                    RemovePendingParameter(dataElement);
                 }
             }
         }
@@ -333,10 +334,23 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
                     {
                         ISearchParameter searchParameter = paramBind.AssociatedQuery.GetParameterByName(paramBind.ParameterName);
                         m_Parent.QueryParameters.Remove(searchParameter);
-                        // Dictionary.Add throws if this parameter already has a pending entry,
-                        // e.g. after checking and unchecking the same field twice.
-                        dedicatedParameterDictionary.Add(searchParameter, false);
+                        // A pending entry for this parameter is overwritten with the removal.
+                        if (searchParameter != null)
+                        {
+                            dedicatedParameterDictionary[searchParameter] = false;
+                        }
                     }
+                }
+            }
+        }
+        private void RemovePendingParameter(IBaseDataElementType dataElement)
+        {
+            foreach (ISearchParameter pending in new List<ISearchParameter>(dedicatedParameterDictionary.Keys))
+            {
+                if (pending.BoundField == dataElement && dedicatedParameterDictionary[pending])
+                {
+                    dedicatedParameterDictionary.Remove(pending);
+                    m_Parent.QueryParameters.Remove(pending);
                 }
             }
         }
