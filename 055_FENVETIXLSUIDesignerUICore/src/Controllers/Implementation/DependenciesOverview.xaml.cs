@@ -27,7 +27,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
         /// <summary>
         /// Selected row index, -1 when nothing is selected.
         /// </summary>
-        int rowSelected;
+        int rowSelected = -1;
 
         public DependenciesOverview(IDependencies BusinessLogicMessagesGroup)
         {
