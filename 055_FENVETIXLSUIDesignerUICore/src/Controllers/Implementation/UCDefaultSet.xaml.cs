@@ -199,7 +199,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
                         selectOption.TransformationId = tmpTransformation.Id;
                         selectOption.LowField = string.Empty;
                         selectOption.HighField = string.Empty;
-                        if (dgvSelectOptions.SelectedCells != null)
+                        if (dgvSelectOptions.SelectedCells != null && dgvSelectOptions.SelectedCells.Count > 0)
                         {
                             DataGridCellInfo dataGridCellInfo = dgvSelectOptions.SelectedCells[0];
                         }
@@ -276,10 +276,13 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
             // a linked transformation supplies the value instead.
             if (transformation.TransType != "7")
             {
+                OberonSelectOptionType currentOption = m_OberonSelectOption;
+                m_OberonSelectOption = dataGridCell.DataContext as OberonSelectOptionType;
                 cmbSelectOption.SelectedIndex = 0;
                 selectOption.IsEnabled = false;
                 cmbSelectOptionSign.SelectedIndex = 0;
                 selectOptionSign.IsEnabled = false;
+                m_OberonSelectOption = currentOption;
             }
 
             DataGridCell lowValue = (DataGridCell)VisualTreeHelper.GetChild(dataGridRow, 1);
