@@ -92,17 +92,18 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
         /// <param name="clickedItem">The clicked item.</param>
         public override void HandleContextMenuItemClick(System.Windows.Controls.MenuItem clickedItem)
         {
-            // The warning is shown for any clicked item, not only for delete, and it offers only
-            // OK, so the user cannot cancel the deletion from it.
+            // The warning is shown only for delete, and the user can cancel the deletion from it.
             if (clickedItem != null)
             {
-                //For displaying the diselaimer message for deletion of DefaultSet
-                DisplayMessage.Show("Deleting will cause exception at Runtime when personalized query based on this DefaultSet is loaded.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 // Menu items are matched by their header text, so the header must equal the
                 // resource string exactly.
                 if (clickedItem.Header.ToString() == Resource.DeleteMenuItem)
                 {
-                    (DefaultSet.Parent as IImplementationController).RemoveDefaultSet(DefaultSet);
+                    //For displaying the diselaimer message for deletion of DefaultSet
+                    if (DisplayMessage.Show("Deleting will cause exception at Runtime when personalized query based on this DefaultSet is loaded.", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK)
+                    {
+                        (DefaultSet.Parent as IImplementationController).RemoveDefaultSet(DefaultSet);
+                    }
                 }
                 else
                 {
