@@ -86,10 +86,11 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
             if (clickedItem != null && clickedItem.Header.ToString() == Resource.DeleteMenuItem)
             {
                 // Check for edit allowance since selected object might have been used in other places
-                if (OCMFoldedUpNode != null && !isEditAllowed(OCMFoldedUpNode))
+                var foldedUpNodeToCheck = OCMFoldedUpNode ?? m_OCMFoldedUpNode;
+                if (foldedUpNodeToCheck != null && !isEditAllowed(foldedUpNodeToCheck))
                 {
                     // isEditAllowed has already shown the error, so the method just returns. The
-                    // fallback field is never checked for edit rights.
+                    // fallback field is checked when the model is not a folded-up node.
                     return;
                 }
                 if (DisplayMessage.Show(String.Format("This FoldedUp node might have been used in other places. Do you want to continue with the delete?")
