@@ -26,6 +26,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
         private ObservableCollection<SADLQueryGridModel> observableCollection;
         private ObservableCollection<DedicatedParameter> dedicatedParameterCollection;
         private int count;
+        private HashSet<SADLQueryGridModel> collapsedRows = new HashSet<SADLQueryGridModel>();
         private static readonly string NewResultListString = "---------------New Result List---------------";
 
         #region stopHandlingEvents
@@ -347,6 +348,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
                 if (index >= 0)
                 {
                     SADLQueryGridModel gridModel = this.boBrowserDataGrid.SelectedItem as SADLQueryGridModel;
+                    this.collapsedRows.Remove(gridModel);
                     // On the first expand the children are inserted and the Result, Selection and
                     // Basic Find ticks are applied again, because the new rows start unticked.
                     if (!gridModel.ChildrenLoaded)
@@ -365,8 +367,8 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
                     else
                     {
                         // Shows the rows after the selected one until it reaches a row at the same
-                        // depth as the selected row; rows in between are taken as its already
-                        // loaded descendants.
+                        // or a smaller depth than the selected row; rows in between are taken as
+                        // its already loaded descendants.
                         do
                         {
                             index = index + 1;
@@ -376,7 +378,9 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
 
                             depth = observableCollection[index].Depth;
 
-                            if (gridModel.Depth == depth) break;
+                            if (depth <= gridModel.Depth) break;
+
+                            if (IsHiddenByCollapsedAncestor(observableCollection[index], gridModel)) continue;
 
                             DataGridRow row = Utilities.GetRow(this.boBrowserDataGrid, index);
                             row.Visibility = Visibility.Visible;
@@ -399,9 +403,10 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
                 if (index >= 0)
                 {
                     SADLQueryGridModel gridModel = this.boBrowserDataGrid.SelectedItem as SADLQueryGridModel;
-                    // Hides the rows after the selected one until a row at the same depth appears;
-                    // the rows stay in the collection so a later expand only has to show them
-                    // again.
+                    // Hides the rows after the selected one until a row at the same or a smaller
+                    // depth appears; the rows stay in the collection so a later expand only has
+                    // to show them again.
+                    this.collapsedRows.Add(gridModel);
                     do
                     {
                         index = index + 1;
@@ -410,7 +415,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
 
                         depth = observableCollection[index].Depth;
 
-                        if (gridModel.Depth == depth) break;
+                        if (depth <= gridModel.Depth) break;
 
                         DataGridRow row = Utilities.GetRow(this.boBrowserDataGrid, index);
                         row.Visibility = Visibility.Collapsed;
@@ -422,6 +427,16 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
                 UILayerException newE = new UILayerException(e);
                 ExceptionManager.GetInstance().HandleException(newE);
             }
+        }
+        private bool IsHiddenByCollapsedAncestor(SADLQueryGridModel row, SADLQueryGridModel expandedRow)
+        {
+            SADLQueryGridModel ancestor = row.Parent as SADLQueryGridModel;
+            while (ancestor != null && ancestor != expandedRow)
+            {
+                if (this.collapsedRows.Contains(ancestor)) return true;
+                ancestor = ancestor.Parent as SADLQueryGridModel;
+            }
+            return false;
         }
         private bool CreateResultField()
         {
@@ -437,7 +452,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
                     if (dataStructure != null && boElement != null)
                     {
                         // Structured elements reuse or create the structure field through
-                        // GetDataField, and isFieldCreated stays false on this path.
+                        // GetDataField, and the field counts as created on this path.
                         if (DataModelUtilities.IsStructureCCTSType(boElement))
                         {
                             IBaseDataElementType dataField = dataStructure.GetDataField(boElement, boBrowser.ESINamespace, boBrowser.ESIBO, gridModel.Path, this.boBrowser.DataSource.ToString());
@@ -460,6 +475,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
                             }
                             gridModel.Result = true;
                             gridModel.ResultField = dataField;
+                            isFieldCreated = true;
                         }
                         else
                         {
@@ -509,6 +525,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
                         if (Utilities.GetImplementationController(this.model).DataModel.GetDataFieldById(dataField.Id) != null)
                         {
                             this.boBrowserDataGrid.CancelEdit();
+                            return;
                         }
                         gridModel.Result = false;
                         gridModel.ResultField = null;
