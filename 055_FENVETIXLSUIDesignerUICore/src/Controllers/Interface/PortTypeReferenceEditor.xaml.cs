@@ -273,6 +273,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
                     if (componentBrowser.SelectedComponent != null)
                     {
                         this.portTypePackageValue.Text = componentBrowser.SelectedComponent.UniqueId;
+                        PortType.PortTypePackage = componentBrowser.SelectedComponent.UniqueId;
                         LoadPortTypeReference();
                     }
                 }
