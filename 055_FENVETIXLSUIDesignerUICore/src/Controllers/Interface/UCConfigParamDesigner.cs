@@ -136,10 +136,14 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
                 {
                     m_defaultValueHelp = m_currentValueHelp;
                 }
-                // The counter is only ever incremented, so generated names stay distinct, for
-                // example the third Add gives "valueHelp3". Lookups go by value, so a duplicate
+                // The counter is only ever incremented and skips names already in the list, so
+                // generated names stay distinct. Lookups go by value, so a duplicate
                 // name would always resolve to the first match.
-                m_valueHelpIndex++;
+                do
+                {
+                    m_valueHelpIndex++;
+                }
+                while (GetValueHelp("valueHelp" + m_valueHelpIndex.ToString()) != null);
                 m_currentValueHelp.value = "valueHelp" + m_valueHelpIndex.ToString();
 
                 DataRow dr = m_valueHelpDT.NewRow();
@@ -338,6 +342,10 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
                             }
                         }
                     }
+                }
+                else if (m_deleteValueHelp != null)
+                {
+                    m_deleteValueHelp.Clear();
                 }
 
                 // Delete is enabled only when at least one selected row matched a model entry.
