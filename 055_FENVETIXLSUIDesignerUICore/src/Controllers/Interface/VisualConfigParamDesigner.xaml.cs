@@ -84,12 +84,9 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
                 ValueHelpPanel.IsEnabled = false;
             }
 
-            // Checks ValueHelp but binds ParamValueHelp, so the grid keeps its previous rows when
-            // ValueHelp is null.
-            if (m_currentConfigParam.ValueHelp != null)
-            {
-                BindDataToGridview(m_currentConfigParam.ParamValueHelp);
-            }
+            // Always rebinds, so a parameter without value help empties the grid; ParamValueHelp
+            // also holds entries added but not yet saved to ValueHelp.
+            BindDataToGridview(m_currentConfigParam.ParamValueHelp);
 
             if (m_deleteValueHelp != null)
             {
@@ -110,6 +107,10 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
         {
             // Removes the last selected or last added entry; Remove does nothing if that entry is
             // not in the list.
+            if (m_currentConfigParam.ParamValueHelp == null)
+            {
+                return;
+            }
             m_currentConfigParam.ParamValueHelp.Remove(m_currentValueHelp);
             BindDataToGridview(m_currentConfigParam.ParamValueHelp);
         }
@@ -315,7 +316,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
             {
                 if (vh.IsDefault == true)
                 {
-                    txtConstant.Text = vh.value;
+                    ConstantText = vh.value;
                 }
             }
         }
@@ -424,7 +425,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
             BindDataToGridview(m_currentConfigParam.ParamValueHelp);
             // Resets name numbering so the next added entry is valueHelp1 again.
             m_valueHelpIndex = 0;
-            txtConstant.Text = string.Empty;
+            ConstantText = string.Empty;
         }
 
         private void txtConfigName_LostFocus(object sender, RoutedEventArgs e)
