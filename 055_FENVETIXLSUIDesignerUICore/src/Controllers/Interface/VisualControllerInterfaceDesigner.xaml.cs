@@ -158,9 +158,10 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
                 if (value != null)
                     m_currentBinding.PropertyChanged += new CustomPropertyChangedEventHandler(CurrentBinding_PropertyChanged);
 
-                // Called for null as well; DisplayBindindetails reads m_currentBinding without a
-                // check.
-                DisplayBindindetails();
+                // Details are shown only when a binding is selected; DisplayBindindetails reads
+                // m_currentBinding without a check.
+                if (m_currentBinding != null)
+                    DisplayBindindetails();
             }
         }
 
@@ -348,10 +349,6 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
             // otherwise one of the prompts at the end is shown.
             if (!string.IsNullOrEmpty(m_bindingExpression) && m_selectedNode != null && textBox2.Text != string.Empty && textBox2.Text != null)
             {
-                // The bound field is set before the duplicate checks, so it stays assigned even
-                // when a duplicate then blocks the rest.
-                m_currentBinding.BoundField = m_selectedNode.Tag as IBaseDataElementType;
-
                 //Displaying Binding Expression
                 textBox1.Text = m_bindingExpression;
                 m_bindingName = textBox2.Text;
@@ -383,7 +380,8 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
                 }
                 if (!m_isDuplicateBinding && !isDuplicateName)
                 {
-                    // Type and name are written only when neither clash was found.
+                    // Bound field, type and name are written only when neither clash was found.
+                    m_currentBinding.BoundField = m_selectedNode.Tag as IBaseDataElementType;
                     m_currentBinding.BindingType = m_Bindingtype;
                     if (m_currentBinding.Name != m_bindingName)
                         m_currentBinding.Name = m_bindingName;
