@@ -271,8 +271,9 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
            
             foreach (NamedModelObject ecinterfaceBinding in m_interfaceBindings)
             {
-                // Only field and structure bindings have their path compared here. Any other
-                // binding type, such as a list binding, never matches by expression.
+                // Only field and structure bindings have their path compared here; a list
+                // binding is a structure binding, so it matches too. Any other binding type
+                // never matches by expression.
                 if (key == STRING_BINDING_EXPRESSION)
                 {
                     // Fetch the field path of the binding objects as per type 
@@ -470,7 +471,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
             // leaves node-reference mode on.
             m_IsNodeReferenceSelected = false;
 
-            if ((selectedItem.Tag is IBinding))
+            if (selectedItem != null && (selectedItem.Tag is IBinding))
             {
                 IBinding interfaceBinding = ((selectedItem.Tag) as IBinding);
                 m_bindingName = interfaceBinding.Name;
@@ -524,7 +525,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
                     this.textBox2.Text = string.Empty;
                 }
             }
-            else if ((selectedItem.Tag is IControllerNodeReference))
+            else if (selectedItem != null && (selectedItem.Tag is IControllerNodeReference))
             {
                 m_IsNodeReferenceSelected = true;
 
