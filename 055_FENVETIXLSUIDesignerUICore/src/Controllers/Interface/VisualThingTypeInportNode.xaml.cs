@@ -50,10 +50,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
 
                     // Display-only floorplans can still be viewed, but the target can't be
                     // reselected.
-                    if (objFloorplan.IsDisplayOnly)
-                    {
-                        selectButton.IsEnabled = false;
-                    }
+                    selectButton.IsEnabled = !objFloorplan.IsDisplayOnly;
 
                     shortIdTextBox.Text = m_InPort.NavBO;
                     operationValue.Text = m_InPort.NavOperation;
