@@ -311,6 +311,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
                         txtAttribute.Clear();
                         txtExitClass.Clear();
                         PortTypePackageTxtBox.Clear();
+                        PortTypeRefCombo.ItemsSource = null;
                         PortTypeRefCombo.Items.Clear();
                         txtNotification.Clear();
                         observableCollection.Clear();
@@ -360,6 +361,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
                         txtAttribute.Clear();
                         txtExitClass.Clear();
                         PortTypePackageTxtBox.Clear();
+                        PortTypeRefCombo.ItemsSource = null;
                         PortTypeRefCombo.Items.Clear();
                         txtNotification.Clear();                        
                         observableCollection.Clear();                   
@@ -404,8 +406,9 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
                     m_currentInport.NavBONode = element.Node;
 
                     shortIdTextBox.Text = m_currentInport.NavBO;
-                    // Each selection appends the namespace, and index 0 is reselected, so the
-                    // first namespace ever added stays shown.
+                    // Each selection replaces the namespace list with the chosen namespace, and
+                    // index 0 is selected.
+                    cbNamespace.Items.Clear();
                     cbNamespace.Items.Add(m_currentInport.NavBONS);
                     cbNamespace.SelectedIndex = 0;
 
@@ -1842,7 +1845,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
                 boBrowser1.ReselectElement(m_currentInport.NavBONS, m_currentInport.NavBO, m_currentInport.ESIBindingPath, provider);
             }
             m_currentBONode = m_currentInport.NavBONode;
-            CrossServicesProxy.Instance.GetNavRegistryByBO(boBrowser1.ESIBO, boBrowser1.ESINamespace, m_currentBONode, out m_Operations, out m_ContextAttributes);
+            CrossServicesProxy.Instance.GetNavRegistryByBO(m_currentInport.IsThingTypeBasedOBN ? m_currentInport.NavBO : boBrowser1.ESIBO, m_currentInport.IsThingTypeBasedOBN ? m_currentInport.NavBONS : boBrowser1.ESINamespace, m_currentBONode, out m_Operations, out m_ContextAttributes);
             BindRegisteredOperations();
             DisplayOperationOnLoad();
             this.txtExitClass.Text = m_currentInport.NavExitClass;
