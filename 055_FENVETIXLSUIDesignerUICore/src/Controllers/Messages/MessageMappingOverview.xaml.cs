@@ -103,8 +103,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Messages
 
         private void LoadMessages()
         {
-            // This is read before the null checks below, so a null controller or mapping group
-            // throws here first.
+            // This is read before the null checks below, so a null controller throws here first.
             ISystemMessageTypeMappingList mappingGroup = m_MsgGroupController.MessageMappingGroup;
             List<SystemMessageMappingGroupInfo> msgMappinggroupNameList = null;
             SystemMessageMappingGroupInfo myGroup = new SystemMessageMappingGroupInfo();
@@ -112,7 +111,10 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Messages
             observableCollection = new ObservableCollection<IBaseSystemMessageTypeMapping>();
 
             // Load the message mapping of current floorplan to collection
-            AppendMMListToMMOvwDataGrid(mappingGroup.Key, m_MsgGroupController.MessageMappings);
+            if (mappingGroup != null)
+            {
+                AppendMMListToMMOvwDataGrid(mappingGroup.Key, m_MsgGroupController.MessageMappings);
+            }
             if (m_MsgGroupController != null)
             {
                 if (m_MsgGroupController.MessageMappingGroup != null)
