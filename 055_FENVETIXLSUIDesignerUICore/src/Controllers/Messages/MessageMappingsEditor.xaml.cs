@@ -231,10 +231,9 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Messages
             if (index <= observableCollection.Count - 1)
             {
                 MessageMappingDataGridActionStack.Add(MessageMappingDataGridActionStack_Remove);
-                // Removal is by position in both the controller and the grid collection. This
-                // relies on the two lists being in the same order; after a search filter, grid
-                // positions no longer line up with model positions.
-                m_Component.SystemMessageGroupController.RemoveMessageMapping(index);
+                // The controller removes by the mapping's model position, the grid collection by
+                // its grid position; after a search filter the two positions can differ.
+                m_Component.SystemMessageGroupController.RemoveMessageMapping(m_Component.SystemMessageGroupController.MessageMappings.IndexOf(observableCollection[index]));
                 observableCollection.RemoveAt(index);
                 // If the last row was removed, selection moves up one row; otherwise the row that
                 // slid into the same index is selected. An emptied list leaves SelectedIndex at
@@ -711,10 +710,10 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Messages
         //
         private void MessageMappingsDataGrid_CellEditEnding(object sender, System.Windows.Controls.DataGridCellEditEndingEventArgs e)
         {
-            // Uses SelectedIndex as the position for both the grid collection and the controller,
-            // with the same order assumption as removal.
+            // Uses SelectedIndex as the grid position and the mapping's model position for the
+            // controller, as removal does.
             ISystemMessageTypeMapping msgType = this.observableCollection[MessageMappingsDataGrid.SelectedIndex];
-            this.m_Component.SystemMessageGroupController.ModifyMessageMapping(msgType, this.MessageMappingsDataGrid.SelectedIndex);
+            this.m_Component.SystemMessageGroupController.ModifyMessageMapping(msgType, this.m_Component.SystemMessageGroupController.MessageMappings.IndexOf(msgType));
         }
 
         //
@@ -792,6 +791,10 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Messages
             {
                 TreeNode binding = dfs.DataBinding;
                 // Bound to the selected row, not necessarily the row the button sits on.
+                if (this.MessageMappingsDataGrid.SelectedIndex < 0)
+                {
+                    return;
+                }
                 ISystemMessageTypeMapping msgType = this.observableCollection.ElementAt(this.MessageMappingsDataGrid.SelectedIndex);
                 if (binding.Tag is IDataField)
                 {
