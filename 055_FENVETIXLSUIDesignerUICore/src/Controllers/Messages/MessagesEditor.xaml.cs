@@ -73,8 +73,8 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Messages
             }
        
             // Fills in the group key from the first added message when no group is shown. This
-            // line runs even when AddMessage returned null.
-            if (this.MapDefGroup_TextBox.Text.ToString() == "")
+            // line is skipped when AddMessage returned null.
+            if (message != null && this.MapDefGroup_TextBox.Text.ToString() == "")
             {
                 this.MapDefGroup_TextBox.Text = message.MessageGroupKey;
             }
@@ -305,7 +305,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Messages
             // Duplicates get "_1", "_2" and so on appended to the entered text. Each attempt is
             // added to the list, so a suffix that is already taken counts twice and the next
             // number is tried: with keys A, A and A_1, the result is A_2.
-            while (messageKeyList.Count(m => m.Equals(changedTextBox.Text.ToString())) > 1)
+            while (messageKeyList.Count(m => string.Equals(m, changedTextBox.Text.ToString(), StringComparison.OrdinalIgnoreCase)) > 1)
             {
                 changedTextBox.Text = newTextOrg + "_" + addition;
                 messageKeyList.Add(changedTextBox.Text.ToString());
