@@ -136,7 +136,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Messages
         {
             if (this.m_selectedMapping != null)
             {
-                if (this.m_selectedMapping.MessageParameter != null && this.m_selectedMapping.MessageParameter != "")
+                if (!this.m_makeUIReadOnly && this.m_selectedMapping.MessageParameter != null && this.m_selectedMapping.MessageParameter != "")
                 {
                     this.msgParameterValueTextBox.IsEnabled = true;
                     this.msgParameterValueTextBox.IsReadOnly = false;
