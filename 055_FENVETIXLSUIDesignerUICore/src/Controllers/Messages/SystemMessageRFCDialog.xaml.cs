@@ -325,14 +325,14 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Messages
         }
 
         /// <summary>
-        /// Clearing the component name means the later fetch queries with an empty UI component
-        /// name, not the original one.
+        /// The component name is reset to the original component's id, so the later fetch still
+        /// queries with that UI component name.
         /// </summary>
         private void RefreshSourceMessageList_Click(object sender, RoutedEventArgs e)
         {
             m_systemMessages = null;
             m_systemMessageGroups = null;
-            m_uiComponentName = "";
+            m_uiComponentName = (m_Component != null && !String.IsNullOrEmpty(m_Component.UniqueId)) ? m_Component.UniqueId : "";
             m_BOName = "";
             m_BONameSpace = "";
 
