@@ -114,9 +114,10 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.ModalDialogs
             }
             catch (Exception e)
             {
-                // The exception object is created but not thrown, so a failure returns whatever
-                // control already exists, which may be null.
-                new UILayerException("Creating detail editing control for Inport failed.", e);
+                // A failure is reported to the user; the control that already exists, which may be
+                // null, is still returned.
+                UILayerException uiEx = new UILayerException("Creating detail editing control for Inport failed.", e);
+                ExceptionManager.GetInstance().HandleException(uiEx);
             }
 
             return m_InterfaceConfigurationControl;
