@@ -253,9 +253,11 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.ThingTypeData
         }
         private void RemoveESDetailsButton_Click(object sender, RoutedEventArgs e)
         {
+            if (Model.Utilities.GetFloorplanObject(this.m_ThingTypeData).IsDisplayOnly)
+                return;
             // The model is cleared only when both name and namespace are set. The text boxes are
             // cleared in every case.
-            if (this.m_ThingTypeData != null && this.m_ThingTypeData.EnterpriseSearchObject.BOName != null && this.m_ThingTypeData.EnterpriseSearchObject.BONamespace != null)
+            if (this.m_ThingTypeData != null && this.m_ThingTypeData.EnterpriseSearchObject != null && this.m_ThingTypeData.EnterpriseSearchObject.BOName != null && this.m_ThingTypeData.EnterpriseSearchObject.BONamespace != null)
             {
                 this.m_ThingTypeData.EnterpriseSearchObject.BOName = null;
                 this.m_ThingTypeData.EnterpriseSearchObject.BONamespace = null;
@@ -377,8 +379,10 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.ThingTypeData
                 {
                     // Name and namespace are taken from the browser's current selection and
                     // written as two separate assignments.
-                    this.m_ThingTypeData.ReferenceBusinessObject.BOName = this.boBrowser.ESIBO;
-                    this.m_ThingTypeData.ReferenceBusinessObject.BONamespace = this.boBrowser.ESINamespace;
+                    var boName = this.boBrowser.ESIBO;
+                    var boNamespace = this.boBrowser.ESINamespace;
+                    this.m_ThingTypeData.ReferenceBusinessObject.BOName = boName;
+                    this.m_ThingTypeData.ReferenceBusinessObject.BONamespace = boNamespace;
                 }
             }
             catch (Exception ex)
@@ -399,9 +403,11 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.ThingTypeData
 
         private void RemoveReferenceBOConfigurationButton_Click(object sender, RoutedEventArgs e)
         {
+            if (Model.Utilities.GetFloorplanObject(this.m_ThingTypeData).IsDisplayOnly)
+                return;
             // The model is cleared only when both values are set. The browser is reset with empty
             // strings regardless.
-            if (this.m_ThingTypeData != null && this.m_ThingTypeData.ReferenceBusinessObject.BOName != null && this.m_ThingTypeData.ReferenceBusinessObject.BONamespace != null)
+            if (this.m_ThingTypeData != null && this.m_ThingTypeData.ReferenceBusinessObject != null && this.m_ThingTypeData.ReferenceBusinessObject.BOName != null && this.m_ThingTypeData.ReferenceBusinessObject.BONamespace != null)
             {
                 this.m_ThingTypeData.ReferenceBusinessObject.BOName = null;
                 if (this.m_ThingTypeData.ReferenceBusinessObject.BOName != null)
@@ -443,6 +449,8 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.ThingTypeData
         {
             try
             {
+                if (Model.Utilities.GetFloorplanObject(this.m_ThingTypeData).IsDisplayOnly)
+                    return;
                 if (sender == smallIconSelectButton)
                 {
                     IconSelectorDialog iconSelectorDialog = new IconSelectorDialog(m_ThingTypeData.SmallIcon);
