@@ -112,12 +112,11 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.ThingTypeData {
                 if (thingTypeEditor == null)
                 {
                     // Only the floorplan constructor leaves a ThingTypeComponent as Model;
-                    // otherwise this is null, the next line throws, and the catch below reports
-                    // it.
+                    // otherwise this is null and the ThingTypeData model is used directly.
                     ThingTypeComponent thingTypeComponent = ThingTypeDataComponent as ThingTypeComponent;
                     
                    
-                    thingTypeEditor = new VisualThingTypeDataEditor(thingTypeComponent.ThingTypeData);
+                    thingTypeEditor = new VisualThingTypeDataEditor(thingTypeComponent != null ? thingTypeComponent.ThingTypeData : ThingTypeData);
                    
 
                 }
