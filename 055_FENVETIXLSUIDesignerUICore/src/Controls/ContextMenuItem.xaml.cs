@@ -93,7 +93,17 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controls
             }
             set
             {
+                if (_items != null)
+                {
+                    _items.CollectionChanged -= new NotifyCollectionChangedEventHandler(OnItems_CollectionChanged);
+                }
                 _items = value;
+                if (_items != null)
+                {
+                    _items.CollectionChanged += new NotifyCollectionChangedEventHandler(OnItems_CollectionChanged);
+                    this.OnItems_CollectionChanged(this,
+                        new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
+                }
             }
         }
 
@@ -183,11 +193,12 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controls
         {
             if (this._subMenuPopup != null)
             {
-                this._subMenuPopup.IsOpen = false;
-                this._subMenuPopup.Closed -= new EventHandler(this._subMenuPopup_Closed);
+                Popup popup = this._subMenuPopup;
+                popup.IsOpen = false;
+                popup.Closed -= new EventHandler(this._subMenuPopup_Closed);
                 // Clearing Child detaches the panel from the discarded popup. A WPF element can
                 // have only one parent.
-                this._subMenuPopup.Child = null;
+                popup.Child = null;
                 this._subMenuPopup = null;
             }
         }
