@@ -45,9 +45,10 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controls
                 // still to be checked.
                 for (int columnIndex = grdView.Columns.Count - 1; columnIndex >= 0; --columnIndex)
                 {
-                    // Every column is cast to ExtendedGridViewColumn here, so a plain
-                    // GridViewColumn in the view fails this check.
-                    if (!(grdView.Columns[columnIndex] as ExtendedGridViewColumn).IsFullContentColumn)
+                    // A plain GridViewColumn carries no IsFullContentColumn flag; like an
+                    // ExtendedGridViewColumn left at its default (true), it stays.
+                    ExtendedGridViewColumn exColumn = grdView.Columns[columnIndex] as ExtendedGridViewColumn;
+                    if (exColumn != null && !exColumn.IsFullContentColumn)
                         grdView.Columns.RemoveAt(columnIndex);
                 }
             }
@@ -361,8 +362,8 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controls
         }
 
         /// <summary>
-        /// The default view is fetched again for each new source, so grouping is reapplied to it;
-        /// sorting and filters are not reapplied.
+        /// The default view is fetched again for each new source, so grouping and the current sort
+        /// are reapplied to it; filters are not reapplied.
         /// </summary>
         protected override void OnItemsSourceChanged(IEnumerable oldValue, IEnumerable newValue)
         {
@@ -380,6 +381,8 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controls
                     _view.GroupDescriptions.Clear();
                     _view.Refresh();
                 }
+                if (_lastSortedColumn != null)
+                    Sort(_lastSortedColumn.SortProperty, _lastSortDirection);
             }
             base.OnItemsSourceChanged(oldValue, newValue);
         }
@@ -433,7 +436,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controls
                 
                 // ToLower() to search case insensitive
                 
-                string filteredString = ValueSearch.RemoveStopWords(dependencyObject.GetValue(this.FilterPropertyValue).ToString()).ToLower();
+                string filteredString = ValueSearch.RemoveStopWords(Convert.ToString(dependencyObject.GetValue(this.FilterPropertyValue))).ToLower();
                 
                 if (filteredString.Contains(this.FilterValue.ToLower()))
                 {
