@@ -70,6 +70,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controls
             // unchanged.
             if (e.NewValue != null && e.NewValue is ImageSource)
             {
+                if (objUCItemContextMenu._img != null) objUCItemContextMenu._root.Children.Remove(objUCItemContextMenu._img);
                 objUCItemContextMenu._img = new Image();
                 // The icon is fixed at 16x16 with a 2 margin on each side, so it takes 20 across.
                 objUCItemContextMenu._img.Width = 16;
@@ -90,6 +91,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controls
             // Only string headers are displayed. Any other object is ignored.
             if (e.NewValue != null && e.NewValue is String)
             {
+                if (objUCItemContextMenu._txt != null) objUCItemContextMenu._root.Children.Remove(objUCItemContextMenu._txt);
                 objUCItemContextMenu._txt = new TextBlock();
                 objUCItemContextMenu._txt.Text = e.NewValue as string;
                 objUCItemContextMenu._txt.HorizontalAlignment = HorizontalAlignment.Left;
