@@ -173,12 +173,22 @@ namespace FENVETIX.LS.UIDesigner.UICore.Core
             // The selection is captured before the model is swapped, because SelectedObject falls
             // back to the designer model and would otherwise return the new one.
             IModelObject oldSelectedControl = SelectedObject;
-            // Handlers attached in the constructor stay on the first model and are not moved to
-            // the new one here.
+            // Handlers are moved from the old model to the new one.
+            if (this.m_ModelObject != null)
+            {
+                m_ModelObject.PropertyChanged -= OnModelPropertyChanged;
+                m_ModelObject.ModelObjectAdded -= OnModelObjectAdded;
+                m_ModelObject.ModelObjectRemoved -= OnModelObjectRemoved;
+            }
             this.m_ModelObject = newModel;
-            // Floorplan is the model cast to IFloorplan, so a new model that is not a floorplan,
-            // or null, throws here.
-            RaiseCaptionChanged(new CaptionChangedEventArgs(this.Floorplan.Name));
+            if (this.m_ModelObject != null)
+            {
+                m_ModelObject.PropertyChanged += OnModelPropertyChanged;
+                m_ModelObject.ModelObjectAdded += OnModelObjectAdded;
+                m_ModelObject.ModelObjectRemoved += OnModelObjectRemoved;
+            }
+            // Caption falls back to a fixed text when the new model is not a floorplan, or null.
+            RaiseCaptionChanged(new CaptionChangedEventArgs(Caption));
             ReloadView();
             // The old selection is looked up by Id in the dictionary, so it is selected again only
             // if the reloaded view registers a control under the same Id.
