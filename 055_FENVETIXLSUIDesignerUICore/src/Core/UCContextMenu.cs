@@ -34,6 +34,8 @@ namespace FENVETIX.LS.UIDesigner.UICore.Core
         private ToolStripSeparator m_DeleteSep;        
 
         private ToolStripItemClickedEventHandler m_Handler;
+        // False after EmptyContextMenu, so opening does not bring the shared quick-edit item back.
+        private bool m_HasQuickEdit;
         private System.ComponentModel.IContainer components =null;
         #endregion DataMembers        
 
@@ -111,6 +113,8 @@ namespace FENVETIX.LS.UIDesigner.UICore.Core
 
             // The same shared command instance is added to every menu of this type.
             this.Items.Add(QuickEditPropertiesCommand.Instance);
+            m_HasQuickEdit = true;
+            this.Opening += new System.ComponentModel.CancelEventHandler(OnOpeningMenu);
 
         }
 
@@ -138,6 +142,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Core
             this.Items.Add(m_Cut);
             this.Items.Add(new ToolStripSeparator());
             this.Items.Add(QuickEditPropertiesCommand.Instance);
+            m_HasQuickEdit = true;
         }
 
        
@@ -203,6 +208,13 @@ namespace FENVETIX.LS.UIDesigner.UICore.Core
             }
             
 
+        }
+
+        private void OnOpeningMenu(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            // The shared command item can belong to one menu only, so it is taken back on opening.
+            if (m_HasQuickEdit && !this.Items.Contains(QuickEditPropertiesCommand.Instance))
+                this.Items.Add(QuickEditPropertiesCommand.Instance);
         }
 
         private void OnClickOfToolStripItem(object sender,EventArgs e)
@@ -310,6 +322,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Core
         {
             // Removes the default entries too; RefreshItems brings them back.
             this.Items.Clear();
+            m_HasQuickEdit = false;
         }
 
         /// <summary>
