@@ -37,9 +37,9 @@ namespace FENVETIX.LS.UIDesigner.UICore.Core
             {
                 if (undoObject.ActionPerformed == ActionType.Change)
                 {
-                    // A null old value is never written back, and such a record is dropped, not
-                    // moved to the redo stack, so it cannot be redone either.
-                    if (undoObject.OldValue != null && undoObject.ContextProperty != null)
+                    // A null old value is written back like any other value, and the record is
+                    // moved to the redo stack.
+                    if (undoObject.ContextProperty != null)
                     {
                         // The property is looked up by name on the runtime type of the edited
                         // object, so it must be a public instance property with a setter.
@@ -77,9 +77,8 @@ namespace FENVETIX.LS.UIDesigner.UICore.Core
             {
                 if (undoObject.ActionPerformed == ActionType.Change)
                 {
-                    // This mirrors UndoAction: a null new value cannot be redone, and the record
-                    // is then discarded.
-                    if (undoObject.NewValue != null && undoObject.ContextProperty != null)
+                    // This mirrors UndoAction: a null new value is redone like any other value.
+                    if (undoObject.ContextProperty != null)
                     {
                         System.Reflection.PropertyInfo propInfo = undoObject.ContextValue.GetType().GetProperty(undoObject.ContextProperty);
                         if (propInfo != null && propInfo.CanWrite)
@@ -103,8 +102,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Core
         }
         /// <summary>
         /// Records an insert or a remove with its index in the parent. Other action types are
-        /// ignored. The redo stack is not cleared here, so earlier redo entries stay available
-        /// after a new edit.
+        /// ignored. A new edit clears the redo stack, because its entries no longer fit the model.
         /// </summary>
         public void ActionPerformed(ActionType action, IModelObject model, int positionInParent)
         {
@@ -121,6 +119,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Core
                     undoObject.OldValue = null;
                     undoObject.NewValue = null;
                     m_UndoOperationList.Push(undoObject);
+                    m_RedoOperationList = new Stack();
                 }
                 else if (action == ActionType.Delete)
                 {
@@ -132,6 +131,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Core
                     undoObject.OldValue = null;
                     undoObject.NewValue = null;
                     m_UndoOperationList.Push(undoObject);
+                    m_RedoOperationList = new Stack();
                 }
             }
         }
@@ -154,6 +154,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Core
                     undoObject.OldValue = oldValue;
                     undoObject.NewValue = newValue;
                     m_UndoOperationList.Push(undoObject);
+                    m_RedoOperationList = new Stack();
                 }
             }
         }
