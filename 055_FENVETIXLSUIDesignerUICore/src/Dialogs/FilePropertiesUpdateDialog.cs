@@ -154,10 +154,12 @@ namespace FENVETIX.LS.UIDesigner.UICore.Dialogs
 
                 
                     // The new name keeps only the first dot part, so "Foo.uicomponent" with a Work
-                    // pattern becomes "Foo.List.uicomponent". MoveTo throws if that target already
-                    // exists, and nothing here catches the exception.
-                    objFile.MoveTo(objFile.Directory.FullName + Path.DirectorySeparatorChar +
-                               filenameitems[0] + "." + floorplantype + ".uicomponent");
+                    // pattern becomes "Foo.List.uicomponent". The file is left unrenamed when that
+                    // target already exists.
+                    var strTargetFile = objFile.Directory.FullName + Path.DirectorySeparatorChar +
+                               filenameitems[0] + "." + floorplantype + ".uicomponent";
+                    if (!File.Exists(strTargetFile))
+                        objFile.MoveTo(strTargetFile);
                 }
             
         }
