@@ -322,8 +322,9 @@ namespace FENVETIX.LS.UIDesigner.UICore.Dialogs
     {
       try
       {
-        // Only the displayed text changes here. DevClass still returns a package picked through
-        // search, if there is one.
+        // A package selected in the explorer replaces an earlier search pick, so DevClass
+        // returns the value shown in the box.
+        m_DevClass = "";
         this.textBoxDevClass.Text = this.configExplorer.DevClass;
       }
       catch (Exception exc)
