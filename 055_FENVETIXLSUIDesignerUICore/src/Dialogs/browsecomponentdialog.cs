@@ -135,6 +135,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Dialogs
         {
             //Create root node and start filling the tree
             TreeNode rootNode = ProjectWorkspaceManager.Instance.GetRepositoryRootNode();
+            this.treeViewFolderSelect.Nodes.Clear();
 
             // With no repository root the tree stays empty and RepositoryPath, SelectedFolder and
             // DevClass stay null.
