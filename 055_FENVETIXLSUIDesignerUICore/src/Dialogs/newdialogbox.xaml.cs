@@ -389,7 +389,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Dialogs
 
             
             //Add this to avoid creating portbindings in wrong paths, folders & DevClasses
-            if (SelectedType.ComponentType == FloorplanType.PortBinding)
+            if (SelectedType != null && SelectedType.ComponentType == FloorplanType.PortBinding)
             {
                 // Online, the path must be exactly /SAP_BYD_TF/Mashups/PortBindings or
                 // /BYD_COD/SRC/Mashups/PortBindings, with no trailing slash. Offline, any
