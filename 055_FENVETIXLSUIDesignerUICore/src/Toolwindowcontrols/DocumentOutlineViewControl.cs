@@ -180,6 +180,8 @@ namespace FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols
 
                         // first unbind the events that were bound before
                         RecursivelyUnBindEvents(parentNode);
+                        UnBindEvents(parent);
+                        parentNode.MouseUp -= OnTreeViewItem_MouseUp;
 
                         // remove from the collection
                         m_ModelToNodeMap.Remove(parent.Id);
@@ -189,8 +191,9 @@ namespace FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols
 
                         // add this to the list of controls
                         TreeViewItem newOutlineTreeViewItemForOldNode = new TreeViewItem();
-                        // This rebuilt node also gets no MouseUp handler, while its children,
-                        // built by ConstructOutline, do.
+                        // This rebuilt node gets the same MouseUp handler as its children,
+                        // built by ConstructOutline.
+                        newOutlineTreeViewItemForOldNode.MouseUp += OnTreeViewItem_MouseUp;
                         newOutlineTreeViewItemForOldNode.Header = newOutlineNodeForOldNode.Name;
                         newOutlineTreeViewItemForOldNode.Tag = newOutlineNodeForOldNode.AssociatedModel;
 
@@ -243,8 +246,11 @@ namespace FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols
                         // remove from th eoutline and unbind the events exposed by this model
                         parentNode.Items.Remove(nodeToDelete);
                         // This unbinds and unmaps only the descendants. The removed model's own
-                        // map entry, its model events and its MouseUp handler stay attached.
+                        // map entry, its model events and its MouseUp handler are released below.
                         RecursivelyUnBindEvents(nodeToDelete);
+                        UnBindEvents(e.RemovedModel);
+                        m_ModelToNodeMap.Remove(e.RemovedModel.Id);
+                        nodeToDelete.MouseUp -= OnTreeViewItem_MouseUp;
                     }
                 }
             }
@@ -301,6 +307,8 @@ namespace FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols
                             nodeIndex = parentTreeViewItem.Items.IndexOf(nodeToRemove);
                             // first unbind the events that were handled for this node
                             RecursivelyUnBindEvents(nodeToRemove);
+                            UnBindEvents(modelChanged);
+                            nodeToRemove.MouseUp -= OnTreeViewItem_MouseUp;
                             // then remove from the current outline view
                             parentTreeViewItem.Items.Remove(nodeToRemove);
                             // update the internal mapping
@@ -328,9 +336,10 @@ namespace FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols
 
                         // reconstruct the node and insert it at the location of the previous node
                         IOutlineNode newOutlineNode = modelChanged.GetOutlineNode();
-                        // Unlike the nodes built by ConstructOutline, this node gets no MouseUp
-                        // handler, so clicking it does not raise a selection on the host.
+                        // Like the nodes built by ConstructOutline, this node gets a MouseUp
+                        // handler, so clicking it raises a selection on the host.
                         TreeViewItem outlineTreeViewItemChanged = new TreeViewItem();
+                        outlineTreeViewItemChanged.MouseUp += OnTreeViewItem_MouseUp;
                         outlineTreeViewItemChanged.Header = newOutlineNode.Name;
                         outlineTreeViewItemChanged.Tag = newOutlineNode.AssociatedModel;
                         // The rebuilt node starts expanded, so the changed control stays visible
