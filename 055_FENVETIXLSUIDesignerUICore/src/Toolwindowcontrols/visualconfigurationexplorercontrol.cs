@@ -1011,9 +1011,9 @@ namespace FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols
 
 					if (dp != null) {
 						// Position 0 of the type box is "All", so selected index n maps to
-						// provider item n-1. This holds only while the type box lists the
-						// provider's items in the same order.
-						selectedComponentFilter = dp.GetItemsOfCategory(comboboxComponentCategory.Text)[comboboxComponentType.SelectedIndex - 1].ComponentType;
+						// provider item n-1 among the items of defined type. This holds only
+						// while the type box lists the provider's items in the same order.
+						selectedComponentFilter = dp.GetItemsOfCategory(comboboxComponentCategory.Text).Cast<ListItem>().Where(i => i.ComponentType != FloorplanType.Undefined).ElementAt(comboboxComponentType.SelectedIndex - 1).ComponentType;
 					}
 				}
 
@@ -1228,10 +1228,6 @@ namespace FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols
 				TreeViewItem lTreeViewItem = m_treeView.SelectedItem as TreeViewItem;
 				
 				TreeViewItem TreeViewItem = sender as TreeViewItem;
-				if (TreeViewItem != null)
-				{
-					SetSelectedItem(m_treeView, TreeViewItem);
-				}
 
 				if (TreeFocused != null)
 				{
@@ -1250,6 +1246,11 @@ namespace FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols
 						KeyEventArgs args = new KeyEventArgs(Keyboard.PrimaryDevice, Keyboard.PrimaryDevice.ActiveSource, 0, Key.Return);
 						headerTextBox_PreviewKeyUp(sender, args);
 					}
+				}
+
+				if (TreeViewItem != null)
+				{
+					SetSelectedItem(m_treeView, TreeViewItem);
 				}
 			}
 			catch (Exception ex)
@@ -1378,16 +1379,18 @@ namespace FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols
 					else {
 						currentNode = treeNode as FolderNode;
 						// When a component is selected, its parent folder is reloaded instead.
+						TreeViewItem targetItem = SelectedItem;
 						if (currentNode == null && treeNode is FloorplanNode) {
 							TreeViewItem parent = SelectedItem.Parent as TreeViewItem;
 							if (parent != null) {
 								m_FolderNodeDictionary.TryGetValue(parent, out treeNode);
 								parent.Items.Clear();
 								currentNode = treeNode as FolderNode;
+								targetItem = parent;
 							}
 						}
 
-						SelectedItem.Items.Clear();
+						targetItem.Items.Clear();
 
 						// Refresh always loads without a type filter, unlike expansion, which uses
 						// the selected filter.
@@ -1400,7 +1403,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols
 								childItem.Header = renderHeader(FENVETIX.LS.UI.Skins.SkinResource.Folder, childFolderNode.Name);
 
 								childItem.Items.Add(childFolderNode);
-								SelectedItem.Items.Add(childItem);
+								targetItem.Items.Add(childItem);
 								m_FolderNodeDictionary.Add(childItem, childFolderNode);
 							}
 							else if (o is FloorplanNode) {
@@ -1411,7 +1414,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols
 								getImage(childFloorplanNode.ImageIndex);
 								childItem.Header = renderHeader(m_image, childFloorplanNode.Text);
 								
-								SelectedItem.Items.Add(childItem);
+								targetItem.Items.Add(childItem);
 								childItem.Items.Clear();
 								m_FolderNodeDictionary.Add(childItem, childFloorplanNode);
 							}
