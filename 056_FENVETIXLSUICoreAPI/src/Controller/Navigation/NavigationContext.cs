@@ -343,9 +343,23 @@ namespace FENVETIX.LS.UI.Core.API.Controller.Navigation
             // Unhooked after the first completion, so each sender handles one response only.
             contextReceiver.SendCompleted -= new EventHandler<SendCompletedEventArgs>(contextReceiver_SendCompleted);
 
-            // e.Response is parsed without checking e.Error, so a failed send or malformed reply
-            // throws here inside the callback.
-            NavigationContext navContext = CreateFromBase64(e.Response);
+            // A failed send, a missing reply or a reply that cannot be decoded yields no context,
+            // so nothing is raised in that case.
+            if (e.Error != null || string.IsNullOrEmpty(e.Response))
+                return;
+            NavigationContext navContext;
+            try
+            {
+                navContext = CreateFromBase64(e.Response);
+            }
+            catch (FormatException)
+            {
+                return;
+            }
+            catch (IOException)
+            {
+                return;
+            }
             if (contextChanged != null)
                 contextChanged(navContext, e);
             contextReceiver = null;
