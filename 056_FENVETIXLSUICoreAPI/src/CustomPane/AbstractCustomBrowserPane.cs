@@ -631,9 +631,8 @@ namespace FENVETIX.LS.UI.Core.API.CustomPane
                         }   
                         else if (param is int || param is bool)
                         {
-                            // A bool formats as "True" or "False", which is not a JavaScript
-                            // literal.
-                            paramstring += string.Format("{0},", param);
+                            // A bool is written as the JavaScript literal true or false.
+                            paramstring += string.Format("{0},", (param is bool) ? ((bool)param ? "true" : "false") : param);
                         }
                         else if (param is String)
                         {
