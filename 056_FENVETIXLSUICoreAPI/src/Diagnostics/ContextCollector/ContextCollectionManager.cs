@@ -336,7 +336,7 @@ namespace FENVETIX.LS.UI.Core.API.Diagnostics.ContextCollector
             ProviderResult result = new ProviderResult();
 
             result.ProviderID = contextProvider.GetProviderID();
-            result.Sanity = contextResult.Sanity;
+            result.Sanity = (contextResult != null) ? contextResult.Sanity : Sanity.NO_PROVIDER_DATA;
             result.ContextID = contextID;
 
             // Guarantees a root element named by the provider's root tag, so ContentString is well
@@ -408,7 +408,7 @@ namespace FENVETIX.LS.UI.Core.API.Diagnostics.ContextCollector
                         // Sanity and ContextResult are overwritten per instance, so the last
                         // configured instance decides them. ContentString is reserialized each
                         // time and therefore holds all instances added so far.
-                        result.Sanity = contextResult.Sanity;
+                        result.Sanity = (contextResult != null) ? contextResult.Sanity : Sanity.NO_PROVIDER_DATA;
 
                         result.ContentString = ContextCollectionTools.SerializeXDocument(contextDocument);
                         result.ContextResult = contextResult;
