@@ -11,6 +11,7 @@ namespace FENVETIX.LS.UI.Core.API.Diagnostics.ContextCollector
         private const string RootElementName = "Recording";
         private string RecordingType;
         private ContextResult Result;
+        private bool IsWrapped;
 
         /// <summary>
         ///     Creates the provider for the given recording
@@ -39,8 +40,11 @@ namespace FENVETIX.LS.UI.Core.API.Diagnostics.ContextCollector
             typeElement.Add(RecordingType);
 
             // The recorded tree is taken from the incoming result, moved under a new Recording
-            // root and written back into the same result object, so each call wraps the current
-            // stream once more.
+            // root and written back into the same result object; later calls return it as is.
+            if (IsWrapped)
+            {
+                return Result;
+            }
             XElement node = Result.ContextStream.Root;
             //create in a new tree
             XElement root = new XElement(XName.Get(RootElementName));
@@ -50,6 +54,7 @@ namespace FENVETIX.LS.UI.Core.API.Diagnostics.ContextCollector
             root.Add(node);
 
             Result.ContextStream = document;
+            IsWrapped = true;
 
             return Result;
         }
