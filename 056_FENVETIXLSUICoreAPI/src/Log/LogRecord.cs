@@ -275,8 +275,8 @@ namespace FENVETIX.LS.UI.Core.API.Log {
                 i = 0;
                 x = Arguments.Length;
                 for (; i < x; i++) {
-                    // Elements of Arguments must not be null; a null element throws here.
-                    result.Append(Arguments[i].ToString());
+                    // A null element of Arguments is written as an empty entry.
+                    result.Append(Arguments[i]);
                     if (i < x - 1) {
                         result.Append(", ");
                     }
