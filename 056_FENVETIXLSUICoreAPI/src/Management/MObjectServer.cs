@@ -178,7 +178,7 @@ namespace FENVETIX.LS.UI.Core.API.Management
         entry = objects [name];
 
       // create parameter definition
-      Type[] paramTypes = null;
+      Type[] paramTypes = Type.EmptyTypes;
       if (parameters != null)
       {
         // Argument types come from the runtime values, so a null argument throws here, and the
@@ -188,7 +188,7 @@ namespace FENVETIX.LS.UI.Core.API.Management
           paramTypes [i] = parameters [i].GetType ();
       }
 
-      // With null parameters the type array is null, which GetMethod rejects.
+      // With null parameters the type array is empty, selecting the parameterless overload.
       MethodInfo method = entry.Object.GetType ().GetMethod (operation, paramTypes);
       if (method != null)
         return method.Invoke (entry.Object, parameters);
