@@ -34,6 +34,7 @@ namespace FENVETIX.LS.UI.Core.API.Mashup
     internal class SimpleMashupProviderQueryWorker
     {
         private MashupQuery query;
+        private bool resultDelivered;
 
         internal SimpleMashupProviderQueryWorker(MashupQuery query)
         {
@@ -46,6 +47,7 @@ namespace FENVETIX.LS.UI.Core.API.Mashup
             // the query's ResultDelegate.
             BackgroundWorker executeQueryWorker = new BackgroundWorker();
             executeQueryWorker.DoWork += new DoWorkEventHandler(executeQueryWorker_DoWork);
+            executeQueryWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(executeQueryWorker_RunWorkerCompleted);
             executeQueryWorker.RunWorkerAsync();
         }
 
@@ -55,9 +57,18 @@ namespace FENVETIX.LS.UI.Core.API.Mashup
             resourceConnector.LoadResource(SimpleMashupProvider.CONFIGURATION_RESOURCE_NAME, HandlerConfigFileRetrieved, RaiseException, RepositoryResourceType.Config);
         }
 
+        private void executeQueryWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error != null && !resultDelivered)
+            {
+                resultDelivered = true;
+                query.ResultDelegate();
+            }
+        }
+
         /// <summary>
         /// This exception is thrown inside the load callback, so it does not reach ExecuteQuery's
-        /// caller and no result delegate is invoked.
+        /// caller; when it ends the background work, the result delegate is invoked with no results.
         /// </summary>
         private void RaiseException(FENVETIX.LS.UI.Base.ExceptionSeverities severity, string message, Exception ex, object state)
         {
@@ -152,6 +163,7 @@ namespace FENVETIX.LS.UI.Core.API.Mashup
             // Sorting happens once after all matches are added, and the delegate runs only after
             // the whole file has been read.
             query.Sort();
+            resultDelivered = true;
             query.ResultDelegate();
         }
 
