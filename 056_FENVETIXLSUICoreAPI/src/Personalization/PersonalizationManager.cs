@@ -537,7 +537,7 @@ namespace FENVETIX.LS.UI.Core.API.Personalization
         }
 
         /// <summary>
-        /// Stores userName and userType, which GetFlexibilityHandler later uses to create handlers.
+        /// Stores userName, userType and language, which GetFlexibilityHandler later uses to create handlers.
         /// A controller is added once; controllers of other windows and embedded mashup components
         /// are ignored.
         /// </summary>
@@ -561,6 +561,7 @@ namespace FENVETIX.LS.UI.Core.API.Personalization
 
                             this.userName = userName;
                             this.userType = userType;
+                            this.language = language;
                         }
                     }
                 }
@@ -646,9 +647,10 @@ namespace FENVETIX.LS.UI.Core.API.Personalization
 			foreach (IComponentController controller in this.persControllers)
 				controller.CleanUpPersonalization();
 			
-			// Flexibility handlers held by FlexibilityHandler are cleared, but entries already
-			// cached in flexHandlerDictionary stay and are reused by GetFlexibilityHandler.
+			// Flexibility handlers held by FlexibilityHandler and cached in flexHandlerDictionary
+			// are cleared, so GetFlexibilityHandler creates new ones for the next session.
 			FlexibilityHandler.ClearInstances();
+			this.flexHandlerDictionary.Clear();
 			this.persControllers.Clear();
         }
 
