@@ -131,12 +131,12 @@ namespace FENVETIX.LS.UI.Core.API.ViewPart
 		/// <returns></returns>
 		public string GetConfigurationParameter(string name)
 		{
-			// Reads the field rather than the property, so no default definition is looked up
-			// here. Config names must be unique, or Dictionary.Add throws.
+			// Goes through the property, so the first call may load the default definition.
+			// Config names must be unique, or Dictionary.Add throws.
 			if (configLookup == null)
 			{
 				configLookup = new Dictionary<string, ConfigType>();
-				List<ConfigType> life = viewPartControlTypeDefinition.Config;
+				List<ConfigType> life = ViewPartControlTypeDefinition.Config;
 				if (life != null)
 				{
 					foreach (ConfigType cd in life)
@@ -398,9 +398,9 @@ namespace FENVETIX.LS.UI.Core.API.ViewPart
 			if (propertyLookup == null)
 			{
 				propertyLookup = new Dictionary<string, NamedDependentPropertyType>();
-				// Reads the field directly, like the config lookup. Bound property names must be
+				// Goes through the property, like the config lookup. Bound property names must be
 				// unique.
-				List<NamedDependentPropertyType> pds = viewPartControlTypeDefinition.BoundProperty;
+				List<NamedDependentPropertyType> pds = ViewPartControlTypeDefinition.BoundProperty;
 				if (pds != null)
 				{
 					foreach (NamedDependentPropertyType pd in pds)
