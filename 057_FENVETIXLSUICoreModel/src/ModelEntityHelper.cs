@@ -135,7 +135,7 @@ namespace FENVETIX.LS.UI.Core.Model
         public ModelEntity GetModelEntityForID(string componentName, string entityID)
         {
 #if MULTITHREADING
-            lock (ModelEntityHelper.instance)
+            lock (semaphore)
             {
 #endif
             if (lookupByID == null)
