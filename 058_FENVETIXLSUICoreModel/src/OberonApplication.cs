@@ -581,13 +581,15 @@ namespace FENVETIX.LS.UI.Core.Model {
 		}
 
 		public void CleanUp(ComponentKey key) {
-			this.currentModelInfos = null;
-			this.isDeserializing = false;
-			if (this.lookup != null) {
-				this.lookup.Remove(key);
-			}
-			if (this.lookupByID != null) {
-				this.lookupByID.Clear();
+			lock (semaphore) {
+				this.currentModelInfos = null;
+				this.isDeserializing = false;
+				if (this.lookup != null) {
+					this.lookup.Remove(key);
+				}
+				if (this.lookupByID != null) {
+					this.lookupByID.Clear();
+				}
 			}
 		}
 
@@ -598,15 +600,17 @@ namespace FENVETIX.LS.UI.Core.Model {
 		}
 
 		public void Initialize(ComponentKey key) {
-			if (this.lookupByID == null) {
-				this.lookupByID = new Dictionary<ComponentKey, Dictionary<string, ModelEntity>>();
-			}
-			Dictionary<string, ModelEntity> entityIDModelEntUC = null;
-			if (!this.lookupByID.TryGetValue(key, out entityIDModelEntUC)) {
-				List<ModelEntity> entityList = null;
-				if (this.lookup.TryGetValue(key, out entityList)) {
-					entityIDModelEntUC = this.BuildIDLookup(entityList);
-					this.lookupByID.Add(key, entityIDModelEntUC);
+			lock (semaphore) {
+				if (this.lookupByID == null) {
+					this.lookupByID = new Dictionary<ComponentKey, Dictionary<string, ModelEntity>>();
+				}
+				Dictionary<string, ModelEntity> entityIDModelEntUC = null;
+				if (!this.lookupByID.TryGetValue(key, out entityIDModelEntUC)) {
+					List<ModelEntity> entityList = null;
+					if (this.lookup.TryGetValue(key, out entityList)) {
+						entityIDModelEntUC = this.BuildIDLookup(entityList);
+						this.lookupByID.Add(key, entityIDModelEntUC);
+					}
 				}
 			}
 
@@ -624,7 +628,7 @@ namespace FENVETIX.LS.UI.Core.Model {
 		}
 
 		public ModelEntity GetModelEntityForID(ComponentKey key, string entityID) {
-			lock (instance) {
+			lock (semaphore) {
 				if (this.lookupByID == null) {
 					this.lookupByID = new Dictionary<ComponentKey, Dictionary<string, ModelEntity>>();
 				}
@@ -645,7 +649,7 @@ namespace FENVETIX.LS.UI.Core.Model {
 		}
 
 		public void AddModelEntity(ComponentKey key, ModelEntity modelEntity) {
-			lock (instance) {
+			lock (semaphore) {
 				if (this.lookupByID == null) {
 					this.lookupByID = new Dictionary<ComponentKey, Dictionary<string, ModelEntity>>();
 				}
