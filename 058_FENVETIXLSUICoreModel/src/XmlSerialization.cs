@@ -1,5 +1,6 @@
 using System.Xml.Serialization;
 using System.Xml;
+using System.Reflection;
 
 namespace FENVETIX.LS.UI.Core.Model
 {
@@ -33,16 +34,16 @@ namespace FENVETIX.LS.UI.Core.Model
         }
 
         /// <summary>
-        /// Passes straight to the base implementation.
+        /// Passes straight to the wrapped serializer's implementation.
         /// </summary>
         protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer)
         {
-            base.Serialize(objectToSerialize, writer);
+            typeof(XmlSerializer).GetMethod("Serialize", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(object), typeof(XmlSerializationWriter) }, null).Invoke(this.serializer, new object[] { objectToSerialize, writer });
         }
 
         protected override object Deserialize(XmlSerializationReader reader)
         {
-            return base.Deserialize(reader);
+            return typeof(XmlSerializer).GetMethod("Deserialize", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(XmlSerializationReader) }, null).Invoke(this.serializer, new object[] { reader });
         }
     }
 }
