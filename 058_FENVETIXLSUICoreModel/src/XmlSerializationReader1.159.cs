@@ -1914,7 +1914,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             // Reached only when an xsi:type was present and matched no branch. An unrecognized
             // type therefore aborts the read with an exception rather than being read as a plain
             // ModelEntity.
-            throw CreateUnknownTypeException(xsiType);
+            else throw CreateUnknownTypeException(xsiType);
             }
             // This test is reached only on the plain ModelEntity path. A nil element yields null
             // here before any object is created or any attribute is read.
