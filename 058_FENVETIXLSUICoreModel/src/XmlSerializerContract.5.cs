@@ -5,6 +5,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     /// <summary>
     /// Carries no members of its own; all behaviour comes from XmlSerializerImplementation.
     /// </summary>
-    public class XmlSerializerContract : global::System.Xml.Serialization.XmlSerializerImplementation {
+    public partial class XmlSerializerContract : global::System.Xml.Serialization.XmlSerializerImplementation {
     }
 }
