@@ -158,8 +158,8 @@ namespace FENVETIX.LS.UI.Core.Controller.Scripting.Ruby {
 													
 		// Binary	
 		public static Data operator+(Data data1raw, Data data2raw) {
-			Data data1 = null;
-			Data data2 = null;
+			Data data1 = data1raw;
+			Data data2 = data2raw;
 			
 			Data ret;
 			if ( data2.GetType() == DataType.String ||
@@ -188,8 +188,8 @@ namespace FENVETIX.LS.UI.Core.Controller.Scripting.Ruby {
 												
 												
 		public static Data operator-(Data data1raw, Data data2raw) {
-			Data data1 = null;
-			Data data2 = null;
+			Data data1 = data1raw;
+			Data data2 = data2raw;
 			
 			Data ret;
 			switch(data1.GetType()) {
@@ -220,8 +220,8 @@ namespace FENVETIX.LS.UI.Core.Controller.Scripting.Ruby {
 		}
 												
 		public static Data operator*(Data data1raw, Data data2raw) {
-			Data data1 = null;
-			Data data2 = null;
+			Data data1 = data1raw;
+			Data data2 = data2raw;
 
 			switch(data1.GetType()) {
 			case DataType.String:
@@ -235,8 +235,8 @@ namespace FENVETIX.LS.UI.Core.Controller.Scripting.Ruby {
 		}
 											
 		public static Data operator/(Data data1raw, Data data2raw) {
-			Data data1 = null;
-			Data data2 = null;
+			Data data1 = data1raw;
+			Data data2 = data2raw;
 			
 			switch(data1.GetType()) {
 			case DataType.String:
@@ -255,8 +255,8 @@ namespace FENVETIX.LS.UI.Core.Controller.Scripting.Ruby {
 				return Data.FALSE;
 			}
 
-			Data data1 = null;
-			Data data2 = null;
+			Data data1 = data1raw;
+			Data data2 = data2raw;
 			
 			switch(data1.GetType()) {
 			case DataType.Int  :
@@ -283,8 +283,8 @@ namespace FENVETIX.LS.UI.Core.Controller.Scripting.Ruby {
 				return Data.FALSE;
 			}
 
-			Data data1 = null;
-			Data data2 = null;
+			Data data1 = data1raw;
+			Data data2 = data2raw;
 			
 			switch(data1.GetType()) {
 			case DataType.Int  :
@@ -309,8 +309,8 @@ namespace FENVETIX.LS.UI.Core.Controller.Scripting.Ruby {
 				return Data.FALSE;
 			}
 
-			Data data1 = null;
-			Data data2 = null;
+			Data data1 = data1raw;
+			Data data2 = data2raw;
 			
 			switch(data1.GetType()) {
 			case DataType.Int  :
@@ -335,8 +335,8 @@ namespace FENVETIX.LS.UI.Core.Controller.Scripting.Ruby {
 				return Data.FALSE;
 			}
 
-			Data data1 = null;
-			Data data2 = null;
+			Data data1 = data1raw;
+			Data data2 = data2raw;
 			
 			switch(data1.GetType()) {
 			case DataType.Int  :
@@ -356,8 +356,8 @@ namespace FENVETIX.LS.UI.Core.Controller.Scripting.Ruby {
 		}
 
 		public static bool operator==(Data data1raw, Data data2raw) {
-			Data data1 = null;
-			Data data2 = null;
+			Data data1 = data1raw;
+			Data data2 = data2raw;
 			
 			// Object casts keep the null checks from calling this operator again; two nulls are
 			// equal, one null is not.
@@ -401,8 +401,8 @@ namespace FENVETIX.LS.UI.Core.Controller.Scripting.Ruby {
 		}
 											
 		public static bool operator!=(Data data1raw, Data data2raw) {
-			Data data1 = null;
-			Data data2 = null;
+			Data data1 = data1raw;
+			Data data2 = data2raw;
 
 			if ( data1 == data2 ) { 
 			  	return false; 
