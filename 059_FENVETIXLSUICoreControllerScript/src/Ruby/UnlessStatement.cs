@@ -58,9 +58,9 @@ namespace FENVETIX.LS.UI.Core.Controller.Scripting.Ruby
             else
             {
                 if (currentTrace != null) currentTrace.AppendLine("Doing nothing (no secondary block defined)");
-                // This path returns before the pop below, so a pushed statement trace is not
-                // popped here.
-                return new Data();
+                // This path falls through to the pop below, so a pushed statement trace is
+                // popped there.
+                result = new Data();
             }
 
             if (currentTrace != null && context != null)
