@@ -69,8 +69,8 @@ namespace FENVETIX.LS.UI.Core.Controller.Scripting.Ruby
                     }
 
                     if (currentTrace != null) currentTrace.AppendLine("Executing block");
-                    // A LoopInterruption thrown from the block ends the loop; the trace pushed for
-                    // that iteration is then not popped.
+                    // A LoopInterruption thrown from the block ends the loop; the handler then pops
+                    // the traces the interrupted block left pushed and the trace of this iteration.
                     result = block.Execute(context);
 
                     if (currentTrace != null && context != null)
@@ -84,6 +84,17 @@ namespace FENVETIX.LS.UI.Core.Controller.Scripting.Ruby
                 if (currentTrace != null)
                 {
                     currentTrace.AppendLine("Loop was interrupted by <break> statement.");
+
+                    if (context != null)
+                    {
+                        // A block that throws does not pop its own trace, so everything above this
+                        // iteration's trace is popped first.
+                        while (context.TraceRecord.CurrentTrace != currentTrace)
+                        {
+                            context.TraceRecord.PopTrace();
+                        }
+                        context.TraceRecord.PopTrace();
+                    }
                 }
             }
 
