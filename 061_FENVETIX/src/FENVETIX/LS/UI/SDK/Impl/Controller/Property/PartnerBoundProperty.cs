@@ -50,8 +50,7 @@ namespace FENVETIX.LS.UI.SDK.Impl.Controller.Property {
 
 		/// <summary>
 		/// Built once and then cached. While the core returns null nothing is cached, so a later
-		/// call retries, but once wrapped the same wrapper is returned even if the core binding
-		/// changes.
+		/// call retries; once wrapped, the same wrapper is returned until ReBind releases it.
 		/// </summary>
 		public ISDKDataField BoundDataField {
 			get {
@@ -69,7 +68,7 @@ namespace FENVETIX.LS.UI.SDK.Impl.Controller.Property {
 
 		/// <summary>
 		/// Same lazy caching as BoundDataField: null is returned without caching, and the first
-		/// non-null record is kept for the adapter's lifetime.
+		/// non-null record is kept until ReBind.
 		/// </summary>
 		public ISDKDataRecord BoundDataRecord {
 			get {
@@ -250,9 +249,21 @@ namespace FENVETIX.LS.UI.SDK.Impl.Controller.Property {
 			// The direct cast requires a scope created by the partner layer; any other
 			// implementation throws InvalidCastException, and a null scope fails on reading Scope.
 			PartnerBindingScope bwScope = (PartnerBindingScope)bindingScope;
-			// ReBind does not reset the cached wrappers, so BoundDataField and the other lazy
-			// members keep returning the objects wrapped before the rebind.
+			// The cached wrappers are released after the rebind, so BoundDataField and the other
+			// lazy members wrap the newly bound objects on their next use.
 			m_boundProp.ReBind(bwScope.Scope, bindingStyle);
+			if (m_prtBoundDataField != null)
+				m_prtBoundDataField.Dispose();
+			if (m_prtBoundDataRecord != null)
+				m_prtBoundDataRecord.Dispose();
+			if (m_prtBoundRecordList != null)
+				m_prtBoundRecordList.Dispose();
+			if (m_prtCodeList != null)
+				m_prtCodeList.Dispose();
+			m_prtBoundDataField = null;
+			m_prtBoundDataRecord = null;
+			m_prtBoundRecordList = null;
+			m_prtCodeList = null;
 		}
 
 		public event EventHandler<ISDKValueChangedEventArgs> RoundTripPending;
