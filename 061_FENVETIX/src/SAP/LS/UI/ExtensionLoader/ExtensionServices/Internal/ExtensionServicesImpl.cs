@@ -140,16 +140,27 @@ namespace SAP.LS.UI.ExtensionLoader.ExtensionServices.Internal
         {
             DeploymentCatalog l_downloadedCatalog = sender as DeploymentCatalog;
 
-            // The exception is raised from the download-completed event, not from AddXAP, so the
-            // caller of AddXAP never sees it directly.
+            // A failed download is logged from the download-completed event, not from AddXAP, and
+            // its catalog is unregistered so that the URL can be added again later.
             if (e.Error != null)
             {
                 Logger logger = Logger.GetLogger(typeof(ExtensionServicesImpl));
                 logger.ErrorT("lNewDeploymentCatalog_DownloadCompleted", "Unable to load extension");
-                throw new ExtensionLoadingException(l_downloadedCatalog == null ?
+                if (l_downloadedCatalog != null)
+                {
+                    string l_url = l_downloadedCatalog.Uri.OriginalString;
+                    DeploymentCatalog l_registered;
+                    if (mUrl2Catalog.TryGetValue(l_url, out l_registered) && l_registered == l_downloadedCatalog)
+                    {
+                        mDeploymentCatalogContainer.Catalogs.Remove(l_downloadedCatalog);
+                        mUrl2Catalog.Remove(l_url);
+                        l_downloadedCatalog.Dispose();
+                    }
+                }
+                logger.ErrorT("lNewDeploymentCatalog_DownloadCompleted", (l_downloadedCatalog == null ?
                                              "Unable to load extension " :
-                                             "Unable to load extension from " + l_downloadedCatalog.Uri.ToString(),
-                                             e.Error);
+                                             "Unable to load extension from " + l_downloadedCatalog.Uri.ToString()) +
+                                             " : " + e.Error.Message);
             }
             else
             {
@@ -244,12 +255,19 @@ namespace SAP.LS.UI.ExtensionLoader.ExtensionServices.Internal
         {
             // The whole set of loaded extensions is rebuilt from the current exports on every
             // recomposition, replacing the previous dictionary.
+            Dictionary<String, IHostView> l_previousExtensions = mloadedExtensions;
             mloadedExtensions = mExtensionManager.LoadExtensions(Extensions, this.ModelExtensionFilter);
 
             // Additions are computed before removals; both helpers update m_ExistingGuid, which
             // keeps the set of keys already reported to the listener.
             mChangeListener.OnAdded(FindHostViewsToAdd(mloadedExtensions));
-            mChangeListener.OnRemoved(FindHostViewsToRemove(mloadedExtensions));
+            List<String> l_removedKeys = FindHostViewsToRemove(mloadedExtensions);
+            mChangeListener.OnRemoved(l_removedKeys);
+            foreach (String key in l_removedKeys)
+            {
+                if (l_previousExtensions != null && l_previousExtensions.ContainsKey(key))
+                    DestroyWrappaerAndMefObject(l_previousExtensions[key]);
+            }
         }
 
         private Dictionary<String, IHostView> FindHostViewsToAdd(Dictionary<String, IHostView> in_loadedExtensions)
