@@ -25,6 +25,9 @@ namespace SAP.LS.UI.ExtensionLoader.MefInfrastructure
 
             lock (mSync)
             {
+                if (mIsInit)
+                    return;
+
                 //set the hosting if isn't setted
                 if (mHostingContainer == null)
                 {
