@@ -466,10 +466,9 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.CTMerger
                 var currentItemsInMatrix = new Dictionary<string, PaneContainerType>(paneContainersInMatrix);
                 foreach (var currentItemInMatrix in currentItemsInMatrix)
                 {
-                    // The row is read back from the first character of the key built above, the
-                    // row digits followed by the column digits; for a pane at row 2, column 3 the
-                    // key is "23" and the row read is 2.
-                    int row = int.Parse(currentItemInMatrix.Key.Substring(0, 1));
+                    // The row is read from the pane container itself; for a pane at row 2,
+                    // column 3 the row read is 2.
+                    int row = currentItemInMatrix.Value.row;
                     // Every pane at or below the chosen free row moves down by one, which opens a
                     // whole row at freeRow for the new pane after the grid has grown by one row.
                     if (row >= freeRow)
@@ -998,8 +997,13 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.CTMerger
 
                 if (!exists)
                 {
-                    // This line runs even when the interface has no out ports container at all, in
-                    // which case it throws.
+                    // A missing out ports container is created before the port is added.
+                    if (outPorts == null)
+                    {
+                        outPorts = new OutPortsType();
+                        model.Interface.OutPorts = outPorts;
+                    }
+
                     if (outPorts.OutPort == null)
                     {
                         outPorts.OutPort = new List<UXOutPortType>();
