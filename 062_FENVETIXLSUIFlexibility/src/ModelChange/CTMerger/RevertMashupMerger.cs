@@ -338,8 +338,11 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.CTMerger
                 model.UXView.ViewContainerRegion.View.Remove(view);
                 info.Add(new MergerLogInfo(Severity.success, changeType, changeTransactionID), "view deleted.");
             }
-            // This error entry is added on every call, even after both deletions succeed.
-            info.Add(new MergerLogInfo(Severity.error, changeType, changeTransactionID), "View switch not deleted.");
+            // This error entry is added when either part was not found.
+            if (navItem == null || view == null)
+            {
+                info.Add(new MergerLogInfo(Severity.error, changeType, changeTransactionID), "View switch not deleted.");
+            }
         }
 
         private static void RevertMashupButtonFromFunctionBar(Dictionary<MergerLogInfo, string> info, string changeTransactionID, FlexChangeEnumType changeType, Func<ToolbarType, bool> deleteMashupButton, UXViewType uxView)
