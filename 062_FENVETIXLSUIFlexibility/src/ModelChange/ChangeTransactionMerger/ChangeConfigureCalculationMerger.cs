@@ -89,11 +89,12 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
 							info.Add(new MergerLogInfo(Severity.success, FlexChangeEnumType.ConfigureCalculation, changeTransaction.id), "The EntityModel for id = " + changeType.listDefinitionId + " is set to countTableEntries = " + changeType.countTableEntries);
 						}
 
-						if(list.positionOfCalcFields != changeType.positionOfCalcFields)
+						if((!list.positionOfCalcFieldsSpecified && changeType.positionOfCalcFieldsSpecified) || list.positionOfCalcFields != changeType.positionOfCalcFields)
 						{
 							// Both list.positionOfCalcFieldsSpecified and
 							// list.groupLinesBeforeItems are derived here, so they are updated
-							// only when the position actually changes.
+							// only when the position changes or is requested for a list
+							// without one.
 							list.positionOfCalcFieldsSpecified = true;
 		                    list.positionOfCalcFields = changeType.positionOfCalcFields;
 
