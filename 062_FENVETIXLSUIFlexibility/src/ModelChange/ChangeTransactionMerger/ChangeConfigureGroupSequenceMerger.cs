@@ -55,15 +55,13 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
                             ListType list = model1 as ListType;
                             if (list != null)
                             {
-                                // First clears the column currently at group sequence 1, so the
-                                // incoming order can claim the first grouping slot. Columns at
-                                // other sequence numbers keep their values, and values from this
-                                // change may overlap with them.
+                                // First clears every column that currently has a group sequence,
+                                // so the incoming order alone defines the grouping.
                                 foreach (ListColumnType sourceColumn in list.Column)
                                 {
                                     if (sourceColumn.groupSequenceSpecified)
                                     {
-                                        if (sourceColumn.groupSequence == 1)
+                                        if (sourceColumn.groupSequence >= 1)
                                         {
                                             sourceColumn.groupSequenceSpecified = false;
                                             // -1 is stored along with Specified set to false, so
