@@ -58,9 +58,9 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
                     //first they should be clear
                     this.favouritesModel.clear();
 
-                    // Throws if the item list is null, and by then the favourites have already
-                    // been cleared.
-                    foreach (var flexItem in flexItemList)
+                    // A null item list leaves the favourites
+                    // cleared.
+                    foreach (var flexItem in flexItemList ?? new List<FlexFavouriteListTypeFavouriteListItem>())
                     {
                         var favouriteItem = new FavouritesItem
                         {
