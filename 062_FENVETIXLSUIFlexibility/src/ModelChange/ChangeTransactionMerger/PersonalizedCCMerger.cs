@@ -415,7 +415,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
             }
             if (navListType == null) { return; }
 
-            if (navListType.Items == null) { return; }
+            if (navListType.Items == null || navListType.Items.Item == null) { return; }
             foreach (NavigationListItemType item in navListType.Items.Item)
             {
                 // Item ids are compared case-sensitively here, unlike view paths. Only the first
