@@ -48,14 +48,15 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
         public const String GENERIC_MASHUP_PATH_PREFIX = "/SAP_BYD_TF/Mashups/";
 
         /// <summary>
-        /// A single shared instance serves both the interface and the static helpers, so the key
-        /// field is shared by every caller.
+        /// A single shared instance serves both the interface and the static helpers; the key
+        /// field is held per thread and only for the duration of a merge.
         /// </summary>
         private static IChangeTransactionMerger instance = new PersonalizedOverviewMerger();
 
         private FENVETIX.LS.UI.Base.ResourceBundle resourceBundle = null;
         
-        private ComponentKey key;
+        [ThreadStatic]
+        private static ComponentKey key;
 
         public static IChangeTransactionMerger GetInstance()
         {
@@ -93,7 +94,9 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
             }
             // Stored so that addEmbedView can register new panes with ModelEntityHelper under this
             // component key.
-            this.key = key;
+            PersonalizedOverviewMerger.key = key;
+            try
+            {
             // Only the first entry of the first non-empty change kind is applied; the other kinds
             // and the other entries in the transaction are ignored.
             FlexChangeTransactionType type = (FlexChangeTransactionType) changeTransaction;            
@@ -188,6 +191,11 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
                         modifyHeaderTitle(model, changeType.id, changeType.title);
                     }
                 }
+            }
+            }
+            finally
+            {
+                PersonalizedOverviewMerger.key = null;
             }
 
         }
@@ -1133,9 +1141,8 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
                         pcList.Insert(position, paneContType);
                     }
 
-                    // Registration only happens when ApplyChangeTransaction has set key on this
-                    // shared instance, so the static helpers can register under a key left over
-                    // from an earlier merge.
+                    // Registration only happens while ApplyChangeTransaction has set key on the
+                    // current thread; the static helpers outside a merge do not register.
                     if (key != null)
                     {
                         ModelEntity entity = (ModelEntity)paneContType;
@@ -1533,9 +1540,8 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
         public static void ChangeComponentVisibility(UXComponent model, String compId, String path, bool hidden, String title)
         {
             PersonalizedOverviewMerger merger = (PersonalizedOverviewMerger)PersonalizedOverviewMerger.GetInstance();
-            // The hidden argument is not passed on; this calls the overload that always makes the
-            // component visible.
-            merger.changeComponentVisibility(model, compId, path, title);
+            // The hidden argument is passed on, so this entry point can hide or show a component.
+            merger.changeComponentVisibility(model, compId, path, hidden, title);
         }
 
         public static void ChangeComponentVisibility(UXComponent model, String compId, String path, String title)
