@@ -557,6 +557,10 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
                     tempquicklinktypelist.Add(existingquicklinktype);
                 }
                 AddQuicklinkTypeforworkload(existingquicklinktype, model, index);
+                if (!GetQuickLinkTypeforWorkload(model).Contains(existingquicklinktype))
+                {
+                    return null;
+                }
             }
             
 
@@ -632,8 +636,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
                     }
                     // Later containers are reached only when earlier ones are non-empty and hold
                     // no placeholder. If no container is empty and no placeholder exists, the new
-                    // pane is attached nowhere, yet it is still returned and the group is added to
-                    // it.
+                    // pane is attached nowhere, and the caller then returns no pane.
                     for (int i = 0, count = entities.Count; i < count; i++)
                   {
                         var modelEntity = entities[i];
