@@ -474,12 +474,12 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
                 NavigationItemType navItmType = null;
                 // The scan stops at the first item whose id matches. When no item matches, the
                 // loop runs out and navItmType holds the last item in the list, which is then
-                // moved to the front.
+                // left in place.
                 while ((navItmType == null || navItmType.id != navItemId) && enumerator.MoveNext())
                 {
                     navItmType = enumerator.Current;
                 }
-                if (navItmType != null)
+                if (navItmType != null && navItmType.id == navItemId)
                 {
                     // Remove must succeed before Insert, so an item is never put in the list
                     // twice.
@@ -998,7 +998,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
 
         /// <summary>
         /// Only dropdown to text view and text view to dropdown are handled. Any other pair yields
-        /// null. The text view path copies neither ToolTip nor Visible.
+        /// null.
         /// </summary>
         private AbstractControlType changeDropDownListBoxdDisplay(AbstractControlType controlType, FlexControlType type)
         {
@@ -1025,6 +1025,8 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
                         staticTextType.onClick = dropDownListBoxType.onClick;
                         staticTextType.PropertyBag = dropDownListBoxType.PropertyBag;
                         staticTextType.Text = copyDependenPropertyType(dropDownListBoxType.Value);
+                        staticTextType.ToolTip = dropDownListBoxType.ToolTip;
+                        staticTextType.Visible = dropDownListBoxType.Visible;
                         changedControlType = staticTextType;
                     }
                     break;
@@ -1240,8 +1242,8 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
         }
 
         /// <summary>
-        /// Each part of a compound field is converted on its own, and the order is kept. Parts that
-        /// cannot be converted become null entries, and a single control becomes a null Item.
+        /// Each part of a compound field is converted on its own, and the order is kept. A part or a
+        /// single control that cannot be converted is kept.
         /// </summary>
         public void ChangeControlType(ControlUsageType controlUsageType, FlexControlType newType)
         {
@@ -1258,13 +1260,17 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
                 {
                     AbstractControlType curAbsType = compFldType.Items[i];
                     AbstractControlType convertedType = changeControlType(curAbsType, newType);
-                    newComponents.Add(convertedType);
+                    newComponents.Add(convertedType ?? curAbsType);
                 }
                 compFldType.Items = newComponents;
             }
             else
             {
-                controlUsageType.Item = changeControlType(controlUsageType.Item, newType);
+                AbstractControlType changedType = changeControlType(controlUsageType.Item, newType);
+                if (changedType != null)
+                {
+                    controlUsageType.Item = changedType;
+                }
             }
         }
 
