@@ -296,8 +296,14 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
             XElement lclChange = new XElement(changeImageSettingsName);
             if (infoStream != null)
             {
+                infoStream.Position = 0L;
                 byte[] buffer = new byte[infoStream.Length];
-                infoStream.Read(buffer, 0, buffer.Length);
+                int offset = 0;
+                int read;
+                while (offset < buffer.Length && (read = infoStream.Read(buffer, offset, buffer.Length - offset)) > 0)
+                {
+                    offset += read;
+                }
                 infoStream.Position = 0L;
                 infoStream.Flush();
                 infoStream.Close();
