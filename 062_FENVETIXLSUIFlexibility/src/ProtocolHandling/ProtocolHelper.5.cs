@@ -353,12 +353,11 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
             string id = RawHelper.CreateGuid();
             XElement changeTransactionElement = createChangeTransactionElement(changeTransInfo, id);
 
-            // A null view, variant or title is written as an empty string so that the attribute is
+            // A null usage, view, variant or title is written as an empty string so that the attribute is
             // always present; later in-place updates only change attributes that already exist.
-            // The report usage is passed through as it is.
             XElement layoutCompOverview = new XElement(changeElementName,
                 new XAttribute(ATTRIBUTE_COMPID_NAME, compID),
-                new XAttribute(ATTRIBUTE_REPORT_USAGE_NAME, reportUsage),
+                new XAttribute(ATTRIBUTE_REPORT_USAGE_NAME, (reportUsage == null) ? "" : reportUsage),
                 new XAttribute(ATTRIBUTE_REPORT_VIEW_NAME, (reportView == null) ? "" : reportView),
                 new XAttribute(ATTRIBUTE_REPORT_VARIANT_NAME, (reportVariant == null) ? "" : reportVariant),
                 new XAttribute(ATTRIBUTE_TITLE_NAME, (title == null) ? "" : title),
