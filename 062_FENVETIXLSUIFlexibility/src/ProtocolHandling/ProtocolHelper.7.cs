@@ -248,7 +248,7 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
                                 existingFeed.title,
                                 existingFeed.showInOverview,
                                 Int32.Parse(existingFeed.shownItems),
-                                feedfound ? numValue : numValue-1
+                                feedfound ? numValue-1 : numValue
                         );
                         personalizedRssFeed.Add(rssFeedElementTemp);
                     }
