@@ -63,7 +63,7 @@ namespace FENVETIX.LS.UI.Flexibility.StableAnchor
                 throw new ArgumentNullException("toBeDeleted");
             }
 
-            parent.StableAnchor.embeddedContext = toBeDeleted.StableAnchor.embeddedContext;
+            toBeDeleted.StableAnchor.embeddedContext = null;
         }
 
         /// <summary>       
