@@ -260,6 +260,10 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                     // undo.
                     DisplayMessage.Show("Paste Operation Failed");
                 }
+                if (commitableTransact != null)
+                {
+                    Transaction.Current = transact;
+                }
             }
         }
 
