@@ -182,6 +182,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                    // Add throw, and the remaining commands of this provider are then not
                    // registered.
                    designerObjMap.Add(item.ObjectType, desProvider);
+                   item.Command.Click -= m_CommandClickHandler;
                    item.Command.Click += m_CommandClickHandler;
                }
            }
