@@ -130,7 +130,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
 
             m_IsUIDesignerOpen = true;
 
-            if (shell == null)
+            if (shell == null || shell.IsDisposed)
             {
                 shell = new MainForm();
                 using (Microsoft.Win32.RegistryKey appKey =  System.Windows.Forms.Application.UserAppDataRegistry)
@@ -150,9 +150,16 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                 IsEditMode = args.IsEditMode
             };
 
-            // Called directly, not through BeginInvoke, so it runs on the thread that created the
-            // shell here.
-            showUIComponent(uicomponent);
+            // Runs on the thread that created the shell: directly when that is the current
+            // thread, otherwise through Invoke.
+            if (shell.InvokeRequired)
+            {
+                shell.Invoke(new showUIComponentDelegate(showUIComponent), new object[] { uicomponent });
+            }
+            else
+            {
+                showUIComponent(uicomponent);
+            }
         }
         internal bool IsUIDesignerOpen
         {
