@@ -357,6 +357,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                     }
                 }
                
+                m_VersionHistoryExplorer.Reload -= VersionHistoryExplorer_Reload;
                 m_VersionHistoryExplorer.Reload += VersionHistoryExplorer_Reload;
                 DesignerHost designerHost = this.m_SelectedDesigner;
                 if (designerHost != null)
