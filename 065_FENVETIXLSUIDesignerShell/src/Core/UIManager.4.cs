@@ -562,14 +562,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                         ShowDesigner(desToShow, theOpenCommand);
                         if (LoginManager.Instance.DTMode != DTModes.DYNAMIC_TEST)
                         {
-                            try
-                            {
-                                RunCheckMate(desToShow, true);
-                            }
-                            finally
-                            {
-                                LoggingManager.Instance.RestartUIUpdate();
-                            }
+                            RunCheckMate(desToShow, true);
                         }
                     }
                 }
@@ -578,6 +571,10 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
             {
                 UILayerException uiLayerException = new UILayerException(ex);
                 ExceptionManager.GetInstance().HandleException(uiLayerException);
+            }
+            finally
+            {
+                LoggingManager.Instance.RestartUIUpdate();
             }
         }
 
