@@ -80,6 +80,9 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                         }
                         if (dialog.ShowDialog() == DialogResult.OK)
                         {
+                            // The check results go first into a model of the open configuration, and
+                            // the copy below is built from that model, so it is saved with them.
+                            fpModel = SaveCheckResults(fpModel, designerHost);
                             IFloorplan fpCustomModel = null;
                             FENVETIX.LS.UI.Core.Model.UXComponent component = fpModel.GetOberonModel() as FENVETIX.LS.UI.Core.Model.UXComponent;
                             // Builds a separate model from the same underlying component. The
@@ -94,7 +97,6 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                             fpCustomModel.ShortId = dialog.ShortId;
                             fpCustomModel.IsDisplayOnly = false;
                             ObjectManager.PreProcessBeforeSaveAs(fpCustomModel);
-                            fpModel = SaveCheckResults(fpModel, designerHost);
                             // Flags are cleared and the designer switched to the copy only on a
                             // successful save. On failure, the open designer keeps showing the
                             // original.
