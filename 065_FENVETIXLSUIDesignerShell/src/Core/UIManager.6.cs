@@ -126,7 +126,8 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
 
                             DesignerHost dh = m_OpenedDesignerHosts.Find(delegate(DesignerHost designerhost)
                             {
-                                return (((IFloorplan)((IDesignerControl)designerhost.HostedDesigner).Model).UniqueId ==
+                                IFloorplan openFloorplan = ((IDesignerControl)designerhost.HostedDesigner).Model as IFloorplan;
+                                return (openFloorplan != null && openFloorplan.UniqueId ==
                                         item.Filepath);
                             });
                             if (dh != null)
@@ -326,7 +327,8 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                     #region Check if Floorplan is open and frame SelectionManager.ActiveSelectionContext
                         foreach (DesignerHost designerHost in m_OpenedDesignerHosts)
                         {
-                            if (((IFloorplan)((IDesignerControl)designerHost.HostedDesigner).Model).Name ==
+                            IFloorplan openFloorplan = ((IDesignerControl)designerHost.HostedDesigner).Model as IFloorplan;
+                            if (openFloorplan != null && openFloorplan.Name ==
                                 ((INamedModelObject)m_SelectionManager.ActiveSelectionContext.SelectedObject).Name)
                             {
                                 DisplayMessage.Show(Resource.FloorplanOpen, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -571,9 +573,6 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                     DesignerHost designerHost = designer as DesignerHost;
                     if (((IDesignerControl)designerHost.HostedDesigner).Model is IFloorplan)//do this only for designable floorplans
                     {
-                        designerHost.HostedDesigner.TriggerOperation -= new TriggerOperationEventHandler(OnTriggerOperation);
-                        designerHost.GotFocus -= new EventHandler(Designer_GotFocus);
-                        designerHost.FormClosing -= new FormClosingEventHandler(Designer_Closing);
                         floorplan = ((IDesignerControl)designerHost.HostedDesigner).Model as IFloorplan;
 
                         // Short-circuit order matters. The prompt is shown only when the floorplan
@@ -614,6 +613,10 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                                 return;
                             }
                         }
+
+                        designerHost.HostedDesigner.TriggerOperation -= new TriggerOperationEventHandler(OnTriggerOperation);
+                        designerHost.GotFocus -= new EventHandler(Designer_GotFocus);
+                        designerHost.FormClosing -= new FormClosingEventHandler(Designer_Closing);
 
                         //unlock closing designer
                         if (!(floorplan.IsDisplayOnly) && !floorplan.IsNewConfiguration)
