@@ -219,9 +219,9 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
             string trademarkedName = matchingProductName + "®";
             // The product name goes into the pattern unescaped, so it must not contain regex
             // special characters; the three names passed in have none. The pattern takes the name
-            // plus any whitespace and any run of ® after it, so marks never stack: "Microsoft
+            // plus any run of ® after it, with whitespace taken only before a ®, so marks never stack: "Microsoft
             // Excel ®®" and "Microsoft Excel®" both become "Microsoft Excel®".
-            string pattern = matchingProductName + "\\s*[®]*";
+            string pattern = matchingProductName + "(\\s*®)*";
             Regex r = new Regex(pattern);
             overriddenText = r.Replace(overriddenText, trademarkedName);
             return overriddenText;
