@@ -44,6 +44,9 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                         }
                         if (selectFolder.ShowDialog() == DialogResult.OK)
                         {
+                            // The check results go first into a model of the open configuration, and
+                            // the copy below is built from that model, so it is saved with them.
+                            fpModel = SaveCheckResults(fpModel, designerHost);
                             IFloorplan newFpModel = null;
                             FENVETIX.LS.UI.Core.Model.UXComponent uxCompn = fpModel.GetOberonModel() as FENVETIX.LS.UI.Core.Model.UXComponent;
                             // The copy is built from the Oberon model of the open configuration,
@@ -61,9 +64,6 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                             newFpModel.ShortId = selectFolder.ShortId;
                             newFpModel.IsDisplayOnly = false;
                             ObjectManager.PreProcessBeforeSaveAs(newFpModel);
-                            // This refreshes the check results on the currently open model, while
-                            // the copy built above is what gets saved as new.
-                            fpModel = SaveCheckResults(fpModel, designerHost);
                             if (ObjectManager.SaveNewConfiguration(newFpModel))
                             {
                                 newFpModel.IsNewConfiguration = false;
