@@ -816,6 +816,10 @@ namespace FENVETIX.LS.UIDesigner.Shell.ToolWindows
                     var rule = icon as Rule;
                     selectedIconCategory = rule.Category;
                 }
+                else
+                {
+                    selectedIconCategory = icon.Category;
+                }
 
                 selectedIconType = icon.TypeToString;
 
