@@ -167,6 +167,11 @@ namespace FENVETIX.LS.UIDesigner.Shell.ToolWindows
             if (m_OutlineViewControl != null)
             {
                 m_OutlineViewControl.DisposeObjects();
+                m_OutlineViewControl = null;
+                if (m_ElementHost != null)
+                {
+                    m_ElementHost.Child = null;
+                }
                 IFloorplan floorPlan = Utilities.GetFloorplanObject(UIManager.GetInstance().SelectedDesigner.HostedDesigner.SelectedObject);
                 if (m_DocumentOutlineDictionary.ContainsKey(floorPlan.Id))
                 {
