@@ -229,6 +229,10 @@ namespace FENVETIX.LS.UIDesigner.Shell.ToolWindows
             {
                 components.Dispose();
             }
+            if (disposing && m_Toolbox != null)
+            {
+                m_Toolbox.ItemActivate -= OnToolboxItemActivate;
+            }
             base.Dispose(disposing);
         }
 
