@@ -33,8 +33,8 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.ModalDialogs
         private const string RESOURCE_IMAGE = @"sapLSUISkins;component/dt.images/PNG/Folder.png,14,14";
         private Image m_Image;
         /// <summary>
-        /// Fetched lazily on the first add request and then reused, so one handler is kept attached
-        /// to the same browser instance.
+        /// Fetched lazily on the first add request and then reused; the handler is attached only
+        /// while the browser dialog is shown.
         /// </summary>
         private RepositoryBrowser repBrowser;
         #endregion
