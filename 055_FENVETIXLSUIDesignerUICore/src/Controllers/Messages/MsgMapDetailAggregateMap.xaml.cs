@@ -191,7 +191,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Messages
         /// </summary>
         private void checkParameterValueTextBoxAppearance()
         {
-            if (this.m_selectedMapping != null)
+            if (this.m_selectedMapping != null && !this.m_makeUIReadOnly)
             {
                 if (this.m_selectedMapping.MessageParameter != null && this.m_selectedMapping.MessageParameter != "")
                 {
