@@ -47,9 +47,12 @@ namespace FENVETIX.LS.UI.Core.Controller.Scripting.Ruby {
 				trace.AppendLine( "Expression result", exprResult);
 			}
 
-			// A null condition returns an empty Data immediately, skipping both blocks and the
-			// trace pop below.
+			// A null condition returns an empty Data immediately, skipping both blocks; the
+			// trace is popped here as below.
 			if ( exprResult == null ) {
+				if ( trace != null ) {
+					context.TraceRecord.PopTrace();
+				}
 				return new Data();
 			}
 			
@@ -77,8 +80,7 @@ namespace FENVETIX.LS.UI.Core.Controller.Scripting.Ruby {
 			}
 			
 			if ( trace != null ) {
-				// Balances the push made by AddStatementTrace; skipped on the early null return
-				// above.
+				// Balances the push made by AddStatementTrace.
 				context.TraceRecord.PopTrace();
 			}
 
