@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using System.Threading;
 using FENVETIX.LS.UI.Base;
 using FENVETIX.LS.UI.Core.API.Connectivity;
+using FENVETIX.LS.UI.Core.API.Controller.Navigation;
+using FENVETIX.LS.UI.Core.API.Diagnostics.ContextCollector;
 using FENVETIX.LS.UI.Core.API.Mashup;
 using FENVETIX.LS.UI.Core.API.Settings;
 using Xunit;
@@ -81,6 +84,83 @@ namespace Copernicus.Tests
             Assert.Equal("7=a\nb", ClientSettings.Instance.GetGlobalSetting(name, "none"));
             Assert.Equal(5, ClientSettings.Instance.GetGlobalSetting(name, 5));
             Assert.Equal("none", ClientSettings.Instance.GetGlobalSetting(name + ".missing", "none"));
+        }
+
+        private class FailingRepositoryConnector : IResourceConnector
+        {
+            public void LoadResource(string resourceId, ResourceHandler handler, ExceptionHandler exHandler, RepositoryResourceType type)
+            {
+                exHandler(ExceptionSeverities.Warning, "not found", new IOException(resourceId), null);
+            }
+
+            public string CreateRepositoryResourceUri(string resourceId)
+            {
+                return resourceId;
+            }
+
+            public string ComponentPath
+            {
+                get { return ""; }
+            }
+        }
+
+        [Fact]
+        public void MashupQueryEndsWhenTheCatalogCannotBeLoaded()
+        {
+            ResourceConnectorFacade.Initialize(new FailingRepositoryConnector());
+            var done = new ManualResetEvent(false);
+            var query = new MashupQuery(null, MashupQuery.MashupQueryType.ForEmbedding, () => done.Set());
+
+            new SimpleMashupProvider().ExecuteQuery(query);
+
+            Assert.True(done.WaitOne(TimeSpan.FromSeconds(10)));
+            Assert.Equal(0, query.ResultCount);
+        }
+
+        [Fact]
+        public void PullingANavigationContextWithNoReceiverRaisesNothing()
+        {
+            int raised = 0;
+            EventHandler counter = (sender, e) => raised++;
+            NavigationContext.NavigationContextUpdated += counter;
+            try
+            {
+                NavigationContext.PullNavigationContext("nobody.listens." + Guid.NewGuid().ToString("N"));
+            }
+            finally
+            {
+                NavigationContext.NavigationContextUpdated -= counter;
+            }
+
+            Assert.Equal(0, raised);
+        }
+
+        private class NoDataContextProvider : IContextProvider
+        {
+            public ContextResult GetContext(ContextParameters parameters) { return null; }
+            public string GetProviderID() { return "/test/NoData"; }
+            public ContextType GetContextType() { return ContextType.LoggedData; }
+            public bool IsMultipleInstanceEnabled() { return false; }
+            public string GetRootTagName() { return "NoData"; }
+            public void Reset() { }
+            public LifeCycleType GetLifecycleType() { return LifeCycleType.LogNoReset; }
+        }
+
+        [Fact]
+        public void ContextCollectionLeavesOutAProviderThatReturnsNoContext()
+        {
+            ContextCollectionManager manager = ContextCollectionManager.getNewInstance();
+            manager.CreateIncident(Process.USER_INCIDENT);
+            manager.StartCollectionStep(Phase.CREATION);
+            manager.RegisterContextProvider(new NoDataContextProvider());
+            manager.SetConfiguredProviders(new List<ProviderConfiguration>
+            {
+                new ProviderConfiguration { ContextProviderID = "/test/NoData", ContextParameters = new ContextParameters { ContextType = ContextType.LoggedData } }
+            }, "test");
+
+            List<ProviderResult> results = manager.GetContextCollectionContent(Guid.NewGuid().ToString(), "context");
+
+            Assert.Empty(results);
         }
     }
 }
