@@ -209,5 +209,56 @@ namespace Copernicus.Tests
 
             Assert.Equal("/Sales & Service.uicomponent", (string)XElement.Load(log).Element("result").Attribute("file"));
         }
+
+        [Fact]
+        public void ScriptReportListsTheOnlyScriptOfAComponent()
+        {
+            var engine = new Engine(false);
+            engine.loadHandler(
+                "<Handlers><Handler id='1' provider='SAP' usecase='CORE' type='REPORT' time='DT' shortname='RASCR' name='Report All Script Calculation Rule'" +
+                " status='PRODUCTIVE' implementation='FENVETIX.LS.UI.Checkmate.Reports.SAP_001_ReportAllScriptCalculationRule'>" +
+                "<Scope floorplanType='OWL'/></Handler></Handlers>", typeof(Engine).Assembly.FullName);
+
+            XElement results = engine.generateReportOnline(XElement.Parse(
+                "<uxc:UXComponent xmlns:uxc='" + Uxc + "' xmlns:ctrl='" + Ctrl + "' id='C1'><ctrl:Script id='S1'/></uxc:UXComponent>"), FloorplanType.OWL, "SAP_1");
+
+            Assert.Equal("S1", (string)results.Elements("result").Single().Elements("hit").Single().Attribute("entity_id"));
+        }
+
+        [Fact]
+        public void OnlineCheckListsAManualAdaptationWhoseValueHasNoColon()
+        {
+            typeof(LoginManager).GetField("m_System", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(LoginManager.Instance, (SystemInfo?)SystemInfo.BYD);
+            UIDesignerRepositoryTests.Backend.LogOn();
+            var facade = new OnlineCheckmateFacade(); // loads the reports, as the designer's check runs SAP_11
+
+            facade.checkComponent(XElement.Parse(Component.Replace("id='C1'>",
+                "id='C1'><base:PropertyBag xmlns:base='http://www.sap.com/a1s/cd/oberon/base-1.0' id='B1'>" +
+                "<base:Property id='M1' name='ManualAdaptation' value='T12'/></base:PropertyBag>")), FloorplanType.OWL);
+
+            PostMigrationStep step = ((TodoCollection)facade.ResultCollection).TodoItemsDic.Values.OfType<PostMigrationStep>().Single();
+            Assert.Equal("T12", step.TechnicalId);
+            Assert.Equal("", step.Description);
+        }
+
+        [Fact]
+        public void ProxyNameReportDoesNotCarryTheMainProxyNameOverToTheNextComponent()
+        {
+            var engine = new Engine(false);
+            engine.loadHandler(
+                "<Handlers><Handler id='51' provider='SAP' usecase='CORE' type='REPORT' time='DT' shortname='IMPNU' name='Identify Multiple Proxy Name Usage'" +
+                " status='PRODUCTIVE' implementation='FENVETIX.LS.UI.Checkmate.Reports.SAP_051_IdentifyMultipleProxyNameUsage'>" +
+                "<Scope floorplanType='OWL'/><Column title='Column1'/><Column title='LocalName'/><Column title='Column3'/>" +
+                "<Column title='proxyName'/><Column title='MainBOProxyName'/><Column title='Column6'/></Handler></Handlers>", typeof(Engine).Assembly.FullName);
+            engine.generateReportOnline(XElement.Parse("<uxc:UXComponent xmlns:uxc='" + Uxc + "' xmlns:ctrl='" + Ctrl + "' id='C1'>" +
+                "<ctrl:DataModel id='D1' designtimeMainBOProxyName='SALES_ORDER'><ctrl:DataField id='F1' proxyName='CUSTOMER'/></ctrl:DataModel></uxc:UXComponent>"), FloorplanType.OWL, "SAP_51");
+
+            XElement results = engine.generateReportOnline(XElement.Parse("<uxc:UXComponent xmlns:uxc='" + Uxc + "' xmlns:ctrl='" + Ctrl + "' id='C2'>" +
+                "<ctrl:DataModel id='D2'><ctrl:DataField id='F2' proxyName='CUSTOMER'/></ctrl:DataModel></uxc:UXComponent>"), FloorplanType.OWL, "SAP_51");
+
+            XElement hit = results.Elements("result").Single().Elements("hit").Single();
+            Assert.Equal("D2", (string)hit.Attribute("entity_id"));
+            Assert.Equal("No MainBOProxyName maintained", (string)hit.Attribute("MainBOProxyName"));
+        }
     }
 }
