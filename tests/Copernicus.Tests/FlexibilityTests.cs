@@ -157,5 +157,47 @@ namespace Copernicus.Tests
                 LoginManager.Instance.DTMode = mode;
             }
         }
+
+        [Fact]
+        public void AMashupPaneInsertedUnderItsReferenceMovesAPaneFromRowTenOneRowDown()
+        {
+            // A grid of eleven rows whose rows 0 and 1 are taken; the mashup pane goes under the pane at row 0.
+            PaneContainerType rowTen = new PaneContainerType { id = "P10", row = 10, column = 0 };
+            GridLayoutType grid = new GridLayoutType { id = "GL1", rows = 11, columns = 1, PaneContainer = new List<PaneContainerType> { new PaneContainerType { id = "P0", row = 0, column = 0 }, new PaneContainerType { id = "P1", row = 1, column = 0 }, rowTen } };
+            UXComponent model = new UXComponent { id = "C1", name = "C1", TextPool = new List<TextBlockType>(), UXView = new UXViewType { id = "V1", GridLayoutSnippets = new GridLayoutSnippets { GridLayoutSnippet = new List<GridLayoutType> { grid } } } };
+            FlexAddMashupType mashup = new FlexAddMashupType { mashupPipeID = "M1", Item = new FlexAddPaneContainerType { parentID = "GL1", refPaneContainerID = "P0", PaneContainer = new PaneContainerType { id = "PM" } } };
+            ChangeTransaction ct = new ChangeTransaction { id = "CT1", type = FlexChangeEnumType.InsertMashupAfterEndUser, UsedAnchor = new FlexLeadingAnchorType { type = FlexAnchorEnumType.PaneContainerAnchor, AddMashup = new List<FlexAddMashupType> { mashup } } };
+
+            ChangeTransactionHandler.Instance.ApplyChangeChangeTransaction(new ComponentKey("C1", null), model, ct, "EN");
+
+            Assert.Equal(1, grid.PaneContainer.Single(pane => pane.id == "PM").row);
+            Assert.Equal(2, grid.PaneContainer.Single(pane => pane.id == "P1").row);
+            Assert.Equal(11, rowTen.row);
+        }
+
+        [Fact]
+        public void AControlAskedForTheDisplayTypeItHasStaysInTheModel()
+        {
+            SectionGroupType group;
+            FlexibilityHandler handler = FlexibilityHandler.GetInstance("FlexibilityTests.ControlType", WithGroup(out group), "EXPERT", FlexUserEnumType.CUSTOMER_EXPERT, "EN", null, null);
+            StaticTextType text = new StaticTextType { id = "ST1" };
+            ControlUsageType usage = new ControlUsageType { id = "CU1", Item = text };
+
+            handler.ChangeControlType(new FlexStableAnchorType { type = FlexAnchorEnumType.SectionGroupAnchor, xrepPath = "/C1.uicomponent/G1" }, "/C1.uicomponent", usage, FlexControlType.DisplayOnly, LinkStyleType.clickable);
+
+            Assert.Same(text, usage.Item);
+        }
+
+        [Fact]
+        public void ReorderingTabsByAnIdNoTabHasLeavesTheTabsInPlace()
+        {
+            SectionGroupType group;
+            FlexibilityHandler handler = FlexibilityHandler.GetInstance("FlexibilityTests.TabOrder", WithGroup(out group), "EXPERT", FlexUserEnumType.CUSTOMER_EXPERT, "EN", null, null);
+            ViewSwitchNavigationType tabs = new ViewSwitchNavigationType { id = "VS1", NavigationItem = new List<NavigationItemType> { new NavigationItemType { id = "N1" }, new NavigationItemType { id = "N2" }, new NavigationItemType { id = "N3" } } };
+
+            handler.ChangeNavigationItemOrder(new FlexBaseAnchorType { type = FlexAnchorEnumType.ViewSwitchNavigationAnchor, xrepPath = "/C1.uicomponent/VS1" }, tabs, new List<string> { "N2", "Gone" });
+
+            Assert.Equal(new[] { "N2", "N1", "N3" }, tabs.NavigationItem.Select(item => item.id));
+        }
     }
 }
