@@ -797,6 +797,9 @@ namespace FENVETIX.LS.UIDesigner.UICore.OBNNavigationArea
 									// listParameter is then still null; the outer catch reports
 									// the failure.
 									listParameter.BoundField = m_Parameterbinding;
+									// The grid lists a flat copy of the parameters, so it is
+									// rebuilt to drop the removed row and show the list parameter.
+									BindDataToGridview(m_CurrentOutport);
 								}
 								if (dgParameters.CurrentItem is IParameter && parameter != null)
 								{
@@ -1157,10 +1160,9 @@ namespace FENVETIX.LS.UIDesigner.UICore.OBNNavigationArea
 								this.CloneEventhandler(m_Floorplan.ImplementationController.GetEventHandlerById(m_CurrentOutport.EventHandlerId), CloningMode.All);
 							}
 						}
-						// Both the package and the reference must differ before the outport is
-						// re-pointed at the operation's port type; if only one of them changed,
-						// the outport keeps its old package and reference.
-						if (m_CurrentOutport.PortTypePackage != m_CurrentOBN.NavOperation.PortTypePackage && m_CurrentOutport.PortTypeReference != m_CurrentOBN.NavOperation.PortType)
+						// If either the package or the reference differs, the outport is
+						// re-pointed at the operation's port type.
+						if (m_CurrentOutport.PortTypePackage != m_CurrentOBN.NavOperation.PortTypePackage || m_CurrentOutport.PortTypeReference != m_CurrentOBN.NavOperation.PortType)
 						{
 							m_CurrentOutport.PortTypePackage = m_CurrentOBN.NavOperation.PortTypePackage;
 							m_CurrentOutport.PortTypeReference = m_CurrentOBN.NavOperation.PortType;
