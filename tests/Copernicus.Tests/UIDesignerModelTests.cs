@@ -553,5 +553,36 @@ namespace Copernicus.Tests
             Assert.Equal(CheckClassificationType.Undefined, edited);
             Assert.Equal(2, tile.Offered);
         }
+
+        [Fact]
+        public void ABaseComponentReferenceFirstSetOnAComponentWithoutOneIsUndone()
+        {
+            UXComponent component = new UXComponent { id = "C1", name = "C1", UXView = new UXViewType { id = "V1", patternType = PatternType.tile } };
+            TileComponent tile = (TileComponent)ObjectManager.GetFloorplanModel(component, null, false, true, null);
+            // The designer records each change of the model it shows (BaseVisualControl.OnModelPropertyChanged).
+            FENVETIX.LS.UIDesigner.UICore.Core.UndoRedoManager undo = new FENVETIX.LS.UIDesigner.UICore.Core.UndoRedoManager();
+            tile.PropertyChanged += (sender, e) => undo.ActionPerformed(ActionType.Change, tile, e.PropertyName, e.OldValue, e.NewValue);
+
+            tile.BaseComponentRef = "/BYD_COD/SRC/Base.uicomponent";
+            undo.UndoAction();
+
+            Assert.Null(tile.BaseComponentRef);
+        }
+
+        [Fact]
+        public void ARedoAfterANewEditDoesNotBringBackTheUndoneChange()
+        {
+            UXComponent component = new UXComponent { id = "C1", name = "C1", UXView = new UXViewType { id = "V1", patternType = PatternType.tile, checkMode = CheckModeType.New } };
+            TileComponent tile = (TileComponent)ObjectManager.GetFloorplanModel(component, null, false, true, null);
+            FENVETIX.LS.UIDesigner.UICore.Core.UndoRedoManager undo = new FENVETIX.LS.UIDesigner.UICore.Core.UndoRedoManager();
+            tile.PropertyChanged += (sender, e) => undo.ActionPerformed(ActionType.Change, tile, e.PropertyName, e.OldValue, e.NewValue);
+
+            tile.CheckMode = CheckModeType.Edit;
+            undo.UndoAction();
+            tile.CheckMode = CheckModeType.Both;
+            undo.RedoAction();
+
+            Assert.Equal(CheckModeType.Both, tile.CheckMode);
+        }
     }
 }
