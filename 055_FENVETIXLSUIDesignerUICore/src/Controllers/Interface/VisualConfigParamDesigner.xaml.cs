@@ -163,9 +163,13 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
                 m_defaultValueHelp = m_currentValueHelp;
             }
 
-            // The counter keeps rising across adds and resets only on Clear, so with one deletion
-            // generated names can repeat, e.g. add twice gives valueHelp1, valueHelp2.
-            m_valueHelpIndex++;
+            // The counter keeps rising across adds, resets only on Clear, and skips names already
+            // in the list, so generated names stay distinct.
+            do
+            {
+                m_valueHelpIndex++;
+            }
+            while (GetValueHelp("valueHelp" + m_valueHelpIndex) != null);
             m_currentValueHelp.value = "valueHelp" + m_valueHelpIndex;
 
             //Add corresponding value help
