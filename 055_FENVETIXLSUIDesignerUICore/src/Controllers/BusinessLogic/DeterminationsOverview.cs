@@ -35,7 +35,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.BusinessLogic
         /// Index of the selected grid row, or -1 when nothing is selected; used as the model index
         /// for updates and removals.
         /// </summary>
-        private int rowSelected;
+        private int rowSelected = -1;
         private IBusinessLogicDeterminations m_IBusinessLogicDeterminations;
 
         public DeterminationsOverview(IBusinessLogicDetermination BusinessLogicDetermination, IBusinessLogicDeterminations BusinessLogicDeterminations)
