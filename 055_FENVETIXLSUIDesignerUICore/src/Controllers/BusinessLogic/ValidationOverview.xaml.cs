@@ -34,7 +34,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.BusinessLogic
         /// <summary>
         /// Keeps record of the selected rows.
         /// </summary>
-        private int rowSelected = 0;
+        private int rowSelected = -1;
 
         #endregion
         #region Constructor
