@@ -260,5 +260,76 @@ namespace Copernicus.Tests
             Assert.Equal("D2", (string)hit.Attribute("entity_id"));
             Assert.Equal("No MainBOProxyName maintained", (string)hit.Attribute("MainBOProxyName"));
         }
+
+        [Fact]
+        public void DescriptionCheckGoesOnPastAMenuItemWithoutTitle()
+        {
+            var engine = new Engine(false);
+            engine.loadHandler(
+                "<Handlers><Handler id='0105' provider='sap' usecase='consistency' type='check' time='DT' shortname='CIDPEON' name='Description exists'" +
+                " status='productive' implementation='FENVETIX.LS.UI.Checkmate.Checks.OtherChecks.SAP_0105_CheckIfDescriptionPropertyExistsOrNot'>" +
+                "<Scope floorplanType='OWL'/></Handler></Handlers>", typeof(Engine).Assembly.FullName);
+            XElement component = XElement.Parse(
+                "<uxc:UXComponent xmlns:uxc='" + Uxc + "' xmlns:uxv='http://www.sap.com/a1s/cd/oberon/uxview-1.0' xmlns:base='http://www.sap.com/a1s/cd/oberon/base-1.0' id='C1'>" +
+                "  <uxc:TextPool><base:TextBlock language='EN'><base:TextPoolEntry textUuid='T1' text='Go'/></base:TextBlock></uxc:TextPool>" +
+                "  <uxv:Menu id='M1'>" +
+                "    <uxv:NavigationItem id='N1'><uxv:Title id='TT1' textPoolId='T9'/></uxv:NavigationItem>" +
+                "    <uxv:NavigationItem id='N2'/>" +
+                "  </uxv:Menu>" +
+                "</uxc:UXComponent>");
+
+            XElement results = engine.verifyRulesOnline(ref component, FloorplanType.OWL, new[] { "SAP_0105" });
+
+            XElement issue = results.Elements("result").Single().Elements("issue").Single();
+            Assert.Equal("N1", (string)issue.Attribute("entity_id"));
+            Assert.StartsWith("NavigationItem having id N1 does not have description property maintained.", (string)issue.Attribute("message"));
+        }
+
+        [Fact]
+        public void CyclicValueHelpCheckGoesOnPastAColumnNamedOnlyName()
+        {
+            var engine = new Engine(false);
+            engine.loadHandler(
+                "<Handlers><Handler id='164' provider='sap' usecase='polishing' type='check' time='DT' shortname='NCVH' name='No Cyclic Value Help'" +
+                " status='productive' implementation='FENVETIX.LS.UI.Checkmate.Checks.UX.SAP_164_NoCyclicValueHelp'>" +
+                "<Scope floorplanType='OWL'/></Handler></Handlers>", typeof(Engine).Assembly.FullName);
+            string list = "<uxv:PaneContainer><uxv:AdvancedListPane><uxv:PaneVariant><uxv:ListDefintion>{0}</uxv:ListDefintion></uxv:PaneVariant></uxv:AdvancedListPane></uxv:PaneContainer>";
+            XElement component = XElement.Parse(
+                "<uxc:UXComponent xmlns:uxc='" + Uxc + "' xmlns:uxv='http://www.sap.com/a1s/cd/oberon/uxview-1.0' id='C1'><uxc:TextPool/><uxc:UXView>" +
+                "  <uxv:FindFormPane><uxv:SectionGroupItem id='S1'><uxv:Label fallbackValue='Run ID'/><uxv:ObjectValueSelector id='OVS1'/></uxv:SectionGroupItem></uxv:FindFormPane>" +
+                "  <uxv:ViewContainerRegion><uxv:View>" +
+                string.Format(list, "<uxv:Column><uxv:Label fallbackValue='Name'/></uxv:Column>") +
+                string.Format(list, "<uxv:Column><uxv:Label fallbackValue='Run ID'/></uxv:Column><uxv:Column><uxv:Label fallbackValue='Run Description'/></uxv:Column>") +
+                "  </uxv:View></uxv:ViewContainerRegion>" +
+                "</uxc:UXView></uxc:UXComponent>");
+
+            XElement results = engine.verifyRulesOnline(ref component, FloorplanType.OWL, new[] { "SAP_164" });
+
+            XElement issue = results.Elements("result").Single().Elements("issue").Single();
+            Assert.Equal("100_Run ID", (string)issue.Attribute("message_id"));
+            Assert.Equal("Search field 'Run ID' identified as covering primary object of OVS; remove value help from search field", (string)issue.Attribute("message"));
+        }
+
+        [Fact]
+        public void DataOperationsCheckReportsAnAssignWithoutSourceExpression()
+        {
+            var engine = new Engine(false);
+            engine.loadHandler(
+                "<Handlers><Handler id='1029' provider='sap' usecase='consistency' type='check' time='DT' shortname='DOBC' name='Data Operations Binding Check'" +
+                " status='productive' implementation='FENVETIX.LS.UI.Checkmate.Checks.Consistency.SAP_1029_DataOperationsBindingCheck'>" +
+                "<Scope floorplanType='OWL'/></Handler></Handlers>", typeof(Engine).Assembly.FullName);
+            XElement component = XElement.Parse(
+                "<uxc:UXComponent xmlns:uxc='" + Uxc + "' xmlns:ctrl='" + Ctrl + "' id='C1'>" +
+                "  <ctrl:EventHandler id='E1' name='Copy'>" +
+                "    <ctrl:DataOperation id='D1' name='CopyName' operation='assign' targetExpression='${variable:Var1}'/>" +
+                "  </ctrl:EventHandler>" +
+                "</uxc:UXComponent>");
+
+            XElement results = engine.verifyRulesOnline(ref component, FloorplanType.OWL, new[] { "SAP_1029" });
+
+            XElement issue = results.Elements("result").Single().Elements("issue").Single();
+            Assert.Equal("D1", (string)issue.Attribute("entity_id"));
+            Assert.Equal("DataOperation 'CopyName'  for EventHandler 'Copy' does not have source and target expression", (string)issue.Attribute("message"));
+        }
     }
 }
