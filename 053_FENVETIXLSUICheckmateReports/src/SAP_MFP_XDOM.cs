@@ -196,6 +196,17 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
         {
             List<HandlerResult> results = new List<HandlerResult>();
 
+            String type = "";
+
+            if (stableAnchor.Attributes("type").Any())
+            {
+                type = stableAnchor.Attribute("type").Value;
+            }
+            else
+            {
+                type = "not defined";
+            }
+
             String release = "";
 
             if (stableAnchor.Attributes("release").Any())
@@ -253,14 +264,13 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                 }
                 
 
-                // Like release, a missing type attribute is reported as "not defined".
-                results.Add(new HandlerResult(HandlerResultCategory.RULEINFORMER, 0, (stableAnchor.Attributes("type").Any() ? stableAnchor.Attribute("type").Value : "not defined"), release, parent.Name.NamespaceName, parent.Name.LocalName, subType,loadVariant,componentType));
+                results.Add(new HandlerResult(HandlerResultCategory.RULEINFORMER, 0, type, release, parent.Name.NamespaceName, parent.Name.LocalName, subType,loadVariant,componentType));
 
             }else
             {
                 // Code 1 marks an anchor with no parent, meaning the anchor is the root of the
                 // document. All context columns are then filled with "NULL".
-                results.Add(new HandlerResult(HandlerResultCategory.RULEINFORMER, 1, (stableAnchor.Attributes("type").Any() ? stableAnchor.Attribute("type").Value : "not defined"), release, "NULL", "NULL", "NULL", "NULL", "NULL"));
+                results.Add(new HandlerResult(HandlerResultCategory.RULEINFORMER, 1, type, release, "NULL", "NULL", "NULL", "NULL", "NULL"));
 
                }
 
