@@ -257,22 +257,6 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
             string floorplanType = "not identified";
             string package = "not identified";
             
-            //Retrieving the filename (e.g., WorkCenter.wcf or ProcessingConfirmation.wcf) from the TargetFile node
-            IEnumerable<XElement> targetFile_node = wcf.Descendants().Where(e => e.Name.LocalName == "TargetFile" && e.Attributes("xrepPath").Any());
-            // Stays "filename" when no TargetFile with xrepPath exists. If several exist, the
-            // last one wins.
-            string file = "filename";
-            if (targetFile_node.Count() > 0)
-            {
-                foreach (XElement targetFile in targetFile_node)
-                {
-                    // Keeps the last path segment, e.g. "/a/b/WorkCenter.wcf" gives
-                    // "WorkCenter.wcf".
-                    string[] values = targetFile.Attribute("xrepPath").Value.ToString().Split('/');
-                    file = values[values.Length - 1];
-                }
-            }
-
             //Get Embedded-Component TargetComponentIDs for specific WCF
             if (WCFmappingWCView.Keys.Contains(this.getFullFilePathname()))
             {
