@@ -17,7 +17,6 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
         private string uxv = "{http://www.sap.com/a1s/cd/oberon/uxview-1.0}";
 
         private XElement textPool;
-        private string checkMode;
 
         public List<XElement> fetchEntities(XElement uiComponentXDOM)
         {
@@ -36,10 +35,6 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
                 .Elements(uxv + "IdentificationRegion")
                 .Elements(uxv + "ExtendedIdentificationRegion")
                 .ToList();
-            // checkMode comes from the first UXView only, not from the views filtered above. Each
-            // region's own UXView mode replaces it in handleEntity.
-            XElement uxView = uiComponentXDOM.Element(cn + "UXView");
-            checkMode = ReuseXDOMLibrary.getAttributeOrNull(uxView, "checkMode");
             return eidrs;
         }
 
@@ -48,7 +43,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
             //initiating list to gather the result objects
             List<HandlerResult> handlerResults = new List<HandlerResult>();
             //getting check mode of the UXView containing this region
-            checkMode = ReuseXDOMLibrary.getAttributeOrNull(eidr.Ancestors(cn + "UXView").FirstOrDefault(), "checkMode");
+            string checkMode = ReuseXDOMLibrary.getAttributeOrNull(eidr.Ancestors(cn + "UXView").FirstOrDefault(), "checkMode");
             //getting Visible element of Identification Region
             XElement idrVisible = eidr.Element(uxv + "Visible");
             string fallbackValueOfVisible = ReuseXDOMLibrary.getAttributeOrNull(idrVisible, "fallbackValue");
