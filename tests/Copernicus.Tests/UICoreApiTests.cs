@@ -32,11 +32,15 @@ namespace Copernicus.Tests
         private class RepositoryConnector : IResourceConnector
         {
             public string Requested;
+            public bool Missing;
 
             public void LoadResource(string resourceId, ResourceHandler handler, ExceptionHandler exHandler, RepositoryResourceType type)
             {
                 Requested = resourceId;
-                handler(new MemoryStream(Encoding.UTF8.GetBytes(Config)), new Stream[0]);
+                if (Missing)
+                    exHandler(ExceptionSeverities.Warning, "not found", new IOException(resourceId), null);
+                else
+                    handler(new MemoryStream(Encoding.UTF8.GetBytes(Config)), new Stream[0]);
             }
 
             public string CreateRepositoryResourceUri(string resourceId)
@@ -86,28 +90,10 @@ namespace Copernicus.Tests
             Assert.Equal("none", ClientSettings.Instance.GetGlobalSetting(name + ".missing", "none"));
         }
 
-        private class FailingRepositoryConnector : IResourceConnector
-        {
-            public void LoadResource(string resourceId, ResourceHandler handler, ExceptionHandler exHandler, RepositoryResourceType type)
-            {
-                exHandler(ExceptionSeverities.Warning, "not found", new IOException(resourceId), null);
-            }
-
-            public string CreateRepositoryResourceUri(string resourceId)
-            {
-                return resourceId;
-            }
-
-            public string ComponentPath
-            {
-                get { return ""; }
-            }
-        }
-
         [Fact]
         public void MashupQueryEndsWhenTheCatalogCannotBeLoaded()
         {
-            ResourceConnectorFacade.Initialize(new FailingRepositoryConnector());
+            ResourceConnectorFacade.Initialize(new RepositoryConnector { Missing = true });
             var done = new ManualResetEvent(false);
             var query = new MashupQuery(null, MashupQuery.MashupQueryType.ForEmbedding, () => done.Set());
 
