@@ -11,7 +11,7 @@ using Xunit;
 namespace Copernicus.Tests
 {
     /// <summary>
-    /// The embedded content the jobs read (issue 26): toolbox definitions, new-component floorplan
+    /// The embedded content the jobs read: toolbox definitions, new-component floorplan
     /// templates and the forms' resources. (The text templates run in TextTemplateJobTests.)
     /// </summary>
     public class EmbeddedContentTests

@@ -15,7 +15,7 @@ using Xunit;
 namespace Copernicus.Tests
 {
     /// <summary>
-    /// Text templates run through the T4 engine as the wizards run them (issue 26). The served engine
+    /// Text templates run through the T4 engine as the wizards run them. The served engine
     /// compiles with a csc.exe in the Mono installation; .ci/run links Mono's mcs there.
     /// </summary>
     public class TextTemplateJobTests

@@ -28,7 +28,7 @@ using Xunit;
 namespace Copernicus.Tests
 {
     /// <summary>
-    /// The designer's resources that its paths read as XML (issue 34): new components, the toolbox
+    /// The designer's resources that its paths read as XML: new components, the toolbox
     /// drops the validator allows, and the templates and definitions the model parses. The designer
     /// controls are WPF and are left out; their models are driven as the controls drive them.
     /// </summary>
