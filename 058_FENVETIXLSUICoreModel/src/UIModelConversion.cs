@@ -1,4 +1,0 @@
-namespace FENVETIX.LS.UI.Core.Model{
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
-}

@@ -1,3 +1,0 @@
-namespace FENVETIX.LS.UI.Core.Model{
-    using System.Xml.Serialization;
-}
