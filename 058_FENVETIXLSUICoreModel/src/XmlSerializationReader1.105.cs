@@ -5,7 +5,7 @@ namespace FENVETIX.LS.UI.Core.Model {
     using System.Xml;
     
     
-    public class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
+    public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
         
         private string id1268_persHidden;
         

@@ -1,7 +1,7 @@
 namespace FENVETIX.LS.UI.Core.Model {
     
     
-    public class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
+    public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
         
         private string id553_LockSettingType;
         

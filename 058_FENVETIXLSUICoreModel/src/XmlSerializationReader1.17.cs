@@ -7,7 +7,7 @@ namespace FENVETIX.LS.UI.Core.Model {
     /// fields. That only works while those fields hold strings atomized in the reader's name table,
     /// so fresh string instances with equal text would never match.
     /// </summary>
-    public class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
+    public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
         private string id1501_ViewLayoutMapping;
         private string id1493_DefaultFieldWidths;
         private string id1349_themeUri;

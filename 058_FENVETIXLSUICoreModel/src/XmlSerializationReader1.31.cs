@@ -8,7 +8,7 @@ namespace FENVETIX.LS.UI.Core.Model {
     /// name table hands back for LocalName and NamespaceURI. An equal string from anywhere else
     /// would never match, and the node would be reported as unknown.
     /// </summary>
-    public class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
+    public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
         
         /// <summary>
         /// Each field holds one atomized element, attribute, type or namespace name. The numeric

@@ -6,7 +6,7 @@ namespace FENVETIX.LS.UI.Core.Model {
     using System.Xml.Serialization;
     
     
-    public class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
+    public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
         
         private string id378_FlexAddNewFacetType;
         

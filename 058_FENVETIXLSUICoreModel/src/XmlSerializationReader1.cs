@@ -13,7 +13,7 @@ namespace FENVETIX.LS.UI.Core.Model {
     /// must be assigned before parsing begins. A field left null never equals a name read from the
     /// document.
     /// </summary>
-    public class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
+    public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
         private string id43_DateFormatType;
         
         private string id992_RBAMDataType;

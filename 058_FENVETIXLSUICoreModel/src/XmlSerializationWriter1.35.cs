@@ -7,7 +7,7 @@ namespace FENVETIX.LS.UI.Core.Model {
     /// primitives used here: start and end element, attribute, xsi:type, xsi:nil and the
     /// unknown-type exception.
     /// </summary>
-    public class XmlSerializationWriter1 : System.Xml.Serialization.XmlSerializationWriter {
+    public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSerializationWriter {
         
         /// <summary>
         /// Writes one ControlUsageType element named n in namespace ns. When isNullable is true, a

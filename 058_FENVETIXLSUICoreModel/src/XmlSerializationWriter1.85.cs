@@ -11,7 +11,7 @@ namespace FENVETIX.LS.UI.Core.Model {
     /// Serializer writer for one group of screen-model types; each WriteNNN method emits one type
     /// as an element, and the attribute and child order within it is the order the XML carries.
     /// </summary>
-    public class XmlSerializationWriter1 : System.Xml.Serialization.XmlSerializationWriter {
+    public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSerializationWriter {
         
         /// <summary>
         /// Writes a hierarchical list extension. A null object writes nothing unless isNullable is

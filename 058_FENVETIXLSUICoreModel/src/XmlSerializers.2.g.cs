@@ -1,7 +1,7 @@
 namespace FENVETIX.LS.UI.Core.Model {
     using System.Xml.Serialization;
     
-    public class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
+    public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
         private string id1916_ForegroundColor;
         
         private string id1265_onClick;
