@@ -626,8 +626,7 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
       // stream.
       MemoryStream memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(xml));
       XmlTextReader xmlReader = new XmlTextReader(memoryStream);
-      XDocument xDoc = XDocument.Load(xmlReader);
-      return xDoc;
+      return XDocument.Load(xmlReader);
     }
     #endregion
   }

@@ -1240,8 +1240,7 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
         }
         private List<string> GetBindingPaths(bool ESRNames)
         {
-            List<string> ESIBindingPath = new List<string>();
-            return ESIBindingPath;
+            return new List<string>();
         }
 
 		/// <summary>

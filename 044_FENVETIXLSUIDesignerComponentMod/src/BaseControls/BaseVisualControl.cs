@@ -119,8 +119,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls
         {
             get
             {
-                CornerRadius cornerRadius = (CornerRadius)GetValue(Border.CornerRadiusProperty);
-                return cornerRadius;
+                return (CornerRadius)GetValue(Border.CornerRadiusProperty);
             }
             set
             {

@@ -368,8 +368,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls
                             {
                                 // "ex" widths assume 6 pixels per character, so "20ex" gives 120.
                                 double averageCharToPixelRatio = 6d;
-                                double pixelSize = value * averageCharToPixelRatio;
-                                return pixelSize;
+                                return value * averageCharToPixelRatio;
                             }
                         case "px":
                             return value;

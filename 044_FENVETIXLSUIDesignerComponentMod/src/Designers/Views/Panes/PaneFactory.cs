@@ -24,18 +24,15 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
             // model matches nothing and gets the unknown pane.
             if (model is FormPane)
             {
-                VisualFormPane control = new VisualFormPane(model);
-                return control;
+                return new VisualFormPane(model);
             }
             else if (model is GridLayout)
             {
-                VisualLayout control = new VisualLayout(model);
-                return control;
+                return new VisualLayout(model);
             }
             else if (model is TabStrip)
             {
-                VisualTabStrip control = new VisualTabStrip(model);
-                return control;
+                return new VisualTabStrip(model);
             }
             else if (model is AdvancedListPane)
             {
@@ -53,91 +50,74 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
             }
             else if(model is BrowseAndCollectPane)
             {
-                VisualBACPane control = new VisualBACPane(model);
-                return control;
+                return new VisualBACPane(model);
             }
             else if(model is EmbeddedComponentPane)
             {
-                VisualECPane control = new VisualECPane(model);
-                return control;
+                return new VisualECPane(model);
             }
             else if(model is CustomPane)
             {
-                VisualCustompane control = new VisualCustompane(model);
-                return control;
+                return new VisualCustompane(model);
             }
             else if(model is CalendarPane)
             {
-                VisualCalendarPane control = new VisualCalendarPane(model);
-                return control;
+                return new VisualCalendarPane(model);
             }
             else if(model is AvailabilityCalendarPane)
             {
-                VisualAvailabilityCalendarPane control = new VisualAvailabilityCalendarPane(model);
-                return control;
+                return new VisualAvailabilityCalendarPane(model);
             }
             else if (model is PaneContainerVariant)
             {
-                VisualPaneContainerVariant control = new VisualPaneContainerVariant(model);
-                return control;
+                return new VisualPaneContainerVariant(model);
             }
             else if(model is NetworkChartPane)
             {
-                VisualNetworkChartPane control = new VisualNetworkChartPane(model);
-                return control;
+                return new VisualNetworkChartPane(model);
             }
             else if (model is GanttChartPane)
             {
-                VisualGanttChartPane control = new VisualGanttChartPane(model);
-                return control;
+                return new VisualGanttChartPane(model);
             }
             else if (model is HierarchicalGraphPane)
             {
-                VisualHierarchicalGraphPane control = new VisualHierarchicalGraphPane(model);
-                return control;
+                return new VisualHierarchicalGraphPane(model);
             }
             else if(model is RowRepeaterPane)
             {
-                VisualRowRepeaterPane control = new VisualRowRepeaterPane(model);
-                return control;
+                return new VisualRowRepeaterPane(model);
             }
             else if(model is ServiceMapPane)
             {
-                VisualServiceMapPane control = new VisualServiceMapPane(model);
-                return control;
+                return new VisualServiceMapPane(model);
             }
             else if(model is MatrixLayout)
             {
-                VisualMatrixLayout control = new VisualMatrixLayout(model);
-                return control;
+                return new VisualMatrixLayout(model);
             }
             else if(model is LayoutContainerPane)
             {
-                VisualLayoutContainerPane control = new VisualLayoutContainerPane(model);
-                return control;
+                return new VisualLayoutContainerPane(model);
             }
             else if (model is MapPane)
             {
-                VisualMapPane control = new VisualMapPane(model);
-                return control;
+                return new VisualMapPane(model);
             }
             else if (model is SplitPane)
             {
-                VisualSplitPane control = new VisualSplitPane(model);
-                return control;
+                return new VisualSplitPane(model);
             }
             else if(model is TabContainerPane)
             {
                 // Tab container panes are drawn with the same control as tab strips.
-                VisualTabStrip control = new VisualTabStrip(model);
-                return control;
+                return new VisualTabStrip(model);
             }
             else
             {
                 // Models of any other type, and null, get a placeholder pane so the designer can
                 // still show them.
-                VisualUnknownPane control = new VisualUnknownPane(model);
-                return control;
+                return new VisualUnknownPane(model);
             }
         }
 

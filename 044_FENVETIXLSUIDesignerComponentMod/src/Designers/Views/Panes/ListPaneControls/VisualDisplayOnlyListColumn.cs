@@ -207,8 +207,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
 
             if (fieldType == typeof(Link))
             {
-                VisualLink link = new VisualLink(VisualLink.LinkStyles.Standard);
-                return link;
+                return new VisualLink(VisualLink.LinkStyles.Standard);
             }
 
             #endregion
