@@ -54,8 +54,7 @@ namespace FENVETIX.LS.UIDesigner.Connector
 
         public static HttpWebRequest CreatePostRequest(string uri, string contentType, CookieCollection cookies)
         {
-            HttpWebRequest webRequest = CreateWebRequest(uri, "POST", contentType, cookies);
-            return webRequest;
+            return CreateWebRequest(uri, "POST", contentType, cookies);
         }
 
 

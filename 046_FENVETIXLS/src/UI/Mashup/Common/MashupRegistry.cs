@@ -168,8 +168,7 @@ namespace FENVETIX.LS.UI.Mashup.Common
             // surfaces as null instead of an exception.
             try
             {
-                MashupCategoryType result = Instance.MashupCategories.MashupCategory.FirstOrDefault(condition);
-                return result;
+                return Instance.MashupCategories.MashupCategory.FirstOrDefault(condition);
             }
             catch (NullReferenceException)
             {
@@ -201,8 +200,7 @@ namespace FENVETIX.LS.UI.Mashup.Common
             {
                 // Only the first matching type is returned, so duplicate entries after it are
                 // ignored.
-                MashupTypeType result = Instance.MashupTypes.MashupType.FirstOrDefault(condition);
-                return result;
+                return Instance.MashupTypes.MashupType.FirstOrDefault(condition);
             }
             catch (NullReferenceException)
             {

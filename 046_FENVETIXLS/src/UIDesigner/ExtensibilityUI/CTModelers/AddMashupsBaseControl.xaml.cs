@@ -150,8 +150,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
         #region Insert Web Services
         public static string InsertWebWidgetMashup(MashupViewModel mashupInsertionInfo, FENVETIX.LS.UI.Flexibility.FlexibilityHandler flexHandler, FENVETIX.LS.UI.Core.Model.UXComponent component, string componentPath, FlexBaseAnchorType stableAnchorType)
         {
-            string result = InsertMashup(mashupInsertionInfo, flexHandler, component, componentPath, stableAnchorType);
-            return result;
+            return InsertMashup(mashupInsertionInfo, flexHandler, component, componentPath, stableAnchorType);
         }
 
         /// <summary>
@@ -358,8 +357,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
 
             if (appearance.Equals(Enum.GetName(typeof(MashupSerivceAppearance), MashupSerivceAppearance.NewPaneContainer)))
             {
-                string resutl = InsertMashupHelper.AddMashupNewPaneContainer(mashupInsertionInfo, isWithoutoutPort, outOnNavigate, inOnNavigate, embeddedComponent, extRefs, mashupFlexHandler, componentPath, stableAnchor);
-                return resutl;
+                return InsertMashupHelper.AddMashupNewPaneContainer(mashupInsertionInfo, isWithoutoutPort, outOnNavigate, inOnNavigate, embeddedComponent, extRefs, mashupFlexHandler, componentPath, stableAnchor);
             }
             else if (appearance.Equals(Enum.GetName(typeof(MashupSerivceAppearance), MashupSerivceAppearance.NearPaneContainer)))
             {
@@ -380,8 +378,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                 }
                 
 
-                string result = InsertMashupHelper.AddMashupNearPaneContainer(mashupInsertionInfo, isWritebackCase, outOnNavigate, inOnNavigate, embeddedComponent, leadingAnchor, inPortAnchor, extRefs, tempLeadingAnchor, mashupFlexHandler, componentPath);
-                return result;
+                return InsertMashupHelper.AddMashupNearPaneContainer(mashupInsertionInfo, isWritebackCase, outOnNavigate, inOnNavigate, embeddedComponent, leadingAnchor, inPortAnchor, extRefs, tempLeadingAnchor, mashupFlexHandler, componentPath);
             }
             else if (appearance.Equals(Enum.GetName(typeof(MashupSerivceAppearance), MashupSerivceAppearance.ViewSwitch)))
             {
@@ -392,8 +389,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                     leadingAnchor = stableAnchor;
                 }
 
-                string result = InsertMashupHelper.AddMashupViewSwitch(componentPath, mashupFlexHandler, leadingAnchor, stableAnchor, embeddedComponent, mashupInsertionInfo, outOnNavigate, inOnNavigate);
-                return result;
+                return InsertMashupHelper.AddMashupViewSwitch(componentPath, mashupFlexHandler, leadingAnchor, stableAnchor, embeddedComponent, mashupInsertionInfo, outOnNavigate, inOnNavigate);
             }
 
             return null;
@@ -410,19 +406,16 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
             if (appearance.Equals(Enum.GetName(typeof(MashupSerivceAppearance), MashupSerivceAppearance.FunctionBar)))
             {
                 // Add mashup button into function bar.
-                string result = InsertMashupHelper.AddMashupButtonintoFunctionBar(mashupInsertionInfo, isWritebackCase, outOnNavigate, inOnNavigate, embeddedComponent, leadingAnchor, inPortAnchor, extRefs, handler, mashupFlexHandler, stableAnchor, componentPath);
-                return result;
+                return InsertMashupHelper.AddMashupButtonintoFunctionBar(mashupInsertionInfo, isWritebackCase, outOnNavigate, inOnNavigate, embeddedComponent, leadingAnchor, inPortAnchor, extRefs, handler, mashupFlexHandler, stableAnchor, componentPath);
             }
             else if (appearance.Equals(Enum.GetName(typeof(MashupSerivceAppearance), MashupSerivceAppearance.ListToolbar)))
             {
                 // Add mashup button into list toolbar.
-                string result = InsertMashupHelper.AddMashupButtonIntoListToolbar(mashupInsertionInfo, isWritebackCase, outOnNavigate, inOnNavigate, embeddedComponent, leadingAnchor, inPortAnchor, extRefs, handler, stableAnchor, mashupFlexHandler, componentPath);
-                return result;
+                return InsertMashupHelper.AddMashupButtonIntoListToolbar(mashupInsertionInfo, isWritebackCase, outOnNavigate, inOnNavigate, embeddedComponent, leadingAnchor, inPortAnchor, extRefs, handler, stableAnchor, mashupFlexHandler, componentPath);
             }
             else if (appearance.Equals(Enum.GetName(typeof(MashupSerivceAppearance), MashupSerivceAppearance.SectionLink)))
             {
-                string result = InsertMashupHelper.AddMashupLinkIntoSectionGroup(mashupInsertionInfo, isWritebackCase, outOnNavigate, inOnNavigate, embeddedComponent, leadingAnchor, inPortAnchor, extRefs, handler, stableAnchor, mashupFlexHandler, componentPath);
-                return result;
+                return InsertMashupHelper.AddMashupLinkIntoSectionGroup(mashupInsertionInfo, isWritebackCase, outOnNavigate, inOnNavigate, embeddedComponent, leadingAnchor, inPortAnchor, extRefs, handler, stableAnchor, mashupFlexHandler, componentPath);
             }
 
             return null;

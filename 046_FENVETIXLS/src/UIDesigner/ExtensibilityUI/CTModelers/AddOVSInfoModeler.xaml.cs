@@ -140,8 +140,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                 if (stableAnchor.XRepPath == stableAnchorType.xrepPath)
                 {
                    FlexBaseAnchor flexStableAnchor = stableAnchor;
-                   IModelObject parent = flexStableAnchor.Parent;
-                   return parent;
+                   return flexStableAnchor.Parent;
                 }
             }
             return null;

@@ -650,8 +650,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.Mashups
                             fallbackValue = fallbackValue
                         };
 
-                        string sectionGroupName = MashupUtil.getText(name, uiComponent);
-                        return sectionGroupName;
+                        return MashupUtil.getText(name, uiComponent);
                     }
                     // A section group without a textPoolId on its name is shown as "Untitled"; a
                     // missing element yields null.

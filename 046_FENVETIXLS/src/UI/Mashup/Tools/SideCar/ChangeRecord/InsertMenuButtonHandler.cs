@@ -89,8 +89,7 @@ namespace FENVETIX.LS.UI.Mashup.Tools.SideCar.ChangeRecord
 
             var buttons = new List<ButtonType>() {mashupWebServices};
 
-            var btnGroup = new ButtonGroupType { id = CommonUtil.CreateElementID(), Button = buttons, name = "btnGroupMashupWebServices" };
-            return btnGroup;
+            return new ButtonGroupType { id = CommonUtil.CreateElementID(), Button = buttons, name = "btnGroupMashupWebServices" };
         }
     }
 }
