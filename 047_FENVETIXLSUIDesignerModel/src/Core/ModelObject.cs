@@ -1146,8 +1146,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
 
         PropertyDescriptorCollection ICustomTypeDescriptor.GetProperties()
         {
-            PropertyDescriptorCollection descriptors = this.GetProperties(null);
-            return descriptors;
+            return this.GetProperties(null);
         }
 
         /// <summary>

@@ -45,8 +45,7 @@ namespace FENVETIX.LS.UIDesigner.Model.DataAccessLayer
         /// </summary>
         internal string TransposeHtmlFile(string fileName, bool isRelativePath)
         {
-            string fileLocation = fileName;
-            return fileLocation;
+            return fileName;
         }
 
         internal string GetManifestResourceStream(string resourceName)

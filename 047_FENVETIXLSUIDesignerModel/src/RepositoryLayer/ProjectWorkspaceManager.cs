@@ -271,8 +271,7 @@ namespace FENVETIX.LS.UIDesigner.Model.RepositoryLayer
                 // through a generated wrapper component, which also handles the temporary ids, so
                 // this branch returns before the cleanup loop below.
                 string pathPreview = guidPath + "/" + Guid.NewGuid() + "_" + relativePath;
-                string url1 = CreateDummyControlCenter(fpToSave, pathPreview, xml, tempUniqueIds);
-                return url1;
+                return CreateDummyControlCenter(fpToSave, pathPreview, xml, tempUniqueIds);
             }
             else if (fpToSave.Type == FloorplanType.UITaskListView)
             {
@@ -812,8 +811,7 @@ namespace FENVETIX.LS.UIDesigner.Model.RepositoryLayer
         /// <remarks></remarks>
         public bool CheckForDuplicateComponentName(string componentName, string repositoryPath, string componentType)
         {
-            bool ret = false;
-            return ret;
+            return false;
         }
 
         /// <summary>

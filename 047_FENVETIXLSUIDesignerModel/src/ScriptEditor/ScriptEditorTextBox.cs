@@ -95,8 +95,7 @@ namespace FENVETIX.LS.UIDesigner.Model.ScriptEditor
             get
             {
                 var textRange = new TextRange(Document.ContentStart, Document.ContentEnd);                
-                string textString = textRange.Text;
-                return textString;
+                return textRange.Text;
             }
             set
             {

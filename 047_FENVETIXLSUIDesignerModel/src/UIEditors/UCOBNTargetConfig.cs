@@ -640,8 +640,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
         #region RECURSIVE METHODS
         private UXOutPort CreateOutport(string portTypePackage, string portTypeReference)
         {
-            UXOutPort outPort = null;
-            return outPort;
+            return null;
         }
 
 

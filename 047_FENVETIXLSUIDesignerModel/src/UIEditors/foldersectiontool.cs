@@ -163,8 +163,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 
         private bool IsInsideFloorplanNode()
         {
-            bool bRet = true;
-            return bRet;
+            return true;
         }
        /// <summary>
        /// Checks if the selected package or sub package is valid ( Exists in repository or in cache). Relevant for Public Cloud Flows.

@@ -257,8 +257,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.CCTS
             var clonedModelEntity = Utilities.GetClonedObject(m_ModelEntity, cloningMode) as AbstractCCTSType;
             // The clone goes through the non-base factory. A stored setting of only a BaseXxx type
             // matches none of its tests, so the result is null.
-            AbstractCCTS obj = CreateCCTSInstance(m_Parent, clonedModelEntity);
-            return obj;
+            return CreateCCTSInstance(m_Parent, clonedModelEntity);
         }
     }
 }

@@ -78,8 +78,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Configuration
         /// <returns></returns>
         public static UxConfigurationParameterValueHelp CreateInstance(IModelObject parent, UXConfigParameterValueHelp oberonConfigParamValueHelp)
         {
-            UxConfigurationParameterValueHelp UxValueHelp = new UxConfigurationParameterValueHelp(parent, oberonConfigParamValueHelp);
-            return UxValueHelp;
+            return new UxConfigurationParameterValueHelp(parent, oberonConfigParamValueHelp);
         }
         #region overridden methods
 

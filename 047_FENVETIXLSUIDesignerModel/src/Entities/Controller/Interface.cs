@@ -287,8 +287,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
         /// <returns>Interface instance</returns>
         static public Interface CreateInstance(IFloorplan floorPlan)
         {
-            Interface Interface = new Interface(floorPlan);
-            return Interface;
+            return new Interface(floorPlan);
         }
 
         /// <summary>

@@ -130,8 +130,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
 
         public static OCMAssociations CreateInstance(IModelObject parent, OCMAssociationsType ocmAssociationsType)
         {
-            OCMAssociations ocmAssociations = new OCMAssociations(parent, ocmAssociationsType);
-            return ocmAssociations;
+            return new OCMAssociations(parent, ocmAssociationsType);
         }
 
         /// <summary>

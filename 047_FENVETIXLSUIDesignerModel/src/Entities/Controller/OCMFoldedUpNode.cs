@@ -81,8 +81,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
         /// </summary>
         public static OCMFoldedUpNode CreateInstance(OCMFoldedUpNodeType modelEntity, IModelObject parent)
         {
-            OCMFoldedUpNode ocmFoldedUpNode = new OCMFoldedUpNode(modelEntity, parent);
-            return ocmFoldedUpNode;
+            return new OCMFoldedUpNode(modelEntity, parent);
         }
 
         /// <summary>

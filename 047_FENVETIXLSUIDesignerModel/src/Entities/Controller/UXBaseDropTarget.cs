@@ -94,8 +94,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
         /// </summary>
         public static UXBaseDropTarget CreateInstance(ModelEntities.UXBaseDropTargetType uxBaseDropTargetType, IModelObject parent)
         {
-            UXBaseDropTarget uxBaseDropTarget = null;
-            return uxBaseDropTarget;
+            return null;
         }
 
         /// <summary>

@@ -235,8 +235,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
         {
             // Child names default to "Parameter" made unique among this structure's own
             // parameters, whatever the requested child type.
-            string name = Utilities.GetUniqueNameinCollection<IConfigurationParameter>(this, m_Parameters, "Parameter");
-            return name;
+            return Utilities.GetUniqueNameinCollection<IConfigurationParameter>(this, m_Parameters, "Parameter");
         }
 
         public override bool ValidateName(Type typeOfChild, string newName)

@@ -329,8 +329,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
             // The current state is written to the model first via GetOberonModel, so the clone
             // reflects unsaved edits. The same configuration structure is shared, not copied.
             FENVETIX.LS.UI.Core.Model.UXEmbedParameterStructure clonedEmbedParameter = Utilities.GetClonedObject(GetOberonModel(), cloningMode) as FENVETIX.LS.UI.Core.Model.UXEmbedParameterStructure;
-            UXEmbedStructureParameter uxClonedEmbedParameter = new UXEmbedStructureParameter(m_Parent, clonedEmbedParameter, m_ConfigurationStructureParameter);
-            return uxClonedEmbedParameter;
+            return new UXEmbedStructureParameter(m_Parent, clonedEmbedParameter, m_ConfigurationStructureParameter);
         }
         /// <summary>
         /// Get the ConfigurationStructureParameterId

@@ -76,8 +76,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
             // base class can write its state first. Unlike TextPlaceHolder, exceptions are not
             // caught here.
             UXThingDropTargetType clonedPBaseDropTargetType = Utilities.GetClonedObject(this.GetOberonModel(), cloningMode) as UXThingDropTargetType;
-            UXThingDropTarget clonedBaseDropTargetType = new UXThingDropTarget(m_Parent, clonedPBaseDropTargetType);
-            return clonedBaseDropTargetType;
+            return new UXThingDropTarget(m_Parent, clonedPBaseDropTargetType);
         }
 
         public static readonly string ThingTypeProperty = "ThingType";

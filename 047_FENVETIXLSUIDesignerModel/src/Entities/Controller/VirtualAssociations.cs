@@ -79,8 +79,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
                                                             VirtualAssociationsType virtualAssociationsType)
         {
             // Always constructs, even for a null entity, unlike the other CreateInstance methods.
-            VirtualAssociations result = new VirtualAssociations(parent, virtualAssociationsType);
-            return result;
+            return new VirtualAssociations(parent, virtualAssociationsType);
         }
 
         #endregion Constructors

@@ -328,8 +328,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             // wrapped under the same parent, so the clone shares no wrappers with this object.
             Oberon.AdvancedDataSetPaneVariantType copyModel = this.GetOberonModel() as Oberon.AdvancedDataSetPaneVariantType;
             Oberon.AdvancedDataSetPaneVariantType clonedModel = Utilities.GetClonedObject(copyModel, cloningMode) as Oberon.AdvancedDataSetPaneVariantType;
-            AdvancedDataSetPaneVariant cloned = new AdvancedDataSetPaneVariant(Parent, clonedModel);
-            return cloned;
+            return new AdvancedDataSetPaneVariant(Parent, clonedModel);
         }
 
         #region IModelCollectionContainer Members

@@ -774,8 +774,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             // would otherwise miss changes made to the live objects.
             GetOberonModel();
             ControlUsageType clonedObject = Utilities.GetClonedObject(m_ModelEntity, cloningMode) as ControlUsageType;
-            ControlUsage controlUsage = ControlUsage.CreateInstance(m_Parent, clonedObject);
-            return controlUsage;
+            return ControlUsage.CreateInstance(m_Parent, clonedObject);
         }
 
         /// <summary>

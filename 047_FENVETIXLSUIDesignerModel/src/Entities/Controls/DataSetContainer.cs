@@ -442,8 +442,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             // parent's items.
             DataSetContainerType mt = GetOberonModel() as DataSetContainerType;
             DataSetContainerType c = Utilities.GetClonedObject(mt, cloningMode) as DataSetContainerType;
-            var dataSetContainer = new DataSetContainer(this.Parent, c);
-            return dataSetContainer;
+            return new DataSetContainer(this.Parent, c);
         }
 
 

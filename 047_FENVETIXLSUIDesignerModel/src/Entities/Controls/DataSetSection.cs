@@ -145,8 +145,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         {
             DataSetSectionType originalDataSetSection = GetOberonModel() as DataSetSectionType;
             DataSetSectionType dataSetSectionType = Utilities.GetClonedObject(originalDataSetSection, cloningMode) as DataSetSectionType;
-            DataSetSection cloned = new DataSetSection(Parent, dataSetSectionType);
-            return cloned;
+            return new DataSetSection(Parent, dataSetSectionType);
         }
 
         /// <summary>

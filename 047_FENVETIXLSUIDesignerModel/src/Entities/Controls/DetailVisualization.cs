@@ -83,8 +83,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         {
             this.GetOberonModel();
             DetailVisualizationType detailVisualizationType = Utilities.GetClonedObject(this.DetailVisualizationType, cloningMode) as DetailVisualizationType;
-            DetailVisualization clone = DetailVisualization.CreateInstance(this.m_Parent, detailVisualizationType);
-            return clone;
+            return DetailVisualization.CreateInstance(this.m_Parent, detailVisualizationType);
         }
         public override string GetOutlineHeader()
         {

@@ -544,8 +544,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             get
             {
                 // An unset or unconvertible ShowMoreLink counts as false.
-                bool blnResult = Converter.ToBoolean(m_ShowMoreLink, false);
-                return blnResult;
+                return Converter.ToBoolean(m_ShowMoreLink, false);
             }
         }
 

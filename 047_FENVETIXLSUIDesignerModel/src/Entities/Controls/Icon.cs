@@ -384,8 +384,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         {
             // This generates names with the "Icon" prefix over the mapping list whatever child
             // type is asked for, so mapping names are unique only within this icon.
-            string name = Utilities.GetUniqueNameinCollection(this, m_IconMapping, "Icon", null);
-            return name;
+            return Utilities.GetUniqueNameinCollection(this, m_IconMapping, "Icon", null);
         }
 
         /// <summary>

@@ -31,8 +31,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         {
             get
             {
-                ItemGroupType itemgrptype = m_ModelEntity as ItemGroupType;
-                return itemgrptype;
+                return m_ModelEntity as ItemGroupType;
             }
         }
 

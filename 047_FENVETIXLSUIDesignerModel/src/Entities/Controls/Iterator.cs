@@ -342,8 +342,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             // copy uses the same parent.
             IteratorElementType modelToClone = GetOberonModel() as IteratorElementType;
             IteratorElementType clonedObject = Utilities.GetClonedObject(modelToClone, cloningMode) as IteratorElementType;
-            Iterator iterElement = new Iterator(m_Parent, clonedObject);            
-            return iterElement;
+            return new Iterator(m_Parent, clonedObject);
         }
 
         /// <summary>

@@ -301,8 +301,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         {
             get
             {
-                LayoutBorderType layoutBorderType = m_ModelEntity as LayoutBorderType;
-                return layoutBorderType;
+                return m_ModelEntity as LayoutBorderType;
             }
         }
 

@@ -157,8 +157,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         /// <returns>An object of LayoutElementToolbar class</returns>
         public static LayoutElementToolbar CreateInstance(IModelObject parent)
         {
-            LayoutElementToolbar toolbar = new LayoutElementToolbar(parent);
-            return toolbar;
+            return new LayoutElementToolbar(parent);
         }
 
         /// <summary>

@@ -335,8 +335,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             LayoutGridType layoutGridType = this.GetOberonModel() as LayoutGridType;
             LayoutGridType clonedLayoutGridType = Utilities.GetClonedObject(layoutGridType, cloningMode) as LayoutGridType;
             // The clone gets the same parent as this grid.
-            LayoutGrid clonedLayoutGrid = new LayoutGrid(this.m_Parent, clonedLayoutGridType);
-            return clonedLayoutGrid;
+            return new LayoutGrid(this.m_Parent, clonedLayoutGridType);
         }
 
         //Set Binding

@@ -304,8 +304,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             UI.Core.Model.LayoutStackPanelType clonedStackPanelType = Utilities.GetClonedObject(stackPanelType, cloningMode) as UI.Core.Model.LayoutStackPanelType;
             // The clone gets the same parent as the source, but it is not added to that parent's
             // children here.
-            LayoutStackPanel layoutStackPanel = new LayoutStackPanel(this.m_Parent, clonedStackPanelType);
-            return layoutStackPanel;
+            return new LayoutStackPanel(this.m_Parent, clonedStackPanelType);
         }
 
         /// <summary>

@@ -124,8 +124,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         public override string GenerateName(Type typeOfChild)
         {
             // Ignores typeOfChild: every child name is built from the "ModalDialog" base name.
-            String newName = Utilities.GetUniqueNameinCollection<ModalDialog>(this, m_ModalDialogs, DEFAULT_MODALDIALOG_NAME);
-            return newName;
+            return Utilities.GetUniqueNameinCollection<ModalDialog>(this, m_ModalDialogs, DEFAULT_MODALDIALOG_NAME);
         }
 
         public override ModelEntity GetOberonModel()

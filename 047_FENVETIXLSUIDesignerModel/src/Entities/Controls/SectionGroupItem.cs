@@ -480,8 +480,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             SectionGroupItemType newModel = Utilities.GetClonedObject(SectionGroupItemType, cloningMode) as SectionGroupItemType;
             // The clone is created under the same parent but is not added to it; the caller has to
             // insert it.
-            SectionGroupItem clonedItem = CreateInstance(m_Parent, newModel);
-            return clonedItem;
+            return CreateInstance(m_Parent, newModel);
         }
 
         /// <summary>

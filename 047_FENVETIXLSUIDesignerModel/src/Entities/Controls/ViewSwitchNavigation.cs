@@ -151,8 +151,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             // Cloning goes through the serialised model, so anchors and items are copied as they
             // are written out. The copy keeps the same parent.
             NavigationType navigationType = Utilities.GetClonedObject(GetOberonModel(), cloningMode) as NavigationType;
-            ViewSwitchNavigation  viewSwitchNavigation = new ViewSwitchNavigation (m_Parent, navigationType);
-            return viewSwitchNavigation;
+            return new ViewSwitchNavigation (m_Parent, navigationType);
         }
 
         #endregion

@@ -282,8 +282,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
         /// <returns>Returns instance of the EC component.</returns>
         public static EmbeddedComponent CreateInstance()
         {
-            EmbeddedComponent ecFP = new EmbeddedComponent();
-            return ecFP;
+            return new EmbeddedComponent();
         }
 
         public override FlexBaseAnchor AddBaseAnchor()

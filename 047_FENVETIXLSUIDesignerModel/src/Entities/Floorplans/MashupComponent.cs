@@ -178,8 +178,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
 
                 // Each read creates fresh GUIDs, so two reads of this property never return the
                 // same name; store the result if it must be reused.
-                string embeddedName = string.Format(MASHUP_EMBEDDED_COMPONENT_NAME_PATTERN, CreateElementID() + CreateElementID(), pipeName);
-                return embeddedName;
+                return string.Format(MASHUP_EMBEDDED_COMPONENT_NAME_PATTERN, CreateElementID() + CreateElementID(), pipeName);
             }
         }
 

@@ -331,8 +331,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
         {
             if (UXComponent != null)
             {
-                MobileAppContainer component = new MobileAppContainer(UXComponent, fpConfDetail, isDisplayOnly, isLatestVersion, version);
-                return component;
+                return new MobileAppContainer(UXComponent, fpConfDetail, isDisplayOnly, isLatestVersion, version);
             }
 
             return null;

@@ -453,8 +453,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
             // A null model yields null rather than throwing, so callers must check the result.
             if (UXComponent != null)
             {
-                PrintTemplateFloorplan fp = new PrintTemplateFloorplan(UXComponent, fpConfDetail, isDisplayOnly, isLatestVersion, version);
-                return fp;
+                return new PrintTemplateFloorplan(UXComponent, fpConfDetail, isDisplayOnly, isLatestVersion, version);
             }
             return null;
         }

@@ -333,8 +333,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
             // A null component gives null rather than an exception.
             if (UXComponent != null)
             {
-                QuickActivityFloorplan oModelLS = new QuickActivityFloorplan(UXComponent, fpConfDetail, isDisplayOnly, isLatestVersion, version);
-                return oModelLS;
+                return new QuickActivityFloorplan(UXComponent, fpConfDetail, isDisplayOnly, isLatestVersion, version);
             }
             return null;
         }

@@ -129,8 +129,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
         {
             // The node is built with no child nodes, so the outline shows only the header text for
             // this screen type.
-            OutlineNode tlvNode = new OutlineNode(this, GetOutlineHeader());
-            return tlvNode;
+            return new OutlineNode(this, GetOutlineHeader());
         }
 
         public override IModelObject Clone(CloningMode cloningMode)

@@ -65,8 +65,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
   {
    lock (_syncObject)
    {
-    WorkCenterView instance = new WorkCenterView(wcviewComponent, null, isDisplayOnly, isLatestVersion, version);
-    return instance;
+    return new WorkCenterView(wcviewComponent, null, isDisplayOnly, isLatestVersion, version);
    }
   }
 
@@ -74,8 +73,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
   {
    lock (_syncObject)
    {
-    WorkCenterView instance = new WorkCenterView(wcviewComponent, fp, isDisplayOnly, isLatestVersion, version);
-    return instance;
+    return new WorkCenterView(wcviewComponent, fp, isDisplayOnly, isLatestVersion, version);
    }
   }
   #endregion
@@ -511,8 +509,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
 
   public override ModelEntity GetOberonModel()
   {
-   UXComponent temp = base.GetOberonModel() as UXComponent;
-   return temp;
+   return base.GetOberonModel() as UXComponent;
   }
 
   public override FlexBaseAnchor AddBaseAnchor()

@@ -433,8 +433,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             // GetOberonModel must run first; otherwise edits held only in the child lists would be
             // lost. The copy keeps this pane's parent and rebuilds its child wrappers through the
             // parsing constructor.
-            AdvancedDataSetPane cloningObject = new AdvancedDataSetPane(this.Parent, objectToBeCloned);
-            return cloningObject;
+            return new AdvancedDataSetPane(this.Parent, objectToBeCloned);
             }
 
         /// <summary>

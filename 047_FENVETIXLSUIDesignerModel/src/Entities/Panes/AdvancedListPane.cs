@@ -1390,8 +1390,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             // same parent.
             AdvancedListPaneType oModel = this.GetOberonModel() as AdvancedListPaneType;
             AdvancedListPaneType clonedObject = Utilities.GetClonedObject(oModel, cloningMode) as AdvancedListPaneType;
-            AdvancedListPane modelObject = AdvancedListPane.CreateInstance(clonedObject, m_Parent);
-            return modelObject;
+            return AdvancedListPane.CreateInstance(clonedObject, m_Parent);
         }
 
         /// <summary>

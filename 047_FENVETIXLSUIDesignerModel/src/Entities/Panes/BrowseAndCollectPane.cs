@@ -295,8 +295,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             // the save also writes current state into this pane's model.
             OBERON.BrowseAndCollectPaneType clonedDetailsPane = this.GetOberonModel() as OBERON.BrowseAndCollectPaneType;
             OBERON.BrowseAndCollectPaneType cloned = Utilities.GetClonedObject(clonedDetailsPane, cloningMode) as OBERON.BrowseAndCollectPaneType;
-            BrowseAndCollectPane clonedInstance = BrowseAndCollectPane.CreateInstance(cloned, m_Parent);
-            return clonedInstance;
+            return BrowseAndCollectPane.CreateInstance(cloned, m_Parent);
         }
 
         [Browsable(false)]

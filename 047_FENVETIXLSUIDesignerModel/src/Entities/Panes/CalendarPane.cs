@@ -391,8 +391,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
         {
             Oberon.CalendarPaneType source = this.GetOberonModel() as Oberon.CalendarPaneType;
             Oberon.CalendarPaneType clonedObject = Utilities.GetClonedObject(source, cloningMode) as Oberon.CalendarPaneType;
-            var calendarPane = CreateInstance(clonedObject, m_Parent);
-            return calendarPane;
+            return CreateInstance(clonedObject, m_Parent);
         }
         #endregion Methods
 

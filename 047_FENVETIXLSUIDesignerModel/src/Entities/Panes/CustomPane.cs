@@ -566,8 +566,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             // clone gets the same parent as this pane.
             CustomPaneType entity = this.GetOberonModel() as CustomPaneType;
             CustomPaneType cloneEntity = FENVETIX.LS.UIDesigner.Model.Utilities.GetClonedObject(entity, cloningMode) as CustomPaneType;
-            CustomPane clonedControl = CustomPane.CreateInstance(cloneEntity, this.m_Parent);
-            return clonedControl;
+            return CustomPane.CreateInstance(cloneEntity, this.m_Parent);
         }
 
 

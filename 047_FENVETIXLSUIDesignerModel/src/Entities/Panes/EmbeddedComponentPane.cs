@@ -200,8 +200,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             OberonBinding.EmbedComponentPaneType clonedOberon = Utilities.GetClonedObject(this.GetOberonModel(), cloningMode) as OberonBinding.EmbedComponentPaneType;
             // The protected constructor finds the component by name, so the clone points at the
             // same EmbeddComponent and becomes its ReferencingPane.
-            EmbeddedComponentPane clonedPane = new EmbeddedComponentPane((this.m_Parent), clonedOberon);
-            return clonedPane;
+            return new EmbeddedComponentPane((this.m_Parent), clonedOberon);
         }
 
         /// <summary>

@@ -755,8 +755,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             // clone gets the same parent but is not added to it.
             FormPaneType formPaneType = this.GetOberonModel() as FormPaneType;
             FormPaneType clonedModel = Utilities.GetClonedObject(formPaneType, cloningMode) as FormPaneType;
-            FormPane formpane = new FormPane(this.m_Parent, clonedModel);
-            return formpane;
+            return new FormPane(this.m_Parent, clonedModel);
         }
         #endregion
 

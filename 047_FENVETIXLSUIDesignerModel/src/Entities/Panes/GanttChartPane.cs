@@ -609,8 +609,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             GanttChartPaneType result = Utilities.GetClonedObject(modelEntity, cloningMode) as GanttChartPaneType;
             // CreateInstance returns null when the cloned definition is null or is not a
             // GanttChartPaneType.
-            GanttChartPane ganttchartpane = CreateInstance(result, m_Parent);
-            return ganttchartpane;
+            return CreateInstance(result, m_Parent);
         }
 
         void AddDefaultButton()

@@ -263,8 +263,7 @@ using FENVETIX.LS.UI.Core.Model;
 
                 // The clone gets the same parent and is rebuilt from the cloned metadata, not by
                 // copying fields.
-                HierarchicalGraphPane HierarchicalGraphp = CreateInstance(newtype, m_Parent);
-                return HierarchicalGraphp;
+                return CreateInstance(newtype, m_Parent);
             }
 
             #endregion

@@ -209,8 +209,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
         {
             LayoutContainerPaneType thisModel = GetOberonModel() as LayoutContainerPaneType;
             LayoutContainerPaneType duplicateModel = Utilities.GetClonedObject(thisModel,cloningMode) as LayoutContainerPaneType;
-            LayoutContainerPane duplicatePane = CreateInstance(duplicateModel, m_Parent);
-            return duplicatePane;
+            return CreateInstance(duplicateModel, m_Parent);
         }
         public override String GetOutlineHeader()
         {

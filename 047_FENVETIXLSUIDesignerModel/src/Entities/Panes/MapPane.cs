@@ -157,8 +157,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             // current binding.
             MapPaneType thisModel = GetOberonModel() as MapPaneType;
             MapPaneType duplicateModel = Utilities.GetClonedObject(thisModel,cloningMode) as MapPaneType;
-            MapPane duplicatePane = CreateInstance(duplicateModel,m_Parent);
-            return duplicatePane;
+            return CreateInstance(duplicateModel,m_Parent);
         }	
         #endregion
 		#region api support

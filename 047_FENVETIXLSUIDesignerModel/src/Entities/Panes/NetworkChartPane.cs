@@ -630,8 +630,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
         {
             NetworkChartPaneType netWorkChartPaneType = GetOberonModel() as NetworkChartPaneType;
             NetworkChartPaneType clonedNetWorkChartPaneType = Utilities.GetClonedObject(netWorkChartPaneType, cloningMode) as NetworkChartPaneType;
-            NetworkChartPane netWorkChartPane = CreateInstance(clonedNetWorkChartPaneType, m_Parent);
-            return netWorkChartPane;
+            return CreateInstance(clonedNetWorkChartPaneType, m_Parent);
         }
         #endregion
 

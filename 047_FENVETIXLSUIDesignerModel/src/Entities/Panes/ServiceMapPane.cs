@@ -167,8 +167,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             // are included; the copy keeps the same parent.
             ServiceMapType inputModel = GetOberonModel() as ServiceMapType;
             ServiceMapType cloned = Utilities.GetClonedObject(inputModel, cloningMode) as ServiceMapType;
-            ServiceMapPane cloneObj = CreateInstance(cloned, m_Parent);
-            return cloneObj;
+            return CreateInstance(cloned, m_Parent);
         }
 
         #endregion

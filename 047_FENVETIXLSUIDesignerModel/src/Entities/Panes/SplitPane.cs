@@ -291,8 +291,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             // state of the children and not the stored state.
             SplitPaneType thisModel = GetOberonModel() as SplitPaneType;
             SplitPaneType duplicateModel = Utilities.GetClonedObject(thisModel,cloningMode) as SplitPaneType;
-            SplitPane duplicatePane = CreateInstance(duplicateModel,m_Parent);
-            return duplicatePane;
+            return CreateInstance(duplicateModel,m_Parent);
         }
 		
         /// <summary>

@@ -240,8 +240,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls
             // The clone wraps a copied TabType but looks up the same navigation item by id, so
             // both tabs share title, tooltip and click handler.
             TabType tabType = Utilities.GetClonedObject(TabType, cloningMode) as TabType;
-            Tab tab = new Tab(m_Parent, tabType);
-            return tab;
+            return new Tab(m_Parent, tabType);
         }
 
 

@@ -610,8 +610,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             UXActionParameter clonedParameterObject = Utilities.GetClonedObject(originalObj, cloningMode) as UXActionParameter;
             // The clone shares this parameter's parent and rebinds its fields from the cloned
             // entity.
-            ActionParameter parameter = new ActionParameter(clonedParameterObject, this.m_Parent);
-            return parameter;
+            return new ActionParameter(clonedParameterObject, this.m_Parent);
         }
     }
 }

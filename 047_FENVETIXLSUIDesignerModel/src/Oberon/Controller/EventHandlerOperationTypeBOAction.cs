@@ -844,8 +844,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             // form name and binding.
             UXEventHandlerOperationTypeBoAction eventHandlerActionType = this.GetOberonModel() as UXEventHandlerOperationTypeBoAction;
             UXEventHandlerOperationTypeBoAction clonedStructure = Utilities.GetClonedObject(eventHandlerActionType, cloningMode) as UXEventHandlerOperationTypeBoAction;
-            EventHandlerOperationTypeBOAction action = new EventHandlerOperationTypeBOAction(clonedStructure, m_Parent);
-            return action;
+            return new EventHandlerOperationTypeBOAction(clonedStructure, m_Parent);
         }
 
         /// <summary>

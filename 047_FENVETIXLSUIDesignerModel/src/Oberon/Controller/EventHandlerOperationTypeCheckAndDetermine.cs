@@ -276,8 +276,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             UXEventHandlerOperationTypeCheckAndDetermine buffer = Utilities.GetClonedObject(uxOperation, cloningMode) as UXEventHandlerOperationTypeCheckAndDetermine;
             // The clone constructor skips InitializeObject, so the copy keeps the cloned name and
             // its bound field stays unset until UpdateReferences or the setter resolves it.
-            EventHandlerOperationTypeCheckAndDetermine handlerOperationTypeCheckAndDetermine = new EventHandlerOperationTypeCheckAndDetermine(buffer, m_Parent);            
-            return handlerOperationTypeCheckAndDetermine;
+            return new EventHandlerOperationTypeCheckAndDetermine(buffer, m_Parent);
         }
         /// <summary>
         /// Sets the defaults for a new operation: a parent-generated name and a binding to the

@@ -189,8 +189,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             UXEventHandlerOperationTypeOpenLink uxClonedOpenLink = Utilities.GetClonedObject(uxOpenLink, cloningMode) as UXEventHandlerOperationTypeOpenLink;
             // The clone does not call UpdateReferences, so its bindField stays null until
             // something resolves it.
-            EventHandlerOperationTypeOpenLink opOpenLink = new EventHandlerOperationTypeOpenLink(uxClonedOpenLink, this.m_Parent);
-            return opOpenLink;
+            return new EventHandlerOperationTypeOpenLink(uxClonedOpenLink, this.m_Parent);
         }
     }
 }

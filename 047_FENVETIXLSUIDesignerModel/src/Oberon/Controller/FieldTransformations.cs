@@ -204,8 +204,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
     /// <returns>FieldTransformations.</returns> 
     public static FieldTransformations CreateInstance(IModelObject parent, FENVETIX.LS.UI.Core.Model.FieldTransformationsType oberonFieldTransformations)
     {
-      FieldTransformations fieldTransformations = new FieldTransformations(parent, oberonFieldTransformations);
-      return fieldTransformations;
+      return new FieldTransformations(parent, oberonFieldTransformations);
     }
   }
 }

@@ -766,8 +766,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
         /// <returns></returns>
         public UXVirtualAssociation CreateVirtualAssociation(ExtesionInfo extensionInfo, bool isReferenceAssociation)
         {
-            UXVirtualAssociation uxVirtualAssociation = m_VirtualAssociations.CreateUXVirtualAssociation(extensionInfo, isReferenceAssociation);
-            return uxVirtualAssociation;
+            return m_VirtualAssociations.CreateUXVirtualAssociation(extensionInfo, isReferenceAssociation);
         }
 
         /// <summary>
@@ -778,8 +777,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
         /// <returns></returns>
         public UXOCMAssociation CreateOCMAssociation(OCMAssociationExtensionInfo sourceExtensionInfo, OCMAssociationExtensionInfo targetExtensionInfo)
         {
-            UXOCMAssociation uxAssociation = m_OCMAssociations.CreateUXOCMAssociation(sourceExtensionInfo, targetExtensionInfo);
-            return uxAssociation;
+            return m_OCMAssociations.CreateUXOCMAssociation(sourceExtensionInfo, targetExtensionInfo);
         }
 
 

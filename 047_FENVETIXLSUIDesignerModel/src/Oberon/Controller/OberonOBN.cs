@@ -362,8 +362,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
         /// <returns></returns>
         public static OberonOBN CreateInstance(IModelObject parent, OBNType oberonOBN)
         {
-            OberonOBN oberonOBNInstance = new OberonOBN(parent, oberonOBN);
-            return oberonOBNInstance;
+            return new OberonOBN(parent, oberonOBN);
         }
 
         /// <summary>

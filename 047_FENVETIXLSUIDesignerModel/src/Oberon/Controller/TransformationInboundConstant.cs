@@ -82,8 +82,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
         /// </summary>
         public static ITransformationInboundConstant CreateInstance(IModelObject parent, UI.UXTransformationInboundConstantType oberonTransformationInboundConstant)
         {
-            TransformationInboundConstant constant = new TransformationInboundConstant(parent, oberonTransformationInboundConstant);
-            return constant;
+            return new TransformationInboundConstant(parent, oberonTransformationInboundConstant);
         }
         #endregion
 

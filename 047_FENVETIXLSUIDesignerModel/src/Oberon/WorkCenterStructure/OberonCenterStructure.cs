@@ -475,8 +475,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure
         /// <returns>work center structure</returns>
         public static ICenterStructure CreateInstance(IFloorplan objFloorplan)
         {
-            OberonCenterStructure oberonCenterStructure = new OberonCenterStructure(objFloorplan) { Parent = objFloorplan };
-            return oberonCenterStructure;
+            return new OberonCenterStructure(objFloorplan) { Parent = objFloorplan };
         }
 
         /// <summary>

@@ -610,8 +610,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure
             // Cloning goes through a saved and copied entity, so the clone holds exactly what
             // GetOberonModel writes, parented to the same parent.
             ViewSwitchType clonedEntity = (Utilities.GetClonedObject(this.GetOberonModel(), cloningMode)) as ViewSwitchType;
-            OberonViewSwitch clonedInstance = new OberonViewSwitch(clonedEntity, m_Parent);
-            return clonedInstance;
+            return new OberonViewSwitch(clonedEntity, m_Parent);
         }
 
         /// <summary>

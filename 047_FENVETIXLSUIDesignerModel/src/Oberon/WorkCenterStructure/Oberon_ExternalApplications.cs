@@ -212,8 +212,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure
             public override IModelObject Clone(CloningMode cloningMode)
             {
                 // The clone is handed a copy of the ExternalUIApplicationType object.
-                ExternalApplication instance = new ExternalApplication(Parent, Utilities.GetClonedObject(ExternalApplicationType, cloningMode) as ExternalUIApplicationType);
-                return instance;
+                return new ExternalApplication(Parent, Utilities.GetClonedObject(ExternalApplicationType, cloningMode) as ExternalUIApplicationType);
             }
             #endregion copy paste
         }

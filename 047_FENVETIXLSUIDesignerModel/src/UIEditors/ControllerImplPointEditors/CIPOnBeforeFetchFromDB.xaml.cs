@@ -104,8 +104,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.ControllerImplPointEditors
             }
             else
             {
-                bool result = !CheckAlreadySelected(element);
-                return result;
+                return !CheckAlreadySelected(element);
             }
         }
 
