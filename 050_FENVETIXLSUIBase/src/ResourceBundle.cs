@@ -188,8 +188,7 @@ namespace FENVETIX.LS.UI.Base
         {
             // This splits a name such as "de-DE" into {"de", "DE"}.
             char[] separators = '-'.ToString().ToCharArray();
-            string[] cultureAbbrev = culture.ToString().Split(separators);
-            return cultureAbbrev;
+            return culture.ToString().Split(separators);
         }
         
         #endregion
