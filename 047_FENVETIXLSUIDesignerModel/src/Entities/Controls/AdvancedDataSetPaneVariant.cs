@@ -312,10 +312,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             {
 
                 AdvancedDataSetPaneVariantType.AlternativeVisualizations = new List<Oberon.AlternativeListVisualizationType>();
-                foreach (AlternativeListVisualization alericationItem in m_AlternatVisualizations)
+                foreach (AlternativeListVisualization alternativeVisualization in m_AlternatVisualizations)
                 {
-                    Oberon.AlternativeListVisualizationType alericationType = alericationItem.GetOberonModel() as Oberon.AlternativeListVisualizationType;
-                    AdvancedDataSetPaneVariantType.AlternativeVisualizations.Add(alericationType);
+                    Oberon.AlternativeListVisualizationType alternativeVisualizationType = alternativeVisualization.GetOberonModel() as Oberon.AlternativeListVisualizationType;
+                    AdvancedDataSetPaneVariantType.AlternativeVisualizations.Add(alternativeVisualizationType);
                 }
             }
 

@@ -570,9 +570,9 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
             ComboBoxItem defaultKey = new ComboBoxItem();
             defaultKey.Content = IdentifierPresentationModeType.DescriptionOnly;
             presentationMode.Items.Add(defaultKey);
-            ComboBoxItem tellyKey = new ComboBoxItem();
-            tellyKey.Content = IdentifierPresentationModeType.IDAndDescription;
-            presentationMode.Items.Add(tellyKey);
+            ComboBoxItem idAndDescriptionItem = new ComboBoxItem();
+            idAndDescriptionItem.Content = IdentifierPresentationModeType.IDAndDescription;
+            presentationMode.Items.Add(idAndDescriptionItem);
             defaultKey = new ComboBoxItem();
             defaultKey.Content = IdentifierPresentationModeType.IDOnly;
             presentationMode.Items.Add(defaultKey);
