@@ -214,7 +214,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         {
             // This default is overwritten below; Columns is read back from the entity.
             ActionFormType.columns = ColConstant;
-            ActionFormType.name = (string)parent.GenerateName(typeof(ActionForm));
+            ActionFormType.name = parent.GenerateName(typeof(ActionForm));
             PaneContainer parentLayout = Utilities.GetParentLayoutCell(parent);
             if (parentLayout != null)
             {

@@ -110,7 +110,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                     IDataStructure rootStructure = (IDataStructure)rootElement;
                     foreach (XElement entityElement in entityElements)
                     {
-                        XAttribute nameAttribute = entityElement.Attribute((XName)"name");
+                        XAttribute nameAttribute = entityElement.Attribute("name");
                         // Entities without a name, or with an empty one, are skipped. Each named
                         // entity removes only the structure of that name directly under the root.
                         // When none exists, nothing happens.
@@ -136,12 +136,12 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
         /// </summary>
         private void CreateComplexDataModel(XElement element, IDataStructure targetDataStructure, bool ignoreStructure)
         {
-            XAttribute nameAttribute = element.Attribute((XName)"name");
+            XAttribute nameAttribute = element.Attribute("name");
             DataFieldTypes dataFieldType;
             IEnumerable<XElement> childElements;
             ARCDataModel.DataTypeKind dataTypeKind = AnalyseDataType(element, out dataFieldType, out childElements);
             // An element whose complex type is already being expanded further up is skipped.
-            string typeName = (string)element.Attribute((XName)"type");
+            string typeName = (string)element.Attribute("type");
             if (dataTypeKind != DataTypeKind.Field && typeName != null && !typesInProgress.Add(typeName))
             {
                 return;
@@ -199,7 +199,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
         {
             childElements = null;
             dataFieldType = DataFieldTypes.@string;
-            XAttribute typeAttribute = element.Attribute((XName)"type");
+            XAttribute typeAttribute = element.Attribute("type");
             if (typeAttribute == null)
             {
                 XElement simpleType = element.Element(XS + "simpleType");
@@ -208,7 +208,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                     XElement restriction = simpleType.Element(XS + "restriction");
                     if (restriction != null)
                     {
-                        XAttribute baseAttribute = restriction.Attribute((XName)"base");
+                        XAttribute baseAttribute = restriction.Attribute("base");
                         if (baseAttribute != null)
                         {
                             DetermineDataFieldType(baseAttribute.Value, out dataFieldType);
@@ -228,7 +228,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
             }
             foreach (XElement complexType in complexTypes)
             {
-                XAttribute complexTypeName = complexType.Attribute((XName)"name");
+                XAttribute complexTypeName = complexType.Attribute("name");
                 if (complexTypeName.Value.Equals(typeAttribute.Value))
                 {
                     // The content model picks the kind. A sequence becomes a list (Table) and an
