@@ -4,6 +4,7 @@ namespace FENVETIX.LS.UI.Mashup.Tools.SideCar
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
     using System.Linq;
+    using System.Net;
     using System.Xml.Linq;
     using FENVETIX.LS.UI.Core.Connector.Services.Mashup;
     using FENVETIX.LS.UI.Core.Model;
@@ -316,7 +317,7 @@ namespace FENVETIX.LS.UI.Mashup.Tools.SideCar
                     int cnt = messages.Length;
                     if (cnt == 0)
                     {
-                        if (returnCode == 403)
+                        if (returnCode == (int)HttpStatusCode.Forbidden)
                         {
                             messageList.Add(Texts.GetString("403OperationFailedMsg", "Operation not possible; this operation can only be performed by a key user assigned to the Flexibility Change Log view."));
                         }
