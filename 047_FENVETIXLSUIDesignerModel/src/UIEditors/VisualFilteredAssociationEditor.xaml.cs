@@ -101,7 +101,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             // has to be filled first.
             CacheCurrentAssociations();
             ctrlBoBrowser.SetDataSourceType(this.m_objImplementationController.DataModel.BindingType);
-            IBOExtensionProvider objExtensionProvider = (IBOExtensionProvider)(Utilities.GetFloorplanObject(this.m_objImplementationController) as IBOExtensionProvider);
+            IBOExtensionProvider objExtensionProvider = Utilities.GetFloorplanObject(this.m_objImplementationController) as IBOExtensionProvider;
 
             m_ctrlBOBrowser.ReselectElement(objDataField.BindingNameSpace, objDataField.BindingObject, objDataField.BackendBindingPath, objExtensionProvider);
             NamedElement objSelBOElement = m_ctrlBOBrowser.SelectedElement;

@@ -946,11 +946,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                 {
                     // Copy-paste builds the clone with a fresh generated name, title and handler.
                     // These are overwritten below by copies of this set's values.
-                    cloneObj = (OberonDefaultSet)new OberonDefaultSet(this.m_Parent);
+                    cloneObj = new OberonDefaultSet(this.m_Parent);
                 }
                 else
                 {
-                    cloneObj = (OberonDefaultSet)new OberonDefaultSet(this.m_Parent, cloningMode);
+                    cloneObj = new OberonDefaultSet(this.m_Parent, cloningMode);
                 }
                 // The clone shares the model entity with the original, so writes through
                 // DefaultSet on either one affect both.
