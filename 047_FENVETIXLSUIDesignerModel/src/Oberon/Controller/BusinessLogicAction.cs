@@ -246,8 +246,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             m_boActionEsrNamespace = "";
             m_boActionNodeName = "";
             m_boActionNodeEsrNamespace = "";
-            // Uses the enum's zero value, whichever member that is.
-            m_ActionCardinality = (ActionCategoryType)0;
+            m_ActionCardinality = ActionCategoryType.SingleInstance;
 
             actionParameterField = new List<IOCMActionParameter>();
         }
@@ -267,7 +266,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             m_boActionEsrNamespace = "";
             m_boActionNodeName = "";
             m_boActionNodeEsrNamespace = "";
-            m_ActionCardinality = (ActionCategoryType)0;
+            m_ActionCardinality = ActionCategoryType.SingleInstance;
 
             if (oberonBusinessLogicActionElement != null)
             {
