@@ -151,7 +151,7 @@ namespace SAP.Copernicus.Model
 					base.ValueChanging(element, oldValue, newValue);
 					// The field is written between the two notifications; moving this write
 					// outside them would skip undo logging for the change.
-					element.primaryKeyMappingTableNamePropertyStorage = (string)newValue;
+					element.primaryKeyMappingTableNamePropertyStorage = newValue;
                     // ValueChanged runs only after the write, so handlers that read the property
                     // see the new value.
                     base.ValueChanged(element, oldValue, newValue);
@@ -259,7 +259,7 @@ namespace SAP.Copernicus.Model
 					// Must come before the write so the undo log captures the old value.
 					base.ValueChanging(element, oldValue, newValue);
 					// The write sits between Changing and Changed; keep that order.
-					element.accessControlListAssociationRedefinedIndicatorPropertyStorage = (bool)newValue;
+					element.accessControlListAssociationRedefinedIndicatorPropertyStorage = newValue;
                     // Raised after the write so listeners read the new value.
                     base.ValueChanged(element, oldValue, newValue);
 				}
@@ -366,7 +366,7 @@ namespace SAP.Copernicus.Model
 					// Must come before the write so the undo log holds the prior value.
 					base.ValueChanging(element, oldValue, newValue);
 					// Keep this write between Changing and Changed.
-					element.extendedAuthorisationCheckIndicatorPropertyStorage = (bool)newValue;
+					element.extendedAuthorisationCheckIndicatorPropertyStorage = newValue;
                     // Raised after the write so listeners see the new value.
                     base.ValueChanged(element, oldValue, newValue);
 				}
@@ -473,7 +473,7 @@ namespace SAP.Copernicus.Model
 					// Must come before the write so the undo log holds the prior value.
 					base.ValueChanging(element, oldValue, newValue);
 					// Keep this write between Changing and Changed.
-					element.genericAccessControlListCheckIndicatorPropertyStorage = (bool)newValue;
+					element.genericAccessControlListCheckIndicatorPropertyStorage = newValue;
                     // Raised after the write so listeners see the new value.
                     base.ValueChanged(element, oldValue, newValue);
 				}
@@ -580,7 +580,7 @@ namespace SAP.Copernicus.Model
 					// Must come before the write so the undo log holds the prior value.
 					base.ValueChanging(element, oldValue, newValue);
 					// Keep this write between Changing and Changed.
-					element.accessControlListRootTableNamePropertyStorage = (string)newValue;
+					element.accessControlListRootTableNamePropertyStorage = newValue;
                     // Raised after the write so listeners see the new value.
                     base.ValueChanged(element, oldValue, newValue);
 				}
@@ -687,7 +687,7 @@ namespace SAP.Copernicus.Model
 					// Must come before the write so the undo log holds the prior value.
 					base.ValueChanging(element, oldValue, newValue);
 					// Keep this write between Changing and Changed.
-					element.accessControlListEntryTableNamePropertyStorage = (string)newValue;
+					element.accessControlListEntryTableNamePropertyStorage = newValue;
                     // Raised after the write so listeners see the new value.
                     base.ValueChanged(element, oldValue, newValue);
 				}

@@ -140,7 +140,7 @@ namespace SAP.Copernicus.Model
 					// Must come before the write so the undo log holds the prior value.
 					base.ValueChanging(element, oldValue, newValue);
 					// Keep this write between Changing and Changed.
-					element.proxyNamePropertyStorage = (string)newValue;
+					element.proxyNamePropertyStorage = newValue;
                     // Raised after the write so listeners see the new value.
                     base.ValueChanged(element, oldValue, newValue);
 				}
