@@ -286,8 +286,7 @@ namespace SAP.SamEditor
 				// The image is fetched from the resource manager on every read and is not cached
 				// in this class.
 				global::System.Resources.ResourceManager resources = SamEditorDomainModel.SingletonResourceManager;
-				global::System.Drawing.Image result = global::Microsoft.VisualStudio.Modeling.Diagrams.ImageHelper.GetImage(resources.GetObject("DerivationShapeImage"));
-				return result;
+				return global::Microsoft.VisualStudio.Modeling.Diagrams.ImageHelper.GetImage(resources.GetObject("DerivationShapeImage"));
 			}
 		}
 

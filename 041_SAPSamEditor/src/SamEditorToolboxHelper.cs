@@ -105,8 +105,7 @@ namespace SAP.SamEditor {
 		/// <returns></returns>
 		public virtual IList<ModelingToolboxItem> CreateToolboxItems()
 		{
-			List<ModelingToolboxItem> toolboxItems = new List<ModelingToolboxItem>();
-			return toolboxItems;
+			return new List<ModelingToolboxItem>();
 		}
 		#endregion
 		#region Protected instance methods

@@ -445,8 +445,7 @@ namespace SAP.SamEditor
 					// as an invalid Id and no element is created.
 					idOfInstance = new Guid(preferredId);
 				}
-				StatusVariable instance = new StatusVariable(partition, new PropertyAssignment(ElementFactory.IdPropertyAssignment, idOfInstance));
-				return instance;
+				return new StatusVariable(partition, new PropertyAssignment(ElementFactory.IdPropertyAssignment, idOfInstance));
 			}
 			catch (ArgumentNullException)
 			{
@@ -913,8 +912,7 @@ namespace SAP.SamEditor
 			}
 			// Status variable references are qualified by Guid alone, so the qualifier is always
 			// empty.
-			string qualifier = string.Empty;
-			return qualifier;
+			return string.Empty;
 		}
 		#endregion
 	}

@@ -313,8 +313,7 @@ namespace SAP.SamEditor
 			{
 				return null;
 			}
-			IEnumerable<Type> extensionModels = this.ExtensionLocator.GetExtendingDomainModels(typeof(SamEditorDomainModel));
-			return extensionModels;
+			return this.ExtensionLocator.GetExtendingDomainModels(typeof(SamEditorDomainModel));
 		}
 		#endregion
 		#endregion

@@ -579,8 +579,7 @@ namespace SAP.Copernicus.Model
             EnclosingMetaObjectPartition metaObjectPartitionAttribute = Attribute.GetCustomAttribute(tClass, typeof(EnclosingMetaObjectPartition)) as EnclosingMetaObjectPartition;
             string metaObjectPartitionName = metaObjectPartitionAttribute.Name;
 
-            DomainClassInfo ownerClass = directory.FindDomainClass(metaObjectPartitionName);
-            return ownerClass;
+            return directory.FindDomainClass(metaObjectPartitionName);
         }
 
         private bool IsDefaultPropertyValue(DomainPropertyInfo domainProperty, object propertValue)
@@ -1441,8 +1440,7 @@ namespace SAP.Copernicus.Model
 
             // w/o parent info
             int index = 0;
-            ModelElement modelElement = InternalDeserializeKey(domainClass, ref index, keys, partition);
-            return modelElement;
+            return InternalDeserializeKey(domainClass, ref index, keys, partition);
 
         }
 

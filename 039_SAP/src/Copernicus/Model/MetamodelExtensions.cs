@@ -32,8 +32,7 @@ namespace SAP.Copernicus.Model
 
             // Returns null if the topmost node is not of type T, even when an ancestor lower down
             // is.
-            T root = i as T;
-            return root;
+            return i as T;
         }
 
         /// <summary>
@@ -53,8 +52,7 @@ namespace SAP.Copernicus.Model
             {
             }
 
-            MetaObjectPartition root = i as MetaObjectPartition;
-            return root;
+            return i as MetaObjectPartition;
         }
 
         /// <summary>

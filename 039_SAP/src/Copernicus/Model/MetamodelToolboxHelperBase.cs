@@ -49,8 +49,7 @@ namespace SAP.Copernicus.Model
 
 		public virtual IList<ModelingToolboxItem> CreateToolboxItems()
 		{
-			List<ModelingToolboxItem> toolboxItems = new List<ModelingToolboxItem>();
-			return toolboxItems;
+			return new List<ModelingToolboxItem>();
 		}
 
 		/// <summary>

@@ -144,8 +144,7 @@ namespace SAP.Copernicus.Model
 
         public static DataTypeCodeKey CreateDataTypeCodeKey(Partition partition)
         {
-            DataTypeCodeKey dataTypeKey = new DataTypeCodeKey(partition);
-            return dataTypeKey;
+            return new DataTypeCodeKey(partition);
         }
     }
 }

@@ -79,8 +79,7 @@ namespace SAP.Copernicus.Model {
                 // Lookup is ordinal and case-sensitive. A null value is not a string and falls
                 // through to the base converter.
                 if (this.codeValueInstanceMap.TryGetValue((string)value, out enumObj)) {
-                    object obj = Enum.ToObject(typeof(T), enumObj);
-                    return obj;
+                    return Enum.ToObject(typeof(T), enumObj);
                 }
                 throw new FormatException(string.Format("{0} is not a valid value for {1}.", value, enumType));
             }

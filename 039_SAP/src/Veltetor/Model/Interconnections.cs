@@ -114,8 +114,7 @@ namespace SAP.Copernicus.Model
 			global::Microsoft.VisualStudio.Modeling.ModelElement retVal = DomainRoleInfo.GetLinkedElement(element, KeyDomainRoleId);
 			// The cast uses "as", so a linked element of another type gives null rather than
 			// throwing, exactly as when there is no link at all.
-			global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType x = retVal as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType;
-			return x;
+			return retVal as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType;
 		}
 
 		
@@ -170,8 +169,7 @@ namespace SAP.Copernicus.Model
 			global::Microsoft.VisualStudio.Modeling.ModelElement retVal = DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId);
 			// The cast uses "as", so the caller gets null both when no link exists and when the
 			// linked element is not a SystemMessageTypeGroupSystemMessageTypeKey.
-			global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey x = retVal as global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey;
-			return x;
+			return retVal as global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey;
 		}
 
 		
@@ -366,8 +364,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 			// Walks from the UUID key across to the source, so the UUIDKey role id is passed here.
 			// A missing link or another type both give null.
 			global::Microsoft.VisualStudio.Modeling.ModelElement retVal = DomainRoleInfo.GetLinkedElement(element, UUIDKeyDomainRoleId);
-			global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType x = retVal as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType;
-			return x;
+			return retVal as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType;
 		}
 
 		
@@ -417,8 +414,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 			// Walks from the source across to its UUID key, so the SourceRole id is passed here.
 			// The result is null if there is no link or if the element is of another type.
 			global::Microsoft.VisualStudio.Modeling.ModelElement retVal = DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId);
-			global::SAP.Copernicus.Model.MetaObjectUUIDKey x = retVal as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
-			return x;
+			return retVal as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 
 		

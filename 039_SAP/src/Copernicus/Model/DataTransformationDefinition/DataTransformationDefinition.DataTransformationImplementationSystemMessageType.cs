@@ -122,8 +122,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
             // The lookup starts from the key element, so it passes the role the key plays
             // (UUIDKey). The linked element on the other end is the one returned. Using "as" makes
             // a player of another type come back as null instead of throwing.
-            global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType returnElement = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, UUIDKeyDomainRoleId) as DataTransformationDefinition_DataTransformationImplementationSystemMessageType;
-            return returnElement;
+            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, UUIDKeyDomainRoleId) as DataTransformationDefinition_DataTransformationImplementationSystemMessageType;
 		}
 
 		/// <summary>
@@ -177,8 +176,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
             // The lookup starts from the source element, so it passes the role the source plays
             // (SourceRole). Using "as" makes a linked element that is not a MetaObjectUUIDKey come
             // back as null instead of throwing.
-            global::SAP.Copernicus.Model.MetaObjectUUIDKey returnElement = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as MetaObjectUUIDKey;
-            return returnElement;
+            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as MetaObjectUUIDKey;
 		}
 
 		/// <summary>
@@ -398,8 +396,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		{
             // The lookup starts from the key, so it passes the key's own role id. Using "as" makes
             // a mismatched player type come back as null.
-            global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType returnElement = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, ExtendingDataTransformationDefinitionKeyDomainRoleId) as DataTransformationDefinition_DataTransformationImplementationSystemMessageType;
-            return returnElement;
+            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, ExtendingDataTransformationDefinitionKeyDomainRoleId) as DataTransformationDefinition_DataTransformationImplementationSystemMessageType;
 		}
 
 		/// <summary>
@@ -451,8 +448,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		{
             // The lookup starts from the source, so it passes SourceRoleDomainRoleId. Using "as"
             // makes a linked element that is not a MetaObjectKey come back as null.
-            global::SAP.Copernicus.Model.MetaObjectKey returnElement = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as MetaObjectKey;
-            return returnElement;
+            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as MetaObjectKey;
 		}
 
 		/// <summary>
