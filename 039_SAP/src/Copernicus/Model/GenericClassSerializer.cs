@@ -716,13 +716,13 @@ namespace SAP.Copernicus.Model
             }
 
             // 3. cleanup dangling elementLinks as the target might not exist
-            foreach (KeyValuePair<string, ICollection<ElementLink>> random in this.localLinkIndex)
+            foreach (KeyValuePair<string, ICollection<ElementLink>> danglingLinkEntry in this.localLinkIndex)
             {
                 // Links left under a non-empty name point to targets not found here and are
                 // deleted. Entries under the empty name are kept.
-                if (random.Key != string.Empty)
+                if (danglingLinkEntry.Key != string.Empty)
                 {
-                    foreach (ElementLink elementLink in random.Value)
+                    foreach (ElementLink elementLink in danglingLinkEntry.Value)
                     {
                         elementLink.Delete();
                     }

@@ -23,16 +23,16 @@ namespace SAP.Copernicus.Model
 
             // The walk stops at the first node that has no ToParent property or whose parent is
             // null. A cycle in the parents would make it loop forever.
-            MetaObjectNode i = moNode;
+            MetaObjectNode node = moNode;
             MetaObjectNode parentNode;
-            while ((parentNode = GetParentNode(i)) != null)
+            while ((parentNode = GetParentNode(node)) != null)
             {
-                i = parentNode;
+                node = parentNode;
             }
 
             // Returns null if the topmost node is not of type T, even when an ancestor lower down
             // is.
-            return i as T;
+            return node as T;
         }
 
         /// <summary>
@@ -45,14 +45,14 @@ namespace SAP.Copernicus.Model
                 return null;
             }
 
-            MetaObjectNode i = moNode;
+            MetaObjectNode node = moNode;
             // Walks up until it reaches a partition node; the result is null if the chain ends
             // before one is found.
-            for (; i != null && !(i is MetaObjectPartition); i = GetParentNode(i))
+            for (; node != null && !(node is MetaObjectPartition); node = GetParentNode(node))
             {
             }
 
-            return i as MetaObjectPartition;
+            return node as MetaObjectPartition;
         }
 
         /// <summary>
@@ -71,8 +71,8 @@ namespace SAP.Copernicus.Model
             System.Type symbolType = node.GetType();
             // The parent is looked up by property name on the runtime type, so any node type
             // without a public ToParent property counts as a root.
-            PropertyInfo parent = symbolType.GetProperty(TO_PARENT_PROPERTY);
-            if (parent == default(PropertyInfo))
+            PropertyInfo toParentProperty = symbolType.GetProperty(TO_PARENT_PROPERTY);
+            if (toParentProperty == default(PropertyInfo))
             {
                 return null;
             }
@@ -80,7 +80,7 @@ namespace SAP.Copernicus.Model
             {
                 // An exception from the getter fails a debug assertion in debug builds and is
                 // treated as having no parent.
-                return parent.GetValue(node, null) as MetaObjectNode;
+                return toParentProperty.GetValue(node, null) as MetaObjectNode;
             }
             catch (System.Exception e)
             {
