@@ -98,16 +98,16 @@ namespace SAP.Copernicus.Model
                 resName = monikerName.Substring(0, idx);
                 elName = monikerName.Substring(idx);
             }
-            MetaObjectPartition dom;
+            MetaObjectPartition partition;
             // Only resources not yet in the store are loaded; loading adds them to LoadedResources
             // through the element-added handler.
-            if (!store.LoadedResources.TryGetValue(resName, out dom))
+            if (!store.LoadedResources.TryGetValue(resName, out partition))
             {
                 // load de-serializeAndCache it
                 SerializationResult result = new SerializationResult();
                 Trace.WriteLine("loading resource " + resName + " to resolve moniker " + elName
                     + " in " + moniker.Location + " line " + moniker.Line, ModelHelper.TRACE_CATEGORY);
-                dom = MetamodelSerializationHelper.Instance.LoadModel(result, store.DefaultPartition, resName);
+                partition = MetamodelSerializationHelper.Instance.LoadModel(result, store.DefaultPartition, resName);
                 if (result.Failed)
                 {
                     Trace.WriteLine("unable to resolve moniker " + monikerName + ", de-serialization failed", ModelHelper.TRACE_CATEGORY);
@@ -119,13 +119,13 @@ namespace SAP.Copernicus.Model
                     // null, instead of throwing.
                     return moniker.ModelElement;
                 }
-                if (!(dom is MetaObject))
+                if (!(partition is MetaObject))
                 {
                     // a partition that is not an MO may be a child of an MO
-                    DomainRoleInfo roleToParent = dom.GetDomainClass().AllDomainRolesPlayed.FirstOrDefault(role => role.PropertyName == "ToParent");
+                    DomainRoleInfo roleToParent = partition.GetDomainClass().AllDomainRolesPlayed.FirstOrDefault(role => role.PropertyName == "ToParent");
                     if (roleToParent != null)
                     {
-                        System.Collections.ObjectModel.ReadOnlyCollection<ElementLink> links = roleToParent.GetElementLinks(dom);
+                        System.Collections.ObjectModel.ReadOnlyCollection<ElementLink> links = roleToParent.GetElementLinks(partition);
                         // No parent link means the child was loaded alone; its parent must be
                         // loaded so the parent's child links exist.
                         if (links.Count == 0)
@@ -133,15 +133,15 @@ namespace SAP.Copernicus.Model
                             // child node was not loaded because serializing a node also loads the parent MO and deserializes its children as-well
                             // so fix for child node should also fix the node monikers depending on it
                             string resourceNameOfParent = GenericClassSerializer.GetMetaObjectResourceNameFor(resName);
-                            MetaObjectPartition parentDom;
-                            if (!store.LoadedResources.TryGetValue(resourceNameOfParent, out parentDom))
+                            MetaObjectPartition parentPartition;
+                            if (!store.LoadedResources.TryGetValue(resourceNameOfParent, out parentPartition))
                             {
                                 // load the parent model element
                                 Trace.WriteLine("loading resource " + resourceNameOfParent + " to resolve parent node of moniker " + elName
                                     + " in " + moniker.Location + " line " + moniker.Line, ModelHelper.TRACE_CATEGORY);
                                 // The same result object is reused, so a failure from either load
                                 // ends resolution here.
-                                parentDom = MetamodelSerializationHelper.Instance.LoadModel(result, store.DefaultPartition, resourceNameOfParent);
+                                parentPartition = MetamodelSerializationHelper.Instance.LoadModel(result, store.DefaultPartition, resourceNameOfParent);
                                 if (result.Failed)
                                 {
                                     Trace.WriteLine("unable to resolve moniker " + monikerName + ", de-serialization of parent MO " + resourceNameOfParent + "failed", ModelHelper.TRACE_CATEGORY);
@@ -153,13 +153,13 @@ namespace SAP.Copernicus.Model
                                 }
                             }
                             // after parent MO was deserialized child links have been added so resolve child again
-                            links = roleToParent.OppositeDomainRole.GetElementLinks(parentDom);
+                            links = roleToParent.OppositeDomainRole.GetElementLinks(parentPartition);
                             foreach (ElementLink link in links)
                             {
                                 Moniker childMoniker = roleToParent.GetRolePlayerMoniker(link);
                                 if (childMoniker != null && childMoniker.MonikerName == monikerName)
                                 {
-                                    childMoniker.ModelElement = dom;
+                                    childMoniker.ModelElement = partition;
                                 }
                             }
                         }
@@ -175,7 +175,7 @@ namespace SAP.Copernicus.Model
 
             if (string.IsNullOrEmpty(elName))
             {
-                return dom;
+                return partition;
             }
 
             // An element reference into a loaded resource must exist in the node index; a missing
@@ -243,30 +243,30 @@ namespace SAP.Copernicus.Model
 
         internal void MetaObjectAddedHandler(object sender, ElementAddedEventArgs e)
         {
-            MetaObjectPartition dom = e.ModelElement as MetaObjectPartition;
-            if (dom == null) return;
+            MetaObjectPartition partition = e.ModelElement as MetaObjectPartition;
+            if (partition == null) return;
             // Every partition needs a key because its resource name is derived from it.
-            if (dom.Key == null)
+            if (partition.Key == null)
             {
-                throw new InvalidOperationException(string.Format("MetaObjectPartition {0} does not have a key", dom));
+                throw new InvalidOperationException(string.Format("MetaObjectPartition {0} does not have a key", partition));
             }
-            string resourceName = GenericClassSerializer.GetResourceName(dom);
+            string resourceName = GenericClassSerializer.GetResourceName(partition);
             // The first partition registered under a name wins; later duplicates are ignored.
             if (!LoadedResources.ContainsKey(resourceName))
             {
-                LoadedResources.Add(resourceName, dom);
+                LoadedResources.Add(resourceName, partition);
             }
         }
 
         internal void MetaObjectDeletedHandler(object sender, ElementDeletedEventArgs e)
         {
-            MetaObjectPartition dom = e.ModelElement as MetaObjectPartition;
-            if (dom == null) return;
-            if (dom.Key == null)
+            MetaObjectPartition partition = e.ModelElement as MetaObjectPartition;
+            if (partition == null) return;
+            if (partition.Key == null)
             {
                 return;
             }
-            string resourceName = GenericClassSerializer.GetResourceName(dom);
+            string resourceName = GenericClassSerializer.GetResourceName(partition);
             // Removing a resource also drops its node index so a later lookup reloads both
             // together.
             if (!string.IsNullOrEmpty(resourceName) && LoadedResources.ContainsKey(resourceName))
