@@ -116,7 +116,7 @@ namespace SAP.SamEditor
         private static readonly DataTypeNameItem NOT_FOUND = new SpecialDataTypeNameItem("No Status Codes Available");
         private static readonly DataTypeNameItem EMPTY = new SpecialDataTypeNameItem("");
         private IWindowsFormsEditorService formsEditorService;
-        private ToolTip tt = new ToolTip();
+        private ToolTip toolTip = new ToolTip();
 
         /// <summary>
         /// C'tor
@@ -125,10 +125,10 @@ namespace SAP.SamEditor
         {
             // These settings are made once per editor instance, and the same ToolTip serves every
             // list box the editor creates.
-            tt.ShowAlways = true; // Show tooltip even if hosting textbox is not active. 
-            tt.InitialDelay = 500; // Show tooltip only after 500 ms. 
-            tt.Active = true;
-            tt.ReshowDelay = 500;
+            toolTip.ShowAlways = true; // Show tooltip even if hosting textbox is not active. 
+            toolTip.InitialDelay = 500; // Show tooltip only after 500 ms. 
+            toolTip.Active = true;
+            toolTip.ReshowDelay = 500;
         }
         /// <summary>
         /// We want to display a drop down button
@@ -241,22 +241,22 @@ namespace SAP.SamEditor
         {
             if (sender is ListBox)
             {
-                ListBox lb = (ListBox)sender;
+                ListBox listBox = (ListBox)sender;
                 Point pt = new Point(e.X, e.Y);
-                int selecteditem = lb.IndexFromPoint(pt);
+                int itemIndex = listBox.IndexFromPoint(pt);
                 // IndexFromPoint returns a negative value when the pointer is not over an item.
-                if ((selecteditem >= 0) && (selecteditem < lb.Items.Count))
+                if ((itemIndex >= 0) && (itemIndex < listBox.Items.Count))
                 {
-                    DataTypeNameItem ni = lb.Items[selecteditem]  as DataTypeNameItem;
-                    if (ni != null)
+                    DataTypeNameItem nameItem = listBox.Items[itemIndex]  as DataTypeNameItem;
+                    if (nameItem != null)
                     {
                         // The special items have an empty Name, so hovering over them sets no
                         // tooltip and the previous text stays.
-                        if (!String.IsNullOrEmpty(ni.Name))
+                        if (!String.IsNullOrEmpty(nameItem.Name))
                         {
                             // The tooltip shows the namespace, which the list itself does not
                             // display.
-                            tt.SetToolTip(lb, String.Format("{0} ({1})", ni.Name, ni.Namespace));
+                            toolTip.SetToolTip(listBox, String.Format("{0} ({1})", nameItem.Name, nameItem.Namespace));
                         }
                     }
                 }
