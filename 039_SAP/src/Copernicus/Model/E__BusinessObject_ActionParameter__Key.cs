@@ -63,8 +63,8 @@ namespace SAP.Copernicus.Model
 			// Collects every link from this source whose Key player equals the given target. A
 			// source with no links, or none that match, gives an empty collection, never null.
 			List<global::SAP.Copernicus.Model.E__BusinessObject_ActionParameter__Key> links = new List<global::SAP.Copernicus.Model.E__BusinessObject_ActionParameter__Key>();
-			global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter linkSource = (global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter) source;
-			global::SAP.Copernicus.Model.BusinessObjectActionParameterKey linkTarget = (global::SAP.Copernicus.Model.BusinessObjectActionParameterKey) target;
+			global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter linkSource = source;
+			global::SAP.Copernicus.Model.BusinessObjectActionParameterKey linkTarget = target;
 			// Links are listed from the source's side of the relationship. If source is null, no
 			// links are found, so the result is empty whatever target is.
 			IList<global::SAP.Copernicus.Model.E__BusinessObject_ActionParameter__Key> links1 = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__BusinessObject_ActionParameter__Key>(linkSource, global::SAP.Copernicus.Model.E__BusinessObject_ActionParameter__Key.SourceRoleDomainRoleId);
@@ -84,10 +84,8 @@ namespace SAP.Copernicus.Model
 		[System.Diagnostics.DebuggerStepThrough]
 		public static global::SAP.Copernicus.Model.E__BusinessObject_ActionParameter__Key GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.BusinessObjectActionParameterKey target)
 		{
-			// The casts only restate the parameter types. They add no check and cannot fail for
-			// arguments of the declared types.
-			global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter linkSource = (global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter) source;
-			global::SAP.Copernicus.Model.BusinessObjectActionParameterKey linkTarget = (global::SAP.Copernicus.Model.BusinessObjectActionParameterKey) target;
+			global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter linkSource = source;
+			global::SAP.Copernicus.Model.BusinessObjectActionParameterKey linkTarget = target;
 			// These are the same source-side links GetLinks scans. Only the first one whose Key
 			// equals target is kept.
 			IList<global::SAP.Copernicus.Model.E__BusinessObject_ActionParameter__Key> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__BusinessObject_ActionParameter__Key>(linkSource, global::SAP.Copernicus.Model.E__BusinessObject_ActionParameter__Key.SourceRoleDomainRoleId);

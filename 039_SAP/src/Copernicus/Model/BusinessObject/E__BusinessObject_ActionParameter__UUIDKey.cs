@@ -63,9 +63,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 			// Builds a new list holding each link from this source whose UUIDKey player equals
 			// target. No link, or no match, gives an empty collection and never null.
 			List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__UUIDKey> links = new List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__UUIDKey>();
-			// These casts only repeat the declared parameter types and perform no conversion.
-			global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter linkSource = (global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter) source;
-			global::SAP.Copernicus.Model.MetaObjectUUIDKey linkTarget = (global::SAP.Copernicus.Model.MetaObjectUUIDKey) target;
+			global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter linkSource = source;
+			global::SAP.Copernicus.Model.MetaObjectUUIDKey linkTarget = target;
 			// Links are taken from the source's SourceRole side. A null source yields no links, so
 			// the result is empty.
 			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__UUIDKey> links1 = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__UUIDKey>(linkSource, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__UUIDKey.SourceRoleDomainRoleId);
@@ -85,9 +84,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[System.Diagnostics.DebuggerStepThrough]
 		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
-			// Same casts as in GetLinks. They cannot fail for arguments of the declared types.
-			global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter linkSource = (global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter) source;
-			global::SAP.Copernicus.Model.MetaObjectUUIDKey linkTarget = (global::SAP.Copernicus.Model.MetaObjectUUIDKey) target;
+			global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter linkSource = source;
+			global::SAP.Copernicus.Model.MetaObjectUUIDKey linkTarget = target;
 			// The same source-side link list that GetLinks filters.
 			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__UUIDKey>(linkSource, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__UUIDKey.SourceRoleDomainRoleId);
 			// The first matching link is returned. Duplicates to the same UUIDKey after it are
