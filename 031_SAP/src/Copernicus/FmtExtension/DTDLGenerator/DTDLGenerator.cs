@@ -443,7 +443,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLGenerator
 
         private bool StartParser(string XFTNamespace, string XFTName, string XFTFileName)
         {
-            string dsXebu = null;
+            string xftContent = null;
             IDictionary<string, string> assocObjList = null;
             XRepHandler handler = new XRepHandler();
 
@@ -456,12 +456,12 @@ namespace SAP.Copernicus.FmtExtension.DTDLGenerator
                 filePath += XFTName + ".xft";
             }
 
-            handler.Read(filePath, out dsXebu, out assocObjList);
+            handler.Read(filePath, out xftContent, out assocObjList);
             // The content read from the repository is trimmed before lexing. A null content would
             // throw here.
-            dsXebu = dsXebu.Trim();
+            xftContent = xftContent.Trim();
 
-            DTDLLexer lex = new DTDLLexer(XFTFileName, dsXebu);
+            DTDLLexer lex = new DTDLLexer(XFTFileName, xftContent);
             var parser = new DTDLParser(lex, XFTNamespace);
             // Syntactic errors are cleared before parsing and reported after it. Semantic errors
             // are then cleared before the tree walk, so each phase reports only its own messages.

@@ -341,13 +341,13 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
 
             hd.QuerySMTG(true, PDI_RI_QUERY_SM.Importing.IV_NAMESPACE, PDI_RI_QUERY_SM.Importing.IV_NAME, true, out tables);
 
-            foreach (PDI_RI_QUERY_SM.PDI_RI_T_QUERY_SMT ysd in tables)
+            foreach (PDI_RI_QUERY_SM.PDI_RI_T_QUERY_SMT smtRow in tables)
             {
                 // Only rows whose SMTG name and namespace equal the inputs exactly are listed,
                 // with glyph 0.
-                if (ysd.SMTG_NAME == currentDTDLName && ysd.SMTG_NAMESPACE == namespaceName)
+                if (smtRow.SMTG_NAME == currentDTDLName && smtRow.SMTG_NAMESPACE == namespaceName)
                 {
-                    string sMTypeName = ysd.NAME;
+                    string sMTypeName = smtRow.NAME;
                     dec.Add(new DTDLDeclaration(sMTypeName + " in " + namespaceName, sMTypeName, 0, sMTypeName));
                 }
             }
