@@ -539,7 +539,7 @@ namespace SAP.Copernicus.BOXSGeneration.ExternalUIEditor
         private bool retrieveAuthorizations()
         {
             // This becomes true once any view in the map has at least one interface entry.
-            bool isTrug = false;
+            bool hasServiceInterface = false;
             string siName = string.Empty;
             string siEsrNamespace = string.Empty;
 
@@ -574,7 +574,7 @@ namespace SAP.Copernicus.BOXSGeneration.ExternalUIEditor
                 serviceInterarfaceMap = ViewNodeMap[viewName];
                 foreach (string siProxyName in serviceInterarfaceMap.Keys)
                 {
-                    isTrug = true;
+                    hasServiceInterface = true;
                     List<string> operationList = serviceInterarfaceMap[siProxyName];
                     foreach (string opName in operationList)
                     {
@@ -602,7 +602,7 @@ namespace SAP.Copernicus.BOXSGeneration.ExternalUIEditor
                     }
                 }
             }
-            return isTrug;
+            return hasServiceInterface;
         }
         /// <summary>
         /// Help method to get service interface name
