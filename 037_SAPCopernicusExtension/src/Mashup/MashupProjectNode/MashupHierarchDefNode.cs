@@ -238,7 +238,7 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
         #region "CommandID Related Methods"
         protected override int QueryStatusOnNode(Guid cmdGroup, uint cmd, IntPtr pCmdText, ref QueryStatusResult result)
         {
-            int retVal = 0;
+            int retVal = VSConstants.S_OK;
             // Authoring folder, service folder and root share one rule: enabled only while the
             // solution is editable and not in the "In Development- Deletion Patch" status;
             // otherwise shown without ENABLED.
@@ -360,7 +360,7 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
                             NodeMenusFilter.MashupNodeMenusFilter.setKeyUser(sendString);
                         }
                         else
-                            return 0;
+                            return VSConstants.S_OK;
                     }
 
                 }

@@ -56,7 +56,7 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode.NodeMenusFilter
                 )
             {
                 result |= QueryStatusResult.SUPPORTED | QueryStatusResult.ENABLED;
-                return 0;
+                return Microsoft.VisualStudio.VSConstants.S_OK;
 
             }
             else if (cmdGroup == cmdSetBCSetNode ||
@@ -70,7 +70,7 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode.NodeMenusFilter
                 // These groups belong to other node types; reporting them handled but invisible
                 // keeps their commands off mashup menus.
                 result = QueryStatusResult.SUPPORTED | QueryStatusResult.INVISIBLE;
-                return 0;
+                return Microsoft.VisualStudio.VSConstants.S_OK;
             }
 
             // Not handled, so the node's default status handling applies.
