@@ -376,8 +376,7 @@ namespace SAP.Copernicus
 
             // The result is null if the pane's content is not a RepositoryViewControl, and callers
             // use it without checking.
-            RepositoryViewControl rvc = repositoryViewWindow.Window as RepositoryViewControl;
-            return rvc;
+            return repositoryViewWindow.Window as RepositoryViewControl;
 
         }
 

@@ -556,8 +556,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
 
             // The result has one dataSource and one resultSet child; every node structure hangs
             // under the root structure inside resultSet.
-            MappingRoot elementMapping = new MappingRoot(rootElement);
-            return elementMapping;
+            return new MappingRoot(rootElement);
         }
 
         /// <summary>

@@ -45,8 +45,7 @@ namespace SAP.Copernicus.Mapping.Filter.Impl
 
         private bool equals(AdvancedDataGridView.TreeGridNode tnode, AStructureComponent anode)
         {
-            bool answer = object.Equals(tnode.Cells[0].Value, anode.Name);
-            return answer;
+            return object.Equals(tnode.Cells[0].Value, anode.Name);
         }
     }
     

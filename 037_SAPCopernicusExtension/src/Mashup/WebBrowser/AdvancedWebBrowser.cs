@@ -146,8 +146,7 @@ namespace SAP.Copernicus.Extension.Mashup.WebBrowser
         public int SetInterfaceSafetyOptions(ref Guid riid, int dwOptionSetMask, int dwEnabledOptions)
         {
             // The requested options are ignored and S_OK is always returned.
-            int retVal = S_OK;
-            return retVal;
+            return S_OK;
         }
     }
 }

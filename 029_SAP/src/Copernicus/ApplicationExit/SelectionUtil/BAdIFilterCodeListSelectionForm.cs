@@ -271,8 +271,7 @@ namespace SAP.Copernicus.ApplicationExit.SelectionUtil
                 wildContent += Regex.Escape(currentContentArray[i]) + anyChar + anySpace;
             }
             Regex regex = new Regex(wildContent.ToLower());
-            bool ret = regex.IsMatch(content.ToLower());
-            return ret;    
+            return regex.IsMatch(content.ToLower());
         }
 
         /// <summary>

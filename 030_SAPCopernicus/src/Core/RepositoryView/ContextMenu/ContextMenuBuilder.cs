@@ -60,30 +60,25 @@ namespace SAP.Copernicus.Core.RepositoryView.ContextMenu {
         #region Set ContextMenu_EventHandler
         private static ToolStripMenuItem CreateRefreshMenuItem(bool enabled)
         {
-            ToolStripMenuItem menuItem = CreateMenuItem("refresh", SAP.Copernicus.CopernicusResources.TNCtxMenuRefresh, SAP.Copernicus.CopernicusResources.Refresh, enabled, handler.refresh_Click);
-            return menuItem;
+            return CreateMenuItem("refresh", SAP.Copernicus.CopernicusResources.TNCtxMenuRefresh, SAP.Copernicus.CopernicusResources.Refresh, enabled, handler.refresh_Click);
         }
 
         private static ToolStripMenuItem CreateNewPartnerSolution(bool enabled)
         {
-            ToolStripMenuItem menuItem = CreateMenuItem("Create Solution", SAP.Copernicus.CopernicusResources.MySolCtxMenuCreateSol, SAP.Copernicus.CopernicusResources.CreateSolution, enabled, handler.CreateSolution_Click);
-            return menuItem;
+            return CreateMenuItem("Create Solution", SAP.Copernicus.CopernicusResources.MySolCtxMenuCreateSol, SAP.Copernicus.CopernicusResources.CreateSolution, enabled, handler.CreateSolution_Click);
         }
         private static ToolStripMenuItem OpenPartnerSolution(bool enabled)
         {
-            ToolStripMenuItem menuItem = CreateMenuItem("Open Solution", SAP.Copernicus.CopernicusResources.SolutionCtxMenuOpen, SAP.Copernicus.CopernicusResources.OpenSolution, enabled, handler.OpenSolution_Click);
-            return menuItem;
+            return CreateMenuItem("Open Solution", SAP.Copernicus.CopernicusResources.SolutionCtxMenuOpen, SAP.Copernicus.CopernicusResources.OpenSolution, enabled, handler.OpenSolution_Click);
         }
         private static ToolStripMenuItem PartnerSolutionProperties(bool enabled)
         {
-            ToolStripMenuItem menuItem = CreateMenuItem("Solution Properties", SAP.Copernicus.CopernicusResources.SolutionCtxMenuSolutionProperties, SAP.Copernicus.CopernicusResources.Properties, enabled, handler.SolutionProperty_Click);
-            return menuItem;
+            return CreateMenuItem("Solution Properties", SAP.Copernicus.CopernicusResources.SolutionCtxMenuSolutionProperties, SAP.Copernicus.CopernicusResources.Properties, enabled, handler.SolutionProperty_Click);
         }
 
         private static ToolStripMenuItem DeletePartnerSolution(bool enabled)
         {
-            ToolStripMenuItem menuItem = CreateMenuItem("Delete Solution", SAP.Copernicus.CopernicusResources.TNCtxMenuDeleteSolution, SAP.Copernicus.CopernicusResources.DeleteSolution, enabled, handler.DeleteSolution_Click);
-            return menuItem;
+            return CreateMenuItem("Delete Solution", SAP.Copernicus.CopernicusResources.TNCtxMenuDeleteSolution, SAP.Copernicus.CopernicusResources.DeleteSolution, enabled, handler.DeleteSolution_Click);
         }
         /// <summary>
         /// Every menu uses RepositoryContextMenuStrip, so behaviour added there applies to all

@@ -363,8 +363,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLUtil
         public static string UTF8ByteArrayToString(byte[] characters)
         {
             UTF8Encoding encoding = new UTF8Encoding();
-            String constructedString = encoding.GetString(characters);
-            return constructedString;
+            return encoding.GetString(characters);
         }
 
         /// <summary>
@@ -375,8 +374,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLUtil
         public static byte[] StringToUTF8ByteArray(string pXmlString)
         {
             UTF8Encoding encoding = new UTF8Encoding();
-            byte[] byteArray = encoding.GetBytes(pXmlString);
-            return byteArray;
+            return encoding.GetBytes(pXmlString);
         }
 
         /// <summary>

@@ -92,8 +92,7 @@ namespace SAP.Copernicus.FmtExtension.SelectionUtil
 		{
 			// Only file nodes whose URL ends in ".xft" count; folders and other hierarchy nodes
 			// are dropped.
-			List<String> retVal = childNodes.Where(n => n is FileNode && ((FileNode)n).Url.EndsWith(".xft")).Select(n => ((FileNode)n).Url).ToList();
-			return retVal;
+			return childNodes.Where(n => n is FileNode && ((FileNode)n).Url.EndsWith(".xft")).Select(n => ((FileNode)n).Url).ToList();
 		}
 		
 		/// <summary>

@@ -51,8 +51,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
 
         public static List<DTDLDeclaration> FindAnnotations()
         {
-            List<DTDLDeclaration> declarations = new List<DTDLDeclaration>();
-            return declarations;
+            return new List<DTDLDeclaration>();
         }
 
         public static List<DTDLDeclaration> FindDTDLAnnotations()

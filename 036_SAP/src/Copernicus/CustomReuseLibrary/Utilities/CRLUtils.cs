@@ -173,8 +173,7 @@ namespace SAP.Copernicus.CustomReuseLibrary.Utilities
         {         
             IDictionary<string, string> fileAttributes = new Dictionary<string, string>();
 
-            CustomReuseLibraryType model = getModel(libraryFilename, out fileAttributes);
-            return model;
+            return getModel(libraryFilename, out fileAttributes);
         }
 
         /// <summary>

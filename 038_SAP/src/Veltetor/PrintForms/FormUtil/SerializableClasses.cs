@@ -89,8 +89,7 @@ namespace SAP.Copernicus.PrintForms.FormUtil {
 		public static byte[] StringToUTF8ByteArray(string pXmlString) 
 		{
 			UnicodeEncoding encoding = new UnicodeEncoding();
-			byte[] byteArray = encoding.GetBytes(pXmlString);
-			return byteArray; 
+			return encoding.GetBytes(pXmlString);
 		}
 		
 		
