@@ -264,36 +264,36 @@ namespace SAP.Copernicus
 
              
             CommandID importUIText = new CommandID(GuidList.guidDynamicMenuDevelopmentCmdSetTranslationNode, (int)ContextMenuCommandHandler.ContextMenuCommandIds.ImportUITransText);
-            OleMenuCommand MelskUITranslation_TextsImport = new OleMenuCommand(new EventHandler(ContextMenuCommandHandler.ImportUITransText), importUIText);
-            MelskUITranslation_TextsImport.BeforeQueryStatus += new EventHandler(ContextMenuCommandHandler.QuerySolExpMenuCommand_BeforeQueryStatus);
-            mcs.AddCommand(MelskUITranslation_TextsImport);
+            OleMenuCommand UITranslation_TextsImport = new OleMenuCommand(new EventHandler(ContextMenuCommandHandler.ImportUITransText), importUIText);
+            UITranslation_TextsImport.BeforeQueryStatus += new EventHandler(ContextMenuCommandHandler.QuerySolExpMenuCommand_BeforeQueryStatus);
+            mcs.AddCommand(UITranslation_TextsImport);
            
 
              
             CommandID checkUIText = new CommandID(GuidList.guidDynamicMenuDevelopmentCmdSetTranslationNode, (int)ContextMenuCommandHandler.ContextMenuCommandIds.CheckUITransText);
-            OleMenuCommand MelskUITranslation_Texts_Check = new OleMenuCommand(new EventHandler(ContextMenuCommandHandler.CheckUITransText), checkUIText);
-            MelskUITranslation_Texts_Check.BeforeQueryStatus += new EventHandler(ContextMenuCommandHandler.QuerySolExpMenuCommand_BeforeQueryStatus);
-            mcs.AddCommand(MelskUITranslation_Texts_Check);
+            OleMenuCommand UITranslation_Texts_Check = new OleMenuCommand(new EventHandler(ContextMenuCommandHandler.CheckUITransText), checkUIText);
+            UITranslation_Texts_Check.BeforeQueryStatus += new EventHandler(ContextMenuCommandHandler.QuerySolExpMenuCommand_BeforeQueryStatus);
+            mcs.AddCommand(UITranslation_Texts_Check);
 
              
             // This command uses the project-node GUID, not the translation-node GUID, even though
             // it is registered in the translation method.
             CommandID exportSolText = new CommandID(GuidList.guidDynamicMenuDevelopmentCmdSetProjectNode, (int)ContextMenuCommandHandler.ContextMenuCommandIds.ExportSolTransText);
-            OleMenuCommand panelsSolutionTranslation_TextsExport = new OleMenuCommand(new EventHandler(ContextMenuCommandHandler.ExportSolTransText), exportSolText);
-            panelsSolutionTranslation_TextsExport.BeforeQueryStatus += new EventHandler(ContextMenuCommandHandler.QuerySolExpMenuCommand_BeforeQueryStatus);
-            mcs.AddCommand(panelsSolutionTranslation_TextsExport);
+            OleMenuCommand SolutionTranslation_TextsExport = new OleMenuCommand(new EventHandler(ContextMenuCommandHandler.ExportSolTransText), exportSolText);
+            SolutionTranslation_TextsExport.BeforeQueryStatus += new EventHandler(ContextMenuCommandHandler.QuerySolExpMenuCommand_BeforeQueryStatus);
+            mcs.AddCommand(SolutionTranslation_TextsExport);
 
              
             CommandID importSolText = new CommandID(GuidList.guidDynamicMenuDevelopmentCmdSetProjectNode, (int)ContextMenuCommandHandler.ContextMenuCommandIds.ImportSolTransText);
-            OleMenuCommand panelsSolutionTranslation_TextsImport = new OleMenuCommand(new EventHandler(ContextMenuCommandHandler.ImportSolTransText), importSolText);
-            panelsSolutionTranslation_TextsImport.BeforeQueryStatus += new EventHandler(ContextMenuCommandHandler.QuerySolExpMenuCommand_BeforeQueryStatus);
-            mcs.AddCommand(panelsSolutionTranslation_TextsImport);
+            OleMenuCommand SolutionTranslation_TextsImport = new OleMenuCommand(new EventHandler(ContextMenuCommandHandler.ImportSolTransText), importSolText);
+            SolutionTranslation_TextsImport.BeforeQueryStatus += new EventHandler(ContextMenuCommandHandler.QuerySolExpMenuCommand_BeforeQueryStatus);
+            mcs.AddCommand(SolutionTranslation_TextsImport);
 
              
             CommandID checkSolText = new CommandID(GuidList.guidDynamicMenuDevelopmentCmdSetProjectNode, (int)ContextMenuCommandHandler.ContextMenuCommandIds.CheckSolTransText);
-            OleMenuCommand panelsSolutionTranslation_Texts_Check = new OleMenuCommand(new EventHandler(ContextMenuCommandHandler.CheckSolTransText), checkSolText);
-            panelsSolutionTranslation_Texts_Check.BeforeQueryStatus += new EventHandler(ContextMenuCommandHandler.QuerySolExpMenuCommand_BeforeQueryStatus);
-            mcs.AddCommand(panelsSolutionTranslation_Texts_Check);
+            OleMenuCommand SolutionTranslation_Texts_Check = new OleMenuCommand(new EventHandler(ContextMenuCommandHandler.CheckSolTransText), checkSolText);
+            SolutionTranslation_Texts_Check.BeforeQueryStatus += new EventHandler(ContextMenuCommandHandler.QuerySolExpMenuCommand_BeforeQueryStatus);
+            mcs.AddCommand(SolutionTranslation_Texts_Check);
         }
         #endregion Translation context menu items
 
