@@ -170,7 +170,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLGenerator
             }
             // This records whether the project was already kept checked out, so the finally block
             // releases only a checkout that this method took.
-            bool isProjectCheckedObtainally = project.GetDoNotCheckIn();
+            bool isProjectInitiallyCheckedOut = project.GetDoNotCheckIn();
             try
             {
                 // Make sure project locally checked out
@@ -218,7 +218,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLGenerator
             {
                 // The finally block runs after every return as well, so an early false return also
                 // releases the checkout.
-                if (project != null && !isProjectCheckedObtainally) project.KeepProjectFileCheckedOut(false);
+                if (project != null && !isProjectInitiallyCheckedOut) project.KeepProjectFileCheckedOut(false);
             }
 
         }
