@@ -174,7 +174,7 @@ using  SAP.Copernicus.BOXSGeneration.WebServiceAPI;
             DataTypeItem selectedDataTypeItem = TreeSource.Find(
                             lWhere => lWhere.ParentName == string.Empty
                             && lWhere.OperationName == pstrOperationName
-                            && (int)lWhere.TypeOf == (cmbReqOrResp.Text == "Request" ? 0 : 1));
+                            && lWhere.TypeOf == (cmbReqOrResp.Text == "Request" ? MessageType.Request : MessageType.Response));
             if (selectedDataTypeItem != null)
             {
                 string lderivedName;
@@ -194,7 +194,7 @@ using  SAP.Copernicus.BOXSGeneration.WebServiceAPI;
                 SetNodeBackColor(rootNode);
                 DataTypeItem lDataTypeItem = TreeSource.Find(lWhere => lWhere.Category == DataTypeCategory.MessageType
                                                 && lWhere.OperationName == pstrOperationName
-                    && (int)lWhere.TypeOf == (cmbReqOrResp.Text == "Request" ? 0 : 1));
+                    && lWhere.TypeOf == (cmbReqOrResp.Text == "Request" ? MessageType.Request : MessageType.Response));
 
                 // The tree is built as message type (image 0), then message data type (image 1),
                 // then the root data type and its descendants (image 2).
@@ -206,7 +206,7 @@ using  SAP.Copernicus.BOXSGeneration.WebServiceAPI;
                 DataTypeItem lMessageTypeItem = TreeSource.Find(
                     lWhere => lWhere.Category == DataTypeCategory.MessageDataType
                     && lWhere.OperationName == pstrOperationName
-                    && (int)lWhere.TypeOf == (cmbReqOrResp.Text == "Request" ? 0 : 1));
+                    && lWhere.TypeOf == (cmbReqOrResp.Text == "Request" ? MessageType.Request : MessageType.Response));
 
                 TreeNode lMessageTypeNode = new TreeNode(lMessageTypeItem.HasUserAbbreviated ? lMessageTypeItem.AbbreviatedName : lMessageTypeItem.DerivedName);
                 lMessageTypeNode.ImageIndex = 1;
@@ -254,7 +254,7 @@ using  SAP.Copernicus.BOXSGeneration.WebServiceAPI;
             // part.
             List<DataTypeItem> llstDataTypeItems = plstSource.FindAll(lWhereDataType => lWhereDataType.ParentName == pstrParentNode.Name
                 && lWhereDataType.OperationName == pstrOperationName
-                    && (int)lWhereDataType.TypeOf == (cmbReqOrResp.Text == "Request" ? 0 : 1));
+                    && lWhereDataType.TypeOf == (cmbReqOrResp.Text == "Request" ? MessageType.Request : MessageType.Response));
             foreach (DataTypeItem ldataTypeItem in llstDataTypeItems)
             {
                 TreeNode llstNode = new TreeNode();
@@ -464,7 +464,7 @@ using  SAP.Copernicus.BOXSGeneration.WebServiceAPI;
                                                                  ldataTypeItem.DerivedName,
                                                                  ldataTypeItem.AbbreviatedName,
                                                                  "X",
-                                                                 (int)ldataTypeItem.TypeOf == 0 ? "Request" : "Response"
+                                                                 ldataTypeItem.TypeOf == MessageType.Request ? "Request" : "Response"
                                                                  
                                                                  ));
                 }
@@ -506,7 +506,7 @@ using  SAP.Copernicus.BOXSGeneration.WebServiceAPI;
                                                              ldataTypeItem.DerivedName,
                                                              ldataTypeItem.AbbreviatedName,
                                                              string.Empty,
-                                                             (int)ldataTypeItem.TypeOf == 0 ? "Request" : "Response"
+                                                             ldataTypeItem.TypeOf == MessageType.Request ? "Request" : "Response"
                                                             
                                           ));
 
