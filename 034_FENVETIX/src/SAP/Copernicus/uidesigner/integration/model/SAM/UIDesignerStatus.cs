@@ -59,7 +59,7 @@ namespace SAP.Copernicus.uidesigner.integration.model.SAM
         /// </summary>
         public uint HandleInComingCall(uint dwCallType, IntPtr htaskCaller, uint dwTickCount, INTERFACEINFO[] lpInterfaceInfo)
         {
-            return 0;
+            return (uint)SERVERCALL.SERVERCALL_ISHANDLED;
         }
 
         /// <summary>
@@ -67,7 +67,7 @@ namespace SAP.Copernicus.uidesigner.integration.model.SAM
         /// </summary>
         public uint RetryRejectedCall(IntPtr htaskCallee, uint dwTickCount, uint dwRejectType)
         {
-            if (dwRejectType == 2)
+            if (dwRejectType == (uint)SERVERCALL.SERVERCALL_RETRYLATER)
                 return 10;
             else
                 return uint.MaxValue;
@@ -79,7 +79,7 @@ namespace SAP.Copernicus.uidesigner.integration.model.SAM
         /// </summary>
         public uint MessagePending(IntPtr htaskCallee, uint dwTickCount, uint dwPendingType)
         {
-            return 2;
+            return (uint)PENDINGMSG.PENDINGMSG_WAITDEFPROCESS;
         }
 
         #endregion
