@@ -19,8 +19,7 @@ namespace FENVETIX.LS.UI.Core.Controller.Scripting.Ruby
             {
                 return null;
             }
-            EntityTrace entityTrace = context.TraceRecord.CurrentTrace as EntityTrace;
-            return entityTrace;
+            return context.TraceRecord.CurrentTrace as EntityTrace;
         }
     }
 }

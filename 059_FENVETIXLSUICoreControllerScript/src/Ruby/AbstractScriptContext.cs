@@ -54,8 +54,7 @@ namespace FENVETIX.LS.UI.Core.Controller.Scripting.Ruby
 
         public RubyEntity lookupDeclaredEntity(string key)
         {
-            RubyEntity varItem = recursiveLookup(key);
-            return varItem;
+            return recursiveLookup(key);
         }
 
         public Variable lookupDeclaredVariable(string key)
