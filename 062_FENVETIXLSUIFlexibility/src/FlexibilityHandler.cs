@@ -341,8 +341,7 @@ namespace FENVETIX.LS.UI.Flexibility
                 }
             }
 
-            CoreAPI.Repository.ChangeTransaction[] changeTransactionsAsArray = changeTransactions.ToArray();
-            return changeTransactionsAsArray;
+            return changeTransactions.ToArray();
         }
 
         /// <summary>
@@ -2438,8 +2437,7 @@ namespace FENVETIX.LS.UI.Flexibility
             };
             // The quick link group is recorded under the favorites/quick link properties change
             // type.
-            string ctId = this.protocolHelper.AddQuickLinkGroup(changeTransaction, anchor, qldefinition, outports, eventhandlers, outnavigations, datafields, id, wocname, wocid, wocvisible);
-            return ctId;
+            return this.protocolHelper.AddQuickLinkGroup(changeTransaction, anchor, qldefinition, outports, eventhandlers, outnavigations, datafields, id, wocname, wocid, wocvisible);
         }
 
         /// <summary>
@@ -2462,8 +2460,7 @@ namespace FENVETIX.LS.UI.Flexibility
                 xrepPath = ChangeTransactionHandler.GetChangeTransactionXRepPath(FlexChangeEnumType.CHANGE_FAVQL_PROPERTIES, this.userType, this.topLevelFolder)
             };
 
-            string ctId = this.protocolHelper.AddQuickLink(changeTransaction, anchor, quicklink, outport, eventhandler, outnavigation, datafield, id);
-            return ctId;
+            return this.protocolHelper.AddQuickLink(changeTransaction, anchor, quicklink, outport, eventhandler, outnavigation, datafield, id);
         }
 
         /// <summary>
@@ -2557,8 +2554,7 @@ namespace FENVETIX.LS.UI.Flexibility
         public string SetFavouriteList(FlexBaseAnchorType anchor, string language, List<FENVETIX.LS.UI.Base.Favourites.FavouritesItem> favouriteList, string userName, FlexUserEnumType userTyp) {
              // The caller's user name and type are used, not the handler's.
              ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.SET_FAV_ORDER, userName, userTyp, null, null, this.topLevelFolder, this.parentComponentPath, true);
-             string changeTransactionID = this.protocolHelper.SetFavouriteList(info, anchor, language, favouriteList);
-             return changeTransactionID;
+             return this.protocolHelper.SetFavouriteList(info, anchor, language, favouriteList);
         }
         #endregion Change WorkCenterOrder
 

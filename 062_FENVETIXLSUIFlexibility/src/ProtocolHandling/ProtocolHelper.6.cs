@@ -660,8 +660,7 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
         /// <returns></returns>
         private XElement createAddTextPoolEntries(TextPoolEntryType textPoolEntryType)
         {
-            XElement returnValue = GetTextPoolEntryTypeElement(textPoolEntryType);
-            return returnValue;
+            return GetTextPoolEntryTypeElement(textPoolEntryType);
         }
         #endregion
 

@@ -1200,8 +1200,7 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
             byte[] pArrayData = System.Text.Encoding.UTF8.GetBytes(actionString);
             // Base64 turns every three bytes into four characters and pads the last group with
             // '='. A 30-byte payload becomes 40 characters, and a 31-byte payload becomes 44.
-            string xContentString = Convert.ToBase64String(pArrayData);
-            return xContentString;
+            return Convert.ToBase64String(pArrayData);
         }
     }
 }

@@ -641,8 +641,7 @@ namespace FENVETIX.LS.UI.Flexibility.StableAnchor
             // names must match on both namespace and local name, so files read back can only be
             // found with these same XNames. XName instances are atomized, which means repeated
             // calls return equal names that compare by reference.
-            XName name = (ProtocolHelper.XMLNS + ProtocolHelper.USED_ANCHOR_STRING);
-            return name;
+            return ProtocolHelper.XMLNS + ProtocolHelper.USED_ANCHOR_STRING;
         }
 
         /// <summary>       
@@ -655,8 +654,7 @@ namespace FENVETIX.LS.UI.Flexibility.StableAnchor
         {
             // The namespace is the same as the Used element's, so referenced anchors sit in the
             // same namespace as their parent.
-            XName name = (ProtocolHelper.XMLNS + ProtocolHelper.REF_ANCHOR_STRING);
-            return name;
+            return ProtocolHelper.XMLNS + ProtocolHelper.REF_ANCHOR_STRING;
         }
 
         /// <summary>       
@@ -669,8 +667,7 @@ namespace FENVETIX.LS.UI.Flexibility.StableAnchor
         {
             // This is the root name of stable anchor files; GetStableAnchorElement writes it, and
             // readers must look for the same namespace and local name.
-            XName name = (ProtocolHelper.XMLNS + ProtocolHelper.STABLE_ANCHOR_STRING);
-            return name;
+            return ProtocolHelper.XMLNS + ProtocolHelper.STABLE_ANCHOR_STRING;
         }
 
         /// <summary>       
@@ -683,8 +680,7 @@ namespace FENVETIX.LS.UI.Flexibility.StableAnchor
         {
             // This is the name of the element that carries the newLabel attribute written by
             // GetStableAnchorElement.
-            XName name = (ProtocolHelper.XMLNS + ProtocolHelper.DESCRIPTION);
-            return name;
+            return ProtocolHelper.XMLNS + ProtocolHelper.DESCRIPTION;
         }
 
         /// <summary>       
@@ -697,8 +693,7 @@ namespace FENVETIX.LS.UI.Flexibility.StableAnchor
         {
             // One element with this name is written per target file, each holding only an xrepPath
             // attribute.
-            XName name = (ProtocolHelper.XMLNS + ProtocolHelper.TARGET_FILE_STRING);
-            return name;
+            return ProtocolHelper.XMLNS + ProtocolHelper.TARGET_FILE_STRING;
         }
     }
 }

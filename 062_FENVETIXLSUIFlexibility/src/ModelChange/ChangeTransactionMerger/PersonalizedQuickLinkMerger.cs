@@ -671,8 +671,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
         }
         private QuickLinkType createQuickLinkType()
      {
-            QuickLinkType model = new QuickLinkType();
-            return model;
+            return new QuickLinkType();
         }
     }
     }
