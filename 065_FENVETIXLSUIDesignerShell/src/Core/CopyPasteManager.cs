@@ -164,7 +164,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                                 // the hosted designer's model. A reference comparison of the two
                                 // decides whether this is a cross-design paste.
                                 IFloorplan floorPlan = Utilities.GetFloorplanObject(m_ModelTemplate);
-                                IFloorplan targetFloorplan = ((IDesignerControl)designer).Model as IFloorplan;
+                                IFloorplan targetFloorplan = designer.Model as IFloorplan;
 
                                 //side by side has BaseAnchor as a special case
                                 if (m_ModelTemplate is FlexBaseAnchor)

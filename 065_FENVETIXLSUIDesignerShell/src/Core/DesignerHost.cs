@@ -88,7 +88,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
 
                 m_Designer = designerWindow;
 
-                Control designerControl = ((IDesignerControl)m_Designer).View;
+                Control designerControl = m_Designer.View;
                 // The view fills the whole tab.
                 designerControl.Dock = DockStyle.Fill;
                 this.Controls.Add(designerControl);
@@ -122,7 +122,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                 // HostDesigner.
                 m_Designer.CaptionChanged -= new CaptionChangedEventHandler(OnDesignerCaptionChange);
                 m_Designer.SetAsActivateSelectionProvider -= new EventHandler(OnSetAsActivateSelectionProvider);
-                (m_Designer as IDesignerControl).Terminate();
+                m_Designer.Terminate();
             }
 
             if (m_SelectionContext != null)
@@ -191,7 +191,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
         {
             bool retVal = false;
 
-            IFloorplan floorplan = ((IDesignerControl)m_Designer).Model as IFloorplan;
+            IFloorplan floorplan = m_Designer.Model as IFloorplan;
             if (floorplan != null)
             {
                 // The tooltip shows the floorplan's unique id.

@@ -517,7 +517,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
         /// </summary>
         public void OnMergeMasterComponentChanges(Object sender, EventArgs e)
         {
-            IFloorplan floorplanModel = ((IDesignerControl)SelectedDesigner.HostedDesigner).Model as IFloorplan;
+            IFloorplan floorplanModel = SelectedDesigner.HostedDesigner.Model as IFloorplan;
             if (floorplanModel != null)
             {
                 // The editability check comes first. A component that is not editable is left
@@ -684,7 +684,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
 
                                 if (designer != null)
                                 {
-                                    IFloorplan floorplanModel = ((IDesignerControl)designer).Model as IFloorplan;
+                                    IFloorplan floorplanModel = designer.Model as IFloorplan;
                                     if (floorplanModel is MashupCategoryComponent)
                                     {
                                         // Group 2 is everything after "PortBindings/", with any

@@ -288,7 +288,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
             foreach (DesignerHost adi in m_OpenedDesignerHosts)
             {
                 IFloorplan fp =
-                        ((IDesignerControl)adi.HostedDesigner).Model as IFloorplan;
+                        adi.HostedDesigner.Model as IFloorplan;
                 if (fp != null && fp.UniqueId == fpToOpen.UniqueId)
                 {
                     designerHost = adi;
@@ -306,7 +306,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
         {
             foreach (DesignerHost adi in m_OpenedDesignerHosts)
             {
-                string projectId = ((IDesignerControl)adi.HostedDesigner).Model.Id;
+                string projectId = adi.HostedDesigner.Model.Id;
                 // An empty project id never matches, so it never activates a designer.
                 if ((projectToOpen.Length > 0) && (projectId == projectToOpen))
                 {

@@ -39,7 +39,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                     resume = false;
                     foreach (DesignerHost dh in m_OpenedDesignerHosts)
                     {
-                        IPersistable objectKey = ((IDesignerControl)dh.HostedDesigner).Model as IPersistable;
+                        IPersistable objectKey = dh.HostedDesigner.Model as IPersistable;
                         // Only dirty, editable models count. Display-only designers never trigger
                         // the save prompt.
                         if (objectKey != null && objectKey.IsDirty && !(objectKey.IsDisplayOnly))
@@ -126,7 +126,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
 
                             DesignerHost dh = m_OpenedDesignerHosts.Find(delegate(DesignerHost designerhost)
                             {
-                                IFloorplan openFloorplan = ((IDesignerControl)designerhost.HostedDesigner).Model as IFloorplan;
+                                IFloorplan openFloorplan = designerhost.HostedDesigner.Model as IFloorplan;
                                 return (openFloorplan != null && openFloorplan.UniqueId ==
                                         item.Filepath);
                             });
@@ -138,7 +138,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                                 if (dh == SelectedDesigner)
                                 {
                                     IFloorplan floorplan =
-                                        ((IDesignerControl)SelectedDesigner.HostedDesigner).Model as IFloorplan;
+                                        SelectedDesigner.HostedDesigner.Model as IFloorplan;
                                     FloorplanInfo newComponentInfo = new FloorplanInfo();
                                     newComponentInfo.Name = floorplan.Name;
                                     newComponentInfo.RepositoryPath = floorplan.RepositoryPath;
@@ -246,7 +246,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
             List<string> CurrentWorkItems = new List<string>();
             foreach (DesignerHost dh in m_OpenedDesignerHosts)
             {
-                IFloorplan component = ((IDesignerControl)dh.HostedDesigner).Model as IFloorplan;
+                IFloorplan component = dh.HostedDesigner.Model as IFloorplan;
                 if (component != null && component.UniqueId != null)
                 {
                     if (InEditMode && (component.IsDisplayOnly))
@@ -287,7 +287,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
             {
                 foreach (DesignerHost dh in m_OpenedDesignerHosts)
                 {
-                    IFloorplan component = ((IDesignerControl)dh.HostedDesigner).Model as IFloorplan;
+                    IFloorplan component = dh.HostedDesigner.Model as IFloorplan;
                     if (component != null && component.UniqueId != null)
                     {
                         if (component.UniqueId == item.Filepath)
@@ -327,7 +327,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                     #region Check if Floorplan is open and frame SelectionManager.ActiveSelectionContext
                         foreach (DesignerHost designerHost in m_OpenedDesignerHosts)
                         {
-                            IFloorplan openFloorplan = ((IDesignerControl)designerHost.HostedDesigner).Model as IFloorplan;
+                            IFloorplan openFloorplan = designerHost.HostedDesigner.Model as IFloorplan;
                             if (openFloorplan != null && openFloorplan.Name ==
                                 ((INamedModelObject)m_SelectionManager.ActiveSelectionContext.SelectedObject).Name)
                             {
@@ -539,11 +539,11 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
 
                     // Only editable floorplans that already exist in the repository are reset.
                     // Display-only and new configurations are left untouched.
-                    IFloorplan currentFloorplan = ((IDesignerControl)designerHost.HostedDesigner).Model as IFloorplan;
+                    IFloorplan currentFloorplan = designerHost.HostedDesigner.Model as IFloorplan;
                     if (currentFloorplan != null &&
                         !(currentFloorplan.IsDisplayOnly) && !currentFloorplan.IsNewConfiguration)
                     {
-                        ((IPersistable)currentFloorplan).IsDirty = false;
+                        currentFloorplan.IsDirty = false;
                         DisplayEditConfiguration(designerHost);
                     }
                 }
@@ -571,14 +571,14 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                     designer.Activate();
 
                     DesignerHost designerHost = designer as DesignerHost;
-                    if (((IDesignerControl)designerHost.HostedDesigner).Model is IFloorplan)//do this only for designable floorplans
+                    if (designerHost.HostedDesigner.Model is IFloorplan)//do this only for designable floorplans
                     {
-                        floorplan = ((IDesignerControl)designerHost.HostedDesigner).Model as IFloorplan;
+                        floorplan = designerHost.HostedDesigner.Model as IFloorplan;
 
                         // Short-circuit order matters. The prompt is shown only when the floorplan
                         // is dirty, and a save is attempted only on "Yes". Closing is cancelled
                         // only if that save fails. "No" continues closing without saving.
-                        if (((IPersistable)floorplan).IsDirty &&
+                        if (floorplan.IsDirty &&
                             DisplayMessage.Show(Resource.UnsavedFloorplan + floorplan.Name + " ?",
                                                 MessageBoxButtons.YesNo,
                                                 MessageBoxIcon.Asterisk,
@@ -625,7 +625,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                             // lock cannot be released.
                             try
                             {
-                                ObjectManager.UnlockComponent((IPersistable)floorplan);
+                                ObjectManager.UnlockComponent(floorplan);
                             }
                             catch
                             {
@@ -634,7 +634,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                         // The selection context and designer are terminated before the host is
                         // removed and disposed.
                         designerHost.DesignerSelectionContext.Terminate();
-                        ((IDesignerControl)designerHost.HostedDesigner).Terminate();
+                        designerHost.HostedDesigner.Terminate();
 
                         //remove the closing designer
                         if (m_OpenedDesignerHosts.Contains(designerHost))
@@ -708,7 +708,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                     // immediate reload in ActivateConfigurations does.
                     if (SelectedDesigner.HostedDesigner.IsReloadRequired)//check if reloading is required for this particular designer host (reloading done, only when activate was triggered from hidden designer)
                     {
-                        IFloorplan component = ((IDesignerControl)SelectedDesigner.HostedDesigner).Model as IFloorplan;
+                        IFloorplan component = SelectedDesigner.HostedDesigner.Model as IFloorplan;
                         FloorplanInfo newComponentInfo = new FloorplanInfo();
                         newComponentInfo.Name = component.Name;
                         newComponentInfo.RepositoryPath = component.RepositoryPath;

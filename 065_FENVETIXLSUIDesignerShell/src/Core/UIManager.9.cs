@@ -188,9 +188,9 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                 {
                     // The title is the floorplan name followed by the application notification
                     // string, e.g. "Name" + " " + notification.
-                    m_MdiForm.Text = (((IDesignerControl)m_SelectedDesigner.HostedDesigner).Model as IFloorplan).Name + " " + ApplicationNotification;
+                    m_MdiForm.Text = (m_SelectedDesigner.HostedDesigner.Model as IFloorplan).Name + " " + ApplicationNotification;
 
-                    m_SelectedDesigner.DesignerSelectionContext.SetSelection((ISelectionProvider)m_SelectedDesigner.HostedDesigner, m_SelectedDesigner.HostedDesigner.SelectedObject);
+                    m_SelectedDesigner.DesignerSelectionContext.SetSelection(m_SelectedDesigner.HostedDesigner, m_SelectedDesigner.HostedDesigner.SelectedObject);
                     m_SelectionManager.ActivateSelectionContext(m_SelectedDesigner.DesignerSelectionContext);
                     
                 }

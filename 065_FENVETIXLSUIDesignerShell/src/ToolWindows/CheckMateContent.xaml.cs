@@ -321,7 +321,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.ToolWindows
             {
                 if (designer != null)
                 {
-                    var fp = ((IDesignerControl)designer).Model as IFloorplan;
+                    var fp = designer.Model as IFloorplan;
                     var modelObject = fp.GetOberonModel();
                     uxComponent = modelObject as UXComponent;
                 }
@@ -344,7 +344,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.ToolWindows
             var designerHost = UIManager.GetInstance().SelectedDesigner;
             if (designerHost != null)
             {
-                var fp = ((IDesignerControl)designerHost.HostedDesigner).Model as IFloorplan;
+                var fp = designerHost.HostedDesigner.Model as IFloorplan;
                 if (!fp.IsDirty)
                 {
                     fp.IsDirty = true;
@@ -362,7 +362,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.ToolWindows
             // get the ux component representing the designer
             UXComponent uxComponent = GetUxComponent(designer);
 
-            var fp = ((IDesignerControl)designer).Model as IFloorplan;
+            var fp = designer.Model as IFloorplan;
 
             if (uxComponent != null)
             {
@@ -653,9 +653,9 @@ namespace FENVETIX.LS.UIDesigner.Shell.ToolWindows
             var host = UIManager.GetInstance().SelectedDesigner;
             if (host != null)
                 if (host.HostedDesigner != null)
-                    if (((IDesignerControl)host.HostedDesigner).Model is IFloorplan)
+                    if (host.HostedDesigner.Model is IFloorplan)
                     {
-                        var modelIdModelDictionary = ((IFloorplan)((IDesignerControl)host.HostedDesigner).
+                        var modelIdModelDictionary = ((IFloorplan)host.HostedDesigner.
                             Model).ModelIdModelDictionary;
                         if (modelIdModelDictionary != null)
                             if (modelIdModelDictionary.ContainsKey(linkText))
@@ -683,9 +683,9 @@ namespace FENVETIX.LS.UIDesigner.Shell.ToolWindows
             var host = UIManager.GetInstance().SelectedDesigner;
             if (host != null)
                 if (host.HostedDesigner != null)
-                    if (((IDesignerControl)host.HostedDesigner).Model is IFloorplan)
+                    if (host.HostedDesigner.Model is IFloorplan)
                     {
-                        var floorplan = ((IDesignerControl)host.HostedDesigner).Model as IFloorplan;
+                        var floorplan = host.HostedDesigner.Model as IFloorplan;
                         var modelIdModelDictionary = floorplan.ModelIdModelDictionary;
                         if (modelIdModelDictionary != null)
                             if (modelIdModelDictionary.ContainsKey(locationId))

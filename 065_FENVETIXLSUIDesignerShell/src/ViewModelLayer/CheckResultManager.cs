@@ -76,7 +76,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.ViewModelLayer
 
         private BindableTodoCollection Check(IDesigner designer, FloorplanType floorplanType)
         {
-            IFloorplan floorplan = ((IDesignerControl)designer).Model as IFloorplan;
+            IFloorplan floorplan = designer.Model as IFloorplan;
             UXComponent uxComponent = floorplan != null ? floorplan.GetOberonModel() as UXComponent : null;
             if (uxComponent == null)
             {
