@@ -574,26 +574,26 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
         {
             // Interface, OutPorts and the OutPort list are created on demand, so this works on a
             // model that has no interface yet.
-            if (((UXControllerType)this.model).Interface == null)
+            if (this.model.Interface == null)
             {
                 this.model.Interface = new InterfaceType { id = CreateGuid() };
             }
 
-            if (((UXControllerType)this.model).Interface.OutPorts == null)
+            if (this.model.Interface.OutPorts == null)
             {
-                ((UXControllerType)this.model).Interface.OutPorts = new OutPortsType { id = CreateGuid() };
+                this.model.Interface.OutPorts = new OutPortsType { id = CreateGuid() };
             }
 
-            if (((UXControllerType)this.model).Interface.OutPorts.OutPort == null)
+            if (this.model.Interface.OutPorts.OutPort == null)
             {
-                ((UXControllerType)this.model).Interface.OutPorts.OutPort = new List<UXOutPortType>();
+                this.model.Interface.OutPorts.OutPort = new List<UXOutPortType>();
             }
 
             // The extension fields out port is looked up by its fixed name and created only once.
             // All extension field parameters then share one port.
             bool outPortToBeCreated = true;
             UXOutPortType extensionFieldsOutPort = null;
-            foreach (UXOutPortType outPortDef in ((UXControllerType)this.model).Interface.OutPorts.OutPort)
+            foreach (UXOutPortType outPortDef in this.model.Interface.OutPorts.OutPort)
             {
                 if (EXTENSION_FIELDS_OUTPORT_NAME == outPortDef.name)
                 {
@@ -606,7 +606,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
             if (outPortToBeCreated)
             {
                 extensionFieldsOutPort = new UXOutPortType { id = CreateGuid(), name = EXTENSION_FIELDS_OUTPORT_NAME };
-                ((UXControllerType)this.model).Interface.OutPorts.OutPort.Add(extensionFieldsOutPort);
+                this.model.Interface.OutPorts.OutPort.Add(extensionFieldsOutPort);
             }
 
             if (((UXPortType)extensionFieldsOutPort).Parameter == null)
@@ -627,7 +627,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
                     string rootNodeName = nodes[2];
                     // Only top-level data model items are compared by name. A nested node with the
                     // same name is never found here.
-                    foreach (UXBaseDataElementType itemDef in ((UXControllerType)this.model).Implementation.DataModel.Items)
+                    foreach (UXBaseDataElementType itemDef in this.model.Implementation.DataModel.Items)
                     {
                         if (rootNodeName == itemDef.name)
                         {
@@ -640,7 +640,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
 
             // Parameter name example: data model id "dm" and matched item id "n1" give
             // "/dm/n1/fieldId". Without a match the name is "/dm/fieldId".
-            string parameterName = "/" + ((UXControllerType)this.model).Implementation.DataModel.id + 
+            string parameterName = "/" + this.model.Implementation.DataModel.id + 
                                    (string.IsNullOrEmpty(modelId) ? string.Empty : modelId) + "/" + dataFieldId;
             foreach (UXParameterType param in ((UXPortType)extensionFieldsOutPort).Parameter)
             {

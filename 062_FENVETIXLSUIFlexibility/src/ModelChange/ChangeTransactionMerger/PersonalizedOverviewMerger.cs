@@ -448,16 +448,16 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
         /// </summary>
         private EmbeddedComponentType getEmbedCompTypeById(UXComponent model, String id)
         {
-            if (((UXControllerType)model).EmbeddedComponents == null)
+            if (model.EmbeddedComponents == null)
             {
-                ((UXControllerType)model).EmbeddedComponents = new EmbeddedComponentsType();
-                ((UXControllerType)model).EmbeddedComponents.id = RawHelper.CreateGuid();
+                model.EmbeddedComponents = new EmbeddedComponentsType();
+                model.EmbeddedComponents.id = RawHelper.CreateGuid();
             }
-            if (((UXControllerType)model).EmbeddedComponents.EmbeddedComponent == null)
+            if (model.EmbeddedComponents.EmbeddedComponent == null)
             {
-                ((UXControllerType)model).EmbeddedComponents.EmbeddedComponent = new List<EmbeddedComponentType>();
+                model.EmbeddedComponents.EmbeddedComponent = new List<EmbeddedComponentType>();
             }
-            List<EmbeddedComponentType> list = ((UXControllerType)model).EmbeddedComponents.EmbeddedComponent;
+            List<EmbeddedComponentType> list = model.EmbeddedComponents.EmbeddedComponent;
             foreach (EmbeddedComponentType embedCompTyp in list)
             {
                 if (embedCompTyp.id.Equals(id))
@@ -472,7 +472,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
         {
             String id = null;
 
-            List<EmbeddedComponentType> list = ((UXControllerType)model).EmbeddedComponents.EmbeddedComponent;
+            List<EmbeddedComponentType> list = model.EmbeddedComponents.EmbeddedComponent;
             foreach (EmbeddedComponentType embedCompTyp in list)
             {
                 if (embedCompTyp.embedName.Equals(embedName))
@@ -491,7 +491,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
 
         private EmbeddedComponentType getEmbedCompTypeByName(UXComponent model, String embedName)
         {
-            List<EmbeddedComponentType> list = ((UXControllerType)model).EmbeddedComponents.EmbeddedComponent;
+            List<EmbeddedComponentType> list = model.EmbeddedComponents.EmbeddedComponent;
             foreach (EmbeddedComponentType embedCompTyp in list)
             {
                 if (embedCompTyp.embedName.Equals(embedName))
@@ -534,7 +534,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
             embedCompTyp.ConfigurationCollection = new List<UXConfigCollection>();
             embedCompTyp.ConfigurationStructure = new List<UXEmbedParameterStructure>();
 
-            List<EmbeddedComponentType> list = ((UXControllerType)model).EmbeddedComponents.EmbeddedComponent;
+            List<EmbeddedComponentType> list = model.EmbeddedComponents.EmbeddedComponent;
             list.Add(embedCompTyp);
             return embedCompTyp;
         }
@@ -546,7 +546,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
             {
                 return;
             }
-            List<EmbeddedComponentType> list = ((UXControllerType)model).EmbeddedComponents.EmbeddedComponent;
+            List<EmbeddedComponentType> list = model.EmbeddedComponents.EmbeddedComponent;
             list.Remove(embedCompTyp);
         }
 
@@ -1032,7 +1032,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
         /// </summary>
         private void handleExpandCollapse(UXComponent model, List<String> expandedComponents)
         {
-            List<EmbeddedComponentType> list = ((UXControllerType)model).EmbeddedComponents.EmbeddedComponent;
+            List<EmbeddedComponentType> list = model.EmbeddedComponents.EmbeddedComponent;
             foreach (EmbeddedComponentType embedCompTyp in list)
             {
                 handleExpandCollapse(model, embedCompTyp.id, !expandedComponents.Contains(embedCompTyp.embedName));
@@ -1223,7 +1223,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
             {
                 return;
             }
-            List<EmbeddedComponentType> list = ((UXControllerType)model).EmbeddedComponents.EmbeddedComponent;
+            List<EmbeddedComponentType> list = model.EmbeddedComponents.EmbeddedComponent;
             // The embedded component is removed from the list before its pane is looked up;
             // getPaneContType matches on embedName, which is still readable from the removed
             // object, so the order is harmless. If no pane exists, the component stays removed and
