@@ -90,7 +90,7 @@ namespace FENVETIX.LS.UIDesignerInterface.Events
             string value;
             PropertyInfo pInfo;
             MethodInfo setMethod;
-            object whatConvert;
+            object convertedValue;
             object[] objParams;
             foreach (string item in _strContent)
             {
@@ -99,8 +99,8 @@ namespace FENVETIX.LS.UIDesignerInterface.Events
                 value = item.Substring(iIndex + 1);
                 pInfo = retInstance.cTypeofWin32Event.GetProperty(key);
                 setMethod = pInfo.GetSetMethod();
-                whatConvert = FromString(value, pInfo.PropertyType);
-                objParams = new object[] { whatConvert };
+                convertedValue = FromString(value, pInfo.PropertyType);
+                objParams = new object[] { convertedValue };
                 setMethod.Invoke(retInstance, objParams);
             }
             return retInstance;
@@ -158,10 +158,10 @@ namespace FENVETIX.LS.UIDesignerInterface.Events
                     if (pInfo.GetSetMethod() != null && pInfo.GetGetMethod() != null)
                     {
                         MethodInfo getMethod = pInfo.GetGetMethod();
-                        object strValue = getMethod.Invoke(this, null);
-                        if (strValue != null)
+                        object propertyValue = getMethod.Invoke(this, null);
+                        if (propertyValue != null)
                         {
-                            string value = strValue.ToString();
+                            string value = propertyValue.ToString();
                             listContent.Add(pInfo.Name + "=" + value);
                         }
                     }
