@@ -139,8 +139,7 @@ namespace SAP.Copernicus.Core.CustomEditor
             pfSaveCanceled = 0;
             IVsUIShell uiShell = (IVsUIShell)GetService(typeof(SVsUIShell));
             // The shell asks for a name when needed and calls IPersistFileFormat.Save.
-            int hr = uiShell.SaveDocDataToFile(dwSave, this, fileName, out pbstrMkDocumentNew, out pfSaveCanceled);
-            return hr;
+            return uiShell.SaveDocDataToFile(dwSave, this, fileName, out pbstrMkDocumentNew, out pfSaveCanceled);
         }
 
         int IVsPersistDocData.Close()

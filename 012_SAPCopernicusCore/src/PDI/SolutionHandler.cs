@@ -782,8 +782,7 @@ namespace SAP.Copernicus.Core.PDI
 
                 if (_backgroundCheck.Exporting != null)
                 {
-                    string CheckBatchON = _backgroundCheck.Exporting.EV_CHK_BATCH_ENABLED;
-                    return CheckBatchON;
+                    return _backgroundCheck.Exporting.EV_CHK_BATCH_ENABLED;
                 }
                 // The string "error" stands for both a missing export and any exception, so
                 // callers must compare against it before using the value as a flag.

@@ -638,8 +638,7 @@ namespace SAP.Copernicus.Core.Protocol
                 return null;
             }
 
-            string url = WebUtil.BuildURL(systemDataRow, getJsonURLPath());
-            return url;
+            return WebUtil.BuildURL(systemDataRow, getJsonURLPath());
         }
 
         public virtual string GetJsonTestHttpURL()
@@ -650,8 +649,7 @@ namespace SAP.Copernicus.Core.Protocol
                 return null;
             }
 
-            string url = WebUtil.BuildURL(systemDataRow, getJsonTestURLPath());
-            return url;
+            return WebUtil.BuildURL(systemDataRow, getJsonTestURLPath());
         }
 
 

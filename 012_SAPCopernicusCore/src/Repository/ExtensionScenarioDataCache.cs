@@ -575,8 +575,7 @@ namespace SAP.Copernicus.Core.Repository
             if (bo_namespace != null && bo_name != null && bo_node != null && extended_node != null)
             {
                 string solutionName = ProjectUtil.GetOpenSolutionName();
-                bool result = handler.GetNodeExtXrepFiles(solutionName, bo_namespace, bo_name, bo_node, extended_node, scenario);
-                return result;
+                return handler.GetNodeExtXrepFiles(solutionName, bo_namespace, bo_name, bo_node, extended_node, scenario);
             }
             return false;
         }

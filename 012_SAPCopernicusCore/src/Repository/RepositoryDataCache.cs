@@ -713,13 +713,11 @@ namespace SAP.Copernicus.Core.Repository
             DataTable BAdITable = refRepDS.BAdIs;
             if (!string.IsNullOrEmpty(boName))
             {
-                var rows = BAdITable.AsEnumerable().Where(badi => badi.Field<string>("NSName") == nsName && badi.Field<string>("BusinessObject") == boName);
-                return rows;
+                return BAdITable.AsEnumerable().Where(badi => badi.Field<string>("NSName") == nsName && badi.Field<string>("BusinessObject") == boName);
             }
             else
             {
-                var rows = BAdITable.AsEnumerable().Where(badi => badi.Field<string>("NSName") == nsName);
-                return rows;
+                return BAdITable.AsEnumerable().Where(badi => badi.Field<string>("NSName") == nsName);
             }
         }
 
@@ -734,8 +732,7 @@ namespace SAP.Copernicus.Core.Repository
             DataTable BAdITable = refRepDS.BAdIs;
 
             // This returns one row per distinct NSName, from a copy of the table, not live rows.
-            var rows = BAdITable.DefaultView.ToTable(true, "NSName").Select();
-            return rows;
+            return BAdITable.DefaultView.ToTable(true, "NSName").Select();
         }
 
         public IEnumerable<DataRow> GetBAdI(string badiProxyName)
@@ -743,8 +740,7 @@ namespace SAP.Copernicus.Core.Repository
             RepositoryDataSet refRepDS = this.RepositoryDataSet;
             DataTable BAdITable = refRepDS.BAdIs;
 
-            var rows = BAdITable.AsEnumerable().Where(badi => badi.Field<string>("ProxyName") == badiProxyName);
-            return rows;
+            return BAdITable.AsEnumerable().Where(badi => badi.Field<string>("ProxyName") == badiProxyName);
         }
 
         public IEnumerable<DataRow> GetBAdINSandName(string badiName, string nameSpace, bool offlineEnabled)
@@ -857,8 +853,7 @@ namespace SAP.Copernicus.Core.Repository
         /// </summary>
         public List<string> GetMessages(String nsName)
         {
-            List<String> messageList = new List<string>();
-            return messageList;
+            return new List<string>();
         }
 
         public RepositoryDataSet.DataTypesRow GetDataTypeByProxyName(String dtPrxName)

@@ -676,8 +676,7 @@ namespace SAP.Copernicus.Core.Protocol.LoginCheckServices
                     ((ConnectionDataSet.SystemDataRow[])
                     dsConnectionData.Tables["SystemData"].Select("Name='" + (this.ConnectionName ?? string.Empty).Replace("'", "''") + "'"))[0];
                 // The scheme and port follow the HTTPS setting, as the JSON calls' addresses do.
-                string siteName = SAP.Copernicus.Core.Util.WebUtil.BuildURL(currentSystem, "");
-                return siteName;
+                return SAP.Copernicus.Core.Util.WebUtil.BuildURL(currentSystem, "");
             }
         }
 
@@ -691,8 +690,7 @@ namespace SAP.Copernicus.Core.Protocol.LoginCheckServices
             get
             {
 
-                string siteName = this.BaseUri + "/sap";
-                return siteName;
+                return this.BaseUri + "/sap";
             }
         }
 

@@ -142,8 +142,7 @@ namespace SAP.Copernicus.Core.Protocol.Update
             {
                 var patches = Regex.Matches(content, @"SOLSTUD1511SP[0-9]{2}").Cast<Match>();
                 int index = patches.Last().Index;
-                int latestPatchLevel = Convert.ToInt32(content.Substring(index + ("SOLSTUD1511SP".Length), 2));
-                return latestPatchLevel;
+                return Convert.ToInt32(content.Substring(index + ("SOLSTUD1511SP".Length), 2));
             }
             catch(Exception ex)
             {

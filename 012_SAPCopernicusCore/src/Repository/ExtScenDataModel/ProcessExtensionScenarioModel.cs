@@ -184,8 +184,7 @@ namespace SAP.Copernicus.Core.Repository.ExtScenDataModel {
         private string ConvertBase64ToString(string base64)
         {
             byte[] byteData = Convert.FromBase64String(base64);
-            string text = Encoding.UTF8.GetString(byteData);
-            return text;
+            return Encoding.UTF8.GetString(byteData);
         }
 
         /// <summary>

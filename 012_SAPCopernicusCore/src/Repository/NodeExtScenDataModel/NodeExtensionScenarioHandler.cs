@@ -446,8 +446,7 @@ namespace SAP.Copernicus.Core.Repository.NodeExtScenDataModel
         private String ConvertBase64ToString(string base64)
         {
             var encodeByte = Convert.FromBase64String(base64);
-            var result = Encoding.UTF8.GetString(encodeByte);
-            return result;
+            return Encoding.UTF8.GetString(encodeByte);
         }
 
         /// <summary>
@@ -776,8 +775,7 @@ namespace SAP.Copernicus.Core.Repository.NodeExtScenDataModel
                 var serializer = new XmlSerializer(typeof (NodeExtensionScenarioList));
                 using (var reader = new StringReader(content))
                 {
-                    var  xmlModel = (NodeExtensionScenarioList) serializer.Deserialize(reader);
-                    return xmlModel;
+                    return (NodeExtensionScenarioList) serializer.Deserialize(reader);
                 }
             }
             catch (Exception)

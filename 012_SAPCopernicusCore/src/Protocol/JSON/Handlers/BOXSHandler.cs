@@ -214,8 +214,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                    // Lists are returned only on "X"; any other result gives null.
                    if( proxy.Exporting.EV_SUCCESS.Equals("X") )
                    {
-                       PDI_RI_T_SI_INFO[] ret = proxy.Exporting.ET_SI_LIST;
-                       return ret;
+                       return proxy.Exporting.ET_SI_LIST;
                    }
 
                 }
@@ -245,8 +244,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                 {
                     if (proxy.Exporting.EV_SUCCESS.Equals("X"))
                     {
-                        PDI_RI_T_SI_OP_DETAIL[] ret = proxy.Exporting.ET_SI_OPN_LIST;
-                        return ret;
+                        return proxy.Exporting.ET_SI_OPN_LIST;
                     }
 
                 }
@@ -276,8 +274,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                 {
                     if (proxy.Exporting.EV_SUCCESS.Equals("X"))
                     {
-                        PDI_RI_T_EXT_UI_INFO[] ret = proxy.Exporting.ET_EXT_UI_INFO;
-                        return ret;
+                        return proxy.Exporting.ET_EXT_UI_INFO;
                     }
 
                 }

@@ -81,8 +81,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                 this.reportServerSideProtocolException(pDI_PERFORM_CHECK, false, false, false);
                 if (pDI_PERFORM_CHECK.Exporting != null)
                 {
-                    ZPDI_CHECK_STR[] et_CHECK_INFO = pDI_PERFORM_CHECK.Exporting.ET_CHECK_INFO;
-                    return et_CHECK_INFO;
+                    return pDI_PERFORM_CHECK.Exporting.ET_CHECK_INFO;
                 }
             }
             catch (Exception exception)
@@ -105,8 +104,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                 this.reportServerSideProtocolException(pDI_GET_AVAILABLE_LANGUAGES, false, false, false);
                 if (pDI_GET_AVAILABLE_LANGUAGES.Exporting != null)
                 {
-                    ZLANG_STRUC[] e_SUPP_LANG = pDI_GET_AVAILABLE_LANGUAGES.Exporting.E_SUPP_LANG;
-                    return e_SUPP_LANG;
+                    return pDI_GET_AVAILABLE_LANGUAGES.Exporting.E_SUPP_LANG;
                 }
             }
             catch (Exception exception)

@@ -430,8 +430,7 @@ namespace SAP.Copernicus.BusinessConfiguration
             bcSerializer.Serialize(xmlWriter, serializableBC);
             UTF8Encoding encoding = new UTF8Encoding();
             memoryStream = (MemoryStream)xmlWriter.BaseStream;
-            string bacString = encoding.GetString(memoryStream.ToArray());
-            return bacString;
+            return encoding.GetString(memoryStream.ToArray());
         }        
 
         public static void saveSolution(BusinessConfigurationType serializableBC, string localBACPath, string xrepBacPath)

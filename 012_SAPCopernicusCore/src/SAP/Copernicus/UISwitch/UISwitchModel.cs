@@ -74,8 +74,7 @@ namespace SAP.Copernicus.UISwitch{
             XmlSerializer xmlSerializerForResponse = new XmlSerializer(XMLObject.GetType());
                 StringWriter responseWriter = new StringWriterUTF8();
                 xmlSerializerForResponse.Serialize(responseWriter, XMLObject);
-                string  responseString = responseWriter.GetStringBuilder().ToString();
-            return responseString;
+            return responseWriter.GetStringBuilder().ToString();
         }
 
         /// <summary>
