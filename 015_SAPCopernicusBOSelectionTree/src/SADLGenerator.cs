@@ -507,8 +507,7 @@ namespace SAP.Copernicus.BOSelectionTree
                 flatAttributes.CopyTo(sadlStructure.Attribute, 0);
             }
 
-            Copernicus.CopernicusLib.Core.Sadl.Structure tempstructure = SortStructureAttribute(sadlStructure, selNodeElement);
-            return tempstructure;
+            return SortStructureAttribute(sadlStructure, selNodeElement);
         }
 
         private Structure SortStructureAttribute(Structure structure, SelBoNode selBoNode)
@@ -942,8 +941,7 @@ namespace SAP.Copernicus.BOSelectionTree
             string tempName = name.Replace("/", "-");
             //
             // Generate the name with prefix
-            String generatedProxyName = RepositoryUtil.GetProxyNameForName(xNSPrefix, null, tempName, maxLength);
-            return generatedProxyName;
+            return RepositoryUtil.GetProxyNameForName(xNSPrefix, null, tempName, maxLength);
         }
 
         public static string getValidProxyName(string proxyName)

@@ -39,8 +39,7 @@ namespace SAP.Copernicus.BOSelectionTree
                 XmlSerializer ser = new XmlSerializer(typeof(Definition));
                 using(FileStream fs = new FileStream(filename, FileMode.Open, FileAccess.Read))
                 {
-                    Definition sadlTemp = (Definition) ser.Deserialize(fs);
-                    return sadlTemp;
+                    return (Definition) ser.Deserialize(fs);
                 }
             }
             catch (Exception)
@@ -66,8 +65,7 @@ namespace SAP.Copernicus.BOSelectionTree
 
                 ser.Serialize(sw, sadlDefinition, ns);
 
-                string sadl = sw.GetStringBuilder().ToString();
-                return sadl;
+                return sw.GetStringBuilder().ToString();
             }
             catch (Exception)
             {

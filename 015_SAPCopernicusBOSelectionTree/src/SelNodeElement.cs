@@ -146,8 +146,7 @@ namespace SAP.Copernicus.BOSelectionTree
                 }
             }
             // Sort the child elements by their ordinal number
-            List<SelNodeElement> allChildElements2 = (from child in allChildElements orderby child.GetOrdinalNumberValue() select child).AsEnumerable<SelNodeElement>().ToList();
-            return allChildElements2;
+            return (from child in allChildElements orderby child.GetOrdinalNumberValue() select child).AsEnumerable<SelNodeElement>().ToList();
         }
 
         public SelBoBase Parent

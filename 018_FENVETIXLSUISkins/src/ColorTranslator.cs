@@ -56,8 +56,7 @@ namespace FENVETIX.LS.UI.Skins
             string blue = color.B.ToString("X2");
 
 
-            string htmlColor = "#" + red + green + blue;
-            return htmlColor;
+            return "#" + red + green + blue;
         }
     }
 }

@@ -196,8 +196,7 @@ namespace SAP.Copernicus.BusinessConfiguration.DependantObjects
             StringWriterUTF8 textWriter = new StringWriterUTF8();
             XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
             serializer.Serialize(textWriter, doAnnotation);
-            string writeSourceString = textWriter.GetStringBuilder().ToString();
-            return writeSourceString;
+            return textWriter.GetStringBuilder().ToString();
         }
 
         #endregion Serialize/deserialize the BusinessObjectDependentObjectAnnotation to/from the specified file stream 

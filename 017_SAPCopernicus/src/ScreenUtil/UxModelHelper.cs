@@ -327,16 +327,14 @@ namespace SAP.Copernicus.ScreenUtil {
             var destStream = new XmlTextWriter(temp, Encoding.UTF8);
             try
             {
-                BCOType returnValue = (BCOType)serializer.Deserialize(temp);
-                return returnValue;
+                return (BCOType)serializer.Deserialize(temp);
             }
             catch (Exception)
             {
                 // If deserializing the UTF-8 bytes fails, the same text is parsed again directly
                 // as a string.
                 TextReader reader = new StringReader(srcText);
-                BCOType returnValue = (BCOType)serializer.Deserialize(reader);
-                return returnValue;
+                return (BCOType)serializer.Deserialize(reader);
             }
         }
 

@@ -33,8 +33,7 @@ namespace SAP.Copernicus.ScreenUtil.Wizard.TTReferenceWizard
             // XML declaration. This writer makes it declare utf-8.
             StringWriterUTF8 sw = new StringWriterUTF8();
             x.Serialize(sw, XMLObject);
-            string serializedXML = sw.GetStringBuilder().ToString();
-            return serializedXML;
+            return sw.GetStringBuilder().ToString();
         }
 
         /// <summary>
