@@ -71,14 +71,12 @@ namespace SAP.Copernicus.BusinessObjectLanguage
 
           public override List<BODeclaration> GetCodeCompletionListForElementTypes(BOCodeCompletionParser codeCompletionParser)
           {
-              List<BODeclaration> decls = codeCompletionParser.BOResolver.FindDTsAndNsps();
-              return decls;
+              return codeCompletionParser.BOResolver.FindDTsAndNsps();
           }
 
           public override List<BODeclaration> GetCodeCompletionListForElements(BOCodeCompletionParser codeCompletionParser, string boNamespace, string boName)
           {
-              List<BODeclaration> decls = codeCompletionParser.BOResolver.FindDTsAndNsps();
-              return decls;
+              return codeCompletionParser.BOResolver.FindDTsAndNsps();
           }
 
           /// <summary>
@@ -112,8 +110,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
 
               tok = codeCompletionParser.LT(i);
 
-              List<BODeclaration> decls = codeCompletionParser.BOResolver.FindDTElements(tok.Text);
-              return decls;
+              return codeCompletionParser.BOResolver.FindDTElements(tok.Text);
           }
 
       /// <summary>

@@ -134,8 +134,7 @@ namespace SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension
 
         public SAPWSExtensionDefinition GetXMLObject(string localXMLFilePath)
         {
-            SAPWSExtensionDefinition boXMLDefn = xmlModel.ConvertXMLStringToXMLObject(localXMLFilePath);
-            return boXMLDefn;
+            return xmlModel.ConvertXMLStringToXMLObject(localXMLFilePath);
         }
 
         public void ClearWSDLContent()
@@ -247,8 +246,7 @@ namespace SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension
             var attribs = CreateAttribsForExtWSExtension(WSExtensionName);
             string fileName = WSExtensionName + ".xwebservice";
 
-            HierarchyNode newNode = projectNode.CreateAndAddFileNode(fileName, FileContentAsXML, attribs, parentNode, null);
-            return newNode;
+            return projectNode.CreateAndAddFileNode(fileName, FileContentAsXML, attribs, parentNode, null);
 
 
         }
@@ -290,8 +288,7 @@ namespace SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension
 
         internal static IDictionary<string, string> CreateAttribsForExtWSExtension(string BOEsrName)
         {
-            IDictionary<string, string> attribs = new Dictionary<string, string>();
-            return attribs;
+            return new Dictionary<string, string>();
         }
 
 

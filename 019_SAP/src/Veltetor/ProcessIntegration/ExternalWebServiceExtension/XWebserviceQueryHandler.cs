@@ -17,8 +17,7 @@ namespace SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension
             RepositoryQueryHandler repositoryQueryHandler = new RepositoryQueryHandler();
             string xWebserviceDefinitionsXML = repositoryQueryHandler.QueryXWebServiceLibraries(isExtendedWebService);
             List<string> xWebserviceProxyNames = parseXWebserviceDefinitions(xWebserviceDefinitionsXML);
-            List<DataTransformationDefinition> xWebserviceDefinitions = readXWebserviceDefinitions(xWebserviceProxyNames);
-            return xWebserviceDefinitions;
+            return readXWebserviceDefinitions(xWebserviceProxyNames);
         }
         private List<string> parseXWebserviceDefinitions(string xWebserviceDefinitionsXML)
         {

@@ -89,8 +89,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
         protected override List<string> ValidateInput()
         {
             // This page validates nothing; the list is always empty.
-            List<string> errors = new List<string>();
-            return errors;
+            return new List<string>();
         }
 
         private void OnNameTextChanged(object sender, EventArgs e)

@@ -1019,8 +1019,7 @@ namespace SAP.Copernicus.ASUtil
         public Dictionary<string, string> GetAsDict()
         {
             // A copy is returned, so callers can change it without affecting this instance.
-            Dictionary<string, string> ret = new Dictionary<string, string>(Attribs);
-            return ret;
+            return new Dictionary<string, string>(Attribs);
         }
 
         private void SetAsDict(Dictionary<String, String> attribs)

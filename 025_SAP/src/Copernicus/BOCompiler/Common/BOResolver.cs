@@ -684,8 +684,7 @@ namespace SAP.Copernicus.BOCompiler.Common
 
         public List<BODeclaration> FindDTElements(string dtName, out DataType dt)
         {
-            List<BODeclaration> result = FindDataTypeElements(nsName, dtName, true, out dt);
-            return result;
+            return FindDataTypeElements(nsName, dtName, true, out dt);
         }
 
         public List<BODeclaration> FindBOsAndNsps(string namespaceName, string currentBOName)

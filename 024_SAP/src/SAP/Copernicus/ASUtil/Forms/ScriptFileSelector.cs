@@ -250,8 +250,7 @@ namespace SAP.Copernicus.ASUtil.Forms
         {
             // Collects the repository paths of all extension and ABSL file nodes below the
             // business object file.
-            List<string> XREPpaths = childNodes.Where(n => n is CopernicusProjectFileNode && ((n as CopernicusProjectFileNode).isExtension() || (n as CopernicusProjectFileNode).isABSL())).Select(n => CopernicusProjectSystemUtil.GetXRepPathForNode(n)).ToList();
-            return XREPpaths;
+            return childNodes.Where(n => n is CopernicusProjectFileNode && ((n as CopernicusProjectFileNode).isExtension() || (n as CopernicusProjectFileNode).isABSL())).Select(n => CopernicusProjectSystemUtil.GetXRepPathForNode(n)).ToList();
         }
 
         /// <summary>
