@@ -48,7 +48,7 @@ namespace SAP.Copernicus.BusinessConfiguration
             fileChange.SyncFile(fileName);
 
             // 3) re-ignore the file
-            fileChange.IgnoreFile(0, fileName, (int)0);
+            fileChange.IgnoreFile(0, fileName, 0);
         }
 
         /// <summary>

@@ -395,7 +395,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
             // The selected page gets the shared model and becomes the page that SaveFiles flushes.
             BCSetControl page = (BCSetControl)e.TabPage.Controls[0];
             page.SetModel(model);
-            this.activeControl = (BCSetControl)page;
+            this.activeControl = page;
         }
 
         private void OnContentChanged(object sender, System.EventArgs e)

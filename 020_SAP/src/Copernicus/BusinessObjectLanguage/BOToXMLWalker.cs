@@ -397,7 +397,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
             high = Bound(multiplicity.GetChild(1));
             if (low < 0 || (high >= 0 && high < low) || high == 0)
             {
-                Errors.AddError(Resources.LEVEL1_BODLMSG_INVALID_CARDINALITY, Location((CommonTree)multiplicity), BOErrorLevel.LEVEL1, true);
+                Errors.AddError(Resources.LEVEL1_BODLMSG_INVALID_CARDINALITY, Location(multiplicity), BOErrorLevel.LEVEL1, true);
             }
         }
 
