@@ -72,7 +72,7 @@ namespace SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode
             {
                 // Any node that has a URL rejects renaming with a non-zero result; only nodes
                 // without a URL fall through to the base rename.
-                return 1;
+                return VSConstants.S_FALSE;
             }
             return base.SetEditLabel(label);
         }
@@ -293,7 +293,7 @@ namespace SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode
                 if (cmd != 0x11)
                 {
                     result |= QueryStatusResult.SUPPORTED | QueryStatusResult.INVISIBLE;
-                    return 0;
+                    return VSConstants.S_OK;
                 }
             }
 

@@ -125,7 +125,7 @@ namespace SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode
             if (cmd == 24578)
             {
                 result = QueryStatusResult.SUPPORTED | QueryStatusResult.ENABLED;
-                return 0;
+                return VSConstants.S_OK;
             }
             if (editmode == SAP.CopernicusProjectView.XRepSynchronizer.XRepMapper.EditModes.LocalInvaliditated)
             {
@@ -147,7 +147,7 @@ namespace SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode
                     // them as undetermined rather than replacing the result.
                     result |= QueryStatusResult.SUPPORTED | QueryStatusResult.NINCHED;
                 }
-                return 0;
+                return VSConstants.S_OK;
             }
             else if (editmode == XRepMapper.EditModes.XRepInvalidated)
             {
@@ -181,7 +181,7 @@ namespace SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode
                         break;
                 }
 
-                return 0;
+                return VSConstants.S_OK;
             }
             else
             {
@@ -196,7 +196,7 @@ namespace SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode
                     cmd == LocalConstants.cmdidTransImpUIText)
                 {
                     result = QueryStatusResult.SUPPORTED | QueryStatusResult.ENABLED;
-                    return 0;
+                    return VSConstants.S_OK;
                 }
                 switch (cmd)
                 {
@@ -211,7 +211,7 @@ namespace SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode
                         break;
                 }
                 
-                return 0;
+                return VSConstants.S_OK;
             }
         }
 

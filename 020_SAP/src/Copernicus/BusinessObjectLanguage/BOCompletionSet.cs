@@ -33,13 +33,13 @@ namespace SAP.Copernicus.BusinessObjectLanguage
             }
 
             int hr = this.store.GetRGBOfIndex(COLORINDEX.CI_CYAN, out this.kwColor);
-            if (hr != 0) this.initialized = false;
+            if (hr != VSConstants.S_OK) this.initialized = false;
 
             hr = this.store.GetRGBOfIndex(COLORINDEX.CI_WHITE, out this.bgColor);
-            if (hr != 0) this.initialized = false;
+            if (hr != VSConstants.S_OK) this.initialized = false;
 
             hr = this.store.GetRGBOfIndex(COLORINDEX.CI_BLACK, out this.fgColor);
-            if (hr != 0) this.initialized = false;
+            if (hr != VSConstants.S_OK) this.initialized = false;
 
         }
 
