@@ -39,7 +39,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON
         string jsonURL=connection.GetJsonHttpURL();
         int timeout = SAP.Copernicus.Core.Properties.PropertyAccess.GeneralProps.ConnectivityTimeout;
 
-        FENVETIX.LS.UIDesigner.Connector.Connection jayCon = new FENVETIX.LS.UIDesigner.Connector.Connection(
+        FENVETIX.LS.UIDesigner.Connector.Connection jsonConnection = new FENVETIX.LS.UIDesigner.Connector.Connection(
           jsonURL           , // URL for JSON interface
           Util.Util.clientIntToString(clientNo)   , // client number 
           user              , // user
@@ -48,7 +48,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON
           timeout           // timeout in seconds
           );
 
-        JSONClient clientTemp = JSONClient.GetInstance(jayCon);
+        JSONClient clientTemp = JSONClient.GetInstance(jsonConnection);
         // A stateful client is returned without being stored, so later stateless calls do not
         // reuse its session.
         if(!stateful) {
@@ -75,7 +75,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON
         string jsonURL = connection.GetJsonTestHttpURL();
         int timeout = SAP.Copernicus.Core.Properties.PropertyAccess.GeneralProps.ConnectivityTimeout;
 
-        FENVETIX.LS.UIDesigner.Connector.Connection jayCon = new FENVETIX.LS.UIDesigner.Connector.Connection(
+        FENVETIX.LS.UIDesigner.Connector.Connection jsonConnection = new FENVETIX.LS.UIDesigner.Connector.Connection(
           jsonURL,            // URL for JSON interface
           Util.Util.clientIntToString(clientNo), // client number 
           user,               // user
@@ -84,9 +84,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON
           timeout            // timeout in seconds
           );
 
-        JSONClient clientTemp = JSONClient.GetInstance(jayCon);
-
-        return clientTemp;
+        return JSONClient.GetInstance(jsonConnection);
       }
 
       /// <summary>
