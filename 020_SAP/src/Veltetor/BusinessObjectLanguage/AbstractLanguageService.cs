@@ -369,16 +369,16 @@ namespace SAP.Copernicus.BusinessObjectLanguage
             }
 
             // The variable loc records how far back the meaningful tokens start. It becomes 2 when
-            // the token directly before the cursor is type 48 and ends exactly at the cursor
+            // the token directly before the cursor is ID and ends exactly at the cursor
             // column; that token is then skipped and the three lookback tokens move back by one.
             int loc = 1;
             IToken token1 = codeCompletionParser.LT(-1);
             IToken token2 = codeCompletionParser.LT(-2);
             IToken token3 = codeCompletionParser.LT(-3);
 
-            // The end-position test only skips the type-48 token if the cursor sits right after
-            // it, so a type-48 token with a gap before the cursor stays as token1.
-            if ((token1 != null) && (token1.Type == 48) &&
+            // The end-position test only skips the ID token if the cursor sits right after
+            // it, so an ID token with a gap before the cursor stays as token1.
+            if ((token1 != null) && (token1.Type == BOParser.ID) &&
                 ((token1.CharPositionInLine + token1.Text.Length) == col))
             {
                 loc = 2;
@@ -392,15 +392,15 @@ namespace SAP.Copernicus.BusinessObjectLanguage
 
 
             // current type is namespace at the end
-            if ((token1 != null) && (token1.Type == 50))
+            if ((token1 != null) && (token1.Type == BOParser.IMPORT))
             {
                 authScope.SetDeclarations(codeCompletionParser.BOResolver.FindNamespaces(false));
                 return;
             }
             // current type is datatype
             if ((token1 != null) && (token2 != null) && (token3 != null) &&
-                     (token1.Type == 34) &&
-                     (token2.Type == 48) && (token3.Type == 40))
+                     (token1.Type == BOParser.COLON) &&
+                     (token2.Type == BOParser.ID) && (token3.Type == BOParser.ELEMENT))
             {
                 List<BODeclaration> dtdeclarations = GetCodeCompletionListForElementTypes(codeCompletionParser);
                 authScope.SetDeclarations(dtdeclarations);
@@ -408,14 +408,14 @@ namespace SAP.Copernicus.BusinessObjectLanguage
             }
             // current type is namespace or datatype
             if ((token1 != null) && (token2 != null) && (token3 != null) &&
-                     (token1.Type == 34) &&
-                     (token2.Type == 74) && (token3.Type == 78))
+                     (token1.Type == BOParser.COLON) &&
+                     (token2.Type == BOParser.STRING) && (token3.Type == BOParser.TEXT))
             {
                 authScope.SetDeclarations(codeCompletionParser.BOResolver.FindDTsAndNsps());
                 return;
             }
             // code completion for nodes in association
-            if ((token1 != null) && (token1.Type == 64))
+            if ((token1 != null) && (token1.Type == BOParser.NODE))
             {
                 List<BODeclaration> nodeInAssoc = null;
                 SetNodeCompletionList(out nodeInAssoc, boNamespace, boName);
@@ -425,13 +425,13 @@ namespace SAP.Copernicus.BusinessObjectLanguage
             // code completion for dropdown SystemMessage and namespace of the SMTs
             if (token1 != null && token2 != null && token3 != null)
             {
-                // System message completion fires either straight after a type-68 token, or after
-                // a type-68, type-48, type-35 sequence. The editor file name without its extension
+                // System message completion fires either straight after a RAISES token, or after
+                // a RAISES, ID, COMMA sequence. The editor file name without its extension
                 // is used as the business object name for the lookup.
-                if (token1.Type == 68 || 
-                            (token1.Type == 35 &&
-                             token2.Type == 48 && 
-                             token3.Type == 68))
+                if (token1.Type == BOParser.RAISES || 
+                            (token1.Type == BOParser.COMMA &&
+                             token2.Type == BOParser.ID && 
+                             token3.Type == BOParser.RAISES))
                 {
                     string currentBONameinEditor = System.IO.Path.GetFileNameWithoutExtension(source.GetFilePath());
                     authScope.SetDeclarations(AdjustSMTGCompletionList(codeCompletionParser.BOResolver.FindSMTGsAndTypes(currentBONameinEditor)));
@@ -441,13 +441,13 @@ namespace SAP.Copernicus.BusinessObjectLanguage
             // code completion for data type definitionn
             if (token1 != null && token2 != null)
             {
-                // Each of these token pairs ending in type 48 offers only the keyword "raises";
+                // Each of these token pairs ending in ID offers only the keyword "raises";
                 // the 6 passed with it is the same kind value used for the other keyword entries
                 // in this file.
-                if (token2.Type == 32 && token1.Type == 48
-                    || (token2.Type == 4 && token1.Type == 48)
-                    || (token2.Type == 34 && token1.Type == 48 && currentRule == BOParser.rule_ruleBusinessObject)
-                    || (token2.Type == 64 && token1.Type == 48))
+                if (token2.Type == BOParser.BUSINESSOBJECT && token1.Type == BOParser.ID
+                    || (token2.Type == BOParser.ACTION && token1.Type == BOParser.ID)
+                    || (token2.Type == BOParser.COLON && token1.Type == BOParser.ID && currentRule == BOParser.rule_ruleBusinessObject)
+                    || (token2.Type == BOParser.NODE && token1.Type == BOParser.ID))
                 {
                     string dtDeclaration = "raises";
                     var dtDeclarationList = new List<BODeclaration>();
@@ -471,16 +471,16 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     nsp = rule_invocation_stack[rule_invocation_stack.Count - 2];
                 }
 
-                // Inside an annotation, the token before the cursor decides the substitution. Type
-                // 55 after "Relation" or "OfflineSecondary" needs a path (alias substitution); any
-                // other type 55, or type 35, needs a parameter list (simple substitution); types
-                // 38 and 34 need a path.
+                // Inside an annotation, the token before the cursor decides the substitution. An
+                // LPAREN after "Relation" or "OfflineSecondary" needs a path (alias substitution); any
+                // other LPAREN, or COMMA, needs a parameter list (simple substitution); DOT
+                // and COLON need a path.
                 if (rule_invocation_stack.Contains(BOParser.rule_ruleAnnotation))
                 {
-                    if (token1.Type == 35 ||
-                        token1.Type == 55 ||
-                        token1.Type == 38 ||
-                        token1.Type == 34)
+                    if (token1.Type == BOParser.COMMA ||
+                        token1.Type == BOParser.LPAREN ||
+                        token1.Type == BOParser.DOT ||
+                        token1.Type == BOParser.COLON)
                     {
                         currentScopeElement = source.NextPossibleElement;
                     
@@ -497,7 +497,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                                                                         col,
                                                                         1);
 
-                        if (token1.Type == 55)
+                        if (token1.Type == BOParser.LPAREN)
                         {
                             if (token2.Text == "Relation")
                             {
@@ -512,29 +512,29 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                                 needsSimpleSubstitution = true;
                             }                           
                         }
-                        if(token1.Type == 35)
+                        if(token1.Type == BOParser.COMMA)
                         {
                             needsSimpleSubstitution = true;
                         }
-                        if(token1.Type == 38 || token1.Type == 34)
+                        if(token1.Type == BOParser.DOT || token1.Type == BOParser.COLON)
                         {
                             needsAliasSubstitution = true;
                         }
                         
                         if (needsSimpleSubstitution)
                         {
-                            // The scan walks backwards from LT(-2) until it finds a type-52 token
+                            // The scan walks backwards from LT(-2) until it finds an LBRACKET token
                             // or runs out of tokens. The annotation name is then the token right
-                            // after that type-52 token.
+                            // after that LBRACKET token.
                             int offset = -2;
-                            while (codeCompletionParser.LT(offset) != null && !(codeCompletionParser.LT(offset).Type == 52) )
+                            while (codeCompletionParser.LT(offset) != null && !(codeCompletionParser.LT(offset).Type == BOParser.LBRACKET) )
                             {
                                 offset--;
                             }
-                            if (codeCompletionParser.LT(offset) != null && codeCompletionParser.LT(offset).Type == 52 && codeCompletionParser.LT(offset + 1).Type == 48)
+                            if (codeCompletionParser.LT(offset) != null && codeCompletionParser.LT(offset).Type == BOParser.LBRACKET && codeCompletionParser.LT(offset + 1).Type == BOParser.ID)
                             {
                                 // The parameter position comes from the distance walked back. For
-                                // example, a type-52 token at offset -3 gives -((-3 + 3) / 2) = 0,
+                                // example, an LBRACKET token at offset -3 gives -((-3 + 3) / 2) = 0,
                                 // and at offset -5 it gives 1, which assumes parameters are
                                 // separated by single tokens.
                                 int pos = -((offset + 3) / 2);
@@ -570,14 +570,14 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 if (rule_invocation_stack.Contains(BOParser.rule_ruleElement) ||
                     rule_invocation_stack.Contains(BOParser.rule_ruleMessage) )
                 {
-                    if ((token1.Type == 34) && 
-                        (token2.Type == 48)
+                    if ((token1.Type == BOParser.COLON) && 
+                        (token2.Type == BOParser.ID)
                         )
                     {
                         try
                         {
                             // The namespace lookup starts one token beyond the skipped tokens and
-                            // stops at a type-34 or type-35 separator. Any exception while
+                            // stops at a COLON or COMMA separator. Any exception while
                             // resolving the alias clears the list instead of failing the
                             // completion request.
                             GetNamespaceRespAlias(loc + 1, 34, 35, codeCompletionParser, out namespaceToken);
@@ -596,8 +596,8 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                         authScope.SetDeclarations(codeCompletionParser.BOResolver.FindDataTypes(resolvedNamespace, !aliasResolution));
                         return;
                     }
-                    if (token1.Type == 35 &&
-                        token2.Type == 48 && nsp == BOParser.rule_ruleMessage)
+                    if (token1.Type == BOParser.COMMA &&
+                        token2.Type == BOParser.ID && nsp == BOParser.rule_ruleMessage)
                     {
                         var boImports = codeCompletionParser.Imports;
                         var currentBONamespace = codeCompletionParser.BONamespace;
@@ -605,7 +605,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                         return;
                     }
                     //context for element in the return type of a FBI; Look for reference to obligatory
-                    if (token1.Type == 40 && XBODL && isReferencing(codeCompletionParser) )
+                    if (token1.Type == BOParser.ELEMENT && XBODL && isReferencing(codeCompletionParser) )
                     {
                         var elementDeclarations = GetCodeCompletionListForElements(codeCompletionParser, boNamespace, boName);
                         authScope.SetDeclarations(elementDeclarations);
@@ -645,12 +645,12 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 if (currentRule == BOParser.rule_ruleRaisesMessage)
                 {
                     if ((token1 != null) && (token2 != null) && (token3 != null) &&
-                    (token1.Type == 35))
+                    (token1.Type == BOParser.COMMA))
                     {
                         authScope.SetDeclarations(codeCompletionParser.BOResolver.FindSMTGsAndTypes(boName));
                     }
                     else if ((token1 != null) && (token2 != null) && (token3 != null) &&
-                    (token1.Type == 38))
+                    (token1.Type == BOParser.DOT))
                     {
                         authScope.SetDeclarations(codeCompletionParser.BOResolver.FindSMTypes(token2.Text));
                     }
@@ -660,11 +660,11 @@ namespace SAP.Copernicus.BusinessObjectLanguage
 
                 if (currentRule == BOParser.rule_ruleElement)
                 {
-                    // Default-value completion for element data types: either a type-53 token
-                    // directly after a type-42 token, or a type-35 token with a type-42 token one
+                    // Default-value completion for element data types: either an LCURLY token
+                    // directly after an EQUALS token, or a COMMA token with an EQUALS token one
                     // or two tokens before it.
-                    if (((token1.Type == 53) && (token2.Type == 42)) ||
-                        ((token1.Type == 35) && ((token3.Type == 42) || (token2.Type == 42)))
+                    if (((token1.Type == BOParser.LCURLY) && (token2.Type == BOParser.EQUALS)) ||
+                        ((token1.Type == BOParser.COMMA) && ((token3.Type == BOParser.EQUALS) || (token2.Type == BOParser.EQUALS)))
                         )
                     {
                         List<BODeclaration> dtDeclarations = GetCodeCompletionListForDataTypeDefaultValueElements(codeCompletionParser);
@@ -676,7 +676,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
 
                 // don't give completion lists for a new element
                 if (rule_invocation_stack.Contains(BOParser.rule_ruleElement) &&
-                   ((token1 != null) && (token1.Type != 72))
+                   ((token1 != null) && (token1.Type != BOParser.SEMICOLON))
                    )
                 {
                     return;
@@ -688,13 +688,13 @@ namespace SAP.Copernicus.BusinessObjectLanguage
             List<BODeclaration> alternateList = new List<BODeclaration>();
 
             // Keyword suggestions depend on token2 and the cursor position; the keyword at
-            // tokenNames[9] is only offered inside an import rule.
+            // tokenNames[BOParser.AS] is only offered inside an import rule.
             if (BOLexer.CanBeFollowedByKeyWordAt(token2, line, col))
             {
                 List<string> possibleKeywords = codeCompletionParser.GetNextPossibleKeywords();
                 if (!rule_invocation_stack.Contains(BOParser.rule_ruleImport))
                 {
-                    possibleKeywords.Remove(BOParser.tokenNames[9].ToLower());
+                    possibleKeywords.Remove(BOParser.tokenNames[BOParser.AS].ToLower());
                 }
                 foreach (string keyword in possibleKeywords)
                 {
@@ -706,10 +706,10 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 !rule_invocation_stack.Contains(BOParser.rule_ruleImport))
             {
                 // Annotation suggestions are only offered outside actions and imports, at a
-                // statement start: no previous token, or a previous token of type 70, 72, 53 or
-                // 69.
-                if ((token1 == null) || (token1.Type == 72) || (token1.Type == 70) ||
-                    (token1.Type == 53) || (token1.Type == 69))
+                // statement start: no previous token, or a previous token of RCURLY, SEMICOLON, LCURLY or
+                // RBRACKET.
+                if ((token1 == null) || (token1.Type == BOParser.SEMICOLON) || (token1.Type == BOParser.RCURLY) ||
+                    (token1.Type == BOParser.LCURLY) || (token1.Type == BOParser.RBRACKET))
                 {
                     // int.MaxValue as the default position means that, with no known next element,
                     // annotations for the next possible scope are always offered.
@@ -747,7 +747,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
 
         /// <summary>
         /// Builds path completion for offline-secondary annotations. The mode is chosen from the
-        /// last tokens (1: after a type-34 namespace separator, 5: right after the type-55 opener,
+        /// last tokens (1: after a COLON namespace separator, 5: right after the LPAREN opener,
         /// 2: first node after a business object, 6: a deeper node path, 4: no lookup). It returns
         /// null when fewer than two tokens come before the cursor.
         /// </summary>
@@ -761,7 +761,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
             IToken token2 = codeCompletionParser.LT(-2);
             IToken token3 = codeCompletionParser.LT(-3);
 
-            if ((token1 != null) && (token1.Type == 48) &&
+            if ((token1 != null) && (token1.Type == BOParser.ID) &&
                 ((token1.CharPositionInLine + token1.Text.Length) == col))
             {
                 pathShift = 2;
@@ -782,24 +782,24 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 return null;
             }
 
-            if (token1.Type == 55)
+            if (token1.Type == BOParser.LPAREN)
             {
                 namespaceText = null;
                 genratePath_type = 5;
             }
-            else if (token1.Type == 34)
+            else if (token1.Type == BOParser.COLON)
             {
                 // The namespace text is read from the tokens before token1, walking back to the
-                // type-55 opener.
+                // LPAREN opener.
                 GetNamespaceRespAlias(pathShift + 1, 55, 0, codeCompletionParser, out namespaceToken);
                 namespaceText = namespaceToken.Text;
                 genratePath_type = 1;
             }
-            else if ((token1.Type == 38) && (token2.Type == 48))
+            else if ((token1.Type == BOParser.DOT) && (token2.Type == BOParser.ID))
             {
-                if (token3 != null && (token3.Type == 34 || token3.Type == 55))
+                if (token3 != null && (token3.Type == BOParser.COLON || token3.Type == BOParser.LPAREN))
                 {
-                    if (token3.Type == 55)
+                    if (token3.Type == BOParser.LPAREN)
                     {
                         namespaceText = null;
                         genratePath_type = 6;
@@ -811,7 +811,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                         genratePath_type = 2;
                     }
                 }
-                else if ((token3 != null) && (token3.Type == 38))
+                else if ((token3 != null) && (token3.Type == BOParser.DOT))
                 {
                     if (currentRule == BOParser.rule_ruleNamespaceString)
                     {
@@ -828,9 +828,9 @@ namespace SAP.Copernicus.BusinessObjectLanguage
             {
                 case 1:
                     declarations = codeCompletionParser.BOResolver.FindOfflineBusinessObjects(namespaceText, true);
-                    // token1 is known to be type 34 in mode 1, so this type-55 check never matches
+                    // token1 is known to be COLON in mode 1, so this LPAREN check never matches
                     // here and current nodes are not added.
-                    if (token1.Type == 55)
+                    if (token1.Type == BOParser.LPAREN)
                     {
                         foreach (DropDownMember member in codeCompletionParser.Nodes)
                         {
@@ -862,11 +862,11 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     int boShift = 0;
                     nodeDataType = null;
 
-                    // Walks back from just before token2 to the nearest type-34 or type-55 token.
+                    // Walks back from just before token2 to the nearest COLON or LPAREN token.
                     // boNamespaceToken ends as the identifier right after it, which is the
                     // business object name or the first path segment.
                     nsTypeToken = codeCompletionParser.LT(-step);
-                    while(nsTypeToken != null && (  nsTypeToken.Type != 34 && nsTypeToken.Type != 55 ))
+                    while(nsTypeToken != null && (  nsTypeToken.Type != BOParser.COLON && nsTypeToken.Type != BOParser.LPAREN ))
                     {
                         boNamespaceToken = codeCompletionParser.LT(-step);
                         step++;
@@ -874,7 +874,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     }
                     string idText = boNamespaceToken.Text;
 
-                    if (nsTypeToken != null && nsTypeToken.Type == 34)
+                    if (nsTypeToken != null && nsTypeToken.Type == BOParser.COLON)
                     {
                         boName = boNamespaceToken.Text;
                         boShift = step + 1;
@@ -885,7 +885,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                         // separator, to the first node segment.
                         step = step - 3;
                     }
-                    else if (nsTypeToken != null && nsTypeToken.Type == 55)
+                    else if (nsTypeToken != null && nsTypeToken.Type == BOParser.LPAREN)
                     {
                         namespaceText = codeCompletionParser.BOResolver.ResolveBusinessObjectNamespace(boNamespaceToken.Text);
                         if (namespaceText != null)
@@ -929,7 +929,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     else if(declarations.Count == 0 && nodeDataType != null)
                     {
                         // When the first lookup returns nothing but reports a node data type, the
-                        // loop walks back from the cursor to the first non-type-38 token whose
+                        // loop walks back from the cursor to the first non-DOT token whose
                         // node has alternative keys, and stops without a match at the start of
                         // the token stream.
                         step = 0;
@@ -940,7 +940,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                             nodeName = codeCompletionParser.LT(-step);
                             if (nodeName == null)
                                 break;
-                            if (nodeName.Type != 38 &&
+                            if (nodeName.Type != BOParser.DOT &&
                                 codeCompletionParser.BOResolver.FindAlternativeKeys(namespaceText, boName, nodeName.Text, out nodeDataType).Count != 0)
                             {
                                 nodeNameFound = true;
@@ -977,9 +977,9 @@ namespace SAP.Copernicus.BusinessObjectLanguage
         }
 
         /// <summary>
-        /// Builds completion for association definitions. Type 80 starts a comparison of
-        /// alternative keys (mode 3), and the other modes mirror the relation path logic with type
-        /// 79 as the opener. It returns null when fewer than two tokens come before the cursor.
+        /// Builds completion for association definitions. USING starts a comparison of
+        /// alternative keys (mode 3), and the other modes mirror the relation path logic with TO
+        /// as the opener. It returns null when fewer than two tokens come before the cursor.
         /// </summary>
         public IList<BODeclaration> GetCodeCompletionListForAssociation(BOCodeCompletionParser codeCompletionParser, string currentRule, int line, int col)
         {
@@ -994,7 +994,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
 
             IToken token3 = codeCompletionParser.LT(-3);
 
-            if((token1 != null ) && (token1.Type == 48) && 
+            if((token1 != null ) && (token1.Type == BOParser.ID) && 
                 ((token1.CharPositionInLine + token1.Text.Length) == col))
             {
                 pathShift = 2;
@@ -1023,11 +1023,11 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 return null;
             }
 
-            if (token1.Type == 80)
+            if (token1.Type == BOParser.USING)
             {
                 // LT(-pathShift - 4) reads the token four places before token1, after any skipped
-                // type-48 token, to tell the different shapes of comparison path apart.
-                if (codeCompletionParser.LT(-pathShift - 4).Type == 79 && token3.Type == 38)
+                // ID token, to tell the different shapes of comparison path apart.
+                if (codeCompletionParser.LT(-pathShift - 4).Type == BOParser.TO && token3.Type == BOParser.DOT)
                 {
                     namespaceText = null;
                     boNodeToken = codeCompletionParser.LT(-pathShift - 3);
@@ -1036,7 +1036,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     BOEditngName = codeCompletionParser.BOName;
                     boComparedNodeText = token2.Text;
                 }
-                else if (token3.Type == 79)
+                else if (token3.Type == BOParser.TO)
                 {
                     namespaceText = null;
                     boNodeToken = token2;
@@ -1049,7 +1049,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     boComparedNameToken = token2;
                     boComparedNodeText = boComparedNameToken.Text;
                 }
-                else if (codeCompletionParser.LT(-pathShift - 4).Type == 34)
+                else if (codeCompletionParser.LT(-pathShift - 4).Type == BOParser.COLON)
                 {
                     GetNamespaceRespAlias(pathShift + 5, 79, 0, codeCompletionParser, out namespaceToken);
                     namespaceText = namespaceToken.Text;
@@ -1057,7 +1057,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     boName = boNodeToken.Text;
                     boOtherNodeText = token2.Text;
                 }
-                else if (token3.Type == 34)
+                else if (token3.Type == BOParser.COLON)
                 {
                     GetNamespaceRespAlias(pathShift + 3, 79, 0, codeCompletionParser, out namespaceToken);
                     namespaceText = namespaceToken.Text;
@@ -1070,22 +1070,22 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 }
                 generatePathType = 3;
             }
-            else if (token1.Type == 79)
+            else if (token1.Type == BOParser.TO)
             {
                 namespaceText = null;
                 generatePathType = 5;
             }
-            else if (token1.Type == 34)
+            else if (token1.Type == BOParser.COLON)
             {
                 GetNamespaceRespAlias(pathShift + 1, 79, 0, codeCompletionParser, out namespaceToken);
                 namespaceText = namespaceToken.Text;
                 generatePathType = 1;
             }
-            else if (token1.Type == 38 && token2.Type == 48)
+            else if (token1.Type == BOParser.DOT && token2.Type == BOParser.ID)
             {
-                if (token3 != null && (token3.Type == 34 || token3.Type == 79))
+                if (token3 != null && (token3.Type == BOParser.COLON || token3.Type == BOParser.TO))
                 {
-                    if (token3.Type == 79)
+                    if (token3.Type == BOParser.TO)
                     {
                         namespaceText = null;
                         generatePathType = 6;
@@ -1097,7 +1097,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                         generatePathType = 2;
                     }
                 }
-                else if ((token3 != null) && token3.Type == 38)
+                else if ((token3 != null) && token3.Type == BOParser.DOT)
                 {
                     if (currentRule == BOParser.rule_ruleNamespaceString)
                     {
@@ -1110,9 +1110,9 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 }
             }
 
-            // With no recognized path right after a type-48 token, only the keyword "using" is
-            // suggested, unless token2 is type 10 or type 80.
-            if (generatePathType == 0 && token1.Type == 48 && token2.Type != 10 && token2.Type != 80)
+            // With no recognized path right after an ID token, only the keyword "using" is
+            // suggested, unless token2 is ASSOCIATION or USING.
+            if (generatePathType == 0 && token1.Type == BOParser.ID && token2.Type != BOParser.ASSOCIATION && token2.Type != BOParser.USING)
             {
                 string usingKeyword = ("using");
                 declarations = new List<BODeclaration>();
@@ -1123,7 +1123,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
             {
                 case 1:
                     declarations = codeCompletionParser.BOResolver.FindBusinessObjects(namespaceText);
-                    if (token1.Type == 79)
+                    if (token1.Type == BOParser.TO)
                     {
                         foreach (DropDownMember member in codeCompletionParser.Nodes)
                         {
@@ -1148,7 +1148,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     int boShift = 0;
 
                     nsTypeToken = codeCompletionParser.LT(-step);
-                    while (nsTypeToken != null && (nsTypeToken.Type != 34 && nsTypeToken.Type != 79))
+                    while (nsTypeToken != null && (nsTypeToken.Type != BOParser.COLON && nsTypeToken.Type != BOParser.TO))
                     {
                         boNamespaceToken = codeCompletionParser.LT(-step);
                         step++;
@@ -1156,7 +1156,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     }
                     string idText = boNamespaceToken.Text;
 
-                    if (nsTypeToken != null && nsTypeToken.Type == 34)
+                    if (nsTypeToken != null && nsTypeToken.Type == BOParser.COLON)
                     {
                         boName = boNamespaceToken.Text;
                         boShift = step + 1;
@@ -1165,7 +1165,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                         namespaceText = namespaceToken.Text;
                         step = step - 3;
                     }
-                    else if (nsTypeToken != null && nsTypeToken.Type == 79)
+                    else if (nsTypeToken != null && nsTypeToken.Type == BOParser.TO)
                     {
                         namespaceText = codeCompletionParser.BOResolver.ResolveBusinessObjectNamespace(boNamespaceToken.Text);
                         if (namespaceText != null)
@@ -1255,7 +1255,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
 
         /// <summary>
         /// Builds completion for association valuation expressions. The mode comes from the last
-        /// two tokens: a type-38 token lists node elements, a type-55 or type-7 token lists root
+        /// two tokens: a DOT token lists node elements, an LPAREN or AND token lists root
         /// elements, an operator lists elements of the current node, and a finished operand offers
         /// either the comparison operators or "&amp;&amp;".
         /// </summary>
@@ -1303,7 +1303,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
 
                 
 
-            if (aggregationToken.Type == 38)
+            if (aggregationToken.Type == BOParser.DOT)
             {
                 bool aggregationLevelFound = isCurrentExpressionTarget(codeCompletionParser, currentRule, line, col, out aggregationLevel);
                 if(aggregationLevelFound)
@@ -1317,7 +1317,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 namespaceToken = parameterAccessToken;
                 boOtherNodeName = namespaceToken.Text;
             }
-            else if (aggregationToken.Type == 55 || aggregationToken.Type == 7)
+            else if (aggregationToken.Type == BOParser.LPAREN || aggregationToken.Type == BOParser.AND)
             {
                 rule = 3;
             }
@@ -1325,9 +1325,9 @@ namespace SAP.Copernicus.BusinessObjectLanguage
             {
                 rule = 4;
             }
-            else if (parameterAccessToken.Type == 38 ||
-                     parameterAccessToken.Type == 55 ||
-                     parameterAccessToken.Type == 7 ||
+            else if (parameterAccessToken.Type == BOParser.DOT ||
+                     parameterAccessToken.Type == BOParser.LPAREN ||
+                     parameterAccessToken.Type == BOParser.AND ||
                      operatorList.Contains(parameterAccessToken.Text))
             {
                 bool aggregationLevelFound = isCurrentExpressionTarget(codeCompletionParser, currentRule, line, col, out aggregationLevel);
@@ -1364,7 +1364,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 case 3:
                     {
                         string dataType = null;
-                        // The aggregation level is reset to 0 because no type-38 path steps lead
+                        // The aggregation level is reset to 0 because no DOT path steps lead
                         // to this position.
                         aggregationLevel = 0;
                         operatorComparedNodeName = ((rootNodeName == null) ? codeCompletionParser.BOResolver.FindBusinessObjectRootNodeName(namespaceText, boName, out dataType) : rootNodeName);
@@ -1416,7 +1416,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
 
             IToken token3 = codeCompletionParser.LT(-3);
 
-            if ((token1 != null) && (token1.Type == 48) &&
+            if ((token1 != null) && (token1.Type == BOParser.ID) &&
                 ((token1.CharPositionInLine + token1.Text.Length) == col))
             {
                 pathShift = 2;
@@ -1437,22 +1437,22 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 return null;
             }
 
-            if (token1.Type == 55)
+            if (token1.Type == BOParser.LPAREN)
             {
                 namespaceText = null;
                 genratePath_type = 5;
             }
-            else if (token1.Type == 34)
+            else if (token1.Type == BOParser.COLON)
             {
                 GetNamespaceRespAlias(pathShift + 1, 55, 0, codeCompletionParser, out namespaceToken);
                 namespaceText = namespaceToken.Text;
                 genratePath_type = 1;
             }
-            else if (token1.Type == 38 && token2.Type == 48)
+            else if (token1.Type == BOParser.DOT && token2.Type == BOParser.ID)
             {
-                if (token3 != null && (token3.Type == 34 || token3.Type == 55))
+                if (token3 != null && (token3.Type == BOParser.COLON || token3.Type == BOParser.LPAREN))
                 {
-                    if (token3.Type == 55)
+                    if (token3.Type == BOParser.LPAREN)
                     {
                         namespaceText = null;
                         genratePath_type = 6;
@@ -1464,7 +1464,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                         genratePath_type = 2;
                     }
                 }
-                else if ((token3 != null) && token3.Type == 38)
+                else if ((token3 != null) && token3.Type == BOParser.DOT)
                 {
                     if (currentRule == BOParser.rule_ruleNamespaceString)
                     {
@@ -1481,7 +1481,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
             {
                 case 1:
                     declarations = codeCompletionParser.BOResolver.FindBusinessObjects(namespaceText);
-                    if (token1.Type == 55)
+                    if (token1.Type == BOParser.LPAREN)
                     {
                         foreach (DropDownMember member in codeCompletionParser.Nodes)
                         {
@@ -1513,7 +1513,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     nodeDataType = null;
 
                     nsTypeToken = codeCompletionParser.LT(-step);
-                    while (nsTypeToken != null && (nsTypeToken.Type != 34 && nsTypeToken.Type != 55))
+                    while (nsTypeToken != null && (nsTypeToken.Type != BOParser.COLON && nsTypeToken.Type != BOParser.LPAREN))
                     {
                         boNamespaceToken = codeCompletionParser.LT(-step);
                         step++;
@@ -1521,7 +1521,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     }
                     string idText = boNamespaceToken.Text;
 
-                    if (nsTypeToken != null && nsTypeToken.Type == 34)
+                    if (nsTypeToken != null && nsTypeToken.Type == BOParser.COLON)
                     {
                         boName = boNamespaceToken.Text;
                         boShift = step + 1;
@@ -1530,7 +1530,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                         namespaceText = namespaceToken.Text;
                         step = step - 3;
                     }
-                    else if (nsTypeToken != null && nsTypeToken.Type == 55)
+                    else if (nsTypeToken != null && nsTypeToken.Type == BOParser.LPAREN)
                     {
                         namespaceText = codeCompletionParser.BOResolver.ResolveBusinessObjectNamespace(boNamespaceToken.Text);
                         if (namespaceText != null)
@@ -1579,7 +1579,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                             if (nodeName == null)
                                 break;
 
-                            if (nodeName.Type != 38 &&
+                            if (nodeName.Type != BOParser.DOT &&
                                 codeCompletionParser.BOResolver.FindAlternativeKeys(namespaceText, boName, nodeName.Text, out nodeDataType).Count != 0)
                             {
                                 nodeNameFound = true;
@@ -1598,9 +1598,9 @@ namespace SAP.Copernicus.BusinessObjectLanguage
         }
 
         /// <summary>
-        /// Walks back from the cursor until it finds a type-82 token followed by a type-48 token.
-        /// If a type-38 token comes before that pair, the identifier between them is the target
-        /// node. Hitting the start of the input or a type-10 or type-32 token returns false.
+        /// Walks back from the cursor until it finds a VALUATION token followed by an ID token.
+        /// If a DOT token comes before that pair, the identifier between them is the target
+        /// node. Hitting the start of the input or an ASSOCIATION or BUSINESSOBJECT token returns false.
         /// </summary>
         private bool FindAssociationTargetNode(BOCodeCompletionParser codeCompletionParser, out string targetNode)
         {
@@ -1615,15 +1615,15 @@ namespace SAP.Copernicus.BusinessObjectLanguage
 
 
                 if (token0 == null || token1 == null ||
-                    token2 == null || token0.Type == 10 ||
-                   token0.Type == 32)
+                    token2 == null || token0.Type == BOParser.ASSOCIATION ||
+                   token0.Type == BOParser.BUSINESSOBJECT)
                 {
                     return false;
                 }
 
-                if (token0.Type == 82 && token1.Type == 48)
+                if (token0.Type == BOParser.VALUATION && token1.Type == BOParser.ID)
                 {
-                    if (token2.Type == 38)
+                    if (token2.Type == BOParser.DOT)
                     {
                         targetNode = token1.Text;
                     }
@@ -1635,7 +1635,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
         }
 
         /// <summary>
-        /// Counts type-38 tokens back to the nearest operator. A type-55 token or "&amp;&amp;"
+        /// Counts DOT tokens back to the nearest operator. An LPAREN token or "&amp;&amp;"
         /// returns true, because the expression is aggregating on the target side; a comparison
         /// operator returns false. The loop has no null check, so it needs such a token to exist
         /// before the input ends.
@@ -1660,7 +1660,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 expression_step++;
                 token1 = codeCompletionParser.LT(-expression_step);
 
-                if (token1.Type == 55 || token1.Text == "&&")
+                if (token1.Type == BOParser.LPAREN || token1.Text == "&&")
                 {
                     operatorFound = true;
                     aggregationLevelFound = true;
@@ -1670,7 +1670,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     operatorFound = true;
                     aggregationLevelFound = false;
                 }
-                else if (token1.Type == 38)
+                else if (token1.Type == BOParser.DOT)
                 {
                     aggregationLevel++;
                 }
@@ -1737,8 +1737,8 @@ namespace SAP.Copernicus.BusinessObjectLanguage
         }
 
         /// <summary>
-        /// Scans backwards for a type-69 token directly preceded by the text "Reference". It stops
-        /// without a match at a type-72 or type-53 token, at a type-40 token other than the first
+        /// Scans backwards for an RBRACKET token directly preceded by the text "Reference". It stops
+        /// without a match at a SEMICOLON or LCURLY token, at an ELEMENT token other than the first
         /// one, or after 500 tokens.
         /// </summary>
         private bool isReferencing(BOCodeCompletionParser codeCompletionParser)
@@ -1749,11 +1749,11 @@ namespace SAP.Copernicus.BusinessObjectLanguage
             {
                 var t = codeCompletionParser.LT(-(++offset));
                 var lastExpRes = codeCompletionParser.LT(-(offset + 1)).Text;
-                if (t.Type == 69 && lastExpRes == "Reference")
+                if (t.Type == BOParser.RBRACKET && lastExpRes == "Reference")
                 {
                     done = true; stepsOver = false;
                 }
-                else if ((t.Type == 40 && offset > 1) || t.Type == 72 || t.Type == 53 || offset > 500)
+                else if ((t.Type == BOParser.ELEMENT && offset > 1) || t.Type == BOParser.SEMICOLON || t.Type == BOParser.LCURLY || offset > 500)
                 {
                     done = true; stepsOver = true;
                 }

@@ -81,9 +81,9 @@ namespace SAP.Copernicus.BusinessObjectLanguage
             //and if we lookahead till the end of the file then we can always compute 
             //the follow rules
             nextPossibleTokensTypesFromLastConsumed = GetFollow_ruleImport_in_ruleModel();
-            // Token type 50 is added to the follow set of ruleImport so that it is always offered,
+            // The IMPORT token is added to the follow set of ruleImport so that it is always offered,
             // even when the parse ends before any Match call replaces the set.
-            nextPossibleTokensTypesFromLastConsumed.Add(50);
+            nextPossibleTokensTypesFromLastConsumed.Add(BOParser.IMPORT);
 
             //Step 5 (Reading the next Possible Tokens from the parser --Step 3)
             //Run the model rule till end of file so that we can catch the exception in
@@ -198,33 +198,33 @@ namespace SAP.Copernicus.BusinessObjectLanguage
             {
                 switch (tk)
                 {
-                    case 32:
+                    case BOParser.BUSINESSOBJECT:
                         {
                             scope |= Scope.BusinessObject;
                         }
                         break;
-                    case 4:
+                    case BOParser.ACTION:
                         {
                             scope |= Scope.BusinessObject_Action;
                         }
                         break;
-                    case 10:
+                    case BOParser.ASSOCIATION:
                         {
                             scope |= Scope.BusinessObject_Association;
                         }
                         break;
-                    case 64:
+                    case BOParser.NODE:
                         {
                             scope |= Scope.BusinessObject_Node;
                             scope |= Scope.BusinessObject_DONode;
                         }
                         break;
-                    case 40:
+                    case BOParser.ELEMENT:
                         {
                             scope |= Scope.BusinessObject_NodeElement;
                         }
                         break;
-                    case 57:
+                    case BOParser.MESSAGE:
                         {
                             scope |= Scope.Message;
                         }
@@ -262,7 +262,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
 
         internal static bool IsTokenCompletable(IToken token)
         {
-            return (token != null) && ((token.Type == 48) || (IsKeyWordToken(token.Type)));
+            return (token != null) && ((token.Type == BOParser.ID) || (IsKeyWordToken(token.Type)));
         }
 
         public AnnotatedElement CurrentScope
@@ -411,54 +411,54 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 tokenInfo.Token = token.Type;
                 switch (token.Type)
                 {
-                    case 4:
+                    case BOParser.ACTION:
                     case 6:
-                    case 9:
-                    case 10:
-                    case 32:
-                    case 40:
-                    case 50:
-                    case 57:
-                    case 64:
-                    case 68:
-                    case 78:
-                    case 79:
-                    case 80:
-                    case 82:
+                    case BOParser.AS:
+                    case BOParser.ASSOCIATION:
+                    case BOParser.BUSINESSOBJECT:
+                    case BOParser.ELEMENT:
+                    case BOParser.IMPORT:
+                    case BOParser.MESSAGE:
+                    case BOParser.NODE:
+                    case BOParser.RAISES:
+                    case BOParser.TEXT:
+                    case BOParser.TO:
+                    case BOParser.USING:
+                    case BOParser.VALUATION:
                         tokenInfo.Type = TokenType.Keyword;
                         tokenInfo.Color = TokenColor.Keyword;
                         tokenInfo.Trigger = TokenTriggers.None;
 
                         break;
-                    case 36:
+                    case BOParser.DECLIT:
                     case 39:
-                    case 66:
+                    case BOParser.NUMLIT:
                         tokenInfo.Type = TokenType.Literal;
                         tokenInfo.Color = TokenColor.Number;
                         tokenInfo.Trigger = TokenTriggers.None;
                         break;
-                    case 34:
-                    case 38:
-                        // Tokens 34 and 38 are plain text that triggers member selection.
+                    case BOParser.COLON:
+                    case BOParser.DOT:
+                        // COLON and DOT tokens are plain text that triggers member selection.
                         tokenInfo.Type = TokenType.Text;
                         tokenInfo.Color = TokenColor.Text;
                         tokenInfo.Trigger = TokenTriggers.MemberSelect;
 
                         break;
-                    case 52:
-                    case 53:
-                    case 69:
-                    case 70:
+                    case BOParser.LBRACKET:
+                    case BOParser.LCURLY:
+                    case BOParser.RBRACKET:
+                    case BOParser.RCURLY:
                         tokenInfo.Type = TokenType.Delimiter;
                         tokenInfo.Color = TokenColor.Text;
                         tokenInfo.Trigger = TokenTriggers.MatchBraces;
                         break;
-                    case 73:
+                    case BOParser.SL_COMMENT:
                         tokenInfo.Type = TokenType.Comment;
                         tokenInfo.Color = TokenColor.Comment;
                         tokenInfo.Trigger = TokenTriggers.None;
                         break;
-                    case 74:
+                    case BOParser.STRING:
                         tokenInfo.Type = TokenType.String;
                         tokenInfo.Color = TokenColor.String;
                         tokenInfo.Trigger = TokenTriggers.None;

@@ -82,7 +82,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
           /// <summary>
           /// Finds the data type token whose elements are offered as default values. Without a
           /// closing bracket before the cursor, the token is three back. With brackets, it scans
-          /// back to the token of type 53, counting each token of type 35, and steps back four more
+          /// back to the LCURLY token, counting each COMMA token, and steps back four more
           /// per bracket. For example, two brackets give LT(-11).
           /// </summary>
           public override List<BODeclaration> GetCodeCompletionListForDataTypeDefaultValueElements(BOCodeCompletionParser codeCompletionParser)
@@ -91,7 +91,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
               IToken tok = null;
               int j, cbracket; 
 
-              if (codeCompletionParser.LT(-1).Type == 35)
+              if (codeCompletionParser.LT(-1).Type == BOParser.COMMA)
               {
                   j = 0;
                   cbracket = 0;
@@ -99,12 +99,12 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                   {
                       j--;
 
-                      if (codeCompletionParser.LT(j).Type == 35)
+                      if (codeCompletionParser.LT(j).Type == BOParser.COMMA)
                       {
                           cbracket++;
                       }
 
-                  } while (codeCompletionParser.LT(j).Type != 53);
+                  } while (codeCompletionParser.LT(j).Type != BOParser.LCURLY);
                   i = -(cbracket * 4 + 3);
               }
 

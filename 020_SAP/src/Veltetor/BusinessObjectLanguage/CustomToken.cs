@@ -15,9 +15,9 @@ namespace SAP.Copernicus.BusinessObjectLanguage
         private int ttype;
         public CustomToken(int ttype, IToken token, AnnotatedElement annotatedElement) : base()
         {
-            // Only tokens of type 36 or 33 may come without an annotated element. For those nodes,
+            // Only DECLIT or CARDINALITY tokens may come without an annotated element. For those nodes,
             // reading Annotations would dereference null.
-            if ((annotatedElement == null) && (token.Type != 36) && (token.Type != 33))
+            if ((annotatedElement == null) && (token.Type != BOParser.DECLIT) && (token.Type != BOParser.CARDINALITY))
             {
                 throw new ArgumentNullException("annotatedElement");
             }
