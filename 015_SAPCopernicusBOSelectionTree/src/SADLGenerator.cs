@@ -450,9 +450,7 @@ namespace SAP.Copernicus.BOSelectionTree
                 }
             }
 
-            Copernicus.CopernicusLib.Core.Sadl.Structure tempstructure = SortStructureAttribute(sadlStructure, selBoNode);
-
-            return tempstructure;
+            return SortStructureAttribute(sadlStructure, selBoNode);
         }
 
         private Structure GetStructure(SelNodeElement selNodeElement)

@@ -849,9 +849,7 @@ namespace SAP.Copernicus.BOSelectionTree
                 }
             }
 
-            List<SelNodeElement> result = elements.OrderBy(child => child.GetOrdinalNumberValue()).AsEnumerable().ToList<SelNodeElement>();
-
-            return result;
+            return elements.OrderBy(child => child.GetOrdinalNumberValue()).AsEnumerable().ToList<SelNodeElement>();
         }
 
 

@@ -471,9 +471,7 @@ namespace SAP.Copernicus.BOSelectionTree.Filter
         /// </summary>
         public virtual List<SAP.Copernicus.Model.DataTypeRepresentationTermCodeEnum> GetDataTypesWithHiddenChildren()
         {
-            List<SAP.Copernicus.Model.DataTypeRepresentationTermCodeEnum> dataTypeList = new List<DataTypeRepresentationTermCodeEnum>();
-
-            return dataTypeList;
+            return new List<DataTypeRepresentationTermCodeEnum>();
         }
 
         public string GetProjectNamespace()

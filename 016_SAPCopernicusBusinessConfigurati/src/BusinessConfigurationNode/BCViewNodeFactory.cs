@@ -12,9 +12,7 @@ namespace SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode
 
        public CopernicusProjectFileNode CreateFileNode(CopernicusProjectNode root, ProjectElement element)
         {
-            BCViewNode node = new BCViewNode(root, element);
-
-            return node;
+            return new BCViewNode(root, element);
         }
         #endregion
     }

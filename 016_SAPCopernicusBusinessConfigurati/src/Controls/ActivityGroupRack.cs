@@ -133,9 +133,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Controls
             string str1 = tmstmp2.Replace("/", "%2F");
             tmstmp2 = "/sap/byd/nav?bo_ns=" + str1;
 
-            string completeurl = WebUtil.BuildURL(Connection.getInstance().getConnectedSystem(), tmstmp2);
-
-            return completeurl;
+            return WebUtil.BuildURL(Connection.getInstance().getConnectedSystem(), tmstmp2);
         }
 
         private class LocalConstants

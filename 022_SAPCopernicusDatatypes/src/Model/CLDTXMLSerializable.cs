@@ -77,9 +77,7 @@ namespace SAP.Copernicus.DataTypes.Model
         public static Byte[] StringToUTF8ByteArray(String pXmlString)
         {
             var encoding = new System.Text.UTF8Encoding();
-            Byte[] byteArray = encoding.GetBytes(pXmlString);
-
-            return byteArray;
+            return encoding.GetBytes(pXmlString);
         }
 
 

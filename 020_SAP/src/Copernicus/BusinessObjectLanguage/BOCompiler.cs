@@ -1010,9 +1010,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
             // by association linking and reporting.
             result.BusinessObject = helper.BO;
 
-            bool valid = helper.ValidateBusinessObject(sourceFileName, result.BusinessObject);
-
-            return valid;
+            return helper.ValidateBusinessObject(sourceFileName, result.BusinessObject);
         }
 
         /// <summary>

@@ -189,9 +189,7 @@ namespace SAP.Copernicus.BusinessConfiguration
             UTF8Encoding utf8Encoding = new UTF8Encoding();
             MemoryStream memoryStream = new MemoryStream(utf8Encoding.GetBytes(content));
             XmlTextWriter writer = new XmlTextWriter(memoryStream, System.Text.Encoding.UTF8);
-            BusinessConfigurationType appContent = (BusinessConfigurationType)bcsSerializer.Deserialize(memoryStream);
-
-            return appContent;
+            return (BusinessConfigurationType)bcsSerializer.Deserialize(memoryStream);
         }
 
         /// <summary>

@@ -113,9 +113,7 @@ namespace SAP.Copernicus.MappingModel
             catch (Exception)
             {
             }
-            MappingRoot root = new MappingRoot(xeSadl);
-            
-            return root;
+            return new MappingRoot(xeSadl);
         }
     }
 

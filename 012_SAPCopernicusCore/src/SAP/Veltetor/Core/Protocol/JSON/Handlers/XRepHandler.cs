@@ -1085,9 +1085,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             // dot, LastIndexOf returns -1 and the whole path is passed on.
             string fileExn = fullPath.Substring(fullPath.LastIndexOf(".") + 1);
             string contentType = ContentTypeMapping.fromExtn(fileExn).ToString();
-            bool isDeleted = DeleteContent(contentType, fullPath);
-            
-            return isDeleted;
+            return DeleteContent(contentType, fullPath);
         }
         /// <summary>
         /// To read a file
