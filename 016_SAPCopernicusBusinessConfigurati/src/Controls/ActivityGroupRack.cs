@@ -125,15 +125,15 @@ namespace SAP.Copernicus.BusinessConfiguration.Controls
                 strClient = "" + clientID;
             }
             // The ContID value is sent both as ContextID and as ContextSetID.
-            string tmstmp2 = BONamespace + "&bo=" + BOName + "&node=" + BONodeName + "&operation=" + Operation + "&param.WorkspaceID=" + WsID 
+            string obnPath = BONamespace + "&bo=" + BOName + "&node=" + BONodeName + "&operation=" + Operation + "&param.WorkspaceID=" + WsID 
                             + "&param.OptionID=" + ElID + "&param.ContextID=" + ContID + "&param.ContextSetID=" + ContID
                             + "&param.IsEditMode=X";
             // Every "/" in the query, namespace included, becomes %2F so the whole string can
             // travel as the value of bo_ns; other characters are left unencoded.
-            string str1 = tmstmp2.Replace("/", "%2F");
-            tmstmp2 = "/sap/byd/nav?bo_ns=" + str1;
+            string encodedQuery = obnPath.Replace("/", "%2F");
+            obnPath = "/sap/byd/nav?bo_ns=" + encodedQuery;
 
-            return WebUtil.BuildURL(Connection.getInstance().getConnectedSystem(), tmstmp2);
+            return WebUtil.BuildURL(Connection.getInstance().getConnectedSystem(), obnPath);
         }
 
         private class LocalConstants
