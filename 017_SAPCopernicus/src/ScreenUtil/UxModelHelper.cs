@@ -305,7 +305,6 @@ namespace SAP.Copernicus.ScreenUtil {
             // The BCO file is looked up in the selected project by its semantic name plus ".bco".
             bco_semname = bco_semname + ".bco";
             HierarchyNode bcoNode = selectedProject.FindHierarchyNodeByName(selectedProject, bco_semname, true);
-            var l = XRepMapper.GetInstance();
             string xrepPath = XRepMapper.GetInstance().GetXrepPathforLocalFile(bcoNode.Url);
             XRepHandler handler = new XRepHandler();
             String srcText;
@@ -315,19 +314,19 @@ namespace SAP.Copernicus.ScreenUtil {
 
             XmlSerializer serializer = new XmlSerializer(typeof(BCOType));
 
-            var f = new UTF8Encoding();
+            var utf8 = new UTF8Encoding();
             /*
              * The code in markup always contains the file as an xml document, and it is interpreted as already unicode, 
              * so by storing this as a utf-8 we trick GetBytes to not re-code the unicode, but take each character 
              * as is.
              */
-            byte[] data = f.GetBytes(srcText);
+            byte[] data = utf8.GetBytes(srcText);
 
-            var temp = new MemoryStream(data);
-            var destStream = new XmlTextWriter(temp, Encoding.UTF8);
+            var dataStream = new MemoryStream(data);
+            var destStream = new XmlTextWriter(dataStream, Encoding.UTF8);
             try
             {
-                return (BCOType)serializer.Deserialize(temp);
+                return (BCOType)serializer.Deserialize(dataStream);
             }
             catch (Exception)
             {
