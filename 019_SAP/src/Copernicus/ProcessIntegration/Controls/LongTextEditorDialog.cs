@@ -126,10 +126,10 @@ namespace SAP.Copernicus.ProcessIntegration.Controls
                     {
                         // Two variables with the same name make SingleOrDefault throw
                         // InvalidOperationException.
-                        MessageTypeVariable temp = variables.SingleOrDefault(v => v.getName().Equals(variableName));
-                        if (temp != null)
+                        MessageTypeVariable matchingVariable = variables.SingleOrDefault(v => v.getName().Equals(variableName));
+                        if (matchingVariable != null)
                         {
-                            index = variables.IndexOf(temp);
+                            index = variables.IndexOf(matchingVariable);
                         }
                     }
 
