@@ -225,9 +225,9 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard {
             if(bac != null) {
                 return bac;
             }
-            string[] temp = new string[1];
-            temp[0] = semanticLabelID;
-            BAC_PDI_S_TREE_ELEMENT[] bacs = new BusinessConfigurationHandler().getBACTreeNodesBySemanticLabel(temp);
+            string[] semanticLabelIDs = new string[1];
+            semanticLabelIDs[0] = semanticLabelID;
+            BAC_PDI_S_TREE_ELEMENT[] bacs = new BusinessConfigurationHandler().getBACTreeNodesBySemanticLabel(semanticLabelIDs);
             if(bacs != null && bacs.Length > 0) {
                 BusinessConfigurationWizard.BACElementBySemLabel.Add(semanticLabelID, bacs[0]);
                 return bacs[0];

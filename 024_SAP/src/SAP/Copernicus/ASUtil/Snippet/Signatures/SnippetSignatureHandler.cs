@@ -100,9 +100,9 @@ namespace SAP.Copernicus.ASUtil.Snippet.Signatures
                                 }
                                 else
                                 {
-                                    string[] tmp = value.Split(':');
-                                    string type = tmp[0].Trim();
-                                    string subtype = tmp[1].Trim();
+                                    string[] typeParts = value.Split(':');
+                                    string type = typeParts[0].Trim();
+                                    string subtype = typeParts[1].Trim();
                                     SnippetType tp = (SnippetType)Enum.Parse(typeof(SnippetType), type);
                                     SnippetSubType stp = (SnippetSubType)Enum.Parse(typeof(SnippetSubType), subtype);
                                 }
