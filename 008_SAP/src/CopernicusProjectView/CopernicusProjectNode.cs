@@ -1540,11 +1540,11 @@ namespace SAP.CopernicusProjectView
                 {
                     if (selectedNode.Url.EndsWith(".bo")) {//adding auto deletion of esr nodes on delete of bo file for in-Dev-Deletion patch solution
                         // On a deletion-patch solution, deleting a .bo only checks in the project
-                        // file and starts the where-used flow. The base delete never runs, and 0
+                        // file and starts the where-used flow. The base delete never runs, and S_OK
                         // is returned.
                         this.CheckInProjectFile();
                         projectFileNode.triggerWhereUsedForBO(relativePath);
-                        return 0;
+                        return VSConstants.S_OK;
                     }
                     
                 }
@@ -1673,25 +1673,25 @@ namespace SAP.CopernicusProjectView
                     case VSConstants.VSStd97CmdID.AddNewItem:                        
                        // Before adding or creating a folder, the project file is synced without
                        // locking. If it changed on the server, the command is swallowed and
-                       // reports 0.
+                       // reports S_OK.
                        isProject = this.SyncFile(this.Url, false, false);
                        if (isProject == false)
                        {
-                           return 0;
+                           return VSConstants.S_OK;
                        }
                        break;
                     case VSConstants.VSStd97CmdID.AddExistingItem:
                        isProject = this.SyncFile(this.Url, false, false);
                        if (isProject == false)
                        {
-                           return 0;
+                           return VSConstants.S_OK;
                        }
                         break;
                     case VSConstants.VSStd97CmdID.NewFolder:
                        isProject = this.SyncFile(this.Url, false, false);
                        if (isProject == false)
                        {
-                           return 0;
+                           return VSConstants.S_OK;
                        }
                         break;
                     default:

@@ -1,3 +1,4 @@
+using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Debugger.Interop;
 using System;
 
@@ -29,13 +30,13 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
             // pdwDocContext set to 0 and a failure HRESULT.
             dwDocContextSetLen = 0;
             pdwDocContext = 0;
-            return unchecked((int)0x80004001); //Not implemented.
+            return VSConstants.E_NOTIMPL; //Not implemented.
         }
 
         int IDebugDocumentContext2.EnumCodeContexts(out IEnumDebugCodeContexts2 ppEnumCodeCxts)
         {
             ppEnumCodeCxts = null;
-            return unchecked((int)0x80004001); //Not implemented.
+            return VSConstants.E_NOTIMPL; //Not implemented.
         }
 
         int IDebugDocumentContext2.GetDocument(out IDebugDocument2 ppDocument)
@@ -43,7 +44,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
             ppDocument = null;
             // Returns E_FAIL rather than E_NOTIMPL, so callers get a general failure and no
             // document object.
-            return unchecked((int)0x80004005);
+            return VSConstants.E_FAIL;
         }
 
         int IDebugDocumentContext2.GetLanguageInfo(ref string pbstrLanguage, ref Guid pguidLanguage)
@@ -52,18 +53,18 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
             // ABSL.
             pbstrLanguage = "ABSL";
             pguidLanguage = DebugConstants.LanguageGuid;
-            return 0;
+            return VSConstants.S_OK;
         }
 
         int IDebugDocumentContext2.GetName(enum_GETNAME_TYPE gnType, out string pbstrFileName)
         {
             pbstrFileName = m_fileName;
-            return 0;
+            return VSConstants.S_OK;
         }
 
         int IDebugDocumentContext2.GetSourceRange(TEXT_POSITION[] pBegPosition, TEXT_POSITION[] pEndPosition)
         {
-            return unchecked((int)0x80004001); //Not implemented.
+            return VSConstants.E_NOTIMPL; //Not implemented.
         }
 
         int IDebugDocumentContext2.GetStatementRange(TEXT_POSITION[] pBegPosition, TEXT_POSITION[] pEndPosition)
@@ -75,13 +76,13 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
 
             pEndPosition[0].dwColumn = m_endPos.dwColumn;
             pEndPosition[0].dwLine = m_endPos.dwLine;
-            return 0;
+            return VSConstants.S_OK;
         }
 
         int IDebugDocumentContext2.Seek(int nCount, out IDebugDocumentContext2 ppDocContext)
         {
             ppDocContext = null;
-            return unchecked((int)0x80004001); //Not implemented.
+            return VSConstants.E_NOTIMPL; //Not implemented.
         }
         #endregion
     }
