@@ -74,10 +74,10 @@ namespace SAP.Copernicus.ABAPScriptLanguage.CodeKiller
             IVsWindowFrame windowFrame;
             // One flag set is tried first, then a second one if the window is not found. If both
             // fail, nothing is shown and no error is raised.
-            int hr = shell.FindToolWindow(8388608u, ref persistenceID, out windowFrame);
+            int hr = shell.FindToolWindow((uint)__VSFINDTOOLWIN.FTW_fFindFirst, ref persistenceID, out windowFrame);
             if (hr != VSConstants.S_OK)
             {
-                hr = shell.FindToolWindow(524288u, ref persistenceID, out windowFrame);
+                hr = shell.FindToolWindow((uint)__VSFINDTOOLWIN.FTW_fForceCreate, ref persistenceID, out windowFrame);
             }
 
             if (hr == VSConstants.S_OK)

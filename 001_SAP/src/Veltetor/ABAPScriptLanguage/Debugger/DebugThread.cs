@@ -578,29 +578,29 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
             // asked for a bit above 0x3f.
             if (hr == VSConstants.S_OK && dwFields != (uint)dwFieldsOld)
             {
-                if ((dwFields & 0x40u) != 0)
+                if ((dwFields & (uint)enum_THREADPROPERTY_FIELDS100.TPF100_DISPLAY_NAME) != 0)
                 {
                     props[0].bstrDisplayName = m_threadName;
-                    props[0].dwFields |= 0x40u;
+                    props[0].dwFields |= (uint)enum_THREADPROPERTY_FIELDS100.TPF100_DISPLAY_NAME;
                     props[0].DisplayNamePriority = 10;// priority equals order in thread window column thread name
                     // The display-name priority is only valid together with the display name, so
                     // its flag is set in the same branch.
-                    props[0].dwFields |= 0x80u;
+                    props[0].dwFields |= (uint)enum_THREADPROPERTY_FIELDS100.TPF100_DISPLAY_NAME_PRIORITY;
                 }
-                if ((dwFields & 0x100u) != 0)
+                if ((dwFields & (uint)enum_THREADPROPERTY_FIELDS100.TPF100_CATEGORY) != 0)
                 {
                     props[0].dwThreadCategory = 2u;
-                    props[0].dwFields |= 0x100u;
+                    props[0].dwFields |= (uint)enum_THREADPROPERTY_FIELDS100.TPF100_CATEGORY;
                 }
-                if ((dwFields & 0x200u) != 0)
+                if ((dwFields & (uint)enum_THREADPROPERTY_FIELDS100.TPF100_AFFINITY) != 0)
                 {
                     props[0].AffinityMask = 0;
-                    props[0].dwFields |= 0x200u;
+                    props[0].dwFields |= (uint)enum_THREADPROPERTY_FIELDS100.TPF100_AFFINITY;
                 }
-                if ((dwFields & 0x400u) != 0)
+                if ((dwFields & (uint)enum_THREADPROPERTY_FIELDS100.TPF100_PRIORITY_ID) != 0)
                 {
                     props[0].priorityId = 0;
-                    props[0].dwFields |= 0x400u;
+                    props[0].dwFields |= (uint)enum_THREADPROPERTY_FIELDS100.TPF100_PRIORITY_ID;
                 }
             }
 
