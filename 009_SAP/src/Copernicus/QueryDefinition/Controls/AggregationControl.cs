@@ -58,7 +58,7 @@ namespace SAP.Copernicus.QueryDefinition.Controls
         /// <summary>Fills the grid with the key figures of the model.</summary>
         public override void SetActive(bool editor)
         {
-            this.bb = false;
+            this.raiseContentChanged = false;
             this.aggregationGrid.Rows.Clear();
             if (this.DataModel.MdavViewElements != null)
             {
@@ -73,7 +73,7 @@ namespace SAP.Copernicus.QueryDefinition.Controls
                     this.aggregationGrid.Rows[index].Tag = viewElement;
                 }
             }
-            this.bb = true;
+            this.raiseContentChanged = true;
         }
 
         /// <summary>

@@ -44,7 +44,7 @@ namespace SAP.Copernicus.QueryDefinition.Controls
         #region implementation of QueryDefinitionControl abstract methods
         public override void SetActive(bool editor)
         {
-            bb = false;  //deactivate firing of gnrl content changed helper, cause that we dont need to store somthing (actual findings in the table):
+            raiseContentChanged = false;  //deactivate firing of gnrl content changed helper, cause that we dont need to store somthing (actual findings in the table):
 
             // A new handler each time the page becomes active. createMDAVColumn needs it, so
             // SetActive must run before any proposals are fetched.
@@ -207,7 +207,7 @@ namespace SAP.Copernicus.QueryDefinition.Controls
 
                 }
             }
-            bb = true; //reactivate firing of gnrl content changed helper
+            raiseContentChanged = true; //reactivate firing of gnrl content changed helper
         }
 
 

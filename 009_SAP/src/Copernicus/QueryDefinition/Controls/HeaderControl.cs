@@ -120,7 +120,7 @@ namespace SAP.Copernicus.QueryDefinition.Controls
         public override void SetActive(bool editor)
         {
             this.filling = true;
-            this.bb = false;
+            this.raiseContentChanged = false;
 
             this.QueryName.Text = this.DataModel.QueryName;
             this.descriptionTextBox.Text = this.DataModel.QueryDescription;
@@ -151,7 +151,7 @@ namespace SAP.Copernicus.QueryDefinition.Controls
             this.loggingCheckBox.Checked = this.DataModel.isLoggingAllowed;
 
             this.filling = false;
-            this.bb = true;
+            this.raiseContentChanged = true;
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace SAP.Copernicus.QueryDefinition.Controls
         /// While false, RaiseContentChanged stays silent: a control clears it while it fills
         /// itself from the model, so that filling is not taken for a change by the user.
         /// </summary>
-        protected bool bb = true;
+        protected bool raiseContentChanged = true;
 
         /// <summary>Raised when the user changes what the control shows.</summary>
         public event EventHandler ContentChanged;
@@ -46,7 +46,7 @@ namespace SAP.Copernicus.QueryDefinition.Controls
 
         protected void RaiseContentChanged(object sender, EventArgs e)
         {
-            if (this.bb && this.ContentChanged != null)
+            if (this.raiseContentChanged && this.ContentChanged != null)
             {
                 this.ContentChanged(sender, e);
             }

@@ -52,7 +52,7 @@ namespace SAP.Copernicus.QueryDefinition.Controls
         /// <summary>Lists the characteristics of the model and checks the logged ones.</summary>
         public override void SetActive(bool editor)
         {
-            this.bb = false;
+            this.raiseContentChanged = false;
             this.sensitiveCheckBox.Checked = this.DataModel.isSensitive;
             this.fieldListBox.Items.Clear();
             if (this.DataModel.MdavViewElements != null)
@@ -66,7 +66,7 @@ namespace SAP.Copernicus.QueryDefinition.Controls
                 }
             }
             this.fieldListBox.Enabled = this.sensitiveCheckBox.Checked;
-            this.bb = true;
+            this.raiseContentChanged = true;
         }
 
         /// <summary>A sensitive data source must log at least one field.</summary>

@@ -61,7 +61,7 @@ namespace SAP.Copernicus.QueryDefinition.Controls
         /// <summary>Fills the grid with the transformations of the model.</summary>
         public override void SetActive(bool editor)
         {
-            this.bb = false;
+            this.raiseContentChanged = false;
             this.transformationGrid.Rows.Clear();
             if (this.DataModel.Transformations != null)
             {
@@ -71,7 +71,7 @@ namespace SAP.Copernicus.QueryDefinition.Controls
                     this.transformationGrid.Rows[index].Tag = transformation;
                 }
             }
-            this.bb = true;
+            this.raiseContentChanged = true;
         }
 
         /// <summary>Writes the changed rule names into the model.</summary>

@@ -66,7 +66,7 @@ namespace SAP.Copernicus.QueryDefinition.ListQuery.Controls
         /// </summary>
         public override void SetActive(bool editor)
         {
-            this.bb = false;
+            this.raiseContentChanged = false;
             List<QueryFieldDefinition> fields = new List<QueryFieldDefinition>();
             if (this.DataModel.SelBoNode != null)
             {
@@ -92,7 +92,7 @@ namespace SAP.Copernicus.QueryDefinition.ListQuery.Controls
                 int index = this.fieldGrid.Rows.Add(field.Name, field.Selection, field.BasicFind, field.Result);
                 this.fieldGrid.Rows[index].Tag = field;
             }
-            this.bb = true;
+            this.raiseContentChanged = true;
         }
 
         /// <summary>At least one field must be in the result.</summary>
