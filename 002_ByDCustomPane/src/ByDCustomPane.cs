@@ -113,7 +113,7 @@ namespace ByDCustomPane
                                 "The New Best Person : " + _bestPerson.FullName
                                 + " FinishedTask : " + _bestPerson.FinishedTask, "Update UI", MessageBoxButton.OK);
 
-                    Boolean isB = true;
+                    Boolean succeeded = true;
                     try
                     {
 
@@ -137,12 +137,12 @@ namespace ByDCustomPane
                     catch (Exception Ex)
                     {
                         MessageBox.Show(Ex.Message);
-                        isB = false;
+                        succeeded = false;
                     }
 
                     // Ends the handler after a failed write; nothing follows the try block in
                     // either case.
-                    if (!isB)
+                    if (!succeeded)
                         return;
                 }
             }
@@ -171,7 +171,7 @@ namespace ByDCustomPane
                 {
                     // Records whether all five fields were written; a failure stops the handler
                     // before the save prompt.
-                    Boolean isB = true;
+                    Boolean succeeded = true;
                     try
                     {
 
@@ -191,12 +191,12 @@ namespace ByDCustomPane
                     catch (Exception Ex)
                     {
                         MessageBox.Show(Ex.Message);
-                        isB = false;
+                        succeeded = false;
                     }
 
                     // When writing the fields fails, the user is not asked to save, so the save
                     // action never runs with partly written values.
-                    if (!isB)
+                    if (!succeeded)
                         return;
 
                     // The save action is fired only when the user picks OK; Cancel leaves the
@@ -218,7 +218,7 @@ namespace ByDCustomPane
                         catch (Exception Ex)
                         {
                             MessageBox.Show(Ex.Message);
-                            isB = false;
+                            succeeded = false;
                         }
                     }
                     else
@@ -617,7 +617,7 @@ namespace ByDCustomPane
                                 "The New Best Person : " + _bestPerson.FullName
                                 + " FinishedTask : " + _bestPerson.FinishedTask, "Update UI", MessageBoxButton.OK);
 
-                    Boolean isB = true;
+                    Boolean succeeded = true;
                     try
                     {
 
@@ -636,10 +636,10 @@ namespace ByDCustomPane
                     catch (Exception Ex)
                     {
                         MessageBox.Show(Ex.Message);
-                        isB = false;
+                        succeeded = false;
                     }
 
-                    if (!isB)
+                    if (!succeeded)
                         return;
                 }
             }
@@ -659,7 +659,7 @@ namespace ByDCustomPane
                 if (_bestPersonList == null || _bestPersonList.Count == 0) return;
 
 
-                Boolean isB = true;
+                Boolean succeeded = true;
 
                 //CustomPane have three object with the length of List<Person>
                 ISDKDataRecordList dataRecordOfBestEmployees = Controller.DataContainer.RootStructure.GetMember("DataList") as ISDKDataRecordList;
@@ -701,11 +701,11 @@ namespace ByDCustomPane
                     catch (Exception Ex)
                     {
                         MessageBox.Show(Ex.Message);
-                        isB = false;
+                        succeeded = false;
                     }
                 }
 
-                if (!isB)
+                if (!succeeded)
                     return;
 
 
@@ -724,7 +724,7 @@ namespace ByDCustomPane
                     catch (Exception Ex)
                     {
                         MessageBox.Show(Ex.Message);
-                        isB = false;
+                        succeeded = false;
                     }
                 }
                 else
