@@ -445,10 +445,10 @@ namespace SAP.Copernicus.Core.Util
                                     // the number of values.
                                     for (int n = 0; n < values.Count; n++)
                                     {
-                                        BCSetParamValue vstt = values[n];
-                                        if (vstt.ValueID.Equals(valueID) && vstt.ParameterID.Equals(param.ParameterID))
+                                        BCSetParamValue knownValue = values[n];
+                                        if (knownValue.ValueID.Equals(valueID) && knownValue.ParameterID.Equals(param.ParameterID))
                                         {
-                                            valueExists = vstt;
+                                            valueExists = knownValue;
                                             break;
                                         }
                                     }
@@ -467,10 +467,10 @@ namespace SAP.Copernicus.Core.Util
                                     }
                                     else
                                     {
-                                        BCSetParamValue vstt = new BCSetParamValue(valueID, param.ParameterID, bcConfiguration.Head.ID);
-                                        vstt.ValueFragment = param.ParameterValue[m].ValueFragment;
-                                        vstt.ValueDescription = param.ParameterValue[m].ValueFragment[1].Value;
-                                        values.Add(vstt);
+                                        BCSetParamValue newValue = new BCSetParamValue(valueID, param.ParameterID, bcConfiguration.Head.ID);
+                                        newValue.ValueFragment = param.ParameterValue[m].ValueFragment;
+                                        newValue.ValueDescription = param.ParameterValue[m].ValueFragment[1].Value;
+                                        values.Add(newValue);
                                     }
                                 }
                             }
@@ -614,35 +614,35 @@ namespace SAP.Copernicus.Core.Util
 
                                             }
 
-                                            BCSetParamValueBCO newVST = null;
+                                            BCSetParamValueBCO matchingEntry = null;
 
                                             // A value whose key fields, BCO and parameter match an
                                             // existing entry is merged into it. Otherwise it
                                             // starts a new entry.
                                             for (int m = 0; m < BCOkeys.Count; m++)
                                             {
-                                                BCSetParamValueBCO vstt = BCOkeys[m];
-                                                if (vstt.KeyMatch(keys.ToArray(), bcConfiguration.Head.PartnerBCOProxyName, currentParameter.ParameterID))
+                                                BCSetParamValueBCO knownEntry = BCOkeys[m];
+                                                if (knownEntry.KeyMatch(keys.ToArray(), bcConfiguration.Head.PartnerBCOProxyName, currentParameter.ParameterID))
                                                 {
 
-                                                    vstt.usedOnlyOnce = false;
+                                                    knownEntry.usedOnlyOnce = false;
                                                     // Each set is added to an entry at most once, even
                                                     // when several of its values share a key.
-                                                    if (!vstt.BCSet.Keys.Contains(bcConfiguration.Head.ID))
+                                                    if (!knownEntry.BCSet.Keys.Contains(bcConfiguration.Head.ID))
                                                     {
-                                                        vstt.BCSet.Add(bcConfiguration.Head.ID, bcConfiguration);
+                                                        knownEntry.BCSet.Add(bcConfiguration.Head.ID, bcConfiguration);
                                                     }
 
-                                                    newVST = vstt;
+                                                    matchingEntry = knownEntry;
                                                     break;
 
                                                 }
                                             }
 
-                                            if (newVST == null)
+                                            if (matchingEntry == null)
                                             {
-                                                newVST = new BCSetParamValueBCO(bcConfiguration.Head.PartnerBCOProxyName, currentParameter.ParameterID, keys.ToArray(), allNodes.ToArray(), bcConfiguration);
-                                                BCOkeys.Add(newVST);
+                                                matchingEntry = new BCSetParamValueBCO(bcConfiguration.Head.PartnerBCOProxyName, currentParameter.ParameterID, keys.ToArray(), allNodes.ToArray(), bcConfiguration);
+                                                BCOkeys.Add(matchingEntry);
                                             }
                                         }
                                     }
@@ -694,27 +694,27 @@ namespace SAP.Copernicus.Core.Util
                                                 }
                                             }
 
-                                            BCSetParamValueBCO newVST = null;
+                                            BCSetParamValueBCO matchingEntry = null;
 
                                             for (int m = 0; m < BCOkeys.Count; m++)
                                             {
-                                                BCSetParamValueBCO vstt = BCOkeys[m];
-                                                if (vstt.KeyMatch(keys.ToArray(), bcConfiguration.Head.SAPBCOProxyName, currentParameter.ParameterID))
+                                                BCSetParamValueBCO knownEntry = BCOkeys[m];
+                                                if (knownEntry.KeyMatch(keys.ToArray(), bcConfiguration.Head.SAPBCOProxyName, currentParameter.ParameterID))
                                                 {
-                                                    vstt.usedOnlyOnce = false;
-                                                    if (!vstt.BCSet.Keys.Contains(bcConfiguration.Head.ID))
+                                                    knownEntry.usedOnlyOnce = false;
+                                                    if (!knownEntry.BCSet.Keys.Contains(bcConfiguration.Head.ID))
                                                     {
-                                                        vstt.BCSet.Add(bcConfiguration.Head.ID, bcConfiguration);
+                                                        knownEntry.BCSet.Add(bcConfiguration.Head.ID, bcConfiguration);
                                                     }
-                                                    newVST = vstt;
+                                                    matchingEntry = knownEntry;
                                                     break;
                                                 }
                                             }
 
-                                            if (newVST == null)
+                                            if (matchingEntry == null)
                                             {
-                                                newVST = new BCSetParamValueBCO(bcConfiguration.Head.SAPBCOProxyName, currentParameter.ParameterID, keys.ToArray(), allNodes.ToArray(), bcConfiguration);
-                                                BCOkeys.Add(newVST);
+                                                matchingEntry = new BCSetParamValueBCO(bcConfiguration.Head.SAPBCOProxyName, currentParameter.ParameterID, keys.ToArray(), allNodes.ToArray(), bcConfiguration);
+                                                BCOkeys.Add(matchingEntry);
                                             }
                                         }
                                     }
