@@ -698,8 +698,7 @@ namespace SAP.Copernicus.Tracing
         /// </summary>
         private static byte[] StringToByteArray(string pXmlString)
         {
-            byte[] bytes = Convert.FromBase64String(pXmlString);
-            return bytes;
+            return Convert.FromBase64String(pXmlString);
         }
 
         /// <summary>

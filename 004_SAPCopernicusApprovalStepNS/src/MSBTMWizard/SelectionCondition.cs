@@ -171,9 +171,7 @@ namespace SAP.Copernicus.ApprovalStepNS.MSBTMWizard
                 parent = (paren).Parent;
             }
 
-            string path = this.getAssociationPath((SelBoNode)parent);
-
-            return path;
+            return this.getAssociationPath((SelBoNode)parent);
         }
 
         private string getAssociationPath(SelBoNode node)

@@ -425,8 +425,7 @@ namespace SAP.Copernicus.ApprovalStepNS.MSBTMWizard
         {
             string taskName = approvalStep.ApprovalTask.TaskType.taskAttributes.taskTypeName;
             taskName = taskName.Substring(taskName.Length - 3);
-            string containerName = taskName + "Texts" + tasktype;
-            return containerName;
+            return taskName + "Texts" + tasktype;
         }
         /// <summary>
         /// Avoid autofrmatting of text

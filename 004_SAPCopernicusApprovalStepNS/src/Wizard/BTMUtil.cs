@@ -226,9 +226,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
         {
 
             UTF8Encoding encoding = new UTF8Encoding();
-            byte[] byteArray = encoding.GetBytes(pXmlString);
-
-            return byteArray;
+            return encoding.GetBytes(pXmlString);
         }
         #endregion
 

@@ -196,9 +196,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
 
             UTF8Encoding encoding = new UTF8Encoding();
 
-            string title = encoding.GetString(characters);
-
-            return title;
+            return encoding.GetString(characters);
         }
 
         /// <summary>
@@ -211,9 +209,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
 
             UTF8Encoding encoding = new UTF8Encoding();
 
-            Byte[] byteArray = encoding.GetBytes(pXmlString);
-
-            return byteArray;
+            return encoding.GetBytes(pXmlString);
 
         }
 

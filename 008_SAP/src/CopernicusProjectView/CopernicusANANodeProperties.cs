@@ -25,8 +25,7 @@ namespace SAP.CopernicusProjectView
         {
             try
             {
-                string XrepPath = CopernicusProjectSystemUtil.GetXRepPathforSelectedNode();
-                return XrepPath;
+                return CopernicusProjectSystemUtil.GetXRepPathforSelectedNode();
             }
             catch (NotImplementedException)
             { 
@@ -137,8 +136,7 @@ namespace SAP.CopernicusProjectView
                     string XrepCreatedBy = XREPattribs.getAttrib(SRC, "~CREATED_BY");
                     // The stored creator id is turned into the user alias before it is shown.
                     UserAliasService aliasSrv = SAP.Copernicus.Core.Protocol.UserAliasService.GetInstance();
-                    string user = aliasSrv.GetUserAlias(XrepCreatedBy);
-                    return user;
+                    return aliasSrv.GetUserAlias(XrepCreatedBy);
                 }
             }
         }
@@ -161,8 +159,7 @@ namespace SAP.CopernicusProjectView
                 {
                     string XrepChangedBy = XREPattribs.getAttrib(SRC, "~LAST_CHANGED_BY");
                     UserAliasService aliasSrv = SAP.Copernicus.Core.Protocol.UserAliasService.GetInstance();
-                    string user = aliasSrv.GetUserAlias(XrepChangedBy);
-                    return user;
+                    return aliasSrv.GetUserAlias(XrepChangedBy);
                 }
             }
         }

@@ -172,8 +172,7 @@ namespace SAP.CopernicusProjectView
                 {
                     // Everything up to the first '_' is removed, so "uibb_UIBB_X.node" shows as
                     // "UIBB_X.node". A name without '_' stays unchanged.
-                    string updatedCaption = caption.Substring(caption.IndexOf("_") + 1);
-                    return updatedCaption;
+                    return caption.Substring(caption.IndexOf("_") + 1);
                 }
 
                 return base.Caption;

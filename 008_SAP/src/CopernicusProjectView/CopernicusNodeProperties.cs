@@ -30,8 +30,7 @@ namespace SAP.CopernicusProjectView
         {
             try
             {
-                String strPath = CopernicusProjectSystemUtil.GetXRepPathforSelectedNode();
-                return strPath;
+                return CopernicusProjectSystemUtil.GetXRepPathforSelectedNode();
             }
             catch (NotImplementedException)
             {
@@ -114,8 +113,7 @@ namespace SAP.CopernicusProjectView
                 string created_by = XREPattribs.getAttrib(strPath, "~CREATED_BY");
 
                 UserAliasService userService = UserAliasService.GetInstance();
-                String createdAlias =  userService.GetUserAlias(created_by);
-                return createdAlias;
+                return userService.GetUserAlias(created_by);
             }
         }
 
@@ -134,8 +132,7 @@ namespace SAP.CopernicusProjectView
                 string created_by = XREPattribs.getAttrib(strPath, "~LAST_CHANGED_BY");
 
                 UserAliasService userService = UserAliasService.GetInstance();
-                String createdAlias =  userService.GetUserAlias(created_by);
-                return createdAlias;
+                return userService.GetUserAlias(created_by);
             }
         }
 

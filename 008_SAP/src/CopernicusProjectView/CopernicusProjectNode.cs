@@ -164,9 +164,7 @@ namespace SAP.CopernicusProjectView
 
         public string GetSolutionStatus()
         {
-            string tText = XRepMapper.GetInstance().GetOpenSolutionStatus();
-
-            return tText;
+            return XRepMapper.GetInstance().GetOpenSolutionStatus();
         }   
      
         public string GetSolutionCertificationStatus()
@@ -194,9 +192,7 @@ namespace SAP.CopernicusProjectView
 
         public string GetSolutionDescription()
         {
-            string tText = XRepMapper.GetInstance().GetOpenSolutionDescription();
-
-            return tText;
+            return XRepMapper.GetInstance().GetOpenSolutionDescription();
         }
 
         #region Overridden implementation
@@ -962,50 +958,37 @@ namespace SAP.CopernicusProjectView
 
         public override int GetDropInfo(out uint pdwOKEffects, out Microsoft.VisualStudio.OLE.Interop.IDataObject ppDataObject, out Microsoft.VisualStudio.Shell.Interop.IDropSource ppDropSource)
         {
-            var result = base.GetDropInfo(out pdwOKEffects, out ppDataObject, out ppDropSource);
-
-            return result;
+            return base.GetDropInfo(out pdwOKEffects, out ppDataObject, out ppDropSource);
         }
 
         public override int DragEnter(Microsoft.VisualStudio.OLE.Interop.IDataObject pDataObject, uint grfKeyState, uint itemid, ref uint pdwEffect)
         {
-            var result = base.DragEnter(pDataObject, grfKeyState, itemid, ref pdwEffect);
-
-            return result;
+            return base.DragEnter(pDataObject, grfKeyState, itemid, ref pdwEffect);
         }
 
         public override int DragOver(uint grfKeyState, uint itemid, ref uint pdwEffect)
         {
-            var result = base.DragOver(grfKeyState, itemid, ref pdwEffect);
-
-            return result;
+            return base.DragOver(grfKeyState, itemid, ref pdwEffect);
         }
 
         public override int DragLeave()
         {
-            var result = base.DragLeave();
-
-            return result;
+            return base.DragLeave();
         }
 
         public override int OnDropNotify(int fDropped, uint dwEffects)
         {
-            var result = base.OnDropNotify(fDropped, dwEffects);
-
-            return result;
+            return base.OnDropNotify(fDropped, dwEffects);
         }
 
         public override int Drop(Microsoft.VisualStudio.OLE.Interop.IDataObject pDataObject, uint grfKeyState, uint itemid, ref uint pdwEffect)
         {
-            var result = base.Drop(pDataObject, grfKeyState, itemid, ref pdwEffect);                       
-
-            return result;
+            return base.Drop(pDataObject, grfKeyState, itemid, ref pdwEffect);
         }
 
         public override int OnBeforeDropNotify(Microsoft.VisualStudio.OLE.Interop.IDataObject o, uint dwEffect, out int fCancelDrop)
         {
-            var result = base.OnBeforeDropNotify(o, dwEffect, out fCancelDrop);
-            return result;
+            return base.OnBeforeDropNotify(o, dwEffect, out fCancelDrop);
         }
 
         protected override int AddItemToHierarchy(HierarchyAddType addType)
@@ -1045,8 +1028,7 @@ namespace SAP.CopernicusProjectView
             if (!(DTEUtil.IsInitialized)) return null;
             FileInfo file = new FileInfo(_cProject.FileName);
             if (!file.Exists) return null;                
-            string filename = file.Name;
-            return filename;
+            return file.Name;
         }
 
         public void ProcessMashupRootNode(bool isLocalFileCheckupRequredForFirstTime = true)
@@ -1699,9 +1681,7 @@ namespace SAP.CopernicusProjectView
 
                 }
             }
-            int result = base.ExecCommandOnNode(cmdGroup, cmd, nCmdexecopt, pvaIn, pvaOut);
-
-            return result;
+            return base.ExecCommandOnNode(cmdGroup, cmd, nCmdexecopt, pvaIn, pvaOut);
         }
 
 
@@ -2241,8 +2221,7 @@ namespace SAP.CopernicusProjectView
 
             try
             {
-                HierarchyNode newNode = this.CreateAndAddFileNode(nodeName, content, null, parentNode, null, false, null, false, false);
-                return newNode;
+                return this.CreateAndAddFileNode(nodeName, content, null, parentNode, null, false, null, false, false);
             }
             finally
             {
@@ -2270,8 +2249,7 @@ namespace SAP.CopernicusProjectView
 
             try
             {
-                HierarchyNode newNode = this.CreateAndAddFileNode(WSDNodeName, WSDNodeContent, null, parentNode, null, false, null, false, false);
-                return newNode;
+                return this.CreateAndAddFileNode(WSDNodeName, WSDNodeContent, null, parentNode, null, false, null, false, false);
             }
             finally
             {
@@ -2291,8 +2269,7 @@ namespace SAP.CopernicusProjectView
 
             try
             {
-                HierarchyNode newNode = this.CreateAndAddFileNode(pddFileName, pddContent, fileAttributesToBeSaved, parentNode, null, false, null, false, true);
-                return newNode;
+                return this.CreateAndAddFileNode(pddFileName, pddContent, fileAttributesToBeSaved, parentNode, null, false, null, false, true);
             }
             finally
             {
@@ -2484,8 +2461,7 @@ namespace SAP.CopernicusProjectView
                 fileAttributes.Add("PARENT_NODE", Parent_FTG_Node.Caption);
                 fileAttributes.Add("isSensitive", indicator ? "X" : "");
 
-                FileNode newNode = this.CreateAndAddDependentFileNode(formName + ".fthd", FTHDContent, fileAttributes, Parent_FTG_Node, null, false, false);
-                return newNode;
+                return this.CreateAndAddDependentFileNode(formName + ".fthd", FTHDContent, fileAttributes, Parent_FTG_Node, null, false, false);
             }
             finally
             {
@@ -2514,8 +2490,7 @@ namespace SAP.CopernicusProjectView
 
             try
             {
-                HierarchyNode newNode = this.CreateAndAddFileNode(FormTemplateGroupName + ".ftgd", FormTemplateGroupContent, null, parentNode, null, false, null, false, false);
-                return newNode;
+                return this.CreateAndAddFileNode(FormTemplateGroupName + ".ftgd", FormTemplateGroupContent, null, parentNode, null, false, null, false, false);
             }
             finally
             {
@@ -2535,8 +2510,7 @@ namespace SAP.CopernicusProjectView
 
             try
             {
-                HierarchyNode newNode = this.CreateAndAddFileNode(psdFileName, psdContent, fileAttributesToBeSaved, parentNode, null, false, null, false, true);
-                return newNode;
+                return this.CreateAndAddFileNode(psdFileName, psdContent, fileAttributesToBeSaved, parentNode, null, false, null, false, true);
             }
             finally
             {
@@ -2714,8 +2688,7 @@ namespace SAP.CopernicusProjectView
 
             try
             {
-                FileNode newNode = this.CreateAndAddHiddenChildNode(nodeFileName, fileContent, fileAttributesToBeSaved, parentNode, defaultEncoding);
-                return newNode;
+                return this.CreateAndAddHiddenChildNode(nodeFileName, fileContent, fileAttributesToBeSaved, parentNode, defaultEncoding);
             }
             finally
             {
@@ -2738,8 +2711,7 @@ namespace SAP.CopernicusProjectView
 
             try
             {
-                FileNode newNode = this.CreateAndAddDependentFileNode(nodeFileName, fileContent, fileAttributesToBeSaved, parentFileNode, defaultEncoding, false, false);
-                return newNode;
+                return this.CreateAndAddDependentFileNode(nodeFileName, fileContent, fileAttributesToBeSaved, parentFileNode, defaultEncoding, false, false);
             }
             finally
             {
@@ -2768,8 +2740,7 @@ namespace SAP.CopernicusProjectView
 
             try
             {
-                HierarchyNode newNode = this.CreateAndAddFileNode(PINodeName + ".pid", PINodeContent, attributes, parentNode, null, false, null, false, false);
-                return newNode;
+                return this.CreateAndAddFileNode(PINodeName + ".pid", PINodeContent, attributes, parentNode, null, false, null, false, false);
             }
             finally
             {
@@ -2792,8 +2763,7 @@ namespace SAP.CopernicusProjectView
             {
                 IDictionary<string, string> fileAttributes = new Dictionary<string, string>();
                 fileAttributes.Add("PARENT_NODE", FormTemplateNode.Caption);
-                FileNode newNode = this.CreateAndAddDependentFileNode(FormTemplateVariantName + ".xdp", FormTemplateVariantContent, fileAttributes, FormTemplateNode, null, false, false);
-                return newNode;
+                return this.CreateAndAddDependentFileNode(FormTemplateVariantName + ".xdp", FormTemplateVariantContent, fileAttributes, FormTemplateNode, null, false, false);
             }
             finally
             {
@@ -3239,14 +3209,12 @@ namespace SAP.CopernicusProjectView
 
         public List<HierarchyNode> GetAllChildrenNodes(HierarchyNode parentNode)
         {
-            List<HierarchyNode> childNodes = this.GetChildren(parentNode, new List<HierarchyNode>(), true);
-            return childNodes;
+            return this.GetChildren(parentNode, new List<HierarchyNode>(), true);
         }
 
         public List<HierarchyNode> GetFirstLevelChildrenNodes(HierarchyNode parentNode)
         {
-            List<HierarchyNode> childNodes = this.GetChildren(parentNode, new List<HierarchyNode>(), false);
-            return childNodes;
+            return this.GetChildren(parentNode, new List<HierarchyNode>(), false);
         }
 
         private List<HierarchyNode> GetChildren(HierarchyNode parentNode, List<HierarchyNode> ChildNodeList, bool recursively)
@@ -3509,8 +3477,7 @@ namespace SAP.CopernicusProjectView
                 // The flag is set while the base adds the folder, and the finally block clears it
                 // even if the add throws.
                 this.InAddNewFolder = true;
-                int result = base.AddNewFolder();
-                return result;
+                return base.AddNewFolder();
             }
             finally
             {
@@ -3524,8 +3491,7 @@ namespace SAP.CopernicusProjectView
 
         public string GetPathRelativeToProject(string AbsolutePath)
         {
-            string relativePath = PackageUtilities.MakeRelative(this.Url, AbsolutePath);
-            return relativePath;
+            return PackageUtilities.MakeRelative(this.Url, AbsolutePath);
         }
 
         public FileNode CreateAndAddDependentFileNode(string fileName, string fileContent, IDictionary<string, string> fileAttributesToBeSaved, FileNode parentNode, Encoding defaultEncoding = null, bool retainLockAfterActivate = false, bool doActivate = false)
@@ -3676,14 +3642,12 @@ namespace SAP.CopernicusProjectView
             string extension = include.Substring(include.LastIndexOf('.'));
             if (CopernicusFileExtensions.IsVirtaulNodeExtension(extension))
             {
-                CopernicusVirtualNode virtualNode = new CopernicusVirtualNode(this, item, item.GetFullPathForElement());
-                return virtualNode;
+                return new CopernicusVirtualNode(this, item, item.GetFullPathForElement());
             }
 
             if (CopernicusFileExtensions.IsDependentNodeExtension(extension))
             {
-                CopernicusDependentFileNode dependentNode = new CopernicusDependentFileNode(this, item);
-                return dependentNode;
+                return new CopernicusDependentFileNode(this, item);
             }
 
             return base.CreateDependentFileNode(item);

@@ -179,8 +179,7 @@ namespace SAP.Copernicus.Core.PDI
                                 // search goes on with the next extension and certificate.
                                 if (!string.IsNullOrEmpty(Email_ID))
                                 {
-                                    string returnEmailID = Email_ID;
-                                    return returnEmailID;
+                                    return Email_ID;
                                 }
                             }
                         }

@@ -146,8 +146,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
 			EngineUtils.CheckOk(docPos.GetRange(selStartArray, selEndArray));
 
 			var codeContext = new DebugCodeContext(m_engine, fileName, line);
-			var documentContext = new DebugDocumentContext(fileName, selStartArray[0], selEndArray[0], codeContext);
-			return documentContext;
+			return new DebugDocumentContext(fileName, selStartArray[0], selEndArray[0], codeContext);
 		}
 
 		internal void RaiseBoundEvent(PDI_ABSL_S_ABAP_LINE abapLine)

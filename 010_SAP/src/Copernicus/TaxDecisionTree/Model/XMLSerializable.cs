@@ -95,8 +95,7 @@ namespace SAP.Copernicus.TaxDecisionTree.Model
 
         public static Byte[] StringToUTF8ByteArray(string pXmlString) {
             UTF8Encoding encoding = new UTF8Encoding();
-            Byte[] byteArray = encoding.GetBytes(pXmlString);
-            return byteArray;
+            return encoding.GetBytes(pXmlString);
         }
     }
     /// <summary>

@@ -1387,8 +1387,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
             // example "ZAPPROVAL01" with tasktype 2 gives "L01Texts2". A type name shorter than
             // three characters makes Substring throw.
             taskTypeNam = taskTypeNam.Substring(taskTypeNam.Length - 3);
-            string name = taskTypeNam + "Texts" + tasktype;
-            return name;
+            return taskTypeNam + "Texts" + tasktype;
         }
 
         private bool isValidTaskTypeID(String taskTypeID)
