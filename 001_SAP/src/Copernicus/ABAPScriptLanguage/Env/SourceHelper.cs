@@ -92,20 +92,20 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Env
 
         private static string GetStringBeforeCursor(ParseRequest req)
         {
-            int outE, outC;
+            int position, virtualSpaces;
             // Only the first out value (a position in the whole text) is used, and it must not
             // exceed req.Text.Length or Substring throws.
-            req.View.GetNearestPosition(req.Line, req.Col, out outE, out outC);
+            req.View.GetNearestPosition(req.Line, req.Col, out position, out virtualSpaces);
 
-            return req.Text.Substring(0, outE);
+            return req.Text.Substring(0, position);
         }
 
         private static string GetStringBehindCursor(ParseRequest req)
         {
-            int outE, outC;
-            req.View.GetNearestPosition(req.Line, req.Col, out outE, out outC);
+            int position, virtualSpaces;
+            req.View.GetNearestPosition(req.Line, req.Col, out position, out virtualSpaces);
 
-            return req.Text.Substring(outE);
+            return req.Text.Substring(position);
         }
 
 
@@ -167,8 +167,8 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Env
         /// </summary>
         internal static void RecalculateTextPosition(IVsTextView view, int line, int col, out int outLine, out int outCol)
         {
-            int resultingPos, otherField;
-            view.GetNearestPosition(line, col, out resultingPos, out otherField);
+            int resultingPos, virtualSpaces;
+            view.GetNearestPosition(line, col, out resultingPos, out virtualSpaces);
 
 
             view.GetLineAndColumn(resultingPos, out outLine, out outCol);
