@@ -844,11 +844,11 @@ namespace SAP.Copernicus.OneOff.ProductionManager
             }
 
             string solTypeStr = "";
-            string sm = XRepMapper.GetInstance().CurrentOpenSolutionType;
+            string solutionTypeCode = XRepMapper.GetInstance().CurrentOpenSolutionType;
            
-            if (sm != null && sm.Trim().Length != 0)
+            if (solutionTypeCode != null && solutionTypeCode.Trim().Length != 0)
             {
-                solTypeStr = SolutionType.fromSolutionTypeCode(sm) + "";
+                solTypeStr = SolutionType.fromSolutionTypeCode(solutionTypeCode) + "";
             }
             
             // The progress tab exists only for one-off solutions on the SOH4CLD solution. It is
