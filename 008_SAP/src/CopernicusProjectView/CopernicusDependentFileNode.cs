@@ -213,7 +213,7 @@ namespace SAP.CopernicusProjectView
                 Boolean state = isActive();
 
                 string projectNamespace;
-                projectNamespace = (string)ProjectMgr.GetProjectProperty("RepositoryNamespace");
+                projectNamespace = ProjectMgr.GetProjectProperty("RepositoryNamespace");
 
                 string xrepPath, xrepType;
                 IDictionary<String, String> attribs;

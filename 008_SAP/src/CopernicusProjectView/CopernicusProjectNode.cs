@@ -657,16 +657,16 @@ namespace SAP.CopernicusProjectView
                 CopernicusFileConsistancyErrorListProvider tErrorListProvider = CopernicusProjectViewPackage.Instance.ErrorListProvider;
                 tErrorListProvider.ClearErrorTaskItems();
 
-                foreach (object usageKey in this.mListOfInconsistFiles.Keys)
+                foreach (string usageKey in this.mListOfInconsistFiles.Keys)
                 {
                     List<string> errorDesc = new List<string>();
-                    bool success = this.mListOfInconsistFiles.TryGetValue((string)usageKey, out errorDesc);
+                    bool success = this.mListOfInconsistFiles.TryGetValue(usageKey, out errorDesc);
 
                     if (success)
                     {
                         foreach (string item in errorDesc)
                         {
-                            var localPathForXRepProjectEntity = this.xRepMapper.GetLocalPathforXRepProjectEntities((string)usageKey);
+                            var localPathForXRepProjectEntity = this.xRepMapper.GetLocalPathforXRepProjectEntities(usageKey);
                             // Messages containing "deleted" become errors; every other message
                             // becomes a warning.
                             if (item.Contains("deleted"))

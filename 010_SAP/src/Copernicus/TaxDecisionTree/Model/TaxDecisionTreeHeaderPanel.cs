@@ -160,7 +160,7 @@ namespace SAP.Copernicus.TaxDecisionTree.Model
             // previous value, and initialize is still called with it.
             if (comboBoxCountry.Text != string.Empty && comboBoxCountry.DataSource != null)
             {
-                string combocountry = (string)this.comboBoxCountry.Text;
+                string combocountry = this.comboBoxCountry.Text;
                 for (int i = 0; i < (InitializeContent.country_codes.Count()); i++)
                 {
                     if (InitializeContent.country_codes[i].NAME == combocountry)
