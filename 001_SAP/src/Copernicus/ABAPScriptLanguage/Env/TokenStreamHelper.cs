@@ -138,7 +138,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Env
 
                 var tokens = new List<IToken>();
 
-                int ii = 1;
+                int tokenCount = 1;
                 int lexParenDepth = 0;
                 IToken token;
                 while ((token = lexer.NextToken()).Type != ByDScriptingLanguageLexer.EOF)
@@ -146,27 +146,27 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Env
                     // A DOT from tokenPos onward, outside any paren opened there, ends the scan,
                     // so the argument search stays within one member access.
                     if (token.Type == ByDScriptingLanguageLexer.DOT &&
-                        ii >= tokenPos && lexParenDepth <= 0)
+                        tokenCount >= tokenPos && lexParenDepth <= 0)
                     {
                         break;
                     }
 
-                    if (ii >= tokenPos && token.Type == ByDScriptingLanguageLexer.LEFTPARENTHESIS)
+                    if (tokenCount >= tokenPos && token.Type == ByDScriptingLanguageLexer.LEFTPARENTHESIS)
                     {
                         lexParenDepth++;
                     }
-                    else if (ii >= tokenPos && token.Type == ByDScriptingLanguageLexer.RIGHTPARENTHESIS)
+                    else if (tokenCount >= tokenPos && token.Type == ByDScriptingLanguageLexer.RIGHTPARENTHESIS)
                     {
                         lexParenDepth--;
                     }
 
                     if (token.Channel != ByDScriptingLanguageLexer.HIDDEN &&
-                        ii >= tokenPos)
+                        tokenCount >= tokenPos)
                     {
                         tokens.Add(token);
                     }
 
-                    ii++;
+                    tokenCount++;
                 }
                 #endregion
 
