@@ -392,7 +392,7 @@ public override AuthoringScope ParseSource(Microsoft.VisualStudio.Package.ParseR
             Antlr.Runtime.IToken lastToken = TokenStreamHelper.GetLastTokenBeforeCursor(req.Text, cursor);
             if (lastToken != null)
             {
-                if (lastToken.Type == 64) // opening parenthesis
+                if (lastToken.Type == ByDScriptingLanguageLexer.LEFTPARENTHESIS) // opening parenthesis
                 {
                     // Set only when the cursor directly follows an opening parenthesis.
                     completionContext.InsertIdentifier = true;

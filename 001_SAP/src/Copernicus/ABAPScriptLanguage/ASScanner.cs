@@ -16,10 +16,10 @@ namespace SAP.Copernicus.ABAPScriptLanguage
         /// Raw lexer token type numbers; they must stay in step with the generated
         /// ByDScriptingLanguageLexer.
         /// </summary>
-        private const int IdentifierTokenType = 5;
-        private const int MemberSelectTokenType = 37;
-        private const int ParameterStartTokenType = 64;
-        private const int ParameterEndTokenType = 84;
+        private const int IdentifierTokenType = ByDScriptingLanguageLexer.ID;
+        private const int MemberSelectTokenType = ByDScriptingLanguageLexer.DOT;
+        private const int ParameterStartTokenType = ByDScriptingLanguageLexer.LEFTPARENTHESIS;
+        private const int ParameterEndTokenType = ByDScriptingLanguageLexer.RIGHTPARENTHESIS;
 
         private IVsTextLines textBuffer;
         private string source;
@@ -87,19 +87,19 @@ namespace SAP.Copernicus.ABAPScriptLanguage
                             tokenInfo.Trigger = TokenTriggers.None;
                             break;
 
-                        case 7:
-                        case 12:
-                        case 36:
+                        case ByDScriptingLanguageLexer.AND:
+                        case ByDScriptingLanguageLexer.ASSIGN:
+                        case ByDScriptingLanguageLexer.DIV:
                         case MemberSelectTokenType:
-                        case 45:
-                        case 51:
-                        case 52:
-                        case 63:
-                        case 65:
-                        case 68:
-                        case 69:
-                        case 70:
-                        case 87:
+                        case ByDScriptingLanguageLexer.EQUAL:
+                        case ByDScriptingLanguageLexer.GREATER:
+                        case ByDScriptingLanguageLexer.GREATEREQUAL:
+                        case ByDScriptingLanguageLexer.LESS:
+                        case ByDScriptingLanguageLexer.LESSEQUAL:
+                        case ByDScriptingLanguageLexer.MINUS:
+                        case ByDScriptingLanguageLexer.MULT:
+                        case ByDScriptingLanguageLexer.NOTEQUAL:
+                        case ByDScriptingLanguageLexer.PLUS:
                             tokenInfo.Type = TokenType.Operator;
                             tokenInfo.Trigger = TokenTriggers.None;
 
@@ -108,8 +108,8 @@ namespace SAP.Copernicus.ABAPScriptLanguage
                                 tokenInfo.Trigger |= TokenTriggers.MemberSelect;
                             break;
 
-                        case 30:
-                        case 35:
+                        case ByDScriptingLanguageLexer.COMMA:
+                        case ByDScriptingLanguageLexer.SEMICOLON:
                         case ParameterStartTokenType:
                         case ParameterEndTokenType:
                             tokenInfo.Type = TokenType.Delimiter;
@@ -130,13 +130,13 @@ namespace SAP.Copernicus.ABAPScriptLanguage
                             }
                             break;
 
-                        case 32:
-                        case 75:
+                        case ByDScriptingLanguageLexer.DECIMAL:
+                        case ByDScriptingLanguageLexer.NUMBER:
                             tokenInfo.Type = TokenType.Literal;
                             tokenInfo.Trigger = TokenTriggers.None;
                             break;
                         case 18:
-                        case 86:
+                        case ByDScriptingLanguageLexer.STRING:
                             tokenInfo.Type = TokenType.String;
                             tokenInfo.Trigger = TokenTriggers.None;
                             break;

@@ -97,11 +97,11 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Classification
 
                 var tree = parser.program().Tree;
 
-                // Walks every token the parser buffered, keeping only channel 99 tokens other than
-                // type 101 for tagging.
+                // Walks every token the parser buffered, keeping only hidden-channel tokens other than
+                // whitespace for tagging.
                 for (int i = 0; i < parser.TokenStream.Count; i++) {
                     IToken token = parser.TokenStream.Get(i);
-                    if (token.Channel == 99 && token.Type != 101) {
+                    if (token.Channel == ByDScriptingLanguageLexer.HIDDEN && token.Type != ByDScriptingLanguageLexer.WS) {
                         completionContext.AddTokenForTagging(token);
                     }
                 }
@@ -121,9 +121,9 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Classification
                 ByDScriptingLanguageLexer lexer = new ByDScriptingLanguageLexer(new ANTLRStringStream(source));
                 IToken token = null;
                 while ((token = lexer.NextToken()).Type != CharStreamConstants.EndOfFile) {
-                    // Keeps every token except those that are both channel 99 and type 101, unlike
-                    // the parser path, which keeps only channel 99.
-                    if (token.Channel != 99 || token.Type != 101) {
+                    // Keeps every token except those that are both hidden-channel and whitespace, unlike
+                    // the parser path, which keeps only the hidden channel.
+                    if (token.Channel != ByDScriptingLanguageLexer.HIDDEN || token.Type != ByDScriptingLanguageLexer.WS) {
                         completionContext.AddTokenForTagging(token);
                     }
                 }

@@ -13,23 +13,23 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Env
         /// </summary>
         public static Dictionary<int, string> KeywordTokenToStringMapper = new Dictionary<int, string>()
         {
-            { 10, "as" }, 
-            { 57, "import" },
-            { 54, "if" },
-            { 41, "else" },
-            { 88, "switch" },
-            { 23, "case" },
-            { 33, "default" },
-            { 100, "while" },
-            { 49, "foreach" },
-            { 58, "in" },
-            { 31, "continue" },
-            { 16, "break" },
-            { 79, "raise" }, 
-            { 98, "var" }, 
-            { 27, "collectionof" }, 
-            { 44, "elementsof" }, 
-            { 83, "return" },
+            { ByDScriptingLanguageLexer.AS, "as" }, 
+            { ByDScriptingLanguageLexer.IMPORT, "import" },
+            { ByDScriptingLanguageLexer.IF, "if" },
+            { ByDScriptingLanguageLexer.ELSE, "else" },
+            { ByDScriptingLanguageLexer.SWITCH, "switch" },
+            { ByDScriptingLanguageLexer.CASE, "case" },
+            { ByDScriptingLanguageLexer.DEFAULT, "default" },
+            { ByDScriptingLanguageLexer.WHILE, "while" },
+            { ByDScriptingLanguageLexer.FOREACH, "foreach" },
+            { ByDScriptingLanguageLexer.IN, "in" },
+            { ByDScriptingLanguageLexer.CONTINUE, "continue" },
+            { ByDScriptingLanguageLexer.BREAK, "break" },
+            { ByDScriptingLanguageLexer.RAISE, "raise" }, 
+            { ByDScriptingLanguageLexer.VAR, "var" }, 
+            { ByDScriptingLanguageLexer.COLLECTIONOF, "collectionof" }, 
+            { ByDScriptingLanguageLexer.ELEMENTSOF, "elementsof" }, 
+            { ByDScriptingLanguageLexer.RETURN, "return" },
         };
 
         /// <summary>
@@ -43,16 +43,16 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Env
         /// </summary>
         public static int[] PathClosingTokens = new[]
         {
-            62,
-            82,
+            ByDScriptingLanguageLexer.LBRACE,
+            ByDScriptingLanguageLexer.RBRACE,
 
-            64,
-            84,
+            ByDScriptingLanguageLexer.LEFTPARENTHESIS,
+            ByDScriptingLanguageLexer.RIGHTPARENTHESIS,
 
-            35,
-            12,
+            ByDScriptingLanguageLexer.SEMICOLON,
+            ByDScriptingLanguageLexer.ASSIGN,
 
-            30,
+            ByDScriptingLanguageLexer.COMMA,
         };
 
         /// <summary>
@@ -66,21 +66,21 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Env
             ABSLTokenType type = ABSLTokenType.Text;
 
             // Order matters: identifier and literal ids are tested before keywords, and the
-            // comment channel is checked last, so a token that is both a keyword and on channel 99
+            // comment channel is checked last, so a token that is both a keyword and on the hidden channel
             // is coloured as a keyword.
-            if (token.Type == 5)
+            if (token.Type == ByDScriptingLanguageLexer.ID)
                 type = ABSLTokenType.Identifier;
 
-            else if (token.Type == 32 || token.Type == 75  || token.Type == 17)
+            else if (token.Type == ByDScriptingLanguageLexer.DECIMAL || token.Type == ByDScriptingLanguageLexer.NUMBER  || token.Type == 17)
                 type = ABSLTokenType.NumericLiteral;
 
-            else if (token.Type == 86 || token.Type== 18)
+            else if (token.Type == ByDScriptingLanguageLexer.STRING || token.Type== 18)
                 type = ABSLTokenType.StringLiteral;
 
             else if (KeywordTokenTypes.Contains(token.Type))
                 type = ABSLTokenType.Keyword;
 
-            else if (token.Channel == 99)
+            else if (token.Channel == ByDScriptingLanguageLexer.HIDDEN)
                 type = ABSLTokenType.Comment;
 
             return type;

@@ -95,7 +95,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.IntelliSense
     {
         internal const int IdentifierTokenType = 67;
 
-        internal const int CommentChannel = 99;
+        internal const int CommentChannel = ByDScriptingLanguageLexer.HIDDEN;
 
         private IToken Token { get; set; }
 
