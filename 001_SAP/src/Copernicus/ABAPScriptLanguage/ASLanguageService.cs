@@ -178,7 +178,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage
             IVsEnumLineMarkers ppEnum;
             textLines.GetLengthOfLine(line, out length);
             // Scans the markers from the requested column to the end of that single line.
-            textLines.EnumMarkers(line, col, line, length, 0, 2u, out ppEnum);
+            textLines.EnumMarkers(line, col, line, length, 0, (uint)ENUMMARKERFLAGS.EM_ALLTYPES, out ppEnum);
             // No enumerator means no markers, so the position holds no breakpoint.
             if (ppEnum == null)
             {
