@@ -149,7 +149,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
             if (selectedNode != String.Empty)
             {
                 // scroll down to the selected node
-                bool b = false;
+                bool cancel = false;
 
                 // Segments are split on '.' and joined with nodeDelim to form keys.
                 // "Root.Item.Amount" looks up "Root", then "Root.&.Item", then
@@ -164,7 +164,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
                     {
                         // Each level is loaded through the expand handler before its children can
                         // be looked up by key.
-                        treeView1_BeforeExpand(this, new TreeViewCancelEventArgs(currentNode, b, TreeViewAction.Expand));
+                        treeView1_BeforeExpand(this, new TreeViewCancelEventArgs(currentNode, cancel, TreeViewAction.Expand));
                         i++;
                         nodePath += nodeDelim + path[i];
                         currentNode = currentNode.Nodes[nodePath];
