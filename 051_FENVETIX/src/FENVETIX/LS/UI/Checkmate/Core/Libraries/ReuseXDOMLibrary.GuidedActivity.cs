@@ -19,7 +19,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
         private static readonly XName[] editControlNames =
         {
             EN_uxvInputField, EN_uxvTextEdit, EN_uxvDropDownListBox, EN_uxvRadioButtonGroup,
-            EN_uxvObjectValueSelector, EN_uxvFileUpload, ns_uxv + "CheckBox"
+            EN_uxvObjectValueSelector, EN_uxvFileUpload, ViewNamespace + "CheckBox"
         };
 
         /// <summary>
