@@ -79,7 +79,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
                 {
                     // The id carries the entry name (e.g. "100_Alert"), so each missing entry
                     // gives its own result.
-                    hrL.Add(new HandlerResult(HandlerResultCategory.Fail, Priority.High, (Int32)100 + "_" + missingEntries.ElementAt(i),
+                    hrL.Add(new HandlerResult(HandlerResultCategory.Fail, Priority.High, 100 + "_" + missingEntries.ElementAt(i),
                                                         string.Format("Mandatory menu entry '{0}' in the 'New' button menu missing or labelled incorrectly",
                                                                         missingEntries.ElementAt(i))));
                 }

@@ -106,7 +106,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
                 {
                     // The id includes the save button name (e.g. "100_Save"), so each menu gives a
                     // distinct result.
-                    hrL.Add(new HandlerResult(HandlerResultCategory.Fail, Priority.High, (Int32)100 + "_" + save,
+                    hrL.Add(new HandlerResult(HandlerResultCategory.Fail, Priority.High, 100 + "_" + save,
                                                     string.Format("Buttons '{1}' and '{0}' placed incorrectly or '{1}' button missing; place '{1}' directly before '{0}'",
                                                     menu, save)));
                 }
@@ -130,7 +130,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
             List<string> badButtons = buttonListStand.Except(ReuseXDOMLibrary.buildStringList("Preview", "Print")).ToList<string>();
             for (int i = 0; i < badButtons.Count; i++)
             {
-                hrL.Add(new HandlerResult(HandlerResultCategory.Fail, Priority.High, (Int32)700 + "_" + badButtons.ElementAt(i),
+                hrL.Add(new HandlerResult(HandlerResultCategory.Fail, Priority.High, 700 + "_" + badButtons.ElementAt(i),
                                                     string.Format("'{0}' button placed incorrectly; use only 'Preview' or 'Print' in 'StandardButtons' group",
                                                     badButtons.ElementAt(i))));
             }
@@ -166,13 +166,13 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
                 //Buttons whose name starts with "New" have to be replaced by the generic "New" menu button
                 if (badButtons.ElementAt(i).ToLower().StartsWith("new"))
                 {
-                    hrL.Add(new HandlerResult(HandlerResultCategory.Fail, Priority.High, (Int32)600 + "_" + badButtons.ElementAt(i),
+                    hrL.Add(new HandlerResult(HandlerResultCategory.Fail, Priority.High, 600 + "_" + badButtons.ElementAt(i),
                                                         string.Format("Add mandatory BTM menu entries and change button '{0}' to 'New' menu button",
                                                                     badButtons.ElementAt(i))));
                 }
                 else
                 {
-                    hrL.Add(new HandlerResult(HandlerResultCategory.Fail, Priority.High, (Int32)500 + "_" + badButtons.ElementAt(i),
+                    hrL.Add(new HandlerResult(HandlerResultCategory.Fail, Priority.High, 500 + "_" + badButtons.ElementAt(i),
                                                         string.Format("'{0}' button placed incorrectly; use only 'New' in 'Related Action Buttons' group",
                                                         badButtons.ElementAt(i))));
                 }
@@ -199,7 +199,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
 
             for (int i = 0; i < intersection.Count; i++)
             {
-                hrL.Add(new HandlerResult(HandlerResultCategory.Fail, Priority.High, (Int32)200 + "_" + intersection.ElementAt(i),
+                hrL.Add(new HandlerResult(HandlerResultCategory.Fail, Priority.High, 200 + "_" + intersection.ElementAt(i),
                                                     string.Format("Button '{0}' recognized as generic button and placed incorrectly; place it according to the styleguide",
                                                     intersection.ElementAt(i))));
             }
