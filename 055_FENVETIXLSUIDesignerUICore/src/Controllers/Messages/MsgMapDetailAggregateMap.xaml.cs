@@ -279,12 +279,12 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Messages
             if (this.newMsgTextComboBox.Items.Count > 0 && this.newMsgTextComboBox.SelectedIndex == -1 &&
                 this.newMsgKeyTextBox.Text != "")
             {
-                ISystemMessage foundMessage = selectedSystemMessageGroupController.Messages.Find(message => ((string)message.MessageKey.ToString() == (string)this.newMsgKeyTextBox.Text.ToString()));
+                ISystemMessage foundMessage = selectedSystemMessageGroupController.Messages.Find(message => (message.MessageKey.ToString() == this.newMsgKeyTextBox.Text.ToString()));
                 if (foundMessage != null)
                 {
                     // Matching is by text, so if two messages share the same text, the first one
                     // is selected.
-                    int index = systemMessageTextList.FindIndex(messageText => ((string)messageText == (string)foundMessage.MessageText.ToString()));
+                    int index = systemMessageTextList.FindIndex(messageText => (messageText == foundMessage.MessageText.ToString()));
                     if (index > -1)
                     {
                         newMsgTextComboBox.SelectedIndex = index;
