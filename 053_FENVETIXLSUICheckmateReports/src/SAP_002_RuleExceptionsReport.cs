@@ -19,8 +19,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
         /** <inheritDoc />*/
         public List<XElement> fetchEntities(XElement uiComponentXDOM)
         {
-            List<XElement> ruleExceptions = ReuseXDOMLibrary.getAllRuleExceptions(uiComponentXDOM);
-            return ruleExceptions;
+            return ReuseXDOMLibrary.getAllRuleExceptions(uiComponentXDOM);
         }
 
         /** <inheritDoc />*/

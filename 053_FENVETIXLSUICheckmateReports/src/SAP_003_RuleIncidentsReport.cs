@@ -19,8 +19,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
         /** <inheritDoc /> */
         public List<XElement> fetchEntities(XElement uiComponentXDOM)
         {
-            List<XElement> foundEntities = ReuseXDOMLibrary.getAllRuleIncidents(uiComponentXDOM);
-            return foundEntities;
+            return ReuseXDOMLibrary.getAllRuleIncidents(uiComponentXDOM);
         }
 
         /** <inheritDoc /> */

@@ -19,8 +19,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
         /** <inheritDoc /> */
         public List<XElement> fetchEntities(XElement uiComponentXDOM)
         {
-            List<XElement> foundEntities = ReuseXDOMLibrary.getAllRuleIssues(uiComponentXDOM);
-            return foundEntities;
+            return ReuseXDOMLibrary.getAllRuleIssues(uiComponentXDOM);
         }
 
         /** <inheritDoc /> */

@@ -19,8 +19,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
         /** <inheritDoc />*/
         public List<XElement> fetchEntities(XElement uiComponentXDOM)
         {
-            List<XElement> selfDefinedTodos = ReuseXDOMLibrary.getAllSelfDefinedTodos(uiComponentXDOM);
-            return selfDefinedTodos;
+            return ReuseXDOMLibrary.getAllSelfDefinedTodos(uiComponentXDOM);
         }
 
         /** <inheritDoc />*/

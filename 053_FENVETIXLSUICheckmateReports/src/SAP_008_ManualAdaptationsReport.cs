@@ -18,8 +18,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
         /** <inheritDoc />*/
         public List<XElement> fetchEntities(XElement uiComponentXDOM)
         {
-            List<XElement> manualAdaptations = ReuseXDOMLibrary.getAllManualAdaptations(uiComponentXDOM);
-            return manualAdaptations;
+            return ReuseXDOMLibrary.getAllManualAdaptations(uiComponentXDOM);
         }
 
         /** <inheritDoc />*/

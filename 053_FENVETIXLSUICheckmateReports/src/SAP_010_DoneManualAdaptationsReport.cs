@@ -15,8 +15,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
     {
         public List<XElement> fetchEntities(XElement uiComponentXDOM)
         {
-            List<XElement> entities = ReuseXDOMLibrary.getAllDoneManualAdaptations(uiComponentXDOM);
-            return entities;
+            return ReuseXDOMLibrary.getAllDoneManualAdaptations(uiComponentXDOM);
         }
 
         public List<HandlerResult> handleEntity(XElement doneManualAdaptationPropertyXDOM)

@@ -19,8 +19,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
             // AdvancedListPane; pane variants under any other nesting are not found.
             var paneVariants = uiComponentXDOM.Elements(cn + "UXView").Elements(uxv + "ViewContainerRegion").Elements(
                 uxv + "View").Elements(uxv + "PaneContainer").Elements(uxv + "AdvancedListPane").Where(alp => ReuseXDOMLibrary.isAdvancedListPaneOfThisType(alp,"OWL")).Elements(uxv + "PaneVariant");
-            List<XElement> listPaneVariant = paneVariants.ToList();
-            return listPaneVariant;
+            return paneVariants.ToList();
         }
 
         public List<HandlerResult> handleEntity(XElement paneVariant)

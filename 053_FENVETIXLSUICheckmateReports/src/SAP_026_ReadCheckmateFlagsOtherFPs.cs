@@ -15,8 +15,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
         {
             // Only direct UXView children of the component root are read, one result each.
             var uxViews = uiComponentXDOM.Elements(cn + "UXView");
-            List<XElement> list = uxViews.ToList();
-            return list;
+            return uxViews.ToList();
         }
 
         public List<HandlerResult> handleEntity(XElement uxView)

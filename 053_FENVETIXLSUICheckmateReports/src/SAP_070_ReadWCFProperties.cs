@@ -29,8 +29,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
 
             // Only CenterStructure elements directly under the root are taken, unlike report 068
             // which searches all descendants.
-            List<XElement> entities = uiComponentXDOM.Elements(ctrln + "CenterStructure").ToList();
-            return entities;
+            return uiComponentXDOM.Elements(ctrln + "CenterStructure").ToList();
         }
 
         public List<HandlerResult> handleEntity(XElement centerStructure)

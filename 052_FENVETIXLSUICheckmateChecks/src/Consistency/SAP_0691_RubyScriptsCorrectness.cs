@@ -25,8 +25,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
           _RubyChecker = new RubyScriptEnvironment();
             // Takes the parent of every Source element, so an element holding several Source
             // children appears multiple times, and each check then reads only its first Source.
-            List<XElement> RubyScriptList = UIComponent.Descendants("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}Source").Select(RubySource => RubySource.Parent).ToList();
-            return RubyScriptList;
+            return UIComponent.Descendants("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}Source").Select(RubySource => RubySource.Parent).ToList();
         }
 
         public List<HandlerResult> handleEntity(XElement RubyScript)

@@ -43,8 +43,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
             }
 
                 // All UXViews are included, but the test case comes only from the first one.
-                List<XElement> elements = uiComponentXDOM.Elements(cn + "UXView").Elements(uxv + "IdentificationRegion").ToList();
-            return elements;
+                return uiComponentXDOM.Elements(cn + "UXView").Elements(uxv + "IdentificationRegion").ToList();
         }
 
         public List<HandlerResult> handleEntity(XElement identificationRegion)

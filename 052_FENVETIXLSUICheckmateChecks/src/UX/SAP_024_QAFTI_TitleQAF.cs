@@ -47,8 +47,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
             globalCheckClassification = ReuseXDOMLibrary.getCheckClassificationNoneOWL(uiComponentXDOM.Element(cn + "UXView"));
             globalCheckMode = ReuseXDOMLibrary.getCheckModeNoneOWL(uiComponentXDOM.Element(cn + "UXView"));
 
-            List<XElement> elements = uiComponentXDOM.Elements(cn + "UXView").Elements(uxv + "IdentificationRegion").ToList();
-            return elements;
+            return uiComponentXDOM.Elements(cn + "UXView").Elements(uxv + "IdentificationRegion").ToList();
         }
 
         public List<HandlerResult> handleEntity(XElement identificationRegion)

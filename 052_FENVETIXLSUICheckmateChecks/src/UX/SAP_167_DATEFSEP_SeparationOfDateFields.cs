@@ -139,8 +139,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
         {
             if (separator.Name.LocalName == "StaticText")
             {
-                string textRef = ReuseXDOMLibrary.getElementNameByBestGuess(separator.Element(this.uxv + "Text"), textPool);
-                return textRef;
+                return ReuseXDOMLibrary.getElementNameByBestGuess(separator.Element(this.uxv + "Text"), textPool);
             }
 
             return null;

@@ -29,8 +29,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
 
             textPool = ReuseXDOMLibrary.getTextPool(uiComponentXDOM);
             defaultSetsArea = ReuseXDOMLibrary.getDefaultSetsArea(uiComponentXDOM);
-            List<XElement> xElements = uiComponentXDOM.Elements(cn + "UXView").Descendants(uxv + "View").Elements(uxv + "PaneContainer").Elements(uxv + "AdvancedListPane").Where(e => ReuseXDOMLibrary.getFlagsValuesOWL(e).Contains("AdjustmentRun")).ToList();
-            return xElements;
+            return uiComponentXDOM.Elements(cn + "UXView").Descendants(uxv + "View").Elements(uxv + "PaneContainer").Elements(uxv + "AdvancedListPane").Where(e => ReuseXDOMLibrary.getFlagsValuesOWL(e).Contains("AdjustmentRun")).ToList();
         }
         #region handleEntity
 

@@ -28,8 +28,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
 
             // Every extended identification region below the component's views is handled on its
             // own.
-            List<XElement> idrs = uiComponentXDOM.Elements(cn + "UXView").Descendants(uxv + "ExtendedIdentificationRegion").ToList();
-            return idrs;
+            return uiComponentXDOM.Elements(cn + "UXView").Descendants(uxv + "ExtendedIdentificationRegion").ToList();
         }
 
         /// <summary>

@@ -24,8 +24,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
             textPool = ReuseXDOMLibrary.getTextPool(uiComponentXDOM);
             // Matches the element name "ListDefintion" exactly as it is spelled in the model. Only
             // direct Column children of flagged lists are returned.
-            List<XElement> checkedColumns = uiComponentXDOM.Elements(cn + "UXView").Descendants(uxv + "ListDefintion").Where(e => ReuseXDOMLibrary.getFlagsValuesOWL(e).Contains("AdjustmentRun")).Elements(uxv + "Column").ToList();
-            return checkedColumns;
+            return uiComponentXDOM.Elements(cn + "UXView").Descendants(uxv + "ListDefintion").Where(e => ReuseXDOMLibrary.getFlagsValuesOWL(e).Contains("AdjustmentRun")).Elements(uxv + "Column").ToList();
         }
 
         public List<HandlerResult> handleEntity(XElement element)

@@ -19,8 +19,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
         public List<XElement> fetchEntities(XElement uiComponentXDOM)
         {
         
-            List<XElement> entitiesToBeHandled = uiComponentXDOM.Elements(this.cn + "UXView").ToList();
-            return entitiesToBeHandled;
+            return uiComponentXDOM.Elements(this.cn + "UXView").ToList();
         }
         public List<HandlerResult> handleEntity(XElement element)
         {

@@ -17,8 +17,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
         string cn = "{http://www.sap.com/a1s/cd/oberon/uxcomponent-1.0}";
         public List<XElement> fetchEntities(XElement uiComponentXDOM)
         {
-            List<XElement> entitiesToBeHandled = uiComponentXDOM.Elements(this.cn + "UXView").ToList();
-            return entitiesToBeHandled;
+            return uiComponentXDOM.Elements(this.cn + "UXView").ToList();
         }
         public List<HandlerResult> handleEntity(XElement element)
         {

@@ -45,8 +45,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.OBNNavigationArea
             detailStep.StepContent = new ConfigureOutport();
             wizardSteps.Add(detailStep);
 
-            IWizardStepCollection stepCollection = new WizardStepCollection(@"Configure OBN", wizardSteps);
-            return stepCollection;
+            return new WizardStepCollection(@"Configure OBN", wizardSteps);
         }
 
         //Properties used while transferring data between the steps

@@ -107,8 +107,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.ValueConverter
                     // length of 30 the result is -30.
                     if(position == "OuterTop")
                     {
-                        double a = 0 - (double)value[1];
-                        return a;
+                        return 0 - (double)value[1];
                     }
 
                     if (position == "OuterRight")

@@ -52,16 +52,14 @@ namespace FENVETIX.LS.UI.Core.API.Cache
             name = name.Replace('/', '_');
             // Example: context "A1" with provider "net/http" gives "ex/A1/net_http". The context
             // ID is used as given.
-            string ret = FOLDER + contextId + "/" + name;
-            return ret;
+            return FOLDER + contextId + "/" + name;
         }
 
         private string CreateFolderPathErrorContext(string contextId)
         {
             // The trailing slash lets ReadProviderResults put this path directly in front of a
             // listed file name.
-            string ret = FOLDER + contextId + "/";
-            return ret;
+            return FOLDER + contextId + "/";
         }
 
         private string GetFileName(string filePath)
@@ -100,8 +98,7 @@ namespace FENVETIX.LS.UI.Core.API.Cache
                 lock (this)
                 {
                     // The folder names are the context IDs that ReadProviderResults expects.
-                    string[] ret = ISManager.Instance.ListFolders(FOLDER);
-                    return ret;
+                    return ISManager.Instance.ListFolders(FOLDER);
                 }
             }
         }
@@ -121,8 +118,7 @@ namespace FENVETIX.LS.UI.Core.API.Cache
                 string folderPath = CreateFolderPathErrorContext(contextId);
                 // The result comes from ISManager. This method adds no check of its own for a
                 // missing folder.
-                bool ret = ISManager.Instance.RemoveFolder(folderPath);
-                return ret;
+                return ISManager.Instance.RemoveFolder(folderPath);
             }
         }
 

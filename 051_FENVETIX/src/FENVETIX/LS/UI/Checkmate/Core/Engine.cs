@@ -450,8 +450,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core
         {
             try
             {
-                IHandler rule = rules[key];
-                return rule;
+                return rules[key];
             }
             catch (Exception err)
             {

@@ -31,22 +31,19 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Facades {
         public UXComponent checkComponent( UXComponent uiComponentUICM, FloorplanType floorplanType,string uuid="") {
             // The UXComponent overload selects the "SAP" rule prefix, like the plain XElement check.
             isCheckMateForAdoption = false;
-            UXComponent resultCollection = verifyRulesOnline(uuid, uiComponentUICM, floorplanType,false);
-            return resultCollection;
+            return verifyRulesOnline(uuid, uiComponentUICM, floorplanType,false);
         }
         public XElement checkComponent( XElement uiComponentXDOM, FloorplanType floorplanType, string uuid="") {
             // This field picks the rule prefix inside verifyRulesOnlineGeneric, so it must be set
             // before that call. It is shared state on the facade, not a per-call value.
             isCheckMateForAdoption = false;
-            XElement resultCollection = verifyRulesOnline(uuid, uiComponentXDOM, floorplanType,false);
-            return resultCollection;
+            return verifyRulesOnline(uuid, uiComponentXDOM, floorplanType,false);
         }
         public XElement checkComponent( XElement uiComponentXDOM, FloorplanType floorplanType, Boolean isCheckForAdoption,string uuid="") {
             // Any call to this overload switches to the "ADAPT" rule prefix, whatever value
             // isCheckForAdoption holds. Only the choice of overload matters.
             isCheckMateForAdoption = true;
-            XElement resultCollection = verifyRulesOnline(uuid, uiComponentXDOM, floorplanType, false);
-            return resultCollection;
+            return verifyRulesOnline(uuid, uiComponentXDOM, floorplanType, false);
         }
         private UXComponent verifyRulesOnline(string uuid, UXComponent uiComponentUICM, FloorplanType floorplanType, Boolean isSave) {
             return verifyRulesOnlineGeneric(uuid, uiComponentUICM, floorplanType, isSave) as UXComponent;
@@ -865,8 +862,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Facades {
         /// </summary>
         public UXComponent saveComponent(string uuid,UXComponent uiComponentUICM, FloorplanType floorplanType) {
             isCheckMateForAdoption = false;
-            UXComponent resultCollection = verifyRulesOnline(uuid, uiComponentUICM, floorplanType, true);
-            return resultCollection;
+            return verifyRulesOnline(uuid, uiComponentUICM, floorplanType, true);
         }
         /// <summary>
         /// Drops the session's backlog, so any commands that were never saved are lost. Later

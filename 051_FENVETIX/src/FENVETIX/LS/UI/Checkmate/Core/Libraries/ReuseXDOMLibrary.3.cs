@@ -728,8 +728,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
             }
             else
             {
-                String text = getAttributeOrNull(textPoolEntry.First<XElement>(), AN_text);
-                return text;
+                return getAttributeOrNull(textPoolEntry.First<XElement>(), AN_text);
             }
 
 
@@ -746,8 +745,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
             }
             else if (element.Attributes(attributeName).Any())
             {
-                var reuse = element.Attribute(attributeName).Value;
-                return reuse;
+                return element.Attribute(attributeName).Value;
             }
             else
             {

@@ -296,8 +296,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
                 // 1, which is "b".
                 int start = path.LastIndexOf('/');
                 int count = path.Length - start - 1;
-                string result = path.Substring(start + 1, count);
-                return result;
+                return path.Substring(start + 1, count);
             }
             return string.Empty;
         }
