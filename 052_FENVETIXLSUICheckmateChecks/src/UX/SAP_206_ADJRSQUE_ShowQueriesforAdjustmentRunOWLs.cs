@@ -56,17 +56,17 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
 
                 foreach (string str in mylist)
                 {
-                    bool flag1 = false;
+                    bool isAllowed = false;
                     foreach (string temp in shouldBe)
                     {
                         // An entry is allowed if any pattern matches it; a non-empty result list
                         // from joker counts as a match.
                         if (ReuseXDOMLibrary.joker(temp, str, false, false).Count != 0)
                         {
-                            flag1 = true;
+                            isAllowed = true;
                         }
                     }
-                    if (!flag1)  //NOT ALLOWED ENTRIES
+                    if (!isAllowed)  //NOT ALLOWED ENTRIES
                     {
                         if (!controlVariable)
                         {
@@ -88,15 +88,15 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
 
                 foreach (string str in shouldBe)
                 {
-                    bool flag1 = false;
+                    bool isPresent = false;
                     foreach (string temp in mylist)
                     {
                         if (ReuseXDOMLibrary.joker(str,temp,false,false).Count !=0)
                         {
-                            flag1 = true;
+                            isPresent = true;
                         }
                     }
-                    if (!flag1)  //Mandatory entry missing
+                    if (!isPresent)  //Mandatory entry missing
                     {
                         if (!controlVariable)
                         {
