@@ -63,21 +63,21 @@ namespace FENVETIX.LS.UI.Core.API.Config
       if (accessorString == null) return null;
       // A string that failed to parse is never cached, so it is parsed again on every call.
       if (imageInfos.ContainsKey (accessorString)) return imageInfos [accessorString];
-      string s2P = accessorString;
+      string spec = accessorString;
       // The prefix is optional; 7 is the length of "image::".
-      if (s2P.StartsWith ("image::")) s2P = s2P.Substring ((7));
-      string[] arr3F = s2P.Split ((','));
+      if (spec.StartsWith ("image::")) spec = spec.Substring ((7));
+      string[] parts = spec.Split ((','));
       // Exactly three comma-separated parts are required, e.g. "image::icons/x.png,16,16" gives
       // path "icons/x.png" with scales 16 and 16. A path containing a comma therefore yields null.
-      if (!(arr3F.Length == 3)) return null;
-      string imagePath = arr3F [0];
+      if (!(parts.Length == 3)) return null;
+      string imagePath = parts [0];
       int wScale;
-      if (int.TryParse (arr3F [1], out wScale) == false) return null;
+      if (int.TryParse (parts [1], out wScale) == false) return null;
       int hScale;
-      if (int.TryParse (arr3F [2], out hScale) == false) return null;
-      ImageInfo info4F = new ImageInfo (imagePath, wScale, hScale);
-      imageInfos.Add (accessorString, info4F);
-      return info4F;
+      if (int.TryParse (parts [2], out hScale) == false) return null;
+      ImageInfo info = new ImageInfo (imagePath, wScale, hScale);
+      imageInfos.Add (accessorString, info);
+      return info;
     }
 
     /// <summary>
@@ -117,20 +117,20 @@ namespace FENVETIX.LS.UI.Core.API.Config
       // This cache alone is created lazily, on first use, rather than in the constructor.
       if (resourceInfos == null) resourceInfos = new Dictionary<string, object> ();
       if (resourceInfos.ContainsKey (value)) return resourceInfos [value];
-      string s30 = value;
-      if (s30.StartsWith ("style::")) s30 = s30.Substring (("style::").Length);
+      string spec = value;
+      if (spec.StartsWith ("style::")) spec = spec.Substring (("style::").Length);
       object result = null;
-      string[] arr31 = s30.Split ((';'));
+      string[] parts = spec.Split ((';'));
       // Only a three-part "type;object;key" string is resolved; any other part count returns null
       // without throwing.
-      if (arr31.Length == 3)
+      if (parts.Length == 3)
       {
-        string type = arr31 [0];
+        string type = parts [0];
         if (type == ("sapLSUISkins"))
         {
           // Reading SelectedSkin throws when no skin has been selected yet.
-          UserControl v32 = (UserControl)SkinManager.Instance.SelectedSkin.ResourceLoader.CreateObject (arr31 [1]);
-          result = ((UserControl)v32).Resources [arr31 [2]];
+          UserControl skinControl = (UserControl)SkinManager.Instance.SelectedSkin.ResourceLoader.CreateObject (parts [1]);
+          result = skinControl.Resources [parts [2]];
         }
         else
         {
@@ -174,30 +174,30 @@ namespace FENVETIX.LS.UI.Core.API.Config
       // The cache is keyed only by the string, so a later call with other points gets the brush
       // first built for that string, with its original points.
       if (lgradientBrushes.ContainsKey (value)) return lgradientBrushes [value];
-      string r5T = value;
-      if (r5T.StartsWith ("lgradient::")) r5T = r5T.Substring (("lgradient::").Length);
+      string spec = value;
+      if (spec.StartsWith ("lgradient::")) spec = spec.Substring (("lgradient::").Length);
 
       LinearGradientBrush result = new LinearGradientBrush ();
       result.EndPoint = endPoint;
       result.StartPoint = startPoint;
 
-      string[] arr5N = r5T.Split ((','));
+      string[] parts = spec.Split ((','));
       // Pairs are read as colour,offset; an odd trailing entry is ignored. For example
       // "lgradient::#FFFFFF,0,#000000,1" gives white at 0 and black at 1.
-      for (int i = 0, n = arr5N.Length / 2; i < n; i++)
+      for (int i = 0, n = parts.Length / 2; i < n; i++)
       {
-        Color color6E = ColorTranslator.FromHtml (arr5N [i * 2]);
+        Color color = ColorTranslator.FromHtml (parts [i * 2]);
 
         double offset = 0.0;
         // An offset that fails to parse leaves 0.0, because TryParse resets the out value on
         // failure.
-        double.TryParse (arr5N [i * 2 + 1], NumberStyles.Float, NumberFormatInfo.InvariantInfo, out offset);
+        double.TryParse (parts [i * 2 + 1], NumberStyles.Float, NumberFormatInfo.InvariantInfo, out offset);
 
-        GradientStop gradientStop6N = new GradientStop ();
-        gradientStop6N.Color = color6E;
-        gradientStop6N.Offset = offset;
+        GradientStop gradientStop = new GradientStop ();
+        gradientStop.Color = color;
+        gradientStop.Offset = offset;
 
-        result.GradientStops.Add (gradientStop6N);
+        result.GradientStops.Add (gradientStop);
       }
 
       lgradientBrushes.Add (value, result);
@@ -216,13 +216,13 @@ namespace FENVETIX.LS.UI.Core.API.Config
       if (colors.ContainsKey (value)) return colors [value];
 
       // This value is always overwritten by FromHtml below.
-      Color color2P = RED;
-      string s31 = value;
-      if (s31.StartsWith ("color::")) s31 = s31.Substring ("color::".Length);
+      Color color = RED;
+      string spec = value;
+      if (spec.StartsWith ("color::")) spec = spec.Substring ("color::".Length);
 
-      color2P = ColorTranslator.FromHtml (s31);
-      colors.Add (value, color2P);
-      return color2P;
+      color = ColorTranslator.FromHtml (spec);
+      colors.Add (value, color);
+      return color;
     }
 
     /// <summary>
@@ -234,38 +234,38 @@ namespace FENVETIX.LS.UI.Core.API.Config
     public FontInfo GetFontInfos (string accessorString)
     {
       if (fontInfos.ContainsKey (accessorString)) return fontInfos [accessorString];
-      string s33 = accessorString;
+      string spec = accessorString;
       // 6 is the length of "font::".
-      if (s33.StartsWith ("font::")) s33 = s33.Substring (6);
-      string[] fontInfoStrs39 = s33.Split ((','));
+      if (spec.StartsWith ("font::")) spec = spec.Substring (6);
+      string[] parts = spec.Split ((','));
       // The expected form is family,size,variant, e.g. "font::Arial,12,Bold".
-      if (!(fontInfoStrs39.Length == 3)) return null;
-      FontFamily family = new FontFamily (fontInfoStrs39 [0]);
-      int sizes = 0;
-      if (int.TryParse (fontInfoStrs39 [1], out sizes) == false) return null;
-      FontStyle style3E = FontStyles.Normal;
-      FontWeight weight46 = FontWeights.Normal;
+      if (!(parts.Length == 3)) return null;
+      FontFamily family = new FontFamily (parts [0]);
+      int size = 0;
+      if (int.TryParse (parts [1], out size) == false) return null;
+      FontStyle style = FontStyles.Normal;
+      FontWeight weight = FontWeights.Normal;
       bool underlined = false;
-      string ae = fontInfoStrs39 [2];
+      string variant = parts [2];
       // Any variant other than the three listed, including an empty one, keeps normal weight,
       // normal style and no underline.
-      if (ae != null)
-        switch (ae)
+      if (variant != null)
+        switch (variant)
         {
           case "Bold":
-            weight46 = FontWeights.Bold;
+            weight = FontWeights.Bold;
             break;
           case "BoldItalic":
-            weight46 = FontWeights.Bold;
-            style3E = FontStyles.Italic;
+            weight = FontWeights.Bold;
+            style = FontStyles.Italic;
             break;
           case "NormalUnderline":
             underlined = true;
             break;
         }
-      FontInfo info4P = new FontInfo (family, sizes, weight46, style3E, underlined);
-      fontInfos.Add (accessorString, info4P);
-      return info4P;
+      FontInfo info = new FontInfo (family, size, weight, style, underlined);
+      fontInfos.Add (accessorString, info);
+      return info;
     }
 
     /// <summary>
@@ -277,24 +277,24 @@ namespace FENVETIX.LS.UI.Core.API.Config
     public Thickness GetMargin (string accessorString)
     {
       if (margins.ContainsKey (accessorString)) return margins [accessorString];
-      string s36 = accessorString;
-      if (s36.StartsWith ("margin::")) s36 = s36.Substring (("margin::".Length));
-      string[] arr3B = s36.Split ((','));
+      string spec = accessorString;
+      if (spec.StartsWith ("margin::")) spec = spec.Substring (("margin::".Length));
+      string[] parts = spec.Split ((','));
       // Order is left,top,right,bottom; e.g. "margin::2,4,2,4". Malformed input falls back to zero
       // margins and is not cached.
-      if (!(arr3B.Length == 4)) return DEFAULT_MARGIN;
-      Thickness margin4E;
-      int thick;
-      if (int.TryParse (arr3B [0], out thick) == false) return DEFAULT_MARGIN;
+      if (!(parts.Length == 4)) return DEFAULT_MARGIN;
+      Thickness margin;
+      int thickLeft;
+      if (int.TryParse (parts [0], out thickLeft) == false) return DEFAULT_MARGIN;
       int thickTop;
-      if (int.TryParse (arr3B [1], out thickTop) == false) return DEFAULT_MARGIN;
+      if (int.TryParse (parts [1], out thickTop) == false) return DEFAULT_MARGIN;
       int thickRight;
-      if (int.TryParse (arr3B [2], out thickRight) == false) return DEFAULT_MARGIN;
+      if (int.TryParse (parts [2], out thickRight) == false) return DEFAULT_MARGIN;
       int thickBottom;
-      if (int.TryParse (arr3B [3], out thickBottom) == false) return DEFAULT_MARGIN;
-      margin4E = new Thickness (thick, thickTop, thickRight, thickBottom);
-      margins.Add (accessorString, margin4E);
-      return margin4E;
+      if (int.TryParse (parts [3], out thickBottom) == false) return DEFAULT_MARGIN;
+      margin = new Thickness (thickLeft, thickTop, thickRight, thickBottom);
+      margins.Add (accessorString, margin);
+      return margin;
     }
 
     /// <summary>
