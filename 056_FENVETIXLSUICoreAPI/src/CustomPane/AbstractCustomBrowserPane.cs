@@ -443,11 +443,11 @@ namespace FENVETIX.LS.UI.Core.API.CustomPane
                 // Only negative offsets are forwarded, so the script scrolls its content by how
                 // far the pane is clipped past the top or left edge.
                 if (heightDiff <= 0)
-                    vert = (int)heightDiff;
+                    vert = heightDiff;
                     
                 int hor = 0;
                 if (widthDiff <= 0)
-                    hor = (int)widthDiff;
+                    hor = widthDiff;
                 
                 if (isRunningOutOfBrowser)
                 {
