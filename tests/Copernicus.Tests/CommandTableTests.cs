@@ -95,8 +95,8 @@ namespace Copernicus.Tests
         }
 
         [Theory]
-        [InlineData("SAP.Copernicus.Administration.CopernicusAdministrationPackage", "003_SAPCopernicus/src/Administration/CopernicusAdministrationPackage.vsct")]
-        [InlineData("SAP.Copernicus.OneOff.AlnoBexPackage", "007_SAP/src/SAP/Copernicus/OneOff/AlnoBexPackage.vsct")]
+        [InlineData("SAP.Copernicus.Administration.CopernicusAdministrationPackage", "src/SAP/Copernicus/Administration/CopernicusAdministrationPackage.vsct")]
+        [InlineData("SAP.Copernicus.OneOff.AlnoBexPackage", "src/SAP/Copernicus/OneOff/AlnoBexPackage.vsct")]
         public void PackageTable_HoldsTheCommandsInitializeAdds(string packageType, string table)
         {
             HashSet<(Guid, int)> registered = RegisteredByPackage(packageType);
@@ -111,8 +111,8 @@ namespace Copernicus.Tests
         /// classes, whose values their Initialize registers.
         /// </summary>
         [Theory]
-        [InlineData("SAP.Copernicus.Tracing", "guidCopernicusTracingCmdSet", "011_SAPCopernicusTracing/src/CopernicusTracingPackage.vsct")]
-        [InlineData("SAP.Copernicus.ASLanguage", "guidASLanguageCmdSet", "001_SAP/src/Copernicus/ASLanguage/ASLanguagePackage.vsct")]
+        [InlineData("SAP.Copernicus.Tracing", "guidCopernicusTracingCmdSet", "src/SAP/Copernicus/Tracing/CopernicusTracingPackage.vsct")]
+        [InlineData("SAP.Copernicus.ASLanguage", "guidASLanguageCmdSet", "src/SAP/Copernicus/ASLanguage/ASLanguagePackage.vsct")]
         public void Table_HoldsTheIdsOfPkgCmdIDList(string ns, string cmdSet, string table)
         {
             Guid set = (Guid)Studio.GetType(ns + ".GuidList", true).GetField(cmdSet).GetValue(null);
@@ -129,7 +129,7 @@ namespace Copernicus.Tests
             SAP.Copernicus.DynamicContextMenuManager.InitializeContextMenus(service);
 
             AssertSame(service.Added.Concat(NodeCommands("guidCopernicusCmdSet.cmdidCheckoutCmd", "guidCopernicusCmdSet.cmdidCheckinCmd")),
-                "030_SAPCopernicus/src/CopernicusPackage.vsct");
+                "src/SAP/Copernicus/CopernicusPackage.vsct");
         }
 
         /// <summary>016 and 037 register no command; their tables hold what their BC set and mashup nodes handle.</summary>
@@ -137,13 +137,13 @@ namespace Copernicus.Tests
         public void NodeTables_HoldTheCommandsTheirNodesHandle()
         {
             AssertSame(NodeCommands("cmdSetBCSetNode.SetBCSetCmdIDCopy", "cmdSetBCSetNode.SetBCSetCmdCopyUITextMass", "cmdSetBCSetNode.cmdidABCDSet"),
-                "016_SAPCopernicusBusinessConfigurati/src/CopernicusBusinessConfigurationPackage.vsct");
+                "src/SAP/Copernicus/BusinessConfiguration/CopernicusBusinessConfigurationPackage.vsct");
             AssertSame(NodeCommands("guidCopernicusCmdSet.cmdidCompanyXRep_Mashup", "guidCopernicusCmdSet.cmdidCopernicusAddExistingItemXref",
                 "cmdSetMashupAuthoringNode.cmdidCreateDataMashup", "cmdSetMashupAuthoringNode.cmdidCreateHtmlMashup", "cmdSetMashupAuthoringNode.cmdidCreateUrlMashup",
                 "cmdSetMashupServiceNode.cmdidCreateRestService", "cmdSetMashupServiceNode.cmdidCreateRssService", "cmdSetMashupServiceNode.cmdidCreateSoapService",
                 "cmdSetMashupPortBindingNode.cmdidMashupPortBindingAdd", "cmdSetMashupUsage.cmdMashupOpenUIComponentWithUIDesigner",
                 "cmdSetMashupCommandNode.769", "cmdSetMashupCommandNode.770", "cmdSetMashupCommandNode.1281", "cmdSetMashupCommandNode.1282", "cmdSetMashupCommandNode.1283"),
-                "037_SAPCopernicusExtension/src/CopernicusExtensionPackage.vsct");
+                "src/SAP/Copernicus/Extension/CopernicusExtensionPackage.vsct");
         }
 
         /// <summary>The SDK's CTO merger takes each table under its ResourceName and fails on two alike (case ignored).</summary>
@@ -163,18 +163,18 @@ namespace Copernicus.Tests
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { service }, null);
             ((Microsoft.VisualStudio.Modeling.Shell.CommandSet)commandSet).Initialize();
 
-            AssertSame(service.Added.Where(c => c.Item1 != VSConstants.GUID_VSStandardCommandSet97), "042_SAPSamEditor/src/SamEditorPackage.vsct");
+            AssertSame(service.Added.Where(c => c.Item1 != VSConstants.GUID_VSStandardCommandSet97), "src/SAP/SamEditor/SamEditorPackage.vsct");
         }
 
         [Theory]
-        [InlineData("SAP.Copernicus.ASLanguage.ASLanguagePackage", "001_SAP/src/Copernicus/ASLanguage/ASLanguagePackage.vsct")]
-        [InlineData("SAP.Copernicus.Administration.CopernicusAdministrationPackage", "003_SAPCopernicus/src/Administration/CopernicusAdministrationPackage.vsct")]
-        [InlineData("SAP.Copernicus.OneOff.AlnoBexPackage", "007_SAP/src/SAP/Copernicus/OneOff/AlnoBexPackage.vsct")]
-        [InlineData("SAP.Copernicus.Tracing.CopernicusTracingPackage", "011_SAPCopernicusTracing/src/CopernicusTracingPackage.vsct")]
-        [InlineData("SAP.Copernicus.BusinessConfiguration.CopernicusBusinessConfigurationPackage", "016_SAPCopernicusBusinessConfigurati/src/CopernicusBusinessConfigurationPackage.vsct")]
-        [InlineData("SAP.Copernicus.CopernicusPackage", "030_SAPCopernicus/src/CopernicusPackage.vsct")]
-        [InlineData("SAP.Copernicus.Extension.CopernicusExtensionPackage", "037_SAPCopernicusExtension/src/CopernicusExtensionPackage.vsct")]
-        [InlineData("SAP.SamEditor.SamEditorPackage", "042_SAPSamEditor/src/SamEditorPackage.vsct")]
+        [InlineData("SAP.Copernicus.ASLanguage.ASLanguagePackage", "src/SAP/Copernicus/ASLanguage/ASLanguagePackage.vsct")]
+        [InlineData("SAP.Copernicus.Administration.CopernicusAdministrationPackage", "src/SAP/Copernicus/Administration/CopernicusAdministrationPackage.vsct")]
+        [InlineData("SAP.Copernicus.OneOff.AlnoBexPackage", "src/SAP/Copernicus/OneOff/AlnoBexPackage.vsct")]
+        [InlineData("SAP.Copernicus.Tracing.CopernicusTracingPackage", "src/SAP/Copernicus/Tracing/CopernicusTracingPackage.vsct")]
+        [InlineData("SAP.Copernicus.BusinessConfiguration.CopernicusBusinessConfigurationPackage", "src/SAP/Copernicus/BusinessConfiguration/CopernicusBusinessConfigurationPackage.vsct")]
+        [InlineData("SAP.Copernicus.CopernicusPackage", "src/SAP/Copernicus/CopernicusPackage.vsct")]
+        [InlineData("SAP.Copernicus.Extension.CopernicusExtensionPackage", "src/SAP/Copernicus/Extension/CopernicusExtensionPackage.vsct")]
+        [InlineData("SAP.SamEditor.SamEditorPackage", "src/SAP/SamEditor/SamEditorPackage.vsct")]
         public void Table_BelongsToThePackageThatAsksForIt(string packageType, string table)
         {
             XDocument doc = XDocument.Load(RepoFile(table));
