@@ -828,10 +828,10 @@ namespace FENVETIX.LS.UI.Checkmate.Core
 
                                         int versSep = name.LastIndexOf('.');
                                         string vers = name.Substring(versSep);
-                                        string wilde = name.Substring(0, versSep);
+                                        string stem = name.Substring(0, versSep);
 
                                         string postfix = "(" + modification.getKey() + "_" + modification.getName() + "_" + HelperLibrary.getActualDateTimeString() + ")";
-                                        theFile = wilde + "_CHECKMATE_COPY" + postfix + vers + ext;
+                                        theFile = stem + "_CHECKMATE_COPY" + postfix + vers + ext;
 
                                     }
                                     // Overwrites the original file when useOriginalFiles is set.

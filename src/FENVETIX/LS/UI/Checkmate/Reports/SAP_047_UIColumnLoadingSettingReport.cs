@@ -46,9 +46,9 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
             int pos2 = 0;
             string datafieldName = "";
             
-            IEnumerable<XElement> wdd = listEntity.Descendants().Where(e => e.Attributes("bindingExpression").Any());
+            IEnumerable<XElement> boundElements = listEntity.Descendants().Where(e => e.Attributes("bindingExpression").Any());
             
-            foreach (XElement element in wdd)
+            foreach (XElement element in boundElements)
             {
                 // For a Binding, the data field name is the text after the last slash:
                 // "./Items/Price" gives "Price", and an expression with no slash gives the whole
@@ -129,13 +129,13 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                             // Every data field in the whole model with that name is a candidate;
                             // the matches are then narrowed to those whose parent carries the last
                             // path segment as its name.
-                            IEnumerable<XElement> wkk = model.Descendants().Where(e => e.Name.Equals(ReuseXDOMLibrary.ns_uxc + "DataField") && e.Attributes().Any() && e.Attribute("name") != null && e.Attribute("name").Value.Equals(dataFieldName));
+                            IEnumerable<XElement> namedDataFields = model.Descendants().Where(e => e.Name.Equals(ReuseXDOMLibrary.ns_uxc + "DataField") && e.Attributes().Any() && e.Attribute("name") != null && e.Attribute("name").Value.Equals(dataFieldName));
 
-                            List<XElement> wcc = new List<XElement>(wkk);
+                            List<XElement> candidateDataFields = new List<XElement>(namedDataFields);
 
                    
 
-                            foreach (XElement element1 in wcc)
+                            foreach (XElement element1 in candidateDataFields)
                             {
                                 string dataFieldLoadingtemp = " ";
                                 string cClLoadingtemp = " ";
@@ -195,13 +195,13 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                                 string relDataFieldsName = " ";
 
 
-                            IEnumerable<XElement> wkk = model.Descendants().Where(e => e.Name.Equals(ReuseXDOMLibrary.ns_uxc + "DataField") && e.Attributes().Any() && e.Attribute("name") != null && e.Attribute("name").Value.Equals(dataFieldName));
+                            IEnumerable<XElement> namedDataFields = model.Descendants().Where(e => e.Name.Equals(ReuseXDOMLibrary.ns_uxc + "DataField") && e.Attributes().Any() && e.Attribute("name") != null && e.Attribute("name").Value.Equals(dataFieldName));
 
-                            List<XElement> wcc = new List<XElement>(wkk);
+                            List<XElement> candidateDataFields = new List<XElement>(namedDataFields);
 
                    
 
-                            foreach (XElement element1 in wcc)
+                            foreach (XElement element1 in candidateDataFields)
                             {
                                 string dataFieldLoadingtemp = " ";
                                 // Here an unset value is empty rather than a single space, but

@@ -71,17 +71,17 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
                 }
             }
             //checking if forbidden buttons are placed in Action Button Groups and check order of mandatory buttons
-            List<string> neglect = actionButtons
+            List<string> extraActionButtons = actionButtons
                 .Except(mandatoryButtons)
                 .ToList();
             // Except yields distinct texts, so an extra button placed twice is reported once, as
             // "200_<text>".
-            for(int j=0; j < neglect.Count; j++)
+            for(int j=0; j < extraActionButtons.Count; j++)
             {
                 handlerResults.Add(new HandlerResult(
-                                    HandlerResultCategory.Fail, Priority.Medium, (200 + "_" + neglect.ElementAt(j)),
+                                    HandlerResultCategory.Fail, Priority.Medium, (200 + "_" + extraActionButtons.ElementAt(j)),
                                     "'{0}' button placed incorrectly; use only " +
-                                    "'Save and Close', 'Save', 'Close' in 'ActionButtons' group", neglect.ElementAt(j)));
+                                    "'Save and Close', 'Save', 'Close' in 'ActionButtons' group", extraActionButtons.ElementAt(j)));
             }
             // The order check runs even when mandatory buttons are missing, so a toolbar can fail
             // both on absence and on order.
@@ -93,29 +93,29 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
                         "change order to 'Save and Close', 'Save', 'Close'"));
             }
             //checking if forbidden buttons have been placed in Button Groups
-            List<string> worthwhile = ReuseXDOMLibrary
+            List<string> standardButtons = ReuseXDOMLibrary
                 .getListOfButtonTexts(functionBar, "StandardButtons", textPool);
             // Every button here fails, whatever its text. The message names this group 'Output
             // Buttons'.
-            for(int k=0; k < worthwhile.Count; k++)
+            for(int k=0; k < standardButtons.Count; k++)
             {
                 handlerResults.Add(new HandlerResult(
-                                    HandlerResultCategory.Fail, Priority.Medium, (300 + "_" + worthwhile.ElementAt(k)),
+                                    HandlerResultCategory.Fail, Priority.Medium, (300 + "_" + standardButtons.ElementAt(k)),
                                     "Button '{0}' placed or labeled incorrectly; " +
                                      "do not use any buttons in '{1}' group", 
-                        worthwhile.ElementAt(k), "Output Buttons"
+                        standardButtons.ElementAt(k), "Output Buttons"
                     ));
             }
-            List<string> worthless = ReuseXDOMLibrary
+            List<string> relatedActionButtons = ReuseXDOMLibrary
                 .getListOfButtonTexts(functionBar, "RelatedActionButtons", textPool);
             // Likewise every button in 'RelatedActionButtons' fails, with ids "400_<text>".
-            for(int l=0; l < worthless.Count; l++)
+            for(int l=0; l < relatedActionButtons.Count; l++)
             {
                 handlerResults.Add(new HandlerResult(
-                                    HandlerResultCategory.Fail, Priority.Medium, (400 + "_" + worthless.ElementAt(l)),
+                                    HandlerResultCategory.Fail, Priority.Medium, (400 + "_" + relatedActionButtons.ElementAt(l)),
                                     "Button '{0}' placed or labeled incorrectly; " +
                                     "do not use any buttons in '{1}' group", 
-                        worthless.ElementAt(l), "Related Action Buttons"
+                        relatedActionButtons.ElementAt(l), "Related Action Buttons"
                     ));
             }
             //checking the order of application specific buttons if they are available and one of them is 'Translate'
