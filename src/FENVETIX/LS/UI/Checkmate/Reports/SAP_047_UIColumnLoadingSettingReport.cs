@@ -28,10 +28,10 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
 
             // The element name is matched exactly as spelled; a list element spelled differently
             // in the model is not picked up.
-            IEnumerable<XElement> wd = uiComponent.Descendants().Where(e => e.Name.Equals(ReuseXDOMLibrary.ns_uxv + "ListDefintion"));
+            IEnumerable<XElement> listDefinitions = uiComponent.Descendants().Where(e => e.Name.Equals(ReuseXDOMLibrary.ns_uxv + "ListDefintion"));
 
 
-            return wd.ToList();
+            return listDefinitions.ToList();
         }
 
 

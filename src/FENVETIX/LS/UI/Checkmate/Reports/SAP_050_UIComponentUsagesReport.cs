@@ -30,7 +30,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                 // AssignedObject exists.
                 if (uiComponentXDOM.Descendants(ReuseXDOMLibrary.ns_uxc + "AssignedObject").Any())
                 {
-                    IEnumerable<XElement> wd =
+                    IEnumerable<XElement> includedOrTargetObjects =
                         from c in uiComponentXDOM.Descendants(ReuseXDOMLibrary.ns_uxc + "AssignedObject")
                         where (
                         (string)c.Attribute("type") == "NavigationTarget"
@@ -38,7 +38,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                         )
                         select c;
 
-                    if (wd.Count() != 0)
+                    if (includedOrTargetObjects.Count() != 0)
                     {
                         uiComponents.Add(uiComponentXDOM);
                     }
@@ -59,10 +59,10 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
             List<HandlerResult> handlerResults = new List<HandlerResult>();
 
             // Looking into Assigned Components
-            IEnumerable<XElement> xE = WCView.Descendants(ReuseXDOMLibrary.ns_uxc + "AssignedObject");
-            if (xE.Count() != 0)
+            IEnumerable<XElement> assignedObjects = WCView.Descendants(ReuseXDOMLibrary.ns_uxc + "AssignedObject");
+            if (assignedObjects.Count() != 0)
             {
-                foreach (XElement element in xE)
+                foreach (XElement element in assignedObjects)
                 {
                     if (element.Attributes().Any() && element.Attribute("type") != null && element.Attributes().Any() && element.Attribute("targetComponentID") != null)
                     {
@@ -80,10 +80,10 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
 
             // Looking into Embedded Components
             {
-                IEnumerable<XElement> xA = WCView.Descendants(ReuseXDOMLibrary.ns_uxc + "EmbeddedComponent");
-                if (xA.Count() != 0)
+                IEnumerable<XElement> embeddedComponents = WCView.Descendants(ReuseXDOMLibrary.ns_uxc + "EmbeddedComponent");
+                if (embeddedComponents.Count() != 0)
                 {
-                    foreach (XElement element in xA)
+                    foreach (XElement element in embeddedComponents)
                     {
                         if (element.Attributes().Any() && element.Attribute("targetComponentID") != null)
                         {

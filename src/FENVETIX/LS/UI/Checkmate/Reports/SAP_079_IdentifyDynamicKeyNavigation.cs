@@ -144,10 +144,10 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
         public List<XElement> fetchEntities(XElement uiComponent)
         {
             List<XElement> embeddedComponents = new List<XElement>();
-            IEnumerable<XElement> ecls = uiComponent.Descendants().Where(
+            IEnumerable<XElement> boundEmbeddedComponents = uiComponent.Descendants().Where(
                             e => e.Name.Equals(ReuseXDOMLibrary.ns_uxc + "EmbeddedComponent") && e.Elements(ReuseXDOMLibrary.ns_uxc + "Binding").Any());
 
-            embeddedComponents.AddRange(ecls);
+            embeddedComponents.AddRange(boundEmbeddedComponents);
 
             return embeddedComponents;
 

@@ -45,17 +45,17 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency {
             }
 
             // search for corresponding dropdown ui elements within find form panes
-            IEnumerable<XElement> ligockNITElements = model.Element(DEF_uxcomp + "UXView").Descendants(DEF_uxview + "DropDownListBox").ToList();
+            IEnumerable<XElement> dropDownListBoxes = model.Element(DEF_uxcomp + "UXView").Descendants(DEF_uxview + "DropDownListBox").ToList();
             foreach (XElement candidate in candidates) {
                 string candidateName = candidate.Attribute("name").Value;
-                foreach (XElement ligockNITElement in ligockNITElements) {
-                    IEnumerable<XElement> queryDropdownAncestors = from e in ligockNITElement.Ancestors()
+                foreach (XElement dropDownListBox in dropDownListBoxes) {
+                    IEnumerable<XElement> queryDropdownAncestors = from e in dropDownListBox.Ancestors()
                                                                    where e.Name.LocalName.Equals("FindFormPane")
                                                                    select e;
 
                     // Only drop-downs nested at any depth under a FindFormPane are considered.
                     if (queryDropdownAncestors.Any()) {
-                        IEnumerable<XElement> q = ligockNITElement.Elements(DEF_uxview + "Value");
+                        IEnumerable<XElement> q = dropDownListBox.Elements(DEF_uxview + "Value");
                         foreach (XElement x in q) {
                             // Matching is by substring, so a field named "Code" also matches
                             // bindings mentioning "PostalCode"; a Value without bindingExpression
@@ -63,7 +63,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency {
                             // Value, so duplicates are possible.
                             XAttribute bindingExpression = x.Attribute("bindingExpression");
                             if (bindingExpression != null && bindingExpression.Value.Contains(candidateName)) {
-                                dropDowns.Add(ligockNITElement);
+                                dropDowns.Add(dropDownListBox);
                             }
                         }
                     }

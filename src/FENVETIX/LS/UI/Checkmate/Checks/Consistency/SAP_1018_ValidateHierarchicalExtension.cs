@@ -70,26 +70,26 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
 
                 if (hExt.Elements(ReuseXDOMLibrary.ns_uxc + RECURSIVE_ASSOCIATION).Any())
                 {
-                    XElement rAscct = hExt.Element(ReuseXDOMLibrary.ns_uxc + RECURSIVE_ASSOCIATION);
+                    XElement recursiveAssociation = hExt.Element(ReuseXDOMLibrary.ns_uxc + RECURSIVE_ASSOCIATION);
 
                     // Absent attributes stay null, and any null or empty value skips the recursion
                     // check silently instead of reporting an error.
                     string boEntityName = null;
-                    if (rAscct.Attributes(PROXY_NAME).Any())
+                    if (recursiveAssociation.Attributes(PROXY_NAME).Any())
                     {
-                        boEntityName = rAscct.Attribute(PROXY_NAME).Value;
+                        boEntityName = recursiveAssociation.Attribute(PROXY_NAME).Value;
                     }
 
                     string boNameSpace = null;
-                    if (rAscct.Attributes(ESR_NAMESPACE).Any())
+                    if (recursiveAssociation.Attributes(ESR_NAMESPACE).Any())
                     {
-                        boNameSpace = rAscct.Attribute(ESR_NAMESPACE).Value;
+                        boNameSpace = recursiveAssociation.Attribute(ESR_NAMESPACE).Value;
                     }
 
                     string attributeName = null;
-                    if (rAscct.Attributes(FIELD).Any())
+                    if (recursiveAssociation.Attributes(FIELD).Any())
                     {
-                        attributeName = rAscct.Attribute(FIELD).Value;
+                        attributeName = recursiveAssociation.Attribute(FIELD).Value;
                     }
 
                     if (!String.IsNullOrEmpty(boNameSpace) && !String.IsNullOrEmpty(boEntityName) && !String.IsNullOrEmpty(attributeName))
@@ -178,13 +178,13 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
                         else
                         {
 
-                            XElement pAscct = hierExt.Element(ReuseXDOMLibrary.ns_uxc + PARENT_ASSOCIATION);
+                            XElement parentAssociation = hierExt.Element(ReuseXDOMLibrary.ns_uxc + PARENT_ASSOCIATION);
 
                             // Unlike the children association, these attributes are read without
                             // presence checks; a missing one throws.
-                            string boEntityName = pAscct.Attribute(PROXY_NAME).Value;
-                            string boNameSpace = pAscct.Attribute(ESR_NAMESPACE).Value;
-                            string attributeName = pAscct.Attribute(FIELD).Value;
+                            string boEntityName = parentAssociation.Attribute(PROXY_NAME).Value;
+                            string boNameSpace = parentAssociation.Attribute(ESR_NAMESPACE).Value;
+                            string attributeName = parentAssociation.Attribute(FIELD).Value;
 
                             if (!String.IsNullOrEmpty(boNameSpace) && !String.IsNullOrEmpty(boEntityName) && !String.IsNullOrEmpty(attributeName))
                             {

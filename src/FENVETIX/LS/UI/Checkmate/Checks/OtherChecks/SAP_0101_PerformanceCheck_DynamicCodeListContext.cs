@@ -23,12 +23,12 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.OtherChecks
             List<XElement> relevant = new List<XElement>();
             // The element name ContextMappping must match the model exactly. Every Codelist is
             // assumed to carry a type attribute.
-            IEnumerable<XElement> ddcs = uiComponent.Descendants().Where(e => e.Name.LocalName.Equals("Codelist") && e.Name.Namespace.Equals(ReuseXDOMLibrary.ns_uxc) && e.Attribute("type").Value.Equals("dynamic") && !e.Elements(ReuseXDOMLibrary.ns_uxc + "ContextMappping").Any());
-            ddcs.Attributes();
+            IEnumerable<XElement> dynamicCodeLists = uiComponent.Descendants().Where(e => e.Name.LocalName.Equals("Codelist") && e.Name.Namespace.Equals(ReuseXDOMLibrary.ns_uxc) && e.Attribute("type").Value.Equals("dynamic") && !e.Elements(ReuseXDOMLibrary.ns_uxc + "ContextMappping").Any());
+            dynamicCodeLists.Attributes();
             // Results are reported whenever at least one such code list exists.
-            if (ddcs.Count() > 0)
+            if (dynamicCodeLists.Count() > 0)
             {
-                relevant.AddRange(ddcs);
+                relevant.AddRange(dynamicCodeLists);
             }
             return relevant;
         }

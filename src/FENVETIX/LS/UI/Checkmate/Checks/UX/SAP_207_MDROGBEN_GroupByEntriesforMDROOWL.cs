@@ -53,7 +53,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
             String repString = "";
             // Group By entries the list must offer, in this order; 'None' appears only in the
             // reported text, not in the list that is compared.
-            List<String> fmdro = ReuseXDOMLibrary.buildStringList(new[] { "Status", "Created By" });
+            List<String> requiredGroupByEntries = ReuseXDOMLibrary.buildStringList(new[] { "Status", "Created By" });
             repString = "'None', 'Status', 'Created By'";
 
      
@@ -75,7 +75,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
             }
             
 
-            foreach (String mand in fmdro)
+            foreach (String mand in requiredGroupByEntries)
             {
                 // The first missing entry gets id "01", later ones "01_1", "01_2" and so on, so
                 // each result id stays unique.
@@ -99,7 +99,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
 
             // The collected labels are compared in order against the expected entries; only the
             // result "sequenceBAD" raises issue 2.
-            if (ReuseXDOMLibrary.checkSequence(gbXML, fmdro) == "sequenceBAD")
+            if (ReuseXDOMLibrary.checkSequence(gbXML, requiredGroupByEntries) == "sequenceBAD")
                 handlerResults.Add(new HandlerResult(HandlerResultCategory.LISTOFISSUES, Priority.MEDIUM, 2, "'None' has to be the initial Group By entry", repString));
 
             if (multipleGroupSequence)

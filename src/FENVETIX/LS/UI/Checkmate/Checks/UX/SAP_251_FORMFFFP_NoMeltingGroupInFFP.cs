@@ -26,10 +26,10 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
             textPool = ReuseXDOMLibrary.getTextPool(uiComponentXDOM);
             // Only section group items that directly hold a compound field inside a find form pane
             // are returned, so items without one are never handled.
-            List<XElement> cfs = uiComponentXDOM.Descendants(uxv + "FindFormPane")
+            List<XElement> compoundFieldItems = uiComponentXDOM.Descendants(uxv + "FindFormPane")
                                           .Descendants(uxv + "SectionGroupItem").Where(sgi => (sgi.Elements(uxv + "CompoundField").Any()))
                                           .ToList();
-            return cfs;
+            return compoundFieldItems;
         }
 
         /// <summary>

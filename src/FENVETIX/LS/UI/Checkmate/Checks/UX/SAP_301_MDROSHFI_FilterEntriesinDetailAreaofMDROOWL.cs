@@ -26,7 +26,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
 
             // Only list panes inside the preview area of an "MDRO"-flagged pane variant, and for
             // which checkListExistence returns "true", are checked.
-            List<XElement> dsas = uiComponentXDOM
+            List<XElement> previewListPanes = uiComponentXDOM
                                         .Elements(cn + "UXView")
                                         .Descendants(uxv + "View")
                                         .Elements(uxv + "PaneContainer")
@@ -38,7 +38,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
                                         .Elements(uxv + "AdvancedListPane")
                                         .Where(e => (ReuseXDOMLibrary.checkListExistence(e) == "true"))
                                         .ToList();
-            return dsas;
+            return previewListPanes;
         }
 
         public List<HandlerResult> handleEntity(XElement element)

@@ -19,10 +19,10 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Utils
             try
             {
 
-                XmlSerializer xsSubmit = new XmlSerializer(typeof(T));
-                MemoryStream sww = new MemoryStream();
-                xsSubmit.Serialize(sww, obj);
-                StreamReader stream = new StreamReader(sww);
+                XmlSerializer serializer = new XmlSerializer(typeof(T));
+                MemoryStream memoryStream = new MemoryStream();
+                serializer.Serialize(memoryStream, obj);
+                StreamReader stream = new StreamReader(memoryStream);
                 // Rewind the stream, because Serialize leaves the position at the end and reading
                 // from there would return an empty string.
                 stream.BaseStream.Seek(0, SeekOrigin.Begin);
