@@ -24,7 +24,6 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.OtherChecks
             // The element name ContextMappping must match the model exactly. Every Codelist is
             // assumed to carry a type attribute.
             IEnumerable<XElement> dynamicCodeLists = uiComponent.Descendants().Where(e => e.Name.LocalName.Equals("Codelist") && e.Name.Namespace.Equals(ReuseXDOMLibrary.ns_uxc) && e.Attribute("type").Value.Equals("dynamic") && !e.Elements(ReuseXDOMLibrary.ns_uxc + "ContextMappping").Any());
-            dynamicCodeLists.Attributes();
             // Results are reported whenever at least one such code list exists.
             if (dynamicCodeLists.Count() > 0)
             {
