@@ -94,11 +94,11 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
                     var bOOperationParameterBindAttribute = (XAttribute)null;
                     if (boOperationParameter.Attribute(AT_BIND) != null)
                     {
-                        bOOperationParameterBindAttribute = (XAttribute)boOperationParameter.Attribute(AT_BIND);
+                        bOOperationParameterBindAttribute = boOperationParameter.Attribute(AT_BIND);
                     }
                     // Each parameter must carry a type attribute, or the check throws.
                     string bOOperationParameterTypeValue = boOperationParameter.Attribute(AT_TYPE).Value;
-                    var bOOperationParameterPathAttribute = (XAttribute)boOperationParameter.Attribute(AT_PATH);
+                    var bOOperationParameterPathAttribute = boOperationParameter.Attribute(AT_PATH);
                     //if type attribute of BOOperationParameter element is 'keyNavigation' or 'nodeId', check its bind value
                     if ((bOOperationParameterTypeValue == "keyNavigation" || bOOperationParameterTypeValue == "nodeId") &&
                         (bOOperationParameterBindAttribute == null || String.IsNullOrEmpty(boOperationParameter.Attribute(AT_BIND).Value)))

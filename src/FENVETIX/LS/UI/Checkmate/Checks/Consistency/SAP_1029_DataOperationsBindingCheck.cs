@@ -81,8 +81,8 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
 
             List<HandlerResult> handlerResult = new List<HandlerResult>();
 
-            var dataOperationSourceExp = (XAttribute)dataOperation.Attribute(AT_SOURCEEXPRESSION);
-            var dataOperationTarExp = (XAttribute)dataOperation.Attribute(AT_TARGETEXPRESSION);
+            var dataOperationSourceExp = dataOperation.Attribute(AT_SOURCEEXPRESSION);
+            var dataOperationTarExp = dataOperation.Attribute(AT_TARGETEXPRESSION);
             string dataOperationSourceExpStr = null;
             string dataOperationTarExpStr = null;
             string eventHandlerName = dataOperation.Parent.Attribute(AT_NAME).Value;

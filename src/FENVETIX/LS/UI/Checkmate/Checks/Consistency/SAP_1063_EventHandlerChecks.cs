@@ -101,7 +101,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
 
             //*******FIREPLUG CHECKS****************************
             IEnumerable<XElement> fetchFirePlugWithOutput = uiComponent.Descendants().Where(e => e.Name.LocalName.Equals("FirePlug") && e.Name.Namespace.Equals(ReuseXDOMLibrary.ns_uxc)
-            && e.Parent.Name.LocalName.Equals(EL_EVENTHANDLER) && e.Parent.Name.Namespace.Equals(ReuseXDOMLibrary.ns_uxc) && !((bool)e.Attributes("outPlug").Any()));
+            && e.Parent.Name.LocalName.Equals(EL_EVENTHANDLER) && e.Parent.Name.Namespace.Equals(ReuseXDOMLibrary.ns_uxc) && !e.Attributes("outPlug").Any());
             if (fetchFirePlugWithOutput.Any())
             {
                 foreach (var firePlugWithOutput in fetchFirePlugWithOutput)
@@ -124,7 +124,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
                 dataModelNodes.Add(item);
             }
             IEnumerable<XElement> dataFields = dataModel.DescendantsAndSelf("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}DataField").
-              Where(datafield => (datafield.Attributes(AT_NAME).Any()) && ((bool)datafield.Attribute(AT_NAME).Value.Any()));
+              Where(datafield => (datafield.Attributes(AT_NAME).Any()) && datafield.Attribute(AT_NAME).Value.Any());
             if (dataFields.Any())
             {
                 foreach (var item in dataFields)
@@ -146,7 +146,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
             // DataOperation with a non-empty targetExpression, wherever it sits. One element can
             // therefore be added to toReturn twice and reported twice.
             IEnumerable<XElement> dataOperationtargetExpression = uiComponent.Descendants("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}DataOperation").
-                          Where(dataOperation => (dataOperation.Attributes(AT_TARGETEXPRESSION).Any()) && ((bool)dataOperation.Attribute(AT_TARGETEXPRESSION).Value.Any()));
+                          Where(dataOperation => (dataOperation.Attributes(AT_TARGETEXPRESSION).Any()) && dataOperation.Attribute(AT_TARGETEXPRESSION).Value.Any());
             if (dataOperationtargetExpression.Any())
             {
                 foreach (var dataOpertation in dataOperationtargetExpression)
