@@ -531,7 +531,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Todo
 				if (todo is ModelException)
 				{	this.TodoItems.Add((ModelException)todo);	}
 				
-				TodoItemsDic.Add(key, (ITodo)(object)todo);
+				TodoItemsDic.Add(key, (ITodo)todo);
 			}
 		}
 		
