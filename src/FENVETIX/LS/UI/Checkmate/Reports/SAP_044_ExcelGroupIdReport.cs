@@ -50,8 +50,8 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
 
             if (EventHandler.Attributes("name").Any()) { evHName = EventHandler.Attribute("name").Value; }
 
-            XElement evHCtr = EventHandler.Element(ReuseXDOMLibrary.ns_uxc + "DocumentOutputOperation");
-            if ((evHCtr != null) && evHCtr.Attributes("groupId").Any()) { dolGroupID = evHCtr.Attribute("groupId").Value; }
+            XElement documentOutputOperation = EventHandler.Element(ReuseXDOMLibrary.ns_uxc + "DocumentOutputOperation");
+            if ((documentOutputOperation != null) && documentOutputOperation.Attributes("groupId").Any()) { dolGroupID = documentOutputOperation.Attribute("groupId").Value; }
 
 
             // find onClick reference

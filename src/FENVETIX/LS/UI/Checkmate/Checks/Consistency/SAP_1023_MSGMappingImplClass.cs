@@ -153,7 +153,6 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
                         // the class and interface are confirmed.
                         if (String.IsNullOrEmpty(res.systemID))
                         {
-                            xrp.ToString();
                             localhandlerResult.Add(new HandlerResult(
                                HandlerResultCategory.Violation, Priority.Warning,
                                0, //DoNot change this ID. Hardcoded in checkmate WP
