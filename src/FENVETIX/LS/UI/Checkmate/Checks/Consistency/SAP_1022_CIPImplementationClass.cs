@@ -251,7 +251,6 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
             // result fields.
             if (String.IsNullOrEmpty(res.systemID))
             {
-                xrp.ToString();
                 handlerResults.Add(new HandlerResult(
                    HandlerResultCategory.Violation, Priority.Warning,
                    0, //DoNot change this ID. Hardcoded in checkmate WP
