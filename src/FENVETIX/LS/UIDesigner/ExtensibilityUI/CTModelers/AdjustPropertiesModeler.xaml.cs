@@ -670,7 +670,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
             // calculation rule, then a binding expression, and only then a switch-dependent
             // post-condition. Each of the first three ends the method.
             valueHolder.Value = PropertyValues.None;
-            if (dependentProperty != null && (dependentProperty).fallbackValue == "false")
+            if (dependentProperty != null && dependentProperty.fallbackValue == "false")
             { 
                 valueHolder.FallbackValue = "false";
                 valueHolder.Value = PropertyValues.False;
@@ -803,12 +803,12 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
             {
                 // A fallback of "true" maps to None, not True, so only a fixed false is shown as a
                 // value. Any other fallback text leaves the holder at None.
-                if ((control).FallbackValue == "false" || (control).FallbackValue == "False")
+                if (control.FallbackValue == "false" || control.FallbackValue == "False")
                 {
                     valueHolder.FallbackValue = "false";
                     valueHolder.Value = PropertyValues.False;
                 }
-                else if ((control).FallbackValue == "true" || (control).FallbackValue == "True")
+                else if (control.FallbackValue == "true" || control.FallbackValue == "True")
                 {
                     valueHolder.FallbackValue = "true";
                     valueHolder.Value = PropertyValues.None;
@@ -857,7 +857,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                     {
                         // Convert.ToBoolean accepts "true" or "false" in any case; a null value
                         // gives false.
-                        valueHolder.Value = Convert.ToBoolean((conditionProperty).fallbackValue) ? PropertyValues.True : PropertyValues.False;
+                        valueHolder.Value = Convert.ToBoolean(conditionProperty.fallbackValue) ? PropertyValues.True : PropertyValues.False;
                         break;
                     }
                 }
@@ -867,7 +867,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                     if (conditionBindingProperty != null)
                     {
                         valueHolder.Value = PropertyValues.Bound;
-                        if (!string.IsNullOrEmpty((conditionBindingProperty).bindingExpression))
+                        if (!string.IsNullOrEmpty(conditionBindingProperty.bindingExpression))
                         {
                             //Populate PropertyValueHolder to make it editable
                             IImplementationController controller = Model.Utilities.GetImplementationController(this.DTExtensibleModel);

@@ -53,21 +53,21 @@ namespace FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer
                 // button sits 5 px below it: 96 + 313 + 5 = 414.
                 if (UserSettings.Instance.ShowStackTrace)
                 {
-                    int margin = (this.groupBoxString).Bottom;
-                    (this.buttonOk).Location = new Point((this.buttonOk).Location.X, margin + DEFAULT_MARGIN);
+                    int margin = this.groupBoxString.Bottom;
+                    this.buttonOk.Location = new Point(this.buttonOk.Location.X, margin + DEFAULT_MARGIN);
                 }
                 else
                 {
-                    (this.groupBoxString).Visible = false;
+                    this.groupBoxString.Visible = false;
                     // The message box ends at 12 + 79 = 91, so the button moves up to y = 96.
-                    int lastMessageBottom = (this.groupBoxExceptionMessage).Bottom;
-                    (this.buttonOk).Location = new Point((this.buttonOk).Location.X, lastMessageBottom + DEFAULT_MARGIN);
+                    int lastMessageBottom = this.groupBoxExceptionMessage.Bottom;
+                    this.buttonOk.Location = new Point(this.buttonOk.Location.X, lastMessageBottom + DEFAULT_MARGIN);
                     // This shrinks the form by the details height less 20 px: 313 - 20 = 293 px.
                     this.Height = this.Height - groupBoxString.Height + 20;
                 }
             }
 
-            (this.buttonOk).Focus();
+            this.buttonOk.Focus();
         }
 
         /// <summary>

@@ -57,14 +57,14 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                 // is present.
                 m_OVSComponent = component;
                 Init();
-                (this.buttonOk).Enabled = false;
-                (this.buttonMove).Enabled = false;
-                (this.buttonTarget).Enabled = false;
-                (this.buttonAddContextParam).Enabled = false;
-                (this.buttonDeleteContextParam).Enabled = false;
-                (this.checkBoxTokenEnabled).Enabled = false;
-                (this.checkBoxSuggestionEnabled).Enabled = false;
-                (this.checkBoxPreventQueryExec).Enabled = false;
+                this.buttonOk.Enabled = false;
+                this.buttonMove.Enabled = false;
+                this.buttonTarget.Enabled = false;
+                this.buttonAddContextParam.Enabled = false;
+                this.buttonDeleteContextParam.Enabled = false;
+                this.checkBoxTokenEnabled.Enabled = false;
+                this.checkBoxSuggestionEnabled.Enabled = false;
+                this.checkBoxPreventQueryExec.Enabled = false;
             }
             m_HandleEvents = true;
         }

@@ -64,7 +64,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.DataSet
                 //Radio Button Group height varies depending on no of buttons,
                 //so it gets an auto sized row; other items get a fixed height row.
 
-                GridUnitType heightType = ((this.DataSetControlContainerItem).Item is RadioButtonGroup) ? GridUnitType.Auto : GridUnitType.Pixel;
+                GridUnitType heightType = (this.DataSetControlContainerItem.Item is RadioButtonGroup) ? GridUnitType.Auto : GridUnitType.Pixel;
                 // Most items get a fixed 25-pixel row. For a radio button group with Auto, the 25
                 // is ignored and the row grows with the buttons.
                 GridUtil.AddRowDef(Grid, 25, heightType);
@@ -76,22 +76,22 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.DataSet
                 GridUtil.AddColumnDef(Grid, 5, GridUnitType.Star);
 
                 // Items without a label show an empty label but still keep the label column.
-                string sText = (this.DataSetControlContainerItem).Label != null ? (this.DataSetControlContainerItem).Label.Text : string.Empty;
+                string sText = this.DataSetControlContainerItem.Label != null ? this.DataSetControlContainerItem.Label.Text : string.Empty;
                 //Create Field Label.
                 labelControl = new VisualLabel(sText, false, false);
                 GridUtil.PlaceElement(Grid, labelControl, 0, 0);
 
                 //Create Edit Control
-                System.Windows.UIElement element = ControlFactory.ConstructFormpaneControl((this.DataSetControlContainerItem).Item, (this.DataSetControlContainerItem).Item.CCTSType, FENVETIX.LS.UI.Core.Model.UsageType.formReadonly);
+                System.Windows.UIElement element = ControlFactory.ConstructFormpaneControl(this.DataSetControlContainerItem.Item, this.DataSetControlContainerItem.Item.CCTSType, FENVETIX.LS.UI.Core.Model.UsageType.formReadonly);
                 // Column 2 is beyond the two defined columns. WPF places an out-of-range column
                 // index in the last column, so the control sits in the star column.
                 GridUtil.PlaceElement(Grid, element, 0, 2);
                 //Set Two Way communication between model and view
 
 
-                if ((this.DataSetControlContainerItem) != null && (this.DataSetControlContainerItem).Item != null)
+                if (this.DataSetControlContainerItem != null && this.DataSetControlContainerItem.Item != null)
                 {
-                    (this.DataSetControlContainerItem).Item.PropertyChanged += new CustomPropertyChangedEventHandler(OnModelPropertyChanged);
+                    this.DataSetControlContainerItem.Item.PropertyChanged += new CustomPropertyChangedEventHandler(OnModelPropertyChanged);
                 }
             }
             catch (Exception e)

@@ -308,15 +308,15 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
             string headerText = string.Empty;
             bool mandatory = false;
 
-            if (columnHeaderDefinition != null && (columnHeaderDefinition).Label != null)
+            if (columnHeaderDefinition != null && columnHeaderDefinition.Label != null)
             {
-                if ((columnHeaderDefinition).Label != null)
+                if (columnHeaderDefinition.Label != null)
                 {
-                    headerText = (columnHeaderDefinition).Label.Text;
+                    headerText = columnHeaderDefinition.Label.Text;
                 }
-                if ((columnHeaderDefinition).Item != null)
+                if (columnHeaderDefinition.Item != null)
                 {
-                    EditControl editControl = (columnHeaderDefinition).Item as EditControl;
+                    EditControl editControl = columnHeaderDefinition.Item as EditControl;
                     if (editControl != null)
                     {
                         mandatory = Converter.ToBoolean(editControl.Mandatory, false);
