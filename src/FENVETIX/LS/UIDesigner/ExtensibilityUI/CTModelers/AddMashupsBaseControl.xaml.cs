@@ -432,29 +432,29 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
         }
 
         /// <summary>
-        /// Fills existingMashups from saved, then published, then unsaved change transactions for
+        /// Fills existingMashups from published, then saved, then unsaved change transactions for
         /// the anchor. Later entries overwrite earlier ones with the same pipe ID, so unsaved state
-        /// wins over published, and published over saved.
+        /// wins over saved, and saved over published.
         /// </summary>
         public static void LoadExistingChangeTransaction(string componentPath, UXComponent uxComponent, string anchorPath, ref Dictionary<string, ExistingMashupsInfo> existingMashups, ref Dictionary<string, string> unSaveCTChangeHistorys)
 		{
-            List<ModeledChangeTransactionInfo> saveCTList;
             List<ModeledChangeTransactionInfo> publishedCTList;
-            FENVETIX.LS.UIDesigner.Connector.XRepositoryProxy.Instance.GetChangeTransactionForAnchor(anchorPath, out saveCTList, out publishedCTList);
-
-            if (saveCTList != null && saveCTList.Count > 0)
-            {
-                foreach (var saveCT in saveCTList)
-                {
-                    CheckChangeTransaction(saveCT.Content, ref existingMashups);
-                }
-            }
+            List<ModeledChangeTransactionInfo> savedCTList;
+            FENVETIX.LS.UIDesigner.Connector.XRepositoryProxy.Instance.GetChangeTransactionForAnchor(anchorPath, out publishedCTList, out savedCTList);
 
             if (publishedCTList != null && publishedCTList.Count > 0)
             {
-                foreach (var pubCT in publishedCTList)
+                foreach (var publishedCT in publishedCTList)
                 {
-                    CheckChangeTransaction(pubCT.Content, ref existingMashups);
+                    CheckChangeTransaction(publishedCT.Content, ref existingMashups);
+                }
+            }
+
+            if (savedCTList != null && savedCTList.Count > 0)
+            {
+                foreach (var savedCT in savedCTList)
+                {
+                    CheckChangeTransaction(savedCT.Content, ref existingMashups);
                 }
             }
 

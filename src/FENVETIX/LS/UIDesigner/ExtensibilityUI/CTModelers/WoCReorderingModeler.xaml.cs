@@ -177,23 +177,23 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
 
         private void LoadExistingChangeTransaction(UXComponent uxComponent, String anchorPath, ref List<WoCInfo> workCenterCTs)
         {
-            List<ModeledChangeTransactionInfo> localaryCT;
-            List<ModeledChangeTransactionInfo> cumpUnSaveCheck;
+            List<ModeledChangeTransactionInfo> savedCTs;
+            List<ModeledChangeTransactionInfo> publishedCTs;
             // Two stored sets are read for the anchor. Both are folded into workCenterCTs before
             // the unsaved transactions, so unsaved edits are replayed last and win.
-            XRepositoryProxy.Instance.GetChangeTransactionForAnchor(anchorPath, out cumpUnSaveCheck, out localaryCT);
+            XRepositoryProxy.Instance.GetChangeTransactionForAnchor(anchorPath, out publishedCTs, out savedCTs);
 
-            if (cumpUnSaveCheck != null && cumpUnSaveCheck.Count > 0)
+            if (publishedCTs != null && publishedCTs.Count > 0)
             {
-                foreach (ModeledChangeTransactionInfo workCenterCT in cumpUnSaveCheck)
+                foreach (ModeledChangeTransactionInfo workCenterCT in publishedCTs)
                 {
                     CheckChangeTransaction(workCenterCT.Content, ref workCenterCTs);
                 }
             }
 
-            if (localaryCT != null && localaryCT.Count > 0)
+            if (savedCTs != null && savedCTs.Count > 0)
             {
-                foreach (ModeledChangeTransactionInfo workCenterCT in localaryCT)
+                foreach (ModeledChangeTransactionInfo workCenterCT in savedCTs)
                 {
                     CheckChangeTransaction(workCenterCT.Content, ref workCenterCTs);
                 }
