@@ -119,9 +119,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls
             }
             else if (controlDefinition is LineSeparator)
             {
-                VisualLineSeparator linktest = new VisualLineSeparator();
-
-                generatedControl = linktest;
+                generatedControl = new VisualLineSeparator();
             }
             else if (controlDefinition is FENVETIX.LS.UIDesigner.Model.Entities.Controls.Button)
             {

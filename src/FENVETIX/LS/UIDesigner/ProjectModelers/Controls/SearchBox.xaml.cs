@@ -484,8 +484,8 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Controls
                             }
                             catch(Exception ex)
                             {
-                                UiWizardException challe = new UiWizardException(ex);
-                                ExceptionManager.GetInstance().HandleException(challe);
+                                UiWizardException uiExp = new UiWizardException(ex);
+                                ExceptionManager.GetInstance().HandleException(uiExp);
                             }
                             // The rebind is queued at Background priority, so it runs after this
                             // handler finishes. One rebind is queued per result, each doing the

@@ -114,8 +114,8 @@ namespace FENVETIX.LS.UIDesigner.UICore.ValueConverter
                     {
                         // "OuterRight" is clamped at 0, so a control longer than its parent never
                         // gets a negative offset. For example, 20 and 30 give 0.
-                        double a = (double)value[0] - (double)value[1];
-                        if (a < 0)
+                        double offset = (double)value[0] - (double)value[1];
+                        if (offset < 0)
                             return 0d;
 
                         return (double)value[0] - (double)value[1];

@@ -204,21 +204,21 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
 			if (collection is List<UXThingDropTarget> && item is UXThingDropTarget)
 			{
 				List<UXThingDropTarget> l_TList = collection as List<UXThingDropTarget>;
-				UXThingDropTarget r_GenyDrag = item as UXThingDropTarget;
-				returnValue = l_TList.IndexOf(r_GenyDrag);
+				UXThingDropTarget dropTarget = item as UXThingDropTarget;
+				returnValue = l_TList.IndexOf(dropTarget);
 				if (returnValue != -1)
 				{
-					l_TList.Remove(r_GenyDrag);
+					l_TList.Remove(dropTarget);
 				}
 			}
 			else if (collection is List<UXGenericDropTarget> && item is UXGenericDropTarget)
 			{
 				List<UXGenericDropTarget> l_GList = collection as List<UXGenericDropTarget>;
-				UXGenericDropTarget r_GenyDrag = item as UXGenericDropTarget;
-				returnValue = l_GList.IndexOf(r_GenyDrag);
+				UXGenericDropTarget dropTarget = item as UXGenericDropTarget;
+				returnValue = l_GList.IndexOf(dropTarget);
 				if (returnValue != -1)
 				{
-					l_GList.Remove(r_GenyDrag);
+					l_GList.Remove(dropTarget);
 				}
 			}
 			return returnValue;

@@ -139,11 +139,11 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.DataSet
         private void CreateFindForm(FindFormPane ffp)
         {
             GridUtil.AddRowDef(Grid, 200, GridUnitType.Star);
-            VisualFindFormPane fundform = new VisualFindFormPane(ffp);
-            m_FindFormPane = fundform;
-            fundform.MinHeight = 80;
-            fundform.Margin = new Thickness(0, 0, 0, 0);
-            GridUtil.PlaceElement(Grid, fundform, index++, 0);
+            VisualFindFormPane findFormPane = new VisualFindFormPane(ffp);
+            m_FindFormPane = findFormPane;
+            findFormPane.MinHeight = 80;
+            findFormPane.Margin = new Thickness(0, 0, 0, 0);
+            GridUtil.PlaceElement(Grid, findFormPane, index++, 0);
 
             GridUtil.AddRowDef(Grid, 200, GridUnitType.Auto);
             VisualFindFormToolbar ffToolbar = new VisualFindFormToolbar(ffp);
