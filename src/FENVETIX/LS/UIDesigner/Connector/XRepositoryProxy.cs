@@ -4204,9 +4204,7 @@ namespace FENVETIX.LS.UIDesigner.Connector
                 throw new Exception("Public OVS display fails", e);
             }
 
-            FlatOVSListClass[] ovslist = request.Exporting.OUT_OVS_COMP_TAB;
-
-            return ovslist;
+            return request.Exporting.OUT_OVS_COMP_TAB;
         }
 
         /// <summary>

@@ -517,9 +517,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Extensibility
             FlexBaseAnchorType anchor = Utilities.GetClonedObject(this.FlexBaseAnchorType, cloningMode) as FlexBaseAnchorType;
 
             //Create the Entity
-            FlexBaseAnchor anchorType = CreateInstance(m_Parent, anchor);
-
-            return anchorType;
+            return CreateInstance(m_Parent, anchor);
         }
 
         /// <summary>

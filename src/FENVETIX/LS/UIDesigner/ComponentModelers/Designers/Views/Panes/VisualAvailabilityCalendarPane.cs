@@ -271,9 +271,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
         {
             // Public wrapper over the protected AddContextMenuItem, so other code using this
             // container can add items.
-            MenuItem retValue = AddContextMenuItem(menuHeader);
-
-            return retValue;
+            return AddContextMenuItem(menuHeader);
         }
 
         /// <summary>
@@ -284,9 +282,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
         /// <returns></returns>
         public MenuItem AddContextMenuItemWrapper(string menuHeader, MenuItem parentItem)
         {
-            MenuItem retValue = AddContextMenuItem(menuHeader, parentItem);
-
-            return retValue;
+            return AddContextMenuItem(menuHeader, parentItem);
         }
 
         /// <summary>

@@ -64,9 +64,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
         {
             // Public wrapper over the protected AddContextMenuItem for callers of the container
             // interface.
-            MenuItem retValue = AddContextMenuItem(menuHeader);
-
-            return retValue;
+            return AddContextMenuItem(menuHeader);
         }
 
         /// <summary>
@@ -77,9 +75,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
         /// <returns></returns>
         public MenuItem AddContextMenuItemWrapper(string menuHeader, MenuItem parentItem)
         {
-            MenuItem retValue = AddContextMenuItem(menuHeader, parentItem);
-
-            return retValue;
+            return AddContextMenuItem(menuHeader, parentItem);
         }
 
         /// <summary>

@@ -242,9 +242,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
         /// <returns>menu</returns>
         public MenuItem AddContextMenuItemWrapper(string menuHeader)
         {
-            MenuItem menu = AddContextMenuItem(menuHeader);
-
-            return menu;
+            return AddContextMenuItem(menuHeader);
         }
 
         /// <summary>
@@ -255,9 +253,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
         /// <returns>menu</returns>
         public MenuItem AddContextMenuItemWrapper(string menuHeader, MenuItem parentItem)
         {
-            MenuItem menu = AddContextMenuItem(menuHeader, parentItem);
-
-            return menu;
+            return AddContextMenuItem(menuHeader, parentItem);
         }  
         #endregion
     }
