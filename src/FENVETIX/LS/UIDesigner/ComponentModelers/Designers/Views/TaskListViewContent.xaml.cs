@@ -122,7 +122,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
             GridUtil.PlaceElement(Grid, selectedlbl, 0, 3);
 
             avTaskTypes = new ListView();
-            GridView avTaTgrid = new GridView();
+            GridView avTasksGrid = new GridView();
 
             //Adding available Task_Name column to availableTask's grid view.
             GridViewColumn avTaskNameCol = new GridViewColumn();
@@ -134,7 +134,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
             avTaskNameCol.Header = avtaskNameColHeader;
             avTaskNameCol.DisplayMemberBinding = new Binding("Name");
             avTaskNameCol.Width = COLUMNWIDTH;
-            avTaTgrid.Columns.Add(avTaskNameCol);
+            avTasksGrid.Columns.Add(avTaskNameCol);
             //Adding available Task_Description column to availableTask's grid view.
             GridViewColumn avTaskDescriCol = new GridViewColumn();
             GridViewColumnHeader avtaskDescColHeader = new GridViewColumnHeader();
@@ -143,9 +143,9 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
             avTaskDescriCol.Header = avtaskDescColHeader;
             avTaskDescriCol.DisplayMemberBinding = new Binding("Description");
             avTaskDescriCol.Width = COLUMNWIDTH;
-            avTaTgrid.Columns.Add(avTaskDescriCol);
+            avTasksGrid.Columns.Add(avTaskDescriCol);
 
-            avTaskTypes.View = avTaTgrid;
+            avTaskTypes.View = avTasksGrid;
 
             GridUtil.PlaceElement(Grid, avTaskTypes, 1, 0);
             // The left list stops above row 5 so the search box and search button fit below it.

@@ -245,8 +245,8 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
             }
             catch (Exception ex)
             {
-                UILayerException uiAddContextMenuItemsluiLayerException = new UILayerException("Failed to initialize the ContextMenu for TabStrip.", ex);
-                ExceptionManager.GetInstance().HandleException(uiAddContextMenuItemsluiLayerException);
+                UILayerException uiLayerException = new UILayerException("Failed to initialize the ContextMenu for TabStrip.", ex);
+                ExceptionManager.GetInstance().HandleException(uiLayerException);
             }
         }
 
