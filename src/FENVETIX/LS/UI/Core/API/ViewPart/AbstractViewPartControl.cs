@@ -77,8 +77,8 @@ namespace FENVETIX.LS.UI.Core.API.ViewPart
 					// read tries the lookup again.
 					if (configDefName != null)
 					{
-						var cvh = VisualConfiguration.Instance.LookupViewPartControlDefinition(configDefName);
-						viewPartControlTypeDefinition = new ViewPartControlTypeDefinition(cvh);
+						var controlDefinition = VisualConfiguration.Instance.LookupViewPartControlDefinition(configDefName);
+						viewPartControlTypeDefinition = new ViewPartControlTypeDefinition(controlDefinition);
 						// The automation id always follows the definition id, whether the
 						// definition comes from this lookup or from the setter.
 						AutomationProperties.SetAutomationId(this, viewPartControlTypeDefinition.id);
@@ -136,10 +136,10 @@ namespace FENVETIX.LS.UI.Core.API.ViewPart
 			if (configLookup == null)
 			{
 				configLookup = new Dictionary<string, ConfigType>();
-				List<ConfigType> life = ViewPartControlTypeDefinition.Config;
-				if (life != null)
+				List<ConfigType> configs = ViewPartControlTypeDefinition.Config;
+				if (configs != null)
 				{
-					foreach (ConfigType cd in life)
+					foreach (ConfigType cd in configs)
 					{
 						configLookup.Add(cd.name, cd);
 					}
