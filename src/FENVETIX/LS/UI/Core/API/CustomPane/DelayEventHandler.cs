@@ -28,7 +28,7 @@ namespace FENVETIX.LS.UI.Core.API.CustomPane
         /// <summary>
         /// For the execution of the event after the delay.
         /// </summary>
-        private FireEventHandler dg;
+        private FireEventHandler executionComplete;
 
         /// <summary>
         /// Event that is fired on the expiration of the time specified.
@@ -40,14 +40,14 @@ namespace FENVETIX.LS.UI.Core.API.CustomPane
             add
             {
                 // Subscribe the event
-                this.dg = (FireEventHandler)Delegate.Combine(this.dg, value);
+                this.executionComplete = (FireEventHandler)Delegate.Combine(this.executionComplete, value);
             }
 
             remove
             {
                 // Unsubscribe the event
-                this.dg = (FireEventHandler)Delegate.Remove(
-                    this.dg,
+                this.executionComplete = (FireEventHandler)Delegate.Remove(
+                    this.executionComplete,
                     value);
             }
         }
@@ -96,14 +96,14 @@ namespace FENVETIX.LS.UI.Core.API.CustomPane
                         ":" + this.timeStamp.Second +
                         ":" + this.timeStamp.Millisecond;
 
-                    if (this.dg != null)
+                    if (this.executionComplete != null)
                     {
                         // Invokes the event with the parameter
                         FireEventArgs fireEvent =
                             new FireEventArgs(timeStamp_internal);
 
                         // Handlers run while the lock is held and on the UI thread.
-                        this.dg(this, fireEvent);
+                        this.executionComplete(this, fireEvent);
                     }
                 }
                 finally

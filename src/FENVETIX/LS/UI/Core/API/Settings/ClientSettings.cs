@@ -82,7 +82,7 @@ namespace FENVETIX.LS.UI.Core.API.Settings
         /// Null means not yet loaded. The first LogLevel read fills it from the stored setting.
         /// </summary>
         private volatile LogLevel logLevel;
-        private bool bp;
+        private bool forcedNewWindow;
 
         // Optimistic locking switch available at runtime
         private bool onScreenHelp = true;
@@ -256,11 +256,11 @@ namespace FENVETIX.LS.UI.Core.API.Settings
         {
             get
             {
-                return bp;
+                return forcedNewWindow;
             }
             set
             {
-                bp = value;
+                forcedNewWindow = value;
             }
         }
 
