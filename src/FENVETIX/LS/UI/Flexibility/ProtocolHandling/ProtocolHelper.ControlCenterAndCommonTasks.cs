@@ -91,7 +91,7 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
             var usedAnch = createUsedAnchorElement(anchor,
                 null, targetAnchor).Root;
 
-            var ials =
+            var changeElement =
                 new XElement(changeElementName,
                     new XAttribute(ATTRIBUTE_TARGET_COMP_ID, targetComponentId),
                     new XAttribute(ATTRIBUTE_ALIGNMENT, alignment),
@@ -101,15 +101,15 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
             // Optional settings become attributes only when they are non-empty, so a blank value
             // and an absent value produce the same XML.
             if (reportUsage != null && reportUsage.Length > 0)
-                ials.SetAttributeValue(ATTRIBUTE_REPORT_USAGE, reportUsage);
+                changeElement.SetAttributeValue(ATTRIBUTE_REPORT_USAGE, reportUsage);
             if (selectedViewId != null && selectedViewId.Length > 0)
-                ials.SetAttributeValue(ATTRIBUTE_SELECTED_VIEW_ID, selectedViewId);
+                changeElement.SetAttributeValue(ATTRIBUTE_SELECTED_VIEW_ID, selectedViewId);
             if (selectedVariantId != null && selectedVariantId.Length > 0)
-                ials.SetAttributeValue(ATTRIBUTE_SELECTED_VARIANT_ID, selectedVariantId);
+                changeElement.SetAttributeValue(ATTRIBUTE_SELECTED_VARIANT_ID, selectedVariantId);
 
             // The change element is built completely before it is attached under the anchor, and
             // the anchor is attached before the transaction is appended.
-            usedAnch.Add(ials);
+            usedAnch.Add(changeElement);
 
             changetr.Add(usedAnch);
             // Transactions are always appended at the end of the root, so their order in the

@@ -271,15 +271,15 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
         /// </summary>
         private List<GroupByRows> doGroup(IEnumerable<PaneContainerType> paneContTypeEnum)
         {
-            IEnumerable<GroupByRows> iee = from paneContType in paneContTypeEnum
-                                           group paneContType by paneContType.row into g
-                                           orderby g.Key
-                                           select new GroupByRows{
-                                               Row = g.Key, Components =  g.ToList()
-                                           };
+            IEnumerable<GroupByRows> rowGroups = from paneContType in paneContTypeEnum
+                                                 group paneContType by paneContType.row into g
+                                                 orderby g.Key
+                                                 select new GroupByRows{
+                                                     Row = g.Key, Components =  g.ToList()
+                                                 };
 
             
-            List<GroupByRows> groupList = iee.ToList();
+            List<GroupByRows> groupList = rowGroups.ToList();
 
             for (int i=0; i<groupList.Count; i++)
             {
@@ -1417,8 +1417,8 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
                 // name. Components added through addEmbedCompType always satisfy the second test,
                 // so they are deleted rather than merely flagged as persHidden.
                 bool isMashup = ( compId.Equals(embedCompTyp.id) && embedCompTyp.targetComponentID.StartsWith(GENERIC_MASHUP_PATH_PREFIX));
-                bool aic = compId.Equals(embedCompTyp.embedName);
-                if (aic || isMashup)
+                bool matchesEmbedName = compId.Equals(embedCompTyp.embedName);
+                if (matchesEmbedName || isMashup)
                 {
                     removeEmbedCompType(model, compId);
                 }
@@ -1458,8 +1458,8 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
             {
                 removeEmbedView(model, compId);
                 bool isMashup = (compId.Equals(embedCompTyp.id) && embedCompTyp.targetComponentID.StartsWith(GENERIC_MASHUP_PATH_PREFIX));
-                bool aic = compId.Equals(embedCompTyp.embedName);
-                if ( aic ||
+                bool matchesEmbedName = compId.Equals(embedCompTyp.embedName);
+                if ( matchesEmbedName ||
                     isMashup)
                 {
                     removeEmbedCompType(model, compId);
