@@ -144,8 +144,8 @@ namespace FENVETIX.LS.UI.Skins
         {
             StackPanel parentPanel = new StackPanel() { Orientation = Orientation.Horizontal };
             Image image = new Image();
-            image.Width = 16;
-            image.Height = 16;
+            image.Width = DEFAULT_IMAGE_SIZE;
+            image.Height = DEFAULT_IMAGE_SIZE;
             image.Margin = new Thickness(2, 1, 2, 1);
             image.Source = ConvertToBitMapImage(bitmap);
             parentPanel.Children.Add(image);
