@@ -16,11 +16,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(object)writer).Write1198_AssignedObjectType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1198_AssignedObjectType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(object)reader).Read1198_AssignedObjectType();
+            return ((XmlSerializationReader1)reader).Read1198_AssignedObjectType();
         }
     }
     
@@ -31,11 +31,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(object)writer).Write1199_FlexAddAssignedObjType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1199_FlexAddAssignedObjType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(object)reader).Read1199_FlexAddAssignedObjType();
+            return ((XmlSerializationReader1)reader).Read1199_FlexAddAssignedObjType();
         }
     }
     
@@ -51,11 +51,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(object)writer).Write1200_AssignedObjectTypes(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1200_AssignedObjectTypes(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(object)reader).Read1200_AssignedObjectTypes();
+            return ((XmlSerializationReader1)reader).Read1200_AssignedObjectTypes();
         }
     }
     
@@ -70,11 +70,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(object)writer).Write1201_AssignedObjectPriorityTypes(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1201_AssignedObjectPriorityTypes(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(object)reader).Read1201_AssignedObjectPriorityTypes();
+            return ((XmlSerializationReader1)reader).Read1201_AssignedObjectPriorityTypes();
         }
     }
     
