@@ -100,9 +100,8 @@ namespace FENVETIX.LS.UI.Mashup.Common
             {
                 return null;
             }
-            var result = GetMashupCategoryByCondition(mashupCategory =>
-                         mashupCategory.name.Equals(mashupCategoryName));
-            return result;
+            return GetMashupCategoryByCondition(mashupCategory =>
+                   mashupCategory.name.Equals(mashupCategoryName));
         }
 
         /// <summary>

@@ -68,9 +68,8 @@ namespace FENVETIX.LS.UI.Core.API.Connectivity
         {
             get
             {
-                string m = base.Message + "\nTransaction Id = " + transactionId + "\nSession State = " + sessionState +
-                           "\nLog Id = " + logId + "\n";
-                return m;
+                return base.Message + "\nTransaction Id = " + transactionId + "\nSession State = " + sessionState +
+                       "\nLog Id = " + logId + "\n";
             }
         }
     }

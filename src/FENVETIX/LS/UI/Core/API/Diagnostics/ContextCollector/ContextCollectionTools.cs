@@ -33,9 +33,7 @@ namespace FENVETIX.LS.UI.Core.API.Diagnostics.ContextCollector
             // The stream must be rewound after writing; otherwise ReadToEnd starts at the end and
             // returns an empty string.
             ms.Position = 0;
-            string s = sr.ReadToEnd();
-
-            return s;
+            return sr.ReadToEnd();
         }
         
     }
