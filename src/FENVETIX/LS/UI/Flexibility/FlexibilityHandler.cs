@@ -564,7 +564,7 @@ namespace FENVETIX.LS.UI.Flexibility
             ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.ChangeControlType, this.userName, this.userType, null, referencedRepPaths, this.topLevelFolder, this.parentComponentPath);
             // controlUsageType.Item must be a ModelEntity; otherwise the cast yields null and
             // reading its id throws.
-            return this.protocolHelper.ChangeControlType(changeTransactionInfo, anchor, (controlUsageType.Item as ModelEntity).id, newType, linkStyle);
+            return this.protocolHelper.ChangeControlType(changeTransactionInfo, anchor, controlUsageType.Item.id, newType, linkStyle);
         }
 
         /// <summary>
@@ -606,7 +606,7 @@ namespace FENVETIX.LS.UI.Flexibility
             this.checkXrepPath(anchor);
             this.modelHelper.ChangeFieldOrder(groupType, fieldType, newPosition);
             ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.ChangeFieldOrder, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
-            return this.protocolHelper.ChangeFieldOrder(changeTransactionInfo, anchor, (groupType as ModelEntity).id, (fieldType as ModelEntity).id, newPosition);
+            return this.protocolHelper.ChangeFieldOrder(changeTransactionInfo, anchor, groupType.id, fieldType.id, newPosition);
         }
 
         /// <summary>
@@ -928,7 +928,7 @@ namespace FENVETIX.LS.UI.Flexibility
 
             this.modelHelper.ChangeGroupLabel(sectionGroupType, model, newLabel, out usedTextUuid);
             ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.ChangeGroupLabel, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
-            return this.protocolHelper.ChangeGroupLabel(changeTransactionInfo, anchor, (sectionGroupType as ModelEntity).id, newLabel, language, otherLanguages);
+            return this.protocolHelper.ChangeGroupLabel(changeTransactionInfo, anchor, sectionGroupType.id, newLabel, language, otherLanguages);
         }
 
         /// <summary>
@@ -965,7 +965,7 @@ namespace FENVETIX.LS.UI.Flexibility
             this.checkXrepPath(anchor);
             this.modelHelper.ChangeFieldLabel(sectionGroupItemType, model, newLabel, out usedTextUuid);
             ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.ChangeFieldLabel, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
-            return this.protocolHelper.ChangeFieldLabel(changeTransactionInfo, anchor, (sectionGroupItemType as ModelEntity).id, newLabel, language, otherLanguages);
+            return this.protocolHelper.ChangeFieldLabel(changeTransactionInfo, anchor, sectionGroupItemType.id, newLabel, language, otherLanguages);
         }
 
         /// <summary>
@@ -991,7 +991,7 @@ namespace FENVETIX.LS.UI.Flexibility
             ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.ChangeIdentificationRegionLabel, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
             // The first stable anchor of the model is used, so the model must carry at least one
             // stable anchor or indexing throws.
-            return this.protocolHelper.ChangeIdentificationRegionLabel(changeTransactionInfo, model.StableAnchor[0], (fieldDef as ModelEntity).id, newLabel, language, otherLanguages);
+            return this.protocolHelper.ChangeIdentificationRegionLabel(changeTransactionInfo, model.StableAnchor[0], fieldDef.id, newLabel, language, otherLanguages);
         }
 
         /// <summary>
@@ -1026,7 +1026,7 @@ namespace FENVETIX.LS.UI.Flexibility
             // shown without a recorded transaction.
             this.modelHelper.ChangeFieldVisibility(fieldType, isHidden);
             ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.ChangeFieldVisibility, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
-            return this.protocolHelper.ChangeFieldVisibility(changeTransactionInfo, anchor, (fieldType as ModelEntity).id, isHidden);
+            return this.protocolHelper.ChangeFieldVisibility(changeTransactionInfo, anchor, fieldType.id, isHidden);
         }
 
         /// <summary>
@@ -1063,7 +1063,7 @@ namespace FENVETIX.LS.UI.Flexibility
             this.modelHelper.ChangeFieldLabel(layoutControlType, model, newLabel, out usedTextUuid);
             ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.ChangeFieldLabel, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
             // The layout control's Content supplies the id, so Content must be a ModelEntity.
-            return this.protocolHelper.ChangeFieldLabel(changeTransactionInfo, anchor, (layoutControlType.Content as ModelEntity).id, newLabel, language, otherLanguages);
+            return this.protocolHelper.ChangeFieldLabel(changeTransactionInfo, anchor, layoutControlType.Content.id, newLabel, language, otherLanguages);
         }
 
         /// <summary>
@@ -1096,7 +1096,7 @@ namespace FENVETIX.LS.UI.Flexibility
             ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.ChangeFieldVisibility, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
             // The id recorded in the protocol is that of the layout control's Content, not of the
             // layout control itself.
-            return this.protocolHelper.ChangeFieldVisibility(changeTransactionInfo, anchor, (fieldType.Content as ModelEntity).id, isHidden);
+            return this.protocolHelper.ChangeFieldVisibility(changeTransactionInfo, anchor, fieldType.Content.id, isHidden);
         }
 
         /// <summary>
@@ -1128,7 +1128,7 @@ namespace FENVETIX.LS.UI.Flexibility
             this.checkXrepPath(anchor);
             this.modelHelper.ChangeSectionGroupVisibility(groupType, isHidden);
             ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.ChangeSectionGroupVisibility, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
-            return this.protocolHelper.ChangeSectionGroupVisibility(changeTransactionInfo, anchor, (groupType as ModelEntity).id, isHidden);
+            return this.protocolHelper.ChangeSectionGroupVisibility(changeTransactionInfo, anchor, groupType.id, isHidden);
         }
 
         /// <summary>
@@ -1146,7 +1146,7 @@ namespace FENVETIX.LS.UI.Flexibility
             this.checkXrepPath(anchor);
             this.modelHelper.ChangeSectionGroupCollapsibility(groupType, isCollapsed);
             ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.CHANGE_SECTION_GROUP_COLLAPSIBILITY, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
-            return this.protocolHelper.ChangeSectionGroupCollapsibility(changeTransactionInfo, anchor, (groupType as ModelEntity).id, isCollapsed);
+            return this.protocolHelper.ChangeSectionGroupCollapsibility(changeTransactionInfo, anchor, groupType.id, isCollapsed);
         }
 
         /// <summary>
@@ -1285,7 +1285,7 @@ namespace FENVETIX.LS.UI.Flexibility
 
             ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.ADD_BUTTON_TO_VIEW, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
 
-            string ctID = this.protocolHelper.AddNewFacet(info, anchor, (viewSwitchNavigationType as ModelEntity).id, newNavItem, (viewContainerRegionType as ModelEntity).id, newView, this.language, titleText);
+            string ctID = this.protocolHelper.AddNewFacet(info, anchor, viewSwitchNavigationType.id, newNavItem, viewContainerRegionType.id, newView, this.language, titleText);
 
             // titleText must have been set by ModelHelper; a null entry makes this line throw
             // after the protocol entry was written.
@@ -1349,7 +1349,7 @@ namespace FENVETIX.LS.UI.Flexibility
             this.modelHelper.ChangeNavigationItemTitle(navigationItem, model, title, out usedTextUuid);
             ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.CHANGE_NAVIGATION_TITLE, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
             // The handler's current language is recorded, not a caller-supplied one.
-            return this.protocolHelper.ChangeNavigationItemTitle(info, anchor, (navigationItem as ModelEntity).id, title, this.language);
+            return this.protocolHelper.ChangeNavigationItemTitle(info, anchor, navigationItem.id, title, this.language);
         }
 
         /// <summary>
@@ -1385,7 +1385,7 @@ namespace FENVETIX.LS.UI.Flexibility
             this.checkXrepPath(anchor);
             this.modelHelper.ChangeNavigationItemVisibility(navigationItem, persHidden);
             ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.CHANGE_NAVIGATION_VISIBILITY, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
-            return this.protocolHelper.ChangeNavigationItemVisibility(info, anchor, (navigationItem as ModelEntity).id, persHidden);
+            return this.protocolHelper.ChangeNavigationItemVisibility(info, anchor, navigationItem.id, persHidden);
         }
 
         /// <summary>
@@ -1419,7 +1419,7 @@ namespace FENVETIX.LS.UI.Flexibility
             // The trailing true is passed to ChangeTransactionInfo here and for other whole-list
             // changes such as sort, widths and work center order.
             ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.CHANGE_NAVIGATION_ORDER, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath, true);
-            return this.protocolHelper.ChangeNavigationItemOrder(info, anchor, (viewSwitchNavigation as ModelEntity).id, navigationItemIds);
+            return this.protocolHelper.ChangeNavigationItemOrder(info, anchor, viewSwitchNavigation.id, navigationItemIds);
         }
 
         /// <summary>
@@ -1634,7 +1634,7 @@ namespace FENVETIX.LS.UI.Flexibility
             // Model first, then protocol, as with the other base-pane and visibility changes.
             this.modelHelper.ChangeBasePaneCollapsability(paneType, isCollapsed);
             ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.CHANGE_BASE_PANE_COLLAPSIBILITY, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
-            return this.protocolHelper.ChangeBasePaneCollapsibility(info, anchor, (paneType as ModelEntity).id, isCollapsed);
+            return this.protocolHelper.ChangeBasePaneCollapsibility(info, anchor, paneType.id, isCollapsed);
         }
 
         /// <summary>
@@ -2090,7 +2090,7 @@ namespace FENVETIX.LS.UI.Flexibility
             ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.ChangeColumnLabel, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
             // No other-language texts are recorded for column labels, unlike field and group
             // labels.
-            return this.protocolHelper.ChangeColumnLabel(info, anchor, (column as ModelEntity).id, newLabel, language);
+            return this.protocolHelper.ChangeColumnLabel(info, anchor, column.id, newLabel, language);
         }
 
         #endregion CHANGE_TABLE_PROPERTIES_COLUMN_LABEL
@@ -2118,7 +2118,7 @@ namespace FENVETIX.LS.UI.Flexibility
             // Model first, then protocol, with the column and list ids recorded.
             this.modelHelper.ChangeColumnOrder(listType, columnType, position);
             ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.CHANGE_COLUMN_ORDER, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
-            return this.protocolHelper.ChangeColumnOrder(info, anchor, (columnType as ModelEntity).id, position, (listType as ModelEntity).id);
+            return this.protocolHelper.ChangeColumnOrder(info, anchor, columnType.id, position, listType.id);
         }
 
         #endregion CHANGE_TABLE_PROPERTIES_COLUMN_ORDER
@@ -2140,7 +2140,7 @@ namespace FENVETIX.LS.UI.Flexibility
             this.checkXrepPath(anchor);
             this.modelHelper.ChangeColumnVisibility(columnType, isHidden);
             ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.ChangeColumnVisibility, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
-            return this.protocolHelper.ChangeColumnVisibility(info, anchor, (columnType as ModelEntity).id, isHidden);
+            return this.protocolHelper.ChangeColumnVisibility(info, anchor, columnType.id, isHidden);
         }
         
         #endregion CHANGE_TABLE_PROPERTIES_COLUMN_VISIBILITY
@@ -2178,7 +2178,7 @@ namespace FENVETIX.LS.UI.Flexibility
                 // then gives an undefined value.
                 newWidth = (int)(newLengths[count].DisplayValue * 100 / scalingFactor) + "px";
                 this.modelHelper.ChangeColumnWidth(column, newWidth);
-                columnIds.Add((column as ModelEntity).id);
+                columnIds.Add(column.id);
                 columnWidths.Add(newWidth);
                 count++;
             }
@@ -2250,7 +2250,7 @@ namespace FENVETIX.LS.UI.Flexibility
             // mode.
             this.modelHelper.ChangeDisplaySettingsForTable(listDefinition, visibleRows, tableDesign, gridMode);
             ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.ChangeDisplaySettings, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
-            return this.protocolHelper.ChangeDisplaySettingsForTable(info, anchor, visibleRows, tableDesign, gridMode, exportOptionEnabled, exportAllColumns, (listDefinition as ModelEntity).id);
+            return this.protocolHelper.ChangeDisplaySettingsForTable(info, anchor, visibleRows, tableDesign, gridMode, exportOptionEnabled, exportAllColumns, listDefinition.id);
         }
 
         /// <summary>
@@ -2288,7 +2288,7 @@ namespace FENVETIX.LS.UI.Flexibility
             this.checkXrepPath(anchor);
             this.modelHelper.ChangeSortConfiguration(listType, unsortedColumnDefinitions, sortedColumnDefinitions, sortOptions, sortSequenceOptions);
             ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.CHANGE_SORT_ORDER, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath, true);
-            return this.protocolHelper.ChangeSortConfigurationForTable(info, anchor, unsortedColumnDefinitions, sortedColumnDefinitions, sortOptions, sortSequenceOptions, (listType as ModelEntity).id);
+            return this.protocolHelper.ChangeSortConfigurationForTable(info, anchor, unsortedColumnDefinitions, sortedColumnDefinitions, sortOptions, sortSequenceOptions, listType.id);
         }
 
         /// <summary>
@@ -2306,7 +2306,7 @@ namespace FENVETIX.LS.UI.Flexibility
             this.checkXrepPath(anchor);
             this.modelHelper.ChangeGroupByConfiguration(listType, columnDefinitions);
             ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.CHANGE_GROUP_ORDER, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
-            return this.protocolHelper.ChangeGroupByConfigurationForTable(info, anchor, columnDefinitions, (listType as ModelEntity).id);
+            return this.protocolHelper.ChangeGroupByConfigurationForTable(info, anchor, columnDefinitions, listType.id);
         }
 
         /// <summary>
@@ -2348,7 +2348,7 @@ namespace FENVETIX.LS.UI.Flexibility
             this.checkXrepPath(anchor);
             this.modelHelper.ChangeCalculationConfiguration(listType, calculationOptions, exceptionsOption, countTableEntries, showCalcAtTop, dispIntermediateResults, collapseIntermediateResults);
             ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.CHANGE_CALCULATION_ORDER, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
-            return this.protocolHelper.ChangeCalculationConfigurationForTable(info, anchor, calculationOptions, exceptionsOption, countTableEntries, showCalcAtTop, dispIntermediateResults, collapseIntermediateResults, (listType as ModelEntity).id);
+            return this.protocolHelper.ChangeCalculationConfigurationForTable(info, anchor, calculationOptions, exceptionsOption, countTableEntries, showCalcAtTop, dispIntermediateResults, collapseIntermediateResults, listType.id);
         }
 
         /// <summary>
@@ -3212,7 +3212,7 @@ namespace FENVETIX.LS.UI.Flexibility
 
             this.checkXrepPath(anchor);
             ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.CHANGE_PANECONTAINER_VISIBILITY_PROPERTIES, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
-            return this.protocolHelper.ChangePaneContainerVisibility(info, anchor, (paneContainerType as ModelEntity).id, persHidden);
+            return this.protocolHelper.ChangePaneContainerVisibility(info, anchor, paneContainerType.id, persHidden);
         }
 
         /// <summary>
