@@ -609,9 +609,9 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
                 this.model.Interface.OutPorts.OutPort.Add(extensionFieldsOutPort);
             }
 
-            if (((UXPortType)extensionFieldsOutPort).Parameter == null)
+            if (extensionFieldsOutPort.Parameter == null)
             {
-                ((UXPortType)extensionFieldsOutPort).Parameter = new List<UXParameterType>();
+                extensionFieldsOutPort.Parameter = new List<UXParameterType>();
             }
 
             bool createNewParameter = true;
@@ -642,7 +642,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
             // "/dm/n1/fieldId". Without a match the name is "/dm/fieldId".
             string parameterName = "/" + this.model.Implementation.DataModel.id + 
                                    (string.IsNullOrEmpty(modelId) ? string.Empty : modelId) + "/" + dataFieldId;
-            foreach (UXParameterType param in ((UXPortType)extensionFieldsOutPort).Parameter)
+            foreach (UXParameterType param in extensionFieldsOutPort.Parameter)
             {
                 // A parameter counts as a duplicate only when both name and bind match. The method
                 // then returns without adding anything, so repeated calls do not grow the port.
@@ -655,7 +655,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
 
             if (createNewParameter)
             {
-                ((UXPortType)extensionFieldsOutPort).Parameter.Add(
+                extensionFieldsOutPort.Parameter.Add(
                     new UXParameterType { id = CreateGuid(), name = parameterName, bind = paramBind });
             }
         }

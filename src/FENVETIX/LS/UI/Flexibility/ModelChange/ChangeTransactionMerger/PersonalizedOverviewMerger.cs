@@ -99,7 +99,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
             {
             // Only the first entry of the first non-empty change kind is applied; the other kinds
             // and the other entries in the transaction are ignored.
-            FlexChangeTransactionType type = (FlexChangeTransactionType) changeTransaction;            
+            FlexChangeTransactionType type = changeTransaction;            
             if (type.UsedAnchor != null)
             {
                 if (type.UsedAnchor.AddICPCompOverview != null && type.UsedAnchor.AddICPCompOverview.Count > 0)
@@ -246,7 +246,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
                 List<PaneContainerType> orderedList = modifyLayout(model, changeType.CompId, changeType.Row, changeType.Col, rowCount);
                 if (orderedList != null)
                 {
-                    ((GridLayoutType)model.UXView.ViewContainerRegion.View[0]).rows = condensateRows(orderedList);
+                    model.UXView.ViewContainerRegion.View[0].rows = condensateRows(orderedList);
                 }
             }
         }
@@ -437,8 +437,8 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
 
         private void condensateRows(UXComponent model)
         {
-            List<PaneContainerType> orderedList = orderList(((GridLayoutType)model.UXView.ViewContainerRegion.View[0]).PaneContainer);
-            ((GridLayoutType)model.UXView.ViewContainerRegion.View[0]).rows = condensateRows(orderedList);        
+            List<PaneContainerType> orderedList = orderList(model.UXView.ViewContainerRegion.View[0].PaneContainer);
+            model.UXView.ViewContainerRegion.View[0].rows = condensateRows(orderedList);        
         }
 
         /// <summary>
@@ -516,7 +516,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
                 return;
             }
 
-            List<PaneContainerType> pcList = ((GridLayoutType)model.UXView.ViewContainerRegion.View[0]).PaneContainer;
+            List<PaneContainerType> pcList = model.UXView.ViewContainerRegion.View[0].PaneContainer;
             pcList.Remove(paneContType);
         }
 
@@ -570,7 +570,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
             foreach (ViewType viewType in model.UXView.ViewContainerRegion.View)
             {
 
-                pcList = ((GridLayoutType)viewType).PaneContainer;
+                pcList = viewType.PaneContainer;
                 foreach (PaneContainerType paneContType in pcList)
                 {
                     embedPaneType = getEmbedCompPaneType(paneContType.Items);
@@ -590,7 +590,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
             foreach (ViewType viewType in model.UXView.ViewContainerRegion.View)
             {
 
-                pcList = ((GridLayoutType)viewType).PaneContainer;
+                pcList = viewType.PaneContainer;
                 foreach (PaneContainerType paneContType in pcList)
                 {
                     embedPaneType = getEmbedCompPaneType(paneContType.Items);
@@ -608,7 +608,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
             List<PaneContainerType> pcList;
             foreach (ViewType viewType in model.UXView.ViewContainerRegion.View)
             {
-                pcList = ((GridLayoutType)viewType).PaneContainer;
+                pcList = viewType.PaneContainer;
                 foreach (PaneContainerType paneContType in pcList)
                 {
                     String tmpEmbedName = getEmbedName(paneContType.Items);
@@ -629,7 +629,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
             List<PaneContainerType> panes = null;
             if (Object.ReferenceEquals(viewId, null))
             {
-                panes = ((GridLayoutType)model.UXView.ViewContainerRegion.View[0]).PaneContainer;
+                panes = model.UXView.ViewContainerRegion.View[0].PaneContainer;
             }
             else
             {                
@@ -637,7 +637,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
                 {
                     if (viewType.id == viewId)
                     {
-                        panes = ((GridLayoutType)viewType).PaneContainer;
+                        panes = viewType.PaneContainer;
                         break;
                     }
                 }
@@ -883,7 +883,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
             {
                 return null;
             }
-            List<PaneContainerType> orderedList = orderList(((GridLayoutType)model.UXView.ViewContainerRegion.View[0]).PaneContainer);
+            List<PaneContainerType> orderedList = orderList(model.UXView.ViewContainerRegion.View[0].PaneContainer);
 
             // DO_NOT_CONSIDER (-1) skips reordering, so only the column or width changes. Unknown
             // row codes are ignored by the switch in the same way.
@@ -921,7 +921,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
 
         private int countViewRows(UXComponent model)
         {
-            return ((GridLayoutType)model.UXView.ViewContainerRegion.View[0]).rows;
+            return model.UXView.ViewContainerRegion.View[0].rows;
         }
 
 
@@ -1062,7 +1062,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
         {
             PaneContainerType paneContType;
             EmbedComponentPaneType embedPaneType;
-            List<PaneContainerType> pcList = ((GridLayoutType)model.UXView.ViewContainerRegion.View[0]).PaneContainer;
+            List<PaneContainerType> pcList = model.UXView.ViewContainerRegion.View[0].PaneContainer;
             paneContType = new PaneContainerType();
             paneContType.id = RawHelper.CreateGuid();
             paneContType.Items = new List<ModelEntity>();
@@ -1075,11 +1075,11 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
             // "" if the type is not recognized.
             modifyHeader(model.TextPool, embedPaneType, isCollapsed, (String.IsNullOrEmpty(title) ? headerText(model, embedName) : title));
 
-            paneContType.colSpan = ((GridLayoutType)model.UXView.ViewContainerRegion.View[0]).columns;
+            paneContType.colSpan = model.UXView.ViewContainerRegion.View[0].columns;
             pcList.Add(paneContType);
             int row = countViewRows(model);
             paneContType.row = row;
-            ((GridLayoutType)model.UXView.ViewContainerRegion.View[0]).rows = row + 1;
+            model.UXView.ViewContainerRegion.View[0].rows = row + 1;
         }
 
         private void addEmbedView(UXComponent model, String embedName, String title)
@@ -1097,7 +1097,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
             List<PaneContainerType> pcList = null;
             if (Object.ReferenceEquals(viewId, null))
             {
-                pcList = ((GridLayoutType)model.UXView.ViewContainerRegion.View[0]).PaneContainer;
+                pcList = model.UXView.ViewContainerRegion.View[0].PaneContainer;
             }
             else
             {
@@ -1105,7 +1105,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
                 {
                     if (viewType.id == viewId)
                     {
-                        pcList = ((GridLayoutType)viewType).PaneContainer;
+                        pcList = viewType.PaneContainer;
                         break;
                     }
                 }
@@ -1145,7 +1145,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
                     // current thread; the static helpers outside a merge do not register.
                     if (key != null)
                     {
-                        ModelEntity entity = (ModelEntity)paneContType;
+                        ModelEntity entity = paneContType;
                         ModelEntityHelper.Instance.AddModelEntity(key, entity);
                     }
                 }
@@ -1236,7 +1236,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
             }
             foreach (ViewType viewType in model.UXView.ViewContainerRegion.View)
             {
-                foreach (PaneContainerType pc in ((GridLayoutType)viewType).PaneContainer)
+                foreach (PaneContainerType pc in viewType.PaneContainer)
                 {
                     // Equality here is reference identity, so only the exact pane instance found
                     // by embed name is removed, even if another pane has equal content; the loop
@@ -1244,7 +1244,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
                     // modified list.
                     if (paneContType == pc) //reference check required!
                     {
-                        ((GridLayoutType)viewType).PaneContainer.Remove(paneContType);
+                        viewType.PaneContainer.Remove(paneContType);
                         return;
                     }
                 }
@@ -1276,7 +1276,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
             {
                 if (viewType.id == viewId)
                 {
-                    foreach (PaneContainerType pc in ((GridLayoutType)viewType).PaneContainer)
+                    foreach (PaneContainerType pc in viewType.PaneContainer)
                     {
                         if (pc.id == compId)
                         {
@@ -1599,7 +1599,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
                 throw new ArgumentNullException("model");
 
             PersonalizedOverviewMerger merger = (PersonalizedOverviewMerger)PersonalizedOverviewMerger.GetInstance();
-            return merger.orderList(((GridLayoutType)model.UXView.ViewContainerRegion.View[0]).PaneContainer);
+            return merger.orderList(model.UXView.ViewContainerRegion.View[0].PaneContainer);
         }
 
         public static EmbeddedComponentType GetEmbedCompTypeByName(UXComponent model, String embedName)

@@ -239,7 +239,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
                 // element is not a structure throws. Fields are only added under the first
                 // structure named QuickLinkStructure; if none exists they are dropped without
                 // notice.
-                List<UXBaseDataElementType> modeldataEle = ((UXDataStructureType)model.Implementation.DataModel).Items;
+                List<UXBaseDataElementType> modeldataEle = model.Implementation.DataModel.Items;
                 foreach (UXBaseDataElementType item in modeldataEle)
                {
                     if (item is UXDataStructureType)
@@ -312,7 +312,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
             }
 
             List<UXDataStructureType> dataItemList = changeType.AddDataField.Structure;
-            List<UXBaseDataElementType> modeldataEle = ((UXDataStructureType)model.Implementation.DataModel).Items;
+            List<UXBaseDataElementType> modeldataEle = model.Implementation.DataModel.Items;
             foreach (UXBaseDataElementType item in modeldataEle)
            {
                 if (item is UXDataStructureType)
