@@ -1632,7 +1632,7 @@ public class ModelUtiltities
         // Root lookup without binding collection. Unlike the private overload, "@" segments and
         // "[n]" suffixes are not handled here, so "Items[0]" will not match an element named
         // "Items" and the result is null.
-        UXBaseDataElementType element = currentDataModel as UXBaseDataElementType;
+        UXBaseDataElementType element = currentDataModel;
 
         // Only the first character of the separator is used. For "x/y/Root/Field" the segments are
         // ["x","y","Root","Field"] and matching starts at index 2. A path with two or fewer

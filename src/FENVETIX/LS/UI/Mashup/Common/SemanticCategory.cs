@@ -113,7 +113,7 @@ namespace FENVETIX.LS.UI.Mashup.Common
                 {
                     // Only a MashupCategoryType result is used. Null or any other type falls
                     // through to the empty string.
-                    MashupCategoryType category = MashupRegistry.GetMashupCategoryByName(portBinding) as MashupCategoryType;
+                    MashupCategoryType category = MashupRegistry.GetMashupCategoryByName(portBinding);
 
                     if (category != null)
                     {

@@ -42,9 +42,9 @@ namespace FENVETIX.LS.UI.SDK.Impl.Controls
             // factory as null.
             PartnerBindingScope scope = (PartnerBindingScope)bindingScope;
             if (scope != null)
-                return (IPlaceableField)m_contrFact.CreatePlaceableField(fieldName, scope.Scope);
+                return m_contrFact.CreatePlaceableField(fieldName, scope.Scope);
             else
-                return (IPlaceableField)m_contrFact.CreatePlaceableField(fieldName, null);
+                return m_contrFact.CreatePlaceableField(fieldName, null);
         }
 
 

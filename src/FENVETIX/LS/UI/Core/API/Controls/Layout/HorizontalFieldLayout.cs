@@ -175,7 +175,7 @@ namespace FENVETIX.LS.UI.Core.API.Controls.Layout {
 
         ILabelControl label = field.LabelControl;
         if (label != null) {
-          ((UIElement)label.FrameworkElement).Arrange(new Rect(pos, 0, this.effectiveItemWidth, label.FrameworkElement.DesiredSize.Height));
+          label.FrameworkElement.Arrange(new Rect(pos, 0, this.effectiveItemWidth, label.FrameworkElement.DesiredSize.Height));
         }
 
         if (control != null) {
