@@ -562,8 +562,7 @@ namespace FENVETIX.LS.UI.Flexibility
             List<string> referencedRepPaths = new List<string>();
             referencedRepPaths.Add(externalRef);
             ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.ChangeControlType, this.userName, this.userType, null, referencedRepPaths, this.topLevelFolder, this.parentComponentPath);
-            // controlUsageType.Item must be a ModelEntity; otherwise the cast yields null and
-            // reading its id throws.
+            // A null controlUsageType.Item throws when its id is read.
             return this.protocolHelper.ChangeControlType(changeTransactionInfo, anchor, controlUsageType.Item.id, newType, linkStyle);
         }
 
@@ -1062,7 +1061,7 @@ namespace FENVETIX.LS.UI.Flexibility
             this.checkXrepPath(anchor);
             this.modelHelper.ChangeFieldLabel(layoutControlType, model, newLabel, out usedTextUuid);
             ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.ChangeFieldLabel, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
-            // The layout control's Content supplies the id, so Content must be a ModelEntity.
+            // The layout control's Content supplies the id.
             return this.protocolHelper.ChangeFieldLabel(changeTransactionInfo, anchor, layoutControlType.Content.id, newLabel, language, otherLanguages);
         }
 
