@@ -65,7 +65,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Classification
             if (entry == null)
             {
 
-                DateTime taggingTayTime = DateTime.Now;
+                DateTime taggingStartTime = DateTime.Now;
                 CodeCompletionContext tmpContext = new CodeCompletionContext();
                 // The entry is stored before parsing, so a failed parse still caches a partly
                 // filled context and later calls will not retry until invalidated.
@@ -80,7 +80,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Classification
                     this.CreateContextFromLexer(source, tmpContext);
 
 
-                TimeSpan taggingTime = DateTime.Now.Subtract(taggingTayTime);
+                TimeSpan taggingTime = DateTime.Now.Subtract(taggingStartTime);
                 string str = string.Format("building new CodeCompletionContext took {1} for file {0}", filePath, taggingTime);
 
                 Trace.WriteLine(str, "ABSL");

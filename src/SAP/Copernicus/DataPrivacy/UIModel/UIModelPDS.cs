@@ -175,8 +175,8 @@ namespace SAP.Copernicus.DataPrivacy.UIModel
                
                 foreach (HierarchyNode p in psdList)
                 {
-                    String pdttribs = CopernicusProjectSystemUtil.GetXRepPathForNode(p);
-                    string temp = XREPattribs.getAttrib(pdttribs, "PersonalDataSettings");
+                    String xRepPath = CopernicusProjectSystemUtil.GetXRepPathForNode(p);
+                    string temp = XREPattribs.getAttrib(xRepPath, "PersonalDataSettings");
                     // Any attribute value other than "PD", including none, counts as sensitive
                     // data.
                     string data_classifier = temp == "PD" ? ("PERSONAL_DATA") : ("PERSONAL_SENSITIVE_DATA");
@@ -186,8 +186,8 @@ namespace SAP.Copernicus.DataPrivacy.UIModel
 
                         // The last segment is the file name shown in the message, e.g.
                         // "/src/Cust.psd" gives "Cust.psd".
-                        String[] xRepPathArr = pdttribs.Split('/');
-                        String localPath = XRepMapper.GetInstance().GetLocalPathforXRepProjectEntities(pdttribs);
+                        String[] xRepPathArr = xRepPath.Split('/');
+                        String localPath = XRepMapper.GetInstance().GetLocalPathforXRepProjectEntities(xRepPath);
 
                         String contentStr = LocalFileHandler.ReadFileFromDisk(localPath);
                         if (contentStr == null)

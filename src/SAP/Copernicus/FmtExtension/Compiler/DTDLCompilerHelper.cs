@@ -219,8 +219,8 @@ namespace SAP.Copernicus.FmtExtension.Compiler
             }
                        
 
-            RepositoryDataSet.DataTypesRow[] drexted = RepositoryDataCache.GetInstance().QueryDataTypes(extendedDataTypeNamespace, null, ExtendedDataType, null, null, null);
-            if (drexted == null || drexted.Length == 0)
+            RepositoryDataSet.DataTypesRow[] extendedDataTypeRows = RepositoryDataCache.GetInstance().QueryDataTypes(extendedDataTypeNamespace, null, ExtendedDataType, null, null, null);
+            if (extendedDataTypeRows == null || extendedDataTypeRows.Length == 0)
             {
                 this.ErrorHandler.AddMessage(
                     string.Format(Resources.LEVEL3_BODLMSG_DEF_NOT_FOUND_P1_MOTYPE_P2_MONAME_P3_ERMSG, Resources.BODLMSG_MOTYPE_DATATYPE, ExtendedDataType, Resources.BODLMSG_CONNECTED_TO_DEV_SYS),
@@ -242,7 +242,7 @@ namespace SAP.Copernicus.FmtExtension.Compiler
             // in one and committed.
             using (Transaction transaction = this.modelStore.TransactionManager.BeginTransaction("LoadModel", true))
             {
-                extendeddataType = MetamodelSerializationHelper.Instance.LoadModelFromUrl<DataType>(serializationResult, this.modelStore, drexted[0].ProxyName, null, null);
+                extendeddataType = MetamodelSerializationHelper.Instance.LoadModelFromUrl<DataType>(serializationResult, this.modelStore, extendedDataTypeRows[0].ProxyName, null, null);
                 transaction.Commit();
             }
 
