@@ -1085,7 +1085,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
             }
             else
             {
-                BTMWizardParameters newParam = new BTMWizardParameters((ArrayList)taskParamList);
+                BTMWizardParameters newParam = new BTMWizardParameters(taskParamList);
                 newParam.ShowDialog(this.ParentForm);
                 if (!newParam.isCancelled)
                 {

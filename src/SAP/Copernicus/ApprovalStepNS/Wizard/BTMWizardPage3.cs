@@ -1623,7 +1623,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
         {
             int paramLoc = -1;
             TaskBinding existingBinding = null;
-            RichTextBox sendingTextBox = (RichTextBox)selectedTextBox;
+            RichTextBox sendingTextBox = selectedTextBox;
             string selectedTextStr = sendingTextBox.SelectedText;
             BTMWizardBOAttributeSelection bTMWizardBOAttributeSelection = null;
 

@@ -302,7 +302,7 @@ namespace SAP.Copernicus.TaxDecisionTree.Model
         // Getting Model
         public static DecisionTree getDecisionTree()
         {
-            return (DecisionTree)dtree;
+            return dtree;
         }
 
         public DecisionTree getModel()

@@ -67,7 +67,7 @@ namespace SAP.Copernicus.TaxDecisionTree.Wizard
             // Takes the root name without its last extension; throws if the name has no dot or if
             // $rootname$ is absent, because rootName stays null.
             string newFileName = rootName.Substring(0, rootName.LastIndexOf("."));
-            TaxDecisionTreeHeaderPage thp = (TaxDecisionTreeHeaderPage)HeaderPage;
+            TaxDecisionTreeHeaderPage thp = HeaderPage;
             
             shouldAddProjectItem = true;
         }
