@@ -400,7 +400,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
             List<DTDLDeclaration> UniqueDeclarationsCollection = new List<DTDLDeclaration>();
             foreach (var node in MTNodes)
             {
-                UniqueDeclarationsCollection.Add(new DTDLDeclaration(node, node, 0, node));
+                UniqueDeclarationsCollection.Add(new DTDLDeclaration(node, node, DTDLDeclaration.GLYPH_NODE, node));
             }
             return UniqueDeclarationsCollection;
         }

@@ -124,9 +124,9 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
             //add namespaces without http// - level parsing to show in code completion
             foreach(string ns in addedSet)
             {
-                 // Glyph 4 marks namespaces; entries follow the set's enumeration order, which
+                 // GLYPH_NAMESPACE marks namespaces; entries follow the set's enumeration order, which
                  // HashSet does not guarantee.
-                 declarations.Add(new DTDLDeclaration(ns, ns, 4, ns));
+                 declarations.Add(new DTDLDeclaration(ns, ns, DTDLDeclaration.GLYPH_NAMESPACE, ns));
             }
 
             if (declarations.Count != 0)
@@ -155,12 +155,12 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
                 {
                     if (!usageCategories.Contains(dt.UsageCategory))
                     {
-                        datatypes.Add(new DTDLDeclaration(dt.Name + " in " + namespaceName, dt.Name, 2, dt.Name));
+                        datatypes.Add(new DTDLDeclaration(dt.Name + " in " + namespaceName, dt.Name, DTDLDeclaration.GLYPH_DATA_TYPE, dt.Name));
                     }
                 }
                 else
                 {
-                    datatypes.Add(new DTDLDeclaration(dt.Name + " in " + namespaceName, dt.Name, 2, dt.Name));
+                    datatypes.Add(new DTDLDeclaration(dt.Name + " in " + namespaceName, dt.Name, DTDLDeclaration.GLYPH_DATA_TYPE, dt.Name));
                 }
             }
             if (importsList != null)
@@ -178,12 +178,12 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
 
                             if (!usageCategories.Contains(dt.UsageCategory))
                             {
-                                datatypes.Add(new DTDLDeclaration(dt.Name + " in " + import, dt.Name, 2, dt.Name));
+                                datatypes.Add(new DTDLDeclaration(dt.Name + " in " + import, dt.Name, DTDLDeclaration.GLYPH_DATA_TYPE, dt.Name));
                             }
                         }
                         else
                         {
-                            datatypes.Add(new DTDLDeclaration(dt.Name + " in " + import, dt.Name, 2, dt.Name));
+                            datatypes.Add(new DTDLDeclaration(dt.Name + " in " + import, dt.Name, DTDLDeclaration.GLYPH_DATA_TYPE, dt.Name));
                         }
                     }
                 }
@@ -208,7 +208,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
                 {
                     if (dt.Name.StartsWith(elementIdentifier, true, null))
                     {
-                        datatypes.Add(new DTDLDeclaration(dt.Name + " in " + import, dt.Name, 2, dt.Name));
+                        datatypes.Add(new DTDLDeclaration(dt.Name + " in " + import, dt.Name, DTDLDeclaration.GLYPH_DATA_TYPE, dt.Name));
                     }
                 }
             }
@@ -241,7 +241,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
             {
                 if (xSDType.StartsWith(elementIdentifer, true, null))
                 {
-                    datatypes.Add(new DTDLDeclaration(("XSD Type " + xSDType), xSDType, 2, xSDType));
+                    datatypes.Add(new DTDLDeclaration(("XSD Type " + xSDType), xSDType, DTDLDeclaration.GLYPH_DATA_TYPE, xSDType));
                 }
             }
 
@@ -255,7 +255,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
                 // the whole ProxyName is compared. The typed prefix is not applied here.
                 if (!dt.Name.EndsWith(dt.ProxyName.Substring(dt.ProxyName.LastIndexOf('_') + 1)))
                 {
-                    datatypes.Add(new DTDLDeclaration(dt.Name + " in " + namespaceName, dt.Name, 2, dt.Name));
+                    datatypes.Add(new DTDLDeclaration(dt.Name + " in " + namespaceName, dt.Name, DTDLDeclaration.GLYPH_DATA_TYPE, dt.Name));
                     currentNspNewDTs.Add(dt.Name);
                 }
             }
@@ -265,7 +265,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
             foreach (KeyValuePair<string, string> pair in newDatatypes)
             {
                 if (!currentNspNewDTs.Contains(pair.Key))
-                    datatypes.Add(new DTDLDeclaration(pair.Key + " in " + namespaceName, pair.Key, 2, pair.Key));
+                    datatypes.Add(new DTDLDeclaration(pair.Key + " in " + namespaceName, pair.Key, DTDLDeclaration.GLYPH_DATA_TYPE, pair.Key));
             }
             if (importsList != null)
             {
@@ -280,7 +280,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
                         // not repeated.
                         if (!DTDLXSDMap.getInstance().GetAllXSDTypes().Contains(dt.Name) && dt.Name.StartsWith(elementIdentifer, true, null))
                         {
-                                datatypes.Add(new DTDLDeclaration(dt.Name + " in " + import, dt.Name, 2, dt.Name));
+                                datatypes.Add(new DTDLDeclaration(dt.Name + " in " + import, dt.Name, DTDLDeclaration.GLYPH_DATA_TYPE, dt.Name));
                         }
                     }
                 }
@@ -290,7 +290,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
             {
                 if (alias.Key.StartsWith(elementIdentifer, true, null))
                 {
-                    datatypes.Add(new DTDLDeclaration(alias.Key, alias.Key, 4, alias.Key));
+                    datatypes.Add(new DTDLDeclaration(alias.Key, alias.Key, DTDLDeclaration.GLYPH_NAMESPACE, alias.Key));
                 }
             }
 
@@ -306,7 +306,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
                     if (nsp.StartsWith("http://"))
                     {
                         nS = ImportPathUtil.ConvertImportFromESRToInternal(nsp);
-                        DTDLDeclaration declaration = new DTDLDeclaration(nS, nS, 4, nS);
+                        DTDLDeclaration declaration = new DTDLDeclaration(nS, nS, DTDLDeclaration.GLYPH_NAMESPACE, nS);
                         datatypes.Add(declaration);
                     }
                     else
@@ -314,7 +314,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
                         // Non-http namespaces show the bare name but insert it with a trailing
                         // quote.
                         temp = nS + "\"";
-                        datatypes.Add(new DTDLDeclaration(nS, temp, 4, temp));
+                        datatypes.Add(new DTDLDeclaration(nS, temp, DTDLDeclaration.GLYPH_NAMESPACE, temp));
                     }
                 }
             }
@@ -343,11 +343,11 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
             foreach (PDI_RI_QUERY_SM.PDI_RI_T_QUERY_SMT smtRow in tables)
             {
                 // Only rows whose SMTG name and namespace equal the inputs exactly are listed,
-                // with glyph 0.
+                // with glyph GLYPH_SYS_MSG_TYPE.
                 if (smtRow.SMTG_NAME == currentDTDLName && smtRow.SMTG_NAMESPACE == namespaceName)
                 {
                     string sMTypeName = smtRow.NAME;
-                    dec.Add(new DTDLDeclaration(sMTypeName + " in " + namespaceName, sMTypeName, 0, sMTypeName));
+                    dec.Add(new DTDLDeclaration(sMTypeName + " in " + namespaceName, sMTypeName, DTDLDeclaration.GLYPH_SYS_MSG_TYPE, sMTypeName));
                 }
             }
 
@@ -357,10 +357,10 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
         public static List<DTDLDeclaration> FindKeyWords()
         {
             List<DTDLDeclaration> keys = new List<DTDLDeclaration>();
-            // Glyph 3 marks keywords, listed in parser table order.
+            // GLYPH_KEYWORD marks keywords, listed in parser table order.
             foreach (string s in DTDLParser.kwTokenNames)
             {
-                keys.Add(new DTDLDeclaration(s, s, 3, s));
+                keys.Add(new DTDLDeclaration(s, s, DTDLDeclaration.GLYPH_KEYWORD, s));
             }
             return keys;
         }
