@@ -451,7 +451,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 {
                     string dtDeclaration = "raises";
                     var dtDeclarationList = new List<BODeclaration>();
-                    dtDeclarationList.Add(new BODeclaration(dtDeclaration, dtDeclaration, 6, dtDeclaration));
+                    dtDeclarationList.Add(new BODeclaration(dtDeclaration, dtDeclaration, BODeclaration.GLYPH_KEYWORD, dtDeclaration));
                     authScope.SetDeclarations(dtDeclarationList);
                     return;
                 }
@@ -698,7 +698,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 }
                 foreach (string keyword in possibleKeywords)
                 {
-                    alternateList.Add(new BODeclaration(keyword, keyword, 6, keyword));
+                    alternateList.Add(new BODeclaration(keyword, keyword, BODeclaration.GLYPH_KEYWORD, keyword));
                 }
             }
 
@@ -834,7 +834,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     {
                         foreach (DropDownMember member in codeCompletionParser.Nodes)
                         {
-                            declarations.Add(new BODeclaration(member.Label + " in current business object being edited", member.Label, 10, member.Label));
+                            declarations.Add(new BODeclaration(member.Label + " in current business object being edited", member.Label, BODeclaration.GLYPH_NODE, member.Label));
                         }
                     }
                     break;
@@ -1116,7 +1116,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
             {
                 string usingKeyword = ("using");
                 declarations = new List<BODeclaration>();
-                declarations.Add(new BODeclaration(usingKeyword, usingKeyword, 6, usingKeyword));
+                declarations.Add(new BODeclaration(usingKeyword, usingKeyword, BODeclaration.GLYPH_KEYWORD, usingKeyword));
             }
 
             switch (generatePathType)
@@ -1127,7 +1127,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     {
                         foreach (DropDownMember member in codeCompletionParser.Nodes)
                         {
-                            declarations.Add(new BODeclaration(member.Label + " in current business object being edited", member.Label, 10, member.Label));
+                            declarations.Add(new BODeclaration(member.Label + " in current business object being edited", member.Label, BODeclaration.GLYPH_NODE, member.Label));
                         }
                     }
 
@@ -1485,7 +1485,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     {
                         foreach (DropDownMember member in codeCompletionParser.Nodes)
                         {
-                            declarations.Add(new BODeclaration(member.Label + " in current business object being edited", member.Label, 10, member.Label));
+                            declarations.Add(new BODeclaration(member.Label + " in current business object being edited", member.Label, BODeclaration.GLYPH_NODE, member.Label));
                         }
                     }
 

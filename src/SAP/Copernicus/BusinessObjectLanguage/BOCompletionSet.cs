@@ -3,6 +3,7 @@ using Microsoft.VisualStudio.Shell;
 using Microsoft.VisualStudio.Shell.Interop;
 using Microsoft.VisualStudio.Package;
 using Microsoft.VisualStudio.TextManager.Interop;
+using SAP.Copernicus.BOCompiler.Common;
 
 namespace SAP.Copernicus.BusinessObjectLanguage
 {
@@ -55,9 +56,9 @@ namespace SAP.Copernicus.BusinessObjectLanguage
         {
             if (this.initialized && this.Declarations != null)
             {
-                // Items whose glyph index is 6 get the cyan colour; every other item gets the
+                // Keyword items (glyph GLYPH_KEYWORD) get the cyan colour; every other item gets the
                 // black one.
-                if (this.Declarations.GetGlyph(iIndex) == 6) dwFGColor = this.kwColor;
+                if (this.Declarations.GetGlyph(iIndex) == BODeclaration.GLYPH_KEYWORD) dwFGColor = this.kwColor;
                 else dwFGColor = this.fgColor;
                 
                 dwBGColor = 0xffffff;   // white

@@ -124,7 +124,7 @@ namespace SAP.Copernicus.Extension.LanguageService
         }
 
         /// <summary>
-        /// Keeps only declarations whose Glyph is 8 and drops all others from the list.
+        /// Keeps only declarations whose Glyph is GLYPH_SYS_MSG_TYPE and drops all others from the list.
         /// </summary>
         public override List<BODeclaration> AdjustSMTGCompletionList(List<BODeclaration> systemMessageTypeList)
         {
@@ -132,7 +132,7 @@ namespace SAP.Copernicus.Extension.LanguageService
 
             foreach (var declaration in systemMessageTypeList)
 	        {
-                if (declaration.Glyph == 8)
+                if (declaration.Glyph == BODeclaration.GLYPH_SYS_MSG_TYPE)
                 {
                     adjustedList.Add(declaration);
                 }
@@ -187,7 +187,7 @@ namespace SAP.Copernicus.Extension.LanguageService
                     BODeclaration declaration = new BODeclaration();
                     declaration.Description = Extension.Resources.ExtendedBO + ": " + element.BO_ESR_NAME + "; " + Extension.Resources.ExtendedNode + ": " + element.NODE_ESR_NAME;
                     declaration.DisplayText = element.FIELD_ESR_NAME;
-                    declaration.Glyph = 3;
+                    declaration.Glyph = BODeclaration.GLYPH_NODE_ELEMENT;
                     declaration.Name = element.FIELD_ESR_NAME;
                     result.Add(declaration);
                 }
@@ -227,7 +227,7 @@ namespace SAP.Copernicus.Extension.LanguageService
             return declarations;
         }
         /// <summary>
-        /// Turns node names into declarations with glyph 10 and skips "Root".
+        /// Turns node names into declarations with glyph GLYPH_NODE and skips "Root".
         /// </summary>
         private List<BODeclaration> getNodeNamesDeclarationList(List<String> names)
         {
@@ -238,7 +238,7 @@ namespace SAP.Copernicus.Extension.LanguageService
             foreach (var name in names)
             {
                 if (name!="Root")
-                    ret.Add(new BODeclaration(name, name, 10, name));
+                    ret.Add(new BODeclaration(name, name, BODeclaration.GLYPH_NODE, name));
             }
 
             return ret;
@@ -324,11 +324,11 @@ namespace SAP.Copernicus.Extension.LanguageService
                         {
                             // These types are listed without a namespace, so their display text is
                             // just the name.
-                            result.Add(new XBODataType(element.Name, element.Name, 15, element.Name, "" , "" , element.ExtensibilityName, FieldTypeCategory.Default));
+                            result.Add(new XBODataType(element.Name, element.Name, BODeclaration.GLYPH_DATA_TYPE, element.Name, "" , "" , element.ExtensibilityName, FieldTypeCategory.Default));
                         }
                         else
                         {
-                            result.Add(new XBODataType(element.Name + " in " + element.EsrNameSpace, element.Name, 15, element.EsrName, 
+                            result.Add(new XBODataType(element.Name + " in " + element.EsrNameSpace, element.Name, BODeclaration.GLYPH_DATA_TYPE, element.EsrName, 
                                 element.EsrNameSpace, element.ProxyName, element.ExtensibilityName, FieldTypeCategory.Default));
                         }
                     }
@@ -378,12 +378,12 @@ namespace SAP.Copernicus.Extension.LanguageService
                                         fixedNameSpace = "ABSL";
                                     else
                                         fixedNameSpace = element;
-                                    result.Add(new XBODataType(dr.Name + " in " + fixedNameSpace, dr.Name, 15, dr.Name, dr.NSName, dr.ProxyName, typeCategory));
+                                    result.Add(new XBODataType(dr.Name + " in " + fixedNameSpace, dr.Name, BODeclaration.GLYPH_DATA_TYPE, dr.Name, dr.NSName, dr.ProxyName, typeCategory));
                                 }
                             }
                             else
                             {
-                                result.Add(new XBODataType(dr.Name + " in " + element, dr.Name, 15, dr.Name, dr.NSName, dr.ProxyName, typeCategory));
+                                result.Add(new XBODataType(dr.Name + " in " + element, dr.Name, BODeclaration.GLYPH_DATA_TYPE, dr.Name, dr.NSName, dr.ProxyName, typeCategory));
                             }
                         }
                     }
@@ -415,7 +415,7 @@ namespace SAP.Copernicus.Extension.LanguageService
                 }
                 dataTypeDetails.Name = extendedDataType.EsrName;
                 dataTypeDetails.DisplayText = extendedDataType.Name;
-                dataTypeDetails.Glyph = 15;
+                dataTypeDetails.Glyph = BODeclaration.GLYPH_DATA_TYPE;
                 dataTypeDetails.ProxyName = extendedDataType.ProxyName;
                 dataTypeDetails.ExtFieldType = extendedDataType.ExtensibilityName;
                 dataTypeDetails.FieldTypeCategory = FieldTypeCategory.Default;
