@@ -78,8 +78,7 @@ namespace www.sap.com.a1s.cd.oberon.uxmashup.Item1.Item0 {
         ///Deep Clone the Element and any base Elements
         ///</summary>
         public override XTypedElement Clone() {
-            XTypedElement element = XTypedServices.CloneXTypedElement<MashupActionDeleteFieldCriteriaType>(this);
-            return element;
+            return XTypedServices.CloneXTypedElement<MashupActionDeleteFieldCriteriaType>(this);
         }
 
         /// <summary>

@@ -126,8 +126,7 @@ namespace www.sap.com.a1s.cd.oberon.uxmashup.Item1.Item0 {
         ///</summary>
         public override XTypedElement Clone() {
             // Deep copy; the clone no longer shares nodes with this element.
-            XTypedElement element = XTypedServices.CloneXTypedElement<MashupActionTypeAddField>(this);
-            return element;
+            return XTypedServices.CloneXTypedElement<MashupActionTypeAddField>(this);
         }
 
         /// <summary>
@@ -239,8 +238,7 @@ namespace www.sap.com.a1s.cd.oberon.uxmashup.Item1.Item0 {
         ///Deep Clone the Element and any base Elements
         ///</summary>
         public override XTypedElement Clone() {
-            XTypedElement element = XTypedServices.CloneXTypedElement<MashupActionAddFieldCriteriaType>(this);
-            return element;
+            return XTypedServices.CloneXTypedElement<MashupActionAddFieldCriteriaType>(this);
         }
 
         static MashupActionAddFieldCriteriaType() {

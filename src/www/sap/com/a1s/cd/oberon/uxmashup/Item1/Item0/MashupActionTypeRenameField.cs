@@ -114,8 +114,7 @@ namespace www.sap.com.a1s.cd.oberon.uxmashup.Item1.Item0 {
         ///Deep Clone the Element and any base Elements
         ///</summary>
         public override XTypedElement Clone() {
-            XTypedElement element = XTypedServices.CloneXTypedElement<MashupActionTypeRenameField>(this);
-            return element;
+            return XTypedServices.CloneXTypedElement<MashupActionTypeRenameField>(this);
         }
 
         /// <summary>
