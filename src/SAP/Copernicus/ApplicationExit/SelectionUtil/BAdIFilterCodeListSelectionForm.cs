@@ -207,8 +207,7 @@ namespace SAP.Copernicus.ApplicationExit.SelectionUtil
         {
             // Also stores the trimmed inputs as the current criteria that isMatch reads, so this
             // must run before the matching loop.
-            SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_AE_GET_VALUE_HELP.PDI_AE_S_CODE_VALUE_W_DESC current = new SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_AE_GET_VALUE_HELP.PDI_AE_S_CODE_VALUE_W_DESC() { CONTENT = currentValue = value.Trim(), DESCRIPTION = currentDescription = description.Trim() };
-            return current;
+            return new SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_AE_GET_VALUE_HELP.PDI_AE_S_CODE_VALUE_W_DESC() { CONTENT = currentValue = value.Trim(), DESCRIPTION = currentDescription = description.Trim() };
         }
 
         private void refreshUI()
