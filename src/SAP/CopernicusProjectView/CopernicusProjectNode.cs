@@ -1034,10 +1034,10 @@ namespace SAP.CopernicusProjectView
         public void ProcessMashupRootNode(bool isLocalFileCheckupRequredForFirstTime = true)
         {            
             //Create Mashup Reference Node
-            string s = GetprefixOfOpenningProject(this);
+            string projectFileName = GetprefixOfOpenningProject(this);
             // The mashup tree is never built for projects whose file name starts with "Z", or when
             // the project file cannot be found.
-            if (s == null || (s != null && s.StartsWith("Z")) )
+            if (projectFileName == null || (projectFileName != null && projectFileName.StartsWith("Z")) )
             {
                 return;
             }

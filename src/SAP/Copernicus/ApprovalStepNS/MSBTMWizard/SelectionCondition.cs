@@ -183,11 +183,11 @@ namespace SAP.Copernicus.ApprovalStepNS.MSBTMWizard
                 || node.Parent == null)
                 return node.BONode.Key.ProxyName;
 
-            string p = this.getAssociationPath(node.Parent);
+            string parentPath = this.getAssociationPath(node.Parent);
 
             string associationName = node.Association.Key.ProxyName;
 
-            return p + "." + associationName;
+            return parentPath + "." + associationName;
         }
 
         /// <summary>
