@@ -206,7 +206,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
             }
 
             additionalBreakpointRemFunc.Importing = new PDI_ABSL_DBG.ImportingType();
-            additionalBreakpointRemFunc.Importing.IV_OPERATION = 102;
+            additionalBreakpointRemFunc.Importing.IV_OPERATION = PDI_ABSL_E_DBGOP.BP_ADD_DYNAMIC;
             additionalBreakpointRemFunc.Importing.IT_WAITING_DEBUGGEE = new PDI_ABSL_S_DEBUGGEE[] { m_attachedDebuggee };
             additionalBreakpointRemFunc.Importing.IT_BREAKPOINT = DynamicBreakpoints;
             try
@@ -280,7 +280,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
             {
                 PDI_ABSL_DBG additionalBreakpointRemFunc = new PDI_ABSL_DBG();
                 additionalBreakpointRemFunc.Importing = new PDI_ABSL_DBG.ImportingType();
-                additionalBreakpointRemFunc.Importing.IV_OPERATION = 103;
+                additionalBreakpointRemFunc.Importing.IV_OPERATION = PDI_ABSL_E_DBGOP.BP_DELETE_DYNAMIC;
                 additionalBreakpointRemFunc.Importing.IT_WAITING_DEBUGGEE = new PDI_ABSL_S_DEBUGGEE[] { m_attachedDebuggee };
                 additionalBreakpointRemFunc.Importing.IT_BREAKPOINT = DynamicBreakpoints.ToArray();
                 try
@@ -313,7 +313,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
 
             PDI_ABSL_DBG remFunc = new PDI_ABSL_DBG();
             remFunc.Importing = new PDI_ABSL_DBG.ImportingType();
-            remFunc.Importing.IV_OPERATION = 3;
+            remFunc.Importing.IV_OPERATION = PDI_ABSL_E_DBGOP.DETACH;
             remFunc.Importing.IT_WAITING_DEBUGGEE = new PDI_ABSL_S_DEBUGGEE[] { m_attachedDebuggee };
             try
             {
@@ -354,7 +354,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
             }
             PDI_ABSL_DBG remFunc = new PDI_ABSL_DBG();
             remFunc.Importing = new PDI_ABSL_DBG.ImportingType();
-            remFunc.Importing.IV_OPERATION = 7;
+            remFunc.Importing.IV_OPERATION = PDI_ABSL_E_DBGOP.GET_VARIABLES;
             remFunc.Importing.IT_WAITING_DEBUGGEE = new PDI_ABSL_S_DEBUGGEE[] { m_attachedDebuggee };
             remFunc.Importing.IV_STACK_POSITION = stackFrame.StackPosition;
             try
@@ -393,7 +393,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
             }
             PDI_ABSL_DBG remFunc = new PDI_ABSL_DBG();
             remFunc.Importing = new PDI_ABSL_DBG.ImportingType();
-            remFunc.Importing.IV_OPERATION = 300;
+            remFunc.Importing.IV_OPERATION = PDI_ABSL_E_DBGOP.EVALUATE_EXPRESSION;
             remFunc.Importing.IT_WAITING_DEBUGGEE = new PDI_ABSL_S_DEBUGGEE[] { m_attachedDebuggee };
             remFunc.Importing.IV_EXPRESSION = expression;
             try

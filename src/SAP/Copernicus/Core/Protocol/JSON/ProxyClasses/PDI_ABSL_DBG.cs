@@ -81,9 +81,9 @@ namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
     }
 
     /// <summary>
-    /// The operations of PDI_ABSL_DBG. The callers send 3 (detach), 7 (variables of a stack
-    /// level), 102 and 103 (add and delete breakpoints in a running debuggee) and 300 (evaluate an
-    /// expression) as plain numbers; the other numbers are ours, clear of those.
+    /// The operations of PDI_ABSL_DBG. DETACH (3), GET_VARIABLES (7), BP_ADD_DYNAMIC and
+    /// BP_DELETE_DYNAMIC (102 and 103, breakpoints in a running debuggee) and EVALUATE_EXPRESSION
+    /// (300) are the numbers the debug thread sends; the other numbers are ours, clear of those.
     /// </summary>
     public static class PDI_ABSL_E_DBGOP
     {
