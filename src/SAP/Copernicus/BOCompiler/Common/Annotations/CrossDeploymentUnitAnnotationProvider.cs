@@ -76,7 +76,7 @@ namespace SAP.Copernicus.BOCompiler.Common.Annotations
     public AnnotationParameter GetParameter(int parameterIndex)
     {   
       // There are no parameters, so any non-negative index throws. A negative index returns null.
-      if (parameterIndex >= 0 )
+      if (parameterIndex >= PARAMETER_COUNT )
         throw new ArgumentException("parameter not supported");
     
       return null;
@@ -86,7 +86,7 @@ namespace SAP.Copernicus.BOCompiler.Common.Annotations
     {
       noParameters = 0;
 
-      if (parameterIndex >= 0)
+      if (parameterIndex >= PARAMETER_COUNT)
         throw new ArgumentException("parameter not supported");
       
       return null;
@@ -95,7 +95,7 @@ namespace SAP.Copernicus.BOCompiler.Common.Annotations
     public bool Check(Annotation annotation, BOCompilerErrors errors, BOErrorLevel errorLevel,  AnnotatedElement annotatedElement)
     {
       // Throws when any value is given. Nothing is reported through the errors collection.
-      if (annotation.Values == null || annotation.Values.Count != 0)
+      if (annotation.Values == null || annotation.Values.Count != PARAMETER_COUNT)
         throw new ArgumentException("only one parameter supported");
 
       return true;

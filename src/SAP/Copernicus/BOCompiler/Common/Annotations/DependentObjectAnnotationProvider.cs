@@ -99,7 +99,7 @@ namespace SAP.Copernicus.BOCompiler.Common.Annotations
     public AnnotationParameter GetParameter(int parameterIndex)
     {      
       // Only indices above 1 throw. Indices 0 and 1 both return the same parameter.
-      if (parameterIndex > 1 )
+      if (parameterIndex > PARAMETER_COUNT )
         throw new ArgumentException("only one parameter supported");
       return parameter;
     }
@@ -108,7 +108,7 @@ namespace SAP.Copernicus.BOCompiler.Common.Annotations
     {
       noParameters = 0;
 
-      if(parameterIndex > 1) {
+      if(parameterIndex > PARAMETER_COUNT) {
         throw new ArgumentException("only one parameter supported");
       }
       // Returns the internal list itself, not a copy.
@@ -119,7 +119,7 @@ namespace SAP.Copernicus.BOCompiler.Common.Annotations
     {
       // Requires exactly one value. Whether that value is one of the offered names is not checked
       // here.
-      if (annotation.Values == null || annotation.Values.Count != 1)
+      if (annotation.Values == null || annotation.Values.Count != PARAMETER_COUNT)
         throw new ArgumentException("only one parameter supported");
 
       return true;

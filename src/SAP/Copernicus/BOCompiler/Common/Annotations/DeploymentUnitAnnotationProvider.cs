@@ -82,7 +82,7 @@ namespace SAP.Copernicus.BOCompiler.Common.Annotations {
 
     public AnnotationParameter GetParameter(int parameterIndex) {
       // Only indices above 1 throw. Indices 0 and 1 both return the same parameter.
-      if(parameterIndex > 1) {
+      if(parameterIndex > PARAMETER_COUNT) {
         throw new System.ArgumentException("only one parameter supported");
       }
       return parameter;
@@ -90,7 +90,7 @@ namespace SAP.Copernicus.BOCompiler.Common.Annotations {
 
     public System.Collections.Generic.IEnumerable<AnnotationParameterValue> GetParameterValues(int parameterIndex,  out int noParameters, AnnotatedElement annotatedElement) {
       noParameters = 0;
-      if(parameterIndex > 1) {
+      if(parameterIndex > PARAMETER_COUNT) {
         throw new System.ArgumentException("only one parameter supported");
       }
       return deploymentUnits;
@@ -98,7 +98,7 @@ namespace SAP.Copernicus.BOCompiler.Common.Annotations {
 
     public bool Check(Annotation annotation, BOCompilerErrors errors, BOErrorLevel errorLevel, AnnotatedElement annotatedElement) {
       // A wrong number of values throws. A wrong name is reported as a compiler error instead.
-      if(annotation.Values == null || annotation.Values.Count != 1) {
+      if(annotation.Values == null || annotation.Values.Count != PARAMETER_COUNT) {
         throw new System.ArgumentException("only one parameter supported");
       }
       bool res = true;

@@ -88,7 +88,7 @@ namespace SAP.Copernicus.BOCompiler.Common.Annotations
         /// </summary>
         public AnnotationParameter GetParameter(int parameterIndex)
         {
-            if (parameterIndex > 1)
+            if (parameterIndex > PARAMETER_COUNT)
             {
                 throw new System.ArgumentException("only one parameter supported");
             }
@@ -109,7 +109,7 @@ namespace SAP.Copernicus.BOCompiler.Common.Annotations
         /// </summary>
         public bool Check(Annotation annotation, BOCompilerErrors errors, BOErrorLevel errorLevel, AnnotatedElement annotatedElement)
         {
-            if (null == annotation.Values || 1 != annotation.Values.Count)
+            if (null == annotation.Values || PARAMETER_COUNT != annotation.Values.Count)
             {
                 throw new System.ArgumentException("only one parameter supported");
             }

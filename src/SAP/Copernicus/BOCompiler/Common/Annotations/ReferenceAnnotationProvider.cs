@@ -65,21 +65,21 @@ namespace SAP.Copernicus.BOCompiler.Common.Annotations
     public AnnotationParameter GetParameter(int parameterIndex)
     {      
       // There are no parameters, so any non-negative index throws.
-      if (parameterIndex >= 0 )
+      if (parameterIndex >= PARAMETER_COUNT )
         throw new System.ArgumentException("parameter not supported");
       return null;
     }
     public System.Collections.Generic.IEnumerable<AnnotationParameterValue> GetParameterValues(int parameterIndex, out int noParameters, AnnotatedElement annotatedElement)
     {
       noParameters = 0;
-      if (parameterIndex >= 0)
+      if (parameterIndex >= PARAMETER_COUNT)
         throw new System.ArgumentException("parameter not supported");
       return null;
     }
     public bool Check(Annotation annotation, BOCompilerErrors errors, BOErrorLevel errorLevel, AnnotatedElement annotatedElement)
     {
       // Throws when any value is given. This check never returns false.
-      if (annotation.Values == null || annotation.Values.Count!=0)
+      if (annotation.Values == null || annotation.Values.Count!=PARAMETER_COUNT)
 				throw new System.ArgumentException("Parameters are not supported");
 
 			return true;

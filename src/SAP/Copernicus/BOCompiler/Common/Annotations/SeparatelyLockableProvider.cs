@@ -90,7 +90,7 @@ namespace SAP.Copernicus.BOCompiler.Common.Annotations
         /// </summary>
         public AnnotationParameter GetParameter(int parameterIndex)
         {
-            if (parameterIndex >= 0)
+            if (parameterIndex >= PARAMETER_COUNT)
             {
                 throw new System.ArgumentException("parameter not supported");
             }
@@ -100,7 +100,7 @@ namespace SAP.Copernicus.BOCompiler.Common.Annotations
         public System.Collections.Generic.IEnumerable<AnnotationParameterValue> GetParameterValues(int parameterIndex, out int noParameters, AnnotatedElement annotatedElement)
         {
             noParameters = 0;
-            if (parameterIndex >= 0)
+            if (parameterIndex >= PARAMETER_COUNT)
             {
                 throw new System.ArgumentException("parameter not supported");
             }
@@ -113,7 +113,7 @@ namespace SAP.Copernicus.BOCompiler.Common.Annotations
         /// </summary>
         public bool Check(Annotation annotation, BOCompilerErrors errors, BOErrorLevel errorLevel, AnnotatedElement annotatedElement)
         {
-            if (null == annotation.Values || 0 != annotation.Values.Count)
+            if (null == annotation.Values || PARAMETER_COUNT != annotation.Values.Count)
             {
                 throw new System.ArgumentException(" parameter supported");
             }

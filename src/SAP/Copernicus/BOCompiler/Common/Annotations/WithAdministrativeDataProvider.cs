@@ -63,7 +63,7 @@ namespace SAP.Copernicus.BOCompiler.Common.Annotations {
     public AnnotationParameter GetParameter(int parameterIndex)
     {      
       // There are no parameters, so any non-negative index throws. A negative index returns null.
-      if (parameterIndex >= 0 )
+      if (parameterIndex >= PARAMETER_COUNT )
         throw new System.ArgumentException("parameter not supported");      
       return null;
     }
@@ -71,7 +71,7 @@ namespace SAP.Copernicus.BOCompiler.Common.Annotations {
     {
       noParameters = 0;
       // noParameters is set before the index check, so it is 0 even on the path that throws.
-      if (parameterIndex >= 0)
+      if (parameterIndex >= PARAMETER_COUNT)
         throw new System.ArgumentException("parameter not supported");
       return null;
     }
@@ -79,7 +79,7 @@ namespace SAP.Copernicus.BOCompiler.Common.Annotations {
     {
       // Any value present makes this throw instead of adding a compiler error. Values coming from
       // Annotation are never null.
-      if (annotation.Values == null || annotation.Values.Count != 0)
+      if (annotation.Values == null || annotation.Values.Count != PARAMETER_COUNT)
         throw new System.ArgumentException(" parameter supported");
 
       return true;
