@@ -55,7 +55,7 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
         }
 
         // for end
-        public static void EndProcessExThreadSwitch(this IStatus proxym, String message)
+        public static void EndProcessExThreadSwitch(this IStatus proxy, String message)
         {
             int statusFrozen;
             statusBar.IsFrozen(out statusFrozen);
