@@ -205,18 +205,18 @@ namespace SAP.Copernicus.Extension.LanguageService
             int l1_index = -3;
             IToken candidateToken;
             List<BODeclaration> declarations = null;
-            if (codeCompletionParser.LT(-1).Type == 35)
+            if (codeCompletionParser.LT(-1).Type == BOParser.COMMA)
             {
                 int searchIndex = 0;
                 int elementCountInPath = 0;
-                // Walks backward to the token of type 53 and counts each type 35 token on the way.
+                // Walks backward to the LCURLY token and counts each COMMA token on the way.
                 // Each one adds four tokens to the offset, so two of them give -(2*4+3) = -11.
                 do
                 {
                     searchIndex--;
-                    if (codeCompletionParser.LT(searchIndex).Type == 35)
+                    if (codeCompletionParser.LT(searchIndex).Type == BOParser.COMMA)
                         ++elementCountInPath;
-                } while (codeCompletionParser.LT(searchIndex).Type != 53);
+                } while (codeCompletionParser.LT(searchIndex).Type != BOParser.LCURLY);
                 l1_index = -(elementCountInPath * 4 + 3);
             }
 
