@@ -104,44 +104,44 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
                 //set token color depending on the token type
                 switch (token.Type)
                 {
-                    case 36:
+                    case DTDLLexer.INT:
                         tokenInfo.Type = TokenType.Literal;
                         tokenInfo.Color = TokenColor.Number;
                         tokenInfo.Trigger = TokenTriggers.None;
                         break;
 
-                    case 21:
-                    case 24:
+                    case DTDLLexer.COLON:
+                    case DTDLLexer.DOT:
                         // These tokens are plain text that triggers member selection.
                         tokenInfo.Type = TokenType.Text;
                         tokenInfo.Color = TokenColor.Text;
                         tokenInfo.Trigger = TokenTriggers.MemberSelect; 
                         break;
 
-                    case 38:
-                    case 39:
-                    case 46:
-                    case 47:
+                    case DTDLLexer.LBRACK:
+                    case DTDLLexer.LCURLYB:
+                    case DTDLLexer.RBRACK:
+                    case DTDLLexer.RCURLYB:
                         tokenInfo.Type = TokenType.Delimiter;
                         tokenInfo.Color = TokenColor.Text;
                         tokenInfo.Trigger = TokenTriggers.MatchBraces;
                         break;
 
-                    case 50:
+                    case DTDLLexer.SL_COMMENT:
                         tokenInfo.Type = TokenType.Comment;
                         tokenInfo.Color = TokenColor.Comment;
                         tokenInfo.Trigger = TokenTriggers.None;
                         break;
 
-                    case 4:
-                    case 6:
-                    case 19:
-                    case 23:
-                    case 26:
-                    case 31:
-                    case 35:
-                    case 44:
-                    case 54:
+                    case DTDLLexer.ALIAS:
+                    case DTDLLexer.AS:
+                    case DTDLLexer.BUSINESSOBJECT:
+                    case DTDLLexer.DATATYPE:
+                    case DTDLLexer.ELEMENT:
+                    case DTDLLexer.FORMDATATYPE:
+                    case DTDLLexer.IMPORT:
+                    case DTDLLexer.NODE:
+                    case DTDLLexer.TEXT:
                         tokenInfo.Type = TokenType.Keyword;
                         tokenInfo.Color = TokenColor.Keyword;
                         tokenInfo.Trigger = TokenTriggers.None;
