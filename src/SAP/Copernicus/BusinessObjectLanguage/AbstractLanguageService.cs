@@ -441,9 +441,8 @@ namespace SAP.Copernicus.BusinessObjectLanguage
             // code completion for data type definitionn
             if (token1 != null && token2 != null)
             {
-                // Each of these token pairs ending in ID offers only the keyword "raises";
-                // the 6 passed with it is the same kind value used for the other keyword entries
-                // in this file.
+                // Each of these token pairs ending in ID offers only the keyword "raises", with
+                // the keyword glyph the other keyword entries in this file use.
                 if (token2.Type == BOParser.BUSINESSOBJECT && token1.Type == BOParser.ID
                     || (token2.Type == BOParser.ACTION && token1.Type == BOParser.ID)
                     || (token2.Type == BOParser.COLON && token1.Type == BOParser.ID && currentRule == BOParser.rule_ruleBusinessObject)
