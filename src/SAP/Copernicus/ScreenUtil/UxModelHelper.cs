@@ -314,7 +314,6 @@ namespace SAP.Copernicus.ScreenUtil {
 
             XmlSerializer serializer = new XmlSerializer(typeof(BCOType));
 
-            XRepMapper.GetInstance();
             var utf8 = new UTF8Encoding();
             /*
              * The code in markup always contains the file as an xml document, and it is interpreted as already unicode, 
