@@ -21,6 +21,8 @@ namespace RTCCore
         void DisableProfile([In, MarshalAs(UnmanagedType.Interface)] IRTCProfile pProfile);
         [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)][return: MarshalAs(UnmanagedType.Interface)]
         IRTCEnumProfiles EnumerateProfiles();
+        [DispId(1610678276)]
+        IRTCCollection Profiles { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         void GetProfile([In, MarshalAs(UnmanagedType.BStr)] string bstrUserAccount, [In, MarshalAs(UnmanagedType.BStr)] string bstrUserPassword, [In, MarshalAs(UnmanagedType.BStr)] string bstrUserURI, [In, MarshalAs(UnmanagedType.BStr)] string bstrServer, [In] int lTransport, [In, ComAliasName("RTCCore.LONG_PTR")] int lCookie);
     }
@@ -46,7 +48,7 @@ namespace RTCCore
         /// position. Keep it here even though it reads out of place.
         /// </summary>
         [DispId(1610678276)]
-        IRTCCollection Profiles { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)] get; }
+        new IRTCCollection Profiles { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void GetProfile([In, MarshalAs(UnmanagedType.BStr)] string bstrUserAccount, [In, MarshalAs(UnmanagedType.BStr)] string bstrUserPassword, [In, MarshalAs(UnmanagedType.BStr)] string bstrUserURI, [In, MarshalAs(UnmanagedType.BStr)] string bstrServer, [In] int lTransport, [In, ComAliasName("RTCCore.LONG_PTR")] int lCookie);
         [DispId(1610678278)]
