@@ -750,10 +750,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
                 }
 
                 lResultSel = subElementSelection(boxsElement, selNodeElement);
-                // The search stops only if the recursive result equals this child's own selection
-                // and is not None; otherwise lResultSel is overwritten by the next child, so a
-                // deeper match with a different selection can be lost.
-                if ((lResultSel == selNodeElement.Sel) && (lResultSel != Selection.NONE))
+                if (lResultSel != Selection.NONE)
                 {
                     break;  // subnode has the selected element
                 }
