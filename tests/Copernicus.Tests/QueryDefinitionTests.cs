@@ -1,13 +1,16 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using Microsoft.VisualStudio.Modeling;
 using SAP.Copernicus.BOSelectionTree;
+using SAP.Copernicus.BOSelectionTree.Filter;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Mapping.Component;
 using SAP.Copernicus.Mapping.Component.Impl;
 using SAP.Copernicus.Model;
 using SAP.Copernicus.Model.BusinessObject;
 using SAP.Copernicus.QueryDefinition;
+using SAP.Copernicus.QueryDefinition.Controls;
 using SAP.Copernicus.QueryDefinition.Model;
 using Xunit;
 
@@ -79,6 +82,44 @@ namespace Copernicus.Tests
 
                 Assert.False(removeRoot);
                 Assert.Same(status, Assert.Single(root.Children));
+            }
+        }
+
+        [Fact]
+        public void AnalyticPageShowsTheTransformationsOfAHiddenCharacteristicChild()
+        {
+            using (Store store = new Store(typeof(MetamodelDomainModel)))
+            using (Transaction t = store.TransactionManager.BeginTransaction("create"))
+            using (AnalyticControl control = new AnalyticControl())
+            {
+                BusinessObject_NodeElement amount = new BusinessObject_NodeElement(store) { Name = "Amount" };
+                amount.TypingDataType = new SAP.Copernicus.Model.DataType.DataType(store) { StructureCategoryCode = SAP.Copernicus.Model.DataType.DataTypeStructureCategoryCodeEnum.ComponentStructure };
+                amount.TypingDataType.DictionaryEntryName = new DataTypeDictionaryEntryName(store) { RepresentationTermCode = DataTypeRepresentationTermCodeEnum.Code };
+                BusinessObject_NodeElement content = new BusinessObject_NodeElement(store) { Name = "Content" };
+                content.ReferencingDataTypeElementKey = new DataTypeElementKey(store) { ProxyName = "CONTENT" };
+                amount.ChildNodeElements.Add(content);
+                SelNodeElement selAmount = new SelNodeElement(null, amount, new BoSelectionTreeFilter());
+
+                TransformationDefinition rounded = new TransformationDefinition { Name = "Round", FieldName = "Rounded", ParameterProxyNames = { "Content" } };
+                QueryDefinitionModel model = new QueryDefinitionModel { MdavViewElements = new ViewElementBuffer(), Transformations = new TransformationBuffer() };
+                model.MdavViewElements.Add(new MdavAnnotationViewElementElements { ProxyName = "Content", QueryDefinitionElementProxyName = "Content",
+                    ViewElementTypeCode = MultidimensionalAnalyticalViewElementStructureEntryType.Characteristic });
+                model.Transformations.Transformations.Add(rounded);
+                control.Initialize(model);
+                typeof(QueryDefinitionControl).GetField("QueryDefinitionUtil", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(control, new NameAsProxyName());
+
+                // Amount hides its structure children; the transformations stored for its characteristic child are listed under it.
+                AStructureComponent node = new AtomicComponentImpl("Amount", "Amount", "", selAmount);
+                typeof(AnalyticControl).GetMethod("InsertTransformations", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { node });
+                Assert.Same(rounded, ((AtomicComponentImpl)Assert.Single(node.ChildNodes)).UserObject);
+            }
+        }
+
+        private class NameAsProxyName : QueryDefinitionUtil
+        {
+            public override string GetUniqueAttributeProxyName(SelNodeElement element, int length)
+            {
+                return element.Name;
             }
         }
     }

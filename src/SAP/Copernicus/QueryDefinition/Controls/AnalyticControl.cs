@@ -353,8 +353,6 @@ namespace SAP.Copernicus.QueryDefinition.Controls
                     && selElemNode.GetAllChildElements(false).Count > 0)     //and there is at least one child for metering)
                 {
 
-                    transformationsList = DataModel.Transformations.ReadWithParameterProxyName(
-                            this.QueryDefinitionUtil.GetUniqueAttributeProxyName(selElemNode, DataModel.ProxyNamesLength));
                     foreach (SelNodeElement childSelNodeElem in selElemNode.GetAllChildElements(false))
                     {
                         // Only a hidden child whose referencing key proxy name is "CONTENT" and
@@ -371,6 +369,8 @@ namespace SAP.Copernicus.QueryDefinition.Controls
                             }
                         }
                     }
+                    transformationsList = DataModel.Transformations.ReadWithParameterProxyName(
+                            this.QueryDefinitionUtil.GetUniqueAttributeProxyName(selElemNode, DataModel.ProxyNamesLength));
                 }
 
                 // Without stored transformations the node gets no extra rows.
