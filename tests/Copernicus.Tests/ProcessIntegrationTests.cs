@@ -1,7 +1,15 @@
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Web.Services.Description;
+using Microsoft.VisualStudio.Modeling;
+using SAP.Copernicus.BOSelectionTree;
+using SAP.Copernicus.BOSelectionTree.Filter;
+using SAP.Copernicus.Model;
+using SAP.Copernicus.Model.BusinessObject;
 using SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration;
 using SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension;
+using SAP.Copernicus.ProcessIntegration.Wizard;
 using Xunit;
 
 namespace Copernicus.Tests
@@ -55,6 +63,27 @@ namespace Copernicus.Tests
             OperationDetail operation = Assert.Single(Util.WsdlParse(description));
             Assert.Equal("Ping", operation.OperationName);
             Assert.Equal("OrdersPort", operation.PortType);
+        }
+
+        [Fact]
+        public void UnselectedLeafBelowASelectedElementIsNotListedAsSelected()
+        {
+            using (Store store = new Store(typeof(MetamodelDomainModel)))
+            using (Transaction t = store.TransactionManager.BeginTransaction("create"))
+            using (QueryPanel panel = new QueryPanel())
+            {
+                BusinessObject_NodeElement address = new BusinessObject_NodeElement(store) { Name = "Address" };
+                address.ChildNodeElements.Add(new BusinessObject_NodeElement(store) { Name = "Street", OrdinalNumberValue = 1 });
+                address.ChildNodeElements.Add(new BusinessObject_NodeElement(store) { Name = "City", OrdinalNumberValue = 2 });
+                SelNodeElement selAddress = new SelNodeElement(null, address, new BoSelectionTreeFilter());
+                selAddress.Sel = Selection.SOME;
+                selAddress.GetAllChildElements(false)[0].Sel = Selection.ALL;
+
+                List<SelNodeElement> selected = (List<SelNodeElement>)typeof(QueryPanel)
+                    .GetMethod("GetChildElements", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SelNodeElement), typeof(bool) }, null)
+                    .Invoke(panel, new object[] { selAddress, true });
+                Assert.Equal(new[] { "Address", "Street" }, selected.ConvertAll(e => e.Name));
+            }
         }
     }
 }

@@ -1388,12 +1388,12 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                     if (onlySelected)
                     {
                         // When only selected elements are wanted, a selected leaf is added
-                        // directly. Any other child is expanded recursively.
+                        // directly. Any other selected child is expanded recursively.
                         if (subNodeElement.Sel == Selection.ALL && !subNodeElement.HasChildren())
                         {
                             result.Add(subNodeElement);
                         }
-                        else
+                        else if (subNodeElement.Sel != Selection.NONE)
                         {
                             result.AddRange(GetChildElements(subNodeElement, onlySelected));
                         }
