@@ -1,10 +1,13 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Web.Services.Description;
+using System.Windows.Forms;
 using Microsoft.VisualStudio.Modeling;
 using SAP.Copernicus.BOSelectionTree;
 using SAP.Copernicus.BOSelectionTree.Filter;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Model;
 using SAP.Copernicus.Model.BusinessObject;
 using SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration;
@@ -63,6 +66,23 @@ namespace Copernicus.Tests
             OperationDetail operation = Assert.Single(Util.WsdlParse(description));
             Assert.Equal("Ping", operation.OperationName);
             Assert.Equal("OrdersPort", operation.PortType);
+        }
+
+        [Fact]
+        public void ParsedElementComponentIsShownAsAnElement()
+        {
+            PDI_WSDL_PARSED_DATA_TT request = new PDI_WSDL_PARSED_DATA_TT
+            {
+                OPERATION_NAME = "Read",
+                PARSED_OUT_DATA = new[] { new PDI_WSDL_PRX_COMP_TT { UUID = "1", ES_NAME = "Order", PRX_COMPONENT_TYPE = "S",
+                    PRX_CHILD_COMPONENTS = new[] { new PDI_WSDL_PRX_CHILD_TT { PRX_COMPONENT_NAME = "ID", PRX_COMPONENT_TYPE = "E", ES_NAME = "ID", XSD_TYPE = "string" } } } },
+            };
+            Type detailType = typeof(Util).Assembly.GetType("SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Controls.OperationSignatureDetail", true);
+            object detail = Activator.CreateInstance(detailType, request, new PDI_WSDL_PARSED_DATA_TT());
+
+            TreeNode id = ((TreeNode)detailType.GetField("request").GetValue(detail)).Nodes[0];
+            Assert.Equal("Type: Element", id.ToolTipText);
+            Assert.Equal(2, id.ImageIndex);
         }
 
         [Fact]

@@ -160,13 +160,12 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Controls
 					node.SelectedImageIndex = (int)TreeNodeType.STRUCTURE;
 					node.ToolTipText += "Structure";
 					break;
-				case "e":
+				case "E":
 					node.ImageIndex = (int)TreeNodeType.ELEMENT;
 					node.SelectedImageIndex = (int)TreeNodeType.ELEMENT;
 					node.ToolTipText += "Element";
 					break;
-				// The comparison is case-sensitive, so any other code, including "E", is shown as
-				// an attribute.
+				// Any other code is shown as an attribute.
 				default:
 					node.ImageIndex = (int)TreeNodeType.ATTRIBUTE;
 					node.SelectedImageIndex = (int)TreeNodeType.ATTRIBUTE;
