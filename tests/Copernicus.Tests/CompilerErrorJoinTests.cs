@@ -229,5 +229,19 @@ namespace Copernicus.Tests
             errors.AddMessage("Import AP.Common.GDT is invalid");
             Assert.Equal(2, errors.NumberOfErrors);
         }
+
+        [Fact]
+        public void FormExtensionDataTypesDifferByNameOrByAnElementOnlyOneHas()
+        {
+            var amount = new SAP.Copernicus.FmtExtension.IntermediateXML.FMTExtElement { ElemName = "Amount", TypingDTName = "Amount" };
+            var note = new SAP.Copernicus.FmtExtension.IntermediateXML.FMTExtElement { ElemName = "Note", TypingDTName = "Text" };
+            var two = new SAP.Copernicus.FmtExtension.IntermediateXML.FMTExtDataType { DTName = "Item", DTElements = new[] { amount, note } };
+            var one = new SAP.Copernicus.FmtExtension.IntermediateXML.FMTExtDataType { DTName = "Item", DTElements = new[] { amount } };
+            var renamed = new SAP.Copernicus.FmtExtension.IntermediateXML.FMTExtDataType { DTName = "Line", DTElements = new[] { amount } };
+
+            Assert.False(two.Equals(one));
+            Assert.False(one.Equals(renamed));
+            Assert.True(one.Equals(new SAP.Copernicus.FmtExtension.IntermediateXML.FMTExtDataType { DTName = "Item", DTElements = new[] { amount } }));
+        }
     }
 }

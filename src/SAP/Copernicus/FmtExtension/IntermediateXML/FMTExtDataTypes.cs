@@ -250,7 +250,7 @@ namespace SAP.Copernicus.FmtExtension.IntermediateXML
         private FMTExtElement[] dTElementsField;
         
         /// <summary>
-        /// Compare two data types by the attributes of their elements
+        /// Compare two data types by their name, their number of elements and the attributes of their elements
         /// </summary>
         /// <param name="obj"></param>
         /// <returns></returns>
@@ -262,6 +262,11 @@ namespace SAP.Copernicus.FmtExtension.IntermediateXML
             }
             
             FMTExtDataType dt = (FMTExtDataType)obj;
+            if (this.DTName != dt.DTName || (this.DTElements ?? new FMTExtElement[0]).Length != (dt.DTElements ?? new FMTExtElement[0]).Length)
+            {
+                return false;
+            }
+
             bool isDTElementSame = false;
             foreach(FMTExtElement extEle in dt.DTElements ?? new FMTExtElement[0])
             {
