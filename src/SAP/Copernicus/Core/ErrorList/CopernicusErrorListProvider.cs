@@ -219,14 +219,14 @@ namespace SAP.Copernicus.Core.ErrorList
             // Build the error message.
             var task = new CopernicusErrorTask(
                 location,
-                error.FileName,
+                ConvertPath(error.FileName),
                 error.Message,
                 severity,
                 errorOrigin);
 
             // Navigation is wired only when the file belongs to a project in the open solution.
             // Otherwise the task shows in the list but has no jump target.
-            IVsHierarchy item = GetSelectedProject(error.FileName);
+            IVsHierarchy item = GetSelectedProject(task.Document);
 
             if (item != null)
             {
@@ -491,7 +491,7 @@ namespace SAP.Copernicus.Core.ErrorList
             {
                 // Notifications go out only after ResumeRefresh, so handlers that read the task
                 // list see the finished state.
-                RaiseErrorListUpdated(fileName);
+                RaiseErrorListUpdated(ConvertPath(fileName));
             }
         }
 
