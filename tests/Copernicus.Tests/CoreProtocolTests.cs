@@ -1,4 +1,7 @@
+using System;
+using System.IO;
 using System.Net;
+using System.Reflection;
 using SAP.Copernicus.Core.Properties;
 using SAP.Copernicus.Core.Protocol.ConnectionModel;
 using SAP.Copernicus.Core.Protocol.LoginCheckServices;
@@ -29,6 +32,32 @@ namespace Copernicus.Tests
             PropertyAccess.GeneralProps.HTTPSSupport = false;
             Assert.Equal("http://127.0.0.1:50000/sap/ap/pdi", WebUtil.BuildURL(row, "/sap/ap/pdi"));
             PropertyAccess.GeneralProps = null;
+        }
+
+        [Fact]
+        public void TraceGoesToTheFileTheVariableNamesAndNowhereWithoutIt()
+        {
+            MethodInfo start = typeof(WebUtil).Assembly.GetType("SAP.Copernicus.Core.DevTrace").GetMethod("Start", BindingFlags.Static | BindingFlags.NonPublic);
+            string file = Path.Combine(Path.GetTempPath(), "DevTraceTest.log");
+            File.Delete(file);
+            File.Delete("CopernicusTrace");
+            try
+            {
+                Environment.SetEnvironmentVariable("_copernicus_trace_file", null);
+                ((IDisposable)start.Invoke(null, null)).Dispose();
+                Assert.False(File.Exists("CopernicusTrace"));
+
+                Environment.SetEnvironmentVariable("_copernicus_trace_file", file);
+                ((IDisposable)start.Invoke(null, null)).Dispose();
+                Assert.True(File.Exists(file));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("_copernicus_trace_file", null);
+                File.Delete(file);
+                File.Delete("CopernicusTrace");
+                File.Delete(file + "CopernicusTrace");
+            }
         }
     }
 }

@@ -36,9 +36,6 @@ namespace SAP.Copernicus.Core {
             if (!string.IsNullOrEmpty(traceFileName))
                 traceFileName = traceFileName.Trim(TRIM_CHARS);
 
-            // The suffix is appended even when no name was found, so the name is never empty. With
-            // no switch and no variable it becomes "CopernicusTrace" in the current directory.
-            traceFileName = traceFileName + "CopernicusTrace";
             DevTrace devtrace = new DevTrace(traceFileName);
 
             return devtrace;
