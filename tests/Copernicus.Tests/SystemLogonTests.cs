@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using SAP.Copernicus.BusinessConfiguration;
 using SAP.Copernicus.BusinessConfiguration.Model;
+using SAP.Copernicus.BusinessConfiguration.Model.BAC;
 using SAP.Copernicus.BusinessConfiguration.Wizard;
 using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus.Core.Events;
@@ -27,6 +28,7 @@ using SAP.Copernicus.Core.Wizard;
 using SAP.Copernicus.OneOff.ProductionManager;
 using SAP.CopernicusProjectView;
 using SAP.CopernicusProjectView.XRepSynchronizer;
+using Microsoft.VisualStudio.Project;
 using Xunit;
 
 namespace Copernicus.Tests
@@ -216,6 +218,42 @@ namespace Copernicus.Tests
             string written = File.ReadAllText(Path.Combine(folder, "BC", "ZCOLORS.bcc"));
             Directory.Delete(Path.GetDirectoryName(folder), true);
             Assert.Contains("<Value>Red</Value>", written);
+        }
+
+        [Fact]
+        public void BusinessConfigurationWithSolutionVariantsOpensForEditing()
+        {
+            string projectFile = WriteSolutionOnDisk("YBAC");
+            string folder = Path.GetDirectoryName(Path.GetDirectoryName(projectFile));
+            AnswerSolutionInDevelopment();
+            BusinessConfigurationType bac = new BusinessConfigurationType();
+            bac.Head = new BusinessConfigurationHeadType { ElementID = "ZCOUNTRY" };
+            bac.Bac = new[] { new BacType { ElementID = "ZCOUNTRY", Type = "Country" } };
+            bac.SolutionVariant = new[] { new SolutionVariantType() };
+            answers["PDI_RI_XREP_READ"] = "{\"EXPORTING\":{\"EV_SUCCESS\":\"X\",\"EV_CONTENT\":\""
+                + Convert.ToBase64String(Encoding.UTF8.GetBytes(CopernicusBusinessConfiguration.serializeBAC(bac))) + "\",\"ET_ATTR\":[]}}";
+            answers[new PDI_RI_XREP_LIST().FunctionName] = "{\"EXPORTING\":{\"EV_SUCCESS\":\"X\",\"ET_CONT_INFO\":[]}}";
+            RunAgainstSystem(OneOffLogon(), connection =>
+            {
+                Assert.True(connection.Connect("LOC", "dev_alias", Password(), true));
+                CopernicusProjectNode project = LoadFromDisk(projectFile);
+                project.BCNode = new FileNode(project, new ProjectElement(project, Path.Combine(folder, "BC", "YBAC.bac"), "Content"));
+                DTEUtil.Initialize(() => PackageJoinTests.SolutionEnvironment.Create(Path.Combine(folder, "YBAC.sln").Replace('/', '\\'), project));
+                try
+                {
+                    using (BusinessConfigurationWizard wizard = new BusinessConfigurationWizard(true))
+                    {
+                        Assert.DoesNotContain(null, wizard.Pages);
+                        wizard.Show();
+                    }
+                }
+                finally
+                {
+                    DTEUtil.Initialize(null);
+                    SolutionEventHandlerRegistry.INSTANCE.RaiseSolutionCloseEvent();
+                }
+            });
+            Directory.Delete(Path.GetDirectoryName(folder), true);
         }
 
         [Fact]

@@ -408,7 +408,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard {
                 this.Pages.Insert(1, contentAssignmentPage);
             }
 
-            if(model.Variants) {
+            if(model.Variants && variantPage != null) {
                 if(!this.Pages.Contains(variantPage)) {
                     this.Pages.Insert(2, variantPage);
                 }
