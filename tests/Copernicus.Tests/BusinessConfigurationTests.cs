@@ -1,6 +1,9 @@
+using System.Reflection;
 using SAP.Copernicus.BusinessConfiguration;
 using SAP.Copernicus.BusinessConfiguration.Model;
 using SAP.Copernicus.BusinessConfiguration.Model.BAC;
+using SAP.Copernicus.BusinessConfiguration.Wizard;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using Xunit;
 
 namespace Copernicus.Tests
@@ -53,6 +56,18 @@ namespace Copernicus.Tests
             ValueStructureType row = Assert.Single(color.ParameterValue);
             Assert.True(row.isDeletable);
             Assert.Equal("Red", row.ValueFragment[1].Value);
+        }
+
+        [Fact]
+        public void ReviewOfASetFromABCOCountsItsNonTextNodes()
+        {
+            using (BCSReviewFromBCOPanel panel = new BCSReviewFromBCOPanel())
+            {
+                MethodInfo isSingleNode = typeof(BCSReviewFromBCOPanel).GetMethod("isSingleNode", BindingFlags.Instance | BindingFlags.NonPublic);
+                PDI_S_BCO_SCHEMA_NODE text = new PDI_S_BCO_SCHEMA_NODE { BC_NODE_IS_TEXT = "X" };
+                Assert.True((bool)isSingleNode.Invoke(panel, new object[] { new[] { new PDI_S_BCO_SCHEMA_NODE(), text } }));
+                Assert.False((bool)isSingleNode.Invoke(panel, new object[] { new[] { new PDI_S_BCO_SCHEMA_NODE(), text, new PDI_S_BCO_SCHEMA_NODE() } }));
+            }
         }
     }
 }

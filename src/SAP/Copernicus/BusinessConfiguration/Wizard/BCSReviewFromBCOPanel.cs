@@ -90,10 +90,10 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
                 iter++;
                 if (relevantNodes > 1)
                 {
-                    return true;
+                    return false;
                 }
             }
-            return false;
+            return true;
         }
 
         private void labelInfo_Click(object sender, System.EventArgs e)
