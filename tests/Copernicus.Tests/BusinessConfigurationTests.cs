@@ -1,9 +1,13 @@
 using System.Reflection;
+using System.Windows.Forms;
 using SAP.Copernicus.BusinessConfiguration;
+using SAP.Copernicus.BusinessConfiguration.Controls;
 using SAP.Copernicus.BusinessConfiguration.Model;
 using SAP.Copernicus.BusinessConfiguration.Model.BAC;
 using SAP.Copernicus.BusinessConfiguration.Wizard;
+using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
+using SAP.CopernicusProjectView;
 using Xunit;
 
 namespace Copernicus.Tests
@@ -56,6 +60,29 @@ namespace Copernicus.Tests
             ValueStructureType row = Assert.Single(color.ParameterValue);
             Assert.True(row.isDeletable);
             Assert.Equal("Red", row.ValueFragment[1].Value);
+        }
+
+        [Fact]
+        public void ParameterPanelOfAFineTuningRelevantSetShowsTheFineTuningFlags()
+        {
+            DTEUtil.Initialize(() => PackageJoinTests.SolutionEnvironment.Create("YSET.sln", new CopernicusProjectNode(new CopernicusProjectViewPackage())));
+            try
+            {
+                using (Form form = new Form())
+                {
+                    BCSParameterDetailRack rack = new BCSParameterDetailRack(new ParamType { ParameterID = "COLOR", FineTuningAdd = true }, true);
+                    form.Controls.Add(rack);
+                    form.Show();
+                    CheckBox add = (CheckBox)rack.Controls["checkBoxAdd"];
+                    Assert.True(add.Visible);
+                    Assert.True(add.Checked);
+                    Assert.True(rack.Controls["labelDel"].Visible);
+                }
+            }
+            finally
+            {
+                DTEUtil.Initialize(null);
+            }
         }
 
         [Fact]

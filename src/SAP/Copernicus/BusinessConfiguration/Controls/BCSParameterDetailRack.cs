@@ -38,7 +38,8 @@ namespace SAP.Copernicus.BusinessConfiguration.Controls
         }
 
         /// <summary>
-        /// param must not be null. isBcSetFinetunerelevant only ever hides the fine-tuning flags.
+        /// param must not be null. The fine-tuning flags, hidden in the designer, are shown only
+        /// when isBcSetFinetunerelevant is set.
         /// </summary>
         public BCSParameterDetailRack(ParamType param, bool isBcSetFinetunerelevant)
 		{
@@ -57,11 +58,11 @@ namespace SAP.Copernicus.BusinessConfiguration.Controls
             checkBoxAdd.Checked = param.FineTuningAdd;
             checkBoxDel.Checked = param.FineTuningDel;
 
-            if (!isBcSetFinetunerelevant) {
-                checkBoxAdd.Visible = false;
-                checkBoxDel.Visible = false;
-                labelAdd.Visible = false;
-                labelDel.Visible = false;
+            if (isBcSetFinetunerelevant) {
+                checkBoxAdd.Visible = true;
+                checkBoxDel.Visible = true;
+                labelAdd.Visible = true;
+                labelDel.Visible = true;
             }
 
             // Clear first so the row indexes below start at zero.
