@@ -476,5 +476,17 @@ namespace Copernicus.Tests
             });
             Assert.Contains("\"IV_CONTENT\":\"aGk=\"", requests.FindLast(r => r.Contains("fm=" + createOrUpdate)));
         }
+
+        [Fact]
+        public void PreviousVersionDownloadSendsTheRequestedMode()
+        {
+            answers["00163E5FA4491ED98DB6713FDEC18959"] = "{\"EXPORTING\":{\"EV_SUCCESS\":\"X\"}}";
+            RunAgainstSystem(OneOffLogon(), connection =>
+            {
+                Assert.True(connection.Connect("LOC", "dev_alias", Password(), true));
+                new OneOff_Handler().PDI_1O_DOWNLOAD_PREVIOUS("YONE", "ONE_OFF", "1", out _, out _, out _, true);
+            });
+            Assert.Contains("\"IV_DODO_MODE\":true", requests.Find(r => r.Contains("IV_DODO_MODE")));
+        }
     }
 }

@@ -456,7 +456,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             function.Importing.IV_PROJECT_NAME = IV_PROJECT_NAME;
             function.Importing.IV_PROJECT_TYPE = IV_PROJECT_TYPE;
             function.Importing.IV_MINOR_VERSION = IV_MINOR_VERSION;
-            function.Importing.IV_DODO_MODE = false;
+            function.Importing.IV_DODO_MODE = IV_DODO_MODE;
 
             Connection.getInstance().CheckConnectionChanged();
             client.callFunctionModule(function, false, false, false);
