@@ -12,7 +12,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
     public class BODLBackendCompilerHandler : JSONHandler
     {
 
-        /// <summary>When set to <c>true</c> the BODL source will be base64 encoded</summary>
+        /// <summary>When set to <c>true</c> the BODL source is taken as already Base64 encoded and sent unchanged</summary>
         public bool binaryMode;
 
         /// <summary>
