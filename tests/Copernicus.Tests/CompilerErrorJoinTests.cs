@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition.Hosting;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
@@ -174,6 +175,58 @@ namespace Copernicus.Tests
                 Assert.NotNull(SamModelingElementReferencesTargetSamModelingElements.GetLink(variable, action));
                 Assert.Null(SamModelingElementReferencesTargetSamModelingElements.GetLink(action, variable));
                 Assert.False(connect.Connect(from, diagram));
+            }
+        }
+
+        [Fact]
+        public void SamCompileReportsAStatusElementTypeThatCannotBeLoadedAndKeepsNoSchema()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "sam-compile-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            try
+            {
+                using (URLStore store = new URLStore(folder))
+                using (Store samStore = new Store(typeof(CoreDesignSurfaceDomainModel), typeof(SamEditorDomainModel)))
+                {
+                    BOCompilerErrors errors = new BOCompilerErrors("SalesOrder.bo", null);
+                    BOCompilerHelper helper;
+                    BusinessObject_Node root;
+                    using (Transaction t = store.TransactionManager.BeginTransaction("create"))
+                    {
+                        helper = new BOCompilerHelper(store.DefaultPartition, errors, "http://example.com/test", "SalesOrder",
+                            (AnnotationRegistry)FormatterServices.GetUninitializedObject(typeof(AnnotationRegistry)));
+                        root = new BusinessObject_Node(store) { Name = "Root" };
+                        root.Key = new BusinessObjectNodeKey(store) { ProxyName = "ROOT", BusinessObjectProxyKey = ((MetaObject)helper.BO).Key };
+                        helper.BO.Nodes.Add(root);
+                        // The status element is typed with a data type the repository folder does not hold.
+                        BusinessObject_NodeElement element = new BusinessObject_NodeElement(store) { Name = "Status" };
+                        element.Key = new BusinessObjectNodeElementKey(store) { DataTypeElementPathProxyName = "STATUS", BusinessObjectNodeKey = root.Key };
+                        element.TypingDataTypeKey = new MetaObjectKey(store) { ProxyName = "APPROVAL_STATUS_CODE" };
+                        root.NodeElements.Add(element);
+                        t.Commit();
+                    }
+                    BusinessObjectNode samModel;
+                    using (Transaction t = samStore.TransactionManager.BeginTransaction("draw"))
+                    {
+                        samModel = new BusinessObjectNode(samStore);
+                        StatusVariable variable = new StatusVariable(samStore) { Label = "Status" };
+                        samModel.StatusVariables.Add(variable);
+                        variable.StatusValues.Add(new StatusValue(samStore) { Label = "Open" });
+                        t.Commit();
+                    }
+
+                    Type type = typeof(SamEditorDomainModel).Assembly.GetType("SAP.SamEditor.SAMCompiler", true);
+                    object compiler = Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.NonPublic, null,
+                        new object[] { "SalesOrder-Root-Approval.sam", helper, errors, null, false }, null);
+                    type.GetMethod("Merge", Members).Invoke(compiler, new object[] { samModel, "Root", "Approval" });
+
+                    Assert.Contains("APPROVAL_STATUS_CODE", errors.Single().Message);
+                    Assert.Empty(root.SAMSchemas);
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
             }
         }
 

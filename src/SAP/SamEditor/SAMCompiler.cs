@@ -256,6 +256,12 @@ namespace SAP.SamEditor
                         // The data type is looked up from the node element's typing key for every
                         // status value of this variable.
                         DataType nodeElementType = GetDataType(nodeElement.TypingDataTypeKey.ProxyName, nodeElement.Partition, errors);
+                        if (nodeElementType == null)
+                        {
+                            // GetDataType has reported the error; returning before Commit rolls
+                            // the schema back.
+                            return;
+                        }
                         string statusValueName = statusValue.Label.Replace(" ", "");
 
                         // The code is matched on "<type name>_<label without spaces>", ignoring
