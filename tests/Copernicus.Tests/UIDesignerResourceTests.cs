@@ -200,6 +200,21 @@ namespace Copernicus.Tests
         }
 
         [Fact]
+        public void ActionsOfTheSameNameOnTwoBOsKeepTheirOwnReleaseStatus()
+        {
+            // As the BO browser reads each BO's root node metadata.
+            foreach (string status in new[] { "Released", "Deprecated" })
+            {
+                BOModel bo = new BOModel(null, BODataSource.BO) { BoNamespace = "http://example.com/ns", Name = status + "Order" };
+                bo.RootNode = new BONode(bo, null, null) { Name = "Root" };
+                bo.RootNode.FillByMetadata("<BOMetaData><Actions><Action name=\"Release\" releaseStatus=\"" + status + "\" /></Actions></BOMetaData>", true);
+            }
+
+            Assert.Equal("Released", BOAction.ListOfreleaseStatus["http://example.com/ns:ReleasedOrder.Root.Release"]);
+            Assert.Equal("Deprecated", BOAction.ListOfreleaseStatus["http://example.com/ns:DeprecatedOrder.Root.Release"]);
+        }
+
+        [Fact]
         public void ADataFieldsReadAccessLoggingIsSavedAndReopened()
         {
             QuickActivityFloorplan activity = new QuickActivityFloorplan();

@@ -62,9 +62,10 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
       // Fill the list of releasestatus attributes of the action
       if (Action.Attributes("releaseStatus").Any() )
       {
-        if (!listOfReleaseStatus.ContainsKey(Name))
+        string releaseStatusKey = ParentModel.BoNamespace + ":" + ParentModel.Name + "." + sourceBONode.Name + "." + this.Name;
+        if (!listOfReleaseStatus.ContainsKey(releaseStatusKey))
         {
-          listOfReleaseStatus.Add(this.Name, Action.Attribute("releaseStatus").Value);
+          listOfReleaseStatus.Add(releaseStatusKey, Action.Attribute("releaseStatus").Value);
         }
 
       }
@@ -179,7 +180,8 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
     }
 
     /// <summary>
-    /// Static property to retrieve the Actions and the releaseStatus
+    /// Static property to retrieve the Actions and the releaseStatus, keyed by
+    /// "BO namespace:BO name.node name.action name"
     /// </summary>
     public static Dictionary<string, string> ListOfreleaseStatus
     {
