@@ -135,7 +135,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
             UpdateControlStyle();
             // Copying the handler is not done here, so a subscriber removed on another thread
             // between the check and the call is not guarded against.
-            if (ButtonClick != null)
+            if (enabled && ButtonClick != null)
             {
                 ButtonClick(this, EventArgs.Empty);
             }
@@ -176,8 +176,8 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
         }
 
         /// <summary>
-        /// Stores its own flag and only changes the colours; mouse handlers still run and
-        /// ButtonClick is still raised while this is false.
+        /// Stores its own flag; while this is false the button shows the standard colours and
+        /// ButtonClick is not raised.
         /// </summary>
         public bool IsEnabled
         {
