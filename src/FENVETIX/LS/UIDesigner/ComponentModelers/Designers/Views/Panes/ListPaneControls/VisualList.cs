@@ -473,13 +473,13 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
             {
                 if (e.AddedModel != null && e.PositionInParent != -1)
                 {
-                    // Example with the row selector on: header 1 gives 1*2 + 2 = 4, so the header
+                    // Example with the row selector on: header 1 gives 1*2 + 1 + 1 = 4, so the header
                     // goes to column 4 and its separator to column 5. Headers[PositionInParent]
                     // must already hold the new model.
-                    int position = e.PositionInParent * 2;
+                    int position = e.PositionInParent * 2 + 1;
                     if (list.TableDesign != ListDesignType.transparent && list.SelectOption != ListSelectionOptionType.none)
                     {
-                        position = position + 2;
+                        position = position + 1;
                     }
                     InsertListColumn(position, list.Headers[e.PositionInParent]);
                     position++;
@@ -514,12 +514,12 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
             {
                 if (e.RemovedModel != null && e.PositionInParent != -1)
                 {
-                    int position = e.PositionInParent * 2;
+                    int position = e.PositionInParent * 2 + 1;
 
                     // Add row selector column if it is enabled
                     if (list.TableDesign != ListDesignType.transparent && list.SelectOption != ListSelectionOptionType.none)
                     {
-                        position = position + 2;
+                        position = position + 1;
                     }
 
                     // Both calls use the same index, because the first removal shifts the
