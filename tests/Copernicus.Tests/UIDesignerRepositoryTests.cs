@@ -208,6 +208,14 @@ namespace Copernicus.Tests
             Assert.Contains("\"IV_PATH\":\"" + path + "\"", Backend.Requests[sent].Replace("\\/", "/"));
         }
 
+        [Fact]
+        public void TheTransportRequestOfTheUserIsTheOneTheRepositoryReturns()
+        {
+            Backend.LogOn();
+
+            Assert.Equal("TR1K900001", XRepositoryProxy.Instance.GetTransPortRequest("tester").TRID);
+        }
+
         /// <summary>
         /// One listener for the test run: the designer's logon is kept for the process, so every
         /// test class whose job reaches the system logs on here first (LogOn).
@@ -267,7 +275,7 @@ namespace Copernicus.Tests
                             Content = Encoding.UTF8.GetString(Convert.FromBase64String(saved.Groups[1].Value.Replace("\\/", "/")));
                         }
                         context.Response.ContentType = "text/json";
-                        reply = "{\"EXPORTING\":{\"EV_RC\":\"0\",\"EV_SUBRC\":\"0\",\"EV_CHANGEABILITY\":\"E\",\"ET_ATTR\":[],\"EV_CONTENT\":\"" +
+                        reply = "{\"EXPORTING\":{\"EV_RC\":\"0\",\"EV_SUBRC\":\"0\",\"EV_CHANGEABILITY\":\"E\",\"EV_TRKORR\":\"TR1K900001\",\"ET_ATTR\":[],\"EV_CONTENT\":\"" +
                             Convert.ToBase64String(Encoding.UTF8.GetBytes(Content ?? string.Empty)) + "\"}}";
                     }
                     byte[] bytes = Encoding.UTF8.GetBytes(reply);

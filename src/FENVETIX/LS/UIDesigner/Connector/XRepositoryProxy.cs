@@ -818,6 +818,8 @@ namespace FENVETIX.LS.UIDesigner.Connector
             request.Importing.IV_USER = user;
             jsonClient.callFunctionModule(request);
             int iReturn = Int32.Parse(request.Exporting.EV_RC);
+            if (iReturn == 0)
+                tr = request.Exporting.EV_TRKORR;
 
             return tr;
         }
