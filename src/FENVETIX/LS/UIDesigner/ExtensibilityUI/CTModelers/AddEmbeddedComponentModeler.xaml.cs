@@ -320,8 +320,9 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
         {
             
             // Every choice that depends on the earlier component is reset first. A cancelled or
-            // failed browse therefore leaves the dialog with no component shown and the mapping
-            // and lazy-load options turned off.
+            // failed browse therefore leaves the dialog with no component shown, no mapping and
+            // the mapping and lazy-load options turned off.
+            m_onNavigateType = null;
             DefineMappingButton.IsEnabled = false;
             LazyLoadCheckBox.IsChecked = false;
             LazyLoadCheckBox.IsEnabled = false;
