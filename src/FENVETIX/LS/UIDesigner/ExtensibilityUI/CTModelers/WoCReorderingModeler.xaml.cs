@@ -140,13 +140,14 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                         index = currentWoC.Items.IndexOf(refCompId);
 
                             // If the reference work center is not in the current list, the stored
-                            // absolute position is used as a 1-based index. For example, "3"
-                            // inserts at index 2. When there is no usable position, the target is
+                            // absolute position is used as the index to insert at. For example, "3"
+                            // inserts at index 3 and "0" at the top. When there is no usable
+                            // position, or it lies past the end of the list, the target is
                             // appended. int.Parse throws if the stored text is not numeric.
                             if (index == -1)
                             {
-                                if (!String.IsNullOrEmpty(absolutePos) && int.Parse(absolutePos) - 1 >= 0)
-                                    currentWoC.Items.Insert(int.Parse(absolutePos) - 1, targetCompId);
+                                if (!String.IsNullOrEmpty(absolutePos) && int.Parse(absolutePos) >= 0 && int.Parse(absolutePos) <= currentWoC.Items.Count)
+                                    currentWoC.Items.Insert(int.Parse(absolutePos), targetCompId);
                                 else
                                     currentWoC.Items.Add(targetCompId);
                             }
