@@ -103,6 +103,16 @@ namespace Copernicus.Tests
         }
 
         [Fact]
+        public void ACopiedComponentDescriptionKeepsTheComponentsName()
+        {
+            FloorplanInfo info = FENVETIX.LS.UIDesigner.Model.RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails("/TEST/Orders.EC.uicomponent");
+
+            FloorplanInfo copy = (FloorplanInfo)info.Clone(CloningMode.Copy);
+
+            Assert.Equal("Orders", copy.Name);
+        }
+
+        [Fact]
         public void AFieldMovedUpInTheExtendedIdentificationEditorIsNotTheOneRemovedAfterwards()
         {
             UXComponent component = new UXComponent { id = "C1", name = "C1", UXView = new UXViewType { id = "V1", patternType = PatternType.quickThingInspector } };

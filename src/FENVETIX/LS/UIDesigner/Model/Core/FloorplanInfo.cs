@@ -288,12 +288,13 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
         /// <returns>cloned object</returns>
         public override IModelObject Clone(CloningMode cloningMode)
         {
-            // The clone copies only the fields listed below. Name, changeability, display-only
-            // state, RequestRepair, version and ObjectXML keep the defaults of a new instance
-            // whatever cloningMode is passed.
+            // The clone copies only the fields listed below. Changeability, display-only state,
+            // RequestRepair, version and ObjectXML keep the defaults of a new instance whatever
+            // cloningMode is passed.
             FloorplanInfo tempComponentInfo = new FloorplanInfo();
             try
             {
+                tempComponentInfo.m_ObjectName = this.m_ObjectName;
                 tempComponentInfo.m_UniqueId = this.m_UniqueId;
                 tempComponentInfo.m_RepositoryPath = this.m_RepositoryPath;
                 tempComponentInfo.m_ConfigurationType = this.m_ConfigurationType;
