@@ -219,6 +219,18 @@ namespace Copernicus.Tests
         }
 
         [Fact]
+        public void ANewAdditionalListHeaderIsSavedWithItsColumns()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            AdditionalListHeader header = new AdditionalListHeader(model);
+            header.ListHeaderColumn.Add(new ListHeaderColumn(header));
+
+            AddtionalListHeaderType saved = header.AdditionalListHeaderType;
+
+            Assert.Single(saved.HeaderColumn);
+        }
+
+        [Fact]
         public void AHeaderTypeIsSetOnAControlOutsideASectionGroup()
         {
             IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);

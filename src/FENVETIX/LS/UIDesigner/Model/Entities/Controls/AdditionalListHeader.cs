@@ -38,7 +38,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         /// </summary>
         /// <param name="parent"></param>
         public AdditionalListHeader(IModelObject parent)
-            : base(parent, typeof(ListHeaderColumnType))
+            : base(parent, typeof(AddtionalListHeaderType))
         {
             m_ListHeaderColumn = new List<ListHeaderColumn>();
         }
