@@ -75,6 +75,21 @@ namespace Copernicus.Tests
         }
 
         [Fact]
+        public void ADataSetPaneVariantIsSavedAndLoadedWithItsHeader()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            AdvancedDataSetPaneVariant variant = new AdvancedDataSetPaneVariant(model);
+            TextDependentProperty header = new TextDependentProperty(variant, AdvancedDataSetPaneVariant.DataSetPaneHeaderProperty, true, TextCategoryType.GroupHeader);
+            header.Text = "Open Orders";
+            variant.DataSetPaneHeader = header;
+
+            // As the data set pane saves its variants and loads them again.
+            AdvancedDataSetPaneVariant loaded = AdvancedDataSetPaneVariant.CreateInstance((AdvancedDataSetPaneVariantType)variant.GetOberonModel(), model);
+
+            Assert.Equal("Open Orders", loaded.DataSetPaneHeader.Text);
+        }
+
+        [Fact]
         public void TheAdoptionChecksSettingIsKeptWhenTheSettingsAreSavedAndReadAgain()
         {
             // UserSettings saves and loads its file through these two calls.

@@ -231,6 +231,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         protected AdvancedDataSetPaneVariant(IModelObject parent, Oberon.AdvancedDataSetPaneVariantType advancedDataSetPaneVariantType)
             : base(parent, advancedDataSetPaneVariantType)
         {
+            this.m_DataSetPaneHeader = TextDependentProperty.CreateInstance(advancedDataSetPaneVariantType.DataSetPaneHeader, this, DataSetPaneHeaderProperty, true, Oberon.TextCategoryType.GroupHeader);
 
             if (advancedDataSetPaneVariantType.Toolbar != null)
             {
@@ -287,6 +288,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             // Every child slot below is cleared before it is filled. A part removed since the last
             // conversion therefore does not stay in the stored model.
             base.GetOberonModel();
+
+            AdvancedDataSetPaneVariantType.DataSetPaneHeader = Converter.ToDependentPropertyType(m_DataSetPaneHeader);
 
             AdvancedDataSetPaneVariantType.PreviewArea = null;
             if (m_PreviewArea != null)
