@@ -161,6 +161,21 @@ namespace Copernicus.Tests
             Assert.Equal(CheckModeType.New, tile.CheckMode);
         }
 
+        [Fact]
+        public void AChangedSwatchImageSizeOfACardIsUndone()
+        {
+            UXComponent component = new UXComponent { id = "C1", name = "C1", UXView = new UXViewType { id = "V1", patternType = PatternType.tile } };
+            TileComponent tile = (TileComponent)ObjectManager.GetFloorplanModel(component, null, false, true, null);
+            CardControl card = new CardControl(tile);
+            FENVETIX.LS.UIDesigner.UICore.Core.UndoRedoManager undo = new FENVETIX.LS.UIDesigner.UICore.Core.UndoRedoManager();
+            card.PropertyChanged += (sender, e) => undo.ActionPerformed(ActionType.Change, card, e.PropertyName, e.OldValue, e.NewValue);
+
+            card.SwatchImageSize = SwatchImageSizeType.Big;
+            undo.UndoAction();
+
+            Assert.Equal(SwatchImageSizeType.Small, card.SwatchImageSize);
+        }
+
         // The view of a new quick activity, grown as the designer's "add row" and "add column" grow it.
         private static GridLayout NewGrid(int rows, int columns)
         {

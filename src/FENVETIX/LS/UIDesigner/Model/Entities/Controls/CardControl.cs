@@ -153,10 +153,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 // for the image size.
                 this.m_OldValue = this.CardControlType.imageSize;
                 this.CardControlType.imageSize = value;
-                // The event name is the literal text "SwatchImageSizeProperty", not the value of
-                // the SwatchImageSizeProperty field ("SwatchImageSize"); listeners must match this
-                // literal.
-                RaisePropertyChanged("SwatchImageSizeProperty", this.m_OldValue, value);
+                RaisePropertyChanged(SwatchImageSizeProperty, this.m_OldValue, value);
             }
         }
 
