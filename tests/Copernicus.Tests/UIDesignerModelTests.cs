@@ -272,6 +272,18 @@ namespace Copernicus.Tests
         }
 
         [Fact]
+        public void AValueFieldAssignedToAFieldUsageIsTheValueOfItsControl()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            ControlUsage usage = new ControlUsage(model);
+            ObjectDependentProperty value = new ObjectDependentProperty(usage.Item, StaticText.TextProperty);
+
+            usage.ValueField = value;
+
+            Assert.Same(value, usage.ValueField);
+        }
+
+        [Fact]
         public void ALayoutBorderFromTheToolboxHoldsABorder()
         {
             IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);

@@ -318,9 +318,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     if (dependentProperty != null)
                     {
                         m_OldValue = dependentProperty;
-                        // This assigns only the local variable, so the item's bound property is
-                        // not replaced. Only the change notification has an effect.
-                        dependentProperty = value;
+                        m_Item.GetType().GetProperty(dependentProperty.ParentPropertyName).SetValue(m_Item, value, null);
                         RaisePropertyChanged(ValueProperty, m_OldValue, value);
                     }
                 }
