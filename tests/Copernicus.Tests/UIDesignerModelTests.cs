@@ -176,6 +176,22 @@ namespace Copernicus.Tests
             Assert.Equal(SwatchImageSizeType.Small, card.SwatchImageSize);
         }
 
+        [Fact]
+        public void ADeterminationTypeSetToNoneIsUndone()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            ReadAccessLogging logging = ((DataField)((IDataStructure)model.ImplementationController.DataModel).CreateDataField("Amount")).ReadAccessLogging;
+            FENVETIX.LS.UIDesigner.UICore.Core.UndoRedoManager undo = new FENVETIX.LS.UIDesigner.UICore.Core.UndoRedoManager();
+            logging.PropertyChanged += (sender, e) => undo.ActionPerformed(ActionType.Change, logging, e.PropertyName, e.OldValue, e.NewValue);
+            logging.Type = ReadAccessLogging.DeterminationType.Manual;
+            logging.BOKeyBindingPath = "Root.ID";
+
+            logging.Type = ReadAccessLogging.DeterminationType.None;
+            undo.UndoAction();
+
+            Assert.Equal(ReadAccessLogging.DeterminationType.Manual, logging.Type);
+        }
+
         // The view of a new quick activity, grown as the designer's "add row" and "add column" grow it.
         private static GridLayout NewGrid(int rows, int columns)
         {

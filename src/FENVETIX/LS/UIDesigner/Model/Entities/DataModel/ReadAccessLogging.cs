@@ -100,6 +100,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             }
             set
             {
+                DeterminationType oldType = Type;
                 switch (value)
                 {
                     case DeterminationType.None:
@@ -166,10 +167,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                     default:
                         break;
                 }
-                // The Type setter never assigns m_OldValue, so the old value raised here is
-                // whatever an earlier setter left in it. Rejected choices still raise this event,
-                // with the unchanged type in the model but the requested value as the new one.
-                RaisePropertyChanged(TypeProperty, m_OldValue, value);
+                // The type read before the switch is the old value, since clearing the properties
+                // overwrites m_OldValue; a rejected choice leaves the type as it was and raises nothing.
+                RaisePropertyChanged(TypeProperty, oldType, Type);
             }
         }
 
