@@ -90,6 +90,20 @@ namespace Copernicus.Tests
         }
 
         [Fact]
+        public void PersonalSensitiveFieldsRemovedFromADataFieldAreNotSavedAgain()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            ReadAccessLogging logging = ((DataField)((IDataStructure)model.ImplementationController.DataModel).CreateDataField("Amount")).ReadAccessLogging;
+            logging.Type = ReadAccessLogging.DeterminationType.Manual;
+            logging.AddToCollection(logging.PersonalSensitiveAttributes);
+            Assert.Contains("PersonalSensitiveAttribute", ObjectManager.GetOberonPersistedXml(model).OuterXml);
+
+            logging.RemoveFromCollection(logging.PersonalSensitiveAttributes, logging.PersonalSensitiveAttributes.Single());
+
+            Assert.DoesNotContain("PersonalSensitiveAttribute", ObjectManager.GetOberonPersistedXml(model).OuterXml);
+        }
+
+        [Fact]
         public void TheAdoptionChecksSettingIsKeptWhenTheSettingsAreSavedAndReadAgain()
         {
             // UserSettings saves and loads its file through these two calls.

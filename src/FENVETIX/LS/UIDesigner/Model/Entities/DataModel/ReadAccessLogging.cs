@@ -410,8 +410,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                 #endregion
 
                 #region PersonalSensitiveAttribute
-                // Unlike field group data, the personal sensitive list is not reset first; when
-                // the collection is empty the list last written to the model entity stays there.
+                // Reset like field group data, so an emptied collection saves as null.
+                ReadAccessLoggingType.PersonalSensitiveAttribute = null;
                 if (personalSensitiveAttributeCollection != null && personalSensitiveAttributeCollection.Count > 0)
                 {
                     ReadAccessLoggingType.PersonalSensitiveAttribute = new List<BOBindingType>();
