@@ -10,6 +10,7 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
+using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarViewElements;
 using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
@@ -276,6 +277,31 @@ namespace Copernicus.Tests
 
             IFloorplan reopened = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(ObjectManager.GetOberonPersistedXml(activity).OuterXml), null, false, true, null);
             Assert.False(((CalendarPane)((QuickActivityFloorplan)reopened).View.PaneContainers.Single().Items.Single()).HasToolBar);
+        }
+
+        // The entry list of the month view of a calendar pane in a new quick activity, with one column added.
+        private static CalendarEntryList NewMonthViewEntryList(out QuickActivityFloorplan activity)
+        {
+            activity = new QuickActivityFloorplan();
+            PaneContainer cell = activity.View.PaneContainers.Single();
+            cell.AddModelObject(new ToolboxSelectedControlInfo(null, typeof(CalendarPane).FullName, "CalendarPane"));
+            CalendarPane calendar = (CalendarPane)cell.Items.Single();
+            calendar.HasMonthView = true;
+            CalendarEntryList entries = calendar.CalendarViewContainer.CalendarMonthView.EntryList;
+            entries.AddToCollection(entries.EntryListColumn);
+            return entries;
+        }
+
+        [Fact]
+        public void EntryListColumnsAllRemovedFromAMonthViewAreNotSavedAgain()
+        {
+            QuickActivityFloorplan activity;
+            CalendarEntryList entries = NewMonthViewEntryList(out activity);
+            Assert.Contains("EntryListColumn", ObjectManager.GetOberonPersistedXml(activity).OuterXml);
+
+            entries.RemoveFromCollection(entries.EntryListColumn, entries.EntryListColumn.Single());
+
+            Assert.DoesNotContain("EntryListColumn", ObjectManager.GetOberonPersistedXml(activity).OuterXml);
         }
 
         [Fact]

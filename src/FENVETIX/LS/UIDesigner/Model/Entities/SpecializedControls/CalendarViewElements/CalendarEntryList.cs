@@ -192,8 +192,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarView
         public override ModelEntity GetOberonModel()
         {
             base.GetOberonModel(); // go to default procedure first for enums type
-            // An empty column list leaves the entity's existing columns unchanged rather than
-            // clearing them.
+            // The columns are reset before rebuilding, so an emptied column list saves as null
+            // rather than as a stale list.
+            OberonCalendarEntryList.EntryListColumn = null;
             if (m_EntryListColumn != null && m_EntryListColumn.Count > 0)
             {
                 // A new list is built so the entity holds column entities taken from the current
