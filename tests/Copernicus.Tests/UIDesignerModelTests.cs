@@ -317,6 +317,18 @@ namespace Copernicus.Tests
         }
 
         [Fact]
+        public void AReopenedMonthViewHoldsItsEntryListColumns()
+        {
+            QuickActivityFloorplan activity;
+            NewMonthViewEntryList(out activity);
+
+            IFloorplan reopened = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(ObjectManager.GetOberonPersistedXml(activity).OuterXml), null, false, true, null);
+
+            CalendarPane calendar = (CalendarPane)((QuickActivityFloorplan)reopened).View.PaneContainers.Single().Items.Single();
+            Assert.Single(calendar.CalendarViewContainer.CalendarMonthView.EntryList.EntryListColumn);
+        }
+
+        [Fact]
         public void AHeaderTypeIsSetOnAControlOutsideASectionGroup()
         {
             IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);

@@ -17,8 +17,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarView
         public CalendarMonthView(IModelObject parent)
             : base(parent, typeof(CalendarMonthViewType))
         {
-            // Only the type-based constructor creates an entry list. The other constructors leave
-            // it null, and the entity's list is then not rewritten on write-back.
+            // Only this constructor creates a new entry list; the entity constructor wraps the
+            // stored one, if any. Where it stays null, the entity's list is not rewritten on
+            // write-back.
             m_EntryList = new CalendarEntryList(this);
         }
 
@@ -30,6 +31,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarView
         public CalendarMonthView(IModelObject parent, ModelEntity modelEntity)
             : base(parent, modelEntity)
         {
+            m_EntryList = CalendarEntryList.CreateInstance(OberonCalendarMonthView.EntryList, this);
         }
  
         protected CalendarMonthViewType OberonCalendarMonthView
