@@ -99,8 +99,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
         {
             get
             {
-                // Read-only unless the component uses a UI controller and its implementation
-                // controller has a SADL query; both must hold for the value to be editable.
+                // False only when the component uses a UI controller and its implementation
+                // controller has a SADL query. The ReadOnlyProperty attribute on ParentDependency
+                // locks the value exactly then, and leaves it editable otherwise.
                 return !(this.UseUIController) || !(Utilities.HasSADLQuery(this.ImplementationController));
             }
         }
