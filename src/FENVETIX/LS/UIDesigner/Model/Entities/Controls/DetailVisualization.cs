@@ -77,7 +77,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         }
         /// <summary>
         /// The model is refreshed first so that the clone, built from the entity alone, includes
-        /// current child state. Unlike the other controls, no new id or name is assigned for paste.
+        /// current child state. In copy and paste mode the cloned entity gets new ids; the control
+        /// stores no name of its own.
         /// </summary>
         public override IModelObject Clone(CloningMode cloningMode)
         {
