@@ -162,6 +162,22 @@ namespace Copernicus.Tests
         }
 
         [Fact]
+        public void AnchorsStoredOnAnExtendedIdentificationRegionAreSavedAgain()
+        {
+            UXComponent component = new UXComponent { id = "C1", name = "C1", UXView = new UXViewType { id = "V1", patternType = PatternType.quickThingInspector } };
+            component.UXView.IdentificationRegion = new IdentificationRegionType { id = "I1", ExtendedIdentificationRegion = new ExtendedIdentificationRegionType { id = "X1" } };
+            component.UXView.IdentificationRegion.ExtendedIdentificationRegion.StableAnchor = new List<FlexBaseAnchorType>
+            {
+                new FlexBaseAnchorType { type = FlexAnchorEnumType.ExtendedIdRegionAllowedType, xrepPath = "/C1.uicomponent/X1", release = "1" }
+            };
+            QuickThingInspectorComponent model = (QuickThingInspectorComponent)ObjectManager.GetFloorplanModel(component, null, false, true, null);
+
+            ExtendedIdentificationRegionType saved = (ExtendedIdentificationRegionType)model.IdentificationArea.ExtendedIdentificationArea.GetOberonModel();
+
+            Assert.Equal("/C1.uicomponent/X1", saved.StableAnchor.Single().xrepPath);
+        }
+
+        [Fact]
         public void AChangedCheckModeOfATileIsUndone()
         {
             UXComponent component = new UXComponent { id = "C1", name = "C1", UXView = new UXViewType { id = "V1", patternType = PatternType.tile, checkMode = CheckModeType.New } };

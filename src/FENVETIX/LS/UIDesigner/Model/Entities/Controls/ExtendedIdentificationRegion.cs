@@ -135,11 +135,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 
 		/// <summary>
 		/// Loads from the stored model: keeps the saved id and rebuilds one ControlUsage per stored
-		/// element. Stable anchors are not loaded here, so m_StableAnchors stays unset on this
-		/// path.
+		/// element; stable anchors are loaded by the anchor constructor.
 		/// </summary>
 		private ExtendedIdentificationRegion(ExtendedIdentificationRegionType oberonEIDR, IModelObject parent)
-			: base(parent, oberonEIDR)
+			: this(parent, oberonEIDR)
 		{
 			m_Parent = parent;
 			m_Id = oberonEIDR.id;
@@ -578,8 +577,6 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 
             try
             {
-                // The list can be null after loading through the private constructor, so it is
-                // created on demand.
                 if (m_StableAnchors == null)
                 {
                     m_StableAnchors = new List<FlexBaseAnchor>();
@@ -643,8 +640,6 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 
             try
             {
-                // m_StableAnchors can be null on some load paths; the resulting exception is
-                // caught and the component is then reported deletable.
                 foreach (FlexBaseAnchor anchor in m_StableAnchors)
                 {
                     errMsg =
