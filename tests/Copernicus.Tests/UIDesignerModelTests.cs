@@ -592,6 +592,22 @@ namespace Copernicus.Tests
             Assert.True(saved.dynamic);
         }
 
+        [Fact]
+        public void AMenuItemRemovedFromACopiedButtonStaysInTheOriginalsMenu()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            Button button = new Button((IModelObject)model, "Go", true);
+            button.AddToCollection(button.SubMenu);
+
+            // The designer's paste clones the copied button together with its menu.
+            Button copy = (Button)button.Clone(CloningMode.Copy);
+            copy.Menu.NavigationItems.Clear();
+            ButtonType saved = (ButtonType)button.GetOberonModel();
+            copy.GetOberonModel();
+
+            Assert.Single(saved.Menu.NavigationItem);
+        }
+
         // The property grid's drop-down as a type editor sees it: it closes at once, after
         // picking the item at Pick, or without a pick when Pick is negative. Offered counts the items it was offered.
         private class DropDown : System.ComponentModel.ITypeDescriptorContext, System.Windows.Forms.Design.IWindowsFormsEditorService

@@ -260,12 +260,12 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         public override IModelObject Clone(CloningMode cloningMode)
         {
             // GetOberonModel runs first so the wrapped NavigationType holds the current state. The
-            // clone is then loaded back from that same entity, so the clone and the original share
-            // the same NavigationType instance.
+            // clone is then loaded from a copy of that entity, so it does not share it with the
+            // original.
             Navigation clone = null;
 
             GetOberonModel();
-            clone = CreateInstance(m_Parent, NavigationType);
+            clone = CreateInstance(m_Parent, Utilities.GetClonedObject(NavigationType, cloningMode) as NavigationType);
 
             return clone;
         }
