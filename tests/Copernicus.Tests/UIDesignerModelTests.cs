@@ -105,6 +105,29 @@ namespace Copernicus.Tests
         }
 
         [Fact]
+        public void ResettingReadAccessLoggingClearsTheBONameOfTheCoreFieldBinding()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            IDataStructure dataModel = (IDataStructure)model.ImplementationController.DataModel;
+            DataField field = (DataField)dataModel.CreateDataField("Amount");
+            field.ReadAccessLogging.CoreFieldBinding.BOName = "Customer";
+
+            // A message box would wait for a click that never comes here.
+            bool testingMode = DisplayMessage.IsUnitTestingMode;
+            DisplayMessage.IsUnitTestingMode = true;
+            try
+            {
+                dataModel.ResetReadAccessLoggingProperties();
+            }
+            finally
+            {
+                DisplayMessage.IsUnitTestingMode = testingMode;
+            }
+
+            Assert.Equal(string.Empty, field.ReadAccessLogging.CoreFieldBinding.BOName);
+        }
+
+        [Fact]
         public void TheAdoptionChecksSettingIsKeptWhenTheSettingsAreSavedAndReadAgain()
         {
             // UserSettings saves and loads its file through these two calls.

@@ -2258,7 +2258,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                 {
                     if (!string.IsNullOrEmpty(this.ReadAccessLogging.CoreFieldBinding.BOName) || !string.IsNullOrEmpty(this.ReadAccessLogging.CoreFieldBinding.Namespace) || !string.IsNullOrEmpty(this.ReadAccessLogging.CoreFieldBinding.FieldBinding))
                     {
-                        this.ReadAccessLogging.CoreFieldBinding.Name = string.Empty;
+                        this.ReadAccessLogging.CoreFieldBinding.BOName = string.Empty;
                         this.ReadAccessLogging.CoreFieldBinding.Namespace = string.Empty;
                         this.ReadAccessLogging.CoreFieldBinding.FieldBinding = string.Empty;
                         LoggingManager.Instance.WriteToLog("RAL Core field binding path for the Data Field '" + this.FullPath + "' is cleared", LogCategory.Protocol, EventLogEntryType.Information);
