@@ -757,6 +757,22 @@ namespace Copernicus.Tests
         }
 
         [Fact]
+        public void AChangedOCMOfAnActionParameterBindingIsUndone()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            DataField field = (DataField)((IDataStructure)model.ImplementationController.DataModel).CreateDataField("Amount");
+            field.SetOCMActionParameterBinding("Amount", "FirstOCM");
+            OCMActionParameterBind binding = (OCMActionParameterBind)field.OCMActionParameterBinding;
+            FENVETIX.LS.UIDesigner.UICore.Core.UndoRedoManager undo = new FENVETIX.LS.UIDesigner.UICore.Core.UndoRedoManager();
+            binding.PropertyChanged += (sender, e) => undo.ActionPerformed(ActionType.Change, binding, e.PropertyName, e.OldValue, e.NewValue);
+
+            binding.OCM = "SecondOCM";
+            undo.UndoAction();
+
+            Assert.Equal("FirstOCM", binding.OCM);
+        }
+
+        [Fact]
         public void ARedoAfterANewEditDoesNotBringBackTheUndoneChange()
         {
             UXComponent component = new UXComponent { id = "C1", name = "C1", UXView = new UXViewType { id = "V1", patternType = PatternType.tile, checkMode = CheckModeType.New } };

@@ -32,12 +32,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             {
                 return this.OcmActionParameterBindType.ocm;
             }
-            // Unlike OCMDataFieldBind, the setters here record the old value but raise no property
-            // change, so listeners are not told of edits.
             set
             {
                 this.m_OldValue = this.OcmActionParameterBindType.ocm;
                 this.OcmActionParameterBindType.ocm = value;
+                base.RaisePropertyChanged("OCM", this.m_OldValue, value);
             }
         }
 
@@ -51,6 +50,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             {
                 this.m_OldValue = this.OcmActionParameterBindType.field;
                 this.OcmActionParameterBindType.field = value;
+                base.RaisePropertyChanged("Field", this.m_OldValue, value);
             }
         }
 
