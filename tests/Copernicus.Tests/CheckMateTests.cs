@@ -242,6 +242,24 @@ namespace Copernicus.Tests
         }
 
         [Fact]
+        public void MarkingAPostMigrationStepDoneGivesTheDoneStepToPutInItsPlace()
+        {
+            typeof(LoginManager).GetField("m_System", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(LoginManager.Instance, (SystemInfo?)SystemInfo.BYD);
+            UIDesignerRepositoryTests.Backend.LogOn();
+            var facade = new OnlineCheckmateFacade();
+            UXComponent component = ReuseUICMLibrary.convertStringToUXComponent(Component.Replace("id='C1'>",
+                "id='C1'><base:PropertyBag xmlns:base='http://www.sap.com/a1s/cd/oberon/base-1.0' id='B1'>" +
+                "<base:Property id='M1' name='ManualAdaptation' value='T12:Rebind the list'/></base:PropertyBag>"));
+            facade.checkComponent(component, FloorplanType.OWL, "C1");
+            PostMigrationStep step = ((TodoCollection)facade.ResultCollection).TodoItemsDic.Values.OfType<PostMigrationStep>().Single();
+
+            var done = step.ExecuteAction("C1", component, TodoAction.DONE, "tester", "") as DonePostMigrationStep;
+
+            Assert.NotNull(done);
+            Assert.Equal(step.PropertyId, done.PropertyId);
+        }
+
+        [Fact]
         public void ProxyNameReportDoesNotCarryTheMainProxyNameOverToTheNextComponent()
         {
             var engine = new Engine(false);

@@ -103,10 +103,10 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Todo
         {
             if (todoAction == TodoAction.DONE)
             {
-                // Only DONE does anything here. Unlike DonePostMigrationStep, it returns null
-                // instead of the done object, so the caller has to update its own list.
+                // Only DONE does anything here. Like DonePostMigrationStep's revoke, it returns the
+                // opposite object, which the caller puts in place of this step.
                 this.MyOnlineCheckmateFacade.setDoneManualAdaptation(uuid, this.PropertyId);
-                return null;
+                return new DonePostMigrationStep(this);
             }
 
             return null;
@@ -130,7 +130,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Todo
                 // The XML component is not used; the uuid and the PropertyId are all that the
                 // facade is given.
                 this.MyOnlineCheckmateFacade.setDoneManualAdaptation(uuid, this.PropertyId);
-                return null;
+                return new DonePostMigrationStep(this);
             }
 
             return null;
