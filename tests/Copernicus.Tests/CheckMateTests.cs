@@ -280,6 +280,24 @@ namespace Copernicus.Tests
         }
 
         [Fact]
+        public void HierarchicalListReportSaysARecursiveFieldOfOneAssociationHasNoMultipleLevels()
+        {
+            var engine = new Engine(false);
+            engine.loadHandler(
+                "<Handlers><Handler id='32' provider='SAP' usecase='CORE' type='REPORT' time='DT' shortname='HLUR' name='HList Usages Report'" +
+                " status='PRODUCTIVE' implementation='FENVETIX.LS.UI.Checkmate.Reports.SAP_032_HListUsagesReport'>" +
+                "<Scope floorplanType='OWL'/><Column title='Column1'/><Column title='hierarchyLoading'/><Column title='esrTablename'/>" +
+                "<Column title='dot_esrNamespace'/><Column title='field'/><Column title='containsMultipleLevels'/></Handler></Handlers>", typeof(Engine).Assembly.FullName);
+
+            XElement results = engine.generateReportOnline(XElement.Parse("<uxc:UXComponent xmlns:uxc='" + Uxc + "' xmlns:ctrl='" + Ctrl + "' id='C1'>" +
+                "<ctrl:Implementation><ctrl:DataModel><ctrl:List id='L1' name='Items'><ctrl:HierarchicalExtension loading='lazy'>" +
+                "<ctrl:RecursiveAssociation proxyName='ITEM' esrNamespace='http://example.com/ns' field='Parent-.ID'/>" +
+                "</ctrl:HierarchicalExtension></ctrl:List></ctrl:DataModel></ctrl:Implementation></uxc:UXComponent>"), FloorplanType.OWL, "SAP_32");
+
+            Assert.Equal("false", (string)results.Elements("result").Single().Elements("hit").Single().Attribute("containsMultipleLevels"));
+        }
+
+        [Fact]
         public void DescriptionCheckGoesOnPastAMenuItemWithoutTitle()
         {
             var engine = new Engine(false);

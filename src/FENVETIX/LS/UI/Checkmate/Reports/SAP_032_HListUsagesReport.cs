@@ -95,8 +95,8 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                         field = recursiveAssociation.Attribute("field").Value;
                         // Levels are counted by occurrences of "-.". Equal first and last index
                         // means exactly one occurrence. For "A-.B" that is one, for "A-.B-.C" two.
-                        // Note that one occurrence is reported as "true" and more than one as
-                        // "false". With no occurrence the value stays empty.
+                        // One occurrence is reported as "false" and more than one as "true".
+                        // With no occurrence the value stays empty.
                         int idx = field.IndexOf("-.");
                         int ldx = field.LastIndexOf("-.");
 
@@ -104,11 +104,11 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                         {
                             if (idx == ldx) // only one level containing field
                             {
-                                containsMultipleLevels = "true";
+                                containsMultipleLevels = "false";
                             }
                             else // more than one level
                             {
-                                containsMultipleLevels = "false";
+                                containsMultipleLevels = "true";
                             }
                         }
                     }
