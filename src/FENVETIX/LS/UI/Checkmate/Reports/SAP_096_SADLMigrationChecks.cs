@@ -172,10 +172,9 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                         entryPoint = entryPoint.Substring(0, entryPoint.IndexOf("-~"));
                     }
                     // When the path attribute occurs inside the entry point, it is cut right after
-                    // that occurrence; if it is absent, IndexOf is -1 and the cut keeps its first
-                    // pathattribute.Length - 1 characters, for example 6 characters when the path
-                    // is 7 long.
-                    if (entryPoint != pathattribute)
+                    // that occurrence; a filter without path, or with one that does not occur,
+                    // keeps the whole entry point.
+                    if (entryPoint != pathattribute && entryPoint.Contains(pathattribute))
                     {
                         //path like boparam
                         entryPoint = entryPoint.Substring(0, entryPoint.IndexOf(pathattribute) + pathattribute.Length);
