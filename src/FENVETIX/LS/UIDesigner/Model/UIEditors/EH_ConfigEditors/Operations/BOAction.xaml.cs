@@ -1154,7 +1154,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
                                 {
                                     parentOperation = parentOperation.Parent;
                                 }
-                                if (((parameterList[parameter].ActionParameterBinding) != null) && ((parameterList[parameter].ActionParameterBinding).EventHandlerName.Equals(parentOperation)))
+                                if (((parameterList[parameter].ActionParameterBinding) != null) && ((parameterList[parameter].ActionParameterBinding).EventHandlerName.Equals(((IEventHandler)parentOperation).Name)))
                                 {
                                     if (parameterList[parameter].OCMActionParameterBinding != null)
                                     { 
@@ -1211,7 +1211,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
                                 {
                                     parentOperation = parentOperation.Parent;
                                 }
-                                if ((parameterList[parameter].ActionParameterBinding) != null && (parameterList[parameter].ActionParameterBinding).EventHandlerName.Equals(parentOperation)
+                                if ((parameterList[parameter].ActionParameterBinding) != null && (parameterList[parameter].ActionParameterBinding).EventHandlerName.Equals(((IEventHandler)parentOperation).Name)
                                     && parameterList[parameter].OCMActionParameterBinding != null)
                                 {
                                     parameterList[parameter].OCMActionParameterBinding.Field = null;

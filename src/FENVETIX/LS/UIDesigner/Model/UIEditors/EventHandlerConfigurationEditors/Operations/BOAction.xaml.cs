@@ -1306,7 +1306,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                             }
                             // This only checks that OCM bindings are complete. OCMActionPath has
                             // already been set above, so a failure here still leaves it set.
-                            if (onlineActionParameterFields[i].ActionParameterBinding != null && onlineActionParameterFields[i].ActionParameterBinding.EventHandlerName.Equals(parentActionParameter)
+                            if (onlineActionParameterFields[i].ActionParameterBinding != null && onlineActionParameterFields[i].ActionParameterBinding.EventHandlerName.Equals(((IEventHandler)parentActionParameter).Name)
                                 && onlineActionParameterFields[i].OCMActionParameterBinding != null)
                             {
                                 if (onlineActionParameterFields[i].OCMActionParameterBinding.Field == null
@@ -1359,7 +1359,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                                 parentActionParameter = parentActionParameter.Parent;
                             }
                             if (onlineActionParameterFields[i].ActionParameterBinding != null
-                                && onlineActionParameterFields[i].ActionParameterBinding.EventHandlerName.Equals(parentActionParameter)
+                                && onlineActionParameterFields[i].ActionParameterBinding.EventHandlerName.Equals(((IEventHandler)parentActionParameter).Name)
                                 && onlineActionParameterFields[i].OCMActionParameterBinding != null)
                             {
                                 onlineActionParameterFields[i].OCMActionParameterBinding.Field = null;
