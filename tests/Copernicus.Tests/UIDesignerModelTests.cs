@@ -787,5 +787,29 @@ namespace Copernicus.Tests
 
             Assert.Equal(CheckModeType.Both, tile.CheckMode);
         }
+
+        [Fact]
+        public void AnAssignedObjectRetargetedFromAViewToAnIncludeViewBecomesAnIncludeView()
+        {
+            UIDesignerRepositoryTests.Backend.LogOn();
+            WorkCenter.AssignedObject assigned = new WorkCenter.AssignedObject(null);
+            bool testingMode = DisplayMessage.IsUnitTestingMode;
+            DisplayMessage.IsUnitTestingMode = true;
+            try
+            {
+                // The repository holds an application view first, then an include view.
+                UIDesignerRepositoryTests.Backend.Content = UIDesignerRepositoryTests.Utf8(new UXComponent { id = "W1", name = "W1", componentType = UXComponentType.workCenterView });
+                assigned.TargetComponentId = "/TEST/Orders.WCVIEW.uiwocview";
+                UIDesignerRepositoryTests.Backend.Content = UIDesignerRepositoryTests.Utf8(new UXComponent { id = "W2", name = "W2", componentType = UXComponentType.workCenterView, wocViewSubType = ViewSwitchTypes.IncludeView });
+                assigned.TargetComponentId = "/TEST/OrderNotes.WCVIEW.uiwocview";
+            }
+            finally
+            {
+                DisplayMessage.IsUnitTestingMode = testingMode;
+            }
+
+            Assert.Equal("/TEST/OrderNotes.WCVIEW.uiwocview", assigned.TargetComponentId);
+            Assert.Equal(AssignedObjectTypes.IncludeView, assigned.AssignedObjectTypes);
+        }
     }
 }

@@ -77,7 +77,7 @@ namespace Copernicus.Tests
             return component;
         }
 
-        private static string Utf8(UXComponent component)
+        internal static string Utf8(UXComponent component)
         {
             MemoryStream written = new MemoryStream(); // UTF-8, as the repository keeps it
             new UXComponentSerializer().Serialize(written, component);

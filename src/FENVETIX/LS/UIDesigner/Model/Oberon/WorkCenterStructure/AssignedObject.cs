@@ -63,13 +63,13 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure
                                 if (fInfo != null && fInfo.ConfigurationType.ToUpper() == "WCVIEW")
                                 {
                                     WorkCenterView wcView = fpModel as WorkCenterView;
-                                    // An IncludeView subtype switches this object to IncludeView
-                                    // before the id is stored. A target that is not an IncludeView
-                                    // is refused only while the type is already IncludeView.
+                                    // An IncludeView subtype stores the id, then switches this object
+                                    // to IncludeView, which checks the new id. A target that is not an
+                                    // IncludeView is refused only while the type is already IncludeView.
                                     if (wcView != null && wcView.ViewSubType == ViewSwitchTypes.IncludeView)
                                     {
-                                        this.AssignedObjectTypes = AssignedObjectTypes.IncludeView;
                                         AssignedObjectType.targetComponentID = value;
+                                        this.AssignedObjectTypes = AssignedObjectTypes.IncludeView;
                                     }
                                     else if (!this.AssignedObjectTypes.Equals(AssignedObjectTypes.IncludeView))
                                     {
