@@ -811,5 +811,36 @@ namespace Copernicus.Tests
             Assert.Equal("/TEST/OrderNotes.WCVIEW.uiwocview", assigned.TargetComponentId);
             Assert.Equal(AssignedObjectTypes.IncludeView, assigned.AssignedObjectTypes);
         }
+
+        [Fact]
+        public void AShortIdGetsOneZPrefixHoweverOftenOKIsPressed()
+        {
+            UIDesignerRepositoryTests.Backend.LogOn(); // the dialog lists the repository's folders when it opens
+            bool testingMode = DisplayMessage.IsUnitTestingMode;
+            DisplayMessage.IsUnitTestingMode = true;
+            try
+            {
+                using (FolderSelectionDialog dialog = new FolderSelectionDialog(FloorplanType.BasicController, string.Empty))
+                {
+                    System.Windows.Forms.Control panel = dialog.Controls[0];
+                    panel.Controls.OfType<FolderSelectionControl>().Single().ShortId = "AB";
+                    dialog.Show();
+                    System.Windows.Forms.Button ok = panel.Controls.OfType<System.Windows.Forms.TableLayoutPanel>().Single().Controls.OfType<System.Windows.Forms.Button>().Single(b => b.Text == "OK");
+
+                    // No name is given yet, so each press is refused and the dialog stays open.
+                    ok.PerformClick();
+                    ok.PerformClick();
+
+                    Assert.Equal("ZAB", dialog.ShortId);
+                }
+                // The closed dialog's pending window messages are handled here, not by a later
+                // test's dialog.
+                System.Windows.Forms.Application.DoEvents();
+            }
+            finally
+            {
+                DisplayMessage.IsUnitTestingMode = testingMode;
+            }
+        }
     }
 }

@@ -115,12 +115,11 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                 m_ConfigurationName = m_FSControl.ConfigurationName;
                 m_DevClass = m_FSControl.DevClass;
                 // The Z prefix is applied before any check, so it stays on the Short-ID even if a
-                // later check fails. Example: package "" and "AB" gives "ZAB", and with the empty
-                // package a Z is added even when one is already there. Package "$TMP" and "AB"
-                // gives "ZAB", while "$TMP" and "ZAB" stays "ZAB".
+                // later check fails. Example: package "" or "$TMP" and "AB" gives "ZAB", while
+                // "ZAB" stays "ZAB", so pressing OK again adds no second Z.
                 if (m_FSControl.ShowShortIDField && m_FSControl.ShortId.Length > 0)
                 {
-                    if (m_FSControl.DevClass == "" || (m_FSControl.DevClass == "$TMP" && !m_FSControl.ShortId.StartsWith("Z")))
+                    if ((m_FSControl.DevClass == "" || m_FSControl.DevClass == "$TMP") && !m_FSControl.ShortId.StartsWith("Z"))
                     {
                         m_FSControl.ShortId = "Z" + m_FSControl.ShortId;
                     }
