@@ -72,9 +72,12 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             {
                 foreach (DeviceTypes type in m_OldValue.SupportedDeviceTypes.DeviceType)
                 {
-                    // A stored ALL entry matches no branch and leaves "All" unticked, so it is
-                    // lost on the next read unless a single device is also stored.
-                    if (type == DeviceTypes.Desktop)
+                    // A stored ALL entry ticks "All", which clears the single devices.
+                    if (type == DeviceTypes.All)
+                    {
+                        CheckBoxAll.IsChecked = true;
+                    }
+                    else if (type == DeviceTypes.Desktop)
                     {
                         CheckBoxDesktop.IsChecked = true;
                     }
