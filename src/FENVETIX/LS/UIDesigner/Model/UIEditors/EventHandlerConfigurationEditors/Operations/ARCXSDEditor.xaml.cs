@@ -50,8 +50,8 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                 this.arcClient.EndpointType = FENVETIX.LS.UIDesigner.Connector.EndpointType.ARC;
             }
 
-            // SelectedItem is not null-checked, so clicking with no entity type selected throws.
-            if (this.EntityTypeCombo.SelectedItem.Equals(LS.UI.Core.Model.UXARCEntityType.METHOD))
+            // With no entity type selected neither branch matches and nothing is fetched.
+            if (LS.UI.Core.Model.UXARCEntityType.METHOD.Equals(this.EntityTypeCombo.SelectedItem))
             {
                 var getXsdRequest = new CL_OBERON_ARC_XSD___GET_XSD_FOR_METHODType();
                 getXsdRequest.IMPORTING = new IMPORTINGTypeCL_OBERON_ARC_XSD___GET_XSD_FOR_METHODType();
@@ -83,7 +83,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                 this.ShowMessage(MessageType.Success, "XSD from Backend fetched successfully");
             }
 
-            else if (this.EntityTypeCombo.SelectedItem.Equals(LS.UI.Core.Model.UXARCEntityType.FunctionModule))
+            else if (LS.UI.Core.Model.UXARCEntityType.FunctionModule.Equals(this.EntityTypeCombo.SelectedItem))
             {
                 var getXsdRequest = new CL_OBERON_ARC_XSD___GET_XSD_FOR_FUNCTION_MODULEType();
                 getXsdRequest.IMPORTING = new IMPORTINGTypeCL_OBERON_ARC_XSD___GET_XSD_FOR_FUNCTION_MODULEType();
