@@ -176,6 +176,19 @@ namespace Copernicus.Tests
         }
 
         [Fact]
+        public void AGroupLabelTextChangeRenamesTheGroup()
+        {
+            SectionGroupType group;
+            UXComponent model = WithGroup(out group);
+            group.SectionGroupName = new DependentPropertyType { id = "GN1", fallbackValue = "General" };
+            ChangeTransaction ct = new ChangeTransaction { id = "CT1", type = FlexChangeEnumType.ChangeGroupFieldLabelText, UsedAnchor = new FlexLeadingAnchorType { ChangeGroupLabel = new List<FlexGroupLabelType> { new FlexGroupLabelType { groupModelId = "G1", newLabel = "Delivery" } } } };
+
+            ChangeTransactionHandler.Instance.ApplyChangeChangeTransaction(new ComponentKey("C1", null), model, ct, "EN");
+
+            Assert.Equal("Delivery", group.SectionGroupName.fallbackValue);
+        }
+
+        [Fact]
         public void AControlAskedForTheDisplayTypeItHasStaysInTheModel()
         {
             SectionGroupType group;

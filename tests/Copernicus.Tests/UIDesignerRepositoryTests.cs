@@ -107,7 +107,7 @@ namespace Copernicus.Tests
 
         private static ChangeTransaction RelabelF1()
         {
-            ChangeTransaction ct = new ChangeTransaction { id = "CT1", type = FlexChangeEnumType.ChangeGroupFieldLabelText, UsedAnchor = new FlexLeadingAnchorType() };
+            ChangeTransaction ct = new ChangeTransaction { id = "CT1", type = FlexChangeEnumType.ChangeFieldLabelText, UsedAnchor = new FlexLeadingAnchorType() };
             ct.UsedAnchor.ChangeFieldLabel = new List<FlexFieldLabelType> { new FlexFieldLabelType { fieldModelId = "F1", newLabel = "Buyer" } };
             return ct;
         }

@@ -258,9 +258,9 @@ namespace FENVETIX.LS.UI.Flexibility
                 case FlexChangeEnumType.ChangeUISectionGroupVisibility:
                     return ChangeSectionGroupVisibilityMerger.GetInstance();
                 case FlexChangeEnumType.ChangeFieldLabelText:
-                    return ChangeGroupLabelMerger.GetInstance();
-                case FlexChangeEnumType.ChangeGroupFieldLabelText:
                     return ChangeFieldLabelMerger.GetInstance();
+                case FlexChangeEnumType.ChangeGroupFieldLabelText:
+                    return ChangeGroupLabelMerger.GetInstance();
                 case FlexChangeEnumType.ChangeIdenRegionLabelText:
                     // Unlike the other cases, this creates a new merger on every call instead of
                     // reusing a shared instance.
