@@ -219,7 +219,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
                 OCMFoldedUpNode objFoldedUpNode = e.AddedModel as OCMFoldedUpNode;
                 if (objFoldedUpNode != null)
                 {
-                    VisualFoldedUpNode objVisFoldedUpNode = new VisualFoldedUpNode((IModelObject)this.ImplementationController, objFoldedUpNode);
+                    VisualFoldedUpNode objVisFoldedUpNode = new VisualFoldedUpNode((IModelObject)objFoldedUpNode);
                     // The new node is selected and the parent expanded, so the item just added is
                     // visible to the user.
                     objVisFoldedUpNode.IsSelected = true;
@@ -250,8 +250,6 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
                 base.OnModelObjectRemoved(sender, e);
                 OCMFoldedUpNode objRemovedModel = e.RemovedModel as OCMFoldedUpNode;
                 VisualFoldedUpNode objVisFoldedUpNode = null;
-                VisualFoldedUpNode objLastFoldedUpNode = null;
-                int intCntr = 0;
                 if (objRemovedModel != null)
                 {
                     // The loop stops with break right after Items.Remove. Continuing to enumerate
@@ -259,23 +257,12 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
                     foreach (ItemsControl item in this.Items)
                     {
                         objVisFoldedUpNode = item as VisualFoldedUpNode;
-                        intCntr++;
 
                         if (objVisFoldedUpNode.Model == objRemovedModel)
                         {
                             this.Items.Remove(objVisFoldedUpNode);
                             break;
                         }
-
-                        if (intCntr == this.Items.Count)
-                        {
-                            objLastFoldedUpNode = objVisFoldedUpNode;
-                        }
-                    }
-
-                    if (objLastFoldedUpNode != null)
-                    {
-                        this.Items.Remove(objLastFoldedUpNode);
                     }
                 }
             }
