@@ -99,8 +99,7 @@ namespace FENVETIX.LS.UI.Flexibility.CoreAPI.Extensibility
         public FieldDefinition()
         {
             resourceBundle = FlexibilityResourceBundle.Instance;
-            // FORMATTEDTEXT, DATETIME and TEXT_XXL are not registered here, so GetFieldType throws
-            // for them, except TEXT_XXL, which the prefix check catches.
+            // TEXT_XXL is not registered here; the prefix check in GetFieldType catches it.
             fieldTypes = new Dictionary<string, string>();
             fieldTypes.Add(TYPE_AMOUNT, resourceBundle.GetString(AMOUNT));
             fieldTypes.Add(TYPE_CHECKBOX, resourceBundle.GetString(CHECKBOX));
@@ -112,6 +111,8 @@ namespace FENVETIX.LS.UI.Flexibility.CoreAPI.Extensibility
             fieldTypes.Add(TYPE_TEXT, resourceBundle.GetString(TEXT));
             fieldTypes.Add(TYPE_TIME, resourceBundle.GetString(TIME));
             fieldTypes.Add(TYPE_WEB_URI, resourceBundle.GetString(WEB_ADDRESS));
+            fieldTypes.Add(TYPE_DATETIME, resourceBundle.GetString(DATETIME));
+            fieldTypes.Add(TYPE_FORMATTEDTEXT, resourceBundle.GetString(FORMATTEDTEXT));
 
             fieldSensitivityLevels = new Dictionary<string, string>();
             fieldSensitivityLevels.Add(SENSITIVITY_LEVEL_NONE, resourceBundle.GetString(SENSITIVITY_NONE));
