@@ -1,14 +1,20 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using FENVETIX.LS.UI.Base;
 using FENVETIX.LS.UI.Core.API.Connectivity;
+using FENVETIX.LS.UI.Core.API.Controller.Data;
 using FENVETIX.LS.UI.Core.API.Controller.Navigation;
+using FENVETIX.LS.UI.Core.API.Controller.Property;
 using FENVETIX.LS.UI.Core.API.Diagnostics.ContextCollector;
 using FENVETIX.LS.UI.Core.API.Mashup;
 using FENVETIX.LS.UI.Core.API.Settings;
+using FENVETIX.LS.UI.Core.Model;
+using FENVETIX.LS.UI.SDK.Common.Controller.Data;
+using FENVETIX.LS.UI.SDK.Impl.Controller.Data;
 using Xunit;
 
 namespace Copernicus.Tests
@@ -147,6 +153,32 @@ namespace Copernicus.Tests
             List<ProviderResult> results = manager.GetContextCollectionContent(Guid.NewGuid().ToString(), "context");
 
             Assert.Empty(results);
+        }
+
+        private class CoreDataRecord : IDataRecord
+        {
+            public string Name { get { return "Record"; } }
+            public int Count { get { return 0; } }
+            public string Locator { get { return "/Record"; } }
+            public string ModelLocator { get { return "/Record"; } }
+            public UXCCTSTypes CCTSType { get { return default(UXCCTSTypes); } }
+            public IBaseDataElement GetMember(string name) { return null; }
+            public void SetMemberValue(string name, string value) { }
+            public void SetMemberValue(string name, DateTime value) { }
+            public IBaseDataElement GetDeepMember(string path) { return null; }
+            public IBaseDataElement[] GetElements() { return new IBaseDataElement[0]; }
+            public event EventHandler<DataRecordEventArgs> ChildrenChanged;
+        }
+
+        [Fact]
+        public void DisposingADataRecordWrapperReleasesItsSubscribers()
+        {
+            PartnerDataRecord record = new PartnerDataRecord(new CoreDataRecord());
+            record.ChildrenChanged += (sender, e) => { };
+
+            record.Dispose();
+
+            Assert.Null(typeof(PartnerDataRecord).GetField("ChildrenChanged", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(record));
         }
     }
 }

@@ -14,7 +14,7 @@ namespace FENVETIX.LS.UI.SDK.Impl
         /// Remove all handlers from TEvent
         /// </summary>
         /// <param name="ev">Event</param>
-        public static void Dispose(EventHandler<TEventArgs> ev)
+        public static void Dispose(ref EventHandler<TEventArgs> ev)
         {
             // A null delegate means there are no subscribers, so there is nothing to remove.
             if (ev == null)

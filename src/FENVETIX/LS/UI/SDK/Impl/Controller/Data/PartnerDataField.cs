@@ -388,10 +388,10 @@ namespace FENVETIX.LS.UI.SDK.Impl.Controller.Data
         /// </summary>
         public void Dispose()
         {
-            DisposeEvents<ISDKValueChangedEventArgs>.Dispose(RoundTripPending);
-            DisposeEvents<ISDKStatesChangedEventArgs>.Dispose(StatesChanged);
-            DisposeEvents<ISDKValueChangedEventArgs>.Dispose(ValueChanged);
-            DisposeEvents<ISDKStatesChangedEventArgs>.Dispose(StatesChanged);
+            DisposeEvents<ISDKValueChangedEventArgs>.Dispose(ref RoundTripPending);
+            DisposeEvents<ISDKStatesChangedEventArgs>.Dispose(ref StatesChanged);
+            DisposeEvents<ISDKValueChangedEventArgs>.Dispose(ref ValueChanged);
+            DisposeEvents<ISDKValueChangedEventArgs>.Dispose(ref BindingInvalidated);
             // After these removals, core notifications no longer reach this wrapper or its
             // subscribers. Each handler must be removed as the same method group that was added in
             // the constructor.

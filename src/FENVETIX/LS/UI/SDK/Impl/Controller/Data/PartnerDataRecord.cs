@@ -129,7 +129,7 @@ namespace FENVETIX.LS.UI.SDK.Impl.Controller.Data
         /// </summary>
         public virtual void Dispose()
         {
-            DisposeEvents<ISDKDataRecordEventArgs>.Dispose(ChildrenChanged);
+            DisposeEvents<ISDKDataRecordEventArgs>.Dispose(ref ChildrenChanged);
             // unregister to events
             m_iDataRec.ChildrenChanged -= ChildrenChangedHandler;
         }

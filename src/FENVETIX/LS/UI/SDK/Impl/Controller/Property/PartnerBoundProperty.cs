@@ -344,11 +344,11 @@ namespace FENVETIX.LS.UI.SDK.Impl.Controller.Property {
 		public void Dispose() {
 			// Releases partner subscribers to the re-raised events first, so nothing is delivered
 			// to them while the core subscriptions are being removed below.
-			DisposeEvents<ISDKValueChangedEventArgs>.Dispose(MessageAdded);
-			DisposeEvents<ISDKValueChangedEventArgs>.Dispose(MessageRemoved);
-			DisposeEvents<ISDKValueChangedEventArgs>.Dispose(RoundTripPending);
-			DisposeEvents<ISDKStatesChangedEventArgs>.Dispose(StatesChanged);
-			DisposeEvents<ISDKValueChangedEventArgs>.Dispose(ValueChanged);
+			DisposeEvents<ISDKValueChangedEventArgs>.Dispose(ref MessageAdded);
+			DisposeEvents<ISDKValueChangedEventArgs>.Dispose(ref MessageRemoved);
+			DisposeEvents<ISDKValueChangedEventArgs>.Dispose(ref RoundTripPending);
+			DisposeEvents<ISDKStatesChangedEventArgs>.Dispose(ref StatesChanged);
+			DisposeEvents<ISDKValueChangedEventArgs>.Dispose(ref ValueChanged);
 
 			// Unsubscribing loosely defined events
 			m_boundProp.MessageAdded -= this.MessageAddedHandler;
