@@ -158,6 +158,20 @@ namespace Copernicus.Tests
             Assert.Contains("AvailabilityCalendarPane", ObjectManager.GetOberonPersistedXml(activity).OuterXml);
         }
 
+        [Fact]
+        public void ABodyTemplateSplitByACommentIsReadWhole()
+        {
+            XmlSerializerContract contract = new XmlSerializerContract();
+            string request = "<MashupRequestType><BodyTemplate xmlns=\"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0\">q=<!-- the city -->{City}</BodyTemplate></MashupRequestType>";
+            string template = "<MashupRequestTypeBodyTemplate>q=<!-- the city -->{City}</MashupRequestTypeBodyTemplate>";
+
+            MashupRequestType readRequest = (MashupRequestType)contract.GetSerializer(typeof(MashupRequestType)).Deserialize(new StringReader(request));
+            MashupRequestTypeBodyTemplate readTemplate = (MashupRequestTypeBodyTemplate)contract.GetSerializer(typeof(MashupRequestTypeBodyTemplate)).Deserialize(new StringReader(template));
+
+            Assert.Equal("q={City}", readRequest.BodyTemplate.Value);
+            Assert.Equal("q={City}", readTemplate.Value);
+        }
+
         private static string View(string component)
         {
             return XElement.Parse(component).Elements().Single(e => e.Name.LocalName == "UXView").ToString();

@@ -768,12 +768,12 @@ namespace FENVETIX.LS.UI.Core.Model {
             Reader.MoveToContent();
             int whileIterations50 = 0;
             int readerCount50 = base.ReaderCount;
+            // t_Value gathers every pass. ReadString joins adjacent text, CDATA and whitespace
+            // nodes, so "a<![CDATA[b]]>c" gives "abc" in one pass. If a comment or element splits
+            // the text, a later pass appends its run, so Value keeps the whole text.
+            string t_Value = null;
             while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
                         && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
-                // t_Value is reset on each pass. ReadString joins adjacent text, CDATA and
-                // whitespace nodes, so "a<![CDATA[b]]>c" gives "abc" in one pass. If a comment or
-                // element splits the text, a later pass overwrites Value with only the later run.
-                string t_Value = null;
                 if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
                     // A child element inside the template is reported, not kept as markup.
                     base.UnknownNode(o, "");

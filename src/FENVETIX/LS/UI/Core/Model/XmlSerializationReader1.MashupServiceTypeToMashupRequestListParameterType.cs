@@ -544,12 +544,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         this.Reader.MoveToContent();
         int whileIterations0 = 0;
         int readerCount0 = this.ReaderCount;
+        // s2 gathers every pass. ReadString joins only one contiguous run of text, CDATA and
+        // whitespace and appends it to s2, so "a<!--x-->b" ends with Value "ab".
+        string s2 = null;
         while (((this.Reader.NodeType != System.Xml.XmlNodeType.EndElement) && (this.Reader.NodeType != System.Xml.XmlNodeType.None))) {
 
-            // s2 is reset on each pass. ReadString joins only one contiguous run of text, CDATA
-            // and whitespace. If a comment splits the content into two runs, the second run
-            // overwrites Value. For example, "a<!--x-->b" ends with Value "b".
-            string s2 = null;
             if ((this.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
                 // A child element is reported as unknown and does not become part of Value.
                 this.UnknownNode(((object)(o)), @"");
