@@ -10,6 +10,7 @@ using FENVETIX.LS.UI.Core.API.Controller.Data;
 using FENVETIX.LS.UI.Core.API.Controller.Navigation;
 using FENVETIX.LS.UI.Core.API.Controller.Property;
 using FENVETIX.LS.UI.Core.API.Diagnostics.ContextCollector;
+using FENVETIX.LS.UI.Core.API.Management;
 using FENVETIX.LS.UI.Core.API.Mashup;
 using FENVETIX.LS.UI.Core.API.Settings;
 using FENVETIX.LS.UI.Core.Model;
@@ -153,6 +154,33 @@ namespace Copernicus.Tests
             List<ProviderResult> results = manager.GetContextCollectionContent(Guid.NewGuid().ToString(), "context");
 
             Assert.Empty(results);
+        }
+
+        private class Counter : IMObject
+        {
+            [MObjectProperty(Description = "Hits so far")]
+            public int Hits { get; set; }
+
+            [MObjectOperation(Description = "Starts counting again")]
+            public void Reset() { Hits = 0; }
+        }
+
+        [Fact]
+        public void TheObjectServerDescribesTheMarkedPropertiesAndOperationsOfARegisteredObject()
+        {
+            MObjectName name = new MObjectName("test.counter." + Guid.NewGuid().ToString("N"));
+            MObjectServer.Instance.RegisterObject(new Counter(), name);
+            try
+            {
+                MObjectInfo info = MObjectServer.Instance.GetObjectInfo(name);
+
+                Assert.Equal("Hits so far", Assert.Single(info.Properties).Description);
+                Assert.Equal("Reset", Assert.Single(info.Operations).Name);
+            }
+            finally
+            {
+                MObjectServer.Instance.UnregisterObject(name);
+            }
         }
 
         private class CoreDataRecord : IDataRecord

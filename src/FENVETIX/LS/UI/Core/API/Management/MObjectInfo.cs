@@ -21,12 +21,12 @@ namespace FENVETIX.LS.UI.Core.API.Management
             this.operations = operations;
         }
 
-        private MObjectPropertyInfo[] Pproperties
+        public MObjectPropertyInfo[] Properties
         {
             get { return (MObjectPropertyInfo[]) properties.Clone(); }
         }
 
-        private MObjectOperationInfo[] Operations
+        public MObjectOperationInfo[] Operations
         {
             get { return (MObjectOperationInfo[]) operations.Clone(); }
         }
