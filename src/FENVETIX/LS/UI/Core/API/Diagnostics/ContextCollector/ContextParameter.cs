@@ -56,10 +56,8 @@ namespace FENVETIX.LS.UI.Core.API.Diagnostics.ContextCollector
         /// <summary>
         /// Gets or sets Parameter Value.
         /// </summary>
-        private string Value
+        public string Value
         {
-            // This property is private, so the value can only be set and read inside this class.
-            // Only the constructors set it.
             get { return parameterValue; }
             set { parameterValue = value; }
         }
