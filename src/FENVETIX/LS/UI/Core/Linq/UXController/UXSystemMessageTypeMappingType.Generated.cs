@@ -238,7 +238,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
         
         [System.Diagnostics.DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
-            get { return SchemaOrigin.UserDefinedSchema; }
+            get { return SchemaOrigin.Fragment; }
         }
         
         [System.Diagnostics.DebuggerBrowsable(DebuggerBrowsableState.Never)]
