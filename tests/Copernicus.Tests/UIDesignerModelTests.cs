@@ -842,5 +842,18 @@ namespace Copernicus.Tests
                 DisplayMessage.IsUnitTestingMode = testingMode;
             }
         }
+
+        [Fact]
+        public void AStoredMessageBoxWithoutClickHandlersTakesANewButtonStyle()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            IModelObject save = (IModelObject)model.ImplementationController.EventHandlers.Single(h => h.Name == "Save");
+            UXEventHandlerOperationTypeMessageBox stored = new UXEventHandlerOperationTypeMessageBox { name = "Ask", messageBoxType = UXMessageBoxTypes.MessageBox, messageBoxButtonSyle = UXMessageBoxButtonStyles.Ok };
+            EventHandlerOperationTypeMessageBox messageBox = EventHandlerOperationTypeMessageBox.CreateInstance(stored, save);
+
+            messageBox.MessageBoxButtonSyle = UXMessageBoxButtonStyles.YesNo;
+
+            Assert.Equal("No", messageBox.Button2.Label.Text);
+        }
     }
 }

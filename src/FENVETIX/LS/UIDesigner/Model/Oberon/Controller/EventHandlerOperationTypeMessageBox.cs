@@ -209,8 +209,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                     UXEventHandlerOperationTypeMessageBox.messageBoxButtonSyle = UXMessageBoxButtonStyles.OkCancel;
                 }
                 ConfigureButtonBasedOnStyle();
-                // Handlers are cleared after reconfiguring; the list must already exist, which
-                // every constructor path except a stored model without handlers ensures.
+                // Handlers are cleared after reconfiguring.
                 eventHandlerList.Clear();
             }
 
@@ -319,10 +318,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             // Handlers are re-linked after buttons 1 and 2 are built so stored label texts can be
             // mapped to button names; button 3 is not built yet, so a handler stored by its label
             // is not renamed.
+            eventHandlerList = new List<EventHandlerOperationTypeMessageBoxOnClickEventHandlerType>();
             if (UXEventHandlerOperationTypeMessageBox.OnClickHandler != null)
             {
-                eventHandlerList = new List<EventHandlerOperationTypeMessageBoxOnClickEventHandlerType>();
-
                 foreach (UXEventHandlerOperationTypeMessageBoxOnClickEventHandlerType eventHandler in UXEventHandlerOperationTypeMessageBox.OnClickHandler)
                 {
                     UpdateButtonName(eventHandler);
