@@ -855,5 +855,19 @@ namespace Copernicus.Tests
 
             Assert.Equal("No", messageBox.Button2.Label.Text);
         }
+
+        [Fact]
+        public void AStoredFireEventHandlerStepWrappedByItsFactoryKeepsItsTargetWhenSaved()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            IModelObject save = (IModelObject)model.ImplementationController.EventHandlers.Single(h => h.Name == "Save");
+            UXEventHandlerOperationFireEventHandler stored = new UXEventHandlerOperationFireEventHandler { name = "Fire", eventHandler = "Save" };
+            EventHandlerOperationTypeFireEventHandler fire = EventHandlerOperationTypeFireEventHandler.CreateInstance(stored, save);
+
+            fire.UpdateReferences(model.ImplementationController);
+            fire.GetOberonModel();
+
+            Assert.Equal("Save", stored.eventHandler);
+        }
     }
 }

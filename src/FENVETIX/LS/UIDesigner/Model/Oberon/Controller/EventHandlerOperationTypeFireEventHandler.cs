@@ -127,11 +127,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
         }
 
         /// <summary>
-        /// Returns null for a null entity. The parameter type differs from the fire-handler model
-        /// type, so the UXEventHandlerOperationFireEventHandler accessor returns null unless the
-        /// actual object is of that type.
+        /// Returns null for a null entity.
         /// </summary>
-        public static EventHandlerOperationTypeFireEventHandler CreateInstance(UXEventHandlerOperationTypeExecuteDefaultSet uxeventhandler, IModelObject objParent)
+        public static EventHandlerOperationTypeFireEventHandler CreateInstance(UXEventHandlerOperationFireEventHandler uxeventhandler, IModelObject objParent)
         {
             EventHandlerOperationTypeFireEventHandler _ModelEntity = null;
             if (uxeventhandler != null)
