@@ -869,5 +869,18 @@ namespace Copernicus.Tests
 
             Assert.Equal("Save", stored.eventHandler);
         }
+
+        [Fact]
+        public void AStoredExtensionActionWrappedByItsFactorySavesAChangedAction()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            IModelObject save = (IModelObject)model.ImplementationController.EventHandlers.Single(h => h.Name == "Save");
+            UXEventHandlerOperationTypeCustomControllerExtensionAction stored = new UXEventHandlerOperationTypeCustomControllerExtensionAction { name = "Extend", extensionName = "Ext", action = "Go" };
+            EventHandlerOperationTypeCustomControllerExtensionAction extension = EventHandlerOperationTypeCustomControllerExtensionAction.CreateInstance(stored, save);
+
+            extension.Action = "Stop";
+
+            Assert.Equal("Stop", ((UXEventHandlerOperationTypeCustomControllerExtensionAction)extension.GetOberonModel()).action);
+        }
     }
 }

@@ -172,15 +172,13 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
       /// <summary>
       /// Create EventHandlerOperationTypeCustomControllerExtensionAction instance
       /// </summary>
-      /// <param name="uxeventhandler">UXEventHandlerOperationTypeExecuteDefaultSet entity</param>
+      /// <param name="uxeventhandler">UXEventHandlerOperationTypeCustomControllerExtensionAction entity</param>
       /// <param name="objParent">Parent of the EventHandlerOperationTypeCustomControllerExtensionAction instance</param>
       /// <returns>EventHandlerOperationTypeCustomControllerExtensionAction instance</returns>
       public static EventHandlerOperationTypeCustomControllerExtensionAction CreateInstance(
-        UXEventHandlerOperationTypeExecuteDefaultSet uxeventhandler, IModelObject objParent)
+        UXEventHandlerOperationTypeCustomControllerExtensionAction uxeventhandler, IModelObject objParent)
       {
-         // The parameter is typed UXEventHandlerOperationTypeExecuteDefaultSet, so only that
-         // entity type can be wrapped through this factory; a null entity returns null rather than
-         // an empty wrapper.
+         // A null entity returns null rather than an empty wrapper.
          EventHandlerOperationTypeCustomControllerExtensionAction customcontrollerExtAction = null;
          if (uxeventhandler != null)
          {
