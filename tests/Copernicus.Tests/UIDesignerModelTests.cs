@@ -871,6 +871,23 @@ namespace Copernicus.Tests
         }
 
         [Fact]
+        public void AMessageBoxButtonOfALoadedComponentKeepsItsHandlerWhenSavedAtOnce()
+        {
+            string stored =
+                "<UXComponent xmlns='http://www.sap.com/a1s/cd/oberon/uxcomponent-1.0' xmlns:uxc='http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0' id='C1' name='C1' componentType='embedded'>" +
+                "  <uxc:Implementation><uxc:EventHandlers>" +
+                "    <uxc:EventHandler id='E1' name='Save'><uxc:MessageBox id='O1' name='Ask' messageBoxType='Custom' messageBoxButtonSyle='YesNo'><uxc:OnClickHandler id='K1' buttonName='Yes' eventName='Confirm'/></uxc:MessageBox></uxc:EventHandler>" +
+                "    <uxc:EventHandler id='E2' name='Confirm'/>" +
+                "  </uxc:EventHandlers></uxc:Implementation>" +
+                "</UXComponent>";
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(stored), null, false, true, null);
+
+            XmlDocument written = ObjectManager.GetOberonPersistedXml(model);
+
+            Assert.Contains("eventName=\"Confirm\"", written.OuterXml);
+        }
+
+        [Fact]
         public void AStoredExtensionActionWrappedByItsFactorySavesAChangedAction()
         {
             IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);

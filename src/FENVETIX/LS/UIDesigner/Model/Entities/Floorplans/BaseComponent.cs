@@ -116,6 +116,12 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
             try
             {
                 InitializeFromOberonModel();
+                // The controller's references are stored by name or id. They are linked once the
+                // whole model is loaded, while loading still raises no change events.
+                if (m_ImplementationController != null)
+                {
+                    m_ImplementationController.UpdateReferences();
+                }
             }
             finally
             {
