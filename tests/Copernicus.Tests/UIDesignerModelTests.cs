@@ -11,6 +11,7 @@ using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarViewElements;
+using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarViewElements.EntrylistElements;
 using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
@@ -365,6 +366,18 @@ namespace Copernicus.Tests
 
             CalendarPane calendar = (CalendarPane)((QuickActivityFloorplan)reopened).View.PaneContainers.Single().Items.Single();
             Assert.Single(calendar.CalendarViewContainer.CalendarMonthView.EntryList.EntryListColumn);
+        }
+
+        [Fact]
+        public void ALabelGivenToAnEntryListColumnIsSaved()
+        {
+            QuickActivityFloorplan activity;
+            EntryListColumn column = NewMonthViewEntryList(out activity).EntryListColumn.Single();
+
+            column.Label = new ObjectDependentProperty(column, "Label");
+            column.Label.FallbackValue = "Owner column";
+
+            Assert.Contains("Owner column", ObjectManager.GetOberonPersistedXml(activity).OuterXml);
         }
 
         [Fact]

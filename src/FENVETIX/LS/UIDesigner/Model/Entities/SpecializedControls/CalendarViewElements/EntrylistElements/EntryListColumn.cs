@@ -99,12 +99,20 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarView
         #endregion
 
         /// <summary>
-        /// Only the base write-back runs; Value and Label are not copied into the stored entity
-        /// here.
+        /// Value and Label are copied into the stored entity only when set, so a null one leaves
+        /// the stored value as it was.
         /// </summary>
         public override ModelEntity GetOberonModel()
         {
             base.GetOberonModel();
+            if (this.m_Value != null)
+            {
+                this.OberonEntryListColumn.Value = this.m_Value.GetOberonModel() as DependentPropertyType;
+            }
+            if (this.m_Label != null)
+            {
+                this.OberonEntryListColumn.Label = this.m_Label.GetOberonModel() as DependentPropertyType;
+            }
             return this.OberonEntryListColumn;
         }
     }
