@@ -11,6 +11,7 @@ using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarViewElements;
+using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarViewElements.DayPatternElements;
 using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarViewElements.EntrylistElements;
 using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
@@ -378,6 +379,23 @@ namespace Copernicus.Tests
             column.Label.FallbackValue = "Owner column";
 
             Assert.Contains("Owner column", ObjectManager.GetOberonPersistedXml(activity).OuterXml);
+        }
+
+        [Fact]
+        public void TheWorkingTimeOfAReopenedRecurrenceDayPatternIsEditedAndSaved()
+        {
+            QuickActivityFloorplan activity = new QuickActivityFloorplan();
+            PaneContainer cell = activity.View.PaneContainers.Single();
+            cell.AddModelObject(new ToolboxSelectedControlInfo(null, typeof(CalendarPane).FullName, "CalendarPane"));
+            ((CalendarPane)cell.Items.Single()).CalendarViewContainer.HasRecurrenceDayPattern = true;
+            IFloorplan reopened = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(ObjectManager.GetOberonPersistedXml(activity).OuterXml), null, false, true, null);
+
+            CalendarPane calendar = (CalendarPane)((QuickActivityFloorplan)reopened).View.PaneContainers.Single().Items.Single();
+            Workingtime workingTime = calendar.CalendarViewContainer.RecurrenceDayPattern.WorkingTime;
+            workingTime.Start = new ObjectDependentProperty(workingTime, "Start");
+            workingTime.Start.FallbackValue = "07:45";
+
+            Assert.Contains("07:45", ObjectManager.GetOberonPersistedXml(reopened).OuterXml);
         }
 
         [Fact]

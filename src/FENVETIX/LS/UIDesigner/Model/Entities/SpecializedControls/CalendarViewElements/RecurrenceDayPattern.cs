@@ -60,10 +60,12 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarView
             // Binding must be created first, because BoundList reads it and the relative fields
             // below need the bound list.
             this.bindingField = ObjectDependentProperty.CreateInstance(oberonRecurrenceDayPattern.Binding, (IModelObject)this, "Binding");
+            // The working time is created after Binding, since its constructor reads this object's
+            // BoundList through IDataFieldListContainer.
+            this.workingTimeField = Workingtime.CreateInstance(oberonRecurrenceDayPattern.WorkingTime, this);
 
                 // When Binding does not resolve to an IDataFieldList, dayOfWeek, validFrom and
-                // validTo stay null and are not written back by GetOberonModel. The working time
-                // is not created in this constructor, so WorkingTime stays null here.
+                // validTo stay null and are not written back by GetOberonModel.
                 if (BoundList != null)
                 {
                     // The last argument marks each field as relative to BoundList, the same flag
