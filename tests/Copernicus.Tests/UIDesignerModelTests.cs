@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Xml;
 using FENVETIX.LS.UI.Core.Model;
+using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
@@ -10,6 +11,7 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
+using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls;
 using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarViewElements;
 using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarViewElements.DayPatternElements;
 using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarViewElements.EntrylistElements;
@@ -660,6 +662,33 @@ namespace Copernicus.Tests
             copy.GetOberonModel();
 
             Assert.Single(saved.Menu.NavigationItem);
+        }
+
+        [Fact]
+        public void RenamingACopiedTabLeavesTheOriginalsName()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            Tab tab;
+
+            // Disconnected, a new tab strip asks no system for a stable anchor, and a message box
+            // would wait for a click that never comes here.
+            DTModes mode = LoginManager.Instance.DTMode;
+            bool testingMode = DisplayMessage.IsUnitTestingMode;
+            LoginManager.Instance.DTMode = DTModes.Disconnected;
+            DisplayMessage.IsUnitTestingMode = true;
+            try
+            {
+                tab = new TabStrip((IModelObject)model).Tabs.First();
+                Tab copy = (Tab)tab.Clone(CloningMode.Copy);
+                copy.Name = "Copied";
+            }
+            finally
+            {
+                LoginManager.Instance.DTMode = mode;
+                DisplayMessage.IsUnitTestingMode = testingMode;
+            }
+
+            Assert.NotEqual("Copied", tab.Name);
         }
 
         // The property grid's drop-down as a type editor sees it: it closes at once, after

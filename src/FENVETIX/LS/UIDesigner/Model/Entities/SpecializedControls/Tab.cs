@@ -237,9 +237,15 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls
         public override IModelObject Clone(CloningMode cloningMode)
         {
             GetOberonModel();
-            // The clone wraps a copied TabType but looks up the same navigation item by id, so
-            // both tabs share title, tooltip and click handler.
+            // The clone wraps a copied TabType and a copy of the navigation item under a new id,
+            // added to the strip as for a new tab, so the two tabs do not share one item and id.
             TabType tabType = Utilities.GetClonedObject(TabType, cloningMode) as TabType;
+            if (m_NavigationItem != null)
+            {
+                NavigationItem navigationItem = m_NavigationItem.Clone(cloningMode) as NavigationItem;
+                navigationItem.NavigationItemId = tabType.navigationItemId = m_Parent.GenerateName(typeof(Tab));
+                this.TabStrip.TabNavigation.NavigationItems.Add(navigationItem);
+            }
             return new Tab(m_Parent, tabType);
         }
 
