@@ -691,6 +691,23 @@ namespace Copernicus.Tests
             Assert.NotEqual("Copied", tab.Name);
         }
 
+        [Fact]
+        public void ACopiedInvalidationTriggerBoundElsewhereLeavesTheOriginalsBindingAlone()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            IDataStructure dataModel = (IDataStructure)model.ImplementationController.DataModel;
+            InvalidationTrigger trigger = new InvalidationTrigger((IModelObject)model);
+            trigger.BoundField = dataModel.CreateDataField("Amount");
+
+            // A copied calculation rule or script operation copies each of its triggers.
+            InvalidationTrigger copy = (InvalidationTrigger)trigger.Clone(CloningMode.Copy);
+            copy.BoundField = dataModel.CreateDataField("Currency");
+            InvalidationTriggerType saved = (InvalidationTriggerType)trigger.GetOberonModel();
+            copy.GetOberonModel();
+
+            Assert.Equal(trigger.BoundField.FullPath, saved.bindingExpression);
+        }
+
         // The property grid's drop-down as a type editor sees it: it closes at once, after
         // picking the item at Pick, or without a pick when Pick is negative. Offered counts the items it was offered.
         private class DropDown : System.ComponentModel.ITypeDescriptorContext, System.Windows.Forms.Design.IWindowsFormsEditorService

@@ -156,9 +156,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
       try
       {
         invalidationTrigger = new InvalidationTrigger(m_Parent);
-        // The clone shares the same stored entity as the original rather than a copy, so edits to
-        // either show up in both.
-        invalidationTrigger.m_ModelEntity = this.m_ModelEntity;
+        // The clone gets its own copy of the stored entity, so saving either leaves the other's
+        // binding alone.
+        invalidationTrigger.m_ModelEntity = Utilities.GetClonedObject(this.m_ModelEntity, cloningMode) as ModelEntity;
         invalidationTrigger.boundField = this.boundField;
         invalidationTrigger.isRelativeBinding = this.isRelativeBinding;
       }
