@@ -105,7 +105,6 @@ namespace Xml.Schema.Linq
         UserCreated,
         UserDefined,
         UserDefinedComplexType,
-        UserDefinedSchema,
         UserLinqToXsd,
         UserSupplied,
         UXComponent,
