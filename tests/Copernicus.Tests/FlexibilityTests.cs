@@ -4,6 +4,7 @@ using System.Linq;
 using System.Xml.Linq;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Flexibility;
+using FENVETIX.LS.UI.Flexibility.ModelChange;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers.Utilities;
 using FENVETIX.LS.UIDesigner.Model.Core;
@@ -211,6 +212,16 @@ namespace Copernicus.Tests
             handler.ChangeNavigationItemOrder(new FlexBaseAnchorType { type = FlexAnchorEnumType.ViewSwitchNavigationAnchor, xrepPath = "/C1.uicomponent/VS1" }, tabs, new List<string> { "N2", "Gone" });
 
             Assert.Equal(new[] { "N2", "N1", "N3" }, tabs.NavigationItem.Select(item => item.id));
+        }
+
+        [Fact]
+        public void UndoingOneConditionOfAPropertyKeepsItsOtherConditions()
+        {
+            InputFieldType field = new InputFieldType { id = "IF1", Visible = new DependentPropertyType { id = "DP1", PostCondition = new List<PostConditionType> { new PostConditionType { id = "PC1" }, new PostConditionType { id = "PC2" } } } };
+
+            new ModelHelper(new UXComponent { id = "C1" }, "EN", false).RevertDependentPropertyPostCondition(new ControlUsageType { id = "CU1", Item = field }, null, "Visible", null, new List<string> { "PC1" });
+
+            Assert.Equal(new[] { "PC2" }, field.Visible.PostCondition.Select(condition => condition.id));
         }
     }
 }

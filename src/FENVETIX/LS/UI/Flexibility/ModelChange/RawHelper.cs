@@ -1374,7 +1374,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
                             }
                         }
 
-                        if (dependentProperty.PostCondition.Count > 0)
+                        if (dependentProperty.PostCondition.Count == 0)
                         {
                             dependentProperty.PostCondition = null;
                         }
