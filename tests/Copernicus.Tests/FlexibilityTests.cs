@@ -223,5 +223,17 @@ namespace Copernicus.Tests
 
             Assert.Equal(new[] { "PC2" }, field.Visible.PostCondition.Select(condition => condition.id));
         }
+
+        [Fact]
+        public void AnEmbeddedComponentAddedToAScreenRecordsItsOutport()
+        {
+            SectionGroupType group;
+            FlexibilityHandler handler = FlexibilityHandler.GetInstance("FlexibilityTests.ECOutport", WithGroup(out group), "EXPERT", FlexUserEnumType.CUSTOMER_EXPERT, "EN", null, null);
+
+            handler.AddECtoScreen(new FlexBaseAnchorType { type = FlexAnchorEnumType.PaneContainerAnchor, xrepPath = "/C1.uicomponent/PC1" }, null, "/EC1.uicomponent", "In1", null, "Out1", null, null, null, false, false, null);
+
+            XElement recorded = XElement.Load(new MemoryStream(System.Convert.FromBase64String(handler.GetAllChangeTransactions().Single().CONTENT)));
+            Assert.Equal("Out1", (string)recorded.Descendants().Single(element => element.Name.LocalName == "AddECtoScreen").Attribute("OutportName"));
+        }
     }
 }

@@ -209,6 +209,10 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
             {
                 addEC.Add(new XAttribute(ATTRIBUTE_INPORT_NAME, inport));
             }
+            if (!String.IsNullOrEmpty(outport))
+            {
+                addEC.Add(new XAttribute(ATTRIBUTE_OUTPORT_NAME, outport));
+            }
 
             if (!string.IsNullOrEmpty(title))
             {
