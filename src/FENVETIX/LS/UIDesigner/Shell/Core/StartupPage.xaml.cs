@@ -133,10 +133,10 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
         {
             Mouse.OverrideCursor = Cursors.Wait;
             string sURL = (e.Source as Hyperlink).NavigateUri.ToString();
-            //Get the corresponding component info
-            FloorplanInfo currentSelectedFloorplan = ProjectWorkspaceManager.Instance.GetComponentDetails(sURL);
             try
             {
+                //Get the corresponding component info
+                FloorplanInfo currentSelectedFloorplan = ProjectWorkspaceManager.Instance.GetComponentDetails(sURL);
                 // Opens without the edit flag, for viewing.
                 manager.ExecuteOpenCommand(currentSelectedFloorplan);
             }
@@ -169,10 +169,10 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                 }
 
                 string sURL = URL;
-                FloorplanInfo currentSelectedFloorplan = ProjectWorkspaceManager.Instance.GetComponentDetails(sURL);
 
                 try
                 {
+                    FloorplanInfo currentSelectedFloorplan = ProjectWorkspaceManager.Instance.GetComponentDetails(sURL);
                     // The second argument is the edit flag, in the same position where the gateway
                     // passes IsEditMode.
                     manager.ExecuteOpenCommand(currentSelectedFloorplan, true);
