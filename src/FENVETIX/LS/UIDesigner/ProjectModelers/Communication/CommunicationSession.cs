@@ -56,18 +56,20 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Communication
             }
         }
 
-        public void SendTextMessage(String messageText)
+        public bool SendTextMessage(String messageText)
         {
             try
             {
-                // Only COM errors are caught here, and they are printed as RTC error text. Any
-                // other exception reaches the caller.
+                // Only COM errors are caught here: they are printed as RTC error text and the
+                // method returns false. Any other exception reaches the caller.
                 _session2.SendMessage("text/plain", messageText, lFlag);
             }
             catch (System.Runtime.InteropServices.COMException COMex)
             {
                 Console.WriteLine(RTCHelper.RTCErrorCodes(COMex.ErrorCode));
+                return false;
             }
+            return true;
         }
     }
 }
