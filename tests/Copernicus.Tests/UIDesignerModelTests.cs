@@ -360,6 +360,19 @@ namespace Copernicus.Tests
         }
 
         [Fact]
+        public void AStoredButtonGroupKeepsItsAnchorWhenOneOfItsButtonsFailsToLoad()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            ButtonGroupType stored = new ButtonGroupType { name = "Actions" };
+            stored.Button = new List<ButtonType> { new ButtonType { EventArguments = new EventArgumentsType() } };
+            stored.StableAnchor = new List<FlexBaseAnchorType> { new FlexBaseAnchorType { xrepPath = "/Anchors/Actions.uianchor" } };
+
+            ButtonGroup group = ButtonGroup.CreateInstance(model, stored);
+
+            Assert.Single(((ButtonGroupType)group.GetOberonModel()).StableAnchor);
+        }
+
+        [Fact]
         public void AReopenedMonthViewHoldsItsEntryListColumns()
         {
             QuickActivityFloorplan activity;

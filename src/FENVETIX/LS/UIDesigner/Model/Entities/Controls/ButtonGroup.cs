@@ -111,6 +111,16 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         {
             try
             {
+                // The anchors are loaded before the buttons, so a button that fails to load does
+                // not cost the group its stored anchors.
+                m_Anchors = new List<FlexBaseAnchor>();
+                if (buttonGroupType.StableAnchor != null)
+                {
+                    foreach (FlexBaseAnchorType stableanchors in buttonGroupType.StableAnchor)
+                    {
+                        m_Anchors.Add(FlexBaseAnchor.CreateInstance(this, stableanchors));
+                    }
+                }
                 //this is done because whenever we switch between Ctrs and Toolbar
                 //the same wizard instance is being used. Whenever new objects are 
                 //added they are being added to previous Ctr instead of new Ctr.
@@ -124,14 +134,6 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     {
                         Button mbutton = Button.CreateInstance(this, buttonModel);
                         AddMenuButton(mbutton);
-                    }
-                }
-                m_Anchors = new List<FlexBaseAnchor>();
-                if (buttonGroupType.StableAnchor != null)
-                {
-                    foreach (FlexBaseAnchorType stableanchors in buttonGroupType.StableAnchor)
-                    {
-                        m_Anchors.Add(FlexBaseAnchor.CreateInstance(this, stableanchors));
                     }
                 }
                 
