@@ -184,12 +184,15 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
         }
         
         /// <summary>
-        /// Assumes the model is a CustomPane with a non-null Assembly; DisplayData tolerates a null
-        /// Assembly, but this setter does not.
+        /// Assumes the model is a CustomPane; a null Assembly is skipped here,
+        /// as DisplayData tolerates it.
         /// </summary>
         private void UpdateTypeName(string typeName)
         {
-            (this.Model as CustomPane).Assembly.TypeName = typeName;
+            if ((this.Model as CustomPane).Assembly != null)
+            {
+                (this.Model as CustomPane).Assembly.TypeName = typeName;
+            }
         }
         private void txtTypeName_MouseEnter(object sender, MouseEventArgs e)
         {
@@ -339,7 +342,10 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
         /// <param name="assemblyName">The new value which will be set to CustomPane's Assembly Name.</param>
         private void UpdateAssemblyName(string assemblyName)
         {
-            (this.Model as CustomPane).Assembly.AssemblyName = assemblyName;
+            if ((this.Model as CustomPane).Assembly != null)
+            {
+                (this.Model as CustomPane).Assembly.AssemblyName = assemblyName;
+            }
         }
 
 
