@@ -397,6 +397,20 @@ namespace Copernicus.Tests
         }
 
         [Fact]
+        public void AReopenedEntryListColumnShowsItsStoredLabel()
+        {
+            QuickActivityFloorplan activity;
+            EntryListColumn column = NewMonthViewEntryList(out activity).EntryListColumn.Single();
+            column.Label = new ObjectDependentProperty(column, "Label");
+            column.Label.FallbackValue = "Owner column";
+
+            IFloorplan reopened = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(ObjectManager.GetOberonPersistedXml(activity).OuterXml), null, false, true, null);
+
+            CalendarPane calendar = (CalendarPane)((QuickActivityFloorplan)reopened).View.PaneContainers.Single().Items.Single();
+            Assert.Equal("Owner column", calendar.CalendarViewContainer.CalendarMonthView.EntryList.EntryListColumn.Single().Label.FallbackValue);
+        }
+
+        [Fact]
         public void TheWorkingTimeOfAReopenedRecurrenceDayPatternIsEditedAndSaved()
         {
             QuickActivityFloorplan activity = new QuickActivityFloorplan();

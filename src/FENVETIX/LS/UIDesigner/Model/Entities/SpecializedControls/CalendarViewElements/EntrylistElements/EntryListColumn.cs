@@ -9,8 +9,8 @@ using FENVETIX.LS.UIDesigner.Model.UIEditors;
 namespace FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarViewElements.EntrylistElements
 {
     /// <summary>
-    /// Entry-list column wrapper whose Value and Label are never filled from the stored entity by
-    /// the constructors shown.
+    /// Entry-list column wrapper; a column loaded from a stored entity wraps its stored Value and
+    /// Label.
     /// </summary>
     public class EntryListColumn : ModelObject
     {
@@ -31,7 +31,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarView
         public EntryListColumn(IModelObject parent, ModelEntity modelEntity)
             : base(parent, modelEntity)
         {
-
+            this.m_Value = ObjectDependentProperty.CreateInstance(this.OberonEntryListColumn.Value, this, "Value");
+            this.m_Label = ObjectDependentProperty.CreateInstance(this.OberonEntryListColumn.Label, this, "Label");
         }
 
         #endregion
@@ -43,7 +44,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarView
         }
 
         /// <summary>
-        /// Starts null and is only set through the property setter.
+        /// Starts null unless the stored entity holds a value.
         /// </summary>
         private ObjectDependentProperty m_Value;
         /// <summary>
