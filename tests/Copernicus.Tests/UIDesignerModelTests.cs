@@ -360,6 +360,25 @@ namespace Copernicus.Tests
         }
 
         [Fact]
+        public void AHeaderCellWidenedOverAWiderNeighbourLeavesTheCellsBetweenAsTheyWere()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            AddtionalListHeaderType stored = new AddtionalListHeaderType { HeaderColumn = new List<ListHeaderColumnType>() };
+            foreach (int span in new[] { 1, 1, 2 })
+            {
+                ListHeaderColumn column = new ListHeaderColumn(model);
+                column.Label.Text = "Due";
+                stored.HeaderColumn.Add(column.ListHeaderColumnType);
+                stored.HeaderColumn.Last().colspan = span;
+            }
+            AdditionalListHeader header = AdditionalListHeader.CreateInstance(stored, model);
+
+            header.SetColSpan(1, 3, header.ListHeaderColumn[0]);
+
+            Assert.Equal("Due", header.ListHeaderColumn[1].Label.Text);
+        }
+
+        [Fact]
         public void AStoredButtonGroupKeepsItsAnchorWhenOneOfItsButtonsFailsToLoad()
         {
             IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);

@@ -92,11 +92,14 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 // enough cells remain to its right for the new span.
                 if (ListHeaderColumn[i] == header && ListHeaderColumn[i].ColSpan > 0 && ListHeaderColumn.Count - i >= currentColumnSpan)
                 {
-                    for (int j = 1; j < currentColumnSpan; j++)
+                    // A neighbour that already spans two or more columns leaves the span
+                    // unchanged, and no cell is absorbed then.
+                    for (int j = 1; j < currentColumnSpan && !retain; j++)
                     {
-                        // Absorbing stops at a neighbour that already spans two or more columns;
-                        // in that case the span is left unchanged, though any cells absorbed
-                        // before it stay set to 0.
+                        retain = ListHeaderColumn[i + j].ColSpan >= 2;
+                    }
+                    for (int j = 1; j < currentColumnSpan && !retain; j++)
+                    {
                         if (ListHeaderColumn[i + j].ColSpan < 2)
                         {
                             ListHeaderColumn[i + j].ColSpan = 0;
