@@ -168,16 +168,16 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             try
             {
                 ControlUsage controlUsageModel = new ControlUsage(this, info.ControlName);
-                // The field is added to the list only when it has a label; otherwise the
-                // model-added event is still raised for an unlisted object.
+                // The field is added to the list whether or not it has a label, so the object
+                // the model-added event reports is always listed.
                 if (controlUsageModel.Label != null)
                 {
                     controlUsageModel.Label.Text = info.ControlName;
-                    m_Fields.Add(controlUsageModel);
                 }
+                m_Fields.Add(controlUsageModel);
                 if (controlUsageModel.Item != null)
                 {
-                    // The name is generated after the possible Add, so the new field's own Item is
+                    // The name is generated after the Add, so the new field's own Item is
                     // counted among existing names.
                     controlUsageModel.Item.Name = this.GenerateName(controlUsageModel.Item.GetType());
                 }
