@@ -754,6 +754,19 @@ namespace Copernicus.Tests
             Assert.Equal(trigger.BoundField.FullPath, saved.bindingExpression);
         }
 
+        [Fact]
+        public void ARenamedCopyOfAParameterLeavesTheOriginalsNameAlone()
+        {
+            IFloorplan model = ObjectManager.GetFloorplanModel(XmlHelper.GetInstance().convertStringToUXComponent(Component), null, false, true, null);
+            UXParameter parameter = new UXParameter((IModelObject)model);
+            parameter.Name = "Amount";
+
+            UXParameter copy = (UXParameter)parameter.Clone(CloningMode.CloneControllerRelated);
+            copy.Name = "Currency";
+
+            Assert.Equal("Amount", parameter.Name);
+        }
+
         // The property grid's drop-down as a type editor sees it: it closes at once, after
         // picking the item at Pick, or without a pick when Pick is negative. Offered counts the items it was offered.
         private class DropDown : System.ComponentModel.ITypeDescriptorContext, System.Windows.Forms.Design.IWindowsFormsEditorService

@@ -554,12 +554,12 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller{
         public override IModelObject Clone(CloningMode cloningMode)
         {
             // Bind and Constant are copied through their setters and then the model entity is
-            // replaced by this instance's own entity, so the clone shares it and later edits on
-            // either object affect both.
+            // replaced by a copy of this instance's own entity, so later edits on either object
+            // leave the other alone.
             UXParameter clone = new UXParameter(this.Parent, this.dataModelParent, this.isRelativeBinding); 
             clone.Bind = this.Bind;
             clone.Constant = this.Constant;
-            clone.m_ModelEntity = UXParameterType;
+            clone.m_ModelEntity = Utilities.GetClonedObject(UXParameterType, cloningMode) as ModelEntity;
             string configParameterId = GetConfigParamId();
             if (configParameterId != string.Empty)
             {
