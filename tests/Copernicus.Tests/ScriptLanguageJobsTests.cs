@@ -78,5 +78,18 @@ namespace Copernicus.Tests
             // Token 3 is "Foo"; the cursor stands right behind "c" (line 1, column 13).
             Assert.Equal(1, SAP.Copernicus.ABAPScriptLanguage.Env.TokenStreamHelper.GetParamIndexRelativeToTokenPos(3, "x.Foo(a.b, c", new CursorPosition(1, 13)));
         }
+
+        [Fact]
+        public void AResetTokenReaderStartsWithNoSpacesBeforeItsFirstToken()
+        {
+            var reader = new TokenReader(new SourceFormatter(), new ByDScriptingLanguageLexer(new ANTLRStringStream("x  = 1;")));
+            reader.ReadNextToken();
+            Assert.Equal("  ", reader.Token.Text);
+            reader.Reset();
+
+            Assert.Equal("x", reader.Token.Text);
+            Assert.Equal(0, reader.SpaceCountSinceLastToken);
+            Assert.Equal(0, reader.CharCountSinceLastToken);
+        }
     }
 }

@@ -110,10 +110,10 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Formatter
 			lexer.Reset();
 			TokenIndex = -1;
 
-			ResetCountsSinceLastToken();
-			// ReadNextToken first accounts for the token held before the reset, so line and index
-			// are zeroed only after it runs. TokenIndex goes from -1 to 0 for the first token.
+			// ReadNextToken first accounts for the token held before the reset, so the counts, line
+			// and index are zeroed only after it runs. TokenIndex goes from -1 to 0 for the first token.
 			ReadNextToken();
+			ResetCountsSinceLastToken();
 			CurrentLine = 0;
 			CurrentIndex = 0;
 			IsNewLine = true;
