@@ -150,13 +150,13 @@ namespace SAP.Copernicus.BOCompiler.Common
                         statusBar.EndProcess(compilerOptions.CheckOnly ? Resources.Status_CheckingBOFailed : Resources.Status_CompilingBOFailed);
                     }
                 }
+                // The sinks are removed even when an exception escapes the try block, so no
+                // exported part stays in the container.
+                CompositionBatch batch1 = new CompositionBatch();
+                batch1.RemovePart(sinkUsagePart);
+                batch1.RemovePart(sinkTextPart);
+                VSPackageUtil.CompositionContainer.Compose(batch1);
             }
-            // The sinks are removed only after a normal return; when an exception escapes the try
-            // block these lines are skipped and the exported parts stay in the container.
-            CompositionBatch batch1 = new CompositionBatch();
-            batch1.RemovePart(sinkUsagePart);
-            batch1.RemovePart(sinkTextPart);
-            VSPackageUtil.CompositionContainer.Compose(batch1);
             
             return ret;
       }
