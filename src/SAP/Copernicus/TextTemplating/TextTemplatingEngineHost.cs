@@ -224,9 +224,9 @@ namespace SAP.Copernicus.TextTemplating
         }
 
         /// <summary>
-        /// The domain built here is not returned; the template runs in the current domain, which is
-        /// why the call-context values reach it. The served engine runs it there when it is given no
-        /// domain (a domain handed to it fails to create the template in it).
+        /// The domain built here is not returned but unloaded again; the template runs in the
+        /// current domain, which is why the call-context values reach it. The served engine runs it
+        /// there when it is given no domain (a domain handed to it fails to create the template in it).
         /// </summary>
         public AppDomain ProvideTemplatingAppDomain(string content)
         {
@@ -234,8 +234,8 @@ namespace SAP.Copernicus.TextTemplating
             var appSetup = new AppDomainSetup();
             appSetup.ApplicationBase = currentDomain.BaseDirectory ;
             appSetup.LoaderOptimization = LoaderOptimization.NotSpecified ;
-            AppDomain.CreateDomain(
-                "Generation App Domain", null, currentDomain.SetupInformation);
+            AppDomain.Unload(AppDomain.CreateDomain(
+                "Generation App Domain", null, currentDomain.SetupInformation));
             return null;
         }
 
