@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
 using SAP.Copernicus.BusinessConfiguration;
@@ -95,6 +96,24 @@ namespace Copernicus.Tests
                 Assert.True((bool)isSingleNode.Invoke(panel, new object[] { new[] { new PDI_S_BCO_SCHEMA_NODE(), text } }));
                 Assert.False((bool)isSingleNode.Invoke(panel, new object[] { new[] { new PDI_S_BCO_SCHEMA_NODE(), text, new PDI_S_BCO_SCHEMA_NODE() } }));
             }
+        }
+
+        [Fact]
+        public void RenamingTheAnchorKeepsOtherIDsInConstraints()
+        {
+            BacType other = new BacType { ElementID = "ZOPT", Constraint = "IF Z10.deselected THEN ZOPT.deselected" };
+            BacType child = new BacType { ElementID = "ZSUB", Constraint = "IF Z1.selected THEN ZSUB.selected" };
+            UIModelBAC model = new UIModelBAC(false) { HeaderElement = new BacType { ElementID = "Z1" } };
+            model.BACelements = new List<BacType> { other, child };
+            model.BCSets = new List<ContentType>();
+            using (BCAnchorPanel panel = new BCAnchorPanel())
+            {
+                typeof(BCAnchorPanel).GetField("model", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(panel, model);
+                TextBox name = (TextBox)typeof(BCAnchorPanel).GetField("textBoxTecName", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
+                name.Text = "Z12";
+            }
+            Assert.Equal("IF Z10.deselected THEN ZOPT.deselected", other.Constraint);
+            Assert.Equal("IF Z12.selected THEN ZSUB.selected", child.Constraint);
         }
     }
 }

@@ -7,6 +7,7 @@ using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 using System.Linq;
+using System.Text.RegularExpressions;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.BusinessConfiguration.Model.BAC;
@@ -438,11 +439,12 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
                 {
                     bc.ParentID = newID;
                 }
-                // This is a plain substring replace. A constraint "X=A" with old ID "A" and new ID
-                // "AB" becomes "X=AB".
+                // Only the old ID as a whole is replaced. With old ID "A" and new ID "AB", the
+                // constraint "IF A.selected THEN X.selected" becomes "IF AB.selected THEN X.selected",
+                // while another element's ID such as "A1" stays as it is.
                 if (!string.IsNullOrEmpty(oldID) && bc.Constraint != null && bc.Constraint.Contains(oldID))
                 {
-                    bc.Constraint = bc.Constraint.Replace(oldID, newID);
+                    bc.Constraint = Regex.Replace(bc.Constraint, @"(?<!\w)" + Regex.Escape(oldID) + @"(?!\w)", m => newID);
                 }
             }
         }
