@@ -105,5 +105,33 @@ namespace Copernicus.Tests
                 Assert.Equal(new[] { "Address", "Street" }, selected.ConvertAll(e => e.Name));
             }
         }
+
+        [Fact]
+        public void SubNodeThatTurnsReadOnlyOnRefreshIsListedReadOnly()
+        {
+            using (Store store = new Store(typeof(MetamodelDomainModel)))
+            using (Transaction t = store.TransactionManager.BeginTransaction("create"))
+            using (QueryPanel panel = new QueryPanel())
+            {
+                BusinessObject order = new BusinessObject(store) { NameKey = new MetaObjectNameKey(store) { Name = "Order" } };
+                ((MetaObject)order).Key = new MetaObjectKey(store) { ProxyName = "ZORDER" };
+                BusinessObject_Node party = new BusinessObject_Node(store) { Name = "Party" };
+                party.Key = new BusinessObjectNodeKey(store) { BusinessObjectProxyKey = new MetaObjectKey(store) { ProxyName = "ZPARTY" } };
+                BusinessObject_Association toParty = new BusinessObject_Association(store) { Name = "ToParty", TargetNode = party };
+                toParty.TargetBusinessObjectNodeKey = new BusinessObjectNodeKey(store) { BusinessObjectProxyKey = new MetaObjectKey(store) { ProxyName = "ZPARTY" } };
+                toParty.CreateEnabledIndicator = new FINALIZABLE_Indicator(store) { Indicator = false, FinalIndicator = true };
+                typeof(QueryPanel).GetField("bo", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(panel, order);
+                SelBoNode subNode = new SelBoNode(new SelBoNode(order, null), toParty, null);
+                MethodInfo refresh = typeof(QueryPanel).GetMethod("updateSubNodeFields", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SelBoNode) }, null);
+
+                // Unselected, the read-only sub-node is first recorded as writable; once selected,
+                // the refresh marks it read only.
+                refresh.Invoke(panel, new object[] { subNode });
+                subNode.Sel = Selection.ALL;
+                refresh.Invoke(panel, new object[] { subNode });
+
+                Assert.True(Assert.Single(panel.SubNodeKeyFields).readOnly);
+            }
+        }
     }
 }

@@ -919,7 +919,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                     // refresh.
                     if (nodeFieldChecks.ContainsKey(nodeCheck))
                     {
-                        nodeCheck.UpdateReadOnly(readOnly);
+                        nodeFieldChecks.Keys.First(k => k.Equals(nodeCheck)).UpdateReadOnly(readOnly);
                         nodeFieldCheckList = nodeFieldChecks[nodeCheck];
                     }
                     else
