@@ -61,6 +61,54 @@ namespace Copernicus.Tests
             }
         }
 
+        [Fact]
+        public void CrossNodeBelowTheSecondSelectedSubnodeFindsItsParent()
+        {
+            using (Store store = new Store(typeof(MetamodelDomainModel)))
+            using (Transaction t = store.TransactionManager.BeginTransaction("create"))
+            {
+                BusinessObject bo = new BusinessObject(store);
+                ((MetaObject)bo).Key = new MetaObjectKey(store) { ProxyName = "SALESORDER" };
+                bo.NameKey = new MetaObjectNameKey(store) { Name = "SalesOrder" };
+                BusinessObject_Node root = Node(store, "ROOT"), items = Node(store, "ITEMS"), party = Node(store, "PARTY"), address = Node(store, "ADDRESS");
+                bo.RootNode = root;
+                root.Associations.Add(Association(store, "ROOT", items, 1));
+                root.Associations.Add(Association(store, "ROOT", party, 2));
+                party.Associations.Add(Association(store, "PARTY", address, 1));
+                SelBoNode operation = new SelBoNode(bo, new BoSelectionTreeFilter());
+                foreach (SelBoNode sub in operation.GetAllSubNodes(false))
+                    sub.Sel = Selection.SOME;
+                SelBoNode selAddress = operation.GetAllSubNodes(false)[1].GetAllSubNodes(false)[0];
+                selAddress.Sel = Selection.ALL;
+
+                // The cross association leaves the address, which lies under the second selected subnode.
+                SelBoNode cross = new SelBoNode(operation, Association(store, "ADDRESS", Node(store, "CUSTOMER"), 1), new BoSelectionTreeFilter());
+                Assert.Same(selAddress, WebServiceUtil.getParentNode(cross, operation));
+            }
+        }
+
+        private static BusinessObject_Node Node(Store store, string proxyName)
+        {
+            BusinessObject_Node node = new BusinessObject_Node(store) { Name = proxyName };
+            node.Key = NodeKey(store, proxyName);
+            return node;
+        }
+
+        private static BusinessObjectNodeKey NodeKey(Store store, string proxyName)
+        {
+            return new BusinessObjectNodeKey(store) { ProxyName = proxyName, BusinessObjectProxyKey = new MetaObjectKey(store) { ProxyName = "SALESORDER" } };
+        }
+
+        private static BusinessObject_Association Association(Store store, string from, BusinessObject_Node to, int ordinal)
+        {
+            BusinessObject_Association association = new BusinessObject_Association(store) { Name = to.Name, OrdinalNumberValue = ordinal };
+            association.CategoryCode = BusinessObjectAssociationCategoryCodeEnum.Composite;
+            association.Key = new BusinessObjectAssociationKey(store) { ProxyName = to.Name, BusinessObjectNodeKey = NodeKey(store, from) };
+            association.TargetBusinessObjectNodeKey = NodeKey(store, to.Key.ProxyName);
+            association.TargetNode = to;
+            return association;
+        }
+
         private static BusinessObject_NodeElement Element(Store store, string name, int ordinal)
         {
             BusinessObject_NodeElement element = new BusinessObject_NodeElement(store) { Name = name, OrdinalNumberValue = ordinal };

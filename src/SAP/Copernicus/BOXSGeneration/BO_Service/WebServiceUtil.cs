@@ -336,13 +336,16 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
                 }
             }
 
-            // Recursion goes into the first selected subnode only; matches under later selected
-            // subnodes are not searched.
+            // Recursion goes into each selected subnode in turn until one holds a match.
             foreach (SelBoNode subBONode in operationNode.GetAllSubNodes(false))
             {
                 if (subBONode.Sel != Selection.NONE)
                 {
-                    return getParentNode(crossBONode, subBONode);
+                    SelBoNode parentNode = getParentNode(crossBONode, subBONode);
+                    if (parentNode != null)
+                    {
+                        return parentNode;
+                    }
                 }
             }
 
