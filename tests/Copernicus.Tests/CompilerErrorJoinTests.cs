@@ -231,6 +231,77 @@ namespace Copernicus.Tests
         }
 
         [Fact]
+        public void SamCompileReportsAStatusValueWithoutCodeThatAnOperatorLinksTo()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "sam-compile-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            try
+            {
+                using (URLStore store = new URLStore(folder))
+                {
+                    // The status code type is in the repository folder, but it has no code for "Open".
+                    SAP.Copernicus.Model.DataType.DataType codeType;
+                    using (Transaction t = store.TransactionManager.BeginTransaction("create"))
+                    {
+                        codeType = new SAP.Copernicus.Model.DataType.DataType(store) { UsageCategoryCode = SAP.Copernicus.Model.DataType.DataTypeUsageCategoryCodeEnum.CodeList };
+                        ((MetaObject)codeType).Key = new MetaObjectKey(store) { ProxyName = "APPROVAL_STATUS_CODE" };
+                        codeType.NameKey = new MetaObjectNameKey(store) { Namespace = "http://example.com/test", Name = "ApprovalStatusCode" };
+                        t.Commit();
+                    }
+                    SerializationResult saved = new SerializationResult();
+                    MetamodelSerializationHelper.Instance.SaveModel(saved, codeType);
+                    Assert.False(saved.Failed);
+                }
+                using (URLStore store = new URLStore(folder))
+                using (Store samStore = new Store(typeof(CoreDesignSurfaceDomainModel), typeof(SamEditorDomainModel)))
+                {
+                    BOCompilerErrors errors = new BOCompilerErrors("SalesOrder.bo", null);
+                    BOCompilerHelper helper;
+                    BusinessObject_Node root;
+                    using (Transaction t = store.TransactionManager.BeginTransaction("create"))
+                    {
+                        helper = new BOCompilerHelper(store.DefaultPartition, errors, "http://example.com/test", "SalesOrder",
+                            (AnnotationRegistry)FormatterServices.GetUninitializedObject(typeof(AnnotationRegistry)));
+                        root = new BusinessObject_Node(store) { Name = "Root" };
+                        root.Key = new BusinessObjectNodeKey(store) { ProxyName = "ROOT", BusinessObjectProxyKey = ((MetaObject)helper.BO).Key };
+                        helper.BO.Nodes.Add(root);
+                        BusinessObject_NodeElement element = new BusinessObject_NodeElement(store) { Name = "Status" };
+                        element.Key = new BusinessObjectNodeElementKey(store) { DataTypeElementPathProxyName = "STATUS", BusinessObjectNodeKey = root.Key };
+                        element.TypingDataTypeKey = new MetaObjectKey(store) { ProxyName = "APPROVAL_STATUS_CODE" };
+                        root.NodeElements.Add(element);
+                        t.Commit();
+                    }
+                    BusinessObjectNode samModel;
+                    using (Transaction t = samStore.TransactionManager.BeginTransaction("draw"))
+                    {
+                        samModel = new BusinessObjectNode(samStore);
+                        StatusVariable variable = new StatusVariable(samStore) { Label = "Status" };
+                        samModel.StatusVariables.Add(variable);
+                        StatusValue open = new StatusValue(samStore) { Label = "Open" };
+                        variable.StatusValues.Add(open);
+                        AndOperator both = new AndOperator(samStore) { Label = "Both" };
+                        samModel.AndOperators.Add(both);
+                        new SamModelingElementReferencesTargetSamModelingElements(both, open);
+                        t.Commit();
+                    }
+
+                    Type type = typeof(SamEditorDomainModel).Assembly.GetType("SAP.SamEditor.SAMCompiler", true);
+                    object compiler = Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.NonPublic, null,
+                        new object[] { "SalesOrder-Root-Approval.sam", helper, errors, null, false }, null);
+                    type.GetMethod("Merge", Members).Invoke(compiler, new object[] { samModel, "Root", "Approval" });
+
+                    // Only the missing code is reported; the operator's link to that value is left out.
+                    Assert.Contains("status value Open", errors.Single().Message);
+                    Assert.Empty(root.SAMSchemas.Single().SAMSchemaRelationships);
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
         public void CodeGeneratorPanelListsItsConstructsAndFilters()
         {
             using (var panel = new SAP.Copernicus.ABAPScriptLanguage.CodeKiller.ConstructSelectionWizard())

@@ -274,8 +274,8 @@ namespace SAP.SamEditor
                         {
                             errors.AddError(string.Format("Unable to find status value {2} for code type {0}/{1}.", nodeElementType.NameKey.Namespace, nodeElementType.NameKey.Name, statusValueName), BOErrorLevel.LEVEL3);
                             // A missing code is reported as an error but does not stop the loop.
-                            // The remaining status values are still compiled, and Compile's caller
-                            // sees the error count.
+                            // The remaining status values are still compiled, links to this one
+                            // are left out, and Compile's caller sees the error count.
                             continue;
                         }
 
@@ -395,7 +395,8 @@ namespace SAP.SamEditor
                 }
 
                 // This loop must stay after every AddModelElement call above. AddRelationships
-                // throws if either end of a link was never registered in modelingElements.
+                // throws if either end of a link was never registered in modelingElements, except
+                // for a status value skipped above for a missing code.
                 foreach (SamModelingElement samModelingElement in this.modelingElements.Keys)
                 {
                     AddRelationships(samSchema, samModelingElement);
@@ -483,6 +484,11 @@ namespace SAP.SamEditor
                 BusinessObject_SAMSchemaModelingElement targetElementModelingElement;
                 if (!modelingElements.TryGetValue(targetElement, out targetElementModelingElement))
                 {
+                    // A status value whose code was not found has been reported and skipped.
+                    if (targetElement is StatusValue)
+                    {
+                        continue;
+                    }
                     throw new InvalidOperationException(string.Format("SAM model relationship cannot be compiled, target element {0} of type {1} has not been compiled.", targetElement.Label, targetElement.GetType()));
                 }
 
