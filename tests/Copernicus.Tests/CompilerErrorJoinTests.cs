@@ -188,37 +188,9 @@ namespace Copernicus.Tests
                 using (URLStore store = new URLStore(folder))
                 using (Store samStore = new Store(typeof(CoreDesignSurfaceDomainModel), typeof(SamEditorDomainModel)))
                 {
+                    // The status element is typed with a data type the repository folder does not hold.
                     BOCompilerErrors errors = new BOCompilerErrors("SalesOrder.bo", null);
-                    BOCompilerHelper helper;
-                    BusinessObject_Node root;
-                    using (Transaction t = store.TransactionManager.BeginTransaction("create"))
-                    {
-                        helper = new BOCompilerHelper(store.DefaultPartition, errors, "http://example.com/test", "SalesOrder",
-                            (AnnotationRegistry)FormatterServices.GetUninitializedObject(typeof(AnnotationRegistry)));
-                        root = new BusinessObject_Node(store) { Name = "Root" };
-                        root.Key = new BusinessObjectNodeKey(store) { ProxyName = "ROOT", BusinessObjectProxyKey = ((MetaObject)helper.BO).Key };
-                        helper.BO.Nodes.Add(root);
-                        // The status element is typed with a data type the repository folder does not hold.
-                        BusinessObject_NodeElement element = new BusinessObject_NodeElement(store) { Name = "Status" };
-                        element.Key = new BusinessObjectNodeElementKey(store) { DataTypeElementPathProxyName = "STATUS", BusinessObjectNodeKey = root.Key };
-                        element.TypingDataTypeKey = new MetaObjectKey(store) { ProxyName = "APPROVAL_STATUS_CODE" };
-                        root.NodeElements.Add(element);
-                        t.Commit();
-                    }
-                    BusinessObjectNode samModel;
-                    using (Transaction t = samStore.TransactionManager.BeginTransaction("draw"))
-                    {
-                        samModel = new BusinessObjectNode(samStore);
-                        StatusVariable variable = new StatusVariable(samStore) { Label = "Status" };
-                        samModel.StatusVariables.Add(variable);
-                        variable.StatusValues.Add(new StatusValue(samStore) { Label = "Open" });
-                        t.Commit();
-                    }
-
-                    Type type = typeof(SamEditorDomainModel).Assembly.GetType("SAP.SamEditor.SAMCompiler", true);
-                    object compiler = Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.NonPublic, null,
-                        new object[] { "SalesOrder-Root-Approval.sam", helper, errors, null, false }, null);
-                    type.GetMethod("Merge", Members).Invoke(compiler, new object[] { samModel, "Root", "Approval" });
+                    BusinessObject_Node root = MergeStatusSam(store, samStore, errors, (samModel, open) => { });
 
                     Assert.Contains("APPROVAL_STATUS_CODE", errors.Single().Message);
                     Assert.Empty(root.SAMSchemas);
@@ -256,39 +228,12 @@ namespace Copernicus.Tests
                 using (Store samStore = new Store(typeof(CoreDesignSurfaceDomainModel), typeof(SamEditorDomainModel)))
                 {
                     BOCompilerErrors errors = new BOCompilerErrors("SalesOrder.bo", null);
-                    BOCompilerHelper helper;
-                    BusinessObject_Node root;
-                    using (Transaction t = store.TransactionManager.BeginTransaction("create"))
+                    BusinessObject_Node root = MergeStatusSam(store, samStore, errors, (samModel, open) =>
                     {
-                        helper = new BOCompilerHelper(store.DefaultPartition, errors, "http://example.com/test", "SalesOrder",
-                            (AnnotationRegistry)FormatterServices.GetUninitializedObject(typeof(AnnotationRegistry)));
-                        root = new BusinessObject_Node(store) { Name = "Root" };
-                        root.Key = new BusinessObjectNodeKey(store) { ProxyName = "ROOT", BusinessObjectProxyKey = ((MetaObject)helper.BO).Key };
-                        helper.BO.Nodes.Add(root);
-                        BusinessObject_NodeElement element = new BusinessObject_NodeElement(store) { Name = "Status" };
-                        element.Key = new BusinessObjectNodeElementKey(store) { DataTypeElementPathProxyName = "STATUS", BusinessObjectNodeKey = root.Key };
-                        element.TypingDataTypeKey = new MetaObjectKey(store) { ProxyName = "APPROVAL_STATUS_CODE" };
-                        root.NodeElements.Add(element);
-                        t.Commit();
-                    }
-                    BusinessObjectNode samModel;
-                    using (Transaction t = samStore.TransactionManager.BeginTransaction("draw"))
-                    {
-                        samModel = new BusinessObjectNode(samStore);
-                        StatusVariable variable = new StatusVariable(samStore) { Label = "Status" };
-                        samModel.StatusVariables.Add(variable);
-                        StatusValue open = new StatusValue(samStore) { Label = "Open" };
-                        variable.StatusValues.Add(open);
                         AndOperator both = new AndOperator(samStore) { Label = "Both" };
                         samModel.AndOperators.Add(both);
                         new SamModelingElementReferencesTargetSamModelingElements(both, open);
-                        t.Commit();
-                    }
-
-                    Type type = typeof(SamEditorDomainModel).Assembly.GetType("SAP.SamEditor.SAMCompiler", true);
-                    object compiler = Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.NonPublic, null,
-                        new object[] { "SalesOrder-Root-Approval.sam", helper, errors, null, false }, null);
-                    type.GetMethod("Merge", Members).Invoke(compiler, new object[] { samModel, "Root", "Approval" });
+                    });
 
                     // Only the missing code is reported; the operator's link to that value is left out.
                     Assert.Contains("status value Open", errors.Single().Message);
@@ -299,6 +244,47 @@ namespace Copernicus.Tests
             {
                 Directory.Delete(folder, true);
             }
+        }
+
+        /// <summary>
+        /// Merges a status-and-action model with the status variable "Status" and its value "Open",
+        /// plus what <paramref name="draw"/> adds, into the root of a business object whose status
+        /// element is typed APPROVAL_STATUS_CODE; returns that root.
+        /// </summary>
+        private static BusinessObject_Node MergeStatusSam(URLStore store, Store samStore, BOCompilerErrors errors, Action<BusinessObjectNode, StatusValue> draw)
+        {
+            BOCompilerHelper helper;
+            BusinessObject_Node root;
+            using (Transaction t = store.TransactionManager.BeginTransaction("create"))
+            {
+                helper = new BOCompilerHelper(store.DefaultPartition, errors, "http://example.com/test", "SalesOrder",
+                    (AnnotationRegistry)FormatterServices.GetUninitializedObject(typeof(AnnotationRegistry)));
+                root = new BusinessObject_Node(store) { Name = "Root" };
+                root.Key = new BusinessObjectNodeKey(store) { ProxyName = "ROOT", BusinessObjectProxyKey = ((MetaObject)helper.BO).Key };
+                helper.BO.Nodes.Add(root);
+                BusinessObject_NodeElement element = new BusinessObject_NodeElement(store) { Name = "Status" };
+                element.Key = new BusinessObjectNodeElementKey(store) { DataTypeElementPathProxyName = "STATUS", BusinessObjectNodeKey = root.Key };
+                element.TypingDataTypeKey = new MetaObjectKey(store) { ProxyName = "APPROVAL_STATUS_CODE" };
+                root.NodeElements.Add(element);
+                t.Commit();
+            }
+            BusinessObjectNode samModel;
+            using (Transaction t = samStore.TransactionManager.BeginTransaction("draw"))
+            {
+                samModel = new BusinessObjectNode(samStore);
+                StatusVariable variable = new StatusVariable(samStore) { Label = "Status" };
+                samModel.StatusVariables.Add(variable);
+                StatusValue open = new StatusValue(samStore) { Label = "Open" };
+                variable.StatusValues.Add(open);
+                draw(samModel, open);
+                t.Commit();
+            }
+
+            Type type = typeof(SamEditorDomainModel).Assembly.GetType("SAP.SamEditor.SAMCompiler", true);
+            object compiler = Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.NonPublic, null,
+                new object[] { "SalesOrder-Root-Approval.sam", helper, errors, null, false }, null);
+            type.GetMethod("Merge", Members).Invoke(compiler, new object[] { samModel, "Root", "Approval" });
+            return root;
         }
 
         [Fact]
