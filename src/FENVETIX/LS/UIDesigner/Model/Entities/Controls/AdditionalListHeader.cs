@@ -100,16 +100,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     }
                     for (int j = 1; j < currentColumnSpan && !retain; j++)
                     {
-                        if (ListHeaderColumn[i + j].ColSpan < 2)
-                        {
-                            ListHeaderColumn[i + j].ColSpan = 0;
-                            ListHeaderColumn[i + j].Label.Text = "''";
-                        }
-                        else
-                        {
-                            retain = true;
-                            break;
-                        }
+                        ListHeaderColumn[i + j].ColSpan = 0;
+                        ListHeaderColumn[i + j].Label.Text = "''";
                     }
                     if (!retain)
                     {
